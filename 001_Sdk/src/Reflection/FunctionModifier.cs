@@ -1,0 +1,21 @@
+namespace Sdk.Reflection;
+
+/// <summary>
+/// Represents a function modifier.
+/// </summary>
+public enum FunctionModifier {
+    /// <summary>
+    /// No modifier.
+    /// </summary>
+    None,
+
+    /// <summary>
+    /// Virtual function.
+    /// </summary>
+    Virtual,
+
+    /// <summary>
+    /// Overriding function.
+    /// </summary>
+    Override,
+}

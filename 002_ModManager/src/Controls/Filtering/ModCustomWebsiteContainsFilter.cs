@@ -1,0 +1,14 @@
+using Modding;
+
+namespace Mod_Manager.Controls.Filtering
+{
+    /// <summary>
+    /// Represents a filter that excludes data entries in a model that don't match a particular search text.
+    /// </summary>
+    public sealed class ModCustomWebsiteContainsFilter : ModGeneralWebsiteContainsFilter
+    {
+        public ModCustomWebsiteContainsFilter(string searchText) : base(mod => mod.ModDetails.CustomLink, searchText)
+        {
+        }
+    }
+}

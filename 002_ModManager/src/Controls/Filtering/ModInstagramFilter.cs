@@ -1,0 +1,15 @@
+using Modding;
+using WpfSharedLibrary.Filtering;
+
+namespace Mod_Manager.Controls.Filtering
+{
+    /// <summary>
+    /// Represents a filter that excludes data entries in a model that don't match a particular search text.
+    /// </summary>
+    public sealed class ModInstagramFilter : ModGeneralWebsiteFilter
+    {
+        public ModInstagramFilter(string searchText) : base(mod => mod.ModDetails.InstagramLink, searchText)
+        {
+        }
+    }
+}

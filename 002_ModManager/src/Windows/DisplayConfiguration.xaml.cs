@@ -1,0 +1,95 @@
+namespace Mod_Manager.Windows
+{
+    using System.Windows;
+    using System.Windows.Controls;
+    using MahApps.Metro.IconPacks;
+    using Mod_Manager.Settings;
+    using Sdk;
+
+    public sealed partial class DisplayConfiguration : UserControl
+    {
+        public event System.Action<GameSettings>? RestoreDefaultButtonClicked;
+
+        public DataVersion? SettingsVersion { get; set; }
+
+        public DisplayConfiguration()
+        {
+            this.InitializeComponent();
+        }
+
+        private void ResolutionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // A null or non-Resolution selection clears the aspect ratio text.
+            this.AspectRadioRun.Text = (this.ResolutionsComboBox.SelectedItem as Resolution)?.GetAspectRatio() ?? string.Empty;
+        }
+
+        /// <summary>
+        /// Checked fires only when a button becomes checked, so the frame-rate text stays until
+        /// another button is chosen.
+        /// </summary>
+        private void FrameRateNoLimit_Checked(object sender, RoutedEventArgs e)
+        {
+            this.FrameRateDescription.Text = "No limit is put on the number of frames per second.";
+        }
+
+        private void FrameRate60_Checked(object sender, RoutedEventArgs e)
+        {
+            this.FrameRateDescription.Text =
+                "This will limit the game to playing at 60 frames per second. In some cases this may help you to experience better in-game performance.";
+        }
+
+        private void FrameRate30_Checked(object sender, RoutedEventArgs e)
+        {
+            this.FrameRateDescription.Text = "This will limit the game to playing at 30 frames per second. If you are running the game on a machine that is near the minimum required spec or are experiencing erratic in-game performance, limiting the FPS may improve your experience.";
+        }
+
+        /// <summary>
+        /// The rendering quality handlers share one description block. Setting IsChecked from code
+        /// also raises Checked, so loading settings fills it in.
+        /// </summary>
+        private void RenderingQualityAuto_Checked(object sender, RoutedEventArgs e)
+        {
+            this.RenderingQualityDescription.Text =
+                "Let the game determine the optimal quality settings for your system.";
+        }
+
+        private void RenderingQualityLow_Checked(object sender, RoutedEventArgs e)
+        {
+            this.RenderingQualityDescription.Text =
+                "In-game rendering quality will be low; however, frame rate will be higher.";
+        }
+
+        private void RenderingQualityMedium_Checked(object sender, RoutedEventArgs e)
+        {
+            this.RenderingQualityDescription.Text =
+                "Balances rendering quality and frame rate.";
+        }
+
+        private void RenderingQualityHigh_Checked(object sender, RoutedEventArgs e)
+        {
+            this.RenderingQualityDescription.Text =
+                "In-game rendering quality will be high; however, frame rate will be lower.";
+        }
+
+        private void RenderingQualityUltra_Checked(object sender, RoutedEventArgs e)
+        {
+            this.RenderingQualityDescription.Text =
+                "Highest quality graphics option.";
+        }
+
+        private void RestoreDefaultButton_Click(object sender, RoutedEventArgs e)
+        {
+            // Only the resolution differs from the GameSettings defaults. SystemParameters reports
+            // device-independent units and the cast truncates: a 2560-pixel-wide screen at 150%
+            // scaling gives 1706.67, stored as 1706.
+            GameSettings settings = new ()
+            {
+                ResolutionWidth = (int)SystemParameters.PrimaryScreenWidth,
+                ResolutionHeight = (int)SystemParameters.PrimaryScreenHeight,
+            };
+
+            // This control applies nothing itself. Without a subscriber the click has no effect.
+            this.RestoreDefaultButtonClicked?.Invoke(settings);
+        }
+    }
+}

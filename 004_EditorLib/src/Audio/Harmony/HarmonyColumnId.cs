@@ -1,0 +1,26 @@
+namespace Editor.Lib.Audio.Harmony
+{
+    /// <summary>
+    /// Provides utility constants for identifying Harmony audio sample bank dataset columns.
+    /// </summary>
+    public enum HarmonyColumnId : uint
+    {
+        /// <summary>
+        /// Members are not in numeric order, and several values are close together, so look values
+        /// up by name rather than by position.
+        /// </summary>
+        StreamFileOffset = 776947270,
+        AssetPtr = 777142605,
+        StreamFileName = 777208403,
+        SampleId = 777210180,
+        AssetSize = 777210202,
+        SeekTablePtr = 777209163,
+        SlotBufferPtr = 775967564,
+        SlotBufferSize = 774132556,
+        SlotObjectPtr = 776946250,
+        SlotIndex = 774067020,
+        LoaderListNode = 776750162,
+        AssetName = 777212483,
+        ConversionOptions = 777213952,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Editor.Lib.Svg;
+
+/// <summary>
+/// Signed byte storage; the value is the member's position.
+/// </summary>
+public enum SvgFillRule : sbyte
+{
+	NonZero,
+	EvenOdd
+}

@@ -1,0 +1,13 @@
+namespace Editor.Lib.T3DB;
+
+/// <summary>
+/// Values are stored codes with gaps, not positions; keep them explicit.
+/// </summary>
+public enum T3DBColumnType
+{
+	String = 0,
+	Integer = 3,
+	Float = 4,
+	ShortCompressedString = 13,
+	LongCompressedString = 14
+}

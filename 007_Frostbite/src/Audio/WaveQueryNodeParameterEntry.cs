@@ -1,0 +1,24 @@
+#pragma warning disable 649
+
+using Sdk.Reflection;
+
+namespace Frostbite.Audio
+{
+    public partial class WaveQueryNodeParameterEntry : AudioGraphNodePortGroup
+    {
+        [DisplayName("Selection Param")]
+        public AudioGraphNodePort SelectionParam = new AudioGraphNodePort();
+
+        /// <summary>
+        /// Stored as an unsigned index, so it can never be negative.
+        /// </summary>
+        [DisplayName("Wave Asset Index")]
+        public uint WaveAssetIndex;
+
+        /// <summary>
+        /// Names the parameter by hash, as the control parameter entry does.
+        /// </summary>
+        [DisplayName("Parameter Name Hash")]
+        public uint ParameterNameHash;
+    }
+}

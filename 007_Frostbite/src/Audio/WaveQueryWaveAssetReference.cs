@@ -1,0 +1,21 @@
+#pragma warning disable 649
+
+using Frostbite.Reflection;
+using Sdk.Ebx;
+using Sdk.Reflection;
+
+namespace Frostbite.Audio
+{
+    public partial class WaveQueryWaveAssetReference : DataContainer
+    {
+        /// <summary>
+        /// Both members are references to other objects, not embedded data; either may be left
+        /// unset.
+        /// </summary>
+        [DisplayName("Wave Asset")]
+        public PointerRef WaveAsset;
+
+        [DisplayName("Selection Behavior")]
+        public PointerRef SelectionBehavior;
+    }
+}

@@ -1,0 +1,51 @@
+#pragma warning disable 649
+
+using System.Collections.Generic;
+using Frostbite.AudioBase;
+using Sdk.Ebx;
+using Sdk.Reflection;
+
+namespace Frostbite.Audio
+{
+    [Category("Misc Nodes")]
+    [DisplayName("Wave Switcher")]
+    public partial class WaveSwitcherNodeData : AudioGraphNodeData
+    {
+        /// <summary>
+        /// Starts empty rather than null, so code can enumerate it on a new node without a null
+        /// check.
+        /// </summary>
+        [DisplayName("Waves")]
+        public List<PointerRef> Waves = new List<PointerRef>();
+
+        [DisplayName("Index Changed")]
+        public AudioGraphNodePort IndexChanged = new AudioGraphNodePort();
+
+        [DisplayName("Index")]
+        public AudioGraphNodePort Index = new AudioGraphNodePort();
+
+        [DisplayName("Advance")]
+        public AudioGraphNodePort Advance = new AudioGraphNodePort();
+
+        [DisplayName("Wave")]
+        public AudioGraphNodePort Wave = new AudioGraphNodePort();
+
+        /// <summary>
+        /// Declared as a float even though it selects an entry in Waves; left unset, it is 0.
+        /// </summary>
+        [DisplayName("Default Index")]
+        public float DefaultIndex;
+
+        /// <summary>
+        /// IsRandom, WrapIndex and RandomStartIndex are independent flags, all false by default.
+        /// </summary>
+        [DisplayName("Is Random")]
+        public bool IsRandom;
+
+        [DisplayName("Wrap Index")]
+        public bool WrapIndex;
+
+        [DisplayName("Random Start Index")]
+        public bool RandomStartIndex;
+    }
+}

@@ -1,0 +1,30 @@
+using Frostbite.Core;
+using Frostbite.Database;
+using Frostbite.Guid;
+using Frostbite.Reflection;
+using Sdk.Attributes;
+using Sdk.Ebx;
+using Sdk.Reflection;
+
+namespace Frostbite.AudioClient
+{
+    /// <summary>
+    /// All-ones signatures and no declared fields: only the 72-byte size and the type identity are
+    /// described.
+    /// </summary>
+    [TypeInfo(type = Type.Struct, alignment = 8, size = 72)]
+    [NameHash(hash = 869470491u)]
+    [TypeGuid("ba8927cf-c9f3-5c73-18e4-a613d464a269")]
+    [TypeSignature(hash = 0xffffffff, version = 1)]
+    [ArrayGuid("ba8927cf-c9f3-5c73-18e4-a613d464a26a")]
+    [ArraySignature(hash = 0xffffffff, version = 1)]
+    [ArrayName("NewWaveVariationRef[]")]
+    public struct NewWaveVariationRef
+    {
+        #region Constructors
+        public NewWaveVariationRef()
+        {
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,76 @@
+using Frostbite;
+using Frostbite.Core;
+using Frostbite.FMOD;
+using Frostbite.Cloth;
+using Frostbite.Destruction;
+using Frostbite.Animation;
+using Frostbite.Rendering;
+using Frostbite.Replication;
+using Frostbite.Gameplay;
+using Frostbite.Input;
+using Frostbite.Materials;
+using Frostbite.Physics;
+using Frostbite.Rendering.Templates;
+using Frostbite.Sound;
+using Frostbite.Terrain;
+using Frostbite.Textures;
+using Frostbite.Models;
+using Frostbite.PostEffects;
+using Frostbite.AtmosphereCommon;
+using System.Runtime.CompilerServices;
+using EBX;
+using Sdk = global::Sdk;
+using Frostbite3rd = global::Frostbite3rd;
+using FMOD = global::FMOD;
+using Sdk.Reflection;
+using Sdk.Ebx;
+using ConvEffect = global::ConvEffect;
+using CSP = global::CSP;
+using EBX_DBA = global::EBX_DBA;
+using EBX_DbEditor = global::EBX_DbEditor;
+using SEQ = global::SEQ;
+namespace Frostbite.CamerasShared;
+
+/// <summary>
+/// Blend that wraps one child. The metadata restricts the child to SimpleCameraBlendData, which is
+/// narrower than the CameraBlendData the orbit blend accepts.
+/// </summary>
+[TypeGuid("ee1bbf40-2d8c-5953-7aa6-7730df2f0390")]
+[Sdk.Reflection.TypeInfo((ushort)99, (byte)8, (ushort)48)]
+[Sdk.Reflection.TypeInternalFlags((ushort)96)]
+[Sdk.Reflection.TypeSignature(3378820807u)]
+[Sdk.Reflection.ArrayGuid("ee1bbf40-2d8c-5953-7aa6-7730df2f0391")]
+[Sdk.Reflection.ArraySignature(3378820807u)]
+[Sdk.Reflection.NameHash(2925691056u)]
+[Sdk.Reflection.ArrayName("EulerCameraBlendData[]")]
+public class EulerCameraBlendData : CameraBlendData
+{
+    /// <summary>
+    /// Child is typed as SimpleCameraBlendData, so composite or orbit blends do not fit here
+    /// according to the metadata.
+    /// </summary>
+    [Sdk.Reflection.NameHash(2288729515u)]
+    [Sdk.Reflection.FieldTypeInfo((ushort)99, 40u, typeof(SimpleCameraBlendData))]
+    [Sdk.Reflection.FieldIndex(2)]
+    public PointerRef ChildBlend
+    {
+        get
+        {
+            return _ChildBlend;
+        }
+        
+        set
+        {
+            _ChildBlend = value;
+        }
+    }
+    
+    /// <summary>
+    /// No initialiser, so the child reference stays unset until it is assigned.
+    /// </summary>
+    private PointerRef _ChildBlend;
+
+    public EulerCameraBlendData()
+    {
+    }
+}

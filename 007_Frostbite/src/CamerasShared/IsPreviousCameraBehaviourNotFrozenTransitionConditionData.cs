@@ -1,0 +1,53 @@
+using Frostbite;
+using Frostbite.Core;
+using Frostbite.FMOD;
+using Frostbite.Cloth;
+using Frostbite.Destruction;
+using Frostbite.Animation;
+using Frostbite.Rendering;
+using Frostbite.Replication;
+using Frostbite.Gameplay;
+using Frostbite.Input;
+using Frostbite.Materials;
+using Frostbite.Physics;
+using Frostbite.Rendering.Templates;
+using Frostbite.Sound;
+using Frostbite.Terrain;
+using Frostbite.Textures;
+using Frostbite.Models;
+using Frostbite.PostEffects;
+using Frostbite.AtmosphereCommon;
+using System.Runtime.CompilerServices;
+using EBX;
+using Sdk = global::Sdk;
+using Frostbite3rd = global::Frostbite3rd;
+using FMOD = global::FMOD;
+using Sdk.Reflection;
+using ConvEffect = global::ConvEffect;
+using CSP = global::CSP;
+using EBX_DBA = global::EBX_DBA;
+using EBX_DbEditor = global::EBX_DbEditor;
+using SEQ = global::SEQ;
+namespace Frostbite.CamerasShared;
+
+/// <summary>
+/// Field-less counterpart of the frozen condition. Only its type identity distinguishes it from
+/// that condition, so the two must never share a guid or a hash.
+/// </summary>
+[TypeGuid("7a91561b-40bc-6813-0dde-10200108f59d")]
+[Sdk.Reflection.TypeInfo((ushort)99, (byte)8, (ushort)24)]
+[Sdk.Reflection.TypeInternalFlags((ushort)224)]
+[Sdk.Reflection.TypeSignature(2681390178u)]
+[Sdk.Reflection.ArrayGuid("7a91561b-40bc-6813-0dde-10200108f59e")]
+[Sdk.Reflection.ArraySignature(2681390178u)]
+[Sdk.Reflection.NameHash(825253104u)]
+[Sdk.Reflection.ArrayName("IsPreviousCameraBehaviourNotFrozenTransitionConditionData[]")]
+public class IsPreviousCameraBehaviourNotFrozenTransitionConditionData : CameraTransitionConditionData
+{
+    /// <summary>
+    /// Parameterless constructor, needed for the type to be created while reading assets.
+    /// </summary>
+    public IsPreviousCameraBehaviourNotFrozenTransitionConditionData()
+    {
+    }
+}

@@ -1,0 +1,53 @@
+using Frostbite;
+using Frostbite.Core;
+using Frostbite.FMOD;
+using Frostbite.Cloth;
+using Frostbite.Destruction;
+using Frostbite.Animation;
+using Frostbite.Rendering;
+using Frostbite.Replication;
+using Frostbite.Gameplay;
+using Frostbite.Input;
+using Frostbite.Materials;
+using Frostbite.Physics;
+using Frostbite.Rendering.Templates;
+using Frostbite.Sound;
+using Frostbite.Terrain;
+using Frostbite.Textures;
+using Frostbite.Models;
+using Frostbite.PostEffects;
+using Frostbite.AtmosphereCommon;
+using System.Runtime.CompilerServices;
+using EBX;
+using Sdk = global::Sdk;
+using Frostbite3rd = global::Frostbite3rd;
+using FMOD = global::FMOD;
+using Sdk.Reflection;
+using ConvEffect = global::ConvEffect;
+using CSP = global::CSP;
+using EBX_DBA = global::EBX_DBA;
+using EBX_DbEditor = global::EBX_DbEditor;
+using SEQ = global::SEQ;
+namespace Frostbite.CamerasShared;
+
+/// <summary>
+/// Adds no fields to SimpleFixedTimeCameraBlendData. The type itself selects linear blending, so
+/// its identity metadata carries all the meaning.
+/// </summary>
+[TypeGuid("e891dbc8-6cf0-9e52-5206-ceca8f4bdf49")]
+[Sdk.Reflection.TypeInfo((ushort)99, (byte)8, (ushort)56)]
+[Sdk.Reflection.TypeInternalFlags((ushort)96)]
+[Sdk.Reflection.TypeSignature(1233759639u)]
+[Sdk.Reflection.ArrayGuid("e891dbc8-6cf0-9e52-5206-ceca8f4bdf4a")]
+[Sdk.Reflection.ArraySignature(1233759639u)]
+[Sdk.Reflection.NameHash(1012897054u)]
+[Sdk.Reflection.ArrayName("LerpCameraBlendData[]")]
+public class LerpCameraBlendData : SimpleFixedTimeCameraBlendData
+{
+    /// <summary>
+    /// Parameterless constructor, required for creation during asset reading.
+    /// </summary>
+    public LerpCameraBlendData()
+    {
+    }
+}

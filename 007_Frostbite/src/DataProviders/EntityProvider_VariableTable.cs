@@ -1,0 +1,96 @@
+using Frostbite.Schematics;
+using Sdk.Ebx;
+using Sdk.Reflection;
+
+namespace Frostbite.DataProviders
+{
+	/// <summary>
+	/// Same four-field layout and name hashes as the other VariableTable providers; here the Entity
+	/// field is of the same provider family as the class itself.
+	/// </summary>
+	[TypeInfo(99, 8, 56)]
+	[TypeInternalFlags(96)]
+	[NameHash(2283103584u)]
+	[TypeGuid("f8c84c25-fdcf-eda9-78d7-bd44ae0090bf")]
+	[TypeSignature(3325302564u)]
+	[ArrayGuid("f8c84c25-fdcf-eda9-78d7-bd44ae0090c0")]
+	[ArraySignature(3325302564u)]
+	[ArrayName("EntityProvider_VariableTable[]")]
+	public class EntityProvider_VariableTable : EntityProvider
+	{
+		/// <summary>
+		/// Declared first but has field index 3, so it comes last in serialized order.
+		/// </summary>
+		[FieldIndex(3)]
+		[FieldTypeInfo(99, 24u, typeof(VariableRef))]
+		[NameHash(1203743063u)]
+		public PointerRef VariableRef
+		{
+			get
+			{
+				return this._VariableRef;
+			}
+			set
+			{
+				this._VariableRef = value;
+			}
+		}
+
+		[FieldIndex(0)]
+		[FieldTypeInfo(99, 32u, typeof(EntityProvider))]
+		[NameHash(4199591350u)]
+		public PointerRef Entity
+		{
+			get
+			{
+				return this._Entity;
+			}
+			set
+			{
+				this._Entity = value;
+			}
+		}
+
+		/// <summary>
+		/// Text name paired with VariableNameReflectionHash in field 2; updating one without the
+		/// other leaves them disagreeing.
+		/// </summary>
+		[FieldIndex(1)]
+		[FieldTypeInfo(231, 40u, null)]
+		[NameHash(3408247151u)]
+		public string VariableName
+		{
+			get
+			{
+				return this._VariableName;
+			}
+			set
+			{
+				this._VariableName = value;
+			}
+		}
+
+		[FieldIndex(2)]
+		[FieldTypeInfo(33287, 48u, null)]
+		[NameHash(1826856405u)]
+		public uint VariableNameReflectionHash
+		{
+			get
+			{
+				return this._VariableNameReflectionHash;
+			}
+			set
+			{
+				this._VariableNameReflectionHash = value;
+			}
+		}
+
+		/// <summary>
+		/// Field declaration order does not decide serialization; the FieldIndex attributes do.
+		/// </summary>
+		private PointerRef _VariableRef;
+		private PointerRef _Entity;
+		private string _VariableName;
+		private uint _VariableNameReflectionHash;
+	}
+}

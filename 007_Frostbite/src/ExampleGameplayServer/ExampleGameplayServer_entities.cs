@@ -1,0 +1,7 @@
+using Frostbite.Reflection;
+using Frostbite.Entity;
+using Frostbite.Core;
+using DbgNetwork;
+namespace Frostbite.ExampleGameplayServer
+{
+} // namespace Frostbite.ExampleGameplayServer

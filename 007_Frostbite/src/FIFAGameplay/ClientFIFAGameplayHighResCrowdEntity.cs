@@ -1,0 +1,35 @@
+using Frostbite.Animation;
+using Frostbite.Animation.Blend;
+using Frostbite.Animation.Retargeting;
+using Frostbite.AntRig;
+using Frostbite.Content;
+using Frostbite.Content.Game;
+using Frostbite.Core;
+using Frostbite.Core.Setting;
+using Frostbite.Entity;
+using Frostbite.Evolution.SlimProcessors;
+using Frostbite.FifaAnimationMotionFieldShared;
+using Frostbite.FIFAAnimationMotionMatchingShared;
+using Frostbite.Modding;
+using Frostbite.SRSPlayerStateRecording;
+using Frostbite.Terrain;
+using Frostbite.Timeline;
+using Sdk.Ebx;
+using Sdk.Reflection;
+
+namespace Frostbite.FIFAGameplay
+{
+    /// <summary>
+    /// Abstract placeholder with no serialized fields of its own. The third TypeInfo argument,
+    /// 1664, is kept as given and must not be changed by hand.
+    /// </summary>
+    [TypeInfo(99, 0, 1664)]
+    [NameHash(3324985396u)]
+    [TypeGuid("b40874ae-29ea-97cf-9bd0-1db4c8c8e23c")]
+    [ArrayGuid("b40874ae-29ea-97cf-9bd0-1db4c8c8e23d")]
+    [ArrayName("ClientFIFAGameplayHighResCrowdEntity[]")]
+    [IsAbstract]
+    public class ClientFIFAGameplayHighResCrowdEntity : Frostbite.Entity.Entity
+    {
+    }
+}

@@ -1,0 +1,43 @@
+using Frostbite.Ai.Feature.CommunityAnimation;
+using Frostbite.Ecs;
+using Frostbite.Gameplay;
+using Frostbite.Gameplay.Data;
+using Frostbite.Gameplay.Metadata;
+using Frostbite.Math;
+using Frostbite.Math.Log.Filter;
+using Frostbite.Physics;
+using Frostbite.PlayerKnockdown;
+using Frostbite.ServerPanic;
+using Frostbite.Streaming;
+using Frostbite.Galmelin.BirdsEyeViewShared;
+using Frostbite.Galmelin.Client.PlayerFootstep;
+using Frostbite.Galmelin.Clientside.CharacterPose;
+using Frostbite.Galmelin.Locomotion;
+using Frostbite.Galmelin.Locomotion.Camera;
+using Frostbite.Galmelin.Locomotion.LowHealth;
+using Frostbite.Galmelin.Locomotion.Movement;
+using Frostbite.Galmelin.Locomotion.ProceduralBody;
+using Frostbite.Galmelin.Locomotion.Swim;
+using Frostbite.Galmelin.Locomotion.Traversal;
+using Frostbite.Galmelin.Vehicle;
+using Frostbite.Weapon;
+using Sdk.Ebx;
+using Sdk.Reflection;
+
+namespace Frostbite.Galmelin
+{
+    /// <summary>
+    /// Client variant of GalmelinGameplayPlayerViewEntity; it adds no fields here, but its recorded
+    /// size of 88 bytes differs from the 64 of the base, so the runtime layout carries extra data
+    /// that these types do not describe.
+    /// </summary>
+    [IsAbstract]
+    [TypeGuid("47e3da5e-e302-444c-f981-32604a718552")]
+    [ArrayGuid("47e3da5e-e302-444c-f981-32604a718553")]
+    [NameHash(1142061348u)]
+    [ArrayName("ClientGalmelinGameplayPlayerViewEntity[]")]
+    [TypeInfo(99, 0, 88)]
+    public class ClientGalmelinGameplayPlayerViewEntity : GalmelinGameplayPlayerViewEntity
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using Frostbite.GameNetwork.Replication;
+using Frostbite.Math;
+using Frostbite.Network;
+using Frostbite.Network.Replication;
+using Frostbite.Replication.Exchange;
+using Frostbite.Services;
+using Frostbite.Types;
+using Frostbite.Xml;
+using Sdk.Ebx;
+using Sdk.Reflection;
+
+namespace Frostbite.GalmelinShared {
+  /// <summary>
+  /// Empty marker message with no payload; only its type identity matters.
+  /// </summary>
+  [NameHash(0xE1BF4B17), TypeGuid("399b51ca-2dad-8a6a-b682-b010f8170907"), TypeInfo(32837, 8, 24), TypeInternalFlags(32)]
+  public struct GalmelinClientLevelUnloadingEndedMessage {
+  }
+}

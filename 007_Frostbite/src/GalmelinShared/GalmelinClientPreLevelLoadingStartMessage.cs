@@ -1,0 +1,20 @@
+using Frostbite.GameNetwork.Replication;
+using Frostbite.Math;
+using Frostbite.Network;
+using Frostbite.Network.Replication;
+using Frostbite.Replication;
+using Frostbite.Services;
+using Frostbite.Types;
+using Frostbite.Xml;
+using Sdk.Ebx;
+using Sdk.Reflection;
+
+namespace Frostbite.GalmelinShared {
+  /// <summary>
+  /// Empty marker; the type itself is the whole message, so adding fields changes its reflected
+  /// layout.
+  /// </summary>
+  [NameHash(0x95C2ED86), TypeGuid("57065ee6-fed6-a6a4-8c50-6bd0afee6eec"), TypeInfo(32837, 8, 24), TypeInternalFlags(32)]
+  public struct GalmelinClientPreLevelLoadingStartMessage {
+  }
+}

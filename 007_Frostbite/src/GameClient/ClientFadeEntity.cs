@@ -1,0 +1,49 @@
+using System.Reflection;
+
+using Sdk.Attributes;
+using Sdk.Reflection;
+
+using Frostbite.Collections;
+using Frostbite.Base;
+using Frostbite.ContentManager;
+using Frostbite.DirectX;
+using Frostbite.Entity;
+using Frostbite.Event;
+using Frostbite.Exceptions;
+using Frostbite.Factory;
+using Frostbite.GameClient;
+using Frostbite.GameCommon;
+using Frostbite.GameData;
+using Frostbite.GameFramework;
+using Frostbite.Graphics;
+using Frostbite.Math;
+using Frostbite.Network;
+using Frostbite.Physics;
+using Frostbite.Serialization;
+using Frostbite.System;
+using Frostbite.Timeline;
+using Frostbite.Utils;
+
+namespace Frostbite.GameClient
+{
+    /// <summary>
+    /// Like ClientFadeTrack, this type's identity is paired one step apart: the array GUID ends c1
+    /// against c0.
+    /// </summary>
+    [TypeInfo(99, 0, 128)]
+    [NameHash(775636900)]
+    [TypeGuid("26fa816f-cb10-050b-ceef-aadb65d437c0")]
+    [ArrayGuid("26fa816f-cb10-050b-ceef-aadb65d437c1")]
+    [ArrayName("ClientFadeEntity[]")]
+    [ArrayTypeInfo(137)]
+    [IsAbstract]
+    public class ClientFadeEntity : Frostbite.Entity.Entity
+    {
+        /// <summary>
+        /// The empty constructor supports reflective creation. No members are added to Entity.
+        /// </summary>
+        public ClientFadeEntity()
+        {
+        }
+    }
+}

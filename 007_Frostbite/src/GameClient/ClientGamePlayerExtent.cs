@@ -1,0 +1,50 @@
+using System.Reflection;
+
+using Sdk.Attributes;
+using Sdk.Reflection;
+
+using Frostbite.Collections;
+using Frostbite.Base;
+using Frostbite.ContentManager;
+using Frostbite.DirectX;
+using Frostbite.Entity;
+using Frostbite.Event;
+using Frostbite.Exceptions;
+using Frostbite.Factory;
+using Frostbite.GameClient;
+using Frostbite.GameCommon;
+using Frostbite.GameData;
+using Frostbite.GameFramework;
+using Frostbite.Graphics;
+using Frostbite.Math;
+using Frostbite.Network;
+using Frostbite.Physics;
+using Frostbite.Serialization;
+using Frostbite.System;
+using Frostbite.Timeline;
+using Frostbite.Utils;
+
+namespace Frostbite.GameClient
+{
+    /// <summary>
+    /// The type and array GUIDs differ only in the last digit, b7 to b8. The array name must keep
+    /// the exact "ClientGamePlayerExtent[]" form to match this type.
+    /// </summary>
+    [TypeInfo(99, 0, 6192)]
+    [NameHash(1794763143)]
+    [TypeGuid("a528f076-b300-6838-3dd9-c6c9761dbab7")]
+    [ArrayGuid("a528f076-b300-6838-3dd9-c6c9761dbab8")]
+    [ArrayName("ClientGamePlayerExtent[]")]
+    [ArrayTypeInfo(137)]
+    [IsAbstract]
+    public class ClientGamePlayerExtent : Frostbite.GameplayClientServer.ClientPlayerExtent
+    {
+        /// <summary>
+        /// The empty parameterless constructor is kept for reflection. All state is inherited from
+        /// ClientPlayerExtent.
+        /// </summary>
+        public ClientGamePlayerExtent()
+        {
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using Sdk;
+using Sdk.Reflection;
+using Sdk.Ebx;
+using Frostbite.Core;
+using Frostbite.Entity;
+using Frostbite.Localization;
+using Frostbite.Partition;
+using Frostbite.Reflection;
+using Frostbite.Serialization;
+using Frostbite.Network;
+using Frostbite.Script;
+using Frostbite.ScriptStorage;
+using Frostbite.Resource;
+using Frostbite.Composite;
+using Frostbite.Animation;
+using Frostbite.Sound;
+using Frostbite.Physics;
+using Frostbite.BlotSystem;
+using Frostbite.Rendering;
+using Frostbite.SplineSystem;
+using Frostbite.GameplaySim;
+using Frostbite.Graphics2D;
+using Frostbite.AI;
+using Frostbite.RopeSim;
+using Frostbite.Scaleform;
+using Frostbite.RayTracing;
+using Frostbite.SlidingWindow;
+using Frostbite.HeightfieldSystem;
+using Frostbite.GameDebugServer;
+using Frostbite.ClothSim;
+using Frostbite.PropertyTracking;
+using Frostbite.ReferenceTracking;
+using Frostbite.SelfieMode;
+using Frostbite.GameplaySimRules;
+using Frostbite.Animgraph;
+using Frostbite.Timeline;
+using Frostbite25.Missions;
+using Frostbite25.WarManagers;
+
+namespace Frostbite.GameShared
+{
+    #region CrosshairTypeAsset
+    /// <summary>
+    /// Asset type with no fields of its own; identity comes only from the attributes.
+    /// </summary>
+    [TypeInfo(99, 8, 32)]
+    [TypeInternalFlags(576)]
+    [NameHash(790969787)]
+    [TypeGuid("446b3faa-e03a-36c9-c6e2-4e182ac5176d")]
+    [TypeSignature(2378168261)]
+    [ArrayGuid("446b3faa-e03a-36c9-c6e2-4e182ac5176e")]
+    [ArraySignature(2378168261)]
+    [ArrayName("CrosshairTypeAsset[]")]
+    [ArrayTypeInfo(137)]
+    public class CrosshairTypeAsset : Asset
+    {
+        /// <summary>
+        /// Empty constructor, since this asset declares no field defaults to set.
+        /// </summary>
+        public CrosshairTypeAsset()
+        {
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,83 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+using Frostbite.Reflection;
+using Frostbite.Ant;
+
+using Sdk.IO;
+using System.Text.Json.Serialization;
+using Sdk.Reflection;
+using Sdk.Ebx;
+using Frostbite;
+using Frostbite.Loc;
+using Frostbite.Core;
+using Frostbite.Resource;
+using Frostbite.MeshBase;
+using Frostbite.Entity;
+using Frostbite.Physics;
+using Frostbite.Audio;
+using Frostbite.PrefabSystem;
+using Frostbite.GameplaySim;
+using Frostbite.Databases;
+using Frostbite.Terrain;
+using Frostbite.Emitter;
+using Frostbite.RouteGuidance;
+using Frostbite.Cutscenes;
+using Frostbite.AssetWorkflow;
+using Frostbite.Texturing;
+using Frostbite.DialogSystem;
+using Frostbite.XboxLiveData;
+using Frostbite.Foliage;
+using Frostbite.CodeMesh;
+using Frostbite.InfantrySim;
+using Frostbite.Apt;
+using Frostbite.Mesh;
+using Frostbite.VegaPvCloth;
+using Frostbite.Sample;
+using Frostbite.Godrays;
+using Frostbite.SceneAdaption;
+using Frostbite.VFX;
+using Frostbite.FileSystem;
+using Frostbite.Memory;
+using Frostbite.Content;
+using Frostbite.Dx11;
+using Frostbite.Config;
+using Frostbite.TextureAsset;
+using Frostbite.AssetManagement;
+using Frostbite.Profile;
+using Frostbite.Connection;
+using Frostbite.Composite;
+using Frostbite.Room;
+using Frostbite.RaoIntegration;
+using Frostbite.Input;
+using Frostbite.Timeline;
+using Frostbite.AmfUtils;
+using Frostbite.Dice;
+using Frostbite.Core.PropertyConnection;
+using Frostbite.RenderGraph;
+using Frostbite.GcFramework;
+using Frostbite.TabContainer;
+using Frostbite.RenderingElements;
+using Frostbite.Animation;
+using Frostbite.Rendering;
+
+namespace Frostbite.GameShared
+{
+    /// <summary>
+    /// These values identify the type in asset files. Note that the array GUID is the type GUID
+    /// with its last digit raised by one, and the array signature repeats the type signature. Keep
+    /// that pairing if either value is regenerated.
+    /// </summary>
+    [TypeGuid("2c13ee43-e3aa-3f79-4c8e-2943ec63615b"), TypeSignature(3168147434u), TypeInfo(0x0063, 8, 48), TypeInternalFlags(0x0240)]
+    [NameHash(1589371148u /* VehicleAssetTemplate */), ArrayName("VehicleAssetTemplate[]")]
+    [ArrayGuid("2c13ee43-e3aa-3f79-4c8e-2943ec63615c"), ArraySignature(3168147434u), ArrayTypeInfo(0x89)]
+    public class VehicleAssetTemplate : VehicleBlueprintTemplate
+    {
+        /// <summary>
+        /// There are no fields to initialise here. The 48-byte layout comes entirely from
+        /// VehicleBlueprintTemplate.
+        /// </summary>
+        public VehicleAssetTemplate()
+        {
+        }
+    }
+}

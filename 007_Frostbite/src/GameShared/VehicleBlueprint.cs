@@ -1,0 +1,86 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+using Frostbite.Reflection;
+using Frostbite.Ant;
+
+using Sdk.IO;
+using System.Text.Json.Serialization;
+using Sdk.Reflection;
+using Sdk.Ebx;
+using Frostbite;
+using Frostbite.Loc;
+using Frostbite.Core;
+using Frostbite.Resource;
+using Frostbite.MeshBase;
+using Frostbite.Entity;
+using Frostbite.Physics;
+using Frostbite.Audio;
+using Frostbite.PrefabSystem;
+using Frostbite.GameplaySim;
+using Frostbite.Databases;
+using Frostbite.Terrain;
+using Frostbite.Emitter;
+using Frostbite.RouteGuidance;
+using Frostbite.Cutscenes;
+using Frostbite.AssetWorkflow;
+using Frostbite.Texturing;
+using Frostbite.DialogSystem;
+using Frostbite.XboxLiveData;
+using Frostbite.Foliage;
+using Frostbite.CodeMesh;
+using Frostbite.InfantrySim;
+using Frostbite.Apt;
+using Frostbite.Mesh;
+using Frostbite.VegaPvCloth;
+using Frostbite.Sample;
+using Frostbite.Godrays;
+using Frostbite.SceneAdaption;
+using Frostbite.VFX;
+using Frostbite.FileSystem;
+using Frostbite.Memory;
+using Frostbite.Content;
+using Frostbite.Dx11;
+using Frostbite.Config;
+using Frostbite.TextureAsset;
+using Frostbite.AssetManagement;
+using Frostbite.Profile;
+using Frostbite.Connection;
+using Frostbite.Composite;
+using Frostbite.Room;
+using Frostbite.RaoIntegration;
+using Frostbite.Input;
+using Frostbite.Timeline;
+using Frostbite.AmfUtils;
+using Frostbite.Dice;
+using Frostbite.Core.PropertyConnection;
+using Frostbite.RenderGraph;
+using Frostbite.GcFramework;
+using Frostbite.TabContainer;
+using Frostbite.RenderingElements;
+using Frostbite.Animation;
+using Frostbite.Rendering;
+
+namespace Frostbite.GameShared
+{
+    /// <summary>
+    /// This layout mirrors CharacterBlueprint: 120 bytes, with TimeDeltaType at offset 112. The
+    /// type is told apart only by its own GUID, signature and name hash.
+    /// </summary>
+    [TypeGuid("13ae0e43-dc6b-9ae4-5c6d-82f749bc8ba7"), TypeSignature(383727971u), TypeInfo(0x0063, 8, 120), TypeInternalFlags(0x0240)]
+    [NameHash(1828161812u /* VehicleBlueprint */), ArrayName("VehicleBlueprint[]")]
+    [ArrayGuid("13ae0e43-dc6b-9ae4-5c6d-82f749bc8ba8"), ArraySignature(383727971u), ArrayTypeInfo(0x89)]
+    public class VehicleBlueprint : ObjectBlueprint
+    {
+        /// <summary>
+        /// This is index 11 at offset 112, with the same name hash as the field in
+        /// CharacterBlueprint. Readers locate the field by hash and offset, not by property name.
+        /// </summary>
+        [FieldIndex(11), FieldTypeInfo(0xc10b, 112, null), NameHash(3651420781u /* TimeDeltaType */)]
+        public TimeDeltaType TimeDeltaType { get => _TimeDeltaType; set => _TimeDeltaType = value; }
+    
+        /// <summary>
+        /// This stays at the enum default unless the asset supplies a value.
+        /// </summary>
+        private TimeDeltaType _TimeDeltaType;
+    }
+}

@@ -1,0 +1,255 @@
+using Sdk.Reflection;
+using Jallara.RimeShared;
+
+namespace Jallara.RimeElements;
+
+/// <summary>
+/// Same layout as the arc variant: 72 bytes (0x48), 4-byte alignment, with data ending at offset
+/// 70. Field offsets and indices match it one for one. Change both types together or they drift
+/// apart.
+/// </summary>
+[TypeInfo(0x8045, 0x04, 0x0048)]
+[TypeInternalFlags(0x0020)]
+[NameHash(0xAADD412B)]
+[TypeGuid("75604436-4621-692e-6960-3cb548d83701")]
+[TypeSignature(0xE34A70A5)]
+[ArrayGuid("75604436-4621-692e-6960-3cb548d83702")]
+[ArraySignature(0xE34A70A5)]
+[ArrayName("EcsRimeWedgeProgressBarDynamicState[]")]
+public struct EcsRimeWedgeProgressBarDynamicState
+{
+    /// <summary>
+    /// Declared in ascending offset order. This order has to match the FieldTypeInfo offsets below.
+    /// </summary>
+    private RimeHorizontalContentAlignment _HorizontalAlignment;
+    private float _SegmentGap;
+    private uint _FieldFlagChanged0;
+    private RimeVerticalContentAlignment _VerticalAlignment;
+    private Jallara.RimeElementsShared.EcsRimeRadialProgressBarEndCaps _EndCaps;
+    private float _RadialLineData;
+    private float _MinimumFillSize;
+    private float _GlowSize;
+    private float _SweepAngle;
+    private float _AngleStart;
+    private Jallara.RimeElementsShared.EcsRimeRadialProgressBarFillBehavior _FillBehavior;
+    private Jallara.RimeElementsShared.EcsRimeRadialProgressBarSegmentAlignment _SegmentAlignment;
+    private float _ProgressEnd;
+    private float _ProgressStart;
+    private Jallara.RimeElementsShared.EcsRimeRadialProgressBarResizeBehavior _ResizeBehavior;
+    private int _SegmentCount;
+    private float _SegmentMinSize;
+    private byte _FieldFlagTeleported0;
+    private bool _WholeSegmentsOnly;
+
+    /// <summary>
+    /// Index 1 at offset 0. FieldIndex does not follow the layout order.
+    /// </summary>
+    [FieldIndex(1)]
+    [FieldTypeInfo(0x810B, 0u, null)]
+    [NameHash(0x42B45FB9)]
+    public RimeHorizontalContentAlignment HorizontalAlignment
+    {
+        get => _HorizontalAlignment;
+        set => _HorizontalAlignment = value;
+    }
+
+    [FieldIndex(10)]
+    [FieldTypeInfo(0x8267, 4u, null)]
+    [NameHash(0xE5D86020)]
+    public float SegmentGap
+    {
+        get => _SegmentGap;
+        set => _SegmentGap = value;
+    }
+
+    /// <summary>
+    /// The same name hash appears on the arc and rectangle types. Here it is a 4-byte uint at
+    /// offset 8.
+    /// </summary>
+    [FieldIndex(18)]
+    [FieldTypeInfo(0x8207, 8u, null)]
+    [NameHash(0x0135776B)]
+    public uint FieldFlagChanged0
+    {
+        get => _FieldFlagChanged0;
+        set => _FieldFlagChanged0 = value;
+    }
+
+    [FieldIndex(2)]
+    [FieldTypeInfo(0x810B, 12u, null)]
+    [NameHash(0x0EE43E40)]
+    public RimeVerticalContentAlignment VerticalAlignment
+    {
+        get => _VerticalAlignment;
+        set => _VerticalAlignment = value;
+    }
+
+    [FieldIndex(0)]
+    [FieldTypeInfo(0x810B, 16u, null)]
+    [NameHash(0x1E3B89E3)]
+    public Jallara.RimeElementsShared.EcsRimeRadialProgressBarEndCaps EndCaps
+    {
+        get => _EndCaps;
+        set => _EndCaps = value;
+    }
+
+    [FieldIndex(9)]
+    [FieldTypeInfo(0x8267, 20u, null)]
+    [NameHash(0x3CE01603)]
+    public float RadialLineData
+    {
+        get => _RadialLineData;
+        set => _RadialLineData = value;
+    }
+
+    [FieldIndex(12)]
+    [FieldTypeInfo(0x8267, 24u, null)]
+    [NameHash(0x06D0F516)]
+    public float MinimumFillSize
+    {
+        get => _MinimumFillSize;
+        set => _MinimumFillSize = value;
+    }
+
+    [FieldIndex(13)]
+    [FieldTypeInfo(0x8267, 28u, null)]
+    [NameHash(0xB4C77197)]
+    public float GlowSize
+    {
+        get => _GlowSize;
+        set => _GlowSize = value;
+    }
+
+    [FieldIndex(8)]
+    [FieldTypeInfo(0x8267, 32u, null)]
+    [NameHash(0xB29D12F0)]
+    public float SweepAngle
+    {
+        get => _SweepAngle;
+        set => _SweepAngle = value;
+    }
+
+    [FieldIndex(7)]
+    [FieldTypeInfo(0x8267, 36u, null)]
+    [NameHash(0x5A605196)]
+    public float AngleStart
+    {
+        get => _AngleStart;
+        set => _AngleStart = value;
+    }
+
+    [FieldIndex(3)]
+    [FieldTypeInfo(0x810B, 40u, null)]
+    [NameHash(0xB15038E4)]
+    public Jallara.RimeElementsShared.EcsRimeRadialProgressBarFillBehavior FillBehavior
+    {
+        get => _FillBehavior;
+        set => _FillBehavior = value;
+    }
+
+    [FieldIndex(5)]
+    [FieldTypeInfo(0x810B, 44u, null)]
+    [NameHash(0x27F42846)]
+    public Jallara.RimeElementsShared.EcsRimeRadialProgressBarSegmentAlignment SegmentAlignment
+    {
+        get => _SegmentAlignment;
+        set => _SegmentAlignment = value;
+    }
+
+    [FieldIndex(15)]
+    [FieldTypeInfo(0x8267, 48u, null)]
+    [NameHash(0xD5E8E9FA)]
+    public float ProgressEnd
+    {
+        get => _ProgressEnd;
+        set => _ProgressEnd = value;
+    }
+
+    [FieldIndex(14)]
+    [FieldTypeInfo(0x8267, 52u, null)]
+    [NameHash(0x7429FD6B)]
+    public float ProgressStart
+    {
+        get => _ProgressStart;
+        set => _ProgressStart = value;
+    }
+
+    [FieldIndex(4)]
+    [FieldTypeInfo(0x810B, 56u, null)]
+    [NameHash(0x1E05DEB9)]
+    public Jallara.RimeElementsShared.EcsRimeRadialProgressBarResizeBehavior ResizeBehavior
+    {
+        get => _ResizeBehavior;
+        set => _ResizeBehavior = value;
+    }
+
+    /// <summary>
+    /// Signed int with no range check. A zero or negative value can be stored as-is.
+    /// </summary>
+    [FieldIndex(6)]
+    [FieldTypeInfo(0x81E7, 60u, null)]
+    [NameHash(0x37FA9CC1)]
+    public int SegmentCount
+    {
+        get => _SegmentCount;
+        set => _SegmentCount = value;
+    }
+
+    [FieldIndex(11)]
+    [FieldTypeInfo(0x8267, 64u, null)]
+    [NameHash(0x2ABA645B)]
+    public float SegmentMinSize
+    {
+        get => _SegmentMinSize;
+        set => _SegmentMinSize = value;
+    }
+
+    /// <summary>
+    /// A byte at 68 and a bool at 69 share one aligned slot. The struct then pads to 72.
+    /// </summary>
+    [FieldIndex(17)]
+    [FieldTypeInfo(0x8187, 68u, null)]
+    [NameHash(0x72109317)]
+    public byte FieldFlagTeleported0
+    {
+        get => _FieldFlagTeleported0;
+        set => _FieldFlagTeleported0 = value;
+    }
+
+    [FieldIndex(16)]
+    [FieldTypeInfo(0x8147, 69u, null)]
+    [NameHash(0x58058DE4)]
+    public bool WholeSegmentsOnly
+    {
+        get => _WholeSegmentsOnly;
+        set => _WholeSegmentsOnly = value;
+    }
+
+    /// <summary>
+    /// Runs only through an explicit new(). default(T) and array elements stay all-zero and skip
+    /// these defaults.
+    /// </summary>
+    public EcsRimeWedgeProgressBarDynamicState()
+    {
+        _SegmentGap = 0.0f;
+        _FieldFlagChanged0 = 0;
+        _RadialLineData = 0.0f;
+        _MinimumFillSize = 0.0f;
+        _GlowSize = 0.0f;
+        _SweepAngle = 0.0f;
+        _AngleStart = 0.0f;
+        _ProgressEnd = 0.0f;
+        _ProgressStart = 0.0f;
+        _SegmentCount = 0;
+        _SegmentMinSize = 0.0f;
+        _FieldFlagTeleported0 = 0;
+        _WholeSegmentsOnly = false;
+        _HorizontalAlignment = RimeHorizontalContentAlignment.RimeHorizontalContentAlignment_Left;
+        _VerticalAlignment = RimeVerticalContentAlignment.RimeVerticalContentAlignment_Top;
+        _EndCaps = Jallara.RimeElementsShared.EcsRimeRadialProgressBarEndCaps.EcsRimeRadialProgressBarEndCaps_None;
+        // The fill behaviour starts as the Undefined member.
+        _FillBehavior = Jallara.RimeElementsShared.EcsRimeRadialProgressBarFillBehavior.EcsRimeRadialProgressBarFillBehavior_Undefined;
+        _SegmentAlignment = Jallara.RimeElementsShared.EcsRimeRadialProgressBarSegmentAlignment.EcsRimeRadialProgressBarSegmentAlignment_Left;
+        _ResizeBehavior = Jallara.RimeElementsShared.EcsRimeRadialProgressBarResizeBehavior.EcsRimeRadialProgressBarResizeBehavior_FixedThickness;
+    }
+}

@@ -1,0 +1,85 @@
+using Sdk.Reflection;
+
+namespace Frostbite.RalteRenAttribulatorShared;
+
+/// <summary>
+/// Values are stored as 4-byte ints, and reflection reads them by number, so renumbering an entry
+/// changes what saved assets mean. New instructions belong just before the count.
+/// </summary>
+[TypeInfo(33035, 4, 4)]
+[TypeInternalFlags(16)]
+[NameHash(395831991U)]
+[TypeGuid("4df6ce25-1ac7-93a0-cd20-c8d41613f4e9")]
+[TypeSignature(2200231761U)]
+[ArrayGuid("4df6ce25-1ac7-93a0-cd20-c8d41613f4ea")]
+[ArraySignature(2200231761U)]
+[ArrayName("PlayerInstructionType[]")]
+public enum PlayerInstructionType : int
+{
+	NO_INSTRUCTION = 0,
+	JOIN_THE_ATTACK = 1,
+	PLAY_AS_STRIKER = 2,
+	OVERLAP_RUN = 3,
+	MIXED_ATTACK = 4,
+	STAY_BACK_WHILE_ATTACKING = 5,
+	CUT_PASSING_LANES = 6,
+	VARIED_DEFENSE = 7,
+	MAN_MARK = 8,
+	VARIED_ATTACK = 9,
+	GET_FORWARD = 10,
+	GET_INTO_THE_BOX_FOR_CROSS = 11,
+	MIXED_ATTACK_FOR_CROSS = 12,
+	STAY_ON_EDGE_OF_BOX_FOR_CROSS = 13,
+	FREE_ROAM = 14,
+	COME_BACK_ON_DEFENSE = 15,
+	MIXED_DEFENSE = 16,
+	STAY_FORWARD = 17,
+	CUT_INSIDE = 18,
+	VARIED_WIDTH = 19,
+	STAY_WIDE = 20,
+	GET_IN_BEHIND = 21,
+	MIXED_SUPPORT = 22,
+	COME_SHORT = 23,
+	PRESS_BACK_LINE = 24,
+	DRIFT_WIDE = 25,
+	STAY_CENTRAL = 26,
+	TARGET_MAN = 27,
+	STICK_TO_POSITION = 28,
+	FALSE_9 = 29,
+	GK_RUSH_CONSERVATIVE = 30,
+	GK_RUSH_NORMAL = 31,
+	GK_RUSH_SWEEPER = 32,
+	INTERCEPTION_LOW = 33,
+	INTERCEPTION_NORMAL = 34,
+	INTERCEPTION_AGGRESSIVE = 35,
+	INVERTED_RUN = 36,
+	COVER_WING = 37,
+	ALWAYS_COVER_CENTER = 38,
+	GK_SAVE_ON_CROSSES_NORMAL = 39,
+	GK_SAVE_ON_CROSSES_COMES_FOR_CROSSES = 40,
+	GK_SAVE_ON_CROSSES_CAUTIOUS_WITH_CROSSES = 41,
+	GK_OUTSIDE_BOX_NORMAL = 42,
+	GK_OUTSIDE_BOX_SWEEPER = 43,
+	DROP_BACK_BETWEEN_DEFENDERS = 44,
+	STEP_UP = 45,
+	DEEP_LYING_PLAYMAKER = 46,
+	STAY_AT_LINE = 47,
+	DROP_BACK_TO_SUPPORT = 48,
+	STAY_FORWARD_DURING_NEGATIVE_TRANSITION = 49,
+	SPRINT_BACK_TO_DEFENDING = 50,
+	SLOW_BACK_TO_DEFENDING = 51,
+	STEP_UP_SAFELY = 52,
+	MOVE_UP_TO_FIRST_LINE_FOR_SUPPORT = 53,
+	GK_RUSH_NEVER = 54,
+	RUN_INTO_NEAR_ZONE = 55,
+	UNDERLAP_RUN = 56,
+	GK_OUTSIDE_BOX_SWEEPER_CONSERVATIVE = 57,
+	STAY_HALF_WIDE = 58,
+	SLOW_SPRINT_BACK_TO_DEFENDING = 59,
+	SUPPORT_WIDE = 60,
+	/// <summary>
+	/// Count of real instructions, equal to the highest value plus one: 60 + 1 = 61. Loops and
+	/// array sizes can use it, so it must stay last.
+	/// </summary>
+	NUM_PLAYER_INSTRUCTION_TYPES = 61,
+}

@@ -1,0 +1,30 @@
+using Sdk.Reflection;
+using Sdk.Ebx;
+using Frostbite.AnimationSystem;
+using Frostbite.Scene.Communication;
+using Frostbite.Entity;
+using Frostbite.Entity.EntityView;
+using Frostbite.Reflection;
+using Frostbite.ImpactModelSystem;
+using Frostbite.PathEffectSystem;
+using Frostbite.PhantomSystem;
+using Frostbite.RenderBase;
+using Frostbite.Scene;
+using Frostbite.ShadowSystem;
+using Frostbite.DartForceSystem;
+
+
+namespace Frostbite.SyreRa
+{
+    /// <summary>
+    /// Field-less message struct. At 96 bytes with 8-byte alignment, it is slightly larger than the
+    /// scalar variants.
+    /// </summary>
+    [TypeInfo(0x45, 8, 96)]
+    [TypeInternalFlags(32)]
+    [NameHash(595043849)]
+    [TypeGuid("6a60e472-51cd-a6db-dea1-e7382a2696f7")]
+    public struct GolfSyncedPropertyClientSyncedStringMessage
+    {
+    }
+}

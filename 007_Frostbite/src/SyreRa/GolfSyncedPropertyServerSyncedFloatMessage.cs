@@ -1,0 +1,30 @@
+using Sdk.Reflection;
+using Sdk.Ebx;
+using Frostbite.AnimationSystem;
+using Frostbite.Scene.Communication;
+using Frostbite.Entity;
+using Frostbite.Entity.EntityView;
+using Frostbite.Reflection;
+using Frostbite.ImpactModelSystem;
+using Frostbite.PathEffectSystem;
+using Frostbite.PhantomSystem;
+using Frostbite.RenderBase;
+using Frostbite.Scene;
+using Frostbite.ShadowSystem;
+using Frostbite.DartForceSystem;
+
+
+namespace Frostbite.SyreRa
+{
+    /// <summary>
+    /// Server-side counterpart of the client float message. It has the same 88-byte, 8-byte-aligned
+    /// layout.
+    /// </summary>
+    [TypeInfo(0x45, 8, 88)]
+    [TypeInternalFlags(32)]
+    [NameHash(3107834528)]
+    [TypeGuid("1fdcba7f-3636-98b4-b181-9382f00a6de8")]
+    public struct GolfSyncedPropertyServerSyncedFloatMessage
+    {
+    }
+}

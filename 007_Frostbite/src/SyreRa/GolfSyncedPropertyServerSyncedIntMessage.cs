@@ -1,0 +1,30 @@
+using Sdk.Reflection;
+using Sdk.Ebx;
+using Frostbite.AnimationSystem;
+using Frostbite.Scene.Communication;
+using Frostbite.Entity;
+using Frostbite.Entity.EntityView;
+using Frostbite.Reflection;
+using Frostbite.ImpactModelSystem;
+using Frostbite.PathEffectSystem;
+using Frostbite.PhantomSystem;
+using Frostbite.RenderBase;
+using Frostbite.Scene;
+using Frostbite.ShadowSystem;
+using Frostbite.DartForceSystem;
+
+
+namespace Frostbite.SyreRa
+{
+    /// <summary>
+    /// Server-side counterpart of the client int message. It has the same 88-byte, 8-byte-aligned
+    /// layout.
+    /// </summary>
+    [TypeInfo(0x45, 8, 88)]
+    [TypeInternalFlags(32)]
+    [NameHash(4019495009)]
+    [TypeGuid("449486b5-0d30-2f6a-fdf0-96d3f8982452")]
+    public struct GolfSyncedPropertyServerSyncedIntMessage
+    {
+    }
+}

@@ -1,0 +1,73 @@
+using Frostbite.Entity;
+using Frostbite.Schematics;
+using Frostbite.TormetroAudioBridge;
+using Frostbite.TormetroAudioBridgeShared;
+using Frostbite.TormetroBroadcastingShared;
+using Frostbite.TormetroCinematicManagerShared;
+using Frostbite.TORMETROGameModes;
+using Frostbite.TormetroGameplayToolsShared;
+using Frostbite.RalteRenAttribulatorShared;
+using Frostbite.TormetroRendering;
+using Frostbite.Expression;
+using Frostbite;
+using Sdk.Editor;
+using Sdk.Dbx;
+using Sdk.Ebx;
+using Sdk.Reflection;
+using Frostbite.Entity;
+using Frostbite.TormetroAi;
+using Frostbite.Audio;
+using FMV;
+using Frostbite.Modding;
+using Frostbite.Varnish;
+using Frostbite.Tormetro;
+using Frostbite.Tormetro.Stadiums;
+using Frostbite.IgniteCinematicManager;
+using Frostbite.IgniteGame;
+using Honeywood;
+using Frostbite.TormetroGameModes;
+using Frostbite.Localize;
+using Frostbite.MapScripting;
+using Frostbite.Maps;
+using Frostbite.Maya;
+using Frostbite.Network;
+using Frostbite.Physics;
+using Frostbite.ReportsData;
+using Frostbite.Scenarios;
+using Frostbite.ScoreReporting;
+using Frostbite.ShaderAPI;
+using Frostbite.Startup;
+using Frostbite.UpdateLoop;
+using Frostbite.WorldLib;
+using Frostbite.Animations;
+using Frostbite.Audio.Mixers;
+using Frostbite.Gameplay.Scenarios;
+using Frostbite.SocialProfile;
+using Frostbite.Tally.BLLBridge;
+using FrostyCoordinates;
+using Kyber.CoordinateSystemConverter;
+using Typography;
+using Frostbite.TormetroUltGPResources;
+
+namespace Frostbite.TORMETROGameModes
+{
+    /// <summary>
+    /// Abstract entity with no editable fields. Only the identity attributes describe it, and it
+    /// carries no type signature.
+    /// </summary>
+    [IsAbstractAttribute()]
+    [NameHashAttribute(3896857866u)]
+    [ArrayGuidAttribute("7e5c6e00-b583-f759-25ea-da039eab1b07")]
+    [ArrayNameAttribute("DebugActorCustomizationLoopEntity[]")]
+    [ArrayTypeInfoAttribute(137)]
+    [TypeGuidAttribute("7e5c6e00-b583-f759-25ea-da039eab1b06")]
+    [TypeInfoAttribute(99, 0, 592)]
+    public class DebugActorCustomizationLoopEntity : Entity.Entity
+    {
+        /// <summary>
+        /// Empty, because there are no fields to initialise.
+        /// </summary>
+        public DebugActorCustomizationLoopEntity() {
+        }
+    }
+}

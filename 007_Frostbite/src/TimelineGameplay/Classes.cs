@@ -1,0 +1,142 @@
+using Frostbite.Scene;
+using Frostbite.Objects;
+using Frostbite.Core;
+using Frostbite.Reflection;
+using Frostbite.ExportedDataTypes;
+using Frostbite.TimeWarp.Presentation;
+using Frostbite.AI;
+using Frostbite.Dynamics;
+using Frostbite.Animation;
+using Frostbite.Damage;
+using Frostbite.Audio;
+using Frostbite.Cinematic;
+using Frostbite.Building;
+using Frostbite.Comms;
+using Frostbite.Faction;
+using Frostbite.Squad;
+using Frostbite.Movement;
+using Frostbite.Natives.Editor;
+using Frostbite.Spatial;
+using Frostbite.Visuals;
+using Frostbite.Walker;
+using Editor;
+using Frostbite.Ecs;
+using Frostbite.Hitman;
+using Frostbite.Audio.Mix;
+using Frostbite.Audio.Player;
+using Frostbite.Economy;
+using Frostbite.Entity;
+using Frostbite.Escort;
+using Frostbite.Events;
+using Frostbite.Exploration;
+using Frostbite.Fence;
+using Frostbite.HighPerformance;
+using Frostbite.Inventory;
+using Frostbite.Network;
+using Frostbite.Physics;
+using Frostbite.PowerTree;
+using Frostbite.Race;
+using Frostbite.Rendering;
+using Frostbite.ServiceModel;
+using Frostbite.Steering;
+using Frostbite.TimeActions;
+using Frostbite.TimeWarp.GamePressable;
+using Frostbite.UI;
+using Frostbite.Utils;
+using Frostbite.Visibility;
+using Frostbite.WeaponCustomization;
+using Frostbite.WorldSource;
+using Frostbite.Particles;
+using Frostbite.Database;
+using Frostbite.Builder;
+using Frostbite.Gui2;
+using Frostbite.Input;
+using Frostbite.InstanceManagement;
+using Frostbite.Rooms;
+using Frostbite.ServiceLinking;
+using Frostbite.Squids;
+using Frostbite.Tasks;
+using Frostbite.World;
+using Frostbite.Persistency;
+using Frostbite.System;
+using Sdk;
+using Sdk.Reflection;
+using Sdk.Ebx;
+using Timeline;
+
+namespace Frostbite.TimelineGameplay
+{
+	/// <summary>
+	/// Abstract transform layer with no fields of its own. It adds only a distinct type identity on
+	/// top of SimpleTransformLayer, so assets can tell attach layers apart from other layers.
+	/// </summary>
+	[TypeInfoAttribute(99, 0, 400)]
+	[NameHash(1622418322)]
+	[TypeGuid("5abe8a41-ec39-2597-145a-454a2f99aea2")]
+	[ArrayGuid("5abe8a41-ec39-2597-145a-454a2f99aea3")]
+	[ArrayName("AttachTransformLayer[]")]
+	[IsAbstract]
+	public class AttachTransformLayer : Frostbite.Timeline.SimpleTransformLayer
+	{
+		public AttachTransformLayer()
+		{
+		}
+	}
+}
+namespace Frostbite.TimelineGameplay
+{
+	/// <summary>
+	/// Abstract proxy-entity track with no fields. Its TypeGuid and ArrayGuid identify it in
+	/// assets, so changing either would stop existing data from resolving to this type.
+	/// </summary>
+	[TypeInfoAttribute(99, 0, 168)]
+	[NameHash(2378894182)]
+	[TypeGuid("2b0bab57-fac9-d68c-c55d-e565cb44da26")]
+	[ArrayGuid("2b0bab57-fac9-d68c-c55d-e565cb44da27")]
+	[ArrayName("ClientLocalPlayerProxyEntityTrack[]")]
+	[IsAbstract]
+	public class ClientLocalPlayerProxyEntityTrack : Frostbite.Timeline.TemplatedProxyEntityTrack
+	{
+		public ClientLocalPlayerProxyEntityTrack()
+		{
+		}
+	}
+}
+namespace Frostbite.TimelineGameplay
+{
+	/// <summary>
+	/// Abstract track with no fields. Its ArrayGuid ends in …6f00, because only the final hex digit
+	/// of the TypeGuid's …6fff steps up and wraps from f to 0 with no carry.
+	/// </summary>
+	[TypeInfoAttribute(99, 0, 120)]
+	[NameHash(3239020658)]
+	[TypeGuid("3ba7a4db-0ae9-65f4-5783-914aa4af6fff")]
+	[ArrayGuid("3ba7a4db-0ae9-65f4-5783-914aa4af6f00")]
+	[ArrayName("ClientSlideShowTrack[]")]
+	[IsAbstract]
+	public class ClientSlideShowTrack : Frostbite.Timeline.TimelineTrack
+	{
+		public ClientSlideShowTrack()
+		{
+		}
+	}
+}
+namespace Frostbite.TimelineGameplay
+{
+	/// <summary>
+	/// Abstract spline transform layer. Like AttachTransformLayer it derives from
+	/// SimpleTransformLayer and declares nothing beyond its reflection attributes.
+	/// </summary>
+	[TypeInfoAttribute(99, 0, 208)]
+	[NameHash(51380551)]
+	[TypeGuid("c270cc9b-9702-1d70-4823-bc4423995b8a")]
+	[ArrayGuid("c270cc9b-9702-1d70-4823-bc4423995b8b")]
+	[ArrayName("GameSplineTransformLayer[]")]
+	[IsAbstract]
+	public class GameSplineTransformLayer : Frostbite.Timeline.SimpleTransformLayer
+	{
+		public GameSplineTransformLayer()
+		{
+		}
+	}
+}

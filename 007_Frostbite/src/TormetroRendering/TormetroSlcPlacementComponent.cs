@@ -1,0 +1,74 @@
+using Frostbite.Entity;
+using Frostbite.Schematics;
+using Frostbite.TormetroAudioBridge;
+using Frostbite.TormetroAudioBridgeShared;
+using Frostbite.TormetroBroadcastingShared;
+using Frostbite.TormetroCinematicManagerShared;
+using Frostbite.TORMETROGameModes;
+using Frostbite.TormetroGameplayToolsShared;
+using Frostbite.RalteRenAttribulatorShared;
+using Frostbite.TormetroRendering;
+using Frostbite.Expression;
+using Frostbite;
+using Sdk.Editor;
+using Sdk.Dbx;
+using Sdk.Ebx;
+using Sdk.Reflection;
+using Frostbite.Entity;
+using Frostbite.TormetroAi;
+using Frostbite.Audio;
+using FMV;
+using Frostbite.Modding;
+using Frostbite.Varnish;
+using Frostbite.Tormetro;
+using Frostbite.Tormetro.Stadiums;
+using Frostbite.IgniteCinematicManager;
+using Frostbite.IgniteGame;
+using Honeywood;
+using Frostbite.TormetroGameModes;
+using Frostbite.Localize;
+using Frostbite.MapScripting;
+using Frostbite.Maps;
+using Frostbite.Maya;
+using Frostbite.Network;
+using Frostbite.Physics;
+using Frostbite.ReportsData;
+using Frostbite.Scenarios;
+using Frostbite.ScoreReporting;
+using Frostbite.ShaderAPI;
+using Frostbite.Startup;
+using Frostbite.Swarm;
+using Frostbite.UpdateLoop;
+using Frostbite.WorldLib;
+using Frostbite.Animations;
+using Frostbite.Audio.Mixers;
+using Frostbite.Gameplay.Scenarios;
+using Frostbite.SocialProfile;
+using Frostbite.Tally.BLLBridge;
+using FrostyCoordinates;
+using Kyber.CoordinateSystemConverter;
+using Typography;
+using Frostbite.TormetroUltGPResources;
+
+namespace Frostbite.TormetroRendering
+{
+    /// <summary>
+    /// Abstract extension of CrowdPlacementComponent with no fields of its own. Placement data
+    /// lives in the base.
+    /// </summary>
+    [IsAbstractAttribute()]
+    [NameHashAttribute(1438325212u)]
+    [ArrayGuidAttribute("4a34cf89-4f70-adb1-72c8-b7012fcfed72")]
+    [ArrayNameAttribute("TormetroSlcPlacementComponent[]")]
+    [ArrayTypeInfoAttribute(137)]
+    [TypeGuidAttribute("4a34cf89-4f70-adb1-72c8-b7012fcfed71")]
+    [TypeInfoAttribute(99, 0, 232)]
+    public class TormetroSlcPlacementComponent : Frostbite.Swarm.CrowdPlacementComponent
+    {
+        /// <summary>
+        /// Empty, because the type declares no fields.
+        /// </summary>
+        public TormetroSlcPlacementComponent() {
+        }
+    }
+}
