@@ -118,7 +118,8 @@ public sealed class ModDetails
         get
         {
             EnsureScreenshotsLoaded();
-            return _screenshots;
+            using var scope = _screenshotsGate.EnterScope();
+            return _screenshots ??= [];
         }
     }
 
@@ -128,8 +129,11 @@ public sealed class ModDetails
     public LuaModifications LuaMods { get; }
 
     private readonly Lock _screenshotsGate = new();
-    private readonly List<ImageSource> _screenshots = [];
-    private Func<IReadOnlyList<ImageSource>> _screenshotLoader;
+    // Created on first use, and the pending screenshots are kept as plain file ranges, so a mod
+    // without images is read without loading the imaging assemblies.
+    private List<ImageSource> _screenshots;
+    private string _screenshotFilePath;
+    private ScreenshotFileSegment[] _screenshotSegments;
 
     public ModDetails(
         string inTitle,
@@ -185,7 +189,7 @@ public sealed class ModDetails
         var image = LoadImage(buffer);
         // Decoding happens outside the lock; only the list insert is guarded.
         using var scope = _screenshotsGate.EnterScope();
-        _screenshots.Add(image);
+        (_screenshots ??= []).Add(image);
     }
 
     internal void SetScreenshotFileSegments(string filePath, ScreenshotFileSegment[] segments)
@@ -196,10 +200,14 @@ public sealed class ModDetails
             return;
 
         // The file is read on the first access to Screenshots, so it must still exist at that path
-        // then. A later call replaces an earlier loader, while an empty array keeps the current
-        // one.
-        _screenshotLoader = () => ReadScreenshotSegments(filePath, segments);
+        // then. A later call replaces earlier segments, while an empty array keeps the current
+        // ones.
+        _screenshotFilePath = filePath;
+        _screenshotSegments = segments;
     }
+
+    /// <summary>File ranges of the screenshots not loaded yet; empty once loaded or when there are none.</summary>
+    internal IReadOnlyList<ScreenshotFileSegment> PendingScreenshotSegments => _screenshotSegments ?? [];
 
     public override int GetHashCode()
         => HashCode.Combine(Title, Author, Version);
@@ -207,17 +215,19 @@ public sealed class ModDetails
     private void EnsureScreenshotsLoaded()
     {
         using var scope = _screenshotsGate.EnterScope();
-        if (_screenshotLoader is null)
+        if (_screenshotSegments is null)
             return;
 
-        var loader = _screenshotLoader;
+        var filePath = _screenshotFilePath;
+        var segments = _screenshotSegments;
         // Cleared before running, so loading happens at most once even when it throws. A failure
         // mid-way adds no screenshots.
-        _screenshotLoader = null;
+        _screenshotSegments = null;
 
         try
         {
-            foreach (var image in loader())
+            _screenshots ??= [];
+            foreach (var image in ReadScreenshotSegments(filePath, segments))
             {
                 if (image is not null)
                     _screenshots.Add(image);

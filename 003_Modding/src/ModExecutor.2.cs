@@ -21,7 +21,10 @@ namespace Modding;
 
 public sealed partial class ModExecutor : IDisposable
 {
-    private sealed class AddedBundle
+    /// <summary>
+    /// The assets mods add to one bundle, by name (EBX, res) or id (chunks).
+    /// </summary>
+    private sealed class BundleAdditions
     {
         public Dictionary<string, EbxIndexEntry> Ebx { get; set; } = new();
         public Dictionary<string, ResIndexEntry> Res { get; set; } = new();
@@ -346,7 +349,7 @@ public sealed partial class ModExecutor : IDisposable
                 if (item.FileOffset == -1L)
                 {
                     // The item's offset is the file length before it is appended.
-                    CasModifications.Add(item.Sha1, new AssetLocation(InstallChunkPersistentIndex, current.CasFileNumber, InPatch: true, (uint)current.Length));
+                    CasModifications.Add(item.Sha1, new AssetLocation(InstallChunkPersistentIndex, current.CasFileNumber, true, (uint)current.Length));
                     current.Segments.Add(new PlannedCasSegment(GetGeneratedPayload(item.Sha1, item.Length)));
                     current.Length += item.Length;
                     i++;
@@ -359,7 +362,7 @@ public sealed partial class ModExecutor : IDisposable
                     for (; i < runEnd; i++)
                     {
                         var chunk = plan[i];
-                        CasModifications.Add(chunk.Sha1, new AssetLocation(InstallChunkPersistentIndex, current.CasFileNumber, InPatch: true, (uint)current.Length));
+                        CasModifications.Add(chunk.Sha1, new AssetLocation(InstallChunkPersistentIndex, current.CasFileNumber, true, (uint)current.Length));
                         current.Length += chunk.Length;
                     }
                 }
@@ -500,11 +503,11 @@ public sealed partial class ModExecutor : IDisposable
             var location = await WriteDataAsync(entry).ConfigureAwait(false);
             var (offset, length) = range ?? (0, (uint)entry.Length);
             return new LoadPlanEntry(
-                InPatch: location.InPatch,
-                InstallChunkPersistentIndex: location.InstallChunkPersistentIndex,
-                CasFileNumber: location.CasFileNumber,
-                Offset: checked(location.Offset + offset),
-                Size: length);
+                location.InPatch,
+                location.InstallChunkPersistentIndex,
+                location.CasFileNumber,
+                checked(location.Offset + offset),
+                length);
         }
 
         private ValueTask<AssetLocation> WriteDataAsync(CommonIndex entry)
@@ -539,7 +542,7 @@ public sealed partial class ModExecutor : IDisposable
             // A linked CAS file is the source file itself, so the payload's source offset is also
             // its CAS offset.
             location = casFileNumber is byte linkedFileNumber
-                ? new AssetLocation(InstallChunkPersistentIndex, linkedFileNumber, InPatch: true, checked((uint)fileOffset))
+                ? new AssetLocation(InstallChunkPersistentIndex, linkedFileNumber, true, checked((uint)fileOffset))
                 : default;
             return casFileNumber is not null;
         }

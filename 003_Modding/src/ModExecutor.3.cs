@@ -11,7 +11,7 @@ public sealed partial class ModExecutor : IDisposable
     private sealed class PendingQuality
     {
         public PendingQuality(ResIndexEntry res, EbxIndexEntry ebx, ChunkIndexEntry chunk,
-            Sdk.Resources.TextureHeader header, int skip, int rawResLength)
+            Sdk.Resources.Texture header, int skip, int rawResLength)
         {
             Res = res;
             Ebx = ebx;
@@ -24,7 +24,7 @@ public sealed partial class ModExecutor : IDisposable
         public ResIndexEntry Res { get; }
         public EbxIndexEntry Ebx { get; }
         public ChunkIndexEntry Chunk { get; }
-        public Sdk.Resources.TextureHeader Header { get; }
+        public Sdk.Resources.Texture Header { get; }
         public int Skip { get; }
         public int RawResLength { get; }
     }

@@ -1,6 +1,6 @@
-using System.Collections.Concurrent;
 using Serilog;
 using Sdk.DbObject;
+using Sdk.Assets;
 using Sdk.Games;
 using Sdk.IO;
 using Sdk.Managers;
@@ -15,12 +15,12 @@ namespace Modding {
         /// rewritten .sb bundles appended to the .sb, and rewritten CAS bundles. If nothing
         /// changed, the original TOC and .sb are queued as links instead.
         /// </summary>
-        private async Task WriteSuperBundleAsync(SuperBundleChanges changes, CatalogWriteContext ctx, string modPath, ConcurrentBag<FileLink> fileLinksToCreate, CancellationToken cancellationToken) {
+        private async Task ProcessSuperBundleAsync(CatalogWriteContext ctx, SuperBundleChanges changes, string modPath, ICollection<FileLink> fileLinksToCreate, CancellationToken cancellationToken) {
             var superBundle = changes.SuperBundle;
             bool anyCasBundleModified = false;
             bool sbFileModified = false;
             bool deferTocXorKeyPassthrough = false;
-            int installChunkPersistentIndex = ctx.InstallChunkPersistentIndex;
+            uint installChunkPersistentIndex = ctx.InstallChunkPersistentIndex;
             string tocFilePath = Path.Join(_fs.BasePath, superBundle.InPatch ? "Patch" : "Data", "Win32/", superBundle.Name + ".toc");
 
             // Without a base TOC nothing is written and no link is queued.
@@ -30,8 +30,8 @@ namespace Modding {
 
             string sbFilePath = Path.ChangeExtension(tocFilePath, ".sb");
             string moddedTocFilePath = Path.Combine(modPath, superBundle.InPatch ? "Patch" : "Data", "Win32/", superBundle.Name + ".toc");
-            // The .sb output always goes under Patch, whatever InPatch is.
-            string moddedSbFilePath = Path.Combine(modPath, "Patch", "Win32/", superBundle.Name + ".sb");
+            // The .sb output goes next to the modded TOC, where the game reads it from.
+            string moddedSbFilePath = Path.ChangeExtension(moddedTocFilePath, ".sb");
             using var casPool = new CasHandlePool(_fs);
 
             // Per-super-bundle lazy state — initialized only when it is first needed.
@@ -297,7 +297,7 @@ namespace Modding {
                 var cacheCasBundle = superBundle.CasBundles[casBundleIndex];
 
                 bool anyAssetModified = false;
-                AddedBundle? inlineReadModified = null;
+                BundleAdditions? inlineReadModified = null;
                 MutableSuperBundleToc.InlineReadBundle? cachedInlineReadBundle = null;
                 ModExecutorBundleReader.CasBundleData? parsedCasBundle = null;
 
@@ -466,7 +466,7 @@ namespace Modding {
                     // The added assets are appended to the parsed lists in the same ebx, res,
                     // chunk order as their inline entries, so the manifest and the entries line
                     // up.
-                    if (inlineReadModified is AddedBundle modBundle) {
+                    if (inlineReadModified is BundleAdditions modBundle) {
                         cachedBundle.EbxEntries.AddRange(modBundle.Ebx.Values);
                         cachedBundle.ResEntries.AddRange(modBundle.Res.Values);
                         cachedBundle.ChunkEntries.AddRange(modBundle.Chunks.Values);
@@ -475,7 +475,7 @@ namespace Modding {
                     var chunkMeta = cachedBundle.ChunkMeta;
                     // ChunkMeta is only extended when the added content includes chunks. Otherwise
                     // the parsed value goes to the manifest unchanged.
-                    if (inlineReadModified is AddedBundle modBundleForMeta && modBundleForMeta.Chunks.Count > 0) {
+                    if (inlineReadModified is BundleAdditions modBundleForMeta && modBundleForMeta.Chunks.Count > 0) {
                         bool uses64BitHash = Uses64BitChunkMetaHash;
                         string hashField = ChunkMetaHashFieldName;
 
@@ -575,6 +575,48 @@ namespace Modding {
 
                     fileLinksToCreate.Add(new FileLink(moddedSbInfo.FullName, sbFilePath));
                 }
+            }
+
+            // The lazy state is read and parsed on first use only, so untouched super bundles and
+            // bundles cost nothing.
+            MutableSuperBundleToc GetTocInstance(ref MutableSuperBundleToc? toc) {
+                return toc ??= ReadTocMayGenerate(tocFilePath, superBundle.Hash, superBundle.InPatch);
+            }
+
+            MutableSuperBundleToc.Chunk GetTocInitChunk(Guid chunkId, ref MutableSuperBundleToc? toc) {
+                return GetTocInstance(ref toc).Chunks[chunkId];
+            }
+
+            // The bundle's bytes are read from the original .sb at the offset its TOC entry gives.
+            ModExecutorBundleReader.SbBundleData GetParsedSbBundle(ref ModdingCache.BundleData bundle, ModdingCache.SuperBundleData sb, ref CachedSbBundle? cached, ref ModExecutorBundleReader.SbBundleData? parsed) {
+                if (parsed is null) {
+                    if (cached is null) {
+                        var tocBundle = GetTocInstance(ref parsedTocFile).Bundles[bundle.Name];
+                        byte[] data = new byte[tocBundle.Size];
+                        using (var handle = File.OpenHandle(sbFilePath)) {
+                            RandomAccess.Read(handle, data, (long)tocBundle.Offset);
+                        }
+                        cached = new CachedSbBundle(data);
+                    }
+                    parsed = ModExecutorBundleReader.ReadSbBundle(cached.Data, GameInfo.FrostbiteVersion);
+                }
+                return parsed;
+            }
+
+            // The manifest is read from where the bundle's inline read entry puts it, past its
+            // 4-byte length prefix.
+            ModExecutorBundleReader.CasBundleData GetParsedCasBundle(ref ModdingCache.BundleData bundle, ref ModExecutorBundleReader.CasBundleData? parsed) {
+                if (parsed is null) {
+                    var inline = GetTocInstance(ref parsedTocFile).InlineReadBundles[bundle.Name];
+                    byte[] data = new byte[inline.ManifestSize - 4];
+                    RandomAccess.Read(casPool.GetHandle(new AssetLocation(inline.InstallChunkPersistentIndex, inline.CasFileNumber, inline.InPatch, 0)), data, inline.ManifestOffset + 4L);
+                    parsed = ModExecutorBundleReader.ReadCasBundle(data);
+                }
+                return parsed;
+            }
+
+            MutableSuperBundleToc.InlineReadBundle GetModifiedInlineReadBundle(ref ModdingCache.SuperBundleData sb, ref ModdingCache.BundleData bundle, ref MutableSuperBundleToc.InlineReadBundle? cached) {
+                return cached ??= GetTocInstance(ref parsedTocFile).InlineReadBundles[bundle.Name];
             }
         }
     }

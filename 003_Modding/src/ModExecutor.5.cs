@@ -1,27 +1,5 @@
-#nullable enable
-using System;
-using System.Collections.Concurrent;
 using System.Diagnostics;
-using System.IO;
-using System.IO.Hashing;
-using System.Runtime.CompilerServices;
-using System.Threading.Tasks;
-using System.Windows;
-using Modding.Bundles;
-using Modding.Common;
-using Modding.Editor;
-using Modding.Projects;
 using Sdk;
-using Sdk.Games;
-using Sdk.Games.SuperBundles;
-using Sdk.Hashing;
-using Sdk.IO;
-using Sdk.Mesh;
-using Sdk.Resources.Ebx;
-using Sdk.SuperBundles.Bundles.Ebx.Layout;
-using Sdk.SuperBundles.Bundles.Ebx.Payload;
-using Sdk.SuperBundles.Bundles.Res;
-using Sdk.SuperBundles.Toc;
 using Serilog;
 using Task = System.Threading.Tasks.Task;
 

@@ -1,24 +1,14 @@
-using System.Collections.Concurrent;
 using Microsoft.IO;
 using Modding.ChunkFile;
 using Sdk;
-using Sdk.AST;
-using Sdk.Bundle;
+using Sdk.Assets;
 using Sdk.Compression;
 using Sdk.DbObject;
 using Sdk.IO;
 using Sdk.Managers;
 using Sdk.SuperBundles.Toc;
-using Sdk.Tocs;
-using Sdk.Tocs.ChunkHash;
-using Sdk.Tocs.Subtoc.file;
-using Sdk.Utils;
-using System.Threading.Tasks;
-using static System.MemoryExtensions;
-using static Sdk.FileLayoutHandler;
+
 namespace Modding;
-using static LayeredInstallChunkFile;
-using par = Parallel;
 
 public sealed partial class ModExecutor : IDisposable
 {
@@ -74,7 +64,7 @@ public sealed partial class ModExecutor : IDisposable
             }
             catch
             {
-                await nextRead.ConfigureAwait(
+                await ((Task)nextRead).ConfigureAwait(
                     ConfigureAwaitOptions.SuppressThrowing);
                 throw;
             }
@@ -196,7 +186,7 @@ public sealed partial class ModExecutor : IDisposable
                  _manifestChunkIdsBySuperBundle)
         {
             cancellationToken.ThrowIfCancellationRequested();
-            string sbName = _fs.GetSuperBundle(superBundleId).Name;
+            string sbName = _fs.GetSuperBundle((byte)superBundleId).Name;
             string tocPath = Path.Join(_fs.BasePath,
                 isPatch ? "Patch" : "Data", "Win32/", sbName + ".toc");
 
@@ -230,8 +220,8 @@ public sealed partial class ModExecutor : IDisposable
                 }
 
                 using var manifestStream = ResourceManager.GetResourceData(
-                    handlePool.GetHandle(tocChunk.InstallChunkPersistentIndex,
-                        tocChunk.CasFileNumber, tocChunk.InPatch),
+                    handlePool.GetHandle(new AssetLocation(tocChunk.InstallChunkPersistentIndex,
+                        tocChunk.CasFileNumber, tocChunk.InPatch, 0)),
                     tocChunk.Offset, tocChunk.Size, true, 0, (int)tocChunk.Size);
 
                 MutableChunkFileManifest manifest = MutableChunkFileManifest
@@ -300,55 +290,7 @@ public sealed partial class ModExecutor : IDisposable
                     continue;
                 }
 
-                // The collector EBX is marked modified and its name recorded.
-                // AddExistingBundlePayloads then skips adding that EBX's payload to the write
-                // plan.
-                _modifiedChunkFileCollectorEbxNames.Add(collectorEbxName);
-
-                SetModifiedEbx(AssetNameHash.Compute(collectorEbxName), new EbxIndexEntry
-                {
-                    Name = collectorEbxName
-                });
-
-                using RecyclableMemoryStream recompressed =
-                    RecyclableMemoryStreamManager.GetStream();
-
-                (uint recompressedSize, uint recompressedSizeNoHeader) =
-                    manifest.Write(recompressed, GameInfo);
-
-                // Rewound because Write leaves the position at the end, and compression reads from
-                // the current position.
-                recompressed.Position = 0;
-                byte[] manifestData = Compression.CompressParallel(
-                    recompressed,
-                    GameInfo,
-                    GameInfo.ChunkCodecMethod,
-                    Sdk.Compression.CompressionLevel.Fastest);
-
-                Sha1Hash manifestSha1 =
-                    Sha1Hash.Create(manifestData);
-                // Keyed by SHA-1, so identical manifest data is stored once.
-                _generatedAssets[manifestSha1] = manifestData;
-
-                ChunkIndexEntry modifiedManifestChunk = new()
-                {
-                    Id = chunkId,
-                    Common = new CommonIndex
-                    {
-                        FileOffset = -1,
-                        Length = manifestData.Length,
-                        OriginalSize = (uint)recompressed.Length,
-                        Sha1 = manifestSha1,
-                        AddBundleNameHashes64 = Array.Empty<ulong>()
-                    },
-                    LogicalOffset = 0,
-                    LogicalSize = 0
-                };
-
-                // Replaces any earlier entry for this chunk id, so the rewritten manifest wins.
-                _modifiedChunks[chunkId] = modifiedManifestChunk;
-                _manifestSizesByCollectorEbxName[collectorEbxName] =
-                    (recompressedSize, recompressedSizeNoHeader);
+                StoreModifiedManifest(manifest, chunkId, collectorEbxName);
             }
 
         }
@@ -358,7 +300,7 @@ public sealed partial class ModExecutor : IDisposable
         // was never found, those leftovers are not written to any manifest.
         if (legacyCompat && cfcManifestToPatch is { } cfc && unmatchedLegacyFiles!.Count > 0)
         {
-            var sbName = _fs.GetSuperBundle(cfc.SbId).Name;
+            var sbName = _fs.GetSuperBundle((byte)cfc.SbId).Name;
             var tocPath = Path.Join(_fs.BasePath, cfc.Patch ? "Patch" : "Data", "Win32/", sbName + ".toc");
             if (File.Exists(tocPath))
             {
@@ -366,7 +308,7 @@ public sealed partial class ModExecutor : IDisposable
                 if (toc.Chunks.TryGetValue(cfc.Id, out var tocChunk))
                 {
                     using var stream = ResourceManager.GetResourceData(
-                        handlePool.GetHandle(tocChunk.InstallChunkPersistentIndex, tocChunk.CasFileNumber, tocChunk.InPatch),
+                        handlePool.GetHandle(new AssetLocation(tocChunk.InstallChunkPersistentIndex, tocChunk.CasFileNumber, tocChunk.InPatch, 0)),
                         tocChunk.Offset, tocChunk.Size, true, 0, (int)tocChunk.Size);
 
                     var manifest = MutableChunkFileManifest.Read(stream, GameInfo);
@@ -405,39 +347,68 @@ public sealed partial class ModExecutor : IDisposable
 
                     if (anyApplied)
                     {
-                        // Force patch-compat behavior: we've modified the CFC manifest in Data/Win32.
-                        _modifiedChunkFileCollectorEbxNames.Add(cfc.Ebx);
-                        SetModifiedEbx(AssetNameHash.Compute(cfc.Ebx), new EbxIndexEntry { Name = cfc.Ebx });
-
-                        using var recompressed = RecyclableMemoryStreamManager.GetStream();
-                        (uint sz, uint sz0) = manifest.Write(recompressed, GameInfo);
-                        recompressed.Position = 0;
-                        var manifestData = Compression.CompressParallel(
-                            recompressed, GameInfo, GameInfo.ChunkCodecMethod, Sdk.Compression.CompressionLevel.Fastest);
-                        var manifestSha1 = Sha1Hash.Create(manifestData);
-                        _generatedAssets[manifestSha1] = manifestData;
-
-                        ChunkIndexEntry modifiedManifestChunk = new()
-                        {
-                            Id = cfc.Id,
-                            Common = new CommonIndex
-                            {
-                                FileOffset = -1,
-                                Length = manifestData.Length,
-                                OriginalSize = (uint)recompressed.Length,
-                                Sha1 = manifestSha1,
-                                AddBundleNameHashes64 = Array.Empty<ulong>()
-                            },
-                            LogicalOffset = 0,
-                            LogicalSize = 0
-                        };
-
-                        _modifiedChunks[cfc.Id] = modifiedManifestChunk;
-                        _manifestSizesByCollectorEbxName[cfc.Ebx] = (sz, sz0);
+                        StoreModifiedManifest(manifest, cfc.Id, cfc.Ebx);
                     }
                 }
             }
         }
+    }
+
+    /// <summary>
+    /// Recompresses a changed chunk file manifest, stores it as a generated asset and registers
+    /// it as the modified manifest chunk of its collector EBX.
+    /// </summary>
+    private void StoreModifiedManifest(MutableChunkFileManifest manifest, Guid chunkId, string collectorEbxName)
+    {
+        // The collector EBX is marked modified and its name recorded.
+        // AddExistingBundlePayloads then skips adding that EBX's payload to the write
+        // plan.
+        _modifiedChunkFileCollectorEbxNames.Add(collectorEbxName);
+
+        SetModifiedEbx(AssetNameHash.Compute(collectorEbxName), new EbxIndexEntry
+        {
+            Name = collectorEbxName
+        });
+
+        using RecyclableMemoryStream recompressed =
+            RecyclableMemoryStreamManager.GetStream();
+
+        (uint recompressedSize, uint recompressedSizeNoHeader) =
+            manifest.Write(recompressed, GameInfo);
+
+        // Rewound because Write leaves the position at the end, and compression reads from
+        // the current position.
+        recompressed.Position = 0;
+        byte[] manifestData = Compression.CompressParallel(
+            recompressed,
+            GameInfo,
+            GameInfo.ChunkCodecMethod,
+            Sdk.Compression.CompressionLevel.Fastest);
+
+        Sha1Hash manifestSha1 =
+            Sha1Hash.Create(manifestData);
+        // Keyed by SHA-1, so identical manifest data is stored once.
+        _generatedAssets[manifestSha1] = manifestData;
+
+        ChunkIndexEntry modifiedManifestChunk = new()
+        {
+            Id = chunkId,
+            Common = new CommonIndex
+            {
+                FileOffset = -1,
+                Length = manifestData.Length,
+                OriginalSize = (uint)recompressed.Length,
+                Sha1 = manifestSha1,
+                AddBundleNameHashes64 = Array.Empty<ulong>()
+            },
+            LogicalOffset = 0,
+            LogicalSize = 0
+        };
+
+        // Replaces any earlier entry for this chunk id, so the rewritten manifest wins.
+        _modifiedChunks[chunkId] = modifiedManifestChunk;
+        _manifestSizesByCollectorEbxName[collectorEbxName] =
+            (recompressedSize, recompressedSizeNoHeader);
     }
 
     /// <summary>
@@ -503,7 +474,7 @@ public sealed partial class ModExecutor : IDisposable
         var maxParallelism = IsSSD ? Environment.ProcessorCount : 1;
 
 
-        await par.ForAsync(0, catalogGroups.Length,
+        await Parallel.ForAsync(0, catalogGroups.Length,
                 new ParallelOptions
                 {
                     CancellationToken = cancellationToken,
@@ -769,7 +740,7 @@ public sealed partial class ModExecutor : IDisposable
 
     private static void AddBundlePayloads(
         PayloadWritePlan plan,
-        AddedBundle bundle)
+        BundleAdditions bundle)
     {
         foreach (var ebx in bundle.Ebx.Values)
             plan.Add(ebx.Common);

@@ -1,11 +1,3 @@
-using Sdk.Games;
-using Sdk.Games.SuperBundles;
-using Sdk.Resources.Ebx;
-using Sdk.SuperBundles.Bundles.Ebx.Layout;
-using Sdk.SuperBundles.Bundles.Ebx.Payload;
-using Sdk.SuperBundles.Toc;
-using Serilog;
-
 namespace Modding;
 
 /// <summary>

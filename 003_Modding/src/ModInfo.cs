@@ -1,4 +1,5 @@
 using Sdk;
+using Sdk.Resources;
 
 namespace Modding;
 
@@ -40,7 +41,7 @@ public struct EbxIndexEntry
 {
     public CommonIndex Common { get; set; }
     public string Name { get; set; }
-    public BundleRefTable.BundleRefTableAddition BundleRefTableAddition { get; set; }
+    public Sdk.BundleRefTable.BundleRefTableAddition BundleRefTableAddition { get; set; }
     public bool BundleAssignmentOnly { get; set; }
 }
 
@@ -96,4 +97,114 @@ public readonly struct ChunkFileManifestTarget
     public required Guid ManifestChunkId { get; init; }
     public required uint SuperBundleHash { get; init; }
     public required bool InPatch { get; init; }
+}
+
+/// <summary>
+/// A mod file as read by ModReader: its header, details and the index of the assets it changes.
+/// Payloads stay in the file (and its parts); the entries only point at them.
+/// </summary>
+public sealed class Mod
+{
+    public const string FileExtension = ".fifamod";
+
+    private readonly List<string> _warnings = [];
+
+    public string FilePath { get; init; }
+
+    /// <summary>Same as FilePath.</summary>
+    public string Path => FilePath;
+
+    public string Filename { get; init; }
+    public string GameName { get; init; }
+    public uint GameVersion { get; init; }
+    public uint ExeChangelist { get; init; }
+    public byte ModVersion { get; init; }
+
+    /// <summary>Number of part files (name.fifamod.1 ...); 0 when every payload is in the main file.</summary>
+    public int PartCount { get; init; }
+
+    public bool OldFormat { get; init; }
+    public bool HasLegacyChanges { get; init; }
+    public ModFileStamp FileStamp { get; init; }
+    public long FileSize => FileStamp.Length;
+    public ModDetails ModDetails { get; init; }
+    public Modding.TextureQuality.TextureQualitySettings TextureQuality { get; init; } = Modding.TextureQuality.TextureQualitySettings.Empty;
+
+    /// <summary>Keyed by the index of the res entry the assignment belongs to.</summary>
+    public IReadOnlyDictionary<int, Modding.TextureQuality.TextureQualityAssignment> TextureQualityAssignments { get; init; }
+        = new Dictionary<int, Modding.TextureQuality.TextureQualityAssignment>();
+
+    /// <summary>
+    /// One array per res entry that registers shaders; ResIndexEntry.ShaderRegistrationIndex counts
+    /// from 1 into this list, 0 meaning none.
+    /// </summary>
+    public IReadOnlyList<ShaderRegistration[]> ShaderRegistrations { get; init; } = [];
+
+    public IReadOnlyList<EbxIndexEntry> Ebx { get; init; } = [];
+    public IReadOnlyList<ResIndexEntry> Res { get; init; } = [];
+    public IReadOnlyList<ChunkIndexEntry> Chunks { get; init; } = [];
+    public IReadOnlyList<AddedBundle> AddedBundles { get; init; } = [];
+    public IReadOnlyDictionary<string, ChunkFileManifestTarget> ChunkFileManifestsByCollector { get; init; } = new Dictionary<string, ChunkFileManifestTarget>();
+    public IReadOnlyDictionary<uint, string?> BundleRefTables { get; init; } = new Dictionary<uint, string?>();
+
+    public IReadOnlyList<string> Warnings => _warnings;
+
+    /// <summary>
+    /// True when applying the mod changes anything: assets, bundles, legacy files, bundle ref
+    /// tables, locale.ini, InitFS, autorun scripts or Lua.
+    /// </summary>
+    public bool RequiresWork =>
+        Ebx.Count > 0 || Res.Count > 0 || Chunks.Count > 0 || AddedBundles.Count > 0
+        || ChunkFileManifestsByCollector.Count > 0 || BundleRefTables.Count > 0
+        || ModDetails is { } details && (details.LocaleIniSettings.LocaleIniFiles.Count > 0
+            || details.InitFsModifications.Files.Count > 0
+            || details.AutorunScriptSettings.Scripts.Count > 0
+            || details.LuaMods.ContainsMods);
+
+    /// <summary>
+    /// Mods of version 1 carry no changelist (0), so only the head is compared for them.
+    /// </summary>
+    public bool IsForGameVersion(uint head, uint exeChangelist)
+        => GameVersion == head && (ExeChangelist == 0 || ExeChangelist == exeChangelist);
+
+    public void AddWarning(string warning)
+    {
+        lock (_warnings)
+            _warnings.Add(warning);
+    }
+
+    /// <summary>Part n of a mod is the mod's path with ".n" appended, counting from 1.</summary>
+    public static string GetPartPath(string path, int part)
+        => path + "." + part.ToString(System.Globalization.CultureInfo.InvariantCulture);
+
+    /// <summary>Yields the existing part files from <paramref name="firstPart"/> on, up to the first missing one.</summary>
+    public static IEnumerable<string> EnumeratePartPaths(string path, int firstPart)
+    {
+        for (int part = firstPart; ; part++)
+        {
+            string partPath = GetPartPath(path, part);
+            if (!File.Exists(partPath))
+                yield break;
+            yield return partPath;
+        }
+    }
+
+    /// <summary>Deletes the part files from <paramref name="firstPart"/> on, up to the first missing one.</summary>
+    public static void DeleteParts(string path, int firstPart)
+    {
+        foreach (string partPath in EnumeratePartPaths(path, firstPart).ToList())
+            File.Delete(partPath);
+    }
+
+    public override string ToString() => Filename;
+}
+
+/// <summary>
+/// Thrown for a mod written by a newer program version than this one reads.
+/// </summary>
+public sealed class UnsupportedModVersionException(byte version, byte maxSupportedVersion)
+    : Exception($"This mod has format version {version}, but this program reads versions up to {maxSupportedVersion}. Update the program to use this mod.")
+{
+    public byte Version { get; } = version;
+    public byte MaxSupportedVersion { get; } = maxSupportedVersion;
 }

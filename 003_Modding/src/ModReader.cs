@@ -13,6 +13,7 @@ using Sdk.Assets;
 using Sdk.BundleRefTable;
 using Sdk.Games;
 using Sdk.IO;
+using Sdk.Resources;
 
 namespace Modding;
 
@@ -348,7 +349,7 @@ public static class ModReader
         //
         // Decoded up front on purpose — a damaged table fails the whole mod before anything installs.
         TextureQualitySettings textureQuality = version >= 3
-            ? TextureQualitySerialization.Read(reader)
+            ? TextureQualitySerialization.Read(reader, includeAuthoring: false)
             : TextureQualitySettings.Empty;
 
         // A texture can be assigned at most as many bundles as there are sets across all groups.
@@ -716,7 +717,9 @@ public static class ModReader
             AutorunScriptSettings = autorunScripts
         };
 
-        modDetails.SetIcon(iconBytes, iconHash, iconCache);
+        // A new ModDetails has no icon, so an empty one needs no call (and no imaging code).
+        if (iconBytes.Length > 0)
+            modDetails.SetIcon(iconBytes, iconHash, iconCache);
 
         if (includeScreenshots)
         {

@@ -9,7 +9,7 @@ namespace Modding;
 /// <summary>
 /// Each property is set once from the constructor and has no setter.
 /// </summary>
-public sealed class ModdingCache(uint baseVersion, uint headVersion, uint exeChangelist, ModdingCache.SuperBundleData[] superBundles)
+public sealed partial class ModdingCache(uint baseVersion, uint headVersion, uint exeChangelist, ModdingCache.SuperBundleData[] superBundles)
 {
     public const uint Magic = 0x43444F4D;
     public const byte Version = 3;

@@ -8,7 +8,6 @@ using Sdk;
 using Sdk.Assets;
 using Sdk.BundleManifests;
 using Sdk.Games;
-using Sdk.Games.Emulation.HashGenerators;
 using Sdk.SuperBundles;
 using Sdk.SuperBundles.Toc;
 
@@ -256,7 +255,8 @@ public sealed class ModdingCacheGenerator
 			return result[..count];
 
 		// Bundles are read in offset order, each into a pooled buffer.
-		foreach (var bundle in toc.Bundles.OrderBy(b => b.Offset))
+		// Inline-read bundles have their load plan in the TOC and their data in CAS, not in the SB file.
+		foreach (var bundle in toc.Bundles.Where(b => !SuperBundleTocBinaryReader.IsInlineReadBundle(b.Flags)).OrderBy(b => b.Offset))
 		{
 			cancellationToken.ThrowIfCancellationRequested();
 

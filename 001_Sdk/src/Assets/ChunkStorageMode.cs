@@ -21,6 +21,12 @@ public enum ChunkStorageMode : byte
     Raw = 2,
 
     /// <summary>
+    /// Another name for <see cref="Raw"/>: the body carries no codec frame headers, so no frame
+    /// range can be selected inside it.
+    /// </summary>
+    CodecBlocks = Raw,
+
+    /// <summary>
     /// The record body is stored elsewhere in the container, or not required (i.e. a streaming asset).
     /// </summary>
     Unused = 3,

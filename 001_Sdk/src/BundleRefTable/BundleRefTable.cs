@@ -4,9 +4,7 @@ using System.Buffers.Text;
 using System.IO.Hashing;
 using System.Runtime.CompilerServices;
 using System.Text;
-using Sdk.Frostbite;
 using Sdk.Games;
-using Sdk.Helpers;
 using Serilog;
 
 namespace Sdk.BundleRefTable;

@@ -18,7 +18,7 @@ public static class LegacyBundleRefTableReader
         // The header holds six table offsets; the 2021.2 layout adds a BRT GUID
         // and 16 further bytes after them. All tables are read by absolute
         // offset from the stream start.
-        using var reader = new FileReader(stream, leaveOpen: false, copyDataOnDemand: true);
+        using var reader = new FileReader(stream, leaveOpen: false);
         // All offsets in the header are relative to this position.
         long brtStart = reader.Position;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Immutable;
 using System.IO;
-using Sdk.Diagnostics;
-using Sdk.Extensions;
 using Sdk.Hash;
 using Sdk.IO;
 using Serilog;

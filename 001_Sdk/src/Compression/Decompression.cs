@@ -302,7 +302,7 @@ public static class Decompression
         int written;
         switch (codec)
         {
-            case CodecMethod.Kraken: case CodecMethod.Selkie: case CodecMethod.Leviathan:
+            case CodecMethod.Kraken: case CodecMethod.Selkie: case CodecMethod.Leviathan: case CodecMethod.Hydra:
                 written = Oodle.Decompress(source, destination);
                 break;
 

@@ -27,7 +27,7 @@ public static class LiveEditorLocator
 
         // Data versions below the threshold keep the install folder in a "Dir" subkey under a
         // "Dir" value. Newer versions read "Install Dir" from the root key.
-        string regPath = gameInfo.DataVersion < 20240920
+        string regPath = gameInfo.DataVersion < DataVersion.FC25
             ? $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}\Dir"
             : $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}";
 
@@ -45,7 +45,7 @@ public static class LiveEditorLocator
             _autorunFolderCache.TryAdd(gameInfo.LiveEditorRegistryName, ResolveAutorunFolder(gameInfo, rootKey));
         }
 
-        string valueName = gameInfo.DataVersion < 20240920 ? "Dir" : "Install Dir";
+        string valueName = gameInfo.DataVersion < DataVersion.FC25 ? "Dir" : "Install Dir";
         if (rootKey.GetValue(valueName) is not string installDir)
         {
             Log.Information($"Live Editor Registry path exists but has no {valueName} value.");

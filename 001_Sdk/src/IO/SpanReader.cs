@@ -34,7 +34,16 @@ public ref partial struct SpanReader
     /// <summary>
     /// Gets the current zero-based byte position of the reader within the buffer.
     /// </summary>
-    public readonly int Position => _position;
+    public int Position
+    {
+        readonly get => _position;
+        set
+        {
+            if ((uint)value > (uint)_buffer.Length)
+                throw new ArgumentOutOfRangeException(nameof(value));
+            _position = value;
+        }
+    }
 
     /// <summary>
     /// Reads an unsigned 16-bit integer in little-endian byte order.

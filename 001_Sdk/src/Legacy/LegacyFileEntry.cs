@@ -47,7 +47,7 @@ public sealed class LegacyFileEntry : AssetEntry
             if (_cachedType == null)
             {
                 string name = Name;
-                int extIdx = name.LastIndexOf('.', StringComparison.Ordinal);
+                int extIdx = name.LastIndexOf('.');
                 // Text after the last dot, upper-cased; "ui/hud.dds" gives "DDS", a name with no
                 // dot gives an empty string.
                 _cachedType = extIdx == -1 ? string.Empty : name[(extIdx + 1)..].ToUpperInvariant();
@@ -62,7 +62,7 @@ public sealed class LegacyFileEntry : AssetEntry
     {
         get
         {
-            int extIdx = Name.LastIndexOf('.', StringComparison.Ordinal);
+            int extIdx = Name.LastIndexOf('.');
             return extIdx != -1 ? Name[..extIdx] : Name;
         }
     }
@@ -79,7 +79,7 @@ public sealed class LegacyFileEntry : AssetEntry
         get
         {
             string filename = base.Filename;
-            int extIdx = filename.LastIndexOf('.', StringComparison.Ordinal);
+            int extIdx = filename.LastIndexOf('.');
             return extIdx != -1 ? filename[..extIdx] : filename;
         }
     }

@@ -106,9 +106,9 @@ public sealed class LegacyFileManager
 		// records and none of their chunk GUIDs.
 		foreach (var (ccEbxAsset, (chunkAssetEntry, superBundleHash)) in ChunkFileManifestsByCollector)
 		{
-			// skipMod reads the shipped manifest, so the index always reflects the game's own
+			// originalData reads the shipped manifest, so the index always reflects the game's own
 			// records and not modded ones.
-			using var manifestStream = AssetManager.GetChunkStream(chunkAssetEntry, skipMod: true);
+			using var manifestStream = AssetManager.GetChunkStream(chunkAssetEntry, originalData: true);
 
 			var chunkFileManifest = ChunkFileManifestReader.Read(manifestStream, gameInfo);
 
@@ -313,7 +313,7 @@ public sealed class LegacyFileManager
 		}
 		catch
 		{
-			AssetManager.RevertAsset(chunkEntry, detachAssetEntry: false, isRevertingAdd: true);
+			AssetManager.RevertAsset(chunkEntry);
 			throw;
 		}
 	}
@@ -706,7 +706,7 @@ public sealed class LegacyFileManager
 
 		// The ID is generated before the chunk is added, so it cannot collide with the copy's own
 		// chunk.
-		var newChunkEntry = AssetManager.AddChunk(assetStream, GenerateDeterministicGuid(AssetManager, lfe, ChunkStorageMode.CompressedHint), compressionMethod: AssetManager.GameInfo.LegacyCodecMethod, superBundleHash: ChunkFileCollectorSuperBundleHash);
+		var newChunkEntry = AssetManager.AddChunk(assetStream, GenerateDeterministicGuid(AssetManager, lfe, ChunkStorageMode.CompressedHint), codec: AssetManager.GameInfo.LegacyCodecMethod, superBundle: ChunkFileCollectorSuperBundleHash);
 		newChunkEntry.Modification.LegacyFileEntry = lfe;
 
 		lfe.Modification = new LegacyFileModification

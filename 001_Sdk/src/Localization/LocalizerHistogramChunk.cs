@@ -45,7 +45,7 @@ public sealed class LocalizerHistogramChunk
 	/// </summary>
 	public static LocalizerHistogramChunk Read(Stream stream)
 	{
-		FileReader reader = new(stream, leaveOpen: false, keepEndian: true);
+		FileReader reader = new(stream, leaveOpen: false);
 		uint magic = reader.ReadUInt32(Endian.Little);
 		if (magic != LocalizerChunkId)
 		{
@@ -95,7 +95,7 @@ public sealed class LocalizerHistogramChunk
 	/// </summary>
 	public void Write(Stream stream)
 	{
-		FileWriter writer = new(stream, leaveOpen: false, keepEndian: true);
+		FileWriter writer = new(stream, leaveOpen: false);
 		// The 4 counts the EntryCount field; ID and PayloadSize are not part of the payload.
 		// Example: 256 entries and no tail give 516.
 		uint payloadSize = (uint)(4 + (EntryTable.Length * 2) + _preservedTail.Length);

@@ -33,7 +33,7 @@ public sealed class LocalizerLanguageChunk
 	/// </summary>
 	public static LocalizerLanguageChunk Read(Stream stream)
 	{
-		FileReader reader = new(stream, leaveOpen: false, keepEndian: true);
+		FileReader reader = new(stream, leaveOpen: false);
 		uint magic = reader.ReadUInt32(Endian.Little);
 		if (magic != LocalizerChunkId)
 		{
@@ -175,7 +175,7 @@ public sealed class LocalizerLanguageChunk
 	/// </summary>
 	public void Write(Stream stream)
 	{
-		FileWriter writer = new(stream, leaveOpen: false, keepEndian: true);
+		FileWriter writer = new(stream, leaveOpen: false);
 		// 20 header bytes plus category, its NUL and padding, minus 8 for the payload base.
 		// Example: 4-byte category, no padding: 17.
 		uint stringRecordTableOffset = (uint)(20 + _stringCategoryBytes.Length + 1 + _headerPadding.Length - 8);

@@ -3,7 +3,6 @@ using Microsoft.Win32.SafeHandles;
 using Sdk.Compression;
 using Sdk.Games;
 using Sdk.IO;
-using Sdk.Native;
 using Serilog;
 using System;
 using System.Buffers;
@@ -109,7 +108,7 @@ public sealed class ResourceManager
 		// Initial capacity is the known decompressed size, falling back to the compressed size as
 		// a lower guess.
 		RecyclableMemoryStream decodedStream = streamManager.GetStream(nameof(ResourceManager), (uncompressedSize > 0) ? uncompressedSize : (int)size);
-		Decompression.Decompress(encodedStream, decodedStream);
+		Decompression.Decompress(encodedStream, (Stream)decodedStream);
 		// Rewound so the caller reads from the start of the decompressed data.
 		decodedStream.Position = 0;
 		return decodedStream;

@@ -18,4 +18,9 @@ public enum FunctionModifier {
     /// Overriding function.
     /// </summary>
     Override,
+
+    // Names other generations of the SDK use for a plain function.
+    Default = None,
+    Normal = None,
+    Global = None,
 }

@@ -23,4 +23,17 @@ public enum ParameterQualifier : byte {
     /// An output parameter by-reference.
     /// </summary>
     OutRef = 3,
+
+    // Names other generations of the SDK use for the same qualifiers.
+    None = In,
+    NONE = In,
+    Default = In,
+    Normal = In,
+    Constant = In,
+    Output = Out,
+    Return = Out,
+    RETURN = Out,
+    Ref = InRef,
+    ByRef = InRef,
+    POINTER = InRef,
 }

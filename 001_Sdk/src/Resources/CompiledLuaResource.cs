@@ -43,7 +43,7 @@ public sealed partial class CompiledLuaResource {
 	public CompiledLuaResource(Stream stream) {
 		ArgumentNullException.ThrowIfNull(stream);
 
-		using FileReader reader = new(stream, leaveOpen: true, bigEndian: false);
+		using FileReader reader = new(stream, leaveOpen: true);
 		Version = reader.ReadUInt32LittleEndian();
 		IsByteCode = reader.ReadUInt32LittleEndian() != 0;
 		// The two stored string lengths are skipped because the strings are read up to their
@@ -63,7 +63,7 @@ public sealed partial class CompiledLuaResource {
 	public void Write(Stream stream) {
 		ArgumentNullException.ThrowIfNull(stream);
 
-		using FileWriter writer = new(stream, leaveOpen: true, bigEndian: false);
+		using FileWriter writer = new(stream, leaveOpen: true);
 		writer.WriteUInt32LittleEndian(Version);
 		writer.WriteUInt32LittleEndian(IsByteCode ? 1u : 0u);
 		// Stored lengths count the terminator, so a null or empty name is written as length 1.

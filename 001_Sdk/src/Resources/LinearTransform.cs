@@ -1,4 +1,3 @@
-using Sdk.Core;
 
 namespace Sdk.Resources;
 

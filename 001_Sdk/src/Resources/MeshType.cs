@@ -11,4 +11,8 @@ public enum MeshType : byte
     Rigid    = 0,
     Skinned  = 1,
     Composite = 2,
+    /// <summary>
+    /// A mesh that reuses another mesh's vertex streams; its subsets carry no bone indices.
+    /// </summary>
+    VertexStreamReuseStreamMesh = 3,
 }

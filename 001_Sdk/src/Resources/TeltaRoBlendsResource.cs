@@ -431,6 +431,34 @@ public sealed partial class TeltaRoBlendsResource
             }
 
             public uint Current { get; private set; }
+
+            /// <summary>
+            /// Moves to the next affected vertex: the explicit indices first, then every vertex of
+            /// each region in turn.
+            /// </summary>
+            public bool MoveNext()
+            {
+                if (_explicitPosition < _explicitIndices.Length)
+                {
+                    Current = _explicitIndices[_explicitPosition++];
+                    return true;
+                }
+
+                while (_regionPosition < _regions.Length)
+                {
+                    Region region = _regions[_regionPosition];
+                    if (_regionOffset < region.Size)
+                    {
+                        Current = region.Index + _regionOffset++;
+                        return true;
+                    }
+
+                    _regionPosition++;
+                    _regionOffset = 0;
+                }
+
+                return false;
+            }
         }
     }
 }

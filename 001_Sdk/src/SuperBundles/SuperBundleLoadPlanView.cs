@@ -10,6 +10,11 @@ internal readonly ref struct SuperBundleLoadPlanView
 {
     public ReadOnlySpan<byte> ManifestData { get; }
 
+    /// <summary>
+    /// The number of load-plan entries: one flag byte each.
+    /// </summary>
+    public int DecodeCount => _loadPlanFlags.Length;
+
     private readonly ReadOnlySpan<byte> _loadPlanFlags;
     private readonly ReadOnlySpan<byte> _loadPlanData;
 
@@ -97,5 +102,26 @@ internal ref struct LegacyLoadPlanEntryReader
         _frostbiteVersion = frostbiteVersion ?? throw new ArgumentNullException(nameof(frostbiteVersion));
         _index = 0;
         _currentCasFileId = default;
+    }
+
+    /// <summary>
+    /// Reads the next entry. A <see cref="LegacyLoadPlanFlags.File"/> flag means a new CAS file id
+    /// precedes the entry's offset and size; entries without it stay in the previous CAS file.
+    /// </summary>
+    public LoadPlanEntry ReadNext()
+    {
+        if ((uint)_index >= (uint)_flags.Length)
+            throw new InvalidOperationException("The superbundle load plan has no more entries.");
+
+        var flags = (LegacyLoadPlanFlags)_flags[_index++];
+        if ((flags & ~LegacyLoadPlanFlags.File) != 0)
+            throw new InvalidDataException($"Unsupported load-plan flags {flags}.");
+
+        if ((flags & LegacyLoadPlanFlags.File) != 0)
+            _currentCasFileId = CasFile.ReadCasFileId(ref _dataReader, _frostbiteVersion);
+
+        var offset = _dataReader.ReadUInt32BigEndian();
+        var size = _dataReader.ReadUInt32BigEndian();
+        return new LoadPlanEntry(_currentCasFileId.InPatch, _currentCasFileId.InstallChunkPersistentIndex, _currentCasFileId.CasFileNumber, offset, size);
     }
 }

@@ -128,15 +128,17 @@ public static class SuperBundleWriter
 		endOfBundlePosition =
 			writer.Position;
 
+		// The manifest region starts after the header with its 4-byte size; the entry data follows
+		// the manifest and runs up to the flag bytes.
 		loadPlanHeader = checked(new LoadPlanHeader(
-			UnusedBlock0Size: 32,
-			ManifestCompressedSize: manifestCompressedSize - 32u,
-			ManifestUncompressedSize: loadPlanSize,
-			DecodeCount: (uint)decodeCount,
-			LoadPlanCompressedSize: manifestCompressedSize,
-			LoadPlanUncompressedSize: manifestCompressedSize,
-			TotalSize: manifestCompressedSize,
-			UnusedTrailer: 0));
+			manifestOffset: 32,
+			manifestSize: manifestCompressedSize - 32u,
+			decodeOffset: loadPlanSize,
+			decodeCount: (uint)decodeCount,
+			dataOffset: manifestCompressedSize,
+			cryptoKeysOffset: manifestCompressedSize,
+			cryptoOffset: manifestCompressedSize,
+			cryptoCount: 0));
 
 		writer.Position = sbStartPosition;
 		loadPlanHeader.Write(writer);

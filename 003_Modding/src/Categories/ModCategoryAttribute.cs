@@ -8,7 +8,7 @@ using System;
 /// <see cref="ModMainCategory"/>
 /// <seealso cref="ModSubCategoryAttribute"/>
 /// <seealso cref="ModCategories"/>
-[AttributeUsage(AttributeTargets.Class, Inherited = false, AllowMultiple = false)]
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Enum, Inherited = false, AllowMultiple = false)]
 public sealed class ModCategoryAttribute(ModMainCategory mainCategory) : Attribute
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using Sdk.Assets.Collections;
 using Sdk.Bundles;
 using Sdk.Ebx;
-using Sdk.Ebx.Sdk;
 using Sdk.IO;
 using Sdk.Legacy;
 using Sdk.Managers;
@@ -303,7 +302,7 @@ internal sealed class AssetManagerCacheWriter
             cancellationToken.ThrowIfCancellationRequested();
 
             /* 9. STRUCTURED HEADER & COMPRESSED DUMP */
-            using (FileWriter outputWriter = new(outputStream))
+            using (FileWriter outputWriter = new(outputStream, leaveOpen: true))
             {
                 // Header order: magic, version, 24-bit head, exe changelist, SDK id, body length,
                 // block size, six counts, six offsets, then the EBX, RES, CHUNK and legacy block

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Serilog;
 using Sdk.IO;
 using Sdk.Managers;
-using Sdk.FileSystem;
 using Sdk.Reflection;
 using Sdk.Bundles;
 using Sdk.Legacy;
@@ -600,6 +599,7 @@ internal sealed partial class AssetManagerCacheReader
 								{
 									Name = resolvedName,
 									NameHash = raw.NameHash,
+									Sha1 = raw.Sha1,
 									HasResolvedName = hasResolvedName,
 									CompressedStartOffset = raw.CompressedStartOffset,
 									Offset = raw.Offset,

@@ -129,7 +129,7 @@ internal sealed class SerializedLoadPlan(byte[] toc, Version frostbiteVersion, b
     public List<MutableSuperBundleToc.InlineReadBundleEntry> DecodeEntries()
     {
         using var stream = new MemoryStream(_toc, writable: false);
-        using var reader = new FileReader(stream, leaveOpen: false, disposeStream: false);
+        using var reader = new FileReader(stream, leaveOpen: true);
         using var loadPlanReader = new SuperBundleTocLoadPlanReader(reader, _frostbiteVersion, _usesFnv1Catalog, _bundleOffset);
 
         // Skips the manifest entry, which is held in Manifest.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Sdk.Compression.Huffman;
-using Sdk.Compression.ZStd;
 using Sdk.Games;
 using Sdk.IO;
 
@@ -30,7 +29,7 @@ internal sealed class SuperBundleTocBinaryReader : IDisposable
         ArgumentNullException.ThrowIfNull(stream);
         ArgumentNullException.ThrowIfNull(gameInfo);
 
-        _reader = new FileReader(stream, leaveOpen: false, disposeStream: true);
+        _reader = new FileReader(stream, leaveOpen: false);
         _frostbiteVersion = gameInfo.FrostbiteVersion;
         // Selects the catalog flag encoding used by load-plan entries.
         _usesFnv1Catalog = _frostbiteVersion >= FrostbiteVersions.V2022_2_1;
@@ -150,8 +149,8 @@ internal sealed class SuperBundleTocBinaryReader : IDisposable
     private LoadPlanEntry ReadLoadPlanEntry()
     {
         var (inPatch, casId, casFileNumber) = CasFile.ReadCasFileId(_reader, _frostbiteVersion);
-        var size = _reader.ReadUInt32BigEndian();
         var offset = _reader.ReadUInt32BigEndian();
-        return new LoadPlanEntry(inPatch, casId, casFileNumber, size, offset);
+        var size = _reader.ReadUInt32BigEndian();
+        return new LoadPlanEntry(inPatch, casId, casFileNumber, offset, size);
     }
 }

@@ -10,5 +10,11 @@ public enum SuperBundleTocBundleFlags : uint
     /// </summary>
     MemoryResident = 1u << 31,
     InlineRead     = 1 << 30,
-    All = (uint)MemoryResident | InlineRead | 0
+    All = (uint)MemoryResident | InlineRead | 0,
+
+    /// <summary>
+    /// Bundles added by mods are stored as inline-read bundles: their manifest and data are in
+    /// CAS files, described by a load plan in the TOC.
+    /// </summary>
+    IsAddedBundle = InlineRead
 }

@@ -32,7 +32,7 @@ internal sealed class SuperBundleTocNameTable : IDisposable
     public static SuperBundleTocNameTable CreateUncompressed(byte[] namesData)
     {
         var stream = new MemoryStream(namesData, 0, namesData.Length, writable: false, publiclyVisible: true);
-        return new SuperBundleTocNameTable([], [], null, new FileReader(stream, leaveOpen: false, disposeStream: false));
+        return new SuperBundleTocNameTable([], [], null, new FileReader(stream, leaveOpen: true));
     }
 
     public string ReadName(uint nameOffset)
@@ -150,9 +150,9 @@ internal struct SuperBundleTocLoadPlanReader : IDisposable
         if (isPatched)
             (_inPatch, _installChunkPersistentIndex, _casFileNumber) = CasFile.ReadCasFileId(_reader, _frostbiteVersion);
 
-        var size = _reader.ReadUInt32BigEndian();
         var offset = _reader.ReadUInt32BigEndian();
-        return new LoadPlanEntry(_inPatch, _installChunkPersistentIndex, _casFileNumber, size, offset);
+        var size = _reader.ReadUInt32BigEndian();
+        return new LoadPlanEntry(_inPatch, _installChunkPersistentIndex, _casFileNumber, offset, size);
     }
 
     public void Dispose()

@@ -18,7 +18,7 @@ public static class SuperBundleTocBundleProcessor
     {
         ArgumentNullException.ThrowIfNull(inlineReadEntries);
 
-        var bundleManifest = BundleManifestReader.Read(bundleData, xorEncoded: false);
+        var bundleManifest = BundleManifestReader.Read(bundleData, readChunkMeta: false);
         var totalEntryCount = checked(bundleManifest.EbxEntries.Length + bundleManifest.ResEntries.Length + bundleManifest.ChunkEntries.Length);
         // A count mismatch would misalign every location, so it fails instead.
         if (inlineReadEntries.Length != totalEntryCount)

@@ -62,7 +62,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
             // resolved.
             EbxSharedTypeDescriptorTable.Initialize(fs);
 
-            using var reader = new FileReader(stream, leaveOpen: false, enableFastReads: true);
+            using var reader = new FileReader(stream, leaveOpen: false);
             var magic = reader.ReadUInt32LittleEndian();
             var partitionGuidOffset = reader.ReadUInt32LittleEndian();
             _ = reader.ReadUInt32LittleEndian();

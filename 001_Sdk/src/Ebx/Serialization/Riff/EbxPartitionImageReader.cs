@@ -28,7 +28,7 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
     {
         EbxSharedTypeDescriptorTable.Initialize(fs);
 
-        using var fileReader = new FileReader(stream, leaveOpen: false, parseStringsAsUtf8: true);
+        using var fileReader = new FileReader(stream, wideEncoding: true, leaveOpen: false);
 
         fileReader.ReadUInt32LittleEndian();
         fileReader.ReadUInt32LittleEndian();
@@ -196,7 +196,7 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
         }
     }
 
-    public override Dictionary<uint, (Guid Guid, uint Signature)> GetOriginalTypeSignatures()
+    public override Dictionary<uint, (Guid assemblyGuid, uint typeDeclField)> GetOriginalTypeSignatures()
     {
         // Only indices found in both lists are paired, and types not known to the registry are
         // left out.

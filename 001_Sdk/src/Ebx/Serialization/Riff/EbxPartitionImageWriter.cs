@@ -468,7 +468,7 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
             _instanceToIndex[_sortedInstances[i]] = i;
 
         using var ms = new MemoryStream(_sortedInstances.Length * 100);
-        using var writer = new FileWriter(ms, inLeaveOpen: true);
+        using var writer = new FileWriter(ms, leaveOpen: true);
 
         // Write each instance header followed by its fields
         for (int i = 0; i < _sortedInstances.Length; i++)
@@ -984,7 +984,7 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
         WriteTypeRef(originalType, writer);
 
         MemoryStream ms = RentScratchStream();
-        using (var boxedWriter = new FileWriter(ms, false, true))
+        using (var boxedWriter = new FileWriter(ms, leaveOpen: true))
         {
             if (flags.GetTypeCategory() == MemberInfoFlags.TypeCategory.ArrayType)
             {
@@ -1105,7 +1105,7 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
                 arrayHashOut = eh;
 
             MemoryStream ms = RentScratchStream();
-            using (var arrayWriter = new FileWriter(ms, false, true))
+            using (var arrayWriter = new FileWriter(ms, leaveOpen: true))
             {
                 for (int j = 0; j < length; j++)
                 {
@@ -1147,7 +1147,7 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
             Type type = inObj.GetType().GenericTypeArguments[0];
             int typeSignatureIndex = FindExistingType(type);
             MemoryStream ms = RentScratchStream();
-            using (var arrayWriter = new FileWriter(ms, false, true))
+            using (var arrayWriter = new FileWriter(ms, leaveOpen: true))
             {
                 for (int j = 0; j < length; j++)
                 {
