@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Diagnostics.CodeAnalysis;
 using System.Text.Json.Serialization;
 using System.Threading.Tasks;
@@ -7,6 +10,11 @@ using Sdk.Games;
 using Serilog;
 
 namespace Mod_Manager;
+
+/// <summary>
+/// A game install and the mod library folder that goes with it.
+/// </summary>
+public sealed record GameInstallation(string? GameDirectory, string ModLibraryKey);
 
 /// <summary>
 /// Represents the global configuration for the Mod Manager.
@@ -139,6 +147,49 @@ public sealed class GeneralConfiguration : PersistedConfigurationObject
         get => field;
         set => SetProperty(ref field, value);
     } = true;
+
+    /// <summary>
+    /// The mod library folder of earlier versions, shared by all games; empty when it was the
+    /// default folder under Documents.
+    /// </summary>
+    public string ModLibraryFolderPath
+    {
+        get => field;
+        set => SetProperty(ref field, value);
+    } = string.Empty;
+
+    /// <summary>
+    /// True until the mods of the earlier library folder have been moved into the library on the
+    /// game's drive.
+    /// </summary>
+    public bool HasNestedModLibraryMigration
+    {
+        get => field;
+        set => SetProperty(ref field, value);
+    } = true;
+
+    /// <summary>
+    /// Picks the install of <paramref name="game"/> to use, the one chosen at startup first, then
+    /// the default and then the first configured executable, and places its mod library at the
+    /// root of that install's drive. Without any install the library path is empty.
+    /// </summary>
+    public GameInstallation ResolvePreferredGameInstallation(GameInfo game, out string? gameExecutablePath)
+    {
+        ArgumentNullException.ThrowIfNull(game);
+
+        bool IsThisGame(string? path) => !string.IsNullOrEmpty(path)
+            && Path.GetFileNameWithoutExtension(path).Equals(game.Name, StringComparison.OrdinalIgnoreCase);
+
+        gameExecutablePath = App.GameInfo?.Name == game.Name && IsThisGame(App.GameExePath)
+            ? App.GameExePath
+            : IsThisGame(GamesConfig.DefaultGameExecutablePath)
+                ? GamesConfig.DefaultGameExecutablePath
+                : GamesConfig.ExecutablePaths.FirstOrDefault(IsThisGame);
+
+        var gameDirectory = gameExecutablePath is null ? null : Path.GetDirectoryName(gameExecutablePath);
+        return new GameInstallation(gameDirectory,
+            string.IsNullOrEmpty(gameDirectory) ? string.Empty : Utilities.ModLibrary.GetFolder(gameDirectory, game.Name));
+    }
 
     /// <summary>Retrieves all the profiles for the specified game.</summary>
     public List<ProfileConfig> GetProfiles(GameInfo game)

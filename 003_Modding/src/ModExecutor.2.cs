@@ -48,6 +48,7 @@ public sealed partial class ModExecutor : IDisposable
         public InstalledModEntry[] Mods { get; set; } = [];
         public byte ModExecutorVersion { get; set; }
         public InstalledModDataFlags Flags { get; set; }
+        public string LocaleIni { get; set; } = string.Empty;
     }
 
     private sealed class InstalledModEntry

@@ -57,6 +57,19 @@ public sealed partial class ModExecutor : IDisposable
             WorkingDirectory = _fs.BasePath,
             UseShellExecute = true,
         });
+
+        if (_autoLaunchLiveEditor && GameInfo.HasLiveEditor && !LiveEditorLocator.IsRunning(GameInfo, LiveEditorLauncherPath))
+        {
+            string launcherPath = string.IsNullOrWhiteSpace(LiveEditorLauncherPath) ? LiveEditorLocator.FindInstallation(GameInfo) : LiveEditorLauncherPath;
+            if (File.Exists(launcherPath))
+            {
+                Process.Start(new ProcessStartInfo(launcherPath) { WorkingDirectory = Path.GetDirectoryName(launcherPath), UseShellExecute = true })?.Dispose();
+            }
+            else
+            {
+                Log.Warning("Live Editor was not found, so it is not started with the game.");
+            }
+        }
     }
 
     private static void WriteAutorunScripts(GameInfo gameInfo, IEnumerable<AutorunScript> scripts)

@@ -81,6 +81,9 @@ public sealed partial class ModExecutor : IDisposable
         IEnumerable<Mod> mods,
         bool deleteModData,
         IProgress<LaunchProgress>? progress,
+        IReadOnlyDictionary<string, TextureQualitySelection>? textureQualitySelections = null,
+        string? localeIniContents = null,
+        bool autoLaunchLiveEditor = false,
         CancellationToken cancellationToken = default)
     {
         string gameName = Path.GetFileNameWithoutExtension(exePath);
@@ -91,8 +94,11 @@ public sealed partial class ModExecutor : IDisposable
         _cacheDirectory = Path.Combine(modsFolder, "Cache");
         _baseDirectory = AppContext.BaseDirectory;
         _gameExePath = exePath;
+        _hasLocaleIniChoice = true;
+        _localeIniChoice = localeIniContents;
+        _autoLaunchLiveEditor = autoLaunchLiveEditor;
 
-        int exitCode = await RunAsync(GameInfo.Name, GameInfo.LauncherNames, false, cancellationToken, string.Empty, deleteModData, null, mods.ToList(), progress).ConfigureAwait(false);
+        int exitCode = await RunAsync(GameInfo.Name, GameInfo.LauncherNames, false, cancellationToken, string.Empty, deleteModData, textureQualitySelections, mods.ToList(), progress).ConfigureAwait(false);
         return exitCode == 0;
     }
 
@@ -245,7 +251,8 @@ public sealed partial class ModExecutor : IDisposable
     /// </summary>
     private void WriteLocaleIni(string modPath)
     {
-        if (_localeIniContents.Count == 0 || !GameInfo.SupportsLocaleIni)
+        IReadOnlyList<string> localeIniContents = _hasLocaleIniChoice ? (_localeIniChoice is null ? [] : [_localeIniChoice]) : _localeIniContents;
+        if (localeIniContents.Count == 0 || !GameInfo.SupportsLocaleIni)
         {
             return;
         }
@@ -264,7 +271,7 @@ public sealed partial class ModExecutor : IDisposable
             builder.AppendLine(File.ReadAllText(original));
         }
 
-        foreach (string contents in _localeIniContents)
+        foreach (string contents in localeIniContents)
         {
             builder.AppendLine(contents);
         }
@@ -364,6 +371,7 @@ public sealed partial class ModExecutor : IDisposable
             FsHead = _fs.Head,
             ExeChangelist = GameInfo.UsesExeChangelist ? _fs.ExeChangelist : 0,
             ModExecutorVersion = ModExecutorVersion,
+            LocaleIni = _localeIniChoice ?? string.Empty,
             Mods = mods.Select(mod => new InstalledModEntry
             {
                 Name = mod.Filename,
@@ -379,7 +387,7 @@ public sealed partial class ModExecutor : IDisposable
 
     private static bool InstalledManifestEquals(InstalledModsManifest? a, InstalledModsManifest b)
     {
-        if (a is null || a.ModExecutorVersion != b.ModExecutorVersion || a.FsHead != b.FsHead || a.ExeChangelist != b.ExeChangelist || a.Mods.Length != b.Mods.Length)
+        if (a is null || a.ModExecutorVersion != b.ModExecutorVersion || a.FsHead != b.FsHead || a.ExeChangelist != b.ExeChangelist || a.LocaleIni != b.LocaleIni || a.Mods.Length != b.Mods.Length)
         {
             return false;
         }
@@ -403,6 +411,7 @@ public sealed partial class ModExecutor : IDisposable
         writer.Write(manifest.FsHead);
         writer.Write(manifest.ExeChangelist);
         writer.Write((byte)manifest.Flags);
+        writer.Write(manifest.LocaleIni);
         writer.Write(manifest.Mods.Length);
         foreach (InstalledModEntry mod in manifest.Mods)
         {
@@ -431,6 +440,7 @@ public sealed partial class ModExecutor : IDisposable
                 FsHead = reader.ReadUInt32(),
                 ExeChangelist = reader.ReadUInt32(),
                 Flags = (InstalledModDataFlags)reader.ReadByte(),
+                LocaleIni = reader.ReadString(),
             };
             var mods = new InstalledModEntry[reader.ReadInt32()];
             for (int i = 0; i < mods.Length; i++)

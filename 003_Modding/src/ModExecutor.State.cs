@@ -62,6 +62,10 @@ public sealed partial class ModExecutor : IDisposable
     private readonly List<LayeredInstallChunkFileEntry> _newCasFilesForLayout = [];
     private readonly Dictionary<string, byte[]> _initFsModifications = new(StringComparer.OrdinalIgnoreCase);
     private readonly List<string> _localeIniContents = [];
+    // The mod manager picks one locale.ini text, or the game's own (null); without a pick every mod's text is joined.
+    private bool _hasLocaleIniChoice;
+    private string? _localeIniChoice;
+    private bool _autoLaunchLiveEditor;
     private readonly List<AutorunScript> _autorunScripts = [];
     private readonly Dictionary<string, Dictionary<string, List<string>>> _luaModifications = new(StringComparer.OrdinalIgnoreCase);
     private InstalledModDataFlags _cleanupFlags;

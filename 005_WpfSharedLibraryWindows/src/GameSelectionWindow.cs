@@ -62,7 +62,7 @@ public sealed partial class GameSelectionWindow : MetroWindow, INotifyPropertyCh
                         gameDirectory,
                         iconSource,
                         gameInfo,
-                        // Version
+                        // Executable path: empty, so it is the game's executable in the folder
                         ""));
                     });
                 }
@@ -291,7 +291,7 @@ public sealed partial class GameSelectionWindow : MetroWindow, INotifyPropertyCh
                     gameDirectory,
                     iconSource,
                     gameInfo,
-                    // Version
+                    // Executable path: empty, so it is the game's executable in the folder
                     ""));
             });
         });

@@ -10,7 +10,27 @@ namespace Mod_Manager.Windows
     {
         public event System.Action<GameSettings>? RestoreDefaultButtonClicked;
 
-        public DataVersion? SettingsVersion { get; set; }
+        /// <summary>
+        /// Setting the version shows that game's extra settings, if it has any, below the common
+        /// ones.
+        /// </summary>
+        public DataVersion? SettingsVersion
+        {
+            get => field;
+            set
+            {
+                field = value;
+                if (value == DataVersion.DALRATEC)
+                {
+                    if (this.SettingsContentControl.Content is not AdditionalSettings.DALRATEC)
+                        this.SettingsContentControl.Content = new AdditionalSettings.DALRATEC();
+                }
+                else
+                {
+                    this.SettingsContentControl.Content = null;
+                }
+            }
+        }
 
         public DisplayConfiguration()
         {

@@ -100,7 +100,7 @@ namespace Mod_Manager.Windows;
 
             // An undefined version is stamped with the game's data version before SettingsVersion
             // is pushed to the display control below.
-            if (settings.Version == DataVersion.Undefined)
+            if (settings.Version == DataVersion.Unknown)
             {
                 settings.Version = GameInfo.DataVersion;
             }
@@ -243,7 +243,12 @@ namespace Mod_Manager.Windows;
 
             // The per-game control is read only once its host has loaded. Until then
             // _childInstance stays null and its extra settings are neither loaded nor saved.
+            DisplayConfiguration.SettingsContentControl.Loaded -= SettingsContentControl_Loaded;
             DisplayConfiguration.SettingsContentControl.Loaded += SettingsContentControl_Loaded;
+            // After Restore Default the host is already loaded, so the extra settings are reloaded
+            // here.
+            if (DisplayConfiguration.SettingsContentControl.IsLoaded)
+                SettingsContentControl_Loaded(DisplayConfiguration.SettingsContentControl, new RoutedEventArgs());
 
             DeleteLiveTuningUpdatesCheckbox.IsChecked = DeleteLiveTuningUpdates;
             DeleteScuUpdatesCheckbox.IsChecked = DeleteScuUpdates;
