@@ -90,20 +90,17 @@ public static class ShaderCompatibilityScanner
 			{
 				try
 				{
-					// Streams stay marked for output only when overrides exist and the database is
-					// one of the game's listed shader databases.
-					bool keepStream = mappings is not null && Array.IndexOf(assets.GameInfo.ShaderDatabaseNames, pairedEntry.Name) >= 0;
 					ulong[] lookupKeys;
-					using (var lookupStream = assets.GetResStream(entry, outputFile: keepStream))
+					using (var lookupStream = assets.GetResStream(entry))
 					{
 						lookupKeys = ExpressionShaderKeyReader.ReadLookupKeys(lookupStream.GetExposedBuffer(), cancellationToken);
 					}
 					ulong[] databaseKeys;
-					using (var databaseStream = assets.GetResStream(pairedEntry, outputFile: keepStream))
+					using (var databaseStream = assets.GetResStream(pairedEntry))
 					{
 						databaseKeys = ExpressionShaderKeyReader.ReadDatabaseKeys(
 							databaseStream.GetExposedBuffer(),
-							pairedEntry.GetResMeta(outputFile: keepStream), cancellationToken);
+							pairedEntry.GetResMeta().ToArray(), cancellationToken);
 					}
 
 					// The intersection cannot be larger than the smaller key list.
@@ -139,7 +136,7 @@ public static class ShaderCompatibilityScanner
 			try
 			{
 				using var stream = assets.GetResStream(entry);
-				var meshSet = new MeshSet(assets, stream, entry.GetResMeta(), false);
+				var meshSet = new MeshSet(assets, stream, entry.GetResMeta().ToArray(), false);
 				bool hasMissingShader = false;
 
 				for (int lodIndex = 0; lodIndex < meshSet.Lods.Count; lodIndex++)

@@ -13,7 +13,7 @@ public sealed class CompiledLuaExporter
 {
     public static async Task ExportAsync(AssetManager assetManager, EbxPartition partition, Stream outputStream, bool asBytecode = false)
     {
-        var resourceId = (ulong)partition.PrimaryInstance.CompiledLuaResource;
+        var resourceId = (ulong)((dynamic)partition.PrimaryInstance).CompiledLuaResource;
         var resEntry = assetManager.GetResEntry(resourceId);
         
         using var resStream = assetManager.GetResStream(resEntry);

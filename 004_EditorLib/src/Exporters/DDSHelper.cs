@@ -18,13 +18,11 @@ public static class DDSHelper
 
         var slices = (ushort)(type switch
         {
-            TextureType.Texture2D => 1,
-            TextureType.Texture3D => metadata.Depth,
-            TextureType.Cube => metadata.ArraySize,
-            TextureType.Stack2D => metadata.ArraySize,
-            TextureType.Stack3D => metadata.ArraySize,
-            TextureType.Advanced => 1,
-            TextureType.CubeArray => metadata.ArraySize,
+            TextureType.TT_2d => 1,
+            TextureType.TT_3d => metadata.Depth,
+            TextureType.TT_Cube => metadata.ArraySize,
+            TextureType.TT_2dArray => metadata.ArraySize,
+            TextureType.TT_CubeArray => metadata.ArraySize,
             _ => throw new InvalidDataException("Unsupported texture type.")
         });
 

@@ -44,11 +44,11 @@ public sealed class DDSTextureExporter : TextureExporter
 
         switch (texture.Type)
         {
-            case TextureType.Texture2D:
+            case TextureType.TT_2d:
                 ddsHeader.ExtendedHeader.ResourceDimension = Vortice.Direct3D11.ResourceDimension.Texture2D;
                 ddsHeader.ExtendedHeader.ArraySize = 1;
                 break;
-            case TextureType.Cube:
+            case TextureType.TT_Cube:
                 ddsHeader.DwCaps2 = DDSCaps2.CubeMap
                     | DDSCaps2.CubeMapPositiveX | DDSCaps2.CubeMapNegativeX
                     | DDSCaps2.CubeMapPositiveY | DDSCaps2.CubeMapNegativeY
@@ -57,14 +57,14 @@ public sealed class DDSTextureExporter : TextureExporter
                 ddsHeader.ExtendedHeader.ArraySize = 1;
                 ddsHeader.ExtendedHeader.MiscFlag = 4;
                 break;
-            case TextureType.Texture3D:
+            case TextureType.TT_3d:
                 ddsHeader.DwFlags |= DDSFlags.Depth;
                 ddsHeader.DwCaps2 |= DDSCaps2.Volume;
                 ddsHeader.DwDepth = texture.Depth;
                 ddsHeader.ExtendedHeader.ResourceDimension = Vortice.Direct3D11.ResourceDimension.Texture3D;
                 ddsHeader.ExtendedHeader.ArraySize = 1;
                 break;
-            case TextureType.Stack2D:
+            case TextureType.TT_2dArray:
                 ddsHeader.ExtendedHeader.ResourceDimension = Vortice.Direct3D11.ResourceDimension.Texture2D;
                 ddsHeader.ExtendedHeader.ArraySize = texture.Depth;
                 break;
@@ -237,9 +237,9 @@ public sealed class DDSTextureExporter : TextureExporter
         ddsHeader.Write(ddsStream);
         // The source stores all faces of mip 0, then all faces of mip 1, and so on. A DDS file
         // needs each face's full mip chain in turn, so the data is reordered here.
-        if (texture.Type == TextureType.Cube || texture.Type == TextureType.Stack2D)
+        if (texture.Type == TextureType.TT_Cube || texture.Type == TextureType.TT_2dArray)
         {
-            var faces = texture.Type == TextureType.Cube ? 6 : texture.Depth;
+            var faces = texture.Type == TextureType.TT_Cube ? 6 : texture.Depth;
             // offsets[j] is where mip j of face 0 begins. For 6 faces with mip sizes 4096, 1024
             // and 256, the offsets are 0, 24576 and 30720.
             var offsets = new uint[texture.MipmapCount];

@@ -20,8 +20,8 @@ public sealed class DxTexTextureExporter : TextureExporter
         ArgumentNullException.ThrowIfNull(texture);
         // A single output stream can hold only one image, so only flat 2D textures are accepted
         // here.
-        if (texture.Type != TextureType.Texture2D)
-            throw new InvalidDataException($"The texture must be of type {TextureType.Texture2D} (actual: {texture.Type}).");
+        if (texture.Type != TextureType.TT_2d)
+            throw new InvalidDataException($"The texture must be of type {TextureType.TT_2d} (actual: {texture.Type}).");
         ArgumentNullException.ThrowIfNull(stream);
         if (!stream.CanWrite)
             throw new ArgumentException("The output stream must support writing.", nameof(stream));
@@ -63,10 +63,10 @@ public sealed class DxTexTextureExporter : TextureExporter
         string[] paths;
         switch (type)
         {
-            case TextureType.Texture2D:
+            case TextureType.TT_2d:
                 paths = [filePath];
                 break;
-            case TextureType.Cube:
+            case TextureType.TT_Cube:
                 paths =
                 [
                     "px",
@@ -108,7 +108,7 @@ public sealed class DxTexTextureExporter : TextureExporter
     {
         ArgumentNullException.ThrowIfNull(streamFactory);
 
-        if (type == TextureType.Texture2D || type == TextureType.Advanced)
+        if (type == TextureType.TT_2d)
         {
             var data = DirectXTexConverter.ConvertDDSToImage(ddsTexture, Format);
             var stream = streamFactory(0);

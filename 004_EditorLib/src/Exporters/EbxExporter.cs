@@ -74,7 +74,7 @@ public static class EbxExporter
             // A mesh is treated as skinned when it is a morph preset, when its type is exactly
             // SkinnedMeshAsset, or when the supplied mesh set says so; only skinned settings carry
             // a skeleton.
-            var isSkinnedMesh = isMorphPreset || ebxEntry.Type == "SkinnedMeshAsset" || (meshSet != null && meshSet.Type == MeshType.kSkinnedMesh);
+            var isSkinnedMesh = isMorphPreset || ebxEntry.Type == "SkinnedMeshAsset" || (meshSet != null && meshSet.Type == MeshType.Skinned);
             meshExportSettings = isSkinnedMesh ? new SkinnedMeshExportSettings() : new MeshExportSettings();
             // Unparseable or empty stored values fall back to FBX 2020 and centimeters, so a
             // damaged configuration never blocks the dialog.
@@ -174,7 +174,7 @@ public static class EbxExporter
                 // Any failure while reading the compiled Lua resource is swallowed and the plain
                 // .lua filter stays in place.
                 var partition = assetManager.GetEbxPartition(ebxEntry, false);
-                ulong resId = (ulong)partition.PrimaryInstance.CompiledLuaResource;
+                ulong resId = (ulong)((dynamic)partition.PrimaryInstance).CompiledLuaResource;
                 var resEntry = assetManager.GetResEntry(resId);
                 using (var stream = assetManager.GetResStream(resEntry, false))
                 {
@@ -231,7 +231,7 @@ public static class EbxExporter
             // Default to the last filter which is Raw BIN
             defaultFilterIndex = EditorConfiguration.Current.DefaultEbxExportFormat switch
             {
-                EbxExportFormat.Bin => count,
+                EbxExportFormat.Raw => count,
                 EbxExportFormat.Xml => count - 1,
                 _ => count - 1
             };
@@ -296,7 +296,7 @@ public static class EbxExporter
                     bool isSps = selectedFilterName.Equals("SPS (*.sps)", StringComparison.OrdinalIgnoreCase);
                     // Versions from V2024_1_2 onward need the XOR decrypt path for NewWave audio.
                     bool useXorDecrypt = gameInfo.FrostbiteVersion >= FrostbiteVersions.V2024_1_2;
-                    var meta = resEntry.GetResMeta(false);
+                    var meta = resEntry.GetResMeta().ToArray();
                     await NewWaveAudioExporter.ExportAsync(
                         resStream,
                         assetManager,
@@ -315,12 +315,12 @@ public static class EbxExporter
                     return;
                 await Task.Run(async () =>
                 {
-                    int ramChunkIndex = ebx.PrimaryInstance.RamChunkIndex;
+                    int ramChunkIndex = ((dynamic)ebx.PrimaryInstance).RamChunkIndex;
                     // A RAM chunk index of 255 means there is no RAM chunk, and indexing Chunks
                     // with it would fail.
                     if (ramChunkIndex == 255)
                         throw new InvalidDataException($"HarmonySampleBankAsset has no RAM chunk.");
-                    var ramChunkId = (Guid)ebx.PrimaryInstance.Chunks[ramChunkIndex].ChunkId;
+                    var ramChunkId = (Guid)((dynamic)ebx.PrimaryInstance).Chunks[ramChunkIndex].ChunkId;
                     var ramChunkEntry = assetManager.GetChunkEntry(ramChunkId)
                                         ?? throw new InvalidDataException($"Unable to locate RAM chunk: {ramChunkId}");
                     using var ramStream = assetManager.GetChunkStream(ramChunkEntry, false, true);
@@ -346,7 +346,7 @@ public static class EbxExporter
 
                 // Only skinned mesh sets receive a skeleton, and they depend on the skinned
                 // settings created earlier for this asset.
-                var skinnedSkeleton = meshSet.Type == MeshType.kSkinnedMesh ? ((SkinnedMeshExportSettings)meshExportSettings).SkeletonAsset : string.Empty;
+                var skinnedSkeleton = meshSet.Type == MeshType.Skinned ? ((SkinnedMeshExportSettings)meshExportSettings).SkeletonAsset : string.Empty;
                 var meshOutputType = selectedFilterName == "FBX Binary File (*.fbx)" ? "binary" : "ascii";
                 // The exporter takes the bare version text, so FBX_2020 is passed as "2020".
                 meshExporter.Export(assetManager, dialogFileName, meshExportSettings.Version.ToString().Replace("FBX_", string.Empty, StringComparison.OrdinalIgnoreCase), meshExportSettings.Scale.ToString(),
@@ -942,7 +942,7 @@ public static class EbxExporter
                             }));
                         bool isSps = extension.Equals(".sps", StringComparison.OrdinalIgnoreCase);
                         bool useXorDecrypt = gameInfo.FrostbiteVersion >= FrostbiteVersions.V2024_1_2;
-                        var meta = resEntry.GetResMeta(false);
+                        var meta = resEntry.GetResMeta().ToArray();
                         await NewWaveAudioExporter.ExportAsync(resStream, assetManager, filename, isSps, progress, useXorDecrypt, meta, ct).ConfigureAwait(false);
                     }
                     catch (Exception e)
@@ -1133,7 +1133,7 @@ public static class EbxExporter
         var meshExporter = new MeshToFbxExporter { ShadingMode = prepared.ShadingMode };
         // A skeleton is passed only for skinned mesh sets, so static meshes in a mixed batch
         // export without one.
-        string effectiveSkeleton = prepared.MeshSet.Type == MeshType.kSkinnedMesh
+        string effectiveSkeleton = prepared.MeshSet.Type == MeshType.Skinned
             ? skinnedSkeleton
             : string.Empty;
 

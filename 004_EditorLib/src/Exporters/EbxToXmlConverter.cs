@@ -4,6 +4,7 @@ namespace Editor.Lib.Exporters;
 
 using Sdk;
 using Sdk.Assets;
+using Sdk.Ebx.Serialization;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Sdk.Managers;

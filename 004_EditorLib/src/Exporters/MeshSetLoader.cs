@@ -19,7 +19,7 @@ public static class MeshSetLoader
         // The stream is disposed when the method returns, so the MeshSet constructor must finish
         // reading it before then.
         using var resStream = assetManager.GetResStream(resEntry, originalData);
-        return new MeshSet(assetManager, resStream, resEntry.GetResMeta(originalData).ToArray(), true);
+        return new MeshSet(assetManager, resStream, (originalData ? resEntry.ResMeta : resEntry.GetResMeta().ToArray()), true);
     }
 
     public static MeshSet LoadMeshSet(AssetManager assetManager, Sdk.Assets.EbxAssetEntry meshAssetEntry)
@@ -30,6 +30,6 @@ public static class MeshSetLoader
         var resEntry = assetManager.GetResEntry(meshAssetEntry.Name);
         // This overload always reads current data, never original data.
         using var resStream = assetManager.GetResStream(resEntry, false);
-        return new MeshSet(assetManager, resStream, resEntry.GetResMeta(false).ToArray(), true);
+        return new MeshSet(assetManager, resStream, resEntry.GetResMeta().ToArray(), true);
     }
 }

@@ -15,7 +15,7 @@ public sealed class MovieTexture2AssetExporter
     /// </summary>
     public static async Task ExportAsync(AssetManager assetManager, EbxPartition partition, string outputFile, CancellationToken cancellationToken = default, bool fastPreview = false)
     {
-        var chunkEntry = assetManager.GetChunkEntry((Guid)partition.PrimaryInstance!.ChunkGuid);
+        var chunkEntry = assetManager.GetChunkEntry((Guid)((dynamic)partition.PrimaryInstance!).ChunkGuid);
 
         if (Path.GetExtension(outputFile).Equals(".webm", StringComparison.OrdinalIgnoreCase))
         {
@@ -119,7 +119,7 @@ public sealed class MovieTexture2AssetExporter
             // Cancellation is checked before and after the copy; the copy itself is not
             // interrupted.
             cancellationToken.ThrowIfCancellationRequested();
-            assetManager.CopyChunkTo(chunkEntry, destination, addToStreamCache: false);
+            assetManager.CopyChunkTo(chunkEntry, destination);
             cancellationToken.ThrowIfCancellationRequested();
         }, cancellationToken);
 }

@@ -16,12 +16,12 @@ public static class SvgImageExporter
 		ArgumentNullException.ThrowIfNull(ebxEntry);
 		ArgumentNullException.ThrowIfNull(filePath);
 
-		var partition = assetManager.GetEbxPartition(ebxEntry, addToStreamCache: false);
-		var resourceAssetEntry = assetManager.GetResEntry((ulong)partition.PrimaryInstance!.Resource);
+		var partition = assetManager.GetEbxPartition(ebxEntry);
+		var resourceAssetEntry = assetManager.GetResEntry((ulong)((dynamic)partition.PrimaryInstance!).Resource);
 		SvgImageData image;
 		// The resource is fully parsed before any file is written, so a read failure leaves
 		// filePath untouched.
-		using (var resourceStream = assetManager.GetResStream(resourceAssetEntry, outputFile: false))
+		using (var resourceStream = assetManager.GetResStream(resourceAssetEntry))
 		{
 			image = SvgImageData.Read(resourceStream);
 		}

@@ -37,7 +37,7 @@ public static class TeltaRoPresetMeshLoader
         foreach (var pointer in (List<PointerRef>)presetInstance.ResourceAssets)
         {
             var blendsAsset = ResolvePointer(assetManager, pointer, originalData);
-            if (!TypeRegistry.IsTypeOrSubclassOf(blendsAsset.GetType(), "TeltaRoBlendsAsset"))
+            if (!TypeRegistry.IsTypeOrSubclassOf(blendsAsset.GetType().GetName(), "TeltaRoBlendsAsset"))
                 continue;
 
             var morph = ReadResource(assetManager, blendsAsset, originalData, out _);
@@ -88,7 +88,7 @@ public static class TeltaRoPresetMeshLoader
     {
         dynamic descriptor = presetPartition.PrimaryInstance;
         var preset = ResolvePointer(assetManager, (PointerRef)descriptor.Preset, originalData);
-        if (!TypeRegistry.IsTypeOrSubclassOf(preset.GetType(), "TeltaRoPresetInstanceData"))
+        if (!TypeRegistry.IsTypeOrSubclassOf(preset.GetType().GetName(), "TeltaRoPresetInstanceData"))
             throw new InvalidDataException("TeltaRoPreset.Preset does not reference TeltaRoPresetInstanceData.");
         return preset;
     }
@@ -102,7 +102,7 @@ public static class TeltaRoPresetMeshLoader
 
         var entry = assetManager.GetEbxEntry(pointer.External.PartitionGuid)
             ?? throw new InvalidDataException("TeltaRoPreset reference mesh EBX could not be found.");
-        if (!entry.IsOfType("MeshAsset", exactMatch: true))
+        if (!entry.IsOfType("MeshAsset"))
             throw new InvalidDataException($"TeltaRoPreset reference '{entry.Name}' is not a mesh asset.");
 
         return entry;
@@ -120,7 +120,7 @@ public static class TeltaRoPresetMeshLoader
         foreach (var reference in references)
         {
             var parameter = ResolvePointer(assetManager, reference, originalData);
-            if (!TypeRegistry.IsTypeOrSubclassOf(parameter.GetType(), "TeltaRoFloatParameter"))
+            if (!TypeRegistry.IsTypeOrSubclassOf(parameter.GetType().GetName(), "TeltaRoFloatParameter"))
             {
                 throw new NotSupportedException(
                     $"TeltaRoPreset float parameter has unsupported type '{parameter.GetType().Name}'.");
@@ -154,7 +154,7 @@ public static class TeltaRoPresetMeshLoader
         if (resEntry.ResType != 1734320561u)
             throw new InvalidDataException($"Resource '{resEntry.Name}' is not an TeltaRoBlendsResource.");
 
-        var resMeta = resEntry.GetResMeta(originalData)
+        var resMeta = (originalData ? resEntry.ResMeta : resEntry.GetResMeta().ToArray())
             ?? throw new InvalidDataException($"TeltaRoBlendsResource '{resEntry.Name}' has no metadata.");
 
         using var rawStream = assetManager.GetResStream(resEntry, originalData);
@@ -403,7 +403,7 @@ public static class TeltaRoPresetMeshLoader
     private static int GetComponentCount(VertexElementFormat format)
         => format switch
         {
-            VertexElementFormat.Float1 or VertexElementFormat.Half1 => 1,
+            VertexElementFormat.Float or VertexElementFormat.Half => 1,
             VertexElementFormat.Float2 or VertexElementFormat.Half2 => 2,
             VertexElementFormat.Float3 or VertexElementFormat.Half3 => 3,
             VertexElementFormat.Float4 or VertexElementFormat.Half4 => 4,

@@ -5,7 +5,6 @@ using Sdk.Assets;
 using Sdk.Ebx;
 using Sdk.Managers;
 using Sdk.Resources;
-using Sdk.Utilities.Collections;
 using Sdk.Utilities.Extensions;
 
 namespace Editor.Lib.Exporters;
@@ -109,7 +108,7 @@ internal static partial class TeltaRoReferenceMeshCache
                     shared.IsPristine);
             }
 
-            byte[] meshSetMeta = meshSetEntry.GetResMeta(originalData).ToArray();
+            byte[] meshSetMeta = (originalData ? meshSetEntry.ResMeta : meshSetEntry.GetResMeta().ToArray());
             ArraySegment<byte> meshSetData;
 
             using (MemoryStream meshSetStream = assetManager.GetResStream(meshSetEntry, originalData))
@@ -159,7 +158,7 @@ internal static partial class TeltaRoReferenceMeshCache
                     if (!originalData && chunkEntry.HasModifiedData)
                         isPristine = false;
 
-                    using MemoryStream lodStream = assetManager.GetChunkStream(chunkEntry, originalData, internalLogging: true);
+                    using MemoryStream lodStream = assetManager.GetChunkStream(chunkEntry, originalData);
                     lodBuffers[i] = lodStream.GetExposedBuffer();
                     dataSize = lodBuffers[i].Count;
                 }

@@ -21,11 +21,11 @@ public abstract class TextureExporter
 
 		switch (texture.Type)
 		{
-			case TextureType.Texture2D:
+			case TextureType.TT_2d:
 				filePaths = [filePath];
 				break;
 
-			case TextureType.TextureCube:
+			case TextureType.TT_Cube:
 				filePaths = ["px", "nx", "py", "ny", "pz", "nz"];
 				// The face order px, nx, py, ny, pz, nz must match the index the stream factory is
 				// called with.

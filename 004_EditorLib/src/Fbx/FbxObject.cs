@@ -85,6 +85,56 @@ internal partial class FbxObject : FbxNative , IDisposable
         }
     }
     /// <summary>
+    /// Fills <paramref name="pProperty"/> (a native FbxProperty, returned by value) with the
+    /// object's property of that name, or with an invalid property when there is none.
+    /// </summary>
+    [LibraryImport("lib/libfbxsdk", EntryPoint = "?FindProperty@FbxObject@fbxsdk@@QEBA?AVFbxProperty@2@PEBD_N@Z", StringMarshalling = StringMarshalling.Utf8)]
+    private static partial IntPtr FindPropertyInternal(IntPtr inHandle, IntPtr pProperty, string pName, [MarshalAs(UnmanagedType.I1)] bool pCaseSensitive);
+
+    /// <summary>
+    /// Sets a named property (for example "Lcl Translation") through <see cref="FbxProperty"/>; the
+    /// temporary native property is freed afterwards.
+    /// </summary>
+    internal void SetProperty(string name, System.Numerics.Vector3 value)
+    {
+        IntPtr property = FbxUtils.FbxMalloc(64);
+        try
+        {
+            FbxProperty.Set(FindPropertyInternal(Handle, property, name, true), value);
+        }
+        finally
+        {
+            FbxUtils.FbxFree(property);
+        }
+    }
+
+    internal void SetProperty(string name, string value)
+    {
+        IntPtr property = FbxUtils.FbxMalloc(64);
+        try
+        {
+            FbxProperty.Set(FindPropertyInternal(Handle, property, name, true), value);
+        }
+        finally
+        {
+            FbxUtils.FbxFree(property);
+        }
+    }
+
+    internal System.Numerics.Vector3 GetPropertyDouble3(string name)
+    {
+        IntPtr property = FbxUtils.FbxMalloc(64);
+        try
+        {
+            return FbxProperty.GetDouble3(FindPropertyInternal(Handle, property, name, true));
+        }
+        finally
+        {
+            FbxUtils.FbxFree(property);
+        }
+    }
+
+    /// <summary>
     /// The name is passed as UTF-8; null is allowed by the signature.
     /// </summary>
     [LibraryImport("lib/libfbxsdk", EntryPoint = "?SetName@FbxObject@fbxsdk@@QEAAXPEBD@Z")]

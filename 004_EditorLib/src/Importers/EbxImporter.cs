@@ -1,6 +1,5 @@
 using Editor.Lib.Configuration;
 using Editor.Lib.Fbx;
-using Editor.Lib.Integration.Xml;
 using Editor.Lib.Utilities.Resizers;
 using Sdk.Assets;
 using Sdk.Ebx;
@@ -164,7 +163,7 @@ public sealed class EbxImporter
                 return true;
 
             case "TeltaRoPreset" when extension == ".fbx":
-                await Task.Run(() => MeshImporter.ImportAsync(_assetManager, ebxEntry, filePath), cancellationToken);
+                await Task.Run(() => MeshImporter.ImportAsync(_assetManager, ebxEntry, filePath, null), cancellationToken);
                 return true;
 
             // The when clause covers both mesh types. A trophy-specific skeleton takes priority

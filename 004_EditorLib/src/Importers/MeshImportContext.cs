@@ -153,7 +153,7 @@ public sealed class MeshImportContext(AssetManager assetManager) : IDisposable
         {
             var updated = Geometry(cache.Geometry);
             using var stream = _assets.GetResStream(cache.Resource, false);
-            var gpu = new GpuDeformBaseMeshSubsetResource(stream.GetExposedBuffer(), cache.Resource.GetResMeta(false), _assets.FrostbiteVersion);
+            var gpu = new GpuDeformBaseMeshSubsetResource(stream.GetExposedBuffer(), cache.Resource.GetResMeta().ToArray(), _assets.FrostbiteVersion);
             // The stored cache must match the vertex count of the geometry before import, or of
             // the current geometry for meshes that were not imported. A mismatch means the cache
             // belongs to different geometry, so it is not overwritten.
@@ -166,7 +166,7 @@ public sealed class MeshImportContext(AssetManager assetManager) : IDisposable
             if (!MemoryMarshal.AsBytes(gpu.Positions).SequenceEqual(MemoryMarshal.AsBytes(updated.Positions.AsSpan())))
             {
                 var replacement = new GpuDeformBaseMeshSubsetResource(updated.Positions, _assets.FrostbiteVersion);
-                using var data = replacement.ToStream();
+                using var data = new MemoryStream(replacement.ToArray());
                 ModifyGpuResource(cache.Resource, cache.Geometry.Mesh, data, replacement.CreateMetadata(), ref notifications);
                 (updatedCaches ??= []).Add(cache.Resource);
             }
@@ -206,11 +206,11 @@ public sealed class MeshImportContext(AssetManager assetManager) : IDisposable
             builtOutputs.Add(wrap.Resource, generated);
 
             using var stream = _assets.GetResStream(wrap.Resource, false);
-            var persisted = new GpuDeformMeshWrapResource(stream.GetExposedBuffer(), wrap.Resource.GetResMeta(false));
+            var persisted = new GpuDeformMeshWrapResource(stream.GetExposedBuffer(), wrap.Resource.GetResMeta().ToArray());
             // Bindings already equal to the stored ones are left untouched.
             if (MemoryMarshal.AsBytes(persisted.Bindings).SequenceEqual(MemoryMarshal.AsBytes(generated.Bindings)))
                 continue;
-            using var output = generated.ToStream();
+            using var output = new MemoryStream(generated.ToArray());
             ModifyGpuResource(wrap.Resource, wrap.Consumer.Mesh, output, generated.CreateMetadata(), ref notifications);
         }
     }

@@ -31,7 +31,7 @@ internal readonly record struct MeshImportGeometry(
         // Declaration 0 is the logical interleaved declaration; streams are strides.
         var declaration = subset.GeometryDeclarationDescriptors[0];
         int position = 0;
-        var positionFormat = VertexElementFormat.Unknown;
+        var positionFormat = VertexElementFormat.None;
         bool foundPosition = false;
         foreach (var element in declaration.Elements)
         {
@@ -69,10 +69,10 @@ internal readonly record struct MeshImportGeometry(
                 "GPU mesh positions are outside the vertex streams.");
         }
 
-        bool half = positionFormat == VertexElementFormat.HalfFloat4
-                    || positionFormat == VertexElementFormat.HalfFloat3;
-        if (!half && positionFormat != VertexElementFormat.Float32x4
-                  && positionFormat != VertexElementFormat.Float32x3)
+        bool half = positionFormat == VertexElementFormat.Half4
+                    || positionFormat == VertexElementFormat.Half3;
+        if (!half && positionFormat != VertexElementFormat.Float4
+                  && positionFormat != VertexElementFormat.Float3)
         {
             throw new System.NotSupportedException(
                 $"GPU wrapping does not support position format {positionFormat}.");

@@ -124,7 +124,7 @@ public sealed class MeshImporter
             if (deform && ebxEntry.Type != "TeltaRoPreset")
             {
                 partition ??= assetManager.GetEbxPartition(ebxEntry);
-                deform = ((PointerRef)partition.PrimaryInstance.ComputeDeformer).Type != PointerRefType.Null;
+                deform = ((PointerRef)((dynamic)partition.PrimaryInstance).ComputeDeformer).Type != PointerRefType.Null;
             }
             // Without a caller-supplied context, a private one is created and completed here, so a
             // single import still rebuilds its GPU outputs.

@@ -83,9 +83,8 @@ public sealed partial class MeshWrapBindingBuilder
             throw new System.ArgumentOutOfRangeException(
                 nameof(constraintMaxDistance));
         }
-        var resource = new GpuDeformMeshWrapResource(
-            consumerPositions.Length);
-        var bindings = resource.WritableBindings;
+        var bindings = new GpuDeformMeshWrapResource.Binding[
+            consumerPositions.Length];
         int last = -1;
         for (int i = 0; i < consumerPositions.Length; i++)
         {
@@ -133,7 +132,7 @@ public sealed partial class MeshWrapBindingBuilder
                 nearest.DistanceSquared <= constraintMaxDistanceSquared, opposes);
             last = nearest.TriangleIndex;
         }
-        return resource;
+        return new GpuDeformMeshWrapResource(bindings);
     }
 
     private static bool SamePositionBits(

@@ -3,7 +3,6 @@ using System.Numerics;
 using System.Runtime.InteropServices;
 using Editor.Lib.Exporters;
 using Editor.Lib.Fbx;
-using Sdk.Extensions;
 using Sdk.Resources;
 
 namespace Editor.Lib.Importers;
@@ -25,7 +24,7 @@ internal static class TeltaRoFbxReader
 		Vector3[][] uvs)
 	{
 		// The lock is held for the whole read, so only one FBX operation runs at a time.
-		using var _ = FbxManager.OperationLock.EnterScope();
+		using var operationScope = FbxManager.OperationLock.EnterScope();
 		using var manager = new FbxManager();
 		var settings = new FbxIOSettings(manager, "IOSRoot");
 		manager.SetIOSettings(settings);

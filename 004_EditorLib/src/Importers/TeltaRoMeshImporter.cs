@@ -9,7 +9,7 @@ using Sdk.Resources;
 
 namespace Editor.Lib.Importers;
 
-internal static class TeltaRoMeshImporter
+internal static partial class TeltaRoMeshImporter
 {
 	/// <summary>
 	/// Splits nonzero values into isolated singles and runs of two or more. stored holds the single
@@ -166,9 +166,9 @@ internal static class TeltaRoMeshImporter
 	{
 		using var stream = resource.ToStream();
 		assets.ModifyRes(channel.Entry, stream, resource.CreateMetadata(), true);
-		_ = ((AssetEntry)channel.Owner).AddLinkedAsset(channel.Entry);
+		((AssetEntry)channel.Owner).AddLinkedAsset(channel.Entry);
 		if (!ReferenceEquals(channel.Owner, entry))
-			_ = ((AssetEntry)entry).AddLinkedAsset(channel.Owner);
+			((AssetEntry)entry).AddLinkedAsset(channel.Owner);
 		assets.NotifyAssetStateChanged(channel.Owner, false);
 	}
 }

@@ -2,14 +2,12 @@ using System.IO;
 using System.Numerics;
 using System.Runtime.InteropServices;
 using Editor.Lib.Configuration;
-using Editor.Lib.Resources;
 using Editor.Lib.Utilities;
 using Editor.Lib.Utilities.Resizers;
 using Microsoft.Win32;
 using Sdk.Assets;
 using Sdk.Compression;
 using Sdk.Ebx;
-using Sdk.Ebx.Primitives;
 using Sdk.Ebx.Serialization;
 using Sdk.Games;
 using Sdk.Hash;
@@ -61,7 +59,7 @@ public sealed class TextureImporter
 
         var dialog = new OpenFileDialog
         {
-            Title = originalTexture.Type == TextureType.Type2D ? "Import Texture" : "Import Textures",
+            Title = originalTexture.Type == TextureType.TT_2d ? "Import Texture" : "Import Textures",
             Filter = "All Images|*.png;*.dds;*.tga;*.hdr|"
                      + "PNG (*.png)|*.png|"
                      + "DDS (*.dds)|*.dds|"
@@ -69,7 +67,7 @@ public sealed class TextureImporter
                      + "HDR (*.hdr)|*.hdr|"
                      + "XML EBX (*.xml)|*.xml|"
                      + "Raw EBX (*.bin)|*.bin",
-            Multiselect = originalTexture.Type != TextureType.Type2D
+            Multiselect = originalTexture.Type != TextureType.TT_2d
         };
 
         if (dialog.ShowDialog() == true)
@@ -192,12 +190,12 @@ public sealed class TextureImporter
         {
             // Non-DDS cubemaps need one image per face; more than six is not rejected here and the
             // extra files are passed on to the converter.
-            if (originalTexture.Type == TextureType.TypeCube && fileNamesArr.Length < 6)
+            if (originalTexture.Type == TextureType.TT_Cube && fileNamesArr.Length < 6)
             {
                 throw new ArgumentException($"A cubemap requires 6 textures, but only {fileNamesArr.Length} were provided.", originalTexture.Type.ToString());
             }
 
-            if (originalTexture.Type == Sdk.Resources.TextureType.Type2D)
+            if (originalTexture.Type == Sdk.Resources.TextureType.TT_2d)
             {
                 await Import2DTextureAsync(assetManager.GameInfo, assetManager, ebxAssetEntry, firstFilename, Resizer.For(c => c.EbxTextureIndividiualResizeMode)).ConfigureAwait(false);
             }
@@ -317,11 +315,11 @@ public sealed class TextureImporter
         using MemoryStream res = assetManager.GetResStream(resEntry, resizeBasedOnOriginalTexture)!;
         Texture originalTexture = new Texture(gameInfo, res, assetManager, resizeBasedOnOriginalTexture, false);
 
-        if (originalTexture.Type == TextureType.TypeCube)
+        if (originalTexture.Type == TextureType.TT_Cube)
         {
             throw new NotSupportedException("Cubemap textures are not supported by this method.");
         }
-        else if (originalTexture.Type != TextureType.Type2D)
+        else if (originalTexture.Type != TextureType.TT_2d)
         {
             throw new NotSupportedException($"Non-2D textures ({originalTexture.Type}) are not supported by this method.");
         }
@@ -463,7 +461,7 @@ public sealed class TextureImporter
         }
         else
         {
-            if (originalTexture.Type == Sdk.Resources.TextureType.Type2D)
+            if (originalTexture.Type == Sdk.Resources.TextureType.TT_2d)
             {
                 throw new NotSupportedException("2D textures are not supported by this method. Use Import2DTextureAsync instead.");
             }
@@ -602,9 +600,9 @@ public sealed class TextureImporter
         // volumes; plain 2D and atlas textures always use 1.
         ushort depthOrArraySize = texType switch
         {
-            TextureType.Type2D or TextureType.TypeAtlas => 1,
-            TextureType.TypeCube or TextureType.TypeStack or TextureType.TypeTexture2DArray or TextureType.TypeCubeArray => (ushort)ddsMeta.ArraySize,
-            TextureType.TypeVolume => (ushort)ddsMeta.Depth,
+            TextureType.TT_2d => 1,
+            TextureType.TT_Cube or TextureType.TT_2dArray or TextureType.TT_CubeArray => (ushort)ddsMeta.ArraySize,
+            TextureType.TT_3d => (ushort)ddsMeta.Depth,
             _ => throw new InvalidDataException("Unsupported texture type.")
         };
 
@@ -641,14 +639,14 @@ public sealed class TextureImporter
         ddsPayload = originalTexture.FixMipAndSliceOrder(ddsPayload);
 
         // Updatable-surface and non-2D textures pass no texture to the chunk update.
-        assetManager.ModifyChunk(originalTexture.StreamingChunkId, ddsPayload, ((originalTexture.Flags & Sdk.Resources.TextureFlags.UpdatableSurfaceFlag) != 0 || originalTexture.Type != Sdk.Resources.TextureType.Type2D) ? null : originalTexture);
+        assetManager.ModifyChunk(originalTexture.StreamingChunkId, ddsPayload, ((originalTexture.Flags & Sdk.Resources.TextureFlags.Mutable) != 0 || originalTexture.Type != Sdk.Resources.TextureType.TT_2d) ? null : originalTexture);
 
         // Newer versions hash the resource name to 64 bits, older ones to 32 bits.
         originalTexture.ResourceNameHash = assetManager.FrostbiteVersion >= FrostbiteVersions.V2024_1_2
             ? Sdk.Hash.Djb2Hash.HashString64(resAssetEntry.Name)
             : Sdk.Hash.Djb2Hash.HashString32(resAssetEntry.Name);
 
-        using var resStream = originalTexture.ToStream(assetManager.GameInfo);
+        using var resStream = originalTexture.ToStream();
         assetManager.ModifyRes(ebxAssetEntry.Name, resStream);
         resAssetEntry.LinkAsset(textureChunkEntry, assetManager.GameInfo);
         ebxAssetEntry.AddLinkedAsset(resAssetEntry);
@@ -675,7 +673,7 @@ public sealed class TextureImporter
         {
             // The sRGB flag selects the sRGB variant of the mapped DXGI format, so colour-space
             // handling matches the original.
-            var dxgiFormat = TextureUtils.ToDirectXTexNetFormat(TextureUtils.FrostbiteRenderFormatToDxgiFormat(originalTexture.PixelFormatInt32, (originalTexture.Flags & Sdk.Resources.TextureFlags.SRGB) != 0));
+            var dxgiFormat = TextureUtils.ToDirectXTexNetFormat(TextureUtils.FrostbiteRenderFormatToDxgiFormat(originalTexture.PixelFormatInt32, (originalTexture.Flags & Sdk.Resources.TextureFlags.SrgbGamma) != 0));
             var ddsData = DirectXTexConverter.ConvertImageToDDS(data, format, dxgiFormat, originalTexture.Type, new ConversionOptions { GenerateMipMaps = originalTexture.MipmapCount > 1, OutputFlags = DirectXTexNet.DDS_FLAGS.FORCE_DX9_LEGACY });
             VerifyDDS(new MemoryStream(ddsData), originalTexture);
             return ddsData;
@@ -729,7 +727,7 @@ public sealed class TextureImporter
         ArgumentNullException.ThrowIfNull(dataStream);
 
         var data = await dataStream.ReadAllBytesAsync();
-        var dxgiFormat = TextureUtils.ToDirectXTexNetFormat(TextureUtils.FrostbiteRenderFormatToDxgiFormat(originalTexture.PixelFormatInt32, (originalTexture.Flags & Sdk.Resources.TextureFlags.SRGB) != 0));
+        var dxgiFormat = TextureUtils.ToDirectXTexNetFormat(TextureUtils.FrostbiteRenderFormatToDxgiFormat(originalTexture.PixelFormatInt32, (originalTexture.Flags & Sdk.Resources.TextureFlags.SrgbGamma) != 0));
 
         return DirectXTexConverter.ConvertImageToDDS(data, format, dxgiFormat, originalTexture.Type, new ConversionOptions
         {
@@ -752,7 +750,7 @@ public sealed class TextureImporter
 
         byte[][] filesArray = await Task.WhenAll(tasks).ConfigureAwait(false);
 
-        var dxgiFormat = TextureUtils.ToDirectXTexNetFormat(TextureUtils.FrostbiteRenderFormatToDxgiFormat(originalTexture.PixelFormatInt32, (originalTexture.Flags & Sdk.Resources.TextureFlags.SRGB) != 0));
+        var dxgiFormat = TextureUtils.ToDirectXTexNetFormat(TextureUtils.FrostbiteRenderFormatToDxgiFormat(originalTexture.PixelFormatInt32, (originalTexture.Flags & Sdk.Resources.TextureFlags.SrgbGamma) != 0));
 
         ImageFormat[] formats = new ImageFormat[filesArray.Length];
         Array.Fill(formats, format);
@@ -775,7 +773,7 @@ public sealed class TextureImporter
             filesArray[i] = await dataStreams[i].ReadAllBytesAsync().ConfigureAwait(false);
         }
 
-        var dxgiFormat = TextureUtils.ToDirectXTexNetFormat(TextureUtils.FrostbiteRenderFormatToDxgiFormat(originalTexture.PixelFormatInt32, (originalTexture.Flags & Sdk.Resources.TextureFlags.SRGB) != 0));
+        var dxgiFormat = TextureUtils.ToDirectXTexNetFormat(TextureUtils.FrostbiteRenderFormatToDxgiFormat(originalTexture.PixelFormatInt32, (originalTexture.Flags & Sdk.Resources.TextureFlags.SrgbGamma) != 0));
 
         ImageFormat[] formats = new ImageFormat[filesArray.Length];
         Array.Fill(formats, format);
@@ -838,9 +836,9 @@ public sealed class TextureImporter
         var ddsPayload = reader.ReadBytes((int)(ddsStream.Length - ddsStream.Position));
         ushort depthOrArraySize = templateTexture.Type switch
         {
-            TextureType.Type2D or TextureType.TypeAtlas => 1,
-            TextureType.TypeCube or TextureType.TypeStack or TextureType.TypeTexture2DArray or TextureType.TypeCubeArray => (ushort)ddsMeta.ArraySize,
-            TextureType.TypeVolume => (ushort)ddsMeta.Depth,
+            TextureType.TT_2d => 1,
+            TextureType.TT_Cube or TextureType.TT_2dArray or TextureType.TT_CubeArray => (ushort)ddsMeta.ArraySize,
+            TextureType.TT_3d => (ushort)ddsMeta.Depth,
             _ => throw new InvalidDataException("Unsupported texture type.")
         };
 
@@ -864,18 +862,18 @@ public sealed class TextureImporter
             assetManager.GenerateDeterministicChunkGuid(newAssetName),
             templateTexture,
             bundles: bundles,
-            superBundleHash: superBundleHash);
+            superBundle: superBundleHash);
 
         // The resource header is serialized only after the new chunk id is set, so it points at
         // the new chunk and not the template's.
         templateTexture.StreamingChunkId = chunkEntry.Id;
 
-        using var resStream = templateTexture.ToStream(assetManager.GameInfo);
-        var resAssetEntry = assetManager.AddRes(newAssetName, (ResourceType)templateResEntry.ResType, templateResEntry.GetResMeta(false), resStream, bundles);
+        using var resStream = templateTexture.ToStream();
+        var resAssetEntry = assetManager.AddRes(newAssetName, (ResourceType)templateResEntry.ResType, templateResEntry.GetResMeta().ToArray(), resStream, bundles);
 
         resAssetEntry.LinkAsset(chunkEntry, assetManager.GameInfo);
 
-        using var templateStream = assetManager.GetEbxStream(templateEbxEntry, returnNullIfMissing: true)!;
+        using var templateStream = assetManager.GetEbxStream(templateEbxEntry)!;
         using var templateReader = BaseEbxPartitionReader.CreateReader(templateStream, assetManager.FileSystem!, assetManager.GameInfo.FrostbiteVersion);
 
         var partition = templateReader.ReadPartition<EbxPartition>();

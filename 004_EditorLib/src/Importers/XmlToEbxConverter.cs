@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Reflection;
 using System.Xml;
 using Sdk;
+using Sdk.Ebx.Serialization;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Serilog;
@@ -386,7 +387,7 @@ public sealed class XmlToEbxConverter
 
         // A CDATA or whitespace-only value is accepted only when the end tag follows straight
         // away; otherwise the node just read is handled by the checks below.
-        if (reader.NodeType is XmlNodeType.CDATA or XmlNodeType.SignificantWhitespace)
+        if (reader.NodeType is XmlNodeType.CDATA or XmlNodeType.SignificantWhitespace or XmlNodeType.Whitespace)
         {
             var cdata = reader.Value;
             if (!reader.Read()) return null;
@@ -690,7 +691,7 @@ public sealed class XmlToEbxConverter
                     reader.Read();
                     break;
                 }
-                if (reader.NodeType is XmlNodeType.CDATA or XmlNodeType.SignificantWhitespace)
+                if (reader.NodeType is XmlNodeType.CDATA or XmlNodeType.SignificantWhitespace or XmlNodeType.Whitespace)
                 {
                     var cdata = reader.Value;
                     if (!reader.Read()) break;

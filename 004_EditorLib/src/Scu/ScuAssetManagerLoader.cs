@@ -47,7 +47,7 @@ public static class ScuAssetManagerLoader
         {
             foreach (var bundle in scu.Bundles)
             {
-                (var bundleEntry, int bundleId) = am.AddBundle(bundle.Name, BundleType.BaseBundle, 0);
+                (var bundleEntry, int bundleId) = am.AddBundle(bundle.Name, BundleType.SharedBundle, 0);
                 bundleEntry.IsAdded = false;
 
                 foreach (var blob in bundle.Chunks)

@@ -49,7 +49,7 @@ public sealed class SvgImageData
     /// <param name="stream">The stream to write the data to.</param>
     public void Write(Stream stream)
     {
-        using var writer = new FileWriter(stream, false, leaveOpen: true);
+        using var writer = new FileWriter(stream, leaveOpen: true);
 
         writer.WriteSingleLittleEndian(Width);
         writer.WriteSingleLittleEndian(Height);

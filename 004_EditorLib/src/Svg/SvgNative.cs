@@ -33,8 +33,24 @@ internal static partial class SvgNative
         // native code.
         ArgumentNullException.ThrowIfNull(svgText);
 
+        nint data;
+        int length;
+        string? error;
+        bool parsed;
+        try
+        {
+            parsed = ParseToBlob(svgText, out data, out length, out error);
+        }
+        catch (DllNotFoundException)
+        {
+            // The native parser is not shipped; the managed svgparse stand-in gives the same blob.
+            if (!SvgParse.SvgParser.ParseToBlob(svgText, out byte[] blob, out string? managedError))
+                throw new InvalidOperationException("SVG parsing failed: " + (managedError ?? "unknown error"));
+            return blob;
+        }
+
         // On failure no blob is returned, so the method throws before the copy and free below run.
-        if (!ParseToBlob(svgText, out nint data, out int length, out string? error))
+        if (!parsed)
             throw new InvalidOperationException("SVG parsing failed: " + (error ?? "unknown error"));
 
         try

@@ -9,5 +9,9 @@ public enum T3DBColumnType
 	Integer = 3,
 	Float = 4,
 	ShortCompressedString = 13,
-	LongCompressedString = 14
+	LongCompressedString = 14,
+	// The layout code names the two compressed-string codes by how their 32-bit heap offset is
+	// packed into the record.
+	Pack2 = ShortCompressedString,
+	Pack3 = LongCompressedString
 }

@@ -69,7 +69,7 @@ public sealed partial class T3DBWriter
         writer.Write((byte)table.Indexes.Count);
 
         // Reserved header bytes, written as zeros.
-        writer.WriteBytes(6);
+        writer.WriteEmpty(6);
 
         // The header checksum covers everything from the start of the section up to this position.
         table.CrcTableHeaderPosition = writer.Position;

@@ -33,18 +33,18 @@ public sealed partial class T3DBWriter
             var writer = new Sdk.IO.FileWriter(s, leaveOpen: true);
 
             // The magic is always little-endian, whatever endianness the database uses.
-            writer.WriteUInt16LittleEndian(0x4224); // $B - Magic
+            writer.WriteUInt16LittleEndian(T3DBReader.HeaderMagic); // DB - Magic
             writer.WriteUIntByte(version >> 8);
             writer.WriteUIntByte(version & 0xFF);
             writer.WriteUIntByte(endianness == Endian.Little ? 0u : 1u); // Endianness
-            writer.WriteBytes(3); // Unknown bytes
+            writer.WriteEmpty(3); // Unknown bytes
 
             // This slot is later overwritten with the end offset of the table data, not with a
             // checksum.
             var crcPosition = writer.Position;
             writer.WriteUInt32(uint.MaxValue, endianness);
 
-            writer.WriteBytes(4); // Possibly allocated bytes
+            writer.WriteEmpty(4); // Possibly allocated bytes
 
             writer.WriteUInt32((uint)tableCount, endianness); // Table count
 

@@ -1,6 +1,4 @@
 using DirectXTexNet;
-using Editor.Lib.DataStructures;
-using Editor.Lib.Services;
 using Serilog;
 using Sdk.Resources;
 using SixLabors.ImageSharp;
@@ -80,10 +78,10 @@ public static class DirectXTexConverter
         // becomes a cube array.
         return metadata switch
         {
-            not null when metadata.IsVolumemap() || metadata.Dimension == TEX_DIMENSION.TEXTURE3D => TextureType.Texture3D,
-            not null when metadata.Dimension == TEX_DIMENSION.TEXTURE2D && metadata.IsCubemap() => metadata.ArraySize is 6 ? TextureType.TextureCube : TextureType.TextureCubeArray,
-            not null when metadata.Dimension == TEX_DIMENSION.TEXTURE2D => metadata.ArraySize <= 1 ? TextureType.Texture2D : TextureType.Texture2DArray,
-            not null when metadata.Dimension == TEX_DIMENSION.TEXTURE1D => metadata.ArraySize <= 1 ? TextureType.Texture1D : TextureType.Texture1DArray,
+            not null when metadata.IsVolumemap() || metadata.Dimension == TEX_DIMENSION.TEXTURE3D => TextureType.TT_3d,
+            not null when metadata.Dimension == TEX_DIMENSION.TEXTURE2D && metadata.IsCubemap() => metadata.ArraySize is 6 ? TextureType.TT_Cube : TextureType.TT_CubeArray,
+            not null when metadata.Dimension == TEX_DIMENSION.TEXTURE2D => metadata.ArraySize <= 1 ? TextureType.TT_2d : TextureType.TT_2dArray,
+            not null when metadata.Dimension == TEX_DIMENSION.TEXTURE1D => metadata.ArraySize <= 1 ? TextureType.TT_1d : TextureType.TT_1dArray,
             _ => throw new InvalidDataException("Unsupported texture type.")
         };
     }
@@ -217,7 +215,8 @@ public static class DirectXTexConverter
                 TEX_COMPRESS_FLAGS dithering = TEX_COMPRESS_FLAGS.RGB_DITHER;
                 // Only the BC6H and BC7 formats are compressed on the graphics card; every other
                 // block format goes through the processor path below.
-                bool gpuCompress = metadata.Format is DXGI_FORMAT.BC6H_UF16 or DXGI_FORMAT.BC6H_SF16 or
+                // A Direct3D device exists only on Windows; elsewhere the processor path below compresses.
+                bool gpuCompress = OperatingSystem.IsWindows() && metadata.Format is DXGI_FORMAT.BC6H_UF16 or DXGI_FORMAT.BC6H_SF16 or
                     DXGI_FORMAT.BC7_UNORM or DXGI_FORMAT.BC7_UNORM_SRGB;
                 if (gpuCompress)
                 {
@@ -280,13 +279,13 @@ public static class DirectXTexConverter
             // Create the final ScratchImage with everything.
             TexMetadata finalMetadata = GetTextureType(metadata) switch
             {
-                TextureType.TextureCube => new TexMetadata(width, height, 1, 6, mipLevels, TEX_MISC_FLAG.TEXTURECUBE, 0, metadata.Format, TEX_DIMENSION.TEXTURE2D),
-                TextureType.TextureCubeArray => new TexMetadata(width, height, 1, metadata.ArraySize, mipLevels, TEX_MISC_FLAG.TEXTURECUBE, 0, metadata.Format, TEX_DIMENSION.TEXTURE2D),
-                TextureType.Texture1D => new TexMetadata(width, 1, 1, 1, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE1D),
-                TextureType.Texture1DArray => new TexMetadata(width, height, 1, metadata.ArraySize, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE1D),
-                TextureType.Texture2D => new TexMetadata(width, height, 1, 1, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE2D),
-                TextureType.Texture2DArray => new TexMetadata(width, height, 1, metadata.ArraySize, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE2D),
-                TextureType.Texture3D => new TexMetadata(width, height, metadata.Depth, 1, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE3D),
+                TextureType.TT_Cube => new TexMetadata(width, height, 1, 6, mipLevels, TEX_MISC_FLAG.TEXTURECUBE, 0, metadata.Format, TEX_DIMENSION.TEXTURE2D),
+                TextureType.TT_CubeArray => new TexMetadata(width, height, 1, metadata.ArraySize, mipLevels, TEX_MISC_FLAG.TEXTURECUBE, 0, metadata.Format, TEX_DIMENSION.TEXTURE2D),
+                TextureType.TT_1d => new TexMetadata(width, 1, 1, 1, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE1D),
+                TextureType.TT_1dArray => new TexMetadata(width, height, 1, metadata.ArraySize, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE1D),
+                TextureType.TT_2d => new TexMetadata(width, height, 1, 1, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE2D),
+                TextureType.TT_2dArray => new TexMetadata(width, height, 1, metadata.ArraySize, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE2D),
+                TextureType.TT_3d => new TexMetadata(width, height, metadata.Depth, 1, mipLevels, 0, 0, metadata.Format, TEX_DIMENSION.TEXTURE3D),
                 _ => throw new ArgumentException($"Unsupported texture type {GetTextureType(metadata)}")
             };
             // InitializeTemporary wraps the processed images without copying them into a new
@@ -447,7 +446,7 @@ public static class DirectXTexConverter
     {
         // Only single-image types are built here, because the final header always has array size
         // 1.
-        if (textureType is not TextureType.Texture1D and not TextureType.Texture2D)
+        if (textureType is not TextureType.TT_1d and not TextureType.TT_2d)
             throw new ArgumentException("Only 1D and 2D textures are supported by this method. Use ConvertMultiImagesToDDS for other texture types.", nameof(textureType));
         options ??= ConversionOptions.Default;
         ScratchImage? image = null;
@@ -490,7 +489,7 @@ public static class DirectXTexConverter
             }
 
             // Check the dimensions of the image after any needed resizes.
-            if (textureType is TextureType.Texture1D && image.GetMetadata().Height != 1)
+            if (textureType is TextureType.TT_1d && image.GetMetadata().Height != 1)
                 throw new InvalidDataException("The source image height must be 1 for 1D textures.");
             TexMetadata metadata2 = image.GetMetadata();
             // The multiple-of-4 check applies only when the output format is block compressed, and
@@ -530,7 +529,8 @@ public static class DirectXTexConverter
                 // Dithering is opt-in per colour and alpha through the options, unlike
                 // ResizeDDSImage, which always uses RGB dithering.
                 TEX_COMPRESS_FLAGS dithering = (options.DitherRGB ? TEX_COMPRESS_FLAGS.RGB_DITHER : 0) | (options.DitherAlpha ? TEX_COMPRESS_FLAGS.A_DITHER : 0);
-                bool gpuCompress = outputFormat is DXGI_FORMAT.BC6H_UF16 or DXGI_FORMAT.BC6H_SF16 or
+                // A Direct3D device exists only on Windows; elsewhere the processor path below compresses.
+                bool gpuCompress = OperatingSystem.IsWindows() && outputFormat is DXGI_FORMAT.BC6H_UF16 or DXGI_FORMAT.BC6H_SF16 or
                     DXGI_FORMAT.BC7_UNORM or DXGI_FORMAT.BC7_UNORM_SRGB;
                 if (gpuCompress)
                 {
@@ -586,8 +586,8 @@ public static class DirectXTexConverter
             // Create the final ScratchImage with everything.
             TexMetadata finalMetadata = textureType switch
             {
-                TextureType.Texture2D => new TexMetadata(image.GetMetadata().Width, image.GetMetadata().Height, 1, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
-                TextureType.Texture1D => new TexMetadata(image.GetMetadata().Width, 1, 1, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE1D),
+                TextureType.TT_2d => new TexMetadata(image.GetMetadata().Width, image.GetMetadata().Height, 1, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
+                TextureType.TT_1d => new TexMetadata(image.GetMetadata().Width, 1, 1, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE1D),
                 _ => throw new ArgumentException($"Unsupported texture type {textureType}", nameof(textureType))
             };
             using (var final = DirectXTexNet.TexHelper.Instance.InitializeTemporary(Enumerable.Range(0, image.GetImageCount()).Select(index => image.GetImage(index)).ToArray(),
@@ -625,9 +625,9 @@ public static class DirectXTexConverter
         ArgumentNullException.ThrowIfNull(inputDataFormats);
         // Each input image must have its own format entry, matched by index.
         if (inputDataFormats.Length != inputData.Length) throw new ArgumentException("The inputData array and the inputDataFormats array must be the same length.");
-        if (textureType is TextureType.TextureCube && inputData.Length != 6)
+        if (textureType is TextureType.TT_Cube && inputData.Length != 6)
             throw new ArgumentException("Cubemaps must have exactly 6 source files.", nameof(inputData));
-        if (textureType is TextureType.TextureCubeArray)
+        if (textureType is TextureType.TT_CubeArray)
         {
             // A cube array with zero files is rejected together with any count that is not a
             // multiple of 6. For example, 12 files become two cubes with ArraySize 12.
@@ -678,7 +678,7 @@ public static class DirectXTexConverter
                             height = metadata.Height;
                         }
                         
-                        if (textureType == TextureType.Texture1DArray || textureType == TextureType.Texture1D)
+                        if (textureType == TextureType.TT_1dArray || textureType == TextureType.TT_1d)
                         {
                             if (height != 1) throw new ArgumentException("Height must be 1 for 1D textures.");
                         }
@@ -736,7 +736,8 @@ public static class DirectXTexConverter
                     {
                         TEX_COMPRESS_FLAGS textureFormat = inputDataFormat is ImageFormat.HDR ? TEX_COMPRESS_FLAGS.SRGB_OUT : TEX_COMPRESS_FLAGS.SRGB;
                         TEX_COMPRESS_FLAGS dithering = (options.DitherRGB ? TEX_COMPRESS_FLAGS.RGB_DITHER : 0) | (options.DitherAlpha ? TEX_COMPRESS_FLAGS.A_DITHER : 0);
-                        bool gpuCompress = outputFormat is DXGI_FORMAT.BC6H_UF16 or DXGI_FORMAT.BC6H_SF16 or
+                        // A Direct3D device exists only on Windows; elsewhere the processor path below compresses.
+                        bool gpuCompress = OperatingSystem.IsWindows() && outputFormat is DXGI_FORMAT.BC6H_UF16 or DXGI_FORMAT.BC6H_SF16 or
                             DXGI_FORMAT.BC7_UNORM or DXGI_FORMAT.BC7_UNORM_SRGB;
                         if (gpuCompress)
                         {
@@ -802,16 +803,16 @@ public static class DirectXTexConverter
             // Create the final ScratchImage with everything.
             TexMetadata finalMetadata = textureType switch
             {
-                TextureType.TextureCube => new TexMetadata(width, height, 1, 6, mipLevels, TEX_MISC_FLAG.TEXTURECUBE, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
-                TextureType.TextureCubeArray => new TexMetadata(width, height, 1, inputData.Length, mipLevels, TEX_MISC_FLAG.TEXTURECUBE, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
+                TextureType.TT_Cube => new TexMetadata(width, height, 1, 6, mipLevels, TEX_MISC_FLAG.TEXTURECUBE, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
+                TextureType.TT_CubeArray => new TexMetadata(width, height, 1, inputData.Length, mipLevels, TEX_MISC_FLAG.TEXTURECUBE, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
 
-                TextureType.Texture1D => new TexMetadata(width, 1, 1, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE1D),
-                TextureType.Texture1DArray => new TexMetadata(width, height, 1, inputData.Length, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE1D),
+                TextureType.TT_1d => new TexMetadata(width, 1, 1, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE1D),
+                TextureType.TT_1dArray => new TexMetadata(width, height, 1, inputData.Length, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE1D),
 
-                TextureType.Texture2D => new TexMetadata(width, height, 1, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
-                TextureType.Texture2DArray => new TexMetadata(width, height, 1, inputData.Length, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
+                TextureType.TT_2d => new TexMetadata(width, height, 1, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
+                TextureType.TT_2dArray => new TexMetadata(width, height, 1, inputData.Length, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE2D),
 
-                TextureType.Texture3D => new TexMetadata(width, height, inputData.Length, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE3D),
+                TextureType.TT_3d => new TexMetadata(width, height, inputData.Length, 1, mipLevels, 0, 0, outputFormat, TEX_DIMENSION.TEXTURE3D),
                 _ => throw new ArgumentException($"Unsupported texture type {textureType}", nameof(textureType))
             };
 

@@ -42,7 +42,14 @@ public static class FFmpegHelper
 
     private static async Task InitializeInternalAsync()
     {
-        using Stream ffmpegStream = typeof(FFmpegHelper).Assembly.GetManifestResourceStream("Editor.Lib.ffmpeg.zip")!;
+        using Stream? ffmpegStream = typeof(FFmpegHelper).Assembly.GetManifestResourceStream("Editor.Lib.ffmpeg.zip");
+        if (ffmpegStream is null)
+        {
+            // No ffmpeg is bundled with this build: the system's ffmpeg and ffprobe on PATH are used.
+            IsInitialized = true;
+            return;
+        }
+
         using ZipArchive archive = new(ffmpegStream, ZipArchiveMode.Read, false);
 
         string ffmpegDirectory = Path.Combine(EditorConfiguration.Current.EditorDataFolderAbsolute, "ffmpeg");

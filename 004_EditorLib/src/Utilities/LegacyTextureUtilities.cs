@@ -17,7 +17,7 @@ public static class LegacyTextureUtilities
     /// </returns>
     /// <exception cref="System.ArgumentNullException">newImageStream</exception>
     /// <exception cref="System.ArgumentException">The stream must support reading.;newImageStream</exception>
-    public static async Task<(bool CanResize, ImageInfo ResizedImageInfo)> CanAutoResizeAsync(int originalHeight, int originalWidth, Stream newImageStream)
+    public static async Task<(bool CanResize, IImageInfo ResizedImageInfo)> CanAutoResizeAsync(int originalHeight, int originalWidth, Stream newImageStream)
     {
         ArgumentNullException.ThrowIfNull(newImageStream);
 
@@ -26,7 +26,7 @@ public static class LegacyTextureUtilities
             throw new ArgumentException("The stream must support reading.", nameof(newImageStream));
         }
 
-        ImageInfo imageInfo = await Image.IdentifyAsync(newImageStream)
+        IImageInfo imageInfo = await Image.IdentifyAsync(newImageStream)
             .ConfigureAwait(false) ?? throw new UnknownImageFormatException("The image is not in a known format.");
 
         // Identify reads only the header, so the stream is left partly consumed; callers that read

@@ -104,11 +104,11 @@ internal static partial class MeshBounds
             meshSet.BoundingBox = meshSetBox.ToAabb();
         }
 
-        if (meshSet.Type == MeshType.MeshType_Rigid)
+        if (meshSet.Type == MeshType.Rigid)
         {
             UpdateParts(meshSet, lods);
         }
-        else if (meshSet.Type == MeshType.MeshType_Skinned && meshSet.CullBoxCount > 0 && skeleton is not null && skeleton.Parents.Length == meshSet.BoneCount)
+        else if (meshSet.Type == MeshType.Skinned && meshSet.CullBoxCount > 0 && skeleton is not null && skeleton.Parents.Length == meshSet.BoneCount)
         {
             UpdateCullBoxes(meshSet, lods, skeleton, frostbiteVersion);
         }
@@ -285,9 +285,9 @@ internal static partial class MeshBounds
     private static bool IsShadowOrDepthOnly(Mesh lod, MeshSubset subset)
     {
         return string.IsNullOrEmpty(subset.MaterialName)
-            || (!lod.IsSubsetInCategory(subset, MeshSubsetCategory.Technique_Default)
-                && !lod.IsSubsetInCategory(subset, MeshSubsetCategory.Technique_Deferred)
-                && !lod.IsSubsetInCategory(subset, MeshSubsetCategory.Technique_Forward));
+            || (!lod.IsSubsetInCategory(subset, MeshSubsetCategory.MeshSubsetCategory_Opaque)
+                && !lod.IsSubsetInCategory(subset, MeshSubsetCategory.MeshSubsetCategory_Transparent)
+                && !lod.IsSubsetInCategory(subset, MeshSubsetCategory.MeshSubsetCategory_TransparentDecal));
     }
 
     // Builds one cull box per bone from the vertices weighted to it, merging

@@ -25,7 +25,7 @@ public static partial class NumericExpression
     /// Stack-only parser over the expression span; the generic number type lets one parser serve
     /// double and decimal.
     /// </summary>
-    private ref struct Parser<T> where T : struct, INumber<T>
+    private ref partial struct Parser<T> where T : struct, INumber<T>
     {
         /// <summary>
         /// Caps nested groups so deeply nested input cannot exhaust the stack.

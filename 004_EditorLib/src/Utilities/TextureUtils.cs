@@ -37,10 +37,10 @@ namespace Editor.Lib.Utilities
 		private static readonly FrozenDictionary<string, Format> _specialCases = FrozenDictionary.ToFrozenDictionary([
 			KeyValuePair.Create("NormalDXT1", Format.BC5_UNorm),
 			KeyValuePair.Create("NormalDXN", Format.BC5_UNorm),
-			KeyValuePair.Create("BC1A_SRGB", Format.BC1_UNorm_SRGB),
+			KeyValuePair.Create("BC1A_SRGB", Format.BC1_UNorm_SRgb),
 			KeyValuePair.Create("BC1A_UNORM", Format.BC1_UNorm),
 			KeyValuePair.Create("BC3A_UNORM", Format.BC3_UNorm),
-			KeyValuePair.Create("BC3A_SRGB", Format.BC3_UNorm_SRGB),
+			KeyValuePair.Create("BC3A_SRGB", Format.BC3_UNorm_SRgb),
 			KeyValuePair.Create("BC6U_FLOAT", Format.BC6H_Uf16),
 			KeyValuePair.Create("BC7", Format.BC7_UNorm),
 			KeyValuePair.Create("ARGB32F", Format.R32G32B32A32_Float),
@@ -57,7 +57,7 @@ namespace Editor.Lib.Utilities
 		/// but not a Rime one.
 		/// </summary>
 		/// <param name="assetEntry">The asset entry to check.</param>
-		public static bool IsStandardTextureAsset([NotNullWhen(true)] AssetEntry assetEntry)
+		public static bool IsStandardTextureAsset([NotNullWhen(true)] this AssetEntry assetEntry)
 		{
 			// This throws on null even though the parameter is marked NotNullWhen(true).
 			ArgumentNullException.ThrowIfNull(assetEntry);
@@ -164,8 +164,8 @@ namespace Editor.Lib.Utilities
 		{
 			return format switch
 			{
-				DXGI_FORMAT.DXGI_FORMAT_R9G9B9E5_SHAREDEXP => "R9G9B9E5_FLOAT",
-				DXGI_FORMAT.DXGI_FORMAT_BC6H_UF16 => "BC6U_FLOAT",
+				DXGI_FORMAT.R9G9B9E5_SHAREDEXP => "R9G9B9E5_FLOAT",
+				DXGI_FORMAT.BC6H_UF16 => "BC6U_FLOAT",
 				_ => format.ToString().Replace("_UNORM_SRGB", "_SRGB", StringComparison.OrdinalIgnoreCase)
 			};
 		}
@@ -177,7 +177,7 @@ namespace Editor.Lib.Utilities
 		public static string ConvertPixelFormatToString(Texture textureAsset)
 		{
 			return textureAsset.PixelFormat.StartsWith("BC", StringComparison.OrdinalIgnoreCase)
-				&& textureAsset.Flags.HasFlag(TextureFlags.IsSrgb)
+				&& textureAsset.Flags.HasFlag(TextureFlags.SrgbGamma)
 				? textureAsset.PixelFormat.Replace("UNORM", "SRGB", StringComparison.OrdinalIgnoreCase)
 				: textureAsset.PixelFormat;
 		}
@@ -298,7 +298,7 @@ namespace Editor.Lib.Utilities
 
 			// Volume textures upload Depth * DepthWithPadding slices as array entries. Other types
 			// use Depth directly as the array size.
-			int arrayLevels = (int)(textureAsset.Type == TextureType.TypeVolume ? textureAsset.Depth * textureAsset.DepthWithPadding : textureAsset.Depth);
+			int arrayLevels = (int)(textureAsset.Type == TextureType.TT_3d ? textureAsset.Depth * textureAsset.DepthWithPadding : textureAsset.Depth);
 			// ToTextureFormat returns typeless formats for most names, so the GPU texture keeps
 			// the same storage regardless of sRGB.
 			Format format = ToTextureFormat(textureAsset.PixelFormat);
@@ -324,7 +324,7 @@ namespace Editor.Lib.Utilities
 				}
 			}
 
-			if (textureAsset.Type == TextureType.TypeCube)
+			if (textureAsset.Type == TextureType.TT_Cube)
 			{
 				miscFlag |= ResourceOptionFlags.TextureCube;
 			}
@@ -378,7 +378,7 @@ namespace Editor.Lib.Utilities
 				int size = (int)textureAsset.MipmapSizes[(int)mip];
 				// For plain 2D textures, the stored mip size is replaced by a size computed from
 				// the padded width and height.
-				if (textureAsset.Type == TextureType.Type2D)
+				if (textureAsset.Type == TextureType.TT_2d)
 				{
 					size = (int)(FormatHelper.IsCompressed(format) ? MathF.Max(1, (width + 3) / 4) * blockSize * height : width * blockSize * height);
 				}
@@ -493,7 +493,7 @@ namespace Editor.Lib.Utilities
 			{
 				// Only the header is read, so the dimensions are obtained without decoding the
 				// pixel data.
-				TextureHeader header = Texture.LoadHeader(assetManager.GameInfo, stream);
+				using Texture header = new(assetManager.GameInfo, stream, assetManager, originalData);
 				return (header.Width, header.Height);
 			}
 		}
@@ -530,7 +530,7 @@ namespace Editor.Lib.Utilities
 				else
 				{
 					// IdentifyAsync reads only the image metadata, not the full pixels.
-					ImageInfo header = await Image.IdentifyAsync(stream).ConfigureAwait(false);
+					IImageInfo header = await SixLabors.ImageSharp.Image.IdentifyAsync(stream).ConfigureAwait(false);
 					return (header.Width, header.Height);
 				}
 			}
@@ -562,7 +562,7 @@ namespace Editor.Lib.Utilities
 
 			if (includeLegacy)
 			{
-				IEnumerable<LegacyFileEntry> textures = assetManager.LegacyFileManager.EnumerateAssets().Where(
+				IEnumerable<LegacyFileEntry> textures = assetManager.LegacyFileManager.EnumerateAssets(false).Where(
 					legacyAssetEntry => legacyAssetEntry.IsOfType("DDS", "PNG"));
 				assets = assets.Concat(textures);
 			}

@@ -18,7 +18,7 @@ public sealed class AtlasTextureAssetExporter
 		using var temporaryOutputStream = outputFormat == TextureUtils.ImageFormat.DDS ? null : new MemoryStream();
 		var outputStream = temporaryOutputStream ?? stream;
 
-		using var resStream = assetManager.GetResStream(assetManager.GetResEntry((ulong)partition.PrimaryInstance!.Resource));
+		using var resStream = assetManager.GetResStream(assetManager.GetResEntry((ulong)((dynamic)partition.PrimaryInstance!).Resource));
 		using var textureAsset = new AtlasTexture(resStream, assetManager);
 
 		textureAsset.Data.Position = 0;
