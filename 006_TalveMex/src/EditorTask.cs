@@ -25,12 +25,12 @@ internal static class EditorTask
     /// The returned handle ends whatever task is current when disposed, not necessarily this one.
     /// Disposing it twice is harmless.
     /// </summary>
-    internal static async Task<IDisposable> BeginDisposableAsync(string taskName, string description, string initialStatus = "", Action? cancelAction = null)
+    internal static async Task<IDisposable> BeginDisposableAsync(string taskName, string description, string initialStatus = "", Action? cancel = null)
     {
         ArgumentNullException.ThrowIfNull(taskName);
 
         // BeginAsync already awaits a Yield() after showing the window, before returning.
-        await BeginAsync(taskName, description, initialStatus, cancelAction).ConfigureAwait(false);
+        await BeginAsync(taskName, description, initialStatus, cancel).ConfigureAwait(false);
 
         return new DisposableEditorTask();
     }

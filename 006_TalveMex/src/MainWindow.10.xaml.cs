@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using Editor.Lib;
-using Editor.Lib.Crypto;
 using Editor.Lib.Importers;
 using Editor.Lib.Scu;
 using Editor.Lib.Utilities;
@@ -17,20 +16,16 @@ using TalveMex.Controls;
 using TalveMex.Controls.AssetMenu;
 using TalveMex.Controls.Tabs;
 using TalveMex.Project;
-using TalveMex.Project.Scripts.AssetEditors;
 using TalveMex.Utilities;
 using TalveMex.Windows;
 using GongSolutions.Wpf.DragDrop;
 using MahApps.Metro.Controls;
 using Microsoft.Win32;
 using Sdk.Assets;
-using Sdk.Build;
-using Sdk.Exceptions;
 using Sdk.Games;
 using Sdk.Legacy;
 using Sdk.Managers;
 using Sdk.Utilities;
-using Sdk.Versions;
 using Serilog;
 using EditorApp = TalveMex.App;
 
@@ -46,7 +41,7 @@ namespace TalveMex
             // The two numbers passed after the labels are the values the dialog starts with. A
             // cancelled or closed dialog returns null, which GetValueOrDefault turns into false,
             // so nothing is changed.
-            IdPairInputWindow window = new IdPairInputWindow("Old Tournament ID", "Old Team Side", "New Tournament ID", "New Team Side", 0x0Du, 0u) { Owner = this };
+            IdPairInputWindow window = new IdPairInputWindow("Old Tournament ID", "Old Team Side", "New Tournament ID", "New Team Side", 0x0Du, 0u, 0u, 0u, true) { Owner = this };
             if (!window.ShowDialog().GetValueOrDefault())
             {
                 return;
@@ -121,7 +116,7 @@ namespace TalveMex
                 // stops the batch after the variant in progress, not halfway through its textures.
                 bool cancelled = false;
 
-                using (await EditorTask.BeginDisposableAsync("Batch adding badges", "Please wait while badges are created and textures imported", onCanceled: () => cancelled = true))
+                using (await EditorTask.BeginDisposableAsync("Batch adding badges", "Please wait while badges are created and textures imported", cancel: () => cancelled = true))
                 {
                     foreach ((DuplicationHelper.BadgeVariant variant, List<(string File, string Effect)> files) in ordered)
                     {
@@ -216,7 +211,7 @@ namespace TalveMex
 
         private void AddTournamentTextureMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            IdPairInputWindow window = new IdPairInputWindow("Old Tournament ID", "Old Stage", "New Tournament ID", "New Stage", 0xDFu, 0u) { Owner = this };
+            IdPairInputWindow window = new IdPairInputWindow("Old Tournament ID", "Old Stage", "New Tournament ID", "New Stage", 0xDFu, 0u, 0u, 0u, true) { Owner = this };
             if (!window.ShowDialog().GetValueOrDefault())
             {
                 return;
@@ -233,7 +228,7 @@ namespace TalveMex
 
         private void AddTournamentLowerTextureMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            IdPairInputWindow window = new IdPairInputWindow("Old Tournament ID", "Old Stage", "New Tournament ID", "New Stage", 0xDFu, 0u) { Owner = this };
+            IdPairInputWindow window = new IdPairInputWindow("Old Tournament ID", "Old Stage", "New Tournament ID", "New Stage", 0xDFu, 0u, 0u, 0u, true) { Owner = this };
             if (!window.ShowDialog().GetValueOrDefault())
             {
                 return;
@@ -257,7 +252,7 @@ namespace TalveMex
             {
                 // The same base and new ids are used for every gender that is selected. "Both"
                 // makes one call with both flags set, not two separate calls.
-                new DuplicationHelper().AddWardrobe(AssetManager, "top", window.OldId, window.NewId, addMale: true, addFemale: false);
+                new DuplicationHelper().AddWardrobe(AssetManager, "top", window.OldId, window.NewId, includeMale: true, includeFemale: false);
             }
         }
 
@@ -271,7 +266,7 @@ namespace TalveMex
 
             using (EbxDataExplorer.SuspendRefreshScope())
             {
-                new DuplicationHelper().AddWardrobe(AssetManager, "top", window.OldId, window.NewId, addMale: false, addFemale: true);
+                new DuplicationHelper().AddWardrobe(AssetManager, "top", window.OldId, window.NewId, includeMale: false, includeFemale: true);
             }
         }
 
@@ -285,7 +280,7 @@ namespace TalveMex
 
             using (EbxDataExplorer.SuspendRefreshScope())
             {
-                new DuplicationHelper().AddWardrobe(AssetManager, "top", window.OldId, window.NewId, addMale: true, addFemale: true);
+                new DuplicationHelper().AddWardrobe(AssetManager, "top", window.OldId, window.NewId, includeMale: true, includeFemale: true);
             }
         }
 
@@ -299,7 +294,7 @@ namespace TalveMex
 
             using (EbxDataExplorer.SuspendRefreshScope())
             {
-                new DuplicationHelper().AddWardrobe(AssetManager, "bottom", window.OldId, window.NewId, addMale: true, addFemale: false);
+                new DuplicationHelper().AddWardrobe(AssetManager, "bottom", window.OldId, window.NewId, includeMale: true, includeFemale: false);
             }
         }
 
@@ -313,7 +308,7 @@ namespace TalveMex
 
             using (EbxDataExplorer.SuspendRefreshScope())
             {
-                new DuplicationHelper().AddWardrobe(AssetManager, "bottom", window.OldId, window.NewId, addMale: false, addFemale: true);
+                new DuplicationHelper().AddWardrobe(AssetManager, "bottom", window.OldId, window.NewId, includeMale: false, includeFemale: true);
             }
         }
 
@@ -327,7 +322,7 @@ namespace TalveMex
 
             using (EbxDataExplorer.SuspendRefreshScope())
             {
-                new DuplicationHelper().AddWardrobe(AssetManager, "bottom", window.OldId, window.NewId, addMale: true, addFemale: true);
+                new DuplicationHelper().AddWardrobe(AssetManager, "bottom", window.OldId, window.NewId, includeMale: true, includeFemale: true);
             }
         }
 
@@ -341,7 +336,7 @@ namespace TalveMex
 
             using (EbxDataExplorer.SuspendRefreshScope())
             {
-                new DuplicationHelper().AddWardrobe(AssetManager, "sock", window.OldId, window.NewId, addMale: true, addFemale: false);
+                new DuplicationHelper().AddWardrobe(AssetManager, "sock", window.OldId, window.NewId, includeMale: true, includeFemale: false);
             }
         }
 
@@ -355,7 +350,7 @@ namespace TalveMex
 
             using (EbxDataExplorer.SuspendRefreshScope())
             {
-                new DuplicationHelper().AddWardrobe(AssetManager, "sock", window.OldId, window.NewId, addMale: false, addFemale: true);
+                new DuplicationHelper().AddWardrobe(AssetManager, "sock", window.OldId, window.NewId, includeMale: false, includeFemale: true);
             }
         }
 
@@ -369,7 +364,7 @@ namespace TalveMex
 
             using (EbxDataExplorer.SuspendRefreshScope())
             {
-                new DuplicationHelper().AddWardrobe(AssetManager, "sock", window.OldId, window.NewId, addMale: true, addFemale: true);
+                new DuplicationHelper().AddWardrobe(AssetManager, "sock", window.OldId, window.NewId, includeMale: true, includeFemale: true);
             }
         }
 

@@ -197,7 +197,7 @@ public sealed partial class MainWindow : MetroWindow,
 
     private async void ExportModifiedResourcePathsMenuItem_Click(object sender, RoutedEventArgs e)
     {
-        var modifiedAssetPaths = await Task.Run(() => AssetManager.EnumerateRes(includeModified: true).Select(entry => entry.Name).ToArray()).ConfigureAwait(true);
+        var modifiedAssetPaths = await Task.Run(() => AssetManager.EnumerateRes(modifiedOnly: true).Select(entry => entry.Name).ToArray()).ConfigureAwait(true);
 
         if (modifiedAssetPaths.Length == 0)
         {
@@ -224,7 +224,7 @@ public sealed partial class MainWindow : MetroWindow,
 
     private async void ExportModifiedResourceNamesMenuItem_Click(object sender, RoutedEventArgs e)
     {
-        var modifiedAssetNames = await Task.Run(() => AssetManager.EnumerateRes(includeModified: true).Select(entry => entry.Filename).ToArray()).ConfigureAwait(true);
+        var modifiedAssetNames = await Task.Run(() => AssetManager.EnumerateRes(modifiedOnly: true).Select(entry => entry.Filename).ToArray()).ConfigureAwait(true);
 
         if (modifiedAssetNames.Length == 0)
         {

@@ -4,10 +4,8 @@ using Editor.Lib.Utilities;
 using Editor.Lib.Fbx;
 using Editor.Lib.Importers;
 using Editor.Lib.Utilities.Resizers;
-using FIFAModding.Managers;
 using TalveMex.Controls;
 using TalveMex.Dialogs;
-using TalveMex.SDK.Annotators;
 using TalveMex.Utilities;
 using TalveMex.Windows;
 using GongSolutions.Wpf.DragDrop;
@@ -18,7 +16,6 @@ using Sdk.Ebx;
 using Sdk.Games;
 using Sdk.Legacy;
 using Sdk.Managers;
-using Sdk.Util;
 using Serilog;
 using System.Globalization;
 using System.IO;
@@ -279,7 +276,7 @@ namespace TalveMex
             await Task.Run(async () =>
             {
                 var textureImporter = new TextureImporter(LegacyTextureResizerPrompts.CheckIfShouldResizeAsync);
-                var meshImporter = new MeshImporter(AssetManager);
+                var meshImporter = new MeshImporter();
                 await FaceImportHelper.ImportFaceFromFolderAsync(
                     targetFaceFolderFullPath,
                     sourceFolderPath,

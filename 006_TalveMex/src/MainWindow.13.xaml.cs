@@ -18,6 +18,7 @@ using Microsoft.Win32;
 using Sdk;
 using Sdk.Assets;
 using Sdk.IO;
+using Sdk.Managers;
 using Sdk.Legacy;
 using Serilog;
 using WpfSharedLibrary;
@@ -248,7 +249,7 @@ namespace TalveMex
                         
                         // The res meta header is written before the payload. This is why the
                         // preallocation adds 16 bytes on top of the stream length.
-                        await fs.WriteAsync(resEntry.GetResMeta(false), token);
+                        await fs.WriteAsync(resEntry.GetResMeta().ToArray(), token);
                         await resStream.CopyToAsync(fs, token);
 
                         // The counter is shared across parallel workers, so it has to be

@@ -11,14 +11,9 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using TalveMex.Helpers;
 using TalveMex.Project;
-using TalveMex.Resources;
-using TalveMex.Seasons;
 using TalveMex.Utilities;
-using TalveMex.Views;
 using TalveMex.ViewModels;
-using TalveMex.Views.Dialogs;
 using GongSolutions.Wpf.DragDrop;
 using GongSolutions.Wpf.DragDrop.Utilities;
 using MahApps.Metro.Controls;
@@ -31,7 +26,6 @@ using Sdk.Resources;
 using Serilog;
 using Syncfusion.SfGrid.WPF;
 using WpfSharedLibrary;
-using WpfSharedLibrary.Serilog;
 using WpfSharedLibrary.Utilities;
 using WpfSharedLibrary.ViewModels;
 using TalveMex.Controls.Tabs;
@@ -78,7 +72,7 @@ namespace TalveMex
                     // a chunk linked from any of them survives. The set holds IDs, so a chunk
                     // linked from several assets is counted once.
                     foreach (var entry in AssetManager.EnumerateEbx().Cast<AssetEntry>().Concat(AssetManager.EnumerateRes().Cast<AssetEntry>())
-                        .Concat(LegacyFileManager.EnumerateAssets().Cast<AssetEntry>()))
+                        .Concat(LegacyFileManager.EnumerateAssets(modifiedOnly: false).Cast<AssetEntry>()))
                     {
                         cts.Token.ThrowIfCancellationRequested();
 
@@ -133,7 +127,7 @@ namespace TalveMex
                     foreach (var chunk in chunksToRemove)
                     {
                         // Revert instead of directly removing, so that we don't just patch it with 0 bytes, as it's possible that this chunk could be added again later.
-                        AssetManager.RevertAsset(chunk, toDb: false, preserveAddedAssetModifications: true, removeFromModified: true, removeLinkedAssets: true);
+                        AssetManager.RevertAsset(chunk, revertLinkedAssets: true);
 
                         chunksRemoved++;
                     }

@@ -123,8 +123,8 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
     /// Every call attaches a new Click handler. Several items built with the same handler can only
     /// be told apart through the sender.
     /// </summary>
-    private static MenuItem CreateMenuItem(string header, RoutedEventHandler click) {
-        var item = new MenuItem { Header = header };
+    private static MenuItem CreateMenuItem(string header, RoutedEventHandler click, object tag = null) {
+        var item = new MenuItem { Header = header, Tag = tag };
         item.Click += click;
         return item;
     }
@@ -258,8 +258,8 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
                         CreateMenuItem("Legacy Names", ExportModifiedLegacyNamesMenuItem_Click),
                         CreateMenuItem("Resource Names", ExportModifiedResourceNamesMenuItem_Click)),
                     new Separator(),
-                    CreateMenuItem("Export All EBX (Binary)", ExportAllEbxMenuItem_Click),
-                    CreateMenuItem("Export All EBX (XML)", ExportAllEbxMenuItem_Click),
+                    CreateMenuItem("Export All EBX (Binary)", ExportAllEbxAssetsToBin, "BIN"),
+                    CreateMenuItem("Export All EBX (XML)", ExportAllEbxAssetsToBin, "XML"),
                     CreateMenuItem("Export All Res Assets", ExportAllResAssetsMenuItem_Click),
                     CreateMenuItem("Export All Chunk Assets", ExportAllChunkAssetsMenuItem_Click),
                     CreateMenuItem("Export All Legacy Assets", ExportAllLegacyAssetsMenuItem_Click),
@@ -429,7 +429,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
                         CreateMenuItem("Both", BatchImportWardrobeVariationsMenuItem_Click))),
                 CreateSubmenu("Import",
                     CreateMenuItem("Outfit", ImportOutfitMenuItem_Click),
-                    CreateMenuItem("Kit Creator Kit", ImportKitCreatorKitMenuItem_Click),
+                    CreateMenuItem("Kit Creator Kit", ImportFiFAKitCreatorKit),
                     CreateMenuItem("Kit", ImportKitMenuItem_Click)),
                 CreateSubmenu("Audio",
                     CreateMenuItem("Export All NewWave Datasets", ExportAllNewWaveDatasetsMenuItem_Click),

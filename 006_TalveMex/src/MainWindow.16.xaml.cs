@@ -27,21 +27,10 @@ using System.Windows.Input.Manipulations;
 using System.Windows.Threading;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Editor.Lib.Configuration;
-using Editor.Lib.Integration.Modding;
-using Editor.Lib.Resources;
-using Editor.Lib.Types;
 using Editor.Lib.Utilities;
-using Editor.Lib.Utilities.GenericImport;
-using Editor.Lib.Utilities.Legacy;
-using Editor.Lib.Utilities.Services.Assets;
-using Editor.Lib.Utilities.TextureHandling;
-using Editor.Lib.Utilities.TextureHandling.StreamingData;
-using Editor.Lib.Utilities.TextureHandling.Types;
-using TalveMex.Config;
 using TalveMex.Controls;
 using TalveMex.Controls.AssetMenu;
 using TalveMex.Utilities;
-using FMP.Import;
 using GongSolutions.Wpf.DragDrop;
 using HelixToolkit.Wpf.SharpDX;
 using HelixToolkit.Wpf.SharpDX.Extensions;
@@ -49,9 +38,6 @@ using MahApps.Metro.Controls;
 using MahApps.Metro.Controls.Dialogs;
 using Microsoft.Xaml.Behaviors;
 using Modding;
-using Modding.Editing;
-using Modding.Settings;
-using Modding.V3;
 using Ookii.Dialogs.Wpf;
 using Sdk.Assets;
 using Sdk.Legacy;
@@ -67,22 +53,9 @@ using Vortice.Direct3D11;
 using Vortice.DXGI;
 using WpfSharedLibrary;
 using Window = MahApps.Metro.Controls.MetroWindow;
-using Editor.Lib.Core.Ebx;
-using Editor.Lib.Legacy.Services;
-using TalveMex.Config.Settings;
-using TalveMex.Config.Settings.Json;
 using HelixToolkit.Wpf.SharpDX.Animations;
-using TalveMex.Controls.BrandManager;
 using MahApps.Metro.IconPacks;
-using Editor.Lib.Animation;
-using Editor.Lib.Dba;
-using Editor.Lib.Utilities.AssetExport;
-using TalveMex.Utilities.Ebx;
-using Microsoft.Extensions.Logging;
-using Editor.Lib.Utilities.Legacy.Commerce;
-using Editor.Lib.Utilities.TextureHandling.Policy;
 using Editor.Lib.Legacy;
-using Editor.Lib.Utilities.Legacy.Textures;
 using DirectXTexNet;
 using SixLabors.ImageSharp;
 using Image = System.Windows.Controls.Image;
@@ -90,7 +63,7 @@ using Point = System.Windows.Point;
 
 namespace TalveMex
 {
-    public sealed partial class MainWindow : Window, INotifyPropertyChanged, IDropTarget
+    public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, IDropTarget
     {
         /// <summary>
         /// Matches only a whole name of "player_" followed by digits, such as "player_123";
@@ -555,42 +528,6 @@ namespace TalveMex
                 Resize = this.Resize;
                 ResizeWidth = this.ResizeWidth;
                 ResizeHeight = this.ResizeHeight;
-            }
-        }
-
-        private readonly partial struct LegacyBatchImportPlan : IEquatable<LegacyBatchImportPlan>
-        {
-            /// <summary>
-            /// A null DdsConversion means the source is imported without DDS conversion.
-            /// ExistingEntry is the entry being replaced, if there is one.
-            /// </summary>
-            public LegacyBatchImportPlan(string SourcePath, string TargetAssetPath, LegacyFileEntry ExistingEntry, LegacyDdsConversionSettings? DdsConversion)
-            {
-                this.SourcePath = SourcePath;
-                this.TargetAssetPath = TargetAssetPath;
-                this.ExistingEntry = ExistingEntry;
-                this.DdsConversion = DdsConversion;
-            }
-
-            public string SourcePath { get; init; }
-
-            public string TargetAssetPath { get; init; }
-
-            public LegacyFileEntry ExistingEntry { get; init; }
-
-            public LegacyDdsConversionSettings? DdsConversion { get; init; }
-
-            public override string ToString()
-            {
-                StringBuilder builder = new StringBuilder();
-                builder.Append("LegacyBatchImportPlan");
-                builder.Append(" { ");
-                if (PrintMembers(builder))
-                {
-                    builder.Append(' ');
-                }
-                builder.Append('}');
-                return builder.ToString();
             }
         }
 

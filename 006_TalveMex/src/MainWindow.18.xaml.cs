@@ -1,5 +1,4 @@
 using Editor.Lib.Fbx;
-using Editor.Lib.Utilities.TextureUtils;
 using TalveMex.Utilities;
 using GongSolutions.Wpf.DragDrop;
 using MahApps.Metro.Controls;
@@ -26,15 +25,6 @@ namespace TalveMex
     /// </summary>
     public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, IDropTarget
     {
-        private sealed partial class dy
-        {
-            internal void byb()
-            {
-                DuplicationHelper duplicationHelper = new DuplicationHelper();
-                duplicationHelper.AddFaceVariation(bya.bxy.bxt.bxr.AssetManager, bya.playerFolderNoSlash, bya.id, varIndex, bya.bxy.addMouthbagWhenCreating, default(uint?));
-            }
-        }
-
         private sealed class KitFolderScanState
         {
             public bool cancelled;
@@ -373,9 +363,9 @@ namespace TalveMex
 
         private sealed class ImageFormatFilenames
         {
-            public Dictionary<ImageFormat, string[]> extensionsToFilename;
+            public Dictionary<Editor.Lib.Utilities.TextureUtils.ImageFormat, string[]> extensionsToFilename;
 
-            internal IEnumerable<string> GetFilenames(ImageFormat format)
+            internal IEnumerable<string> GetFilenames(Editor.Lib.Utilities.TextureUtils.ImageFormat format)
             {
                 string[] value;
                 if (!extensionsToFilename.TryGetValue(format, out value))
@@ -418,41 +408,6 @@ namespace TalveMex
                     return MatchesName(text[..^4]);
                 }
                 return false;
-            }
-        }
-
-        private sealed partial class gl
-        {
-            public string sourceFolderPath;
-            public MainWindow cco;
-            public string targetFaceFolderFullPath;
-            public EbxAssetEntry headMeshAssetEntry;
-            public StringBuilder errorStringBuilder;
-            public Lazy<Task<MeshImportSettings>> importSettingsProvider;
-
-            [AsyncStateMachine(typeof(aod))]
-            internal Task ccp()
-            {
-                aod stateMachine = default(aod);
-                stateMachine.jbm = AsyncTaskMethodBuilder.Create();
-                stateMachine.jbn = this;
-                stateMachine.jbl = -1;
-                stateMachine.jbm.Start(ref stateMachine);
-                return stateMachine.jbm.Task;
-            }
-
-            [StructLayout(LayoutKind.Auto)]
-            internal partial struct aod : IAsyncStateMachine
-            {
-                public int jbl;
-                public AsyncTaskMethodBuilder jbm;
-                public gl jbn;
-                private gm jbo;
-                private EbxAssetEntry jbp;
-                private EbxAssetEntry[] jbq;
-                private EbxAssetEntry[] jbr;
-                private int jbs;
-                private ConfiguredTaskAwaitable.ConfiguredTaskAwaiter jbt;
             }
         }
 

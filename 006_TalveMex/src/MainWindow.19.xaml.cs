@@ -87,13 +87,13 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 					&& !context.TryMatch("hair accessory coeff texture", file, ScoreHairAccessoryTexture(name, extension, "coeff"))
 					&& !context.TryMatch("hair accessory ambient texture", file, ScoreHairAccessoryTexture(name, extension, "ambient"))
 					&& !context.TryMatch("hair accessory normal texture", file, ScoreHairAccessoryTexture(name, extension, "normal"))
-					&& !context.TryMatch("face normal texture", file, ScoreImportMatch(name, extension, FaceImportExtensionSets.Png, FaceImportMatchNames.FaceNormal, "face_\\d+_\\d_\\d_normal", "normal", "norm", "nm", null, "nrm", "nor"))
-					&& !context.TryMatch("face specmask texture", file, ScoreImportMatch(name, extension, FaceImportExtensionSets.Png, FaceImportMatchNames.FaceSpecmask, "face_\\d+_\\d_\\d_specmask", "specmask", "spec", null, null, null, null))
-					&& !context.TryMatch("hair coeff texture", file, ScoreImportMatch(name, extension, TextureUtils.Extensions, FaceImportMatchNames.HairCoeff, "hair_\\d+_\\d_\\d_coeff", "coeff", null, null, null, null, null))
-					&& !context.TryMatch("hair color texture", file, ScoreImportMatch(name, extension, TextureUtils.Extensions, FaceImportMatchNames.HairColor, "hair_\\d+_\\d_\\d_color", "hair", null, null,
+					&& !context.TryMatch("face normal texture", file, ScoreFileMatch(name, extension, FaceImportExtensionSets.Png, FaceImportMatchNames.FaceNormal, "face_\\d+_\\d_\\d_normal", "normal", "norm", "nm", null, "nrm", "nor"))
+					&& !context.TryMatch("face specmask texture", file, ScoreFileMatch(name, extension, FaceImportExtensionSets.Png, FaceImportMatchNames.FaceSpecmask, "face_\\d+_\\d_\\d_specmask", "specmask", "spec", null, null, null, null))
+					&& !context.TryMatch("hair coeff texture", file, ScoreFileMatch(name, extension, TextureUtils.Extensions, FaceImportMatchNames.HairCoeff, "hair_\\d+_\\d_\\d_coeff", "coeff", null, null, null, null, null))
+					&& !context.TryMatch("hair color texture", file, ScoreFileMatch(name, extension, TextureUtils.Extensions, FaceImportMatchNames.HairColor, "hair_\\d+_\\d_\\d_color", "hair", null, null,
 						() => extension.Equals(".tga", StringComparison.OrdinalIgnoreCase) && name.Equals("color", StringComparison.OrdinalIgnoreCase), null, null))
-					&& !context.TryMatch("hair color texture", file, ScoreImportMatch(name, extension, FaceImportExtensionSets.DdsTga, null, null, null, null, null, null, "color", null))
-					&& !context.TryMatch("face color texture", file, ScoreImportMatch(name, extension, FaceImportExtensionSets.Png, FaceImportMatchNames.FaceColor, "face_\\d+_\\d_\\d_color", "face", null, "color", null, "color", null)))
+					&& !context.TryMatch("hair color texture", file, ScoreFileMatch(name, extension, FaceImportExtensionSets.DdsTga, null, null, null, null, null, null, "color", null))
+					&& !context.TryMatch("face color texture", file, ScoreFileMatch(name, extension, FaceImportExtensionSets.Png, FaceImportMatchNames.FaceColor, "face_\\d+_\\d_\\d_color", "face", null, "color", null, "color", null)))
 				{
 					// A .png that matched no texture rule becomes the face color texture only if
 					// that slot is still empty. Because of the 'continue', such a file is never
@@ -151,9 +151,9 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 					// by default only if no slot took it, it is an .fbx, no head mesh is matched
 					// yet and its name has no "lod".
 					if (!context.TryMatch("hair accessory mesh", file, ScoreHairAccessoryMesh(name, extension))
-						&& !(context.TryMatch("haircap mesh", file, ScoreHaircapMesh(name, extension))
+						&& !(context.TryMatch("haircap mesh", file, ScoreHairCapMesh(name, extension))
 							| context.TryMatch("hair mesh", file, ScoreHairMesh(name, extension))
-							| context.TryMatch("head mesh", file, ScoreImportMatch(name, extension, FaceImportExtensionSets.Fbx, FaceImportMatchNames.Head, "head_\\d+_\\d_\\d_mesh", "head", null, null, null, null, null))
+							| context.TryMatch("head mesh", file, ScoreFileMatch(name, extension, FaceImportExtensionSets.Fbx, FaceImportMatchNames.Head, "head_\\d+_\\d_\\d_mesh", "head", null, null, null, null, null))
 							| context.TryMatch("mouthbag mesh", file, ScoreMouthbagMesh(name, extension)))
 						&& isFbx
 						&& !context.matchResults.ContainsKey("head mesh")

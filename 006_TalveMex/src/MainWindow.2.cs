@@ -1,56 +1,29 @@
-using TalveMex.Configuration;
 using TalveMex.Controls;
 using TalveMex.Controls.AssetMenu;
 using TalveMex.Controls.Editors;
-using TalveMex.Controls.Editors.Audio;
-using TalveMex.Controls.Editors.Components;
-using TalveMex.Controls.ExportOptions;
 using TalveMex.Controls.Tabs;
-using TalveMex.Controls.Terminal;
-using TalveMex.Editor.Implementations;
-using TalveMex.Preferences;
 using TalveMex.Project;
 using TalveMex.Utilities;
 using TalveMex.ViewModels;
 using TalveMex.Windows;
 using Modding;
-using Modding.Blueprint;
 using Modding.Utilities;
-using Editor.Implementations.Ebx;
 using Editor.Lib;
 using Editor.Lib.Configuration;
-using Editor.Lib.Extensions;
-using Editor.Lib.Implementations.Ebx;
 using Editor.Lib.Legacy;
 using Editor.Lib.Utilities;
 using GongSolutions.Wpf.DragDrop;
 using MahApps.Metro.Controls;
 using MahApps.Metro.Controls.Dialogs;
 using Microsoft.Win32;
-using TalveMex.ViewModels.Abstract;
 using Sdk;
 using Sdk.Assets;
 using Sdk.Assets.Collections;
-using Sdk.Database;
-using Sdk.Editing;
 using Sdk.Ebx;
 using Sdk.IO;
 using Sdk.Localization;
-using Sdk.Maths;
-using Sdk.Models.Mesh;
-using Sdk.Models.Skeleton;
-using Sdk.Models.Sound;
-using Sdk.Models.Text;
-using Sdk.Legacy.Activities;
-using Sdk.Legacy.Collision;
-using Sdk.Legacy.ForceField;
-using Sdk.Legacy.Graphics;
-using Sdk.Legacy.Physics;
-using Sdk.Legacy.Scene;
-using Sdk.Legacy.ScriptGraph;
 using Sdk.Managers;
 using Sdk.Reflection;
-using Sdk.Security;
 using Sdk.Legacy;
 using Serilog;
 using System;
@@ -471,7 +444,7 @@ namespace TalveMex
                 EditorTask.TryEnd();
                 using(await EditorTask.BeginDisposableAsync("Loading project", "Please wait while the project is loaded", Path.GetFileName(args[^1])))
                 {
-                    await LoadProjectAsync(args[^1], cancellationToken: cancellationToken);
+                    await LoadProjectAsync(args[^1], saveProject: false, cancellationToken: cancellationToken);
                 }
             }
 
@@ -495,7 +468,7 @@ namespace TalveMex
         {
             // A null file path is rejected here before any mod writing starts.
             _ = file ?? throw new ArgumentNullException(nameof(file));
-            Project.WriteToMod(file, settings, cancellationToken: cancellationToken);
+            Project.WriteToMod(file, settings, versionOverwrite: null, cancellationToken: cancellationToken);
         }
 
         private Task DuplicateEbxAsync(EbxAssetEntry ebxEntry)

@@ -3,13 +3,12 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.Mvvm.Input;
-using Editor.Log;
+using Serilog;
+using Editor.Lib.Importers;
+using Editor.Lib.Utilities.Resizers;
+using Sdk.Ebx;
+using Editor.Lib.Utilities;
 using TalveMex.Dialogs;
-using TalveMex.Entities;
-using TalveMex.Features.KitCreator.Models;
-using TalveMex.Features.KitCreator.Services;
-using TalveMex.Features.KitCreator.ViewModels;
-using TalveMex.Managers;
 using TalveMex.Utilities;
 using GongSolutions.Wpf.DragDrop;
 using HelixToolkit.Wpf.SharpDX;
@@ -160,7 +159,7 @@ namespace TalveMex
                                 continue;
                             }
 
-                            string[] kitArrayFiles = FindKitArrayFiles(asset.Filename, zipEntryNames);
+                            string[] kitArrayFiles = FindKitCreatorArrayFiles(asset.Filename, zipEntryNames);
 
                             if (kitArrayFiles.Length == 0)
                             {
@@ -213,7 +212,7 @@ namespace TalveMex
 
                                 // The current partition is only looked up when a hotspot entry is
                                 // actually present.
-                                Lazy<EbxPartition> partition = new(this.GetCurrentEbxPartition);
+                                Lazy<EbxPartition> partition = new(() => this.AssetManager.GetEbxPartition(hotspotAssetInFolder));
                                 await HotspotImporter.ImportAsync(this.AssetManager, hotspotAssetInFolder, partition.Value, hotspotInputStream).ConfigureAwait(true);
                             }
                         }
@@ -245,12 +244,12 @@ namespace TalveMex
         /// Only entries ending in the given extension (case-insensitive) are returned, in zip entry
         /// order. That order becomes the slice order passed to the importer.
         /// </summary>
-        public static string[] FindKitArrayFiles(string arrayAssetFilename, string[] fileNames, string extension = ".png")
+        public static string[] FindKitCreatorArrayFiles(string arrayAssetFilename, string[] fileNames, string extension = ".png")
         {
             return fileNames.Where(fileName =>
             {
                 string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(fileName);
-                string sharedPath = fileNameWithoutExtension.TrimEnd(char.IsDigit);
+                string sharedPath = fileNameWithoutExtension.TrimEnd("0123456789".ToCharArray());
 
                 // Worked example: the entry "kit_color3.png" becomes "kit_color3". Trimming
                 // trailing digits gives "kit_color", and the last '_' segment is "color3". It

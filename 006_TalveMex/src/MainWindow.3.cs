@@ -1,7 +1,5 @@
 using Editor.Lib;
 using Editor.Lib.Configuration;
-using Editor.Lib.Csk;
-using Editor.Lib.Dds;
 using Editor.Lib.Importers;
 using Editor.Lib.Utilities;
 using Editor.Lib.Utilities.Resizers;
@@ -15,7 +13,6 @@ using GongSolutions.Wpf.DragDrop;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using Modding.Editor;
 using MahApps.Metro.Controls;
 using MahApps.Metro.IconPacks;
 using Microsoft.Win32;
@@ -25,7 +22,6 @@ using Serilog;
 using System.Text.Json;
 using TalveMex.Controls;
 using TalveMex.Dialogs;
-using TalveMex.Utilities.BanksNew;
 using TalveMex.Utilities;
 
 namespace TalveMex
@@ -134,7 +130,7 @@ namespace TalveMex
                 "Batch adding shoes",
                 "Please wait while shoes are created and assets imported",
                 "",
-                onCancel: () => cancelled = true))
+                cancel: () => cancelled = true))
             {
 
                 foreach (var (dir, shoeId) in validDirs)
@@ -319,7 +315,7 @@ namespace TalveMex
                             {
                                 var skeleton = MeshImporter.GetSkeleton(AssetManager, Configuration.Current.MeshSetImport?.Skeleton);
                                 var settings = new Editor.Lib.Fbx.MeshImportSettings { SkeletonAsset = skeleton };
-                                await MeshImporter.ImportAsync(AssetManager, meshEntry, filePath, settings, context: null, outputPartition: null);
+                                await MeshImporter.ImportAsync(AssetManager, meshEntry, filePath, settings, context: null, partition: null);
                                 Log.Information($"BatchAddShoes: Imported mesh {suffix} for shoe {shoeId}");
                             }
                             catch (Exception ex)

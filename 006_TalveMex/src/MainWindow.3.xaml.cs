@@ -1,26 +1,20 @@
-using TalveMex.Common.Commands;
 using TalveMex.Controls.Editors;
 using TalveMex.Controls.Tabs;
 using TalveMex.Project;
 using TalveMex.ViewModels;
 using TalveMex.ViewModels.Controls;
-using TalveMex.Visitors;
 using TalveMex.Windows;
 using Editor.Lib.Configuration;
-using Editor.Lib.CustomModelEditing;
+using Configuration = Editor.Lib.Configuration.Configuration;
 using GongSolutions.Wpf.DragDrop;
 using MahApps.Metro.Controls;
 using Microsoft.Win32;
 using Modding;
 using Modding.Categories;
-using Modding.Editor;
-using Modding.Json;
 using Sdk;
 using Sdk.Assets;
-using Sdk.Diagnostics.Profiling;
 using Sdk.Legacy;
 using Sdk.Managers;
-using Sdk.Meta;
 using Sdk.Utilities;
 using Serilog;
 using Serilog.Events;
@@ -44,21 +38,11 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using TalveMex.Windows.DataExplorer;
-using TalveMex.Windows.ModBuilders;
-using WpfSharedLibrary.Dialogs;
-using WpfSharedLibrary.GameIntegration;
-using WpfSharedLibrary.Separators;
 using WpfSharedLibrary.Utilities;
 using WpfSharedLibrary.Windows;
-using WpfSharedLibrary.Windows.PreferenceWindow;
-using WpfSharedLibrary.Windows.PreferenceWindow.Pages;
 using CheckBox = System.Windows.Controls.CheckBox;
 using MessageBox = System.Windows.MessageBox;
 using TabItem = System.Windows.Controls.TabItem;
-using WpfSharedLibrary.Framework.Controls;
-using Sdk.Legacy.Textures;
-using Sdk.Legacy.MemoryPool;
 using System.Collections.Concurrent;
 
 namespace TalveMex
@@ -539,8 +523,8 @@ namespace TalveMex
 			// Explorer refreshes and per-asset modified events are held off during the reset, so
 			// thousands of assets are not refreshed one by one. The flag is cleared in finally so
 			// a failed reset does not leave notifications off.
-			using var ebxRefreshScope = EbxDataExplorer.SuspendRefreshScope(notifyVisibleAssetStatesChanged: true);
-			using var legacyRefreshScope = LegacyDataExplorer.SuspendRefreshScope(notifyVisibleAssetStatesChanged: true);
+			using var ebxRefreshScope = EbxDataExplorer.SuspendRefreshScope(refreshAssetStatesOnResume: true);
+			using var legacyRefreshScope = LegacyDataExplorer.SuspendRefreshScope(refreshAssetStatesOnResume: true);
 			AssetEntry.SuppressModifiedNotifications = true;
 			try
 			{
@@ -551,7 +535,7 @@ namespace TalveMex
 				AssetEntry.SuppressModifiedNotifications = false;
 			}
             // A new project is created only after the reset, so it starts from unmodified assets.
-            Project = new EditorProject(App.GameInfo, AssetManager, LegacyFileManager, _fileSystem, synchronizeAssetCollections: false);
+            Project = new EditorProject(App.GameInfo, AssetManager, LegacyFileManager, _fileSystem);
 			Log.Information("New project started");
 			UpdateWindowTitle();
 

@@ -150,8 +150,8 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 	{
 		string fileExtension = EditorConfiguration.Current.DefaultNewWaveSheetExportFormat switch
 		{
-			NewWaveSheetExportFormat.Xlsx => ".xlsx", 
-			NewWaveSheetExportFormat.Csv => ".csv", 
+			NewWaveSheetExportFormat.XLSX => ".xlsx", 
+			NewWaveSheetExportFormat.CSV => ".csv", 
 			_ => ".csv", 
 		};
 		bool isXlsx = fileExtension == ".xlsx";
@@ -188,10 +188,10 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 						DataType.Int64 => typeof(long), 
 						DataType.UInt32 => typeof(uint), 
 						DataType.UInt64 => typeof(ulong), 
-						DataType.Float => typeof(float), 
-						DataType.Double => typeof(double), 
+						DataType.Float32 => typeof(float), 
+						DataType.Float64 => typeof(double), 
 						DataType.String => typeof(string), 
-						DataType.Object => typeof(object), 
+						DataType.Pointer => typeof(object), 
 						_ => typeof(object), 
 					});
 				}
@@ -245,7 +245,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 	/// </summary>
 	private async Task ExportHarmonyBankSamplesAsync(HarmonySampleBank bank, string outputDirectory, CancellationToken cancellationToken)
 	{
-		bool rawSpsExport = EditorConfiguration.Current.DefaultAudioExportFormat == AudioExportFormat.Sps;
+		bool rawSpsExport = EditorConfiguration.Current.DefaultAudioExportFormat == AudioExportFormat.SPS;
 		string fileExtension = (rawSpsExport ? ".sps" : ".wav");
 		foreach (HarmonySampleGroup sampleGroup in bank.SampleGroups)
 		{
@@ -303,8 +303,8 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 	{
 		string fileExtension = EditorConfiguration.Current.DefaultNewWaveSheetExportFormat switch
 		{
-			NewWaveSheetExportFormat.Xlsx => ".xlsx", 
-			NewWaveSheetExportFormat.Csv => ".csv", 
+			NewWaveSheetExportFormat.XLSX => ".xlsx", 
+			NewWaveSheetExportFormat.CSV => ".csv", 
 			_ => ".csv", 
 		};
 		bool isXlsx = fileExtension == ".xlsx";
@@ -331,10 +331,10 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 						DataType.Int64 => typeof(long), 
 						DataType.UInt32 => typeof(uint), 
 						DataType.UInt64 => typeof(string), 
-						DataType.Float => typeof(float), 
-						DataType.Double => typeof(double), 
+						DataType.Float32 => typeof(float), 
+						DataType.Float64 => typeof(double), 
 						DataType.String => typeof(string), 
-						DataType.Object => typeof(Guid), 
+						DataType.Pointer => typeof(Guid), 
 						_ => typeof(object), 
 					});
 				}
@@ -345,7 +345,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 					foreach (DataSetColumn col2 in dataSet.Columns.Concat(dataSet.IndexParameterColumns))
 					{
 						object value = col2.Values[i];
-						dataRow[j] = ((col2.DataType == DataType.UInt64) ? ((object)DataSetGrid.DataSetUInt64Formatter.Format((ulong)value)) : value);
+						dataRow[j] = ((col2.DataType == DataType.UInt64) ? ((object)Controls.DataSetGrid.DataSetUInt64Formatter.Format((ulong)value)) : value);
 						j++;
 					}
 					dataTable.Rows.Add(dataRow);
@@ -383,7 +383,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 	/// </summary>
 	private async Task ExportNewWaveAssetSoundsAsync(NewWaveResource soundBank, string outputDirectory, string assetName, CancellationToken cancellationToken)
 	{
-		bool rawSpsExport = EditorConfiguration.Current.DefaultAudioExportFormat == AudioExportFormat.Sps;
+		bool rawSpsExport = EditorConfiguration.Current.DefaultAudioExportFormat == AudioExportFormat.SPS;
 		string fileExtension = (rawSpsExport ? ".sps" : ".wav");
 		using NewWaveAudioExporter.ChunkExportSession sourceExport = new NewWaveAudioExporter.ChunkExportSession(AssetManager);
 		foreach (Variation variation in soundBank.Variations)
@@ -559,7 +559,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 		Stream stream = AssetManager.GetAssetStream(resEntry) ?? throw new InvalidOperationException("Could not load SBR stream for " + entry.Name);
 		try
 		{
-			byte[] resMeta = resEntry?.GetResMeta();
+			byte[] resMeta = resEntry.GetResMeta().ToArray();
 			bool isV6 = App.GameInfo.FrostbiteVersion >= FrostbiteVersions.V2024_1_2;
 			NewWaveResource newWaveResource = NewWaveResourceReader.Read(stream, isV6, resMeta);
 			// Sounds are imported before datasets, both against the same in-memory resource, and

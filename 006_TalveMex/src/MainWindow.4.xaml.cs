@@ -1,7 +1,6 @@
 using Editor.Lib.Configuration;
 using Editor.Lib.Fbx;
 using TalveMex.Dialogs;
-using TalveMex.FileHierarchy;
 using TalveMex.Utilities;
 using TalveMex.Windows;
 using GongSolutions.Wpf.DragDrop;
@@ -248,9 +247,8 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
         bool addMouthbag = EditorConfiguration.Current.AddMouthbagForNewlyCreatedFaces;
 
         IdInputWindow window = new("Base Face ID", "New Face ID", 279542,
-            hasSeparateMouthbag: hasSeparateMouthbag,
-            checkboxText: "Add Mouthbag", isCheckboxChecked: addMouthbag,
-            allowMultiSelect: false) {
+            showCheckbox: hasSeparateMouthbag,
+            checkboxText: "Add Mouthbag", defaultCheckboxValue: addMouthbag) {
             Owner = this,
         };
 
@@ -316,7 +314,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
         // longer ID that shares the same prefix is not picked up. The first match in enumeration
         // order wins.
         Sdk.Assets.EbxAssetEntry foundEntry = AssetManager
-            .EnumerateEbx(type: "", includePatch: false, includeNonModified: false, path: basePath, recursive: true)
+            .EnumerateEbx(pathPrefix: basePath)
             .FirstOrDefault(e =>
                 GetFileNameFromForwardSlashPath(e.Name).Equals(expectedFileName, StringComparison.OrdinalIgnoreCase));
 
@@ -758,7 +756,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
             IdInputWindow window = new("Base Variation", "New Variation", firstVariationIndex,
                 newVariationIndex,
                 hasSeparateMouthbag,
-                checkboxText: "Add Mouthbag", isCheckboxChecked: addMouthbag, allowMultiSelect: false) {
+                checkboxText: "Add Mouthbag", defaultCheckboxValue: addMouthbag) {
                 Owner = this,
                 Title = "Add Variation",
             };
@@ -770,7 +768,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
             DuplicationHelper duplicationHelper = new();
             duplicationHelper.AddFaceVariation(AssetManager, path, playerId,
                 window.NewId, window.CheckboxValue && hasSeparateMouthbag,
-                sourceVariationIndex: window.OldId);
+                baseVariantIndex: window.OldId);
         }
         catch (Exception ex) {
             // The path is read again from the sender, because the failure may have come before the

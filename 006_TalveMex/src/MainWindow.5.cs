@@ -1,3 +1,4 @@
+using TalveMex.Utilities;
 using Editor.Lib;
 using Editor.Lib.Exporters;
 using Editor.Lib.Importers;
@@ -172,65 +173,6 @@ namespace TalveMex
         #endregion
 
         #region Recent Projects
-
-        private void AddProjectMenuItem(ItemsControl owner, string header, string path, RoutedEventHandler clickHandler, object icon = null, bool staysOpenOnClick = false)
-        {
-            var contextMenu = new ContextMenu { Placement = PlacementMode.Right };
-
-            AddContextMenuItem(contextMenu, "Open project here", icon, async (_, e) =>
-            {
-                // Marking the click handled stops it from bubbling up to the parent recent-project
-                // item and running its own click handler.
-                e.Handled = true;
-                await LoadWithSavePromptAsync(path);
-            });
-
-            AddContextMenuItem(contextMenu, "Open project in a new window", icon, (_, e) =>
-            {
-                e.Handled = true;
-                // Set so the recent-projects menu opens again when this window is next activated,
-                // after the new window has been opened.
-                _reopenRecentProjectsMenuOnActivation = true;
-                OpenProjectInNewWindow(path);
-            });
-
-            // The pin state is read once when the item is built, so the label stays as it was
-            // until the menu is rebuilt.
-            var isPinned = RecentProjectOptions.IsPinned(path);
-            AddContextMenuItem(contextMenu, isPinned ? "Unpin project" : "Pin project", icon, (_, e) =>
-            {
-                e.Handled = true;
-                ToggleRecentProjectPin(path);
-            });
-
-            AddContextMenuItem(contextMenu, "Remove from list", icon, (_, e) =>
-            {
-                e.Handled = true;
-                RemoveRecentProject(path);
-            });
-
-            var menuItem = new MenuItem
-            {
-                Header = header,
-                Icon = icon ?? RecentProjectIconCache.GetForProject(path),
-                StaysOpenOnClick = staysOpenOnClick,
-                ContextMenu = contextMenu,
-            };
-
-            menuItem.Click += clickHandler;
-            // Registered with handledEventsToo set to true so the right-click still opens this
-            // item's context menu when another handler has already marked the event handled.
-            menuItem.AddHandler(MenuItem.PreviewMouseRightButtonUpEvent, new MouseButtonEventHandler((_, e) =>
-            {
-                // The placement target is set on every right-click so the menu opens to the right
-                // of this item.
-                menuItem.ContextMenu.PlacementTarget = menuItem;
-                menuItem.ContextMenu.IsOpen = true;
-                e.Handled = true;
-            }), true);
-
-            owner.Items.Add(menuItem);
-        }
 
         private void AddContextMenuItem(ContextMenu contextMenu, string header, object icon, RoutedEventHandler clickHandler, bool staysOpenOnClick = false)
         {

@@ -27,7 +27,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
     private void FixClothAssignmentsMenuItem_Click(object sender, RoutedEventArgs e)
     {
         // Find all shoe ClothObjectBlueprints
-        var clothEntries = AssetManager.EnumerateEbx("", excludeAdditional: false, skipInit: false, "content/character/shoe/")
+        var clothEntries = AssetManager.EnumerateEbx(pathPrefix: "content/character/shoe/")
             .Where(entry => entry.Type == "ClothObjectBlueprint" && ShoeClothRegex.IsMatch(entry.Name))
             .ToArray();
 
@@ -51,7 +51,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
             // uint.MaxValue, which would abort the whole scan since this first pass has no
             // try/catch.
             var shoeId = uint.Parse(match.Groups[1].Value);
-            var partition = AssetManager.GetEbxPartition(entry, skipInit: false);
+            var partition = AssetManager.GetEbxPartition(entry);
 
             if (partition == null)
                 continue;
@@ -249,7 +249,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
     {
         // Defaults pre-fill team 1 variation 0 as the source and 0/0 as the new kit; the kit is
         // added only when the dialog returns true.
-        var inputWindow = new KitIdInputWindow(defaultOldTeamId: 1, defaultOldKitVariation: 0, defaultNewTeamId: 0, defaultNewKitVariation: 0)
+        var inputWindow = new KitIdInputWindow(oldTeamDefault: 1, oldVariationDefault: 0, newTeamDefault: 0, newVariationDefault: 0)
         {
             Owner = this
         };
@@ -362,7 +362,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
         using (await EditorTask.BeginDisposableAsync("Batch adding kits",
                                                      "Please wait while kits are created and their files imported",
                                                      "",
-                                                     onCancelAction: () => cancelled = true))
+                                                     cancel: () => cancelled = true))
         {
             // SortedDictionary yields kits ordered by team then variation, so processing and
             // progress order are deterministic.
@@ -460,7 +460,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
     {
         // No default new id is offered, so the user must enter it; cancelling the dialog changes
         // nothing.
-        var inputWindow = new IdInputWindow("Base Kit Numbers ID", "New Kit Numbers ID", defaultOldId: 0, defaultNewId: null, useDefault: false, defaultValueText: "")
+        var inputWindow = new IdInputWindow("Base Kit Numbers ID", "New Kit Numbers ID", defaultOldId: 0, defaultNewId: null)
         {
             Owner = this
         };
@@ -477,7 +477,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 
     private void AddJerseyFontMenuItem_Click(object sender, RoutedEventArgs e)
     {
-        var inputWindow = new IdInputWindow("Base Jersey Font ID", "New Jersey Font ID", defaultOldId: 0, defaultNewId: null, useDefault: false, defaultValueText: "")
+        var inputWindow = new IdInputWindow("Base Jersey Font ID", "New Jersey Font ID", defaultOldId: 0, defaultNewId: null)
         {
             Owner = this
         };

@@ -4,7 +4,6 @@ using Editor.Lib;
 using Editor.Lib.Configuration;
 using Editor.Lib.Importers;
 using Editor.Lib.Legacy;
-using Editor.Lib.Versioning;
 using TalveMex.Controls;
 using TalveMex.Dialogs;
 using TalveMex.Utilities;
@@ -15,10 +14,8 @@ using Microsoft.Win32;
 using Serilog;
 using Sdk;
 using Sdk.Assets;
-using Sdk.AssetsPacking.Ebx;
 using Sdk.Ebx;
 using Sdk.Resources;
-using Sdk.Utils.Compression.Oodle;
 using Syncfusion.XlsIO;
 using System;
 using System.Collections.Generic;
@@ -33,14 +30,11 @@ using System.Windows.Input;
 using Brushes = System.Windows.Media.Brushes;
 using MessageBox = System.Windows.MessageBox;
 using Editor.Lib.Utilities.Resizers;
-using Editor.Lib.Utilities.Resizers.Handlers;
 
 namespace TalveMex
 {
     public sealed partial class MainWindow : MetroWindow, System.ComponentModel.INotifyPropertyChanged, IDropTarget
     {
-        internal DataExplorer EbxDataExplorer;
-
         /// <summary>
         /// Builds var_N variations of the accessory whose textures folder was right-clicked, from a
         /// user-picked folder of var_N subfolders. The path must look like
@@ -261,7 +255,7 @@ namespace TalveMex
                                 AssetManager.GameInfo,
                                 AssetManager,
                                 textureAssetEntry,
-                                imageFileName: textureFile,
+                                fileName: textureFile,
                                 resizer: Resizer.For(c => c.EbxTextureBatchResizeMode));
                         }
 
@@ -288,7 +282,7 @@ namespace TalveMex
 
         private void AddTattooMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            var dlg = new IdInputWindow("Base Tattoo ID", "New Tattoo ID", initialOldId: 70)
+            var dlg = new IdInputWindow("Base Tattoo ID", "New Tattoo ID", defaultOldId: 70)
             {
                 Owner = this
             };
@@ -423,7 +417,7 @@ namespace TalveMex
                                     AssetManager.GameInfo,
                                     AssetManager,
                                     textureAssetEntry,
-                                    imageFileName: textureFile,
+                                    fileName: textureFile,
                                     resizer: Resizer.For(c => c.EbxTextureBatchResizeMode));
                                 importedTextures++;
                             }
@@ -540,7 +534,7 @@ namespace TalveMex
 
         private void AddTrophyMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            var dlg = new IdInputWindow("Base Trophy ID", "New Trophy ID", initialOldId: 0)
+            var dlg = new IdInputWindow("Base Trophy ID", "New Trophy ID", defaultOldId: 0)
             {
                 Owner = this
             };
@@ -560,7 +554,7 @@ namespace TalveMex
 
         private void AddGoalPostMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            var dlg = new IdInputWindow("Base Goal Post ID", "New Goal Post ID", initialOldId: 0)
+            var dlg = new IdInputWindow("Base Goal Post ID", "New Goal Post ID", defaultOldId: 0)
             {
                 Owner = this
             };
@@ -585,14 +579,14 @@ namespace TalveMex
             await BatchAddTextureMeshAssetAsync(
                 "Trophies",
                 "trophy",
-                basePrefabId: 0,
-                prefabAssetPath: id => $"content/worlds/trophy/trophy_{id}/trophy_{id}",
-                duplicateAction: (oldId, newId) =>
+                baseId: 0,
+                existenceAssetOf: id => $"content/worlds/trophy/trophy_{id}/trophy_{id}",
+                addFn: (oldId, newId) =>
                 {
                     var helper = new DuplicationHelper();
                     helper.AddTrophy(AssetManager, oldId, newId);
                 },
-                buildArtifacts: id =>
+                assetsOf: id =>
                 {
                     var basePath = $"content/worlds/trophy/trophy_{id}";
                     // Keys are looked up case-insensitively, so source file names such as
@@ -619,7 +613,7 @@ namespace TalveMex
 
                     return map;
                 },
-                skeletonPathResolver: entry =>
+                meshSkeletonOf: entry =>
                 {
                     // Get skeleton from trophy meshset entry, fallback to config
                     string? resolved = MeshImporter.GetTrophyMeshSkeleton(AssetManager, entry.Name);

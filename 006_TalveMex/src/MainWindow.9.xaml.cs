@@ -1,30 +1,18 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.Mvvm.Input;
-using Editor.Configuration;
 using Editor.Lib;
-using Editor.Lib.Archives;
 using Editor.Lib.Configuration;
-using Editor.Lib.Converters;
-using Editor.Lib.DBObject;
 using Editor.Lib.Fbx;
-using Editor.Lib.IO;
 using Editor.Lib.Importers;
-using Editor.Lib.ProjectManagement;
-using Editor.Lib.Tooling;
 using Editor.Lib.Utilities;
 using Editor.Lib.Utilities.Resizers;
 using TalveMex;
-using TalveMex.AssetTypes;
 using TalveMex.Controls;
 using TalveMex.Dialogs;
-using TalveMex.Extensions;
-using TalveMex.Models.Settings;
-using TalveMex.Settings;
 using TalveMex.Utilities;
 using TalveMex.ViewModels;
 using TalveMex.Windows;
-using TalveMex.Windows.Dialogs;
 using GongSolutions.Wpf.DragDrop;
 using HelixToolkit.SharpDX;
 using HelixToolkit.Wpf.SharpDX;
@@ -34,7 +22,6 @@ using MahApps.Metro.Controls.Dialogs;
 using Microsoft.Win32;
 using Sdk;
 using Sdk.Assets;
-using Sdk.Exceptions;
 using Sdk.IO;
 using Serilog;
 using Syncfusion.UI.Xaml.Grid;
@@ -55,14 +42,12 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using Window = System.Windows.Window;
-using FileEntry = Sdk.Archives.FileEntry;
 using HelixToolkit.Wpf.SharpDX.Utilities;
 using Shader = HelixToolkit.Wpf.SharpDX.Shader;
 using Button = System.Windows.Controls.Button;
 using RadioButton = System.Windows.Controls.RadioButton;
 using UserControl = System.Windows.Controls.UserControl;
 using MessageBox = System.Windows.MessageBox;
-using Sdk.Contracts;
 using Key = System.Windows.Input.Key;
 using MouseButton = System.Windows.Input.MouseButton;
 
@@ -119,14 +104,14 @@ namespace TalveMex
             int processed = 0;
             List<string> warnings = new List<string>();
 
-            using IDisposable ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope(refreshNow: false);
+            using IDisposable ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope();
             using IDisposable resizeChoiceScope = LegacyTextureResizerPrompts.BeginBatchRememberedChoiceScope();
 
             bool cancelled = false;
             using (await EditorTask.BeginDisposableAsync(
                 $"Batch adding {displayName.ToLowerInvariant()}",
                 "Please wait while assets are created and files imported",
-                onCancel: () => cancelled = true))
+                cancel: () => cancelled = true))
             {
                 foreach ((string dir, uint id) in jobs)
                 {
@@ -250,7 +235,7 @@ namespace TalveMex
                 return;
             }
 
-            using var ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope(refreshNow: false);
+            using var ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope();
             DuplicationHelper helper = new DuplicationHelper();
             helper.AddBanner(this.AssetManager, window.OldId, window.NewId);
         }
@@ -267,7 +252,7 @@ namespace TalveMex
                 return;
             }
 
-            using var ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope(refreshNow: false);
+            using var ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope();
             DuplicationHelper helper = new DuplicationHelper();
             helper.AddFlag(this.AssetManager, window.OldId, window.NewId);
         }
@@ -284,7 +269,7 @@ namespace TalveMex
                 return;
             }
 
-            using var ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope(refreshNow: false);
+            using var ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope();
             DuplicationHelper helper = new DuplicationHelper();
             helper.AddScarf(this.AssetManager, window.OldId, window.NewId);
         }
@@ -363,12 +348,12 @@ namespace TalveMex
             int failed = 0;
             int processed = 0;
 
-            using IDisposable ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope(refreshNow: false);
+            using IDisposable ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope();
             using IDisposable resizeChoiceScope = LegacyTextureResizerPrompts.BeginBatchRememberedChoiceScope();
 
             bool cancelled = false;
             using (await EditorTask.BeginDisposableAsync("Batch adding tifos", "Please wait while tifos are created and textures imported",
-                onCancel: () => cancelled = true))
+                cancel: () => cancelled = true))
             {
                 foreach (string file in files)
                 {
@@ -481,14 +466,14 @@ namespace TalveMex
             int processed = 0;
             List<string> warnings = new List<string>();
 
-            using IDisposable ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope(refreshNow: false);
+            using IDisposable ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope();
             using IDisposable resizeChoiceScope = LegacyTextureResizerPrompts.BeginBatchRememberedChoiceScope();
 
             bool cancelled = false;
             using (await EditorTask.BeginDisposableAsync(
                 $"Batch adding {displayName.ToLowerInvariant()}",
                 "Please wait while assets are created and textures imported",
-                onCancel: () => cancelled = true))
+                cancel: () => cancelled = true))
             {
                 foreach ((string dir, uint id) in jobs)
                 {
@@ -577,7 +562,7 @@ namespace TalveMex
                 return;
             }
 
-            using var ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope(refreshNow: false);
+            using var ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope();
             DuplicationHelper helper = new DuplicationHelper();
             helper.AddAdboard(this.AssetManager, window.OldId, window.NewId);
         }
@@ -637,11 +622,11 @@ namespace TalveMex
             int failed = 0;
             int processed = 0;
 
-            using IDisposable ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope(refreshNow: false);
+            using IDisposable ebxRefreshScope = this.EbxDataExplorer.SuspendRefreshScope();
             using IDisposable resizeChoiceScope = LegacyTextureResizerPrompts.BeginBatchRememberedChoiceScope();
 
             bool cancelled = false;
-            using (await EditorTask.BeginDisposableAsync("Batch adding adboards", "Please wait while adboards are created and textures imported", onCancel: () => cancelled = true))
+            using (await EditorTask.BeginDisposableAsync("Batch adding adboards", "Please wait while adboards are created and textures imported", cancel: () => cancelled = true))
             {
                 foreach ((string dir, string folder, uint id, bool numericFolder) in jobs)
                 {

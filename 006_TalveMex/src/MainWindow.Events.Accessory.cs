@@ -15,7 +15,7 @@ namespace TalveMex
         /// </summary>
         private void AddAccessoryMaleMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            IdInputWindow inputWindow = new IdInputWindow("Base Accessory ID", "New Accessory ID", oldDefaultId: 8)
+            IdInputWindow inputWindow = new IdInputWindow("Base Accessory ID", "New Accessory ID", defaultOldId: 8)
             {
                 Owner = this
             };
@@ -29,12 +29,12 @@ namespace TalveMex
 
             DuplicationHelper dupe = new DuplicationHelper();
 
-            dupe.AddAccessory(AssetManager, inputWindow.OldId, inputWindow.NewId, male: true, female: false);
+            dupe.AddAccessory(AssetManager, inputWindow.OldId, inputWindow.NewId, includeMale: true, includeFemale: false);
         }
 
         private void AddAccessoryFemaleMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            IdInputWindow inputWindow = new IdInputWindow("Base Accessory ID", "New Accessory ID", oldDefaultId: 8)
+            IdInputWindow inputWindow = new IdInputWindow("Base Accessory ID", "New Accessory ID", defaultOldId: 8)
             {
                 Owner = this
             };
@@ -46,7 +46,7 @@ namespace TalveMex
 
             DuplicationHelper dupe = new DuplicationHelper();
 
-            dupe.AddAccessory(AssetManager, inputWindow.OldId, inputWindow.NewId, male: false, female: true);
+            dupe.AddAccessory(AssetManager, inputWindow.OldId, inputWindow.NewId, includeMale: false, includeFemale: true);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace TalveMex
         /// </summary>
         private void AddAccessoryBothMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            IdInputWindow inputWindow = new IdInputWindow("Base Accessory ID", "New Accessory ID", oldDefaultId: 8)
+            IdInputWindow inputWindow = new IdInputWindow("Base Accessory ID", "New Accessory ID", defaultOldId: 8)
             {
                 Owner = this
             };
@@ -66,7 +66,7 @@ namespace TalveMex
 
             DuplicationHelper dupe = new DuplicationHelper();
 
-            dupe.AddAccessory(AssetManager, inputWindow.OldId, inputWindow.NewId, male: true, female: true);
+            dupe.AddAccessory(AssetManager, inputWindow.OldId, inputWindow.NewId, includeMale: true, includeFemale: true);
         }
 
         /// <summary>

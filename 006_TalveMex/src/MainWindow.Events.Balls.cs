@@ -61,11 +61,7 @@ namespace TalveMex
             using var refreshScope = EbxDataExplorer.SuspendRefreshScope();
             using var resizeChoiceScope = LegacyTextureResizerPrompts.BeginBatchRememberedChoiceScope();
 
-            using (await EditorTask.BeginDisposableAsync(
-                   title: "Batch adding balls",
-                   subtitle: "Please wait while balls are created and assets imported",
-                   actionLabel: "",
-                   token: () => cancelled = true))
+            using (await EditorTask.BeginDisposableAsync("Batch adding balls", "Please wait while balls are created and assets imported", "", cancel: () => cancelled = true))
             {
                 foreach (var (dir, id) in jobs)
                 {

@@ -22,7 +22,7 @@ namespace TalveMex
     {
         private void AddGkGloveMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            IdInputWindow inputWindow = new IdInputWindow("Base GK Glove ID", "New GK Glove ID", oldDefaultId: 1)
+            IdInputWindow inputWindow = new IdInputWindow("Base GK Glove ID", "New GK Glove ID", defaultOldId: 1)
             {
                 Owner = this
             };
@@ -124,11 +124,7 @@ namespace TalveMex
 
             // The cancel callback only sets a flag, so cancelling takes effect before the next
             // glove, never in the middle of one.
-            using (await EditorTask.BeginDisposableAsync(
-                   title: "Batch adding GK gloves",
-                   subtitle: "Please wait while GK gloves are created and assets imported",
-                   actionLabel: "",
-                   token: () => cancelled = true))
+            using (await EditorTask.BeginDisposableAsync("Batch adding GK gloves", "Please wait while GK gloves are created and assets imported", "", cancel: () => cancelled = true))
             {
                 foreach (var gloveData in validDirs)
                 {
@@ -310,7 +306,7 @@ namespace TalveMex
 
         private void AddGloveMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            IdInputWindow inputWindow = new IdInputWindow("Base Glove ID", "New Glove ID", oldDefaultId: 1)
+            IdInputWindow inputWindow = new IdInputWindow("Base Glove ID", "New Glove ID", defaultOldId: 1)
             {
                 Owner = this
             };
@@ -332,16 +328,16 @@ namespace TalveMex
         private async void BatchAddGlovesMenuItem_Click(object sender, RoutedEventArgs e)
         {
             await BatchAddTextureMeshAssetAsync(
-                title: "Outfield Gloves",
-                namePrefix: "glove",
-                oldId: 1,
-                previewAssetNameFactory: id => $"content/character/glove/glove_{id}/male_0/glove_{id}_0",
-                createAssetFromDuplication: (oldId, newId) =>
+                displayName: "Outfield Gloves",
+                prefix: "glove",
+                baseId: 1,
+                existenceAssetOf: id => $"content/character/glove/glove_{id}/male_0/glove_{id}_0",
+                addFn: (oldId, newId) =>
                 {
                     var dupe = new DuplicationHelper();
                     dupe.AddGlove(AssetManager, oldId, newId);
                 },
-                textureSuffixSelector: id =>
+                assetsOf: id =>
                 {
                     string basePath = $"content/character/glove/glove_{id}";
 
@@ -361,7 +357,7 @@ namespace TalveMex
                         [$"glove_{id}_1_mesh"] = ($"{basePath}/female_1/glove_{id}_1_mesh", true),
                     };
                 },
-                meshSkeletonSelector: entry =>
+                meshSkeletonOf: entry =>
                 {
                     return MeshImporter.GetSkeleton(
                         AssetManager,

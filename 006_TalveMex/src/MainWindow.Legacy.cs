@@ -1,8 +1,7 @@
+using TalveMex.Controls;
 using Editor.Lib.Configuration;
 using Editor.Lib.Utilities;
 using Editor.Lib.Utilities.Resizers;
-using Editor.Lib.ViewModels.EbxEditor;
-using Editor.Lib.Windows;
 using TalveMex.Controls.AssetMenu;
 using TalveMex.Controls.Tabs;
 using TalveMex.Dialogs;
@@ -167,7 +166,7 @@ namespace TalveMex
             using (await EditorTask.BeginDisposableAsync(
                 includeSubfolders ? "Batch importing legacy assets (subfolders)" : "Batch importing legacy assets",
                 assetPath is null ? $"Importing from \"{importFolderPath}\"." : $"Importing from \"{importFolderPath}\" to \"{fullPathWithoutLeadingSlash}\".",
-                onCancel: cts.Cancel).ConfigureAwait(true))
+                cancel: cts.Cancel).ConfigureAwait(true))
             {
                 // A null asset path means a root import, where skipped means files that were not
                 // planned rather than entries that found no file.
@@ -225,7 +224,7 @@ namespace TalveMex
                 // entries received no file, not how many files were left out.
                 var folderAssetCount = countSkippedFiles
                     ? 0
-                    : LegacyDataExplorerSource.Count(r => !onlyMatchingActiveFilter || (r.Filter ?? null) == DataExplorer.GetFilterType(r.TypeSpan).ToString());
+                    : LegacyDataExplorerSource.Count(r => !onlyMatchingActiveFilter || LegacyDataExplorer.MatchesFilters(r));
 
                 // Enumerate the files on a background thread, then build the import plan on the UI thread
                 // so the conversion dialog can be shown.
@@ -403,7 +402,7 @@ namespace TalveMex
                     EditorTask.Update(
                         $"Preparing legacy assets {update.completed}/{plans.Count}",
                         (double)update.completed / plans.Count,
-                        update.details);
+                        description: update.details);
                 });
 
                 async ValueTask PrepareSingleAsync(int index, CancellationToken token)
@@ -417,10 +416,12 @@ namespace TalveMex
                         // sees as no error and no cancellation.
                         var modification = plan.ExistingEntry is not null
                             ? await ReadLegacyImportDataAsync(plan.ExistingEntry, plan.SourcePath, token).ConfigureAwait(false)
-                            : await PrepareLegacyImportAsync(plan.TargetAssetPath, plan.DdsSettings, plan.SourcePath, token).ConfigureAwait(false);
+                            : await PrepareLegacyImportAsync(plan.TargetAssetPath, plan.DdsConversion, plan.SourcePath, token).ConfigureAwait(false);
 
+                        // The data is prepared (compressed) here, on the worker, so the apply loop
+                        // only swaps in finished modifications.
                         if (modification is not null)
-                            importResults[index] = (modification, null, false);
+                            importResults[index] = (LegacyFileManager.PrepareAsset(modification), null, false);
                     }
                     catch (OperationCanceledException)
                     {
@@ -446,9 +447,8 @@ namespace TalveMex
                 {
                     // Caps the parallelism at 30 and at the plan count, then lets the drive check
                     // lower it for the source files and the game folder.
-                    var ioParallelism = SsdCheck.GetMixedIoParallelism(
-                        plans.Select(plan => plan.SourcePath).Append(AssetManager.FileSystem.BasePath),
-                        Math.Max(1, Math.Min(30, plans.Count)));
+                    var ioParallelism = plans.Select(plan => plan.SourcePath).Append(AssetManager.FileSystem.BasePath)
+                        .Min(path => SsdCheck.GetMixedIoParallelism(path, Math.Max(1, Math.Min(30, plans.Count))));
                     await Parallel.ForAsync(0, plans.Count, new ParallelOptions { MaxDegreeOfParallelism = ioParallelism, CancellationToken = cancellationToken }, PrepareSingleAsync).ConfigureAwait(true);
                 }
 
@@ -459,7 +459,7 @@ namespace TalveMex
 
                 // Refresh and property-change notifications are held back until every modification
                 // is applied, instead of being raised once per asset.
-                using (LegacyDataExplorer.SuspendRefreshScope(raiseLegacyAssetPropertyChangedNotifications: false))
+                using (LegacyDataExplorer.SuspendRefreshScope())
                 {
                     // Apply the fully prepared batch sequentially on the UI thread.
                     for (var i = 0; i < plans.Count; i++)
@@ -535,9 +535,9 @@ namespace TalveMex
                 return DirectXTexConverter.ConvertImageToDDS(
                     data,
                     TextureUtils.GetImageFormatFromExtension(extension.AsSpan()),
-                    settings.Format,
+                    (DirectXTexNet.DXGI_FORMAT)settings.Format,
                     TextureType.TT_2d,
-                    in conversionOptions);
+                    conversionOptions);
             }
             catch (Exception ex)
             {
@@ -617,7 +617,7 @@ namespace TalveMex
         private async void ExportModifiedEbxPathsMenuItem_Click(object sender, RoutedEventArgs e)
         {
             var modifiedAssetPaths = await Task.Run(() => AssetManager
-                                                  .EnumerateEbx(modifiedOnly: true, includeEncryptedOnDisk: true)
+                                                  .EnumerateEbx(modifiedOnly: true)
                                                   .Select(entry => entry.Name)
                                                   .ToArray()).ConfigureAwait(true);
 
@@ -648,7 +648,7 @@ namespace TalveMex
         private async void ExportModifiedEbxNamesMenuItem_Click(object sender, RoutedEventArgs e)
         {
             var modifiedAssetNames = await Task.Run(() => AssetManager
-                                                  .EnumerateEbx(modifiedOnly: true, includeEncryptedOnDisk: true)
+                                                  .EnumerateEbx(modifiedOnly: true)
                                                   .Select(entry => entry.Filename)
                                                   .ToArray()).ConfigureAwait(true);
 

@@ -1,3 +1,16 @@
+using TalveMex.Controls.Editors;
+using Sdk.Resources;
+using System.IO;
+using System.Windows;
+using System.Windows.Controls;
+using Sdk;
+using Sdk.Assets;
+using Sdk.Ebx;
+using Sdk.Ebx.Serialization;
+using Sdk.Managers;
+using Serilog;
+using TalveMex.Controls.AssetMenu;
+using TalveMex.Windows;
 using Microsoft.Win32;
 
 namespace TalveMex;
@@ -16,7 +29,7 @@ public partial class MainWindow
         var targetEntry = (EbxAssetEntry)target.AssetEntry;
 
         // Double-check it's actually a ClothObjectBlueprint
-        if (!targetEntry.IsOfType("ClothObjectBlueprint", saveTypeName: false))
+        if (!targetEntry.IsOfType("ClothObjectBlueprint"))
             return;
 
         // Show the selector window
@@ -187,7 +200,7 @@ public partial class MainWindow
     /// </summary>
     private EbxAssetEntry DuplicateEbx(EbxAssetEntry ebxEntry, string newName, IEnumerable<int>? bundleIds = null)
     {
-        bundleIds ??= ebxEntry.EnumerateBundleIds(saveBundleName: false);
+        bundleIds ??= ebxEntry.EnumerateBundleIds();
         using var ebxStream = AssetManager.GetEbxStream(ebxEntry);
         using var ebxReader = BaseEbxPartitionReader.CreateReader(ebxStream, _fileSystem, AssetManager.GameInfo.FrostbiteVersion);
         var ebx = ebxReader.ReadPartition<EbxPartition>();
@@ -215,8 +228,8 @@ public partial class MainWindow
     /// </summary>
     private ResAssetEntry DuplicateRes(ResAssetEntry resEntry, Stream res, string newName, IEnumerable<int>? bundleIds = null)
     {
-        bundleIds ??= resEntry.EnumerateBundleIds(saveBundleName: false);
-        var assetEntry = AssetManager.AddRes(newName, (ResourceType)resEntry.ResType, resEntry.GetResMeta(), res, bundleIds);
+        bundleIds ??= resEntry.EnumerateBundleIds();
+        var assetEntry = AssetManager.AddRes(newName, (ResourceType)resEntry.ResType, resEntry.GetResMeta().ToArray(), res, bundleIds);
         if (assetEntry is null)
             return null;
 
@@ -229,7 +242,7 @@ public partial class MainWindow
     /// </summary>
     private ChunkAssetEntry DuplicateChunk(ChunkAssetEntry chunkEntry, Texture texture, IEnumerable<int>? bundleIds = null)
     {
-        bundleIds ??= chunkEntry.EnumerateBundleIds(saveBundleName: false);
+        bundleIds ??= chunkEntry.EnumerateBundleIds();
         using var chunkStream = AssetManager.GetChunkStream(chunkEntry, false, true);
         var assetEntry = AssetManager.AddChunk(chunkStream, null, texture, null, bundleIds);
         if (assetEntry is null)

@@ -19,26 +19,17 @@ using Microsoft.Win32;
 using Sdk;
 using Sdk.Assets;
 using Sdk.Assets.Collections;
-using Sdk.Frostbite;
-using Sdk.Frostbite.Codecs;
-using Sdk.Frostbite.Converters;
-using Sdk.Frostbite.Messages;
-using Sdk.Frostbite.Resources;
 using Sdk.Games;
-using Sdk.LiveEditor;
 using Sdk.Legacy;
 using Sdk.Managers;
 using Serilog;
 using WpfSharedLibrary.ViewModels;
 using WpfSharedLibrary;
-using WpfSharedLibrary.Controls;
-using Sdk.Utils;
 using Modding.Utilities;
 using Syncfusion.UI.Xaml.Grid;
 using MahApps.Metro.IconPacks;
 using Editor.Lib;
 using Editor.Lib.Configuration;
-using Editor.Lib.Import;
 
 #nullable enable
 namespace TalveMex;
@@ -49,108 +40,29 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
     private readonly RecentProjectHistory _recentProjectHistory = new();
     private bool _reopenRecentProjectsMenuOnActivation;
 
-    public static RoutedCommand ReloadProjectCommand;
-    public static RoutedCommand SaveIncrementalCommand;
-    public static RoutedCommand ToggleLegacyExplorerCommand;
-    public static RoutedCommand ExportModCommand;
-    public static RoutedCommand BatchExportModsCommand;
-    public static RoutedCommand LaunchGameCommand;
-    public static RoutedCommand CloseAllTabsCommand;
-    public static RoutedCommand OpenResChunkExplorerCommand;
-    public static RoutedCommand OpenColourPickerCommand;
-    public static RoutedCommand OpenDimensionsCheckerCommand;
-    public static RoutedCommand FIFAKitCreatorCommand;
-    public static RoutedCommand OpenInitFsEditorCommand;
-    public static RoutedCommand CloseCurrentTabCommand;
-    public static RoutedCommand OpenSettingsCommand;
-
     public ReadOnlyObservableCollection<TalveMex.ViewModels.RecentProjectViewModel> RecentProjects { get; }
 
     public event PropertyChangedEventHandler? PropertyChanged;
 
     static MainWindow()
     {
-        ReloadProjectCommand = new RoutedCommand();
-        SaveIncrementalCommand = new RoutedCommand
-        {
-            InputGestures =
-        {
-            new KeyGesture(Key.S, ModifierKeys.Control | ModifierKeys.Alt)
-        }
-        };
-
-        ToggleLegacyExplorerCommand = new RoutedCommand();
-        ExportModCommand = new RoutedCommand();
-        BatchExportModsCommand = new RoutedCommand
-        {
-            InputGestures =
-            {
-            new KeyGesture(Key.B, ModifierKeys.Control | ModifierKeys.Shift)
-            }
-        };
-        LaunchGameCommand = new RoutedCommand();
-        CloseAllTabsCommand = new RoutedCommand
-        {
-            InputGestures =
-            {
-                new KeyGesture(Key.C, ModifierKeys.Control | ModifierKeys.Shift)
-            }
-        };
-        OpenResChunkExplorerCommand = new RoutedCommand
-        {
-            InputGestures =
-            {
-                new KeyGesture(Key.R, ModifierKeys.Control | ModifierKeys.Shift)
-            }
-        };
-        OpenColourPickerCommand = new RoutedCommand
-        {
-            InputGestures =
-            {
-                new KeyGesture(Key.P, ModifierKeys.Control | ModifierKeys.Shift)
-            }
-        };
-        OpenDimensionsCheckerCommand = new RoutedCommand
-        {
-            InputGestures =
-            {
-                new KeyGesture(Key.D, ModifierKeys.Control | ModifierKeys.Shift)
-            }
-        };
-        FIFAKitCreatorCommand = new RoutedCommand
-        {
-            InputGestures =
-            {
-                new KeyGesture(Key.K, ModifierKeys.Control | ModifierKeys.Shift)
-            }
-        };
-        OpenInitFsEditorCommand = new RoutedCommand
-        {
-            InputGestures =
-            {
-                new KeyGesture(Key.I, ModifierKeys.Control | ModifierKeys.Shift)
-            }
-        };
-        CloseCurrentTabCommand = new RoutedCommand
-        {
-            InputGestures =
-            {
-                new KeyGesture(Key.W, ModifierKeys.Control)
-            }
-        };
-        OpenSettingsCommand = new RoutedCommand
-        {
-            InputGestures =
-            {
-                new KeyGesture(Key.OemComma, ModifierKeys.Control)
-            }
-        };
+        // The commands themselves, with their menu text, are declared in MainWindow.15.xaml.cs.
+        SaveIncrementalCommand.InputGestures.Add(new KeyGesture(Key.S, ModifierKeys.Control | ModifierKeys.Alt));
+        BatchExportModsCommand.InputGestures.Add(new KeyGesture(Key.B, ModifierKeys.Control | ModifierKeys.Shift));
+        CloseAllTabsCommand.InputGestures.Add(new KeyGesture(Key.C, ModifierKeys.Control | ModifierKeys.Shift));
+        AddResChunkExplorerCommand.InputGestures.Add(new KeyGesture(Key.R, ModifierKeys.Control | ModifierKeys.Shift));
+        OpenColourPickerCommand.InputGestures.Add(new KeyGesture(Key.P, ModifierKeys.Control | ModifierKeys.Shift));
+        OpenDimensionsCheckerCommand.InputGestures.Add(new KeyGesture(Key.D, ModifierKeys.Control | ModifierKeys.Shift));
+        OpenKitCreatorCommand.InputGestures.Add(new KeyGesture(Key.K, ModifierKeys.Control | ModifierKeys.Shift));
+        OpenInitFsEditorCommand.InputGestures.Add(new KeyGesture(Key.I, ModifierKeys.Control | ModifierKeys.Shift));
+        CloseCurrentTabCommand.InputGestures.Add(new KeyGesture(Key.W, ModifierKeys.Control));
+        OpenSettingsCommand.InputGestures.Add(new KeyGesture(Key.OemComma, ModifierKeys.Control));
 
         // Several keys are shared between commands with different modifiers. Ctrl+L toggles the
         // legacy explorer and Ctrl+Shift+L launches the game. Ctrl+R reloads the project and
         // Ctrl+Shift+R opens the res chunk explorer.
         ToggleLegacyExplorerCommand.InputGestures.Add(new KeyGesture(Key.L, ModifierKeys.Control));
-        ReloadProjectCommand.InputGestures.Add(new KeyGesture(Key.R, ModifierKeys.Control));
+        ReloadCommand.InputGestures.Add(new KeyGesture(Key.R, ModifierKeys.Control));
         ExportModCommand.InputGestures.Add(new KeyGesture(Key.E, ModifierKeys.Control | ModifierKeys.Shift));
         LaunchGameCommand.InputGestures.Add(new KeyGesture(Key.L, ModifierKeys.Control | ModifierKeys.Shift));
 
@@ -173,6 +85,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
             TalveMex.ViewModels.RecentProjectViewModel.CreatePlaceholder()
         };
         RecentProjects = new ReadOnlyObservableCollection<TalveMex.ViewModels.RecentProjectViewModel>(_recentProjects);
+        WireRecentProjectsMenu();
         // Raised after DataContext is set, so bindings created during InitializeComponent pick up
         // the new collection.
         PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(RecentProjects)));
@@ -276,7 +189,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 
         void OpenInNewWindow_Click(object sender, RoutedEventArgs e)
         {
-            LaunchNewWindow(path);
+            OpenProjectInNewWindow(path);
         }
 
         void Pin_Click(object sender, RoutedEventArgs e)

@@ -19,28 +19,14 @@ using Serilog;
 using Sdk;
 using Sdk.Assets;
 using TalveMex.Windows;
-using TalveMex.Windows.TextureExplorer;
-using TalveMex.Controls.Pages.Explorer;
-using TalveMex.Controls.Pages.Tools.Model;
 using TalveMex.Dialogs;
 using TalveMex.Utilities;
-using TalveMex.Windows.Dialogs;
 using Editor.Lib.Configuration;
 using Editor.Lib.Importers;
 using Editor.Lib.Exporters;
 using Editor.Lib.Legacy;
-using Sdk.Assets.Headers.Ebx;
-using Sdk.Assets.Common.Extensions;
-using Sdk.Framework;
-using Sdk.Frosty;
-using Editor.Lib.Assets;
 using Editor.Lib.Utilities;
 using Editor.Lib.Utilities.Resizers;
-using static Editor.Lib.Utilities.Hashing;
-using TalveMex.Utilities.Settings;
-using TalveMex.Controls.Pages;
-using TalveMex.Controls.Pages.Settings;
-using TalveMex.Dialogs.Menus;
 using Editor.Lib;
 using GongSolutions.Wpf.DragDrop;
 using Syncfusion.UI.Xaml.Grid;
@@ -205,7 +191,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
             var importer = new TextureImporter(LegacyTextureResizerPrompts.CheckIfShouldResizeAsync);
 
             // Create only a single prompt for the image resizer
-            using var _ebxRefreshScope = EbxDataExplorer.SuspendRefreshScope(refreshOnDispose: false);
+            using var _ebxRefreshScope = EbxDataExplorer.SuspendRefreshScope();
             using var _resizeChoiceScope = LegacyTextureResizerPrompts.BeginBatchRememberedChoiceScope();
 
             bool cancelled = false;
@@ -385,7 +371,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
             var duplicationHelper = new DuplicationHelper();
             var importer = new TextureImporter(LegacyTextureResizerPrompts.CheckIfShouldResizeAsync);
 
-            using var _ebxRefreshScope = EbxDataExplorer.SuspendRefreshScope(refreshOnDispose: false);
+            using var _ebxRefreshScope = EbxDataExplorer.SuspendRefreshScope();
             using var _resizeChoiceScope = LegacyTextureResizerPrompts.BeginBatchRememberedChoiceScope();
 
             bool cancelled = false;
@@ -653,7 +639,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
             // proposed.
             uint defaultOldId = 2;
 
-            var window = new IdInputWindow("Base Boot ID", "New Boot ID", defaultOldId, isNewIdSuggested: false)
+            var window = new IdInputWindow("Base Boot ID", "New Boot ID", defaultOldId)
             {
                 Owner = this
             };
@@ -663,7 +649,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 
             // Refresh is suspended for the whole duplication and is not refreshed on dispose. An
             // exception from AddShoe is not caught here.
-            using var _suspendRefresh = EbxDataExplorer.SuspendRefreshScope(refreshOnDispose: false);
+            using var _suspendRefresh = EbxDataExplorer.SuspendRefreshScope();
 
             var helper = new DuplicationHelper();
             helper.AddShoe(AssetManager, window.OldId, window.NewId);

@@ -153,7 +153,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
                         // The compiled Lua resource is looked up by the id stored on the
                         // partition's primary instance. Its stream supplies the file filter that
                         // matches the script's format.
-                        ulong resourceId = partition.PrimaryInstance.CompiledLuaResource;
+                        ulong resourceId = ((dynamic)partition.PrimaryInstance).CompiledLuaResource;
 
                         using (var luaStream = AssetManager.GetResStream(AssetManager.GetResEntry(resourceId)))
                         {

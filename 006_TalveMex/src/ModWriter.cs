@@ -16,7 +16,7 @@ using Sdk.Bundles;
 using Sdk.Games;
 using Sdk.IO;
 using Sdk.Managers;
-using Sdk.Reader;
+using Sdk.Resources;
 
 namespace TalveMex;
 
@@ -110,7 +110,7 @@ ModSettings settings = _overrideSettings ?? project.ModSettings;
 _writer.WriteLengthPrefixedString(settings.Title);
 _writer.WriteLengthPrefixedString(settings.Author);
 _writer.Write((byte)settings.MainCategory);
-_writer.Write((byte)settings.SubCategory);
+_writer.Write(Convert.ToByte(settings.SubCategory));
 _writer.WriteLengthPrefixedString(settings.CustomCategory ?? string.Empty);
 _writer.WriteLengthPrefixedString(settings.SecondCustomCategory ?? string.Empty);
 _writer.WriteLengthPrefixedString(VersionOverwrite ?? settings.Version);
@@ -163,7 +163,7 @@ _writer.WriteBytes(script.Contents);
 }
 cancellationToken.ThrowIfCancellationRequested();
 WriteLuaModifications(_writer, project.LuaMod);
-TextureQualitySerialization.Write(_writer, textureQuality, allowDefaults: false);
+TextureQualitySerialization.Write(_writer, textureQuality, includeAuthoring: false);
 // Placeholder of 4+8+2 bytes: manifest offset, total length and spill part count. It is patched at
 // the end once the manifest position is known, so its size must match the three writes at the end
 // of this method exactly.
@@ -287,9 +287,9 @@ TextureQualityAssignment textureAssignment = default;
 bool hasTextureQualityAssignment = textureQualityExport != null &&
     textureQualityExport.Assignments.TryGetValue(entry.Name, out textureAssignment);
 if (hasTextureQualityAssignment)
-resFlags |= ModReader.ResFlags.FORCE_DDS_WRITE;
+resFlags |= ModReader.ResFlags.HasTextureQuality;
 if (modification is ShaderBlockDepotModification)
-resFlags |= ModReader.ResFlags.HasShaderSourceKeys;
+resFlags |= ModReader.ResFlags.HasShaderRegistrations;
 if (modification.IsBundleAssignmentOnly)
 resFlags |= ModReader.ResFlags.BundleAssignmentOnly;
 _writer.Write((byte)resFlags);
@@ -307,7 +307,7 @@ if (entry.AddedBundleIds.Count > 0)
 _writer.WriteUInt32LittleEndian(entry.ResType);
 _writer.WriteUInt64LittleEndian(entry.ResRid);
 }
-_writer.WriteBytes(entry.GetResMeta(false));
+_writer.WriteBytes(entry.GetResMeta().ToArray());
 if (hasTextureQualityAssignment)
 {
 _writer.Write7BitEncodedInt(textureAssignment.SetIndex);

@@ -155,28 +155,28 @@ namespace TalveMex
                                     val is bool b ? b : bool.Parse(val.ToString()!),
                                 Editor.Lib.Audio.SampleBanks.DataType.Int32 =>
                                     val is int i ? i : int.Parse(val.ToString()!, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture),
-                                Editor.Lib.Audio.SampleBanks.DataType.Integer64 =>
+                                Editor.Lib.Audio.SampleBanks.DataType.Int64 =>
                                     val is long l64 ? l64 : long.Parse(val.ToString()!, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture),
                                 Editor.Lib.Audio.SampleBanks.DataType.UInt32 =>
                                     val is uint ui ? ui : uint.Parse(val.ToString()!, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture),
-                                Editor.Lib.Audio.SampleBanks.DataType.UnsignedInteger64 =>
+                                Editor.Lib.Audio.SampleBanks.DataType.UInt64 =>
                                     val is ulong ul64 ? ul64 
                                         : ulong.TryParse(val.ToString(), System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out var ulv) 
                                             ? ulv 
                                             : (ulong)long.Parse(val.ToString()!, System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture),
-                                Editor.Lib.Audio.SampleBanks.DataType.Single =>
+                                Editor.Lib.Audio.SampleBanks.DataType.Float32 =>
                                     val is float f ? f 
                                     : val is double d ? (float)d 
                                     : Editor.Lib.Utilities.ParsingHelpers.TryParseFloatFlexible(val.ToString()!, out var fv) ? fv 
                                     : throw new FormatException($"Could not parse '{val}' as a float value"),
-                                Editor.Lib.Audio.SampleBanks.DataType.Double =>
+                                Editor.Lib.Audio.SampleBanks.DataType.Float64 =>
                                     val is double db ? db 
                                     : val is float fl ? fl 
                                     : Editor.Lib.Utilities.ParsingHelpers.TryParseDoubleFlexible(val.ToString()!, out var dv) ? dv 
                                     : throw new FormatException($"Could not parse '{val}' as a double value"),
                                 Editor.Lib.Audio.SampleBanks.DataType.String =>
                                     val as string ?? val.ToString()!,
-                                Editor.Lib.Audio.SampleBanks.DataType.Guid =>
+                                Editor.Lib.Audio.SampleBanks.DataType.Pointer =>
                                     val is Guid g ? g : Guid.Parse(val.ToString()!),
                                 _ => throw new NotSupportedException("DataSetColumn type not supported")
                             };

@@ -607,7 +607,7 @@ public sealed partial class DataExplorer : UserControl, INotifyPropertyChanged
                 // re-attaching the same tree there would rebuild it needlessly.
                 if (dataExplorer.Parent is not TabItem tabItem || tabItem.Parent == null || !dataExplorer._removedTabItem)
                 {
-                    dataExplorer.SetupTreeView(newAssemblyList ?? Enumerable.Empty<Sdk.Assets.AssetEntry>());
+                    dataExplorer.SetupTreeView(newAssemblyList.Cast<Sdk.Assets.AssetEntry>());
                     dataExplorer.UpdateDataExplorerTreeView(isFreshBuild: true);
                 }
             }
@@ -649,7 +649,7 @@ public sealed partial class DataExplorer : UserControl, INotifyPropertyChanged
             selection.IsSelected = false;
 
         if (ItemsSource != null)
-            SetupTreeView(ItemsSource);
+            SetupTreeView(ItemsSource.Cast<Sdk.Assets.AssetEntry>());
     }
 
     private bool PendingChangesAffectSelectedFolder() =>
@@ -999,7 +999,7 @@ public sealed partial class DataExplorer : UserControl, INotifyPropertyChanged
         if (_folderAssetIndex is { } existing)
             return existing;
 
-        var assets = ItemsSource?.ToArray() ?? [];
+        var assets = ItemsSource?.Cast<Sdk.Assets.AssetEntry>().ToArray() ?? [];
 
         var folders = new AssetPath[_assetPathMapping.Count];
         // Map each AssetPath back to its creation index. HashSet iteration order

@@ -1,3 +1,5 @@
+using TalveMex.Utilities;
+using Sdk.Ebx.Serialization;
 using Sdk;
 using Sdk.Assets;
 using Sdk.Ebx;

@@ -310,7 +310,7 @@ namespace TalveMex.Controls
         private static Texture? CreateTexture(byte[] textureData)
         {
             // Only the second item of the reader's result is used.
-            return textureData == null ? null : LegacyTextureReader.CreateTexture(textureData).Item2;
+            return textureData == null ? null : LegacyTextureReader.CreateTexture(new MemoryStream(textureData)).Item2;
         }
 
         #region UI Events

@@ -33,12 +33,12 @@ public static class LegacyTextureResizerPrompts
         var batch = _currentBatch.Value;
         if (batch is not null && batch.TryGetChoice(out var batchChoice))
         {
-            return batchChoice == LegacyTextureResizeMode.ResizeOrStretch;
+            return batchChoice == LegacyTextureResizeMode.Resize;
         }
 
         if (resizeMode != LegacyTextureResizeMode.Prompt)
         {
-            return resizeMode == LegacyTextureResizeMode.ResizeOrStretch;
+            return resizeMode == LegacyTextureResizeMode.Resize;
         }
 
         if (batch is null)
@@ -54,7 +54,7 @@ public static class LegacyTextureResizerPrompts
             // this one waited.
             if (batch.TryGetChoice(out batchChoice))
             {
-                return batchChoice == LegacyTextureResizeMode.ResizeOrStretch;
+                return batchChoice == LegacyTextureResizeMode.Resize;
             }
 
             return ShowResizePrompt(batch);
@@ -99,7 +99,7 @@ public static class LegacyTextureResizerPrompts
         if (batch is not null && dialog.IsVerificationChecked)
         {
             batch.SetChoice(ReferenceEquals(result, yesToAll)
-                ? LegacyTextureResizeMode.ResizeOrStretch
+                ? LegacyTextureResizeMode.Resize
                 : LegacyTextureResizeMode.DoNotResize);
         }
 

@@ -21,7 +21,7 @@ public sealed class AtlasTextureImporter
         ArgumentNullException.ThrowIfNull(partition);
         ArgumentNullException.ThrowIfNull(importPath);
 
-        ulong resRid = (ulong)(ResourceRef)partition.PrimaryInstance.Resource;
+        ulong resRid = (ulong)(ResourceRef)((dynamic)partition.PrimaryInstance).Resource;
         var resEntry = assetManager.GetResEntry(resRid);
 
         using var resStream = assetManager.GetResStream(resEntry);
@@ -48,9 +48,9 @@ public sealed class AtlasTextureImporter
                 // Any extension other than .png or .tga is treated as TIFF, so an unsupported file
                 // type fails inside the converter rather than here.
                 var imageFormat = inputExtension.Equals(".png", StringComparison.OrdinalIgnoreCase)
-                    ? TextureUtils.ImageFormat.Png
+                    ? TextureUtils.ImageFormat.PNG
                     : inputExtension.Equals(".tga", StringComparison.OrdinalIgnoreCase)
-                        ? TextureUtils.ImageFormat.Targa
+                        ? TextureUtils.ImageFormat.TGA
                         : TextureUtils.ImageFormat.Tiff;
 
                 var imageBytes = await File.ReadAllBytesAsync(importPath).ConfigureAwait(false);
@@ -109,7 +109,7 @@ public sealed class AtlasTextureImporter
 
             return await Task.Run(() =>
             {
-                ulong textureRid = (ulong)(ResourceRef)partition.PrimaryInstance.Resource;
+                ulong textureRid = (ulong)(ResourceRef)((dynamic)partition.PrimaryInstance).Resource;
                 var resEntry = assetManager.GetResEntry(textureRid);
                 var chunkEntry = assetManager.GetChunkEntry(originalTexture.Header.ChunkId);
 

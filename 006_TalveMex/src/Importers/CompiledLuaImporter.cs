@@ -17,7 +17,7 @@ public sealed class CompiledLuaImporter
         ArgumentNullException.ThrowIfNull(filePath);
 
         // Lua data is stored in the resource named by the primary instance, not in a chunk.
-        ulong resourceId = partition.PrimaryInstance.CompiledLuaResource;
+        ulong resourceId = ((dynamic)partition.PrimaryInstance).CompiledLuaResource;
         var resEntry = assetManager.GetResEntry(resourceId);
 
         using var originalResourceStream = assetManager.GetResStream(resEntry);

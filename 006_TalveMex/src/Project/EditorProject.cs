@@ -22,6 +22,7 @@ using Sdk.Hash;
 using Sdk.IO;
 using Sdk.Legacy;
 using Sdk.Managers;
+using Sdk.Resources;
 using Serilog;
 
 namespace TalveMex.Project
@@ -502,7 +503,7 @@ namespace TalveMex.Project
             writer.WriteLengthPrefixedString(modSettings.Title);
             writer.WriteLengthPrefixedString(modSettings.Author);
             writer.Write((byte)modSettings.MainCategory);
-            writer.Write((byte)modSettings.SubCategory);
+            writer.Write(Convert.ToByte(modSettings.SubCategory));
 
             writer.WriteLengthPrefixedString(modSettings.CustomCategory ?? string.Empty);
             writer.WriteLengthPrefixedString(modSettings.SecondCustomCategory ?? string.Empty);
@@ -909,7 +910,7 @@ namespace TalveMex.Project
                         writer.Write7BitEncodedInt((int)mod.OriginalSize);
                         if (mod.ResMeta != null || resAsset.IsAdded)
                         {
-                            writer.WriteBytes(resAsset.GetResMeta(false));
+                            writer.WriteBytes(resAsset.GetResMeta().ToArray());
                         }
 
                         writer.WriteUInt24LittleEndian(mod.GamePatchVersionAtImport);
@@ -2953,13 +2954,13 @@ namespace TalveMex.Project
 
                     // Old EBX data was stored uncompressed. It is compressed on load, and Sha1 is
                     // taken over the compressed bytes, as in new-format modifications.
-                    var compressed = Sdk.Compression.Compression.CompressParallel(data, GameInfo, GameInfo.EbxCodecMethod, CompressionLevel.Normal);
+                    var compressed = Sdk.Compression.Compression.CompressParallel(data, GameInfo, GameInfo.EbxCodecMethod, CompressionLevel.Good);
                     ebxEntry.Modification = new EbxAssetModification
                     {
                         Data = compressed,
                         GamePatchVersionAtImport = gamePatchVersionAtImport,
                         AssetSha1AtImport = assetSha1AtImport,
-                        CompressionLevel = CompressionLevel.Normal,
+                        CompressionLevel = CompressionLevel.Good,
                         OriginalSize = (uint)data.Length,
                         Sha1 = Sha1Hash.Create(compressed)
                     };

@@ -99,7 +99,7 @@ public static class AssetRecompression
               // two writes matter.
               assetManager.ModifyChunk(item.chunkEntry, modifiedChunkStream, item.texture, default, false);
 
-              using MemoryStream modifiedResStream = item.texture.ToStream(assetManager.GameInfo);
+              using MemoryStream modifiedResStream = item.texture.ToStream();
               assetManager.ModifyRes(item.resEntry, modifiedResStream, item.resEntry.Modification.ResMeta, false);
 
               // Incremented atomically because the loop bodies run concurrently. Each texture

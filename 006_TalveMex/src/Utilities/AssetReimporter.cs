@@ -182,10 +182,10 @@ public sealed class AssetReimporter
                 // changes and the user's other header fields are kept.
                 using (var textureResStream = _assetManager.GetResStream(textureResEntry, false))
                 {
-                    var textureAsset = Texture.LoadHeader(_gameInfo, textureResStream);
+                    var textureAsset = new Texture(_gameInfo, textureResStream, _assetManager);
                     textureAsset.StreamingChunkId = newChunkId;
 
-                    using (var modifiedResStream = textureAsset.ToStream(_gameInfo))
+                    using (var modifiedResStream = textureAsset.ToStream())
                     {
                         _assetManager.ModifyRes(textureResEntry.Name, modifiedResStream);
                     }
@@ -306,7 +306,7 @@ public sealed class AssetReimporter
             {
                 using (var oldResStream = _assetManager.GetResStream(textureResEntry, false))
                 {
-                    var oldTextureAsset = Texture.LoadHeader(_gameInfo, oldResStream);
+                    var oldTextureAsset = new Texture(_gameInfo, oldResStream, _assetManager);
                     oldChunkEntry = _assetManager.GetChunkEntry(oldTextureAsset.StreamingChunkId);
                 }
             }
@@ -321,7 +321,7 @@ public sealed class AssetReimporter
 
         // now we get the new chunk information
         using var newResStream = _assetManager.GetResStream(textureResEntry, true);
-        var newTextureAsset = Texture.LoadHeader(_gameInfo, newResStream);
+        var newTextureAsset = new Texture(_gameInfo, newResStream, _assetManager);
         var newChunkId = newTextureAsset.StreamingChunkId;
 
         // Nothing is moved when the chunk id is unchanged or the old chunk is unknown.
@@ -376,7 +376,7 @@ public sealed class AssetReimporter
         {
             using (var oldResStream = _assetManager.GetResStream(meshResEntry, false))
             {
-                var oldMeshSet = new MeshSet(_assetManager, oldResStream, meshResEntry.GetResMeta(false), true);
+                var oldMeshSet = new MeshSet(_assetManager, oldResStream, meshResEntry.GetResMeta().ToArray(), true);
                 oldChunkEntriesByLod = new Dictionary<int, ChunkAssetEntry>(oldMeshSet.Lods.Count);
                 for (int i = 0; i < oldMeshSet.Lods.Count; i++)
                 {
@@ -402,7 +402,7 @@ public sealed class AssetReimporter
 
         // now we get the new chunk information
         using var newResStream = _assetManager.GetResStream(meshResEntry, true);
-        var newMeshSet = new MeshSet(_assetManager, newResStream, meshResEntry.GetResMeta(true), true);
+        var newMeshSet = new MeshSet(_assetManager, newResStream, meshResEntry.ResMeta, true);
         // Links are rebuilt only for LODs whose new chunk exists. Inline LODs and missing chunks
         // end up unlinked.
         meshResEntry.ClearLinkedAssets();
@@ -496,7 +496,7 @@ public sealed class AssetReimporter
             // currently uses.
             using (var oldResStream = _assetManager.GetResStream(textureResEntry))
             {
-                var oldTextureAsset = Texture.LoadHeader(_gameInfo, oldResStream);
+                var oldTextureAsset = new Texture(_gameInfo, oldResStream, _assetManager);
                 // new chunks that aren't yet in a modified res will not have a chunk link, so we have to resolve it
                 oldChunkEntry = _assetManager.GetChunkEntry(oldTextureAsset.StreamingChunkId);
                 if (oldChunkEntry is null)
@@ -511,7 +511,7 @@ public sealed class AssetReimporter
         // chunk id stored in texture resource data
         using (var newResStream = _assetManager.GetResStream(textureResEntry, true))
         {
-            var newChunkId = Texture.LoadHeader(_gameInfo, newResStream).StreamingChunkId;
+            var newChunkId = new Texture(_gameInfo, newResStream, _assetManager).StreamingChunkId;
             return (textureResEntry, oldChunkEntry, newChunkId);
         }
     }
@@ -550,8 +550,8 @@ public sealed class AssetReimporter
 
         using var oldResStream = _assetManager.GetResStream(meshResEntry);
         using var newResStream = _assetManager.GetResStream(meshResEntry, true);
-        var oldMeshSet = new MeshSet(_assetManager, oldResStream, meshResEntry.GetResMeta(false), true);
-        var newMeshSet = new MeshSet(_assetManager, newResStream, meshResEntry.GetResMeta(true), true);
+        var oldMeshSet = new MeshSet(_assetManager, oldResStream, meshResEntry.GetResMeta().ToArray(), true);
+        var newMeshSet = new MeshSet(_assetManager, newResStream, meshResEntry.ResMeta, true);
         // Keys are LOD indices into the new mesh set. The old set is indexed the same way, so both
         // sets are expected to have at least as many LODs as the new one.
         var changedChunkIds = new Dictionary<int, (Guid oldChunkId, Guid newChunkId)>(newMeshSet.Lods.Count);

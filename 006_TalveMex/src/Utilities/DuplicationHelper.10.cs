@@ -65,7 +65,7 @@ public sealed partial class DuplicationHelper
 
         // The variant index used for writes comes from the folder's starhead BRT, not from the
         // variation parameter.
-        uint variantIndex = ResolveStarheadBrt(assets, folder).variantIndex;
+        uint variantIndex = ResolveStarheadBrt(assets, folder).BrtHash;
         var write = Target(assets, headBundleId, folder, variantIndex);
 
         // The optional textures differ per mesh kind: hair meshes have
@@ -157,7 +157,7 @@ public sealed partial class DuplicationHelper
             }
 
         // body is true for hair and false for accessories. No donor or blend identity is passed.
-        var meshSet = write.Mesh(source, path + "_mesh", donor: null, blendIdentity: null, body: !accessory);
+        var meshSet = write.Mesh(source, path + "_mesh");
         // The shader depot asset shares the mesh path without the _mesh suffix.
         var shaderDepot = assets.GetEbxEntry(path);
 
@@ -199,7 +199,7 @@ public sealed partial class DuplicationHelper
         // bundle carrying all of its registrations.
         if (targetDepot == null)
         {
-            using var stream = shaderBundle.Depot.ToStream();
+            using var stream = new MemoryStream(shaderBundle.Depot.ToArray());
             targetDepotEntry = assets.AddRes(shaderBundle.Name, ResourceType.ShaderBlockDepotResource,
                 shaderBundle.Depot.Meta, stream, [headBundleId]);
             assets.SetShaderRegistrations(targetDepotEntry, shaderBundle.Registrations);
@@ -218,8 +218,8 @@ public sealed partial class DuplicationHelper
 
             // Only the unseen keys are appended. Shared keys keep the target's existing blocks.
             targetDepot = targetDepot.AppendEntriesFrom(shaderBundle.Depot, newKeys);
-            using var stream = targetDepot.ToStream();
-            assets.ModifyRes(targetDepotEntry, stream, meta: targetDepot.Meta, logChange: true);
+            using var stream = new MemoryStream(targetDepot.ToArray());
+            assets.ModifyRes(targetDepotEntry, stream, meta: targetDepot.Meta);
             assets.SetShaderRegistrations(targetDepotEntry, registrations);
         }
         // targetDepotEntry is the depot found at the start, or the one just created, so the link
@@ -356,7 +356,7 @@ public sealed partial class DuplicationHelper
 
         // Erase the mesh-variation entries that point at the mesh set from the
         // bundle's MVDB.
-        string mvdbPath = ResolveStarheadBrt(assetManager, folder).brtPath + MeshVariationDb;
+        string mvdbPath = ResolveStarheadBrt(assetManager, folder).BrtPath + MeshVariationDb;
         var mvdbEntry = assetManager.GetEbxEntry(mvdbPath)
                         ?? throw new Exception("MeshVariationDb not found: " + mvdbPath);
         var targetMvdb = assetManager.GetEbxPartitionToModify(mvdbEntry);

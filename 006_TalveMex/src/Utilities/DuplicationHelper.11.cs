@@ -1,19 +1,11 @@
 using Editor.Lib.Exporters;
-using Editor.Misc;
-using Editor.Module;
-using TalveMex.Models;
-using TalveMex.Services;
 using TalveMex.Utilities;
 using Microsoft.CodeAnalysis;
 using Sdk;
 using Sdk.Assets;
-using Sdk.Core;
 using Sdk.Ebx;
 using Sdk.Managers;
 using Sdk.Resources;
-using Sdk.Serialization;
-using Sdk.Serialization.Fs;
-using Sdk.Utils;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
@@ -143,7 +135,7 @@ namespace TalveMex.Utilities
 
             // Only meshes directly in this folder are scanned (includeSub is false); any key one
             // of them also uses is removed from the drop set.
-            foreach (EbxAssetEntry otherMesh in assets.EnumerateEbx("SkinnedMeshAsset", includeSub: false, path: folder + "/"))
+            foreach (EbxAssetEntry otherMesh in assets.EnumerateEbx("SkinnedMeshAsset", pathPrefix: folder + "/", allowSubTypes: false))
             {
                 // Every key has already been claimed by another mesh, so nothing can be dropped;
                 // the depots are returned unchanged and the morph reference mesh is never loaded.
@@ -192,7 +184,7 @@ namespace TalveMex.Utilities
                 depot = ShaderBlockDepotResource.Create(CollectionsMarshal.AsSpan(survivors));
                 depots[i] = new ShaderDepot(sb, depot);
 
-                using MemoryStream stream = depot.ToStream();
+                using MemoryStream stream = new(depot.ToArray());
                 assets.ModifyRes(sb, stream, depot.Meta, true);
 
                 // Drop the registrations matching the keys we dropped above.

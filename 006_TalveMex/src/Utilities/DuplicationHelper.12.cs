@@ -8,7 +8,7 @@ using Serilog;
 
 namespace TalveMex.Utilities
 {
-    public static partial class DuplicationHelper
+    public sealed partial class DuplicationHelper
     {
         #region Cloth Support
 
@@ -18,7 +18,7 @@ namespace TalveMex.Utilities
         /// cloth assets. Throws if the hair blueprint or mesh is missing or the face already has
         /// cloth.
         /// </summary>
-        public static void AddClothToFace(AssetManager assetManager, string faceFolderPath, uint sourcePlayerId, uint sourceVariation = 0)
+        public void AddClothToFace(AssetManager assetManager, string faceFolderPath, uint sourcePlayerId, uint sourceVariation = 0)
         {
             var (folder, playerId, variation) = ParseFaceFolderPath(faceFolderPath);
             var hairBlueprintPath = $"{folder}/hair_{playerId}_0_{variation}";
@@ -37,8 +37,7 @@ namespace TalveMex.Utilities
             // Source players are searched in folders grouped by 500 ids: player 1234 is looked up
             // under player_1000, player 499 under player_0.
             var sourceBlueprintEntry = assetManager
-                                          .EnumerateEbx(folder: $"content/character/player/player_{(sourcePlayerId - sourcePlayerId % 500)}/",
-                                                        includeSubFolders: true)
+                                          .EnumerateEbx(pathPrefix: $"content/character/player/player_{(sourcePlayerId - sourcePlayerId % 500)}/")
                                           .FirstOrDefault(e =>
                                                               GetFileName(e.Name).Equals(sourceBlueprintName, StringComparison.OrdinalIgnoreCase) &&
                                                               e.IsOfType("ClothObjectBlueprint"))
@@ -85,7 +84,7 @@ namespace TalveMex.Utilities
             sourceClothEntity.Transform = ((dynamic)hairPartition.PrimaryInstance).Object.Internal.Transform;
 
             clothPartition.SetPartitionGuid(hairPartition.PartitionGuid);
-            clothPartition.PrimaryInstance.InstanceId = new EbxInstanceId(hairPartition.PrimaryInstanceGuid);
+            clothPartition.PrimaryInstance.InstanceId = new EbxInstanceId(hairPartition.PrimaryInstanceGuid, clothPartition.PrimaryInstance.InstanceId.Index);
             clothPartitionPrimary.Name = hairBlueprintPath;
 
             var bundleId = ResolveBundleIdFromFaceColor(assetManager, folder, playerId, variation);

@@ -1,24 +1,13 @@
 using CommunityToolkit.HighPerformance;
-using FIFAModding.Profiles;
-using FIFAModding.StingrayFramework.BitmapEnumerator;
-using FIFAModding.Utilities;
 using DirectXTexNet;
 using TalveMex.ViewModels;
-using Google.FlatBuffers;
 using MahApps.Metro.IconPacks;
 using Microsoft.CodeAnalysis.Text;
-using Scripts.Data;
-using Scripts.FbFacial;
-using Scripts.FbModel;
-using Scripts.FbTextureAssetData;
 using Sdk.Assets;
 using Sdk.Bundles;
-using Sdk.CasFormat;
-using Sdk.CasFormat.Writing;
 using Sdk.Ebx;
 using Sdk.Games;
 using Sdk.Managers;
-using Sdk.Types;
 using Serilog;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.Formats.Png;
@@ -43,8 +32,7 @@ using System.Windows.Controls;
 using System.Windows.Media.Media3D;
 using Vortice.Direct3D11;
 using Vortice.DXGI;
-using ResourceType = Sdk.Types.ResourceType;
-using Sdk.CasFormat.Reading;
+using ResourceType = Sdk.Resources.ResourceType;
 
 namespace TalveMex.Utilities
 {
@@ -388,7 +376,7 @@ namespace TalveMex.Utilities
                     when isSource => MorphFaceMember.Copy,
                 "TextureAsset" when inPlayerFolder => MorphFaceMember.Copy,
 
-                _ => inPlayerFolder ? MorphFaceMember.Skip : MorphFaceMember.Rename,
+                _ => inPlayerFolder ? MorphFaceMember.Omit : MorphFaceMember.Share,
             };
         }
 

@@ -17,12 +17,8 @@ using Sdk.Bundles;
 using Sdk.BundleRefTable;
 using Sdk.Compression;
 using Sdk.Ebx;
-using Sdk.Filesystem;
-using Sdk.Helpers;
-using Sdk.Linq;
 using Sdk.Managers;
 using Sdk.Resources;
-using Sdk.Resources.Texture;
 
 namespace TalveMex.Utilities;
 
@@ -114,8 +110,7 @@ public sealed partial class DuplicationHelper
 				// keyed by it.
 				throw new NotSupportedException("Mesh '" + item.Name + "' has no owning meshset.");
 			}
-			ResAssetEntry resEntry = assets.GetResEntry(item.GetResourceRid());
-			return new MeshDuplicationSource(meshSetEntry, item, resEntry);
+			return LoadMeshDuplicationSource(assets, meshSetEntry, item);
 		}).ToArray();
 		MeshSet referenceMesh = LoadMorphReferenceMesh(assets, sourcePresetEntry);
 		List<ShaderDepot> shaderDepots = new List<ShaderDepot>();
@@ -173,11 +168,11 @@ public sealed partial class DuplicationHelper
 			List<ResAssetEntry> linkedResources = null;
 			DuplicateMorphFaceResources(partition.PrimaryInstance, delegate(ResourceRef reference)
 			{
-				if (!reference.IsValid())
+				if (reference == ResourceRef.Zero)
 				{
 					return default(ResourceRef);
 				}
-				if (resourceCopies.TryGetValue(reference.GetResourceRid(), out ResAssetEntry copiedResource))
+				if (resourceCopies.TryGetValue((ulong)reference, out ResAssetEntry copiedResource))
 				{
 					linkedResources ??= new List<ResAssetEntry>();
 					// Each linked resource is added only once per asset, even when several
@@ -188,7 +183,7 @@ public sealed partial class DuplicationHelper
 					}
 					return new ResourceRef(copiedResource.ResRid);
 				}
-				ResAssetEntry resourceEntry = assets.GetResEntry(reference.GetResourceRid());
+				ResAssetEntry resourceEntry = assets.GetResEntry((ulong)reference);
 				// A reference to the resource of a mesh being copied is cleared instead of being
 				// kept pointing at the source mesh.
 				if (ResolvesToSharedMeshDependency(resourceEntry))
@@ -213,9 +208,9 @@ public sealed partial class DuplicationHelper
 				}
 				ResourceRef duplicatedReference = DuplicateMorphFaceResource(resourceEntry);
 				linkedResources ??= new List<ResAssetEntry>();
-				if (!linkedResources.Any((ResAssetEntry linkedResource) => linkedResource.ResRid == duplicatedReference.GetResourceRid()))
+				if (!linkedResources.Any((ResAssetEntry linkedResource) => linkedResource.ResRid == (ulong)duplicatedReference))
 				{
-					linkedResources.Add(assets.GetResEntry(duplicatedReference.GetResourceRid()));
+					linkedResources.Add(assets.GetResEntry((ulong)duplicatedReference));
 				}
 				return duplicatedReference;
 			});
@@ -280,6 +275,40 @@ public sealed partial class DuplicationHelper
 			}
 		}
 		AddUnmodifiedTextureToBundle(assets, NoCullTexture, bundleId);
+
+		// The source folder and face suffix of a name become the target's.
+		string TargetAssetName(string name)
+		{
+			string renamed = name.StartsWith(sourceFolder, StringComparison.OrdinalIgnoreCase) ? targetFolder + name[sourceFolder.Length..] : name;
+			return renamed.Replace(sourceSuffix, targetSuffix, StringComparison.OrdinalIgnoreCase);
+		}
+
+		MorphFaceMember ClassifyMorphFaceMember(EbxAssetEntry entry) => DuplicationHelper.ClassifyMorphFaceMember(entry, sourcePrefix, sourceBrt);
+
+		// A mesh asset's meshset is the "_mesh" asset of the same name among the face's members.
+		EbxAssetEntry FindMeshSetEntryForMesh(EbxAssetEntry mesh)
+			=> members.FirstOrDefault(entry => entry.Name.Equals(mesh.Name + "_mesh", StringComparison.OrdinalIgnoreCase)) ?? assets.GetEbxEntry(mesh.Name + "_mesh");
+
+		string MorphMeshNameHash(EbxAssetEntry meshSetEntry) => TargetAssetName(meshSetEntry.Name);
+
+		bool ResolvesToSharedMeshDependency(ResAssetEntry resource) => resource is not null && resource.ResType == (uint)ResourceType.MeshSet;
+
+		bool IsShaderAssetResource(ResAssetEntry resource) => resource is not null && resource.ResType == (uint)ResourceType.ShaderBlockDepotResource;
+
+		bool IsMorphFaceResource(ResAssetEntry resource) => resource is not null && resource.Name.StartsWith(sourcePrefix, StringComparison.OrdinalIgnoreCase);
+
+		// The resource is copied under the target's name into the target bundle.
+		ResourceRef DuplicateMorphFaceResource(ResAssetEntry resource)
+		{
+			string newName = TargetAssetName(resource.Name);
+			ResAssetEntry existing = assets.GetResEntry(newName);
+			if (existing is not null)
+				return new ResourceRef(existing.ResRid);
+
+			using Stream data = assets.GetResStream(resource);
+			ResAssetEntry copy = assets.AddRes(newName, (ResourceType)resource.ResType, resource.ResMeta, data, [bundleId]);
+			return new ResourceRef(copy.ResRid);
+		}
 	}
 
 	private static MeshSet LoadMorphReferenceMesh(AssetManager assets, EbxAssetEntry preset)

@@ -1,4 +1,3 @@
-using TalveMex.Modules.FIFA16.Views.Windows;
 using Sdk.Ebx;
 using System;
 using System.Windows.Controls;

@@ -6,7 +6,6 @@ using Sdk.Ebx;
 using Sdk.Hash;
 using Sdk.Legacy;
 using Sdk.Managers;
-using Sdk.Meta;
 using Sdk.Resources;
 using System;
 using System.Globalization;
@@ -413,7 +412,7 @@ public sealed partial class DuplicationHelper
         // RES names are added lower-case. The copy keeps the source type and meta and is placed in
         // the new bundle.
         ResAssetEntry fontFile = assetManager.AddRes(newName.ToLowerInvariant(), (ResourceType)sourceFontFile.ResType,
-            sourceFontFile.GetResMeta(true).ToArray(), stream, [bundleId]);
+            sourceFontFile.ResMeta.ToArray(), stream, [bundleId]);
 
         dynamic instance = font.PrimaryInstance!;
 

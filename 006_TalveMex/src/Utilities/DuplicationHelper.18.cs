@@ -4,11 +4,9 @@ using Sdk;
 using static Sdk.BundleRefTable.BundleRefTableAddition;
 using Sdk.Ebx;
 using Sdk.Bundles;
-using Sdk.Res;
 using System.Text.Json.Nodes;
 using System.IO.Hashing;
 using Sdk.Managers;
-using TalveMex.Services;
 
 namespace TalveMex.Utilities
 {
@@ -41,7 +39,7 @@ namespace TalveMex.Utilities
             femaleSource = sources[1];
             // The shared weave textures go into one common bundle. Each gender bundle below also
             // references them by name.
-            int brtBundle = AddBrtBundle(assetManager, commonBp, newRoot + "/common_launch_wardrobe_brt", ContentSB).bundle;
+            int brtBundle = AddBrtBundle(assetManager, commonBp, newRoot + "/common_launch_wardrobe_brt", ContentSB).BundleId;
             TargetBundle commonBrt = Target(assetManager, brtBundle, newRoot + "/common", WardrobeBrtNameHash_Launch, ContentSB, "");
 
 			commonBrt.OptionalTexture($"{oldRoot}/common/{category}_{oldId}_1_weave_coeff_array", $"{newRoot}/common/{category}_{newId}_1_weave_coeff_array");
@@ -120,7 +118,7 @@ namespace TalveMex.Utilities
 				oldRoot + "/" + genderToken + "/common_launch_wardrobe_brt");
 			// -1 means the gender has no common blueprint of its own. The cull textures then go
 			// into the gender bundle.
-			int commonBundle = sourceCommon == null ? -1 : AddBrtBundle(assetManager, sourceCommon, newRoot + "/" + genderToken + "/common_launch_wardrobe_brt", ContentSB).bundle;
+			int commonBundle = sourceCommon == null ? -1 : AddBrtBundle(assetManager, sourceCommon, newRoot + "/" + genderToken + "/common_launch_wardrobe_brt", ContentSB).BundleId;
 			string commonOldRoot = oldRoot + "/" + genderToken + "/common";
 			string commonNewRoot = newRoot + "/" + genderToken + "/common";
 			Target(assetManager, bundle, commonNewRoot, WardrobeBrtNameHash_Launch, ContentSB, bundleName)
@@ -177,7 +175,7 @@ namespace TalveMex.Utilities
 			// The fallback name may not exist either, so the whole var_0 block is optional.
 			if(assetManager.GetEbxEntry(sourceVar0 + "_blueprint") != null)
 			{
-				int var0Bundle = AddBrtBundle(assetManager, sourceVar0, newRoot + "/" + genderToken + "/textures/var_0_launch_wardrobe_brt", ContentSB).bundle;
+				int var0Bundle = AddBrtBundle(assetManager, sourceVar0, newRoot + "/" + genderToken + "/textures/var_0_launch_wardrobe_brt", ContentSB).BundleId;
 				string oldVar0Folder = oldRoot + "/" + genderToken + "/textures/var_0";
 				string newVar0Folder = newRoot + "/" + genderToken + "/textures/var_0";
 				string OldName(string suffix) => $"{oldVar0Folder}/{category}_{oldId}_1_0_{genderIndex}_{suffix}";
@@ -242,7 +240,7 @@ namespace TalveMex.Utilities
 				string commonBp = FirstExisting(assetManager, "",
 					oldAccessory + "/textures/common_launch_accessory_brt", oldAccessory + "/textures/common_accessory_brt")
 					?? throw new Exception($"Accessory common BRT not found: '{oldAccessory}/textures/common_launch_accessory_brt' or '{oldAccessory}/textures/common_accessory_brt'");
-				int commonBundle = AddBrtBundle(assetManager, commonBp, newAccessory + "/textures/common_accessory_brt", ContentSB).bundle;
+				int commonBundle = AddBrtBundle(assetManager, commonBp, newAccessory + "/textures/common_accessory_brt", ContentSB).BundleId;
 				TargetBundle commonBrt = Target(assetManager, commonBundle, newCommon, AccessoryBrtNameHash, ContentSB, null);
 				string[] staticCommonSuffixes = ["weave_coeff_array", "weave_nm_array"];
 				foreach(string suffix in staticCommonSuffixes)
@@ -263,7 +261,7 @@ namespace TalveMex.Utilities
 			int var0Bundle = -1;
 			if(assetManager.GetEbxEntry(var0Bp + "_blueprint") != null)
 			{
-				var0Bundle = AddBrtBundle(assetManager, var0Bp, newAccessory + "/textures/var_0_accessory_brt", ContentSB).bundle;
+				var0Bundle = AddBrtBundle(assetManager, var0Bp, newAccessory + "/textures/var_0_accessory_brt", ContentSB).BundleId;
 				TargetBundle var0Brt = Target(assetManager, var0Bundle, newAccessory + "/textures/var_0", AccessoryBrtNameHash, ContentSB, null);
 				foreach(string suffix in AccessoryVar0Textures(isPlayerAccessory))
 					var0Brt.OptionalTexture($"{oldVar0}/accessory_{oldId}{suffix}", $"{newAccessory}/textures/var_0/accessory_{newId}{suffix}");

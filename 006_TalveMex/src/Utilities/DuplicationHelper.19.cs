@@ -1,15 +1,8 @@
-using TalveMex.Models;
 using Microsoft.CSharp.RuntimeBinder;
 using Sdk;
 using Sdk.Assets;
 using Sdk.BundleRefTable;
-using Sdk.Builders;
 using Sdk.Ebx;
-using Sdk.InternalEbx;
-using Sdk.InternalEbx.Customizations.FsLogicGraph;
-using Sdk.InternalEbx.Datas;
-using Sdk.InternalEbx.Datas.Cm;
-using Sdk.InternalEbx.Datas.GeometryData;
 using Sdk.Managers;
 using Serilog;
 using System;
@@ -406,10 +399,7 @@ namespace TalveMex.Utilities
 
             EbxAssetEntry newTrophyMeshEntry = target.Mesh(
                 trophySource.Meshes[0],
-                $"{newRoot}/trophy_{newId}_mesh",
-                meshSetFirstLodPartition: null,
-                meshSetHighLodPartition: null,
-                useTrophyResources: true);
+                $"{newRoot}/trophy_{newId}_mesh");
 
             EbxAssetEntry newTrophyWipeMeshEntry = target.Mesh(
                 trophySource.Meshes[1],

@@ -64,8 +64,8 @@ namespace TalveMex.Utilities
             var baseGuid = basePtn.PrimaryInstanceGuid;
 
             // Clear ParentInstanceGuid and Chunks on new base partition
-            basePtn.PrimaryInstance.ParentInstanceGuid = Guid.Empty;
-            ((IList)basePtn.PrimaryInstance.Chunks).Clear();
+            ((dynamic)basePtn.PrimaryInstance).ParentInstanceGuid = Guid.Empty;
+            ((IList)((dynamic)basePtn.PrimaryInstance).Chunks).Clear();
 
             // Added entries keep their bundles in AddedBundleIds, original ones in BundleIds;
             // either way the first bundle is used and an empty list would throw.
@@ -115,7 +115,7 @@ namespace TalveMex.Utilities
                 // The copy takes the source folder's data but is saved under the target folder's
                 // path.
                 var subPtn = DuplicateEbx(assetManager, srcEbxEntry, subEbxPath);
-                var subClassObj = subPtn.PrimaryInstance;
+                dynamic subClassObj = subPtn.PrimaryInstance;
 
                 // Links the release copy to the new root chant rather than to the source chant's
                 // parent.
@@ -152,7 +152,7 @@ namespace TalveMex.Utilities
                     // Appends to the folder's wave collection; a missing collection leaves the
                     // copy unregistered and only logs a warning.
                     var parentsPtn = assetManager.GetEbxPartitionToModify(parentsEntry);
-                    var parentsClass = parentsPtn.PrimaryInstance;
+                    dynamic parentsClass = parentsPtn.PrimaryInstance;
                     ((IList)parentsClass.NewWaves).Add(PointerTo(subPtn));
                     assetManager.ModifyEbx(parentsEntry, parentsPtn);
                 }
@@ -178,7 +178,7 @@ namespace TalveMex.Utilities
         {
             // Read + re-stamp the source bank stream
             using var sourceStream = assetManager.GetResStream(sourceRes);
-            var sourceMeta = sourceRes.GetResMeta();
+            var sourceMeta = sourceRes.GetResMeta().ToArray();
 
             var newSampleBank = NewWaveResourceReader.Read(
                 sourceStream, hasMetadataTrailer, sourceMeta);
@@ -231,7 +231,7 @@ namespace TalveMex.Utilities
             // Rewinds the stream so AddRes reads it from the start.
             patchedStream.Position = 0;
 
-            return assetManager.AddRes(newName, sourceRes.ResType, newMeta, patchedStream, bundles);
+            return assetManager.AddRes(newName, (Sdk.Resources.ResourceType)sourceRes.ResType, newMeta, patchedStream, bundles);
         }
 
         /// <summary>
@@ -257,12 +257,12 @@ namespace TalveMex.Utilities
             var columns               = Clear(source.Columns);
             var indexParameterColumns = Clear(source.IndexParameterColumns);
 
-            // Indexes are passed on from the source while table and row counts are set to zero.
+            // Indexes are passed on from the source while data offset and row count are set to zero.
             return new DataSet(
                 source.Id,
                 source.SampleGroupId,
-                tableCount:   0,
-                rowCount:     0,
+                DataOffset:   0,
+                RowCount:     0,
                 columns,
                 indexParameterColumns,
                 source.Indexes

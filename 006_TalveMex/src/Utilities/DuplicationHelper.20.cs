@@ -66,7 +66,7 @@ namespace TalveMex.Utilities
 
             // The blueprint bundle is created first because its id is where the texture copy is
             // placed.
-            int bundleId = AddBrtBundle(assetManager, source.Name + "_prop_brt", newTextureName + "_prop_brt", WorldsSB).Id;
+            int bundleId = AddBrtBundle(assetManager, source.Name + "_prop_brt", newTextureName + "_prop_brt", WorldsSB).BundleId;
             // The new texture name doubles as the bundle reference, and the bundle hangs under the
             // worlds bundle config.
             DuplicateTexture(assetManager, source, newTextureName, bundleId, SuperBundleHash(assetManager, WorldsSB), newTextureName, PropBrtNameHash, "content/common/configs/bundles/worlds_sba", false);
@@ -126,7 +126,7 @@ namespace TalveMex.Utilities
 
             // The bundle is created before the source texture is confirmed. A missing source
             // texture throws after the bundle already exists.
-            int bundleId = AddBrtBundle(assetManager, srcBrt, dstTextureName + "_tournament_brt", ContentSB).Id;
+            int bundleId = AddBrtBundle(assetManager, srcBrt, dstTextureName + "_tournament_brt", ContentSB).BundleId;
             EbxAssetEntry srcTexture = assetManager.GetEbxEntry(srcName) ?? throw new Exception("Tournament texture not found: " + srcName);
             Target(assetManager, bundleId, dstTextureName, TournamentBrtNameHash, ContentSB).Texture(srcTexture, dstTextureName);
         }

@@ -8,27 +8,6 @@ namespace TalveMex.Utilities;
 
 public sealed partial class DuplicationHelper
 {
-    private readonly partial struct KitPartSource : IEquatable<KitPartSource>
-    {
-        public static bool operator ==(KitPartSource left, KitPartSource right)
-            => left.Equals(right);
-
-        public override int GetHashCode()
-            => EqualityComparer<string>.Default.GetHashCode(esz) * -1521134295 + EqualityComparer<string>.Default.GetHashCode(eta);
-
-        public override bool Equals(object? obj)
-            => obj is KitPartSource other && Equals(other);
-
-        public bool Equals(KitPartSource other)
-            => EqualityComparer<string>.Default.Equals(esz, other.esz) && EqualityComparer<string>.Default.Equals(eta, other.eta);
-
-        public void Deconstruct(out string RelativeFolder, out string BrtPath)
-        {
-            RelativeFolder = this.RelativeFolder;
-            BrtPath = this.BrtPath;
-        }
-    }
-
     private readonly record struct KitSource(string VariationFolder, KitPartSource[] Parts, EbxAssetEntry Hotspot, string HotspotBrt)
     {
         public string VariationFolder { get; init; } = VariationFolder;

@@ -1,8 +1,6 @@
 using Sdk;
 using Sdk.Assets;
 using Sdk.Ebx;
-using Sdk.Ebx.Attributes;
-using Sdk.Ebx.Generated;
 using Sdk.Reflection;
 using Serilog;
 using System.Collections.Immutable;

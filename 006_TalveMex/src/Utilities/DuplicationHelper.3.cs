@@ -9,7 +9,7 @@ using SDK_ReflectionTypeRegistry = Sdk.Reflection.TypeRegistry;
 
 namespace TalveMex.Utilities
 {
-    public sealed class DuplicationHelper
+    public sealed partial class DuplicationHelper
     {
         /// <summary>
         /// Converts <paramref name="asset"/> from a ClothObjectBlueprint to an ObjectBlueprint.

@@ -4,16 +4,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Serilog;
 using Microsoft.CSharp.RuntimeBinder;
-using TalveMex.Commands.AssetCommands;
 using Sdk;
 using Sdk.Assets;
 using Sdk.BundleRefTable;
 using Sdk.Bundles;
 using Sdk.Ebx;
-using Sdk.Interfaces;
-using Sdk.Legacy.EbxData;
 using Sdk.Managers;
-using Sdk.Modding;
 using Sdk.Resources;
 
 namespace TalveMex.Utilities;
@@ -87,7 +83,7 @@ public sealed partial class DuplicationHelper
 
 		// Each entry fills at most one query per index, and the scan stops as soon as every query
 		// has a match; unmatched queries stay null in the result.
-		foreach (var entry in assets.EnumerateEbx("", includeNonAddedEntries: false, includeUnknownOrModified: false, prefix, includeNull: true))
+		foreach (var entry in assets.EnumerateEbx(pathPrefix: prefix))
 		{
 			for (var i = 0; i < queries.Length; i++)
 			{
@@ -116,7 +112,7 @@ public sealed partial class DuplicationHelper
 
 	/// Adds a bundle named brtName to the given super bundle and returns its bundle id.
 	private static int AddBundle(AssetManager assets, string brtName, string superBundle = "contentsb") =>
-		assets.AddBundle(brtName, BundleType.AddedBundle, superBundle).Item2;
+		assets.AddBundle(brtName, BundleType.SharedBundle, superBundle).Item2;
 
 	/// Duplicates a BRT + its blueprint from oldBrt + oldBp to newBrt + newBp and
 	/// adds both to bundleId.
@@ -128,7 +124,7 @@ public sealed partial class DuplicationHelper
 		var newBlueprint = DuplicateEbx(assets, oldBp, newBp, linkPrimaryToPartitionGuid: true);
 		var brt = DuplicateEbx(assets, oldBrt, newBrt, linkPrimaryToPartitionGuid: true);
 
-		brt.PrimaryInstance.Blueprint = PointerTo(newBlueprint);
+		((dynamic)brt.PrimaryInstance).Blueprint = PointerTo(newBlueprint);
 		var newBrtEntry = assets.AddEbx(newBrt, brt, [bundleId]);
 		var newBlueprintEntry = assets.AddEbx(newBp, newBlueprint, [bundleId]);
 
@@ -173,7 +169,7 @@ public sealed partial class DuplicationHelper
 		AssetManager assets, string oldBrt, string newBrt, EbxAssetEntry objectBlueprint, int bundleId)
 	{
 		var brt = DuplicateEbx(assets, oldBrt, newBrt, linkPrimaryToPartitionGuid: true);
-		brt.PrimaryInstance.Blueprint = PointerTo(assets, objectBlueprint);
+		((dynamic)brt.PrimaryInstance).Blueprint = PointerTo(assets, objectBlueprint);
 		return assets.AddEbx(newBrt, brt, [bundleId]);
 	}
 
@@ -248,7 +244,7 @@ public sealed partial class DuplicationHelper
 	{
 		foreach (var source in sources)
 		{
-			foreach (var dependency in assets.GetEbxPartition(source, readOnly: false).Dependencies)
+			foreach (var dependency in assets.GetEbxPartition(source).Dependencies)
 			{
 				// Dependencies already duplicated in this session are skipped, since their copies
 				// are placed separately.
@@ -273,14 +269,14 @@ public sealed partial class DuplicationHelper
 	{
 		if (texture == null) return;
 
-		texture.AddToBundle(bundleId);
+		texture.AddBundleAssignments([bundleId]);
 		// Linked res entries and their linked chunks follow the texture into the bundle, one level
 		// each.
 		foreach (var res in texture.LinkedAssets)
 		{
-			res.AddToBundle(bundleId);
+			res.AddBundleAssignments([bundleId]);
 			foreach (var chunk in res.LinkedAssets)
-				chunk.AddToBundle(bundleId);
+				chunk.AddBundleAssignments([bundleId]);
 		}
 	}
 
@@ -323,7 +319,7 @@ public sealed partial class DuplicationHelper
 		var newPartitionGuid = Guid.NewGuid();
 		_guidMapping.TryAdd(oldGuid, newPartitionGuid);
 		newAsset.SetPartitionGuid(newPartitionGuid);
-		newAsset.PrimaryInstance.Name = newName;
+		((dynamic)newAsset.PrimaryInstance).Name = newName;
 		// With linkPrimaryToPartitionGuid the primary instance reuses the partition GUID, which
 		// the BRT and blueprint duplicates rely on; otherwise it gets an independent GUID.
 		var newInstanceGuid = linkPrimaryToPartitionGuid ? newPartitionGuid : Guid.NewGuid();
@@ -400,17 +396,17 @@ public sealed partial class DuplicationHelper
 		resource.StreamingChunkId = newResource.Id;
 		resource.UpdateResourceNameHash(assetManager.GameInfo, newName);
 
-		using var newResourceStream = resource.ToStream(assetManager.GameInfo);
+		using var newResourceStream = resource.ToStream();
 		var newRes = assetManager.AddRes(
 			newName.ToLowerInvariant(),
 			(ResourceType)resEntry.ResType,
-			resEntry.GetResMeta(true).ToArray(),
+			resEntry.ResMeta.ToArray(),
 			newResourceStream,
 			[bundleId]);
 		newRes.LinkAsset(newResource, assetManager.GameInfo);
 
 		// The EBX resource reference is switched to the new res before the EBX is added.
-		newAsset.PrimaryInstance.Resource = (ResourceRef)newRes.ResRid;
+		((dynamic)newAsset.PrimaryInstance).Resource = (ResourceRef)newRes.ResRid;
 		var newEbxEntry = assetManager.AddEbx(newName, newAsset, [bundleId]);
 		// The bundle-ref entry under brtNameHash is what makes the copy load alongside the
 		// original.
@@ -420,7 +416,7 @@ public sealed partial class DuplicationHelper
 		newEbxEntry.AddLinkedAsset(newRes);
 		// Maps the source primary instance GUID to the copy's so later remapping can redirect
 		// references.
-		MapPrimaryInstance(assetManager.GetEbxPartition(ebxEntry, readOnly: true), newAsset);
+		MapPrimaryInstance(assetManager.GetEbxPartition(ebxEntry), newAsset);
 		return newEbxEntry;
 	}
 
@@ -434,7 +430,7 @@ public sealed partial class DuplicationHelper
 		bool convertClothToNonCloth = false)
 	{
 		var source = LoadMeshDuplicationSource(assetManager, oldName);
-		return DuplicateLoadedMesh(assetManager, source, newName, bundleId, bundleRefName, brtNameHash, debugPath: default, debugMeshSetPath: default, convertClothToNonCloth: convertClothToNonCloth);
+		return DuplicateLoadedMesh(assetManager, source, newName, bundleId, bundleRefName, brtNameHash, convertClothToNonCloth: convertClothToNonCloth);
 	}
 
 	private static MeshDuplicationSource LoadMeshDuplicationSource(AssetManager assetManager, string sourceName)
@@ -457,7 +453,7 @@ public sealed partial class DuplicationHelper
 		using var resStream = assetManager.GetResStream(resEntry);
 		// The res meta is passed to the MeshSet so the set can be parsed with its stored header
 		// data.
-		var meshSet = new MeshSet(assetManager, resStream, resEntry.GetResMeta(false).ToArray(), true);
+		var meshSet = new MeshSet(assetManager, resStream, resEntry.GetResMeta().ToArray(), true);
 		return new MeshDuplicationSource(
 			meshSetEbxEntry,
 			meshEbxEntry,

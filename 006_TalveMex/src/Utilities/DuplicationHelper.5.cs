@@ -1,5 +1,4 @@
 using Editor.Lib.Importers;
-using Editor.Lib.Managers;
 using Sdk;
 using Sdk.Assets;
 using Sdk.BundleRefTable;
@@ -241,7 +240,7 @@ namespace TalveMex.Utilities
                 // only in case.
                 var newTplResEntry = assetManager.AddRes(
                     newRuntimeDataPath.ToLowerInvariant(),
-                    tplResEntry.ResType,
+                    (ResourceType)tplResEntry.ResType,
                     tplResMeta.ToArray(),
                     resStream,
                     [bundleId]);
@@ -293,7 +292,7 @@ namespace TalveMex.Utilities
         private void RemapExternalGuidsInAsset(EbxPartition asset)
         {
             var visited = new HashSet<object>(ReferenceEqualityComparer.Instance);
-            foreach (IEbxInstance root in asset.RootInstances)
+            foreach (IEbxInstance root in asset.Instances)
             {
                 RewritePointersRecursive(root, visited);
             }
@@ -375,7 +374,7 @@ namespace TalveMex.Utilities
         private static void RewriteResources(EbxPartition asset, Func<ResourceRef, ResourceRef> map)
         {
             var visited = new HashSet<object>(ReferenceEqualityComparer.Instance);
-            foreach (IEbxInstance root in asset.RootInstances)
+            foreach (IEbxInstance root in asset.Instances)
             {
                 RewriteResourcesRecursive(root, map, visited);
             }

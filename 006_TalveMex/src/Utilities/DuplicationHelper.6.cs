@@ -1,19 +1,13 @@
+using Sdk.Ebx.Serialization;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Sdk.Ebx;
-using TalveMex.Services;
-using TalveMex.Business.DbBusiness;
-using TalveMex.Business.Ebx;
 using Serilog;
-using TalveMex.Models.Ebx.ImportEdit;
 using Sdk.Reflection;
 using System.Reflection;
-using Editor.DbDefinition.Enums;
-using Editor.DbDefinition;
 using CommunityToolkit.Mvvm.Messaging;
-using TalveMex.Messages;
 
 namespace TalveMex.Utilities
 {

@@ -9,10 +9,6 @@ using System.Runtime.CompilerServices;
 namespace TalveMex.Utilities;
 
 public sealed partial class DuplicationHelper {
-    private const uint ShoeBrtNameHash = 0x78011926;
-    private const string ContentSB = "contentsb";
-    private const string MeshVariationDb = "/MeshVariationDb_Win32";
-    private const string ClothMeshGroup = "content/common/configs/meshgroups/default_clothgrp";
 
     public void AddShoe(AssetManager assetManager, uint oldId, uint newId) {
         string oldPath = $"content/character/shoe/shoe_{oldId}";
@@ -72,9 +68,9 @@ public sealed partial class DuplicationHelper {
             // source existed.
             clothMeshEntry = target.Mesh(
                 source : meshSources[1],
-                targetName : $"{newPath}/shoe_{newId}_cloth_mesh",
-                sim : newSimShoe is null ? null : assetManager.GetEbxPartition(newSimShoe),
-                clothWrapping : newClothWrappingAsset is null ? null : assetManager.GetEbxPartition(newClothWrappingAsset));
+                newName : $"{newPath}/shoe_{newId}_cloth_mesh",
+                clothSimshoeEbx : newSimShoe is null ? null : assetManager.GetEbxPartition(newSimShoe),
+                clothWrappingEbx : newClothWrappingAsset is null ? null : assetManager.GetEbxPartition(newClothWrappingAsset));
 
             // The shared cloth mesh group is added unmodified into the new bundle so the cloth
             // mesh can resolve it there.

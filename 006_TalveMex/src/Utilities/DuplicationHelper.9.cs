@@ -22,7 +22,7 @@ public sealed partial class DuplicationHelper
         using var memoryStream = assetManager.GetResStream(sourceEntry, true);
         // The source stream and metadata are written over the existing target resource. Both names
         // must already exist, and neither is created here.
-        assetManager.ModifyRes(targetEntry, memoryStream, sourceEntry.GetResMeta(true).ToArray(), true);
+        assetManager.ModifyRes(targetEntry, memoryStream, sourceEntry.ResMeta.ToArray(), true);
         return targetEntry;
     }
 
@@ -234,7 +234,7 @@ public sealed partial class DuplicationHelper
         // The return value is ignored, so this assumes GetResStream returns a stream with an
         // exposed buffer.
         stream.TryGetBuffer(out var buffer);
-        return new ShaderBlockDepotResource(buffer, entry.GetResMeta(false));
+        return new ShaderBlockDepotResource(buffer, entry.GetResMeta().ToArray());
     }
 
     private static ExpressionShaderBundle? PrepareExpressionShaderBundle(
@@ -313,7 +313,7 @@ public sealed partial class DuplicationHelper
         CheckCompleteShaderResourceRemaps(depot, _classGuidMapping, _guidMapping);
         depot.RemapTextureReferences(_classGuidMapping, _guidMapping);
 
-        using var depotStream = depot.ToStream();
+        using var depotStream = new MemoryStream(depot.ToArray());
         var targetDepot = assetManager.AddRes(
             shaders.Name,
             ResourceType.ShaderBlockDepotResource,

@@ -2,14 +2,10 @@ using Microsoft.CSharp.RuntimeBinder;
 using Sdk;
 using Sdk.Assets;
 using Sdk.BundleRefTable;
-using Sdk.Cryptography;
 using Sdk.Ebx;
 using Sdk.Games;
-using Sdk.Ids;
-using Sdk.Ids.Hashing;
 using Sdk.IO;
 using Sdk.Managers;
-using Sdk.Res;
 using System;
 using System.Buffers;
 using System.Collections;
@@ -163,8 +159,7 @@ public sealed partial class DuplicationHelper
             assetManager,
             templateBrtName,
             supportsExpressions,
-            [LoadMeshDuplicationSource(assetManager, templateMeshRoot)],
-            singleRootMesh: false);
+            [LoadMeshDuplicationSource(assetManager, templateMeshRoot)]);
 
         string newBrtName = $"{newMeshRoot}_body_brt";
         (int bundleId, ExpressionShaderBundle expressions) = AddMeshBundle(assetManager, source, newBrtName, ContentSB);
@@ -177,12 +172,7 @@ public sealed partial class DuplicationHelper
             $"{newFamilyFolder}/{newName}_mesh",
             bundleId,
             newMeshRoot,
-            BodyTattooBrtNameHash,
-            controlVolumeOverride: null,
-            controlVolumeLowOverride: null,
-            filterOwnerEbxReferences: false,
-            blueprintPropertyNameHash: null,
-            duplicateImpostors: true);
+            BodyTattooBrtNameHash);
 
         // The deformer is duplicated from the loaded source mesh and linked to the new mesh, so it
         // needs both the source and the new entry.
@@ -201,8 +191,7 @@ public sealed partial class DuplicationHelper
             templateBrtName,
             newBrtName,
             bundleId,
-            $"{familyName} MeshVariationDb not found: {templateBrtName}{MeshVariationDb}",
-            filterOwnerEbxReferences: false);
+            $"{familyName} MeshVariationDb not found: {templateBrtName}{MeshVariationDb}");
 
         // A player body's variation database would otherwise still list every template mesh; only
         // the entries pointing at the new mesh partition are kept.
@@ -210,7 +199,7 @@ public sealed partial class DuplicationHelper
             KeepOnlyMeshInMeshVariationDb(assetManager, meshVariationDb, newMesh.PartitionGuid);
 
         // Linking the mesh, database and BRT lets them be reverted together.
-        LinkForRevert(newMesh: newMesh, meshVariationDb: meshVariationDb, brt: tattooObject);
+        LinkForRevert(mesh: newMesh, mvdb: meshVariationDb, brt: tattooObject);
     }
 
     private void DuplicateComputeDeformer(AssetManager assets, MeshDuplicationSource source, EbxAssetEntry newMesh, int bundleId)
@@ -236,7 +225,7 @@ public sealed partial class DuplicationHelper
         // remapped only after all copies exist and every old-to-new mapping is known.
         List<EbxAssetEntry> mutableComputeAssets = [newMesh, newComputeDeformer];
 
-        foreach (PointerRef runtimeSettingRef in (IEnumerable)assets.GetEbxPartition(computeDeformer).PrimaryInstance.RuntimeSettings)
+        foreach (PointerRef runtimeSettingRef in (IEnumerable)((dynamic)assets.GetEbxPartition(computeDeformer).PrimaryInstance).RuntimeSettings)
         {
             // Internal and null runtime setting pointers are left alone; only external ones point
             // at assets of their own that need a copy.
@@ -301,7 +290,7 @@ public sealed partial class DuplicationHelper
         EbxPartition sourceInstanceRepo = assets.GetEbxPartitionToModify(entry);
         Guid sourcePrimaryGuid = sourceInstanceRepo.PrimaryInstanceGuid;
 
-        DuplicateEbx(sourceInstanceRepo, duplicateName, filterOwnerEbxReferences: false);
+        DuplicateEbx(sourceInstanceRepo, duplicateName);
         // The old primary instance GUID is mapped to the new one so later external GUID remapping
         // points references at the copy.
         _classGuidMapping[sourcePrimaryGuid] = sourceInstanceRepo.PrimaryInstanceGuid;
@@ -348,7 +337,7 @@ public sealed partial class DuplicationHelper
     private static void KeepOnlyMeshInMeshVariationDb(AssetManager assets, EbxAssetEntry mvdb, Guid meshPartitionGuid)
     {
         EbxPartition instanceRepo = assets.GetEbxPartition(mvdb);
-        IList meshVariations = instanceRepo.PrimaryInstance.Entries;
+        IList meshVariations = ((dynamic)instanceRepo.PrimaryInstance).Entries;
 
         // The loop runs backwards so removing an entry does not shift the indices still to be
         // visited.
@@ -387,8 +376,8 @@ public sealed partial class DuplicationHelper
             ?? throw new Exception($"Unable to find tattoo BRT/Blueprint for {templateFolder}.");
 
         AddTextureBundle(assetManager, templateBrt, template,
-            newAssetPath: newPath,
-            newBundlePath: $"{newPath}_body_brt",
+            newTexture: newPath,
+            newBrt: $"{newPath}_body_brt",
             BodyTattooBrtNameHash,
             ContentSB);
     }
@@ -489,7 +478,7 @@ public sealed partial class DuplicationHelper
         if (assetManager.GetEbxEntry($"{templateHotspotBrtName}_blueprint") != null)
             DuplicateBrtAndBlueprint(assetManager, templateHotspotBrtName, newHotspotBundle, hotspotBundleId);
 
-        EbxPartition newHotspot = DuplicateEbx(assetManager, templateHotspotPath, newHotspotVariation, filterOwnerEbxReferences: false);
+        EbxPartition newHotspot = DuplicateEbx(assetManager, templateHotspotPath, newHotspotVariation);
 
         EbxAssetEntry newHotspotEntry = assetManager.AddEbx(newHotspotVariation, newHotspot, [hotspotBundleId]);
 

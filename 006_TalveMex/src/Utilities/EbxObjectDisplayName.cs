@@ -18,7 +18,7 @@ internal static class EbxObjectDisplayName
         // so reflection runs once per type either way.
         NameAccessor accessor = _nameAccessors.GetOrAdd(type, static type =>
         {
-            PropertyInfo? property = type.GetProperty(nameof(IEbxObject.Name), BindingFlags.Instance | BindingFlags.Public);
+            PropertyInfo? property = type.GetProperty("Name", BindingFlags.Instance | BindingFlags.Public);
             // Only a public, non-indexed string Name without IsHiddenAttribute counts.
             return property?.PropertyType == typeof(string)
                 && property.GetIndexParameters().Length == 0

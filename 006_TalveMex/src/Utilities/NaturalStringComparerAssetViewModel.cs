@@ -1,3 +1,4 @@
+using Sdk.Assets;
 using TalveMex.ViewModels.Controls;
 using System;
 using System.Buffers;
@@ -39,7 +40,7 @@ public sealed class NaturalStringComparerAssetViewModel : IComparer
         // A null property sorts by Filename. Any other unknown name throws.
         _sortMode = sortProperty switch
         {
-            null or nameof(DataExplorerAssetViewModel.Filename) => SortMode.Filename,
+            null or "Filename" => SortMode.Filename,
             nameof(DataExplorerAssetViewModel.Name) => SortMode.Name,
             nameof(DataExplorerAssetViewModel.TypeForDisplay) => SortMode.TypeForDisplay,
             _ => throw new ArgumentOutOfRangeException(nameof(sortProperty), sortProperty, "Unsupported asset sort property.")

@@ -122,7 +122,7 @@ internal static class TextureResizer
         using var cancellation = new CancellationTokenSource();
         using (await EditorTask.BeginDisposableAsync(
             textures.Length == 1 ? "Resizing texture" : "Resizing textures",
-            "Please wait while the textures are resized", cancelAction: cancellation.Cancel)
+            "Please wait while the textures are resized", cancel: cancellation.Cancel)
             .ConfigureAwait(true))
         {
             await Task.Run(async () =>
@@ -291,7 +291,7 @@ internal static class TextureResizer
 
             if (resized is null)
             {
-                var (_, texture) = LegacyTextureReader.CreateTexture(source);
+                var (_, texture) = LegacyTextureReader.CreateTexture(new MemoryStream(source));
                 using (texture)
                 {
                     using var output = new MemoryStream();

@@ -272,7 +272,7 @@ namespace TalveMex.Windows
 
                 // The count reported to the user comes from the revert result, not from the input.
                 // It can be lower than the number of lines or the number of assets found.
-                int modifiedAssets = (await (Application.Current.MainWindow as MainWindow).RevertAssetsAsync(assets, revertDataAssets, revertLegacyAssetsToDataV1)).Modified;
+                int modifiedAssets = (await (Application.Current.MainWindow as MainWindow).RevertAssetsAsync(assets, revertDataAssets, revertLegacyAssetsToDataV1)).RevertedCount;
 
                 editorTask.Dispose();
 

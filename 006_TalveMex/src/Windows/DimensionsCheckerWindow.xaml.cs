@@ -92,7 +92,7 @@ public sealed partial class DimensionsCheckerWindow : INotifyPropertyChanged
 						// list before the next item is fetched.
 						await base.Dispatcher.InvokeAsync(delegate
 						{
-							ResultsTextBox.AppendText($"{item.assetEntry.Name} was {item.oldWidth}x{item.oldHeight} but is now {item.newWidth}x{item.newHeight}{Environment.NewLine}");
+							ResultsTextBox.AppendText($"{item.Asset.Name} was {item.InWidth}x{item.InHeight} but is now {item.OutWidth}x{item.OutHeight}{Environment.NewLine}");
 						});
 					}
 				}).ConfigureAwait(continueOnCapturedContext: true);

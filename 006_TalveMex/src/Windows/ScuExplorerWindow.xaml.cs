@@ -1,5 +1,3 @@
-using Editor.Lib.Output.Ebx;
-using Editor.Lib.Output.Legacy;
 using Editor.Lib.Scu;
 using TalveMex.Controls;
 using TalveMex.Controls.AssetMenu;
@@ -227,7 +225,7 @@ public sealed partial class ScuExplorerWindow : MetroWindow
 
                 // The tab is added only after the load succeeds. A failed load leaves no empty tab
                 // behind, and the error goes to the catch.
-                await editor.LoadAssetAsync(entry);
+                await editor.LoadAssetAsync(entry, false);
 
                 var tab = new EditorTabItem(editor, header: entry.Filename);
                 AttachTabMenu(tab);

@@ -123,7 +123,7 @@ public sealed partial class SettingsWindow : MetroWindow, INotifyPropertyChanged
             var gameInfo = App.GameInfo;
             // The main menu cleanup option is shown only for FIFA games whose DataVersion is at or
             // above this value.
-            return gameInfo is FIFAGameInfo && gameInfo.DataVersion >= 20240920;
+            return gameInfo is FIFAGameInfo && (int)gameInfo.DataVersion >= 20240920;
         }
     }
     /// <summary>
@@ -252,35 +252,35 @@ public sealed partial class SettingsWindow : MetroWindow, INotifyPropertyChanged
         ResetExportSettings();
         ResetImportSettings();
         ResetAdvancedSettings();
-        MessageBox.Show(this, "All settings have been reset to their default values.", Resources.AppTitle,
+        MessageBox.Show(this, "All settings have been reset to their default values.", Properties.Resources.AppTitle,
             MessageBoxButton.OK, MessageBoxImage.Information);
     }
 
     private void ResetVisualSettings_Click(object sender, RoutedEventArgs e)
     {
         ResetVisualSettings();
-        MessageBox.Show(this, "The visual settings have been reset to their default values.", Resources.AppTitle,
+        MessageBox.Show(this, "The visual settings have been reset to their default values.", Properties.Resources.AppTitle,
             MessageBoxButton.OK, MessageBoxImage.Information);
     }
 
     private void ResetExportSettings_Click(object sender, RoutedEventArgs e)
     {
         ResetExportSettings();
-        MessageBox.Show(this, "The export settings have been reset to their default values.", Resources.AppTitle,
+        MessageBox.Show(this, "The export settings have been reset to their default values.", Properties.Resources.AppTitle,
             MessageBoxButton.OK, MessageBoxImage.Information);
     }
 
     private void ResetImportSettings_Click(object sender, RoutedEventArgs e)
     {
         ResetImportSettings();
-        MessageBox.Show(this, "The import settings have been reset to their default values.", Resources.AppTitle,
+        MessageBox.Show(this, "The import settings have been reset to their default values.", Properties.Resources.AppTitle,
             MessageBoxButton.OK, MessageBoxImage.Information);
     }
 
     private void ResetAdvancedSettings_Click(object sender, RoutedEventArgs e)
     {
         ResetAdvancedSettings();
-        MessageBox.Show(this, "The advanced settings have been reset to their default values.", Resources.AppTitle,
+        MessageBox.Show(this, "The advanced settings have been reset to their default values.", Properties.Resources.AppTitle,
             MessageBoxButton.OK, MessageBoxImage.Information);
     }
 
@@ -382,7 +382,7 @@ public sealed partial class SettingsWindow : MetroWindow, INotifyPropertyChanged
         // SaveSettings_Click.
         LiveEditorLauncherPath = openFileDialog.FileName;
         MessageBox.Show(this, "The Live Editor path has been set to the selected file. Save settings to keep the change.",
-            Resources.AppTitle, MessageBoxButton.OK, MessageBoxImage.Information);
+            Properties.Resources.AppTitle, MessageBoxButton.OK, MessageBoxImage.Information);
     }
 
     private void ResetLiveEditorPath_Click(object sender, RoutedEventArgs e)
@@ -391,6 +391,6 @@ public sealed partial class SettingsWindow : MetroWindow, INotifyPropertyChanged
         // states.
         LiveEditorLauncherPath = string.Empty;
         MessageBox.Show(this, "The Live Editor path has been reset to being auto-detected. Save settings to keep the change.",
-        Resources.AppTitle, MessageBoxButton.OK, MessageBoxImage.Information);
+        Properties.Resources.AppTitle, MessageBoxButton.OK, MessageBoxImage.Information);
     }
 }

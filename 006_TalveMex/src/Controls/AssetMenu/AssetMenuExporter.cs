@@ -8,14 +8,13 @@ using TalveMex.Utilities;
 using TalveMex.Windows;
 using Microsoft.Win32;
 using Sdk.Assets;
-using Sdk.ConvTypes;
 using Sdk.IO;
+using Sdk.Managers;
 using Sdk.Games;
 using Sdk.Legacy;
 using Sdk.Resources;
 using Serilog;
 using System.Collections.Generic;
-using Editor.Lib.Exporters.Translators;
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -617,7 +616,7 @@ namespace TalveMex.Controls.AssetMenu
                             // The meta is written before the data. The .res layout written here is
                             // meta followed by resource bytes, and swapping the two lines would
                             // change that layout.
-                            byte[] resMeta = res.GetResMeta();
+                            byte[] resMeta = res.GetResMeta().ToArray();
                             await fileStream.WriteAsync(resMeta, cts.Token);
                             await resStream.CopyToAsync(fileStream, cts.Token);
                         }
@@ -648,7 +647,7 @@ namespace TalveMex.Controls.AssetMenu
                 return;
 
             using var task = await EditorTask.BeginDisposableAsync("Exporting resource meta", "Please wait while the resource is exported", Path.GetFileName(dialog.FileName));
-            var metaBytes = resEntry.GetResMeta();
+            var metaBytes = resEntry.GetResMeta().ToArray();
             await File.WriteAllBytesAsync(dialog.FileName, metaBytes);
         }
 
@@ -701,7 +700,7 @@ namespace TalveMex.Controls.AssetMenu
             });
 
             // Same layout as the folder export: meta first, then the resource stream.
-            byte[] resMeta = resEntry.GetResMeta();
+            byte[] resMeta = resEntry.GetResMeta().ToArray();
             await fileStream.WriteAsync(resMeta);
             await resStream.CopyToAsync(fileStream);
         }

@@ -128,7 +128,7 @@ namespace TalveMex.Controls.AssetMenu
             // For a modified chunk the compressed size is the length of the replacement data
             // buffer; otherwise it is the entry's stored Size.
             if (EntryOf(sender) is { } c)
-                Clipboard.SetText((c.IsModified ? c.Modification.Data.Length : c.Size).ToString());
+                Clipboard.SetText((c.IsModified ? (long)c.Modification.Data.Length : c.Size).ToString());
         }
 
         private void CopyH32_Click(object sender, RoutedEventArgs e)

@@ -125,7 +125,7 @@ namespace TalveMex.Controls.AssetMenu
 
             bool fromCas = !ebx.IsModified;
             using MemoryStream resMs = im.GetResStream(resEntry, fromCas);
-            return new MeshSet(im, resMs, resEntry.GetResMeta(fromCas), true);
+            return new MeshSet(im, resMs, (fromCas ? resEntry.ResMeta : resEntry.GetResMeta().ToArray()), true);
         }
 
         private void CopyMeshChunkIds_Click(object sender, RoutedEventArgs e)

@@ -76,7 +76,7 @@ public sealed partial class LegacyAssetContextMenu : OpenableAssetContextMenuBas
         // Reads modified data for a modified entry and original data otherwise, so the copied
         // value describes what the editor currently holds. The stream is disposed when the handler
         // returns.
-        using var stream = _manager.LegacyFileManager.GetAsset(entry, readOriginalData: !entry.IsModified);
+        using var stream = _manager.LegacyFileManager.GetAsset(entry, originalData: !entry.IsModified);
         Texture texture = LegacyTextureReader.CreateTexture(stream).Item2;
         // Height comes first, so a texture 512 wide and 256 high copies as "256x512".
         Clipboard.SetText($"{texture.Height}x{texture.Width}");
@@ -89,7 +89,7 @@ public sealed partial class LegacyAssetContextMenu : OpenableAssetContextMenuBas
     private void CopyLegacyDdsType_Click(object sender, RoutedEventArgs e)
     {
         var entry = EntryOf(sender);
-        using var stream = _manager.LegacyFileManager.GetAsset(entry, readOriginalData: !entry.IsModified);
+        using var stream = _manager.LegacyFileManager.GetAsset(entry, originalData: !entry.IsModified);
         Clipboard.SetText(TextureUtils.ConvertPixelFormatToString(LegacyTextureReader.CreateTexture(stream).Item2));
     }
 

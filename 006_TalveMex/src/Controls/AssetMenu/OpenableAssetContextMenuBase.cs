@@ -126,7 +126,7 @@ public abstract class OpenableAssetContextMenuBase<TEntry> : AssetContextMenuBas
         return false;
     }
 
-    protected void OpenOriginal_Click(object sender, RoutedEventArgs e) => _host!.Open(EntryOf(sender), showOriginalData: true);
+    protected void OpenOriginal_Click(object sender, RoutedEventArgs e) => _host!.Open(EntryOf(sender), originalData: true);
 
     protected async void Import_Click(object sender, RoutedEventArgs e)
     {

@@ -131,7 +131,7 @@ public sealed partial class ResContextMenu : AssetContextMenuBase<ResAssetEntry>
         {
             // For a modified entry this is the length of the stored modified data; otherwise the
             // entry's packed size.
-            Clipboard.SetText((entry.IsModified ? entry.Modification!.Data.Length : entry.Size).ToString());
+            Clipboard.SetText((entry.IsModified ? (long)entry.Modification!.Data.Length : entry.Size).ToString());
         }
     }
 
@@ -224,7 +224,7 @@ public sealed partial class ResContextMenu : AssetContextMenuBase<ResAssetEntry>
         bool original = !entry.IsModified;
         // The meta bytes are read from the entry itself, independently of the original/modified
         // choice used for the stream below.
-        byte[] meta = entry.GetResMeta(false);
+        byte[] meta = entry.GetResMeta().ToArray();
         using MemoryStream stream = manager.GetResStream(entry, original);
         return new MeshSet(manager, stream, meta, true);
     }

@@ -421,7 +421,7 @@ public sealed partial class DataSetGrid : UserControl, INotifyPropertyChanged
     {
         GridColumn column = dataSetColumn.DataType switch
         {
-            DataType.Bool8 => new GridCheckBoxColumn(),
+            DataType.Boolean => new GridCheckBoxColumn(),
             DataType.Int32
                 or DataType.Int64
                 or DataType.UInt32
@@ -432,13 +432,13 @@ public sealed partial class DataSetGrid : UserControl, INotifyPropertyChanged
                     ColumnMemberType = ConvertDataTypeToType(dataSetColumn.DataType),
                 },
 
-            DataType.Single
-                or DataType.Double => new GridNumericColumn
+            DataType.Float32
+                or DataType.Float64 => new GridNumericColumn
                 {
                     NumberDecimalDigits = -1,
                     ParsingMode = ParseMode.Decimal,
                 },
-            DataType.Guid => new GridTextColumn
+            DataType.Pointer => new GridTextColumn
             {
                 // GUIDs do not allow us to change them, so ensure it's explcitly marked as read only.
                 IsReadOnly = true,
@@ -452,7 +452,7 @@ public sealed partial class DataSetGrid : UserControl, INotifyPropertyChanged
         var bindingPath = "Columns[" + dataSetColumn.Id.ToString(CultureInfo.InvariantCulture) + "]";
 
         // Convert Float
-        if (dataSetColumn.DataType == DataType.Single && column is GridNumericColumn floatColumn)
+        if (dataSetColumn.DataType == DataType.Float32 && column is GridNumericColumn floatColumn)
         {
             floatColumn.ValueBinding = new Binding(bindingPath)
             {
@@ -502,15 +502,15 @@ public sealed partial class DataSetGrid : UserControl, INotifyPropertyChanged
     {
         return type switch
         {
-            DataType.Bool8 => typeof(bool),
+            DataType.Boolean => typeof(bool),
             DataType.Int32 => typeof(int),
             DataType.Int64 => typeof(long),
             DataType.UInt32 => typeof(uint),
             DataType.UInt64 => typeof(ulong),
-            DataType.Single => typeof(float),
-            DataType.Double => typeof(double),
+            DataType.Float32 => typeof(float),
+            DataType.Float64 => typeof(double),
             DataType.String => typeof(string),
-            DataType.Guid => typeof(Guid),
+            DataType.Pointer => typeof(Guid),
             _ => throw new NotSupportedException("DataSetColumn type not supported"),
         };
     }
@@ -633,15 +633,15 @@ public sealed partial class DataSetGrid : UserControl, INotifyPropertyChanged
         {
             dataSetRowViewModel.Columns[dataSetColumn.Id] = dataSetColumn.DataType switch
             {
-                DataType.Bool8 => false,
+                DataType.Boolean => false,
                 DataType.Int32 => 0,
                 DataType.Int64 => (long)0,
                 DataType.UInt32 => (uint)0,
                 DataType.UInt64 => (ulong)0,
-                DataType.Single => 0.0f,
-                DataType.Double => 0.0d,
+                DataType.Float32 => 0.0f,
+                DataType.Float64 => 0.0d,
                 DataType.String => string.Empty,
-                DataType.Guid => Guid.Empty,
+                DataType.Pointer => Guid.Empty,
                 _ => throw new NotSupportedException("DataSetColumn type not supported"),
             };
         }

@@ -12,10 +12,11 @@ using System.Windows;
 using System.Windows.Data;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Editor.Lib.Audio.NewWave.KnownNewWaveHashes;
 using Editor.Lib.Audio.SampleBanks;
+using Editor.Lib.Audio.NewWave;
 using Syncfusion.UI.Xaml.Grid;
 using Syncfusion.UI.Xaml.Grid.Cells;
+using DataSet = Editor.Lib.Audio.SampleBanks.DataSet;
 
 
 internal static class DataSetUInt64Formatter
@@ -232,15 +233,15 @@ public sealed class DataSetColumnsViewModel : INotifyPropertyChanged
     static Type ConvertDataTypeToType(DataType type) =>
         type switch
         {
-            DataType.Bool => typeof(bool),
+            DataType.Boolean => typeof(bool),
             DataType.Int32 => typeof(int),
             DataType.Int64 => typeof(long),
             DataType.UInt32 => typeof(uint),
             DataType.UInt64 => typeof(ulong),
-            DataType.Float => typeof(float),
-            DataType.Double => typeof(double),
+            DataType.Float32 => typeof(float),
+            DataType.Float64 => typeof(double),
             DataType.String => typeof(string),
-            DataType.Guid => typeof(Guid),
+            DataType.Pointer => typeof(Guid),
             _ => throw new NotSupportedException("DataSetColumn type not supported"),
         };
 }

@@ -54,7 +54,7 @@ public class AssetEditor : UserControl, INotifyPropertyChanged, ITabInputBinding
 
     protected virtual PropertyGrid PropertyGrid => (PropertyGrid)Template.FindName("PART_AssetPropertyGrid", this);
     public IEbxInstance PrimaryInstance => _asset.PrimaryInstance;
-    public IEnumerable<IEbxInstance> RootInstances => _asset.RootInstances;
+    public IEnumerable<IEbxInstance> RootInstances => _asset.Instances;
     public IEnumerable<IEbxInstance> Objects => _asset.Instances;
 
     public virtual AssetEntry AssetEntry
@@ -656,7 +656,7 @@ public class AssetEditor : UserControl, INotifyPropertyChanged, ITabInputBinding
         }
     }
 
-    public virtual List<(KeyGesture keyGesture, Func<Task> action)> GetKeyGestures()
+    public virtual List<(KeyGesture Gesture, Func<Task> Action)> GetKeyGestures()
     {
         return new List<(KeyGesture, Func<Task>)>
             {

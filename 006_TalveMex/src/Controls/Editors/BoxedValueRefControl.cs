@@ -1,7 +1,7 @@
+using TalveMex.Utilities;
 using Sdk.Ebx;
 using Sdk.Managers;
 using Sdk.Reflection;
-using Sdk.Types;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -368,10 +368,9 @@ namespace TalveMex.Controls.Editors
         private void Commit(object newInner)
         {
             if (Value is not BoxedValueRef br) return;
-            // The box is updated in place and then forced onto the item, so the grid sees a change
-            // even though the reference is the same.
-            br.SetValue(newInner);
-            Item?.ForceValue(br);
+            // A new box with the same type information is forced onto the item, so the grid sees
+            // the change.
+            Item?.ForceValue(new BoxedValueRef(newInner, br.Flags, br.OriginalTypeRef));
         }
 
         private void DetachActive()
@@ -397,12 +396,11 @@ namespace TalveMex.Controls.Editors
             }
         }
 
-        // Unwraps the box for the editor and writes edits back into the same box.
+        // Unwraps the box for the editor and wraps edits back into a box of the same type.
         private sealed class BoxedValueConverter : IValueConverter
         {
             /// <summary>
-            /// Remembers the last box seen, so the edited value is written into the same box
-            /// instead of a new one.
+            /// Remembers the last box seen, so the edited value keeps that box's type information.
             /// </summary>
             private BoxedValueRef _box;
             private bool _hasBox;
@@ -421,8 +419,7 @@ namespace TalveMex.Controls.Editors
                 // Before any box has arrived there is nothing to write into, so the edit is
                 // ignored.
                 if (!_hasBox) return Binding.DoNothing;
-                _box.SetValue(value);
-                return _box;
+                return new BoxedValueRef(value, _box.Flags, _box.OriginalTypeRef);
             }
         }
 

@@ -1,3 +1,4 @@
+using TalveMex.Utilities;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
@@ -50,7 +51,7 @@ namespace TalveMex.Controls.Editors
         /// CLR type are left out.
         /// </summary>
         private static readonly Lazy<ITypeInfo[]> _functionTypes = new(() => TypeRegistry.GetTypes()
-            .Where(type => type is not SdkArrayTypeInfo && type.ClrType != null)
+            .Where(type => type.ClrType != null && !type.ClrType.IsListType(out _))
             .Where(type => type.Flags.GetTypeCategory() == MemberInfoFlags.TypeCategory.FunctionType)
             .ToArray());
         /// <summary>

@@ -6,10 +6,8 @@ using System.Windows.Data;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Serialization;
 using CommunityToolkit.Mvvm.Input;
 using System.Windows.Media.Animation;
-using Editor.Shell.Views;
 using System.Globalization;
 
 namespace TalveMex.Controls.Editors

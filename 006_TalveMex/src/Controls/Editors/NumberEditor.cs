@@ -363,12 +363,11 @@ internal sealed class NumberEditor : TypeEditor<TextBox>
 
             object parsed = ParseValue(actualType, input, CultureInfo.CurrentCulture);
 
-            // A boxed reference is updated in place and returned, so the binding writes back the
-            // same wrapper object.
+            // A boxed reference is immutable: a new one with the same type information carries
+            // the parsed value back to the binding.
             if (propItem?.Value is BoxedValueRef bref)
             {
-                bref.SetValue(parsed);
-                return bref;
+                return new BoxedValueRef(parsed, bref.Flags, bref.OriginalTypeRef);
             }
 
             return parsed;

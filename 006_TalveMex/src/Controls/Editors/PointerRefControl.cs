@@ -15,6 +15,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Documents;
 using System.Windows.Input;
+using TalveMex.Windows;
 
 namespace TalveMex.Controls.Editors;
 

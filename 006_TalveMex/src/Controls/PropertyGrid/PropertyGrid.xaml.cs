@@ -10,7 +10,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using TalveMex.Utilities;
 using Sdk;
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Legacy;
 using Sdk.Managers;
@@ -598,10 +597,10 @@ public sealed partial class PropertyGrid
 
         // Looked up by name through reflection, so any type that has a Name property gets the row,
         // not just NamedAssetData.
-        var nameProperty = value.GetType().GetProperty(nameof(NamedAssetData.Name));
+        var nameProperty = value.GetType().GetProperty("Name");
         if (nameProperty != null)
         {
-            AddReadOnlyMetadataItem(category, nameof(NamedAssetData.Name), nameProperty.GetValue(value)?.ToString() ?? string.Empty);
+            AddReadOnlyMetadataItem(category, "Name", nameProperty.GetValue(value)?.ToString() ?? string.Empty);
         }
 
         AddReadOnlyMetadataItem(category, "Type", value.GetType().GetName());

@@ -44,7 +44,7 @@ public sealed partial class AtlasTextureEditor : AssetEditor
 
         // The resource id is read here on the UI thread and captured, so the background load does
         // not touch the instance.
-        ulong resRid = (ulong)(ResourceRef)PrimaryInstance.Resource;
+        ulong resRid = (ulong)(ResourceRef)((dynamic)PrimaryInstance).Resource;
         AtlasTexture textureAsset = await Task.Run(() => LoadTextureAsset(resRid, originalAsset)).ConfigureAwait(true);
         _textureAsset = textureAsset;
     }
@@ -66,7 +66,7 @@ public sealed partial class AtlasTextureEditor : AssetEditor
     {
         await base.RefreshAsync(ignorePropertyGrid);
 
-        ulong resRid = (ulong)(ResourceRef)PrimaryInstance.Resource;
+        ulong resRid = (ulong)(ResourceRef)((dynamic)PrimaryInstance).Resource;
         // Loading runs off the UI thread; ConfigureAwait(true) brings execution back so the viewer
         // can be touched.
         AtlasTexture newTextureAsset = await Task.Run(() => LoadTextureAsset(resRid, IsViewOfOriginalData)).ConfigureAwait(true);

@@ -255,7 +255,7 @@ namespace TalveMex.Controls.Tabs
                 MessageBox.Show(
                     Application.Current.MainWindow,
                     "No files were imported from that folder.",
-                    Resources.AppTitle,
+                    Properties.Resources.AppTitle,
                     MessageBoxButton.OK,
                     MessageBoxImage.Information);
             }
@@ -291,7 +291,7 @@ namespace TalveMex.Controls.Tabs
                 MessageBox.Show(
                     Application.Current.MainWindow,
                     "Failed to export autorun files:\n\n" + ex.Message,
-                    Resources.AppTitle,
+                    Properties.Resources.AppTitle,
                     MessageBoxButton.OK,
                     MessageBoxImage.Warning);
             }
@@ -331,7 +331,7 @@ namespace TalveMex.Controls.Tabs
                 MessageBox.Show(
                     Application.Current.MainWindow,
                     "Failed to export '" + item.FileName + "':\n\n" + ex.Message,
-                    Resources.AppTitle,
+                    Properties.Resources.AppTitle,
                     MessageBoxButton.OK,
                     MessageBoxImage.Warning);
             }
@@ -382,7 +382,7 @@ namespace TalveMex.Controls.Tabs
                 MessageBox.Show(
                     Application.Current.MainWindow,
                     "Failed to import '" + Path.GetFileName(dialog.FileName) + "':\n\n" + ex.Message,
-                    Resources.AppTitle,
+                    Properties.Resources.AppTitle,
                     MessageBoxButton.OK,
                     MessageBoxImage.Warning);
             }
@@ -447,7 +447,7 @@ namespace TalveMex.Controls.Tabs
                 MessageBox.Show(
                     Application.Current.MainWindow,
                     "Failed to read '" + baseName + "':\n\n" + ex.Message,
-                    Resources.AppTitle,
+                    Properties.Resources.AppTitle,
                     MessageBoxButton.OK,
                     MessageBoxImage.Warning);
                 return null;
@@ -746,7 +746,7 @@ namespace TalveMex.Controls.Tabs
             {
                 MessageBoxResult result = MessageBox.Show(Application.Current.MainWindow,
                     "You have unsaved changes to this script. If you switch to a different script, you will lose these changes. Do you want to save your changes now?",
-                    Resources.AppTitle, MessageBoxButton.YesNoCancel, MessageBoxImage.Warning, MessageBoxResult.Cancel);
+                    Properties.Resources.AppTitle, MessageBoxButton.YesNoCancel, MessageBoxImage.Warning, MessageBoxResult.Cancel);
 
                 if (result == MessageBoxResult.Cancel)
                 {

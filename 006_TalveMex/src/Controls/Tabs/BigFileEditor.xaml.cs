@@ -9,7 +9,6 @@ using TalveMex.Controls.Editors;
 using TalveMex.Readers;
 using Microsoft.Xaml.Behaviors.Core;
 using Modding;
-using Modding.Logs;
 using Ookii.Dialogs.Wpf;
 using Sdk.Assets;
 using Sdk.Compression;
@@ -292,7 +291,7 @@ public sealed partial class BigFileEditor : AssetEditor
 					}
 
 					// Convert the PNG/JPG/TGA texture (exception if not supported format) to the DDS format that the original texture is in.
-					TextureUtils.ImageFormat imageFormat = extension.Equals(".png", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.Png : extension.Equals(".tga", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.Tga : TextureUtils.ImageFormat.Hdr;
+					TextureUtils.ImageFormat imageFormat = extension.Equals(".png", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.PNG : extension.Equals(".tga", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.TGA : TextureUtils.ImageFormat.HDR;
 					var sourceTexture = LegacyTextureReader.CreateTexture(new MemoryStream(entry.Data)).Texture;
 					data = TextureImporter.ConvertNonDDSToTexture(sourceTexture, imageFormat, data);
 				}, cancellationToken);
@@ -388,8 +387,8 @@ public sealed partial class BigFileEditor : AssetEditor
 		{
 			await Task.Run(() =>
 			{
-				var exporter = new DxTexTextureExporter(extension.Equals(".png", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.Png :
-					extension.Equals(".tga", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.Tga : TextureUtils.ImageFormat.Hdr);
+				var exporter = new DxTexTextureExporter(extension.Equals(".png", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.PNG :
+					extension.Equals(".tga", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.TGA : TextureUtils.ImageFormat.HDR);
 
 				exporter.Convert(entry.Data, file);
 			}).ConfigureAwait(false);
@@ -487,7 +486,7 @@ public sealed partial class BigFileEditor : AssetEditor
 					return;
 				}
 				//Convert the PNG/JPG/TGA texture (exception if not supported format) to the DDS format that the original texture is in.
-				var format = extension.Equals(".png", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.Png : extension.Equals(".tga", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.Tga : TextureUtils.ImageFormat.Hdr;
+				var format = extension.Equals(".png", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.PNG : extension.Equals(".tga", StringComparison.OrdinalIgnoreCase) ? TextureUtils.ImageFormat.TGA : TextureUtils.ImageFormat.HDR;
 				var sourceTexture = LegacyTextureReader.CreateTexture(new MemoryStream(entry.Data)).Texture;
 				data = TextureImporter.ConvertNonDDSToTexture(sourceTexture, format, data);
 			});

@@ -1,11 +1,9 @@
 using TalveMex.Controls.AssetMenu;
-using TalveMex.Preview.FileData;
 using TalveMex.Utilities;
 using Sdk.Assets;
 using Sdk.Assets.Collections;
 using Sdk.Bundles;
 using Sdk.Managers;
-using Sdk.Results;
 
 using System;
 using System.Linq;

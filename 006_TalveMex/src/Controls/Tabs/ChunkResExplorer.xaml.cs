@@ -23,7 +23,6 @@ using Sdk.Resources;
 using Sdk.Utilities.Extensions;
 using Serilog;
 using WpfSharedLibrary.Filtering;
-using WpfSharedLibrary.Filtering.Filters;
 
 namespace TalveMex.Controls.Tabs
 {

@@ -149,9 +149,9 @@ namespace TalveMex.Controls.Tabs
 			};
 
 			// unchecked keeps the cast from throwing when an enum value is negative.
-			SamplesGrid.HiddenColumnIds.Add(unchecked((uint)HarmonyColumnId.StreamOffset));
+			SamplesGrid.HiddenColumnIds.Add(unchecked((uint)HarmonyColumnId.StreamFileOffset));
 			SamplesGrid.HiddenColumnIds.Add(unchecked((uint)HarmonyColumnId.RamOffset));
-			SamplesGrid.HiddenColumnIds.Add(unchecked((uint)HarmonyColumnId.SoundStreamFilePath));
+			SamplesGrid.HiddenColumnIds.Add(unchecked((uint)HarmonyColumnId.StreamFileName));
 			SamplesGrid.HiddenColumnIds.Add(unchecked((uint)HarmonyColumnId.Channels));
 			SamplesGrid.HiddenColumnIds.Add(unchecked((uint)HarmonyColumnId.ChannelCount));
 			SamplesGrid.HiddenColumnIds.Add(unchecked((uint)HarmonyColumnId.BitsPerSample));
@@ -219,7 +219,7 @@ namespace TalveMex.Controls.Tabs
 					AssetManager.ModifyChunk(_sampleBank.StreamChunkId.Value, streamBytes);
 
 				// Refresh the recorded size of this bank's RAM and stream chunks.
-				var instance = _asset.PrimaryInstance;
+				dynamic instance = _asset.PrimaryInstance;
 				// Chunk entries are reached through dynamic. After setting ChunkSize the element
 				// is stored back with chunks[i] = chunk, so the change sticks even when the list
 				// holds boxed value types.
@@ -575,7 +575,7 @@ namespace TalveMex.Controls.Tabs
 				int groupRowsBefore = rowsUpdated;
 
 				var idColumn = group.RawDataSet.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.SampleId);
-				var offsetColumn = group.RawDataSet.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.StreamOffset);
+				var offsetColumn = group.RawDataSet.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.StreamFileOffset);
 				var ramOffsetColumn = group.RawDataSet.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.RamOffset);
 				var countColumn = group.RawDataSet.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.SoundStreamBlockSizeInBytes);
 
@@ -702,10 +702,10 @@ namespace TalveMex.Controls.Tabs
 				object value = column.Id switch
 				{
 					(uint)HarmonyColumnId.SampleId => sid,
-					(uint)HarmonyColumnId.StreamOffset => groupIsStream ? offset : 0L,
+					(uint)HarmonyColumnId.StreamFileOffset => groupIsStream ? offset : 0L,
 					(uint)HarmonyColumnId.RamOffset => groupIsStream ? 0UL : unchecked((ulong)offset),
 					(uint)HarmonyColumnId.SoundStreamBlockSizeInBytes => (uint)payloadBytes.Length,
-					(uint)HarmonyColumnId.SoundStreamFilePath => placeholder,
+					(uint)HarmonyColumnId.StreamFileName => placeholder,
 					_ => DefaultValueForDataType(column.DataType)
 				};
 
@@ -830,14 +830,14 @@ namespace TalveMex.Controls.Tabs
 		private static object DefaultValueForDataType(DataType t) => t switch
 		{
 			DataType.Boolean => (object)false,
-			DataType.SignedInt32 => 0,
-			DataType.UnsignedInt32 => 0U,
-			DataType.SignedInt64 => 0L,
-			DataType.UnsignedInt64 => 0UL,
-			DataType.Float => 0f,
-			DataType.Double => 0d,
+			DataType.Int32 => 0,
+			DataType.UInt32 => 0U,
+			DataType.Int64 => 0L,
+			DataType.UInt64 => 0UL,
+			DataType.Float32 => 0f,
+			DataType.Float64 => 0d,
 			DataType.String => string.Empty,
-			DataType.WideString => 0UL, // UINT64 pointer placeholder
+			DataType.Pointer => 0UL, // UINT64 pointer placeholder
 			_ => (object)0UL
 		};
 
@@ -846,7 +846,7 @@ namespace TalveMex.Controls.Tabs
 		// stream-flavored only if the bank has a stream chunk.
 		private bool DetermineGroupFlavor(HarmonySampleGroup group)
 		{
-			var offsetColumn = group.RawDataSet.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.StreamOffset);
+			var offsetColumn = group.RawDataSet.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.StreamFileOffset);
 			var ramOffsetColumn = group.RawDataSet.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.RamOffset);
 
 			int streamVotes = 0;
@@ -874,7 +874,7 @@ namespace TalveMex.Controls.Tabs
 
 		private static string? GetPlaceholderSbsFromFirstRow(DataSet ds)
 		{
-			var fileColumn = ds.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.SoundStreamFilePath);
+			var fileColumn = ds.Columns.FirstOrDefault(f => f.Id == (uint)HarmonyColumnId.StreamFileName);
 			if (fileColumn == null || fileColumn.Values.Count == 0)
 				return null;
 			// Returns null when the first value isn't a string; the caller then uses
@@ -895,7 +895,7 @@ namespace TalveMex.Controls.Tabs
 			// Any other format setting falls back to xlsx.
 			int filterIndex = EditorConfiguration.Current.DefaultNewWaveSheetExportFormat switch
 			{
-				NewWaveSheetExportFormat.XLS => 1,
+				NewWaveSheetExportFormat.XLSX => 1,
 				NewWaveSheetExportFormat.CSV => 2,
 				_ => 1
 			};
@@ -1067,14 +1067,14 @@ namespace TalveMex.Controls.Tabs
 				table.Columns.Add(header, col.DataType switch
 				{
 					DataType.Boolean => typeof(bool),
-					DataType.SignedInt32 => typeof(int),
-					DataType.SignedInt64 => typeof(long),
-					DataType.UnsignedInt32 => typeof(uint),
-					DataType.UnsignedInt64 => typeof(ulong),
-					DataType.Float => typeof(float),
-					DataType.Double => typeof(double),
+					DataType.Int32 => typeof(int),
+					DataType.Int64 => typeof(long),
+					DataType.UInt32 => typeof(uint),
+					DataType.UInt64 => typeof(ulong),
+					DataType.Float32 => typeof(float),
+					DataType.Float64 => typeof(double),
 					DataType.String => typeof(string),
-					DataType.WideString => typeof(object), // pointer placeholder
+					DataType.Pointer => typeof(object), // pointer placeholder
 					_ => typeof(object)
 				});
 			}
@@ -1180,14 +1180,14 @@ namespace TalveMex.Controls.Tabs
 			return type switch
 			{
 				DataType.Boolean => value is bool b ? b : bool.Parse(value.ToString()),
-				DataType.SignedInt32 => value is int i ? i : int.Parse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture),
-				DataType.SignedInt64 => value is long l ? l : long.Parse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture),
-				DataType.UnsignedInt32 => value is uint u ? u : uint.Parse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture),
-				DataType.UnsignedInt64 => value is ulong ul ? ul : (ulong.TryParse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var parsedUl) ? parsedUl : (ulong)long.Parse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture)),
-				DataType.Float => value is float f ? f : (value is double d0 ? (float)d0 : float.Parse(value.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture)),
-				DataType.Double => value is double d ? d : (value is float f0 ? f0 : double.Parse(value.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture)),
+				DataType.Int32 => value is int i ? i : int.Parse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture),
+				DataType.Int64 => value is long l ? l : long.Parse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture),
+				DataType.UInt32 => value is uint u ? u : uint.Parse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture),
+				DataType.UInt64 => value is ulong ul ? ul : (ulong.TryParse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var parsedUl) ? parsedUl : (ulong)long.Parse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture)),
+				DataType.Float32 => value is float f ? f : (value is double d0 ? (float)d0 : float.Parse(value.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture)),
+				DataType.Float64 => value is double d ? d : (value is float f0 ? f0 : double.Parse(value.ToString(), NumberStyles.Float, CultureInfo.InvariantCulture)),
 				DataType.String => value.ToString(),
-				DataType.WideString => value is Guid g ? (object)g : (ulong)(ulong.TryParse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var psu) ? psu : 0),
+				DataType.Pointer => value is Guid g ? (object)g : (ulong)(ulong.TryParse(value.ToString(), NumberStyles.Integer, CultureInfo.InvariantCulture, out var psu) ? psu : 0),
 				_ => value
 			};
 		}
@@ -1282,7 +1282,7 @@ namespace TalveMex.Controls.Tabs
 				return;
 			}
 
-			_playbackController.Stop(disposePlayer: false);
+			_playbackController.Stop();
 			await PrepareAndPlayAsync(row).ConfigureAwait(true);
 		}
 
@@ -1307,7 +1307,7 @@ namespace TalveMex.Controls.Tabs
 			{
 				await _playbackController.PrepareAndPlayAsync(
 					row,
-					(tempPath, ct) => HarmonyAudioExporter.ExportSampleAsync(_sampleBank!, sample, AssetManager, tempPath, rawSps: false, ct: ct)).ConfigureAwait(true);
+					(tempPath, ct) => HarmonyAudioExporter.ExportSampleAsync(_sampleBank!, sample, AssetManager, tempPath, rawSpsExport: false, cancellationToken: ct)).ConfigureAwait(true);
 			}
 			catch (Exception ex)
 			{
@@ -1558,7 +1558,7 @@ namespace TalveMex.Controls.Tabs
 
 			public HarmonySampleRowViewModel(DataSet dataSet, Dictionary<uint, DataSetColumn> columnLookup, int row) : base(dataSet, columnLookup, row)
 			{
-				columnLookup.TryGetValue(unchecked((uint)HarmonyColumnId.StreamOffset), out _offColumn);
+				columnLookup.TryGetValue(unchecked((uint)HarmonyColumnId.StreamFileOffset), out _offColumn);
 			}
 
 			private TimeSpan _elapsed = TimeSpan.Zero;

@@ -49,7 +49,7 @@ public sealed partial class InformationScreenTab : AssetEditor
 
 
     /// <inheritdoc />
-    public override List<(KeyGesture Gesture, Func<Task> Handler)> GetKeyGestures() => [];
+    public override List<(KeyGesture, Func<Task>)> GetKeyGestures() => [];
 
     /// <summary>
     /// Gets the changelog text.

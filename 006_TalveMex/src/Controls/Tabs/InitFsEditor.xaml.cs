@@ -236,7 +236,7 @@ public sealed partial class InitFsEditor : AssetEditor
         e.Accepted = string.IsNullOrEmpty(SearchFilter) || ((FileEntry)e.Item).FileName.Contains(SearchFilter, StringComparison.OrdinalIgnoreCase);
     }
 
-    public override List<(KeyGesture keyGesture, Func<Task> action)> GetKeyGestures()
+    public override List<(KeyGesture, Func<Task>)> GetKeyGestures()
     {
         return
         [

@@ -31,7 +31,7 @@ namespace TalveMex.Controls.Tabs
             _firstTimeLoad = false;
         }
 
-        public override List<(KeyGesture gesture, Func<Task> func)> GetKeyGestures()
+        public override List<(KeyGesture, Func<Task>)> GetKeyGestures()
         {
             return new List<(KeyGesture gesture, Func<Task> func)>
             {

@@ -16,7 +16,6 @@ using SixLabors.ImageSharp;
 using Syncfusion.Windows.Shared;
 using Sdk.Assets;
 using Sdk.Compression;
-using Sdk.FileSystem;
 using Sdk.Legacy;
 using Sdk.Managers;
 using Sdk.Resources;
@@ -219,7 +218,7 @@ public sealed partial class LegacyTextureEditor : AssetEditor
                     legacyEntry,
                     _textureAsset!,
                     filePath,
-                    resizer: Resizer.For<EditorConfiguration>(c => c.LegacyTextureResizeMode)
+                    resizer: Resizer.For(c => c.LegacyTextureResizeMode)
                 ).ConfigureAwait(false);
 
                 // Null means the user cancelled the resize prompt; nothing is written and the
@@ -261,7 +260,7 @@ public sealed partial class LegacyTextureEditor : AssetEditor
                     LegacyFileManager,
                     legacyEntry,
                     filePath,
-                    resizer: Resizer.For<EditorConfiguration>(c => c.LegacyTextureResizeMode)
+                    resizer: Resizer.For(c => c.LegacyTextureResizeMode)
                 ).ConfigureAwait(false);
 
                 if (importedData is null)
@@ -336,7 +335,7 @@ public sealed partial class LegacyTextureEditor : AssetEditor
         int width = header.DwWidth;
         int height = header.DwHeight;
 
-        if (streamImageFormat == ImageFormat.Dds)
+        if (streamImageFormat == ImageFormat.DDS)
         {
             // The DDS is checked against the current texture before any size decision, so an
             // incompatible file throws here instead of being stored.
@@ -381,7 +380,7 @@ public sealed partial class LegacyTextureEditor : AssetEditor
             // The resampled output is PNG, so it is converted as PNG whatever format was imported.
             // GetBuffer avoids a copy; the slice stops at Length because the buffer can be longer
             // than the written data.
-            dataToAddToModify = TextureImporter.ConvertNonDDSToTexture(originalTexture, ImageFormat.Png, resampled.GetBuffer().AsMemory(0, checked((int)resampled.Length)));
+            dataToAddToModify = TextureImporter.ConvertNonDDSToTexture(originalTexture, ImageFormat.PNG, resampled.GetBuffer().AsMemory(0, checked((int)resampled.Length)));
         }
         else
         {
@@ -429,7 +428,7 @@ public sealed partial class LegacyTextureEditor : AssetEditor
         (
             "Exporting legacy asset",
             string.Empty,
-            onCancel: cts.Cancel
+            cancel: cts.Cancel
         );
 
         // A random folder name per export keeps repeated opens from overwriting a file the
@@ -497,7 +496,7 @@ public sealed partial class LegacyTextureEditor : AssetEditor
         {
             using MemoryStream oldFileStream = legacyFileManager.GetAsset(legacyEntry, true);
 
-            ImageInfo imageInfo = await Image.IdentifyAsync(oldFileStream).ConfigureAwait(false);
+            var imageInfo = await SixLabors.ImageSharp.Image.IdentifyAsync(oldFileStream).ConfigureAwait(false);
             int height = imageInfo.Height;
             int width = imageInfo.Width;
 
@@ -520,7 +519,7 @@ public sealed partial class LegacyTextureEditor : AssetEditor
             if (shouldResample is true)
             {
                 using var resampled = new MemoryStream();
-                await LegacyTextureUtilities.AutoResizeAsync(height, fs, ImageFormat.Png, resampled).ConfigureAwait(false);
+                await LegacyTextureUtilities.AutoResizeAsync(height, fs, ImageFormat.PNG, resampled).ConfigureAwait(false);
                 dataToAddToModify = resampled.ToArray();
             }
 

@@ -351,8 +351,7 @@ public sealed partial class MeshEditor : AssetEditor
                         assetManager,
                         assetEntry,
                         asset,
-                        originalData,
-                        prepareMorphTargets: false); // Optimized: skip expensive target preparation during view refresh
+                        originalData);
                     preparedMeshSet = morphPresetResult.MeshSet;
                     materialMeshEntry = morphPresetResult.ReferenceMeshEntry;
                     materialMeshPartition = morphPresetResult.ReferenceMeshPartition;

@@ -401,7 +401,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         SFDataGrid.SelectionController = new GridCellSelectionControllerExt(SFDataGrid);
     }
 
-    public override List<(KeyGesture gesture, Func<Task> execute)> GetKeyGestures()
+    public override List<(KeyGesture, Func<Task>)> GetKeyGestures()
     {
         return
         [
@@ -470,7 +470,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             throw new InvalidOperationException("A database must be open.");
 
         var defaultFormat = EditorConfiguration.Current.DefaultT3DBTableExportFormat;
-        if (defaultFormat == EditorConfiguration.T3DBTableExportFormat.ExcelWorkbook)
+        if (defaultFormat == EditorConfiguration.T3DBTableExportFormat.XLSX)
         {
             var dialog = new OpenFolderDialog();
 
@@ -488,7 +488,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             if (dialog.ShowDialog(Application.Current.MainWindow) != true)
                 return;
 
-            string textExtension = defaultFormat == EditorConfiguration.T3DBTableExportFormat.TabSeparatedValues
+            string textExtension = defaultFormat == EditorConfiguration.T3DBTableExportFormat.TSV
                 ? ".tsv"
                 : ".txt";
 
@@ -571,7 +571,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             throw new InvalidOperationException("A database must be open.");
 
         var defaultFormat = EditorConfiguration.Current.DefaultT3DBTableExportFormat;
-        if (defaultFormat == EditorConfiguration.T3DBTableExportFormat.ExcelWorkbook)
+        if (defaultFormat == EditorConfiguration.T3DBTableExportFormat.XLSX)
         {
             var dialog = new OpenFolderDialog();
 
@@ -590,7 +590,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             if (dialog.ShowDialog(Application.Current.MainWindow) != true)
                 return;
 
-            string textExtension = defaultFormat == EditorConfiguration.T3DBTableExportFormat.TabSeparatedValues
+            string textExtension = defaultFormat == EditorConfiguration.T3DBTableExportFormat.TSV
                 ? ".tsv"
                 : ".txt";
 
@@ -787,8 +787,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
                         switch (column.Type)
                         {
-                            case T3DBColumnType.UnsignedInt32:
-                            case T3DBColumnType.Int32:
+                            case T3DBColumnType.Integer:
                                 // Values may come back as boxed ints or as strings. Strings are
                                 // tried with the invariant culture before the current culture, and
                                 // text that fails both is written escaped.
@@ -811,7 +810,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
                                 break;
 
-                            case T3DBColumnType.Float32:
+                            case T3DBColumnType.Float:
                                 WriteFloatInvariant(writer, value, intBuf);
                                 break;
 
@@ -947,7 +946,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                     {
                         // Only Int32 is written as a number. UnsignedInt32 values are exported as
                         // text in Excel, unlike the text exporter.
-                        case T3DBColumnType.Int32:
+                        case T3DBColumnType.Integer:
                             if (value is int faa)
                             {
                                 worksheet.SetNumber(r + 2, c + 1, faa);
@@ -966,7 +965,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                             }
                             break;
 
-                        case T3DBColumnType.Float32:
+                        case T3DBColumnType.Float:
                             if (value is float faa6)
                             {
                                 worksheet.SetNumber(r + 2, c + 1, faa6);
@@ -1066,7 +1065,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                     {
                         // Only Int32 is parsed here. UnsignedInt32 columns fall through to the
                         // string branch.
-                        case T3DBColumnType.Int32:
+                        case T3DBColumnType.Integer:
                             if (!int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int ivalue))
                             {
                                 // The exception is thrown before ReplaceRows, so a bad cell leaves
@@ -1080,7 +1079,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                             }
                             break;
 
-                        case T3DBColumnType.Float32:
+                        case T3DBColumnType.Float:
                             if (!ParsingHelpers.TryParseFloatFlexible(value, out float fvalue))
                             {
                                 throw CreateInvalidSpreadsheetNumberException("floating-point", value, r, table, column);
@@ -1411,8 +1410,8 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                 T3DBColumn column = table.GetColumn(c);
                 Type clrType = column.Type switch
                 {
-                    T3DBColumnType.Int32 => typeof(int),
-                    T3DBColumnType.Float32 => typeof(float),
+                    T3DBColumnType.Integer => typeof(int),
+                    T3DBColumnType.Float => typeof(float),
                     _ => typeof(string)
                 };
 
@@ -1480,13 +1479,13 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
         switch (EditorConfiguration.Current.DefaultT3DBTableExportFormat)
         {
-            case EditorConfiguration.T3DBTableExportFormat.PlainText:
+            case EditorConfiguration.T3DBTableExportFormat.TXT:
                 dialog.FilterIndex = 1;
                 break;
-            case EditorConfiguration.T3DBTableExportFormat.TabSeparatedValues:
+            case EditorConfiguration.T3DBTableExportFormat.TSV:
                 dialog.FilterIndex = 2;
                 break;
-            case EditorConfiguration.T3DBTableExportFormat.ExcelWorkbook:
+            case EditorConfiguration.T3DBTableExportFormat.XLSX:
                 dialog.FilterIndex = 3;
                 break;
         }
@@ -1892,7 +1891,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         {
             GridColumn sfColumn = column.Type switch
             {
-                T3DBColumnType.Int32 => new GridNumericColumn() { NumberDecimalDigits = 0 },
+                T3DBColumnType.Integer => new GridNumericColumn() { NumberDecimalDigits = 0 },
                 _ => new GridTextColumn()
             };
             sfColumn.MappingName = column.Name;
@@ -1998,7 +1997,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         if (columnIndex >= 0 && columnIndex < table.Columns.Count)
         {
             var column = table.GetColumn(columnIndex);
-            if (column.Type == T3DBColumnType.Int32)
+            if (column.Type == T3DBColumnType.Integer)
             {
                 // This uses the current culture, unlike the exporters, which parse with the
                 // invariant culture first.
@@ -2952,7 +2951,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             Owner = Application.Current.MainWindow
         };
 
-        dialog.AvailableColumns = new(table.Columns.Select(c => c.Name).ToList());
+        dialog.AvailableColumns = table.Columns.Select(c => c.Name).ToList();
 
         if (dialog.ShowDialog() != true || string.IsNullOrEmpty(dialog.SelectedColumnName))
             return;
@@ -3084,7 +3083,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                 for (int j = 0; j < table.Columns.Count; ++j)
                 {
                     // New rows get 0 in Int32 columns and an empty string in all others.
-                    if (table.GetColumn(j).Type == T3DBColumnType.Int32)
+                    if (table.GetColumn(j).Type == T3DBColumnType.Integer)
                         newRow.SetValueByIndex(j, 0);
                     else
                         newRow.SetValueByIndex(j, string.Empty);
@@ -3374,7 +3373,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
                         // Text that does not parse in an Int32 column is stored as the raw string.
                         // Both the table and the grid record are updated.
-                        if (table.GetColumn(columnIndex).Type == T3DBColumnType.Int32
+                        if (table.GetColumn(columnIndex).Type == T3DBColumnType.Integer
                             && int.TryParse(value, out int intValue))
                         {
                             table[i].SetValueByIndex(columnIndex, intValue);
@@ -3450,7 +3449,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
                 if (!columnLookup.TryGetValue(name, out int columnIndex)) continue;
 
-                if (table.GetColumn(columnIndex).Type == T3DBColumnType.Int32
+                if (table.GetColumn(columnIndex).Type == T3DBColumnType.Integer
                     && int.TryParse(value, out int intValue))
                 {
                     table[i].SetValueByIndex(columnIndex, intValue);

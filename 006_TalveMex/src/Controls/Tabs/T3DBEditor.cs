@@ -14,6 +14,11 @@ namespace TalveMex.Controls.Tabs;
 /// </summary>
 public sealed class T3DBEditor
 {
+    /// <summary>
+    /// The column separator of the tab-separated table files read by ImportTable.
+    /// </summary>
+    internal const char SeparatorChar = '\t';
+
     public T3DBDatabase? Database { get; private set; }
 
     /// <summary>

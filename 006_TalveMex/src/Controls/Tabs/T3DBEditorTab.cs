@@ -290,7 +290,7 @@ public sealed partial class TextureEditor : AssetEditor
     {
         // Several files are only rejected for 2D textures; other texture types can take one file
         // each.
-        if (files.Length > 1 && _textureAsset!.Type == Sdk.Assets.TextureType.TT_2d)
+        if (files.Length > 1 && _textureAsset!.Type == Sdk.Resources.TextureType.TT_2d)
         {
             _ = System.Windows.MessageBox.Show(Application.Current.MainWindow, "Only a single file can be imported. Please retry with only a single texture file.", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
             return;

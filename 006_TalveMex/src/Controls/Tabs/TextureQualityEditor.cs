@@ -387,11 +387,11 @@ public sealed partial class TextureQualityEditor : AssetEditor
             // background check runs at a time; the finally block always clears it.
             _checkCancellation = cancellation;
             NotifyState();
-            using var progress = await EditorTask.BeginDisposableAsync("Previewing texture matches", "Checking modified resource names", cancellationCallback: cancellation.Cancel);
+            using var progress = await EditorTask.BeginDisposableAsync("Previewing texture matches", "Checking modified resource names", cancel: cancellation.Cancel);
             string[] matches = await Task.Run(() =>
             {
                 List<string> names = [];
-                foreach (var entry in AssetManager.EnumerateRes(includeLinked: true))
+                foreach (var entry in AssetManager.EnumerateRes())
                 {
                     // Checked per entry so cancelling from the progress dialog stops the scan
                     // promptly instead of after the whole enumeration.
@@ -447,7 +447,7 @@ public sealed partial class TextureQualityEditor : AssetEditor
             List<string> issues;
             using (await EditorTask.BeginDisposableAsync("Validating texture quality",
                        "Checking preset mip levels and compression boundaries",
-                       cancellationCallback: cancellation.Cancel))
+                       cancel: cancellation.Cancel))
             {
                 (checkedCount, issues) = await Task.Run(
                     () => TextureQualityExport.Validate(settings, AssetManager, cancellation.Token),

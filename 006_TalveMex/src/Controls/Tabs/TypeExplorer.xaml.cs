@@ -1,3 +1,4 @@
+using TalveMex.Utilities;
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -18,7 +19,6 @@ using System.Windows.Media;
 using Editor.Lib.Utilities;
 using TalveMex.Controls.Editors;
 using TalveMex.Controls.Tabs;
-using TalveMex.Controls.Utilities;
 using TalveMex.SDK_Generation;
 using Sdk;
 using Sdk.Ebx;
@@ -224,7 +224,7 @@ namespace TalveMex.Controls.Tabs
                     }
 
                     sb.Append("expression: ");
-                    sb.Append(TypeInfoSdk.CSharpSource.StringLiteral(expressionFunctionName));
+                    sb.Append(SDK_Generation.TypeInfoSdk.CSharpSource.StringLiteral(expressionFunctionName));
                 }
 
                 sb.Append(']');
@@ -491,7 +491,7 @@ namespace TalveMex.Controls.Tabs
                 // The member name is mapped through the field so the displayed name follows
                 // GetName rather than the CLR identifier; values with no named member, such as
                 // flag combinations, fall back to ToString.
-                return type.GetField(name)?.GetName() ?? name;
+                return type.GetField(name)?.Name ?? name;
             }
 
             return value.ToString();
@@ -856,7 +856,7 @@ namespace TalveMex.Controls.Tabs
             using var task = await EditorTask.BeginDisposableAsync(
                 "Exporting entries",
                 $"Please wait while {entries.Length:N0} entries are exported",
-                cancelActionText: "",
+                "",
                 cts.Cancel);
 
             Directory.CreateDirectory(dirPath);

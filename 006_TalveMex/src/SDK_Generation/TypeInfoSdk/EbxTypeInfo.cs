@@ -10,12 +10,6 @@ using Sdk.Games;
 
 namespace TalveMex.SDK_Generation.TypeInfoSdk;
 
-/// <summary>
-/// Distinguishes a type reached through a field declaration from one reached through a parameter
-/// default value.
-/// </summary>
-internal enum ReferenceUsageKind : byte { Field, Default }
-
 internal readonly record struct ReferenceUsage(
     EbxTypeInfoData Owner,
     string MemberName,
@@ -174,7 +168,7 @@ internal sealed class EbxTypeFieldInfo : IComparable<EbxTypeFieldInfo>
         sb.AppendLine(CultureInfo.InvariantCulture,
             $"[global::Sdk.Reflection.NameHashAttribute({NameHash}u)]");
         sb.AppendLine(CultureInfo.InvariantCulture,
-            $"public partial {clrTypeName} {memberName} {{ get; set; }}");
+            $"public {clrTypeName} {memberName} {{ get => _{memberName}; set => _{memberName} = value; }}");
     }
 
     internal string GetGeneratedIdentifier(string? enclosingTypeName)

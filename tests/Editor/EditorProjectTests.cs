@@ -1,0 +1,122 @@
+using Modding;
+using Sdk;
+using Sdk.Assets;
+using Sdk.Managers;
+using Sdk.Reflection;
+using TalveMex.Project;
+using Tests.Sdk;
+using Xunit;
+
+namespace Tests.Editor;
+
+/// <summary>
+/// The editor's project jobs on a small test game folder: modified assets written to a mod by
+/// EditorProject.WriteToMod (ModWriter) and read back by 003's ModReader, and a project saved and
+/// loaded back into a freshly loaded game.
+/// </summary>
+[Collection("TypeRegistry")]
+public sealed class EditorProjectTests : IDisposable
+{
+    private readonly string _directory = Directory.CreateTempSubdirectory("editor-tests").FullName;
+
+    public void Dispose() => Directory.Delete(_directory, recursive: true);
+
+    private static async Task<(AssetManager Assets, FileSystem FileSystem)> LoadAsync(GameFolder folder)
+    {
+        TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);
+        var fileSystem = new FileSystem(folder.BasePath);
+        fileSystem.Initialize(GameFolder.InitFsKey, true, Path.Combine(folder.BasePath, "game.exe"), 0);
+        var resourceManager = new ResourceManager(fileSystem);
+        resourceManager.Initialize(folder.GameInfo);
+        var assets = new AssetManager(folder.GameInfo, resourceManager, fileSystem);
+        await assets.InitializeAsync(false, folder.LegacyHashNameMapping, _ => { });
+        return (assets, fileSystem);
+    }
+
+    private static byte[] Read(Stream? stream)
+    {
+        Assert.NotNull(stream);
+        using var copy = new MemoryStream();
+        stream.CopyTo(copy);
+        return copy.ToArray();
+    }
+
+    private static (ResAssetEntry Res, EbxAssetEntry Ebx) Modify(GameFolder folder, AssetManager assets, byte[] resData)
+    {
+        var res = assets.GetResEntry(folder.SbRes[0].Name)!;
+        assets.ModifyRes(res, resData);
+        var ebx = assets.GetEbxEntry(folder.SbEbx[0].Name)!;
+        var partition = assets.GetEbxPartitionToModify(ebx)!;
+        ((GameTestAsset)partition.PrimaryInstance!).Name = "renamed";
+        assets.ModifyEbx(ebx, partition);
+        return (res, ebx);
+    }
+
+    private static EditorProject CreateProject(GameFolder folder, AssetManager assets, FileSystem fileSystem)
+    {
+        var project = new EditorProject(folder.GameInfo, assets, assets.LegacyFileManager, fileSystem);
+        project.ModSettings.Title = "Test Mod";
+        project.ModSettings.Author = "Tester";
+        project.ModSettings.Version = "1.0";
+        return project;
+    }
+
+    [Fact]
+    public async Task ModifiedAssetsWrittenToModReadBackByModReader()
+    {
+        using var folder = GameFolder.CreateDefault();
+        var (assets, fileSystem) = await LoadAsync(folder);
+        var (res, ebx) = Modify(folder, assets, GameFolder.Bytes(3000, 42));
+        var project = CreateProject(folder, assets, fileSystem);
+
+        string path = Path.Combine(_directory, "test" + Mod.FileExtension);
+        project.WriteToMod(path, null, null, CancellationToken.None);
+
+        Mod mod = ModReader.Read(path, folder.GameInfo, project.GameName);
+        Assert.Equal(("Test Mod", "Tester", "1.0"), (mod.ModDetails.Title, mod.ModDetails.Author, mod.ModDetails.Version));
+
+        // Each payload is stored once in the mod file, at the offset and length the index names.
+        byte[] file = File.ReadAllBytes(path);
+        ResIndexEntry resIndex = Assert.Single(mod.Res);
+        Assert.Equal(res.Name, resIndex.Name, ignoreCase: true);
+        Assert.Equal(res.Modification!.Sha1, resIndex.Common.Sha1);
+        Assert.Equal(res.Modification.Data, file.AsSpan((int)resIndex.Common.FileOffset, resIndex.Common.Length).ToArray());
+
+        EbxIndexEntry ebxIndex = Assert.Single(mod.Ebx);
+        Assert.Equal(ebx.Name, ebxIndex.Name, ignoreCase: true);
+        Assert.Equal(ebx.Modification!.Sha1, ebxIndex.Common.Sha1);
+        Assert.Equal(ebx.Modification.Data, file.AsSpan((int)ebxIndex.Common.FileOffset, ebxIndex.Common.Length).ToArray());
+        Assert.False(File.Exists(path + ".tmp"));
+    }
+
+    [Fact]
+    public async Task SavedProjectLoadsBackIntoAFreshGame()
+    {
+        using var folder = GameFolder.CreateDefault();
+        byte[] resData = GameFolder.Bytes(3000, 42);
+        string path = Path.Combine(_directory, "test." + EditorProject.FileExtension);
+        {
+            var (assets, fileSystem) = await LoadAsync(folder);
+            Modify(folder, assets, resData);
+            CreateProject(folder, assets, fileSystem).Save(path);
+        }
+
+        Assert.True(EditorProject.IsPathAProject(path));
+        Assert.False(EditorProject.IsPathAProject(path + ".bak"));
+        Assert.True(EditorProject.IsPathAProject(path + ".bak", allowBackups: true));
+        var header = EditorProject.LoadHeader(path, out _);
+        Assert.Equal("Test Mod", header.ModSettings.Title);
+
+        var (loaded, loadedFileSystem) = await LoadAsync(folder);
+        var project = new EditorProject(folder.GameInfo, loaded, loaded.LegacyFileManager, loadedFileSystem);
+        await project.LoadAsync(path);
+
+        Assert.Equal(("Test Mod", "Tester", "1.0"), (project.ModSettings.Title, project.ModSettings.Author, project.ModSettings.Version));
+        var res = loaded.GetResEntry(folder.SbRes[0].Name)!;
+        Assert.True(res.IsModified);
+        Assert.Equal(resData, Read(loaded.GetResStream(res)));
+        var ebx = loaded.GetEbxEntry(folder.SbEbx[0].Name)!;
+        Assert.True(ebx.IsModified);
+        Assert.Equal("renamed", ((GameTestAsset)loaded.GetEbxPartition(ebx)!.PrimaryInstance!).Name);
+    }
+}
