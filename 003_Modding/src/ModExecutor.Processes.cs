@@ -98,7 +98,7 @@ public sealed partial class ModExecutor : IDisposable
     /// Puts the game's own layer folders back after a folder swap: the modded ones go back into
     /// the mod data folder, so they can be reused.
     /// </summary>
-    private static bool RestoreOriginalGameFolders(string installDir, string modDataFolder)
+    internal static bool RestoreOriginalGameFolders(string installDir, string modDataFolder)
     {
         bool restored = false;
         foreach (string layer in FileSystem.BuildLayerRootDirectories)

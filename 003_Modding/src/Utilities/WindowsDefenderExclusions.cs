@@ -1,14 +1,14 @@
 using System.Diagnostics;
 using Serilog;
 
-namespace TalveMex.Utilities;
+namespace Modding.Utilities;
 
 /// <summary>
-/// Asks Windows Defender to skip the editor's and the game's folders, whose many large files slow
+/// Asks Windows Defender to skip the program's and the game's folders, whose many large files slow
 /// every read while scanned. Adding an exclusion needs elevation, so each folder is asked for once:
-/// the folders already handled are remembered in a file next to the editor.
+/// the folders already handled are remembered in a file next to the program.
 /// </summary>
-internal static class WindowsDefenderExclusions
+public static class WindowsDefenderExclusions
 {
     private static readonly string s_handledFoldersFile = Path.Combine(AppContext.BaseDirectory, "DefenderExclusions.txt");
     private static readonly SemaphoreSlim s_lock = new(1, 1);
