@@ -1921,6 +1921,32 @@ public sealed class AssetManager
         }
     }
 
+    /// <summary>
+    /// Enumerates the RES entries in the bundle named <paramref name="bundleName"/>; none when no
+    /// bundle has that name.
+    /// </summary>
+    /// <param name="modifiedOnly">Whether to only query modified RES.</param>
+    /// <param name="addedOnly">Whether to only query RES that were added.</param>
+    /// <param name="includeAddedBundles">Whether the bundles a RES was added to count as well as its game bundles.</param>
+    /// <param name="addedBundlesOnly">Whether only the bundles a RES was added to count.</param>
+    public IEnumerable<ResAssetEntry> EnumerateResBundle(string bundleName, bool modifiedOnly = false, bool addedOnly = false, bool includeAddedBundles = true, bool addedBundlesOnly = false)
+    {
+        int bundleId = GetBundleId(bundleName);
+        if (bundleId < 0)
+            yield break;
+
+        foreach (var resAssetEntry in _resources.Values)
+        {
+            if (modifiedOnly && !resAssetEntry.IsModified)
+                continue;
+            if (addedOnly && !resAssetEntry.IsAdded)
+                continue;
+            if (addedBundlesOnly ? !resAssetEntry.HasAddedBundle(bundleId) : !resAssetEntry.EnumerateBundleIds(includeAddedBundles).Contains(bundleId))
+                continue;
+            yield return resAssetEntry;
+        }
+    }
+
     public void RevertAsset(AssetEntry entry, bool dataOnly = false, bool suppressOnModify = true, bool transient = false, bool revertLinkedAssets = true, bool handleBundles = true, AssetRevertBatch batch = null)
     {
         batch?.ValidateOwner(this);

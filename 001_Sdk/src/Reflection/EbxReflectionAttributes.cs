@@ -124,7 +124,7 @@ public sealed class TypeInfoAttribute : SdkReflectionAttribute
         Raw.Set("index", index);
     }
 
-    public MemberInfoFlags Flags => (MemberInfoFlags)(ushort)(Raw.U("flags", "typeFlags", "TypeFlags", "attributes") ?? 0);
+    public MemberInfoFlags Flags => (MemberInfoFlags)(ushort)(Raw.U("flags", "typeFlags", "TypeFlags", "attributes", "typeHash", "typeInfo", "type") ?? 0);
     public int Alignment { get => (int)(Raw.U("alignment", "Align", "TypeAlignment", "FieldAlignment") ?? 0); set => Raw.Set("alignment", value); }
     public int Size { get => (int)(Raw.U("size", "typeSize", "TypeSize", "StructLayoutSize", "TotalStructSize", "RuntimeSize") ?? 0); set => Raw.Set("size", value); }
     public int TotalSize => Size;
@@ -530,8 +530,16 @@ public sealed class FieldTypeInfoAttribute : SdkReflectionAttribute
         Raw.Set("specificType", specificType);
     }
 
-    public MemberInfoFlags Flags => (MemberInfoFlags)(ushort)(Raw.U("flags", "typeFlags", "TypeFlags", "fieldFlags", "categoryBits", "typeInfo", "TypeInfo", "fieldTypeData", "field_type") ?? 0);
-    public uint Offset { get => (uint)(Raw.U("offset", "fieldOffset", "FieldOffset", "DataOffset", "pOffset", "unsafeOffset", "address") ?? 0); set => Raw.Set("offset", value); }
+    // The generated files name these two values in many ways (and some names mean the flags in one
+    // file and the offset in another), so the flags take the first flags-like name present and the
+    // offset the first offset-like name the flags did not take.
+    private static readonly string[] s_flagsNames = ["flags", "TypeCategory", "categoryBits", "typeInfo", "TypeCode", "CustomFieldType", "Category", "pType", "typeIndex", "fieldTypeData", "field_type", "fieldFlags", "TypeId", "Id", "Index", "type", "typeHash", "TypeFlags"];
+    private static readonly string[] s_offsetNames = ["offset", "FieldOffset", "DataOffset", "pOffset", "unsafeOffset", "address", "TypeData", "ItemOffset", "TypeOffset", "ArrayIndex", "Alignment", "sub", "size", "length", "ArrayDim", "staticIndex", "dataSize", "typeHash", "TypeFlags"];
+
+    private string? FlagsName => s_flagsNames.FirstOrDefault(n => Raw.U(n) is not null);
+
+    public MemberInfoFlags Flags => (MemberInfoFlags)(ushort)(FlagsName is { } name ? Raw.U(name)! : 0);
+    public uint Offset { get => (uint)(Raw.U(s_offsetNames.Where(n => n != FlagsName).ToArray()) ?? 0); set => Raw.Set("offset", value); }
     public System.Type? BaseType => Raw.FirstType("baseType");
 
     // Named properties some generated files set; kept in Raw.

@@ -63,11 +63,20 @@ public sealed class Texture : IDisposable
         }
     }
 
-    /// <summary>The offset in the chunk of the first mip the game streams (the sizes of the skipped mips).</summary>
+    private uint? _logicalOffset;
+    private uint? _logicalSize;
+
+    /// <summary>
+    /// The offset in the chunk of the first mip the game streams (the sizes of the skipped mips),
+    /// unless set to a chunk's own value.
+    /// </summary>
     public uint LogicalOffset
     {
+        set => _logicalOffset = value;
         get
         {
+            if (_logicalOffset is uint logicalOffset)
+                return logicalOffset;
             uint offset = 0;
             for (int i = 0; i < MipmapBaseIndex && i < MaxMipCount; i++)
                 offset += MipmapSizes[i];
@@ -75,11 +84,14 @@ public sealed class Texture : IDisposable
         }
     }
 
-    /// <summary>The bytes of the chunk from <see cref="LogicalOffset"/> to the end of the last mip.</summary>
+    /// <summary>The bytes of the chunk from <see cref="LogicalOffset"/> to the end of the last mip, unless set to a chunk's own value.</summary>
     public uint LogicalSize
     {
+        set => _logicalSize = value;
         get
         {
+            if (_logicalSize is uint logicalSize)
+                return logicalSize;
             uint total = 0;
             for (int i = 0; i < MipmapCount && i < MaxMipCount; i++)
                 total += MipmapSizes[i];
@@ -166,14 +178,35 @@ public sealed class Texture : IDisposable
         }
     }
 
+    /// <summary>Replaces the pixel data held in memory (the chunk is not changed).</summary>
+    public void SetData(byte[] data)
+    {
+        ArgumentNullException.ThrowIfNull(data);
+        Data?.Dispose();
+        Data = new MemoryStream(data);
+        DataOffset = 0;
+    }
+
+    /// <summary>Sets <see cref="ResourceNameHash"/> to the hash of <paramref name="name"/>: 64-bit from Frostbite 2024.1.2, 32-bit before.</summary>
+    public void UpdateResourceNameHash(GameInfo gameInfo, string name)
+    {
+        ArgumentNullException.ThrowIfNull(gameInfo);
+        ArgumentNullException.ThrowIfNull(name);
+        ResourceNameHash = gameInfo.FrostbiteVersion >= FrostbiteVersions.V2024_1_2
+            ? Hash.Djb2Hash.HashString64(name)
+            : Hash.Djb2Hash.HashString32(name);
+    }
+
     /// <summary>
     /// Recomputes the mip sizes for <paramref name="mipCount"/> mips of the current size. For block
     /// compressed formats <paramref name="blockSize"/> is the bytes per 4x4 block, otherwise the bytes
     /// per pixel. The chunk offsets are cleared; compression fills them in again.
     /// </summary>
-    public void CalculateMipmapData(byte mipCount, int blockSize, bool isCompressed, uint dataSize, GameInfo gameInfo)
+    public void CalculateMipmapData(byte mipCount, int blockSize, bool isCompressed, uint dataSize, GameInfo? gameInfo = null)
     {
         MipmapCount = Math.Min(mipCount, (byte)MaxMipCount);
+        _logicalOffset = null;
+        _logicalSize = null;
         Array.Clear(MipmapSizes);
         uint slices = Type == TextureType.TT_Cube ? 6u : Type == TextureType.TT_3d ? Depth : Math.Max((ushort)1, Depth);
         uint width = Width, height = Height;

@@ -1174,7 +1174,7 @@ public static class DirectXTexConverter
     {
         return dataFormat switch
         {
-            ImageFormat.PNG => DirectXTexNet.TexHelper.Instance.LoadFromWICMemory(data.Span, WIC_FLAGS.NONE),
+            ImageFormat.PNG or ImageFormat.TIFF => DirectXTexNet.TexHelper.Instance.LoadFromWICMemory(data.Span, WIC_FLAGS.NONE),
             ImageFormat.HDR => DirectXTexNet.TexHelper.Instance.LoadFromHDRMemory(data.Span),
             ImageFormat.TGA => DirectXTexNet.TexHelper.Instance.LoadFromTGAMemory(data.Span, TGA_FLAGS.DEFAULT_SRGB),
             ImageFormat.DDS => DirectXTexNet.TexHelper.Instance.LoadFromDDSMemory(data.Span, DDS_FLAGS.NONE),

@@ -29,7 +29,8 @@ namespace Editor.Lib.Utilities
 			PNG = 0,
 			TGA = 1,
 			HDR = 2,
-			DDS = 3
+			DDS = 3,
+			TIFF = 4
 		}
 
 		public static readonly FrozenSet<string> Extensions = FrozenSet.ToFrozenSet([".png", ".dds", ".tga", ".hdr"], StringComparer.OrdinalIgnoreCase);

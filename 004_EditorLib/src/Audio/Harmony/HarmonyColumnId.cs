@@ -22,5 +22,16 @@ namespace Editor.Lib.Audio.Harmony
         LoaderListNode = 776750162,
         AssetName = 777212483,
         ConversionOptions = 777213952,
+
+        // The sample's offset in the RAM data block and its byte size are the .RAM and .SIZ
+        // columns (HarmonySampleBankReader reads .RAM as the RAM offset).
+        RamOffset = AssetPtr,
+        SoundStreamBlockSizeInBytes = AssetSize,
+
+        // Columns keyed by name: the id is the Djb2 hash of the name, as DataSet.GetColumn(string)
+        // computes it.
+        Channels = 1585412981,
+        ChannelCount = 1014205285,
+        BitsPerSample = 3210880648,
     }
 }

@@ -9,6 +9,11 @@ namespace Editor.Lib.Audio.NewWave;
 public static class KnownNewWaveHashes
 {
     /// <summary>
+    /// Extensions of the data set sheets the NewWave export writes (CSV or XLSX) and the import reads back.
+    /// </summary>
+    public static readonly string[] SupportedFileExtensions = [".csv", ".xlsx"];
+
+    /// <summary>
     /// The table is built once by the static field initializer, no later than the first access to
     /// this field. The readonly modifier fixes only the reference. The dictionary itself stays
     /// mutable, so any caller that adds, removes or overwrites an entry changes what every other
