@@ -119,4 +119,22 @@ public sealed class EditorProjectTests : IDisposable
         Assert.True(ebx.IsModified);
         Assert.Equal("renamed", ((GameTestAsset)loaded.GetEbxPartition(ebx)!.PrimaryInstance!).Name);
     }
+
+    /// <summary>
+    /// The face copy takes the source bundle's res through EnumerateResBundle: a res counts for the
+    /// bundles it was added to only when added bundles are included.
+    /// </summary>
+    [Fact]
+    public async Task ResOfABundleCountAddedBundlesOnlyWhenAsked()
+    {
+        using var folder = GameFolder.CreateDefault();
+        var (assets, _) = await LoadAsync(folder);
+        Assert.Equal(folder.SbRes.Select(r => r.Name).Order(), assets.EnumerateResBundle(GameFolder.SbBundleName).Select(r => r.Name).Order());
+        Assert.Empty(assets.EnumerateResBundle("no/such/bundle"));
+
+        var res = assets.GetResEntry(folder.SbRes[0].Name)!;
+        res.AddBundleAssignments([assets.GetBundleId(GameFolder.CasBundleName)]);
+        Assert.Contains(res, assets.EnumerateResBundle(GameFolder.CasBundleName, false, false, true, false));
+        Assert.DoesNotContain(res, assets.EnumerateResBundle(GameFolder.CasBundleName, false, false, false, false));
+    }
 }

@@ -78,7 +78,7 @@ public class TextureConversionTests
             Enumerable.Repeat(png, 6).ToArray(), Enumerable.Repeat(ImageFormat.PNG, 6).ToArray(),
             DXGI_FORMAT.BC3_UNORM, TextureType.TT_Cube);
 
-        Assert.Equal((TextureType.TT_Cube, 6), Editor.Lib.Exporters.DDSHelper.GetTypeAndSlices(dds));
+        Assert.Equal((TextureType.TT_Cube, 6), global::Editor.Lib.Exporters.DDSHelper.GetTypeAndSlices(dds));
         Assert.Equal(6, DirectXTexConverter.ConvertDDSToImages(dds, ImageFormat.TGA).Count);
     }
 

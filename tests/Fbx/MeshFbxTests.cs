@@ -76,24 +76,28 @@ public sealed class MeshFbxTests
     public async Task ExportedMeshImportsBackUnchanged(bool skinned, string format)
     {
         using var folder = GameFolder.CreateDefault();
-        var (assets, entry) = await CreateAssetsAsync(folder);
-        var (meshSet, lodData) = BuildMeshSet(assets.GameInfo, skinned);
+        var assets = await CreateAssetsAsync(folder);
+        var (entry, meshSet, lodData) = AddMesh(assets, MeshName, skinned);
         string path = Path.Combine(Path.GetTempPath(), $"fbxtest-{Guid.NewGuid():N}.fbx");
         try
         {
             new MeshToFbxExporter().Export(assets, path, "2020", nameof(MeshExportScale.Centimeters), false,
                 skinned ? SkeletonName : string.Empty, format, "Tests", "1.0", [meshSet]);
 
-            // Cleared, so only what the import writes can make the data match again.
+            // Cleared here and in the resource, so only what the import writes can make the data match again.
             meshSet.Lods[0].SetInlineData(new byte[lodData.Length]);
+            assets.ModifyRes(MeshName, meshSet.ToStream(), meshSet.Meta);
             await MeshImporter.ImportAsync(assets, entry, meshSet, path,
                 new MeshImportSettings { SkeletonAsset = skinned ? SkeletonName : string.Empty });
 
-            // Positions, UVs, normals, bone indices and weights of every vertex, then the indices.
-            Assert.Equal(Convert.ToHexString(lodData), Convert.ToHexString(meshSet.Lods[0].GetInlineDataSpan()));
-            Assert.Equal(new uint[] { 4, 3 }, meshSet.Lods[0].Subsets.Select(s => s.VertexCount));
-            Assert.Equal(new uint[] { 2, 1 }, meshSet.Lods[0].Subsets.Select(s => s.PrimitiveCount));
-            Assert.NotNull(assets.GetResEntry(MeshName)!.Modification);
+            // Positions, UVs, normals, bone indices and weights of every vertex, then the indices,
+            // in the mesh set and in the resource the import wrote.
+            foreach (MeshSet result in new[] { meshSet, MeshSetLoader.LoadMeshSet(assets, entry) })
+            {
+                Assert.Equal(Convert.ToHexString(lodData), Convert.ToHexString(result.Lods[0].GetInlineDataSpan()));
+                Assert.Equal(new uint[] { 4, 3 }, result.Lods[0].Subsets.Select(s => s.VertexCount));
+                Assert.Equal(new uint[] { 2, 1 }, result.Lods[0].Subsets.Select(s => s.PrimitiveCount));
+            }
         }
         finally
         {
@@ -105,8 +109,8 @@ public sealed class MeshFbxTests
     public async Task MeshThatIsNotTriangulatedIsRefused()
     {
         using var folder = GameFolder.CreateDefault();
-        var (assets, entry) = await CreateAssetsAsync(folder);
-        var (meshSet, _) = BuildMeshSet(assets.GameInfo, false);
+        var assets = await CreateAssetsAsync(folder);
+        var (entry, meshSet, _) = AddMesh(assets, MeshName, false);
         string path = Path.Combine(Path.GetTempPath(), $"fbxtest-{Guid.NewGuid():N}.fbx");
         // One quad for subset "matA" of LOD 0.
         File.WriteAllText(path, """
@@ -146,9 +150,9 @@ public sealed class MeshFbxTests
     public async Task SkinnedMeshFromFileWithoutSkinIsRefused()
     {
         using var folder = GameFolder.CreateDefault();
-        var (assets, entry) = await CreateAssetsAsync(folder);
-        var (rigid, _) = BuildMeshSet(assets.GameInfo, false);
-        var (skinned, _) = BuildMeshSet(assets.GameInfo, true);
+        var assets = await CreateAssetsAsync(folder);
+        var (_, rigid, _) = AddMesh(assets, "content/test/fbxtest_rigid_mesh", false);
+        var (entry, skinned, _) = AddMesh(assets, MeshName, true);
         string path = Path.Combine(Path.GetTempPath(), $"fbxtest-{Guid.NewGuid():N}.fbx");
         try
         {
@@ -165,10 +169,9 @@ public sealed class MeshFbxTests
     }
 
     /// <summary>
-    /// Loads the test game folder as the editor does and adds the mesh asset (with its mesh set
-    /// resource) and the skeleton to it.
+    /// Loads the test game folder as the editor does and adds the skeleton to it.
     /// </summary>
-    private static async Task<(AssetManager Assets, EbxAssetEntry Mesh)> CreateAssetsAsync(GameFolder folder)
+    private static async Task<AssetManager> CreateAssetsAsync(GameFolder folder)
     {
         var fileSystem = new FileSystem(folder.BasePath);
         fileSystem.Initialize(GameFolder.InitFsKey, true, Path.Combine(folder.BasePath, "game.exe"), 0);
@@ -176,11 +179,21 @@ public sealed class MeshFbxTests
         resourceManager.Initialize(folder.GameInfo);
         var assets = new AssetManager(folder.GameInfo, resourceManager, fileSystem);
         await assets.InitializeAsync(false, folder.LegacyHashNameMapping);
-
-        var mesh = Add(assets, MeshName, new FbxTestMeshAsset { Name = MeshName });
         Add(assets, SkeletonName, new FbxTestSkeletonAsset());
-        assets.AddRes(MeshName, ResourceType.MeshSet, new byte[16], new MemoryStream(new byte[16]));
-        return (assets, mesh);
+        return assets;
+    }
+
+    /// <summary>
+    /// Adds a mesh asset with its mesh set resource (written by the mesh set itself) and loads the
+    /// mesh set back the way the editor's mesh export does.
+    /// </summary>
+    private static (EbxAssetEntry Entry, MeshSet MeshSet, byte[] LodData) AddMesh(AssetManager assets, string name, bool skinned)
+    {
+        var entry = Add(assets, name, new FbxTestMeshAsset { Name = name });
+        var (source, lodData) = BuildMeshSet(assets, skinned);
+        using (var resource = source.ToStream(assets.GameInfo))
+            assets.AddRes(name, ResourceType.MeshSet, source.Meta, resource);
+        return (entry, MeshSetLoader.LoadMeshSet(assets, assets.GetEbxPartition(entry)!.PrimaryInstance), lodData);
     }
 
     private static EbxAssetEntry Add(AssetManager assets, string name, IEbxInstance instance)
@@ -201,9 +214,10 @@ public sealed class MeshFbxTests
     /// triangle ("matB"). Each vertex has a Float3 position, a Half2 UV and a Float3 normal; skinned
     /// vertices add UByte4 bone indices into the subset's bones and UByte4N weights.
     /// </summary>
-    private static (MeshSet MeshSet, byte[] LodData) BuildMeshSet(GameInfo gameInfo, bool skinned)
+    private static (MeshSet MeshSet, byte[] LodData) BuildMeshSet(AssetManager assets, bool skinned)
     {
-        var meshSet = new MeshSet(null!, null!, null!, true)
+        GameInfo gameInfo = assets.GameInfo;
+        var meshSet = new MeshSet(assets, null!, null!, true)
         {
             Type = skinned ? MeshType.Skinned : MeshType.Rigid,
             BoneCount = (ushort)(skinned ? 3 : 0),

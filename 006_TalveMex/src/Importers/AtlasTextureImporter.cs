@@ -51,7 +51,7 @@ public sealed class AtlasTextureImporter
                     ? TextureUtils.ImageFormat.PNG
                     : inputExtension.Equals(".tga", StringComparison.OrdinalIgnoreCase)
                         ? TextureUtils.ImageFormat.TGA
-                        : TextureUtils.ImageFormat.Tiff;
+                        : TextureUtils.ImageFormat.TIFF;
 
                 var imageBytes = await File.ReadAllBytesAsync(importPath).ConfigureAwait(false);
                 // Non-DDS input is always encoded to BC3, so it meets the format rule checked

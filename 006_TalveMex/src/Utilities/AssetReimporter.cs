@@ -275,9 +275,8 @@ public sealed class AssetReimporter
         if (isModified)
         {
             using var modifiedResStream = newMeshSet.ToStream(_assetManager.GameInfo);
-            // The mesh set resource is written back as resident data and keeps the existing
-            // ResMeta.
-            _assetManager.ModifyRes(meshResEntry, modifiedResStream, meshResEntry.ResMeta, resident: true);
+            // The mesh set resource is written back with the existing ResMeta.
+            _assetManager.ModifyRes(meshResEntry, modifiedResStream, meshResEntry.ResMeta);
         }
     }
 

@@ -67,7 +67,7 @@ namespace TalveMex.Utilities
             using var meshSetStream = meshSet.ToStream(assetManager.GameInfo);
             var newMeshSetResEntry = assetManager.AddRes(
                 newName,
-                resEntry.ResType,
+                (ResourceType)resEntry.ResType,
                 meshSet.Meta,
                 meshSetStream,
                 [bundleId]);

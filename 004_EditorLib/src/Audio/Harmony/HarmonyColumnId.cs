@@ -28,8 +28,8 @@ namespace Editor.Lib.Audio.Harmony
         RamOffset = AssetPtr,
         SoundStreamBlockSizeInBytes = AssetSize,
 
-        // Columns keyed by name: the id is the Djb2 hash of the name, as DataSet.GetColumn(string)
-        // computes it.
+        // No FourCC among the known column ids stands for these three; they take the Djb2 hash of
+        // the name, the id DataSet.GetColumn(string) looks a named column up by.
         Channels = 1585412981,
         ChannelCount = 1014205285,
         BitsPerSample = 3210880648,

@@ -33,18 +33,29 @@ public sealed class AtlasTexturePreview(AtlasTexture atlasTexture) : IPreviewTex
 
     public string FormatLabel => "BC3";
 
-    public ID3D11Texture2D CreateGpuTexture(ID3D11Device device) => TextureUtils.LoadTexture(device, _atlasTexture);
+    public ID3D11Texture2D CreateGpuTexture(ID3D11Device device)
+    {
+        using var texture = CreateTexture();
+        return TextureUtils.LoadTexture(device, texture);
+    }
 
     public Format GetShaderViewFormat(ID3D11Texture2D gpuTexture) => gpuTexture.Description.Format;
 
     public MemoryStream CopyToPng()
+    {
+        using var texture = CreateTexture();
+        return TextureUtils.ConvertTextureToPngStream(texture);
+    }
+
+    // The atlas data as a one-mip BC3 texture.
+    private Texture CreateTexture()
     {
         _atlasTexture.Data.Position = 0;
         // Data must be a MemoryStream, or this cast throws.
         var dataBytes = ((MemoryStream)_atlasTexture.Data).GetBuffer();
 
         // Width and Height are narrowed to ushort, so each must fit in 0 to 65535.
-        using var texture = new Texture(TextureType.TT_2d, DXGI_FORMAT.BC3_UNORM.ToString(), (ushort)Width, (ushort)Height, 1);
+        var texture = new Texture(TextureType.TT_2d, DXGI_FORMAT.BC3_UNORM.ToString(), (ushort)Width, (ushort)Height, 1);
 
         // Lays out a single mip level with the BC3 block size over the full buffer length.
         texture.CalculateMipmapData(
@@ -55,6 +66,6 @@ public sealed class AtlasTexturePreview(AtlasTexture atlasTexture) : IPreviewTex
 
         texture.SetData(dataBytes);
 
-        return TextureUtils.ConvertTextureToPngStream(texture);
+        return texture;
     }
 }

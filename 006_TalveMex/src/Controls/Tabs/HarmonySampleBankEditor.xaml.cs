@@ -786,7 +786,7 @@ namespace TalveMex.Controls.Tabs
 		{
 			if (Path.GetExtension(inputPath).ToLowerInvariant() == ".sps")
 				return await File.ReadAllBytesAsync(inputPath, ct).ConfigureAwait(false);
-			var (encoded, _) = await SoundExchangeHelper.EncodeAsync(inputPath, Editor.Lib.Audio.SndPlayer.SndPlayerCodec.DAT4, prependHeader: false, ct: ct).ConfigureAwait(false);
+			var (encoded, _) = await SoundExchangeHelper.EncodeAsync(inputPath, Editor.Lib.Audio.SndPlayer.SndPlayerCodec.EaLayer31Int, seekable: false, cancellationToken: ct).ConfigureAwait(false);
 			return encoded;
 		}
 

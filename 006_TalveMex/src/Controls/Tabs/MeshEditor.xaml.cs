@@ -375,8 +375,7 @@ public sealed partial class MeshEditor : AssetEditor
                         materialMeshEntry,
                         materialMeshPartition,
                         preparedMeshSet,
-                        previewMeshName,
-                        showMessageBox: !isMorphPreset)); // Optimized: skip UI popup during view refresh on morph previews
+                        previewMeshName));
 
                 try
                 {

@@ -1,0 +1,96 @@
+using System.Reflection;
+using Sdk.Ebx;
+using Sdk.Ebx.Serialization;
+using Sdk.Games;
+using Sdk.Reflection;
+using Xunit;
+
+namespace Tests.Frostbite;
+
+/// <summary>
+/// The built 007 type SDK (Frostbite.dll), loaded at run time the way the editor loads it: staged as
+/// SDKs/&lt;SdkFilename&gt;.dll and handed to TypeRegistry. The tests never reference its types at
+/// compile time, only through TypeRegistry and reflection.
+/// </summary>
+[Collection("TypeRegistry")]
+public sealed class FrostbiteSdkTests
+{
+    private static readonly GameInfo Game = new FC26GameInfo();
+
+    // Staged once: the assembly can be loaded from one path only.
+    private static readonly Lazy<string> StagedSdk = new(() =>
+    {
+        string sdkDirectory = Path.Combine(Path.GetTempPath(), "frostbite-sdk-" + Guid.NewGuid().ToString("N"), "SDKs");
+        Directory.CreateDirectory(sdkDirectory);
+        string sdkPath = Path.Combine(sdkDirectory, Game.SdkFilename + ".dll");
+        File.Copy(Path.Combine(AppContext.BaseDirectory, "Frostbite.dll"), sdkPath);
+        return sdkPath;
+    });
+
+    public FrostbiteSdkTests() => Assert.True(TypeRegistry.Initialize(StagedSdk.Value));
+
+    private static Type ClrType(string name) => TypeRegistry.GetType(name)?.ClrType ?? throw new Xunit.Sdk.XunitException($"{name} is not registered");
+
+    [Fact]
+    public void StagedSdkRegistersTypesByNameHashAndGuid()
+    {
+        ITypeInfo byName = TypeRegistry.GetType("MessageCenter_DataFieldDefinition")!;
+
+        Assert.Same(byName, TypeRegistry.GetType(2832740525u));
+        Assert.Same(byName, TypeRegistry.GetType(Guid.Parse("f462d41a-6731-dff5-8f49-52d4852df719")));
+        Assert.Equal(323596952u, byName.Signature);
+        Assert.Equal(MemberInfoFlags.TypeCode.ValueType, byName.Flags.GetTypeCode());
+        Assert.Equal(8, byName.ClrType!.GetTypeInfoAttribute()!.Alignment);
+        Assert.Equal(24, byName.ClrType!.GetTypeInfoAttribute()!.TotalSize);
+
+        // The engine class TypeInfoAttribute is renamed in C# and keeps its engine name.
+        Assert.Equal("TypeInfoAttribute_", ClrType("TypeInfoAttribute").Name);
+    }
+
+    /// <summary>Field metadata reads back the same whichever of the generated spellings a file uses.</summary>
+    [Theory]
+    [InlineData("MessageCenter_DataFieldDefinition", "IsArray", 1, 16u, MemberInfoFlags.TypeCode.Boolean, 1533724579u)] // positional
+    [InlineData("TeamState", "TacticProgressMeter", 59, 24u, MemberInfoFlags.TypeCode.Array, 1364489122u)] // typeHash:, offset:, index:, hash:
+    [InlineData("JuegoSnapshotSettings", "RewindSafeDistanceBetweenPlayers", 6, 32u, MemberInfoFlags.TypeCode.Float32, 3347254933u)] // Index =, Type =, FieldOffset =, NameHash =
+    [InlineData("ShaderSystemSettings", "SingleFrameBlockLogFileName", 65, 56u, MemberInfoFlags.TypeCode.CString, 2463518606u)] // Flags:, Alignment =, Value =
+    public void FieldMetadataReadsBackFromEachSpelling(string typeName, string field, int index, uint offset, MemberInfoFlags.TypeCode typeCode, uint nameHash)
+    {
+        PropertyInfo property = ClrType(typeName).GetProperty(field)!;
+        FieldTypeInfoAttribute fieldType = property.GetCustomAttribute<FieldTypeInfoAttribute>()!;
+
+        Assert.Equal(index, property.GetCustomAttribute<FieldIndexAttribute>()!.Index);
+        Assert.Equal(offset, fieldType.Offset);
+        Assert.Equal(typeCode, fieldType.Flags.GetTypeCode());
+        Assert.Equal(nameHash, property.GetNameHash());
+    }
+
+    [Fact]
+    public void PartitionOfSdkTypeKeepsItsValuesThroughWriteAndRead()
+    {
+        object asset = TypeRegistry.CreateInstance("JuegoSkillGameLevel")!;
+        Type type = asset.GetType();
+        type.GetProperty("Name")!.SetValue(asset, "juego/levels/level_3");
+        type.GetProperty("LevelName")!.SetValue(asset, "Level 3");
+        type.GetProperty("LevelId")!.SetValue(asset, 7u);
+        type.GetProperty("IsChallenge")!.SetValue(asset, true);
+        ((IEbxInstance)asset).InstanceId = new EbxInstanceId(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000001"), 0);
+        var partition = new EbxPartition((IEbxInstance)asset);
+        partition.SetPartitionGuid(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000002"));
+
+        using var stream = new MemoryStream();
+        using (var writer = BaseEbxPartitionWriter.CreateWriter(stream, null!, Game.FrostbiteVersion, leaveOpen: true))
+            writer.WritePartition(partition);
+        stream.Position = 0;
+        EbxPartition read;
+        using (var reader = BaseEbxPartitionReader.CreateReader(stream, null!, Game.FrostbiteVersion))
+            read = reader.ReadPartition<EbxPartition>();
+
+        Assert.Equal(partition.PartitionGuid, read.PartitionGuid);
+        object readAsset = Assert.IsType(type, read.PrimaryInstance);
+        Assert.Equal(partition.PrimaryInstanceGuid, read.PrimaryInstanceGuid);
+        Assert.Equal("juego/levels/level_3", type.GetProperty("Name")!.GetValue(readAsset));
+        Assert.Equal("Level 3", type.GetProperty("LevelName")!.GetValue(readAsset));
+        Assert.Equal(7u, type.GetProperty("LevelId")!.GetValue(readAsset));
+        Assert.Equal(true, type.GetProperty("IsChallenge")!.GetValue(readAsset));
+    }
+}
