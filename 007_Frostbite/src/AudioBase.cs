@@ -38,7 +38,7 @@ namespace Frostbite
 			}
 
 			[Sdk.Reflection.FieldIndexAttribute((ushort)2)]
-			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40U, typeof(Frostbite.Audio.AudioPatchStateConfigurationBlock))]
+			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40U, typeof(global::Frostbite.AudioBase.AudioPatchStateConfigurationBlock))]
 			[Sdk.Reflection.NameHashAttribute(4271143179U)]
 			public Sdk.Ebx.PointerRef ConfigurationBlock
 			{
@@ -81,7 +81,7 @@ namespace Frostbite
 			/// AudioPatchStateConfigurationBlock.
 			/// </summary>
 			[Sdk.Reflection.FieldIndexAttribute((ushort)1)]
-			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32U, typeof(Frostbite.Audio.SoundAsset))]
+			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32U, typeof(global::Frostbite.AudioBase.SoundAsset))]
 			[Sdk.Reflection.NameHashAttribute(3180553403U)]
 			public Sdk.Ebx.PointerRef Sound
 			{
@@ -96,7 +96,7 @@ namespace Frostbite
 			}
 
 			[Sdk.Reflection.FieldIndexAttribute((ushort)2)]
-			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40U, typeof(Frostbite.Audio.AudioPatchStateConfigurationBlock))]
+			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40U, typeof(global::Frostbite.AudioBase.AudioPatchStateConfigurationBlock))]
 			[Sdk.Reflection.NameHashAttribute(4271143179U)]
 			public Sdk.Ebx.PointerRef ConfigurationBlock
 			{

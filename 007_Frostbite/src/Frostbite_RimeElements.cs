@@ -1,10 +1,8 @@
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.LocalizationSystem;
 using Frostbite.Render;
 using Frostbite.Rime;
 using Frostbite.RimeBase;
-using Frostbite.RimeCore;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

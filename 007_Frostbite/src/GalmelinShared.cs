@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.BlueprintBundle;
 using Frostbite.Core;
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Gameplay;
-using Frostbite.GameStateManagement;
 using Frostbite.InputShared;
-using Frostbite.SoundShared;
 using Frostbite.Galmelin;
 
 namespace Frostbite
@@ -321,7 +317,7 @@ namespace Frostbite
             /// </summary>
             private global::Sdk.Ebx.PointerRef _MovementGesture;
             [global::Sdk.Reflection.FieldIndex((ushort)2)]
-            [global::Sdk.Reflection.FieldTypeInfo((ushort)99, (uint)40, typeof(global::Frostbite.InputShared.KeyboardMovementGesture))]
+            [global::Sdk.Reflection.FieldTypeInfo((ushort)99, (uint)40, typeof(global::Jallara.InputShared.KeyboardMovementGesture))]
             [global::Sdk.Reflection.NameHash((uint)3770822429)]
             public global::Sdk.Ebx.PointerRef MovementGesture { get { return _MovementGesture; } set { _MovementGesture = value; } }
             private global::Sdk.Ebx.PointerRef _JogToggleAction;

@@ -12,8 +12,8 @@ namespace Frostbite.ActionTree;
 public class ActionTreeOutputEvaluator : global::Sdk.Ebx.IEbxInstance
 {
 	/// <inheritdoc/>
-	[global::IsTransient]
-	[global::IsHidden]
+	[global::Sdk.Reflection.IsTransient]
+	[global::Sdk.Reflection.IsHidden]
 	[global::Sdk.Reflection.FieldIndex(-1)]
 	public global::Sdk.Ebx.EbxInstanceId InstanceId
 	{

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("e3e9704e-35cc-cfdb-9240-8dbccb3ef526")]
 [Sdk.Reflection.ArraySignatureAttribute(2669861728u)]
 [Sdk.Reflection.ArrayNameAttribute("ATCameraBehaviourAction[]")]
-public class ATCameraBehaviourAction : ATActionNode
+public class ATCameraBehaviourAction : global::Jallara.ActionTreeShared.ATActionNode
 {
     /// <summary>
     /// The field initialiser makes true the default for a freshly constructed node, so assets that

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("32f88b45-77b5-2301-d95f-eb2e6f522bb2")]
 [Sdk.Reflection.ArraySignatureAttribute(1365784179u)]
 [Sdk.Reflection.ArrayNameAttribute("ATCameraProxyAction[]")]
-public class ATCameraProxyAction : ATActionNode
+public class ATCameraProxyAction : global::Jallara.ActionTreeShared.ATActionNode
 {
     /// <summary>
     /// Both fields start as default PointerRef values, meaning an unset reference until an asset
@@ -60,7 +60,7 @@ public class ATCameraProxyAction : ATActionNode
     /// points at an ATConditionInput at offset 56 with index 7.
     /// </summary>
     [Sdk.Reflection.NameHashAttribute(484609332u)]
-    [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(Frostbite.ActionTreeShared.ATConditionInput))]
+    [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
     [Sdk.Reflection.FieldIndexAttribute(7)]
     public PointerRef If
     {

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("8b63f963-88ce-979c-6f9b-de820080339b")]
 [Sdk.Reflection.ArraySignatureAttribute(1691756790u)]
 [Sdk.Reflection.ArrayNameAttribute("ATCameraVariableBoolBehaviourCondition[]")]
-public class ATCameraVariableBoolBehaviourCondition : ATConditionNode
+public class ATCameraVariableBoolBehaviourCondition : global::Jallara.ActionTreeShared.ATConditionNode
 {
     /// <summary>
     /// Unlike ExitImmediately elsewhere, this bool has no initialiser, so a new node starts with

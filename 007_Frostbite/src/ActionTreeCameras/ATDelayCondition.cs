@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("c793f3db-3b08-9b6e-b711-57f0f12d8b65")]
 [Sdk.Reflection.ArraySignatureAttribute(3114979234u)]
 [Sdk.Reflection.ArrayNameAttribute("ATDelayCondition[]")]
-public class ATDelayCondition : ATConditionNode
+public class ATDelayCondition : global::Jallara.ActionTreeShared.ATConditionNode
 {
     /// <summary>
     /// Both fields start at their defaults: an unset reference and a delay of 0.
@@ -40,7 +40,7 @@ public class ATDelayCondition : ATConditionNode
     /// ATConditionArrayInput, so this refers to a group of conditions, not a single one.
     /// </summary>
     [Sdk.Reflection.NameHashAttribute(3525870704u)]
-    [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(Frostbite.ActionTreeShared.ATConditionArrayInput))]
+    [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.ActionTreeShared.ATConditionArrayInput))]
     [Sdk.Reflection.FieldIndexAttribute(3)]
     public PointerRef Conditions
     {

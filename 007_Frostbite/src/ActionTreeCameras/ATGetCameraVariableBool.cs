@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("8c8b7233-3028-6c72-f843-48aca50ef264")]
 [Sdk.Reflection.ArraySignatureAttribute(2308423650u)]
 [Sdk.Reflection.ArrayNameAttribute("ATGetCameraVariableBool[]")]
-public class ATGetCameraVariableBool : ATValueNode
+public class ATGetCameraVariableBool : global::Jallara.ActionTreeShared.ATValueNode
 {
     /// <summary>
     /// The reference starts unset. This is the only field these value nodes add.

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("c375d543-a6d3-9398-09db-0ab61b4fa961")]
 [Sdk.Reflection.ArraySignatureAttribute(560574156u)]
 [Sdk.Reflection.ArrayNameAttribute("ATGetCameraVariableFloat[]")]
-public class ATGetCameraVariableFloat : ATValueNode
+public class ATGetCameraVariableFloat : global::Jallara.ActionTreeShared.ATValueNode
 {
     /// <summary>
     /// The reference starts unset until an asset assigns a camera variable.

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("cf3f7a27-f7f1-bc43-f122-0d03268833cc")]
 [Sdk.Reflection.ArraySignatureAttribute(4027595963u)]
 [Sdk.Reflection.ArrayNameAttribute("ATGetCameraVariableInteger[]")]
-public class ATGetCameraVariableInteger : ATValueNode
+public class ATGetCameraVariableInteger : global::Jallara.ActionTreeShared.ATValueNode
 {
     /// <summary>
     /// The reference starts unset until an asset assigns a camera variable.

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("4b8b4381-e407-6704-a98d-ad383cde6a4f")]
 [Sdk.Reflection.ArraySignatureAttribute(723198443u)]
 [Sdk.Reflection.ArrayNameAttribute("ATGetCameraVariableTransform[]")]
-public class ATGetCameraVariableTransform : ATValueNode
+public class ATGetCameraVariableTransform : global::Jallara.ActionTreeShared.ATValueNode
 {
     /// <summary>
     /// The reference starts unset until an asset assigns a camera variable.

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("6efa8cc1-21f9-b264-9d0a-187aa197753b")]
 [Sdk.Reflection.ArraySignatureAttribute(2478381075u)]
 [Sdk.Reflection.ArrayNameAttribute("ATGetCameraVariableVec2[]")]
-public class ATGetCameraVariableVec2 : ATValueNode
+public class ATGetCameraVariableVec2 : global::Jallara.ActionTreeShared.ATValueNode
 {
     /// <summary>
     /// The reference starts unset until an asset assigns a camera variable.

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("2e30df81-fb84-8f79-3b07-c8e794210473")]
 [Sdk.Reflection.ArraySignatureAttribute(1192365120u)]
 [Sdk.Reflection.ArrayNameAttribute("ATGetCameraVariableVec3[]")]
-public class ATGetCameraVariableVec3 : ATValueNode
+public class ATGetCameraVariableVec3 : global::Jallara.ActionTreeShared.ATValueNode
 {
     /// <summary>
     /// The reference starts unset until an asset assigns a camera variable.

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("789c0f87-68cd-4351-7f12-5406d295043f")]
 [Sdk.Reflection.ArraySignatureAttribute(4023999813u)]
 [Sdk.Reflection.ArrayNameAttribute("ATGetCameraVariableVec4[]")]
-public class ATGetCameraVariableVec4 : ATValueNode
+public class ATGetCameraVariableVec4 : global::Jallara.ActionTreeShared.ATValueNode
 {
     /// <summary>
     /// The reference starts unset until an asset assigns a camera variable.

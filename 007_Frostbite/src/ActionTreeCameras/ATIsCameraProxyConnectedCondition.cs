@@ -27,6 +27,6 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("eeaa0f2a-686b-0e0b-5ff0-0c8614914832")]
 [Sdk.Reflection.ArraySignatureAttribute(3303918956u)]
 [Sdk.Reflection.ArrayNameAttribute("ATIsCameraProxyConnectedCondition[]")]
-public class ATIsCameraProxyConnectedCondition : ATConditionNode
+public class ATIsCameraProxyConnectedCondition : global::Jallara.ActionTreeShared.ATConditionNode
 {
 }

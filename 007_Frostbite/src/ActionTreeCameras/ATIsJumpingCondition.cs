@@ -27,6 +27,6 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("37d5fde5-487b-f77c-b8df-e9ab9b3e84c8")]
 [Sdk.Reflection.ArraySignatureAttribute(2194023045u)]
 [Sdk.Reflection.ArrayNameAttribute("ATIsJumpingCondition[]")]
-public class ATIsJumpingCondition : ATConditionNode
+public class ATIsJumpingCondition : global::Jallara.ActionTreeShared.ATConditionNode
 {
 }

@@ -27,6 +27,6 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("61af8265-da63-5511-5e28-1f7182ef604b")]
 [Sdk.Reflection.ArraySignatureAttribute(3037006494u)]
 [Sdk.Reflection.ArrayNameAttribute("ATIsSlidingCondition[]")]
-public class ATIsSlidingCondition : ATConditionNode
+public class ATIsSlidingCondition : global::Jallara.ActionTreeShared.ATConditionNode
 {
 }

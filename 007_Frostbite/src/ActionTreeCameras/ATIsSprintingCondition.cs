@@ -27,6 +27,6 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("c79edd65-c0c2-8244-8e50-24d9dad87b36")]
 [Sdk.Reflection.ArraySignatureAttribute(3599902958u)]
 [Sdk.Reflection.ArrayNameAttribute("ATIsSprintingCondition[]")]
-public class ATIsSprintingCondition : ATConditionNode
+public class ATIsSprintingCondition : global::Jallara.ActionTreeShared.ATConditionNode
 {
 }

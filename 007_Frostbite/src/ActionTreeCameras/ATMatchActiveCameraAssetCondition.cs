@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("8a83c7f9-a2b7-0fd0-05cb-8831c6129c0c")]
 [Sdk.Reflection.ArraySignatureAttribute(1762250301u)]
 [Sdk.Reflection.ArrayNameAttribute("ATMatchActiveCameraAssetCondition[]")]
-public class ATMatchActiveCameraAssetCondition : ATConditionNode
+public class ATMatchActiveCameraAssetCondition : global::Jallara.ActionTreeShared.ATConditionNode
 {
     /// <summary>
     /// Both references begin unset. An asset that never assigns them keeps the default PointerRef.

@@ -27,7 +27,7 @@ using global::Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuidAttribute("6134d318-c88e-63a6-3c9b-465502821498")]
 [Sdk.Reflection.ArraySignatureAttribute(28387506u)]
 [Sdk.Reflection.ArrayNameAttribute("ATMatchActiveCameraBehaviourCondition[]")]
-public class ATMatchActiveCameraBehaviourCondition : ATConditionNode
+public class ATMatchActiveCameraBehaviourCondition : global::Jallara.ActionTreeShared.ATConditionNode
 {
     /// <summary>
     /// Both references begin unset until an asset assigns them.

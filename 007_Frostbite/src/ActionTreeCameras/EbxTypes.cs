@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeCameras
 	[global::Sdk.Reflection.ArrayGuidAttribute("9d1afab0-e100-59ac-443c-a294d807fc5c")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(3515055569U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATHasEnteredLadderCondition[]")]
-	public class ATHasEnteredLadderCondition : global::Frostbite.ActionTreeShared.ATConditionNode
+	public class ATHasEnteredLadderCondition : global::Jallara.ActionTreeShared.ATConditionNode
 	{
 	}
 }
@@ -27,7 +27,7 @@ namespace Frostbite.ActionTreeCameras
 	[global::Sdk.Reflection.ArrayGuidAttribute("8194ee57-8228-5f18-3bd8-d1bb7291a309")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(4220376486U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATInPhysicsStateCondition[]")]
-	public class ATInPhysicsStateCondition : global::Frostbite.ActionTreeShared.ATConditionNode
+	public class ATInPhysicsStateCondition : global::Jallara.ActionTreeShared.ATConditionNode
 	{
 	}
 }
@@ -41,7 +41,7 @@ namespace Frostbite.ActionTreeShared
 	[global::Sdk.Reflection.ArrayGuidAttribute("e666beb6-b15d-4003-a99a-68fc8f489079")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(3206020126U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATCommandAction[]")]
-	public class ATCommandAction : global::Frostbite.ActionTreeShared.ATActionNode
+	public class ATCommandAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// Declaration order follows the second FieldTypeInfo number (48, 56, 64), not the
@@ -54,7 +54,7 @@ namespace Frostbite.ActionTreeShared
 		/// End, Begin and Update take indices 8, 6 and 7.
 		/// </summary>
 		[global::Sdk.Reflection.FieldIndexAttribute(8)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48U, typeof(global::Frostbite.ActionTreeShared.ATCommandArrayInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48U, typeof(global::Jallara.ActionTreeShared.ATCommandArrayInput))]
 		[global::Sdk.Reflection.NameHashAttribute(1857301854U)]
 		public global::Sdk.Ebx.PointerRef End
 		{
@@ -72,7 +72,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _Begin;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(6)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56U, typeof(global::Frostbite.ActionTreeShared.ATCommandArrayInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56U, typeof(global::Jallara.ActionTreeShared.ATCommandArrayInput))]
 		[global::Sdk.Reflection.NameHashAttribute(3470067082U)]
 		public global::Sdk.Ebx.PointerRef Begin
 		{
@@ -90,7 +90,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _Update;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(7)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 64U, typeof(global::Frostbite.ActionTreeShared.ATCommandArrayInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 64U, typeof(global::Jallara.ActionTreeShared.ATCommandArrayInput))]
 		[global::Sdk.Reflection.NameHashAttribute(3638167461U)]
 		public global::Sdk.Ebx.PointerRef Update
 		{
@@ -126,7 +126,7 @@ namespace Frostbite.ActionTreeShared
 	[global::Sdk.Reflection.ArrayGuidAttribute("41e11643-254b-010b-fc0a-2e53e951e65f")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(1822700715U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATCurveAction[]")]
-	public class ATCurveAction : global::Frostbite.ActionTreeShared.ATActionNode
+	public class ATCurveAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// The only field refers to a FloatCurve through a PointerRef. The curve data itself is not
@@ -166,7 +166,7 @@ namespace Frostbite.ActionTreeShared
 	[global::Sdk.Reflection.ArrayGuidAttribute("813e795d-f608-9221-2414-81f94d73bfea")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(288205501U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATDebugDrawAction[]")]
-	public class ATDebugDrawAction : global::Frostbite.ActionTreeShared.ATActionNode
+	public class ATDebugDrawAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// Backing fields in this class are split: the pointer fields sit next to their properties,
@@ -215,7 +215,7 @@ namespace Frostbite.ActionTreeShared
 		/// to ATDirectionInput. Swapping these targets changes which input type the loader expects.
 		/// </summary>
 		[global::Sdk.Reflection.FieldIndexAttribute(15)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 80U, typeof(global::Frostbite.ActionTreeShared.ATVectorInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 80U, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[global::Sdk.Reflection.NameHashAttribute(3213121531U)]
 		public global::Sdk.Ebx.PointerRef Offset
 		{
@@ -255,7 +255,7 @@ namespace Frostbite.ActionTreeShared
 		/// floats stored inline.
 		/// </summary>
 		[global::Sdk.Reflection.FieldIndexAttribute(16)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96U, typeof(global::Frostbite.ActionTreeShared.ATFloatInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96U, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[global::Sdk.Reflection.NameHashAttribute(1206998001U)]
 		public global::Sdk.Ebx.PointerRef Length
 		{
@@ -291,7 +291,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _WorldPosition;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(12)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 112U, typeof(global::Frostbite.ActionTreeShared.ATVectorInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 112U, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[global::Sdk.Reflection.NameHashAttribute(4112072639U)]
 		public global::Sdk.Ebx.PointerRef WorldPosition
 		{
@@ -414,7 +414,7 @@ namespace Frostbite.ActionTreeShared
 	[global::Sdk.Reflection.ArrayGuidAttribute("5e38b550-7324-c7be-ac13-b687955398de")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(4181353356U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATDebugDrawShapeAction[]")]
-	public class ATDebugDrawShapeAction : global::Frostbite.ActionTreeShared.ATActionNode
+	public class ATDebugDrawShapeAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// As in ATDebugDrawAction, only x is set, giving a default of (1, 0, 0).
@@ -469,7 +469,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _DataPoint0;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(15)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 72U, typeof(global::Frostbite.ActionTreeShared.ATVectorInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 72U, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[global::Sdk.Reflection.NameHashAttribute(791866113U)]
 		public global::Sdk.Ebx.PointerRef DataPoint0
 		{
@@ -487,7 +487,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _WorldPosition;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(11)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 80U, typeof(global::Frostbite.ActionTreeShared.ATVectorInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 80U, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[global::Sdk.Reflection.NameHashAttribute(4112072639U)]
 		public global::Sdk.Ebx.PointerRef WorldPosition
 		{
@@ -505,7 +505,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _Offset;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(14)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 88U, typeof(global::Frostbite.ActionTreeShared.ATVectorInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 88U, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[global::Sdk.Reflection.NameHashAttribute(3213121531U)]
 		public global::Sdk.Ebx.PointerRef Offset
 		{
@@ -523,7 +523,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _DataPoint1;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(16)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96U, typeof(global::Frostbite.ActionTreeShared.ATVectorInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96U, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[global::Sdk.Reflection.NameHashAttribute(2845978213U)]
 		public global::Sdk.Ebx.PointerRef DataPoint1
 		{
@@ -651,7 +651,7 @@ namespace Frostbite.ActionTreeShared
 	[global::Sdk.Reflection.ArrayGuidAttribute("27d35910-6323-94ee-b02e-019b0566df73")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(1810222273U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATDebugDrawTrailAction[]")]
-	public class ATDebugDrawTrailAction : global::Frostbite.ActionTreeShared.ATActionNode
+	public class ATDebugDrawTrailAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// The default trail colour is (1, 0, 0), with only x set.
@@ -680,7 +680,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _WorldPosition;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(10)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 64U, typeof(global::Frostbite.ActionTreeShared.ATVectorInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 64U, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[global::Sdk.Reflection.NameHashAttribute(4112072639U)]
 		public global::Sdk.Ebx.PointerRef WorldPosition
 		{
@@ -745,7 +745,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _Lifetime;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(8)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 72U, typeof(global::Frostbite.ActionTreeShared.ATFloatInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 72U, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[global::Sdk.Reflection.NameHashAttribute(1921749666U)]
 		public global::Sdk.Ebx.PointerRef Lifetime
 		{
@@ -780,7 +780,7 @@ namespace Frostbite.ActionTreeShared
 	[global::Sdk.Reflection.ArrayGuidAttribute("e3a5a256-8b2f-080f-8feb-bc8853cf7763")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(3712611819U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATExecuteAction[]")]
-	public class ATExecuteAction : global::Frostbite.ActionTreeShared.ATActionNode
+	public class ATExecuteAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// Branch targets ATBranchReference, the non-nullable form. ATHandleInterruptAction uses
@@ -811,7 +811,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _If;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(7)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56U, typeof(global::Frostbite.ActionTreeShared.ATConditionInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56U, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 		[global::Sdk.Reflection.NameHashAttribute(484609332U)]
 		public global::Sdk.Ebx.PointerRef If
 		{
@@ -837,7 +837,7 @@ namespace Frostbite.ActionTreeShared
 	[global::Sdk.Reflection.ArrayGuidAttribute("e84456e6-15a7-6f3b-5f6b-4660f2ba0416")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(2084517021U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATHandleInterruptAction[]")]
-	public class ATHandleInterruptAction : global::Frostbite.ActionTreeShared.ATActionNode
+	public class ATHandleInterruptAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// If is declared first but has FieldIndex 9, the highest in this class, while Branch has
@@ -846,7 +846,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _If;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(9)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48U, typeof(global::Frostbite.ActionTreeShared.ATConditionInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48U, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 		[global::Sdk.Reflection.NameHashAttribute(484609332U)]
 		public global::Sdk.Ebx.PointerRef If
 		{
@@ -945,7 +945,7 @@ namespace Frostbite.ActionTreeShared
 	[global::Sdk.Reflection.ArrayGuidAttribute("3fdcd94a-060c-05cc-3a67-02dc79559d20")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(4082095683U)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ATIncludeAction[]")]
-	public class ATIncludeAction : global::Frostbite.ActionTreeShared.ATActionNode
+	public class ATIncludeAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		private global::Sdk.Ebx.PointerRef _Branch;
 
@@ -968,7 +968,7 @@ namespace Frostbite.ActionTreeShared
 		private global::Sdk.Ebx.PointerRef _If;
 
 		[global::Sdk.Reflection.FieldIndexAttribute(7)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56U, typeof(global::Frostbite.ActionTreeShared.ATConditionInput))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56U, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 		[global::Sdk.Reflection.NameHashAttribute(484609332U)]
 		public global::Sdk.Ebx.PointerRef If
 		{

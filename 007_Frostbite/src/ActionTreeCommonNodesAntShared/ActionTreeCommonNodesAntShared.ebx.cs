@@ -12,7 +12,7 @@ namespace Frostbite.ActionTreeCommonNodesAntShared;
 [global::Sdk.Reflection.ArrayGuid("95a04371-2326-f8ff-193d-2250e0a2f32a")]
 [global::Sdk.Reflection.ArraySignature(2219414416u)]
 [global::Sdk.Reflection.ArrayName("ATAntOuputBoolAction[]")]
-public class ATAntOuputBoolAction : global::Frostbite.ActionTreeShared.ATActionNode
+public class ATAntOuputBoolAction : global::Jallara.ActionTreeShared.ATActionNode
 {
 	#region Properties
 
@@ -38,7 +38,7 @@ public class ATAntOuputBoolAction : global::Frostbite.ActionTreeShared.ATActionN
 	/// the command.
 	/// </summary>
 	[global::Sdk.Reflection.FieldIndex(7)]
-	[global::Sdk.Reflection.FieldTypeInfo(99, 56, typeof(global::Frostbite.ActionTreeShared.ATConditionInput))]
+	[global::Sdk.Reflection.FieldTypeInfo(99, 56, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 	[global::Sdk.Reflection.NameHash(883009459u)]
 	public global::Sdk.Ebx.PointerRef Value
 	{
@@ -65,7 +65,7 @@ public class ATAntOuputBoolAction : global::Frostbite.ActionTreeShared.ATActionN
 [global::Sdk.Reflection.ArrayGuid("da622d66-11ea-6d7a-cc95-7efe325d78aa")]
 [global::Sdk.Reflection.ArraySignature(748497093u)]
 [global::Sdk.Reflection.ArrayName("ATAntOutputBoolCommand[]")]
-public class ATAntOutputBoolCommand : global::Frostbite.ActionTreeShared.ATCommandNode
+public class ATAntOutputBoolCommand : global::Jallara.ActionTreeShared.ATCommandNode
 {
 	#region Properties
 
@@ -89,7 +89,7 @@ public class ATAntOutputBoolCommand : global::Frostbite.ActionTreeShared.ATComma
 	/// Offset 40; the pointer is typed to a bool input.
 	/// </summary>
 	[global::Sdk.Reflection.FieldIndex(2)]
-	[global::Sdk.Reflection.FieldTypeInfo(99, 40, typeof(global::Frostbite.ActionTreeShared.ATBoolInput))]
+	[global::Sdk.Reflection.FieldTypeInfo(99, 40, typeof(global::Jallara.ActionTreeShared.ATBoolInput))]
 	[global::Sdk.Reflection.NameHash(883009459u)]
 	public global::Sdk.Ebx.PointerRef Value
 	{
@@ -112,7 +112,7 @@ public class ATAntOutputBoolCommand : global::Frostbite.ActionTreeShared.ATComma
 [global::Sdk.Reflection.ArrayGuid("20ee963f-3ff6-c828-b4a3-2f08f096b4db")]
 [global::Sdk.Reflection.ArraySignature(68623213u)]
 [global::Sdk.Reflection.ArrayName("ATAntOutputFloatCommand[]")]
-public class ATAntOutputFloatCommand : global::Frostbite.ActionTreeShared.ATCommandNode
+public class ATAntOutputFloatCommand : global::Jallara.ActionTreeShared.ATCommandNode
 {
 	#region Properties
 
@@ -137,7 +137,7 @@ public class ATAntOutputFloatCommand : global::Frostbite.ActionTreeShared.ATComm
 	/// declared type.
 	/// </summary>
 	[global::Sdk.Reflection.FieldIndex(2)]
-	[global::Sdk.Reflection.FieldTypeInfo(99, 40, typeof(global::Frostbite.ActionTreeShared.ATFloatInput))]
+	[global::Sdk.Reflection.FieldTypeInfo(99, 40, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 	[global::Sdk.Reflection.NameHash(883009459u)]
 	public global::Sdk.Ebx.PointerRef Value
 	{

@@ -21,7 +21,7 @@ namespace Frostbite.ActionTreeShared
         private global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> _Actions = new global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef>();
 
         [global::Sdk.Reflection.FieldIndexAttribute(0)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 24u, typeof(global::Frostbite.ActionTreeShared.ATActionNode))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 24u, typeof(global::Jallara.ActionTreeShared.ATActionNode))]
         [global::Sdk.Reflection.NameHashAttribute(940959321)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> Actions
         {

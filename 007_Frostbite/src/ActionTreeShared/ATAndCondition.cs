@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("158d861a-9f2d-bb93-52a1-e5d7433eac0f")]
     [global::Sdk.Reflection.ArraySignatureAttribute(2695031832)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATAndCondition[]")]
-    public class ATAndCondition : ATConditionNode
+    public class ATAndCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         private global::Sdk.Ebx.PointerRef _Conditions;
 
@@ -22,7 +22,7 @@ namespace Frostbite.ActionTreeShared
         /// from an empty array.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.ActionTreeShared.ATConditionArrayInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.ActionTreeShared.ATConditionArrayInput))]
         [global::Sdk.Reflection.NameHashAttribute(3525870704)]
         public global::Sdk.Ebx.PointerRef Conditions
         {

@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("8e722a90-2963-cead-318b-9f914d4be5dd")]
     [global::Sdk.Reflection.ArraySignatureAttribute(887539669)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATBoolVariableCondition[]")]
-    public class ATBoolVariableCondition : ATConditionNode
+    public class ATBoolVariableCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// Nothing here keeps VariableNameHash in step with VariableName; setting one leaves the

@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("d521adf1-386f-7006-e927-098f10f1c95f")]
     [global::Sdk.Reflection.ArraySignatureAttribute(3229833217)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATCompareEnumerationCondition[]")]
-    public class ATCompareEnumerationCondition : ATConditionNode
+    public class ATCompareEnumerationCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// A new instance compares with GreaterThan unless the comparator is set.
@@ -26,7 +26,7 @@ namespace Frostbite.ActionTreeShared
         /// TestValue is field index 5 at offset 40, while Value is index 3 at offset 48.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(5)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.ActionTreeShared.ATEnumerationInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.ActionTreeShared.ATEnumerationInput))]
         [global::Sdk.Reflection.NameHashAttribute(3936658549)]
         public global::Sdk.Ebx.PointerRef TestValue
         {
@@ -35,7 +35,7 @@ namespace Frostbite.ActionTreeShared
         }
 
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Frostbite.ActionTreeShared.ATEnumerationInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Jallara.ActionTreeShared.ATEnumerationInput))]
         [global::Sdk.Reflection.NameHashAttribute(883009459)]
         public global::Sdk.Ebx.PointerRef Value
         {

@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("e1787a73-301e-0757-d46d-eb53841542db")]
     [global::Sdk.Reflection.ArraySignatureAttribute(3817896545)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATCompareFloatCondition[]")]
-    public class ATCompareFloatCondition : ATConditionNode
+    public class ATCompareFloatCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// A new instance compares with GreaterThan unless the comparator is set.
@@ -27,7 +27,7 @@ namespace Frostbite.ActionTreeShared
         /// input type differs.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(5)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.ActionTreeShared.ATFloatInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
         [global::Sdk.Reflection.NameHashAttribute(3936658549)]
         public global::Sdk.Ebx.PointerRef TestValue
         {
@@ -36,7 +36,7 @@ namespace Frostbite.ActionTreeShared
         }
 
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Frostbite.ActionTreeShared.ATFloatInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
         [global::Sdk.Reflection.NameHashAttribute(883009459)]
         public global::Sdk.Ebx.PointerRef Value
         {

@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("ab76e85a-c1b6-a715-18bd-367cf205f7f8")]
     [global::Sdk.Reflection.ArraySignatureAttribute(1593747936)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATCompareFloatRangeCondition[]")]
-    public class ATCompareFloatRangeCondition : ATConditionNode
+    public class ATCompareFloatRangeCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// Only MinComparator defaults to GreaterThan; MaxComparator starts at the enum's default
@@ -29,7 +29,7 @@ namespace Frostbite.ActionTreeShared
         /// MaxValue has field index 7 but offset 40, so field index does not follow layout order.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(7)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.ActionTreeShared.ATFloatInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
         [global::Sdk.Reflection.NameHashAttribute(3967760747)]
         public global::Sdk.Ebx.PointerRef MaxValue
         {
@@ -38,7 +38,7 @@ namespace Frostbite.ActionTreeShared
         }
 
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Frostbite.ActionTreeShared.ATFloatInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
         [global::Sdk.Reflection.NameHashAttribute(883009459)]
         public global::Sdk.Ebx.PointerRef Value
         {
@@ -47,7 +47,7 @@ namespace Frostbite.ActionTreeShared
         }
 
         [global::Sdk.Reflection.FieldIndexAttribute(5)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(global::Frostbite.ActionTreeShared.ATFloatInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
         [global::Sdk.Reflection.NameHashAttribute(3728059564)]
         public global::Sdk.Ebx.PointerRef MinValue
         {

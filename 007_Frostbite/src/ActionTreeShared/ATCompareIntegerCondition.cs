@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("493a3d3b-d2cd-b30b-33c7-ab06d2ec38e5")]
     [global::Sdk.Reflection.ArraySignatureAttribute(653095039)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATCompareIntegerCondition[]")]
-    public class ATCompareIntegerCondition : ATConditionNode
+    public class ATCompareIntegerCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// A new instance compares with GreaterThan unless the comparator is set, so leaving it
@@ -24,7 +24,7 @@ namespace Frostbite.ActionTreeShared
         private global::Sdk.Ebx.PointerRef _Value;
 
         [global::Sdk.Reflection.FieldIndexAttribute(5)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.ActionTreeShared.ATIntegerInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.ActionTreeShared.ATIntegerInput))]
         [global::Sdk.Reflection.NameHashAttribute(3936658549)]
         public global::Sdk.Ebx.PointerRef TestValue
         {
@@ -33,7 +33,7 @@ namespace Frostbite.ActionTreeShared
         }
 
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Frostbite.ActionTreeShared.ATIntegerInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Jallara.ActionTreeShared.ATIntegerInput))]
         [global::Sdk.Reflection.NameHashAttribute(883009459)]
         public global::Sdk.Ebx.PointerRef Value
         {

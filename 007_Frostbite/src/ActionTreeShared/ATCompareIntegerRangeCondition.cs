@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("3bb935c8-4c98-b7e2-eee8-dec856b793b7")]
     [global::Sdk.Reflection.ArraySignatureAttribute(2616199466)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATCompareIntegerRangeCondition[]")]
-    public class ATCompareIntegerRangeCondition : ATConditionNode
+    public class ATCompareIntegerRangeCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// Only the minimum comparator defaults to GreaterThan; MaxComparator starts at the enum's
@@ -30,7 +30,7 @@ namespace Frostbite.ActionTreeShared
         /// declaration order all differ here.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(7)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.ActionTreeShared.ATIntegerInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.ActionTreeShared.ATIntegerInput))]
         [global::Sdk.Reflection.NameHashAttribute(3967760747)]
         public global::Sdk.Ebx.PointerRef MaxValue
         {
@@ -39,7 +39,7 @@ namespace Frostbite.ActionTreeShared
         }
 
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Frostbite.ActionTreeShared.ATIntegerInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Jallara.ActionTreeShared.ATIntegerInput))]
         [global::Sdk.Reflection.NameHashAttribute(883009459)]
         public global::Sdk.Ebx.PointerRef Value
         {
@@ -52,7 +52,7 @@ namespace Frostbite.ActionTreeShared
         /// 68.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(5)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(global::Frostbite.ActionTreeShared.ATIntegerInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(global::Jallara.ActionTreeShared.ATIntegerInput))]
         [global::Sdk.Reflection.NameHashAttribute(3728059564)]
         public global::Sdk.Ebx.PointerRef MinValue
         {

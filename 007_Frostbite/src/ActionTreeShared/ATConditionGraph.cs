@@ -25,7 +25,7 @@ namespace Frostbite.ActionTreeShared
         /// Field index 0: it restarts numbering because the ATGraph base declares no fields.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(0)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 24u, typeof(global::Frostbite.ActionTreeShared.ATConditionNode))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 24u, typeof(global::Jallara.ActionTreeShared.ATConditionNode))]
         [global::Sdk.Reflection.NameHashAttribute(3525870704)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> Conditions
         {

@@ -12,7 +12,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("26238cd8-f277-25d3-e96f-4b79d82988cb")]
     [global::Sdk.Reflection.ArraySignatureAttribute(2364766157)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATFalseCondition[]")]
-    public class ATFalseCondition : ATConditionNode
+    public class ATFalseCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
     }
 }

@@ -12,7 +12,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("6c40d8b4-5d30-ebf5-47fd-42e27f6ffa5c")]
     [global::Sdk.Reflection.ArraySignatureAttribute(1114042688)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATNotCondition[]")]
-    public class ATNotCondition : ATConditionNode
+    public class ATNotCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         private global::Sdk.Ebx.PointerRef _Conditions;
 
@@ -21,7 +21,7 @@ namespace Frostbite.ActionTreeShared
         /// them apart.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.ActionTreeShared.ATConditionArrayInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.ActionTreeShared.ATConditionArrayInput))]
         [global::Sdk.Reflection.NameHashAttribute(3525870704)]
         public global::Sdk.Ebx.PointerRef Conditions
         {

@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("b311ae63-5598-0f9a-efa2-e8a8aa2bc191")]
     [global::Sdk.Reflection.ArraySignatureAttribute(2556734342)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATOrCondition[]")]
-    public class ATOrCondition : ATConditionNode
+    public class ATOrCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         private global::Sdk.Ebx.PointerRef _Conditions;
 
@@ -21,7 +21,7 @@ namespace Frostbite.ActionTreeShared
         /// Same name hash as the Conditions of ATAndCondition, ATNotCondition and ATConditionGraph.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.ActionTreeShared.ATConditionArrayInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.ActionTreeShared.ATConditionArrayInput))]
         [global::Sdk.Reflection.NameHashAttribute(3525870704)]
         public global::Sdk.Ebx.PointerRef Conditions
         {

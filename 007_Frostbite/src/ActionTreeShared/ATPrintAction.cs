@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuid("5115a160-c7ae-73cf-f0c3-e0181a1ce421")]
 [Sdk.Reflection.ArraySignature(3567991959)]
 [Sdk.Reflection.ArrayName("ATPrintAction[]")]
-public class ATPrintAction : ATActionNode
+public class ATPrintAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// Defaults to a colour with only z set to 1.
@@ -77,7 +77,7 @@ public class ATPrintAction : ATActionNode
 		/// Points at an ATVectorInput node; the index is 19, five above the command's 14.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(19)]
-		[Sdk.Reflection.FieldTypeInfo(99, 72, typeof(ATVectorInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 72, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[Sdk.Reflection.NameHash(2582621286)]
 		public  Sdk.Ebx.PointerRef VectorVal
 		{
@@ -97,7 +97,7 @@ public class ATPrintAction : ATActionNode
 
 
 		[Sdk.Reflection.FieldIndex(13)]
-		[Sdk.Reflection.FieldTypeInfo(99, 88, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 88, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(2596832147)]
 		public  Sdk.Ebx.PointerRef ScreenX
 		{
@@ -107,7 +107,7 @@ public class ATPrintAction : ATActionNode
 
 
 		[Sdk.Reflection.FieldIndex(12)]
-		[Sdk.Reflection.FieldTypeInfo(99, 96, typeof(ATVectorInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 96, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[Sdk.Reflection.NameHash(3682695889)]
 		public  Sdk.Ebx.PointerRef Position
 		{
@@ -127,7 +127,7 @@ public class ATPrintAction : ATActionNode
 
 
 		[Sdk.Reflection.FieldIndex(17)]
-		[Sdk.Reflection.FieldTypeInfo(99, 112, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 112, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(3765355080)]
 		public  Sdk.Ebx.PointerRef FloatVal
 		{
@@ -147,7 +147,7 @@ public class ATPrintAction : ATActionNode
 
 
 		[Sdk.Reflection.FieldIndex(16)]
-		[Sdk.Reflection.FieldTypeInfo(99, 128, typeof(ATBoolInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 128, typeof(global::Jallara.ActionTreeShared.ATBoolInput))]
 		[Sdk.Reflection.NameHash(838825538)]
 		public  Sdk.Ebx.PointerRef BoolVal
 		{
@@ -157,7 +157,7 @@ public class ATPrintAction : ATActionNode
 
 
 		[Sdk.Reflection.FieldIndex(15)]
-		[Sdk.Reflection.FieldTypeInfo(99, 136, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 136, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(1235997583)]
 		public  Sdk.Ebx.PointerRef Scale
 		{
@@ -187,7 +187,7 @@ public class ATPrintAction : ATActionNode
 
 
 		[Sdk.Reflection.FieldIndex(14)]
-		[Sdk.Reflection.FieldTypeInfo(99, 160, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 160, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(1364784043)]
 		public  Sdk.Ebx.PointerRef ScreenY
 		{

@@ -12,7 +12,7 @@ namespace Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuid("4c926505-1843-90da-c9a9-c89a3f541412")]
 [Sdk.Reflection.ArraySignature(40898578)]
 [Sdk.Reflection.ArrayName("ATPrintCommand[]")]
-public class ATPrintCommand : ATCommandNode
+public class ATPrintCommand : global::Jallara.ActionTreeShared.ATCommandNode
 	{
 		/// <summary>
 		/// Defaults to a colour with only z set to 1; x and y keep the Vec3 default.
@@ -72,7 +72,7 @@ public class ATPrintCommand : ATCommandNode
 		/// FieldTypeInfo argument, here ATVectorInput.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(14)]
-		[Sdk.Reflection.FieldTypeInfo(99, 56, typeof(ATVectorInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 56, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[Sdk.Reflection.NameHash(2582621286)]
 		public  Sdk.Ebx.PointerRef VectorVal
 		{
@@ -95,7 +95,7 @@ public class ATPrintCommand : ATCommandNode
 		/// ScreenX, ScreenY, Scale and FloatVal all point at ATFloatInput nodes.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(8)]
-		[Sdk.Reflection.FieldTypeInfo(99, 72, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 72, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(2596832147)]
 		public  Sdk.Ebx.PointerRef ScreenX
 		{
@@ -105,7 +105,7 @@ public class ATPrintCommand : ATCommandNode
 
 
 		[Sdk.Reflection.FieldIndex(7)]
-		[Sdk.Reflection.FieldTypeInfo(99, 80, typeof(ATVectorInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 80, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[Sdk.Reflection.NameHash(3682695889)]
 		public  Sdk.Ebx.PointerRef Position
 		{
@@ -125,7 +125,7 @@ public class ATPrintCommand : ATCommandNode
 
 
 		[Sdk.Reflection.FieldIndex(12)]
-		[Sdk.Reflection.FieldTypeInfo(99, 96, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 96, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(3765355080)]
 		public  Sdk.Ebx.PointerRef FloatVal
 		{
@@ -145,7 +145,7 @@ public class ATPrintCommand : ATCommandNode
 
 
 		[Sdk.Reflection.FieldIndex(11)]
-		[Sdk.Reflection.FieldTypeInfo(99, 112, typeof(ATBoolInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 112, typeof(global::Jallara.ActionTreeShared.ATBoolInput))]
 		[Sdk.Reflection.NameHash(838825538)]
 		public  Sdk.Ebx.PointerRef BoolVal
 		{
@@ -155,7 +155,7 @@ public class ATPrintCommand : ATCommandNode
 
 
 		[Sdk.Reflection.FieldIndex(10)]
-		[Sdk.Reflection.FieldTypeInfo(99, 120, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 120, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(1235997583)]
 		public  Sdk.Ebx.PointerRef Scale
 		{
@@ -185,7 +185,7 @@ public class ATPrintCommand : ATCommandNode
 
 
 		[Sdk.Reflection.FieldIndex(9)]
-		[Sdk.Reflection.FieldTypeInfo(99, 144, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 144, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(1364784043)]
 		public  Sdk.Ebx.PointerRef ScreenY
 		{

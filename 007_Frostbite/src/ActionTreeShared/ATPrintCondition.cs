@@ -12,7 +12,7 @@ namespace Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuid("b5cb17cb-e67c-4421-654a-e0d0091e4757")]
 [Sdk.Reflection.ArraySignature(3449840431)]
 [Sdk.Reflection.ArrayName("ATPrintCondition[]")]
-public class ATPrintCondition : ATConditionNode
+public class ATPrintCondition : global::Jallara.ActionTreeShared.ATConditionNode
 	{
 		/// <summary>
 		/// Defaults to a colour with only z set to 1.
@@ -65,7 +65,7 @@ public class ATPrintCondition : ATConditionNode
 		/// Points at an ATVectorInput node with index 16.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(16)]
-		[Sdk.Reflection.FieldTypeInfo(99, 64, typeof(ATVectorInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 64, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[Sdk.Reflection.NameHash(2582621286)]
 		public  Sdk.Ebx.PointerRef VectorVal
 		{
@@ -85,7 +85,7 @@ public class ATPrintCondition : ATConditionNode
 
 
 		[Sdk.Reflection.FieldIndex(10)]
-		[Sdk.Reflection.FieldTypeInfo(99, 80, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 80, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(2596832147)]
 		public  Sdk.Ebx.PointerRef ScreenX
 		{
@@ -95,7 +95,7 @@ public class ATPrintCondition : ATConditionNode
 
 
 		[Sdk.Reflection.FieldIndex(9)]
-		[Sdk.Reflection.FieldTypeInfo(99, 88, typeof(ATVectorInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 88, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[Sdk.Reflection.NameHash(3682695889)]
 		public  Sdk.Ebx.PointerRef Position
 		{
@@ -115,7 +115,7 @@ public class ATPrintCondition : ATConditionNode
 
 
 		[Sdk.Reflection.FieldIndex(14)]
-		[Sdk.Reflection.FieldTypeInfo(99, 104, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 104, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(3765355080)]
 		public  Sdk.Ebx.PointerRef FloatVal
 		{
@@ -135,7 +135,7 @@ public class ATPrintCondition : ATConditionNode
 
 
 		[Sdk.Reflection.FieldIndex(13)]
-		[Sdk.Reflection.FieldTypeInfo(99, 120, typeof(ATBoolInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 120, typeof(global::Jallara.ActionTreeShared.ATBoolInput))]
 		[Sdk.Reflection.NameHash(838825538)]
 		public  Sdk.Ebx.PointerRef BoolVal
 		{
@@ -145,7 +145,7 @@ public class ATPrintCondition : ATConditionNode
 
 
 		[Sdk.Reflection.FieldIndex(12)]
-		[Sdk.Reflection.FieldTypeInfo(99, 128, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 128, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(1235997583)]
 		public  Sdk.Ebx.PointerRef Scale
 		{
@@ -175,7 +175,7 @@ public class ATPrintCondition : ATConditionNode
 
 
 		[Sdk.Reflection.FieldIndex(11)]
-		[Sdk.Reflection.FieldTypeInfo(99, 152, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 152, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(1364784043)]
 		public  Sdk.Ebx.PointerRef ScreenY
 		{

@@ -11,7 +11,7 @@ namespace Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuid("f3de4396-afe9-fd50-35dc-a34976753998")]
 [Sdk.Reflection.ArraySignature(1410389463)]
 [Sdk.Reflection.ArrayName("ATQueueAction[]")]
-public class ATQueueAction : ATActionNode
+public class ATQueueAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// Defaults to normal queue priority; ATTransitionAction shares the enum but defaults to
@@ -37,7 +37,7 @@ public class ATQueueAction : ATActionNode
 		/// Optional condition input; its index is 8, after Branch (6) and Priority (7).
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(8)]
-		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(ATConditionInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 		[Sdk.Reflection.NameHash(484609332)]
 		public  Sdk.Ebx.PointerRef If
 		{

@@ -12,7 +12,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("0a03e4a0-db27-5445-18fc-3cc2b373f734")]
     [global::Sdk.Reflection.ArraySignatureAttribute(110422301)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATRandomCondition[]")]
-    public class ATRandomCondition : ATConditionNode
+    public class ATRandomCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// The weight starts at 1, not 0, so a new instance has a nonzero weight.

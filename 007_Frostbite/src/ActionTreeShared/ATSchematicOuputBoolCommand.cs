@@ -12,7 +12,7 @@ namespace Frostbite.ActionTreeShared {
     [Sdk.Reflection.ArrayGuidAttribute("cb7a9e7b-0478-a076-546f-0a6653c54a36")]
     [Sdk.Reflection.ArraySignatureAttribute(4199494864u)]
     [Sdk.Reflection.ArrayNameAttribute("ATSchematicOuputBoolCommand[]")]
-    public class ATSchematicOuputBoolCommand : ATCommandNode {
+    public class ATSchematicOuputBoolCommand : global::Jallara.ActionTreeShared.ATCommandNode {
         /// <summary>
         /// Both fields are pointer references to other objects in the asset, not inline values; a
         /// null reference leaves the slot unbound.
@@ -41,7 +41,7 @@ namespace Frostbite.ActionTreeShared {
         /// output property.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)40, typeof(ATBoolInput))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)40, typeof(global::Jallara.ActionTreeShared.ATBoolInput))]
         [Sdk.Reflection.NameHashAttribute(883009459u)]
         public Sdk.Ebx.PointerRef Value {
             get {
@@ -65,7 +65,7 @@ namespace Frostbite.ActionTreeShared {
     [Sdk.Reflection.ArrayGuidAttribute("1b787fc6-e8c8-de80-9c5c-7aea487df652")]
     [Sdk.Reflection.ArraySignatureAttribute(2405558283u)]
     [Sdk.Reflection.ArrayNameAttribute("ATSchematicOuputFloatCommand[]")]
-    public class ATSchematicOuputFloatCommand : ATCommandNode {
+    public class ATSchematicOuputFloatCommand : global::Jallara.ActionTreeShared.ATCommandNode {
         private Sdk.Ebx.PointerRef _Property;
         private Sdk.Ebx.PointerRef _Value;
 
@@ -85,7 +85,7 @@ namespace Frostbite.ActionTreeShared {
         /// The value is supplied by an ATFloatInput node.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)40, typeof(ATFloatInput))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)40, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
         [Sdk.Reflection.NameHashAttribute(883009459u)]
         public Sdk.Ebx.PointerRef Value {
             get {
@@ -108,7 +108,7 @@ namespace Frostbite.ActionTreeShared {
     [Sdk.Reflection.ArrayGuidAttribute("e773eb70-ebc9-3107-bbaa-833218baece1")]
     [Sdk.Reflection.ArraySignatureAttribute(4069062300u)]
     [Sdk.Reflection.ArrayNameAttribute("ATSchematicOuputIntCommand[]")]
-    public class ATSchematicOuputIntCommand : ATCommandNode {
+    public class ATSchematicOuputIntCommand : global::Jallara.ActionTreeShared.ATCommandNode {
         private Sdk.Ebx.PointerRef _Property;
         private Sdk.Ebx.PointerRef _Value;
 
@@ -129,7 +129,7 @@ namespace Frostbite.ActionTreeShared {
         /// node here.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)40, typeof(ATFloatInput))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)40, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
         [Sdk.Reflection.NameHashAttribute(883009459u)]
         public Sdk.Ebx.PointerRef Value {
             get {
@@ -152,7 +152,7 @@ namespace Frostbite.ActionTreeShared {
     [Sdk.Reflection.ArrayGuidAttribute("46ae1167-9e83-c6bb-a050-245f76999ca9")]
     [Sdk.Reflection.ArraySignatureAttribute(483734357u)]
     [Sdk.Reflection.ArrayNameAttribute("ATSchematicOuputVec3Command[]")]
-    public class ATSchematicOuputVec3Command : ATCommandNode {
+    public class ATSchematicOuputVec3Command : global::Jallara.ActionTreeShared.ATCommandNode {
         private Sdk.Ebx.PointerRef _Property;
         private Sdk.Ebx.PointerRef _Value;
 
@@ -172,7 +172,7 @@ namespace Frostbite.ActionTreeShared {
         /// The value is supplied by an ATVectorInput node.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)40, typeof(ATVectorInput))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)40, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
         [Sdk.Reflection.NameHashAttribute(883009459u)]
         public Sdk.Ebx.PointerRef Value {
             get {
@@ -195,7 +195,7 @@ namespace Frostbite.ActionTreeShared {
     [Sdk.Reflection.ArrayGuidAttribute("143f71a6-0e85-252b-6376-9542aa62a99c")]
     [Sdk.Reflection.ArraySignatureAttribute(2315291283u)]
     [Sdk.Reflection.ArrayNameAttribute("ATSchematicEventReceivedCondition[]")]
-    public class ATSchematicEventReceivedCondition : ATConditionNode {
+    public class ATSchematicEventReceivedCondition : global::Jallara.ActionTreeShared.ATConditionNode {
         private Sdk.Ebx.PointerRef _Event;
         
         /// <summary>
@@ -226,7 +226,7 @@ namespace Frostbite.ActionTreeShared {
     [Sdk.Reflection.ArrayGuidAttribute("4ff5aa26-15b1-4c1f-0572-906ac3e306c6")]
     [Sdk.Reflection.ArraySignatureAttribute(3857599548u)]
     [Sdk.Reflection.ArrayNameAttribute("ATSchematicReadBoolCondition[]")]
-    public class ATSchematicReadBoolCondition : ATConditionNode {
+    public class ATSchematicReadBoolCondition : global::Jallara.ActionTreeShared.ATConditionNode {
         private Sdk.Ebx.PointerRef _Property;
         
         /// <summary>
@@ -257,7 +257,7 @@ namespace Frostbite.ActionTreeShared {
     [Sdk.Reflection.ArrayGuidAttribute("de3401bd-f987-4c1c-bba1-a8a34874546b")]
     [Sdk.Reflection.ArraySignatureAttribute(2111697706u)]
     [Sdk.Reflection.ArrayNameAttribute("ATSchematicReadIntValue[]")]
-    public class ATSchematicReadIntValue : ATValueNode {
+    public class ATSchematicReadIntValue : global::Jallara.ActionTreeShared.ATValueNode {
         private Sdk.Ebx.PointerRef _Property;
         
         [Sdk.Reflection.FieldIndexAttribute(1)]
@@ -281,7 +281,7 @@ namespace Frostbite.ActionTreeShared {
     [Sdk.Reflection.ArrayGuidAttribute("6d655006-e9ef-1e69-c1f1-160bef6052e5")]
     [Sdk.Reflection.ArraySignatureAttribute(2606960862u)]
     [Sdk.Reflection.ArrayNameAttribute("ATSchematicReadFloatValue[]")]
-    public class ATSchematicReadFloatValue : ATValueNode {
+    public class ATSchematicReadFloatValue : global::Jallara.ActionTreeShared.ATValueNode {
         private Sdk.Ebx.PointerRef _Property;
         
         [Sdk.Reflection.FieldIndexAttribute(1)]
@@ -308,7 +308,7 @@ namespace Frostbite.ActionTreeShared {
     [Sdk.Reflection.ArrayGuidAttribute("70f1ea38-f003-65b1-13a0-20d33792e0ad")]
     [Sdk.Reflection.ArraySignatureAttribute(88699588u)]
     [Sdk.Reflection.ArrayNameAttribute("ATSchematicReadVectorValue[]")]
-    public class ATSchematicReadVectorValue : ATValueNode {
+    public class ATSchematicReadVectorValue : global::Jallara.ActionTreeShared.ATValueNode {
         private Sdk.Ebx.PointerRef _Property;
         
         [Sdk.Reflection.FieldIndexAttribute(1)]

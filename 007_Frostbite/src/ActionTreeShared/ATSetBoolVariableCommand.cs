@@ -20,7 +20,7 @@ public class ATSetBoolVariableCommand : ATSetVariableCommand
 		/// Index 3 follows the two base fields; the value must point at an ATBoolInput node.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(3)]
-		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(ATBoolInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATBoolInput))]
 		[Sdk.Reflection.NameHash(883009459)]
 		public  Sdk.Ebx.PointerRef Value
 		{

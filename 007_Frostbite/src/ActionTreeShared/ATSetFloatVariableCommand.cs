@@ -22,7 +22,7 @@ namespace Frostbite.ActionTreeShared
         /// object rather than held inline here.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Frostbite.ActionTreeShared.ATFloatInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
         [global::Sdk.Reflection.NameHashAttribute(883009459)]
         public global::Sdk.Ebx.PointerRef Value
         {

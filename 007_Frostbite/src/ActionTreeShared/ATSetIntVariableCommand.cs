@@ -21,7 +21,7 @@ public class ATSetIntVariableCommand : ATSetVariableCommand
 		/// type differs, ATIntegerInput.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(3)]
-		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(ATIntegerInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATIntegerInput))]
 		[Sdk.Reflection.NameHash(883009459)]
 		public  Sdk.Ebx.PointerRef Value
 		{

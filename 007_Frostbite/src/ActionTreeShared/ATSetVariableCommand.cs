@@ -11,7 +11,7 @@ namespace Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuid("0d19f7ce-69d5-499d-52b0-9fbd7549cc54")]
 [Sdk.Reflection.ArraySignature(3600358864)]
 [Sdk.Reflection.ArrayName("ATSetVariableCommand[]")]
-public class ATSetVariableCommand : ATCommandNode
+public class ATSetVariableCommand : global::Jallara.ActionTreeShared.ATCommandNode
 	{
 		private string _VariableName;
 		/// <summary>

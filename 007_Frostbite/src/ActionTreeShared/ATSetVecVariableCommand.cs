@@ -22,7 +22,7 @@ namespace Frostbite.ActionTreeShared
         /// share one field identity.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Frostbite.ActionTreeShared.ATVectorInput))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 48u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
         [global::Sdk.Reflection.NameHashAttribute(883009459)]
         public global::Sdk.Ebx.PointerRef Value
         {

@@ -8,9 +8,7 @@ using System.Text.Json.Serialization;
 using Frostbite.Core;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Gen;
 using Sdk.Reflection;
-using Sdk.Utils;
 
 /// <summary>
 /// Selects one part of a transform; the stored int must keep its value across edits.

@@ -8,9 +8,7 @@ using System.Text.Json.Serialization;
 using Frostbite.Core;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Gen;
 using Sdk.Reflection;
-using Sdk.Utils;
 
 /// <summary>
 /// Picks one Euler angle axis; values are stored as ints in assets and must stay stable.

@@ -11,7 +11,7 @@ namespace Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuid("c049b164-a862-2898-1bd2-fe3d0f2071e7")]
 [Sdk.Reflection.ArraySignature(296980927)]
 [Sdk.Reflection.ArrayName("ATTransitionAction[]")]
-public class ATTransitionAction : ATActionNode
+public class ATTransitionAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// Defaults to normal transition priority rather than the queue priority.
@@ -29,7 +29,7 @@ public class ATTransitionAction : ATActionNode
 
 
 		[Sdk.Reflection.FieldIndex(9)]
-		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(ATConditionInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 		[Sdk.Reflection.NameHash(484609332)]
 		public  Sdk.Ebx.PointerRef If
 		{

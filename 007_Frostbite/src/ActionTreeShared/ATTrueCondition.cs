@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("18003cdd-ba33-48eb-dd66-1fbfcde79aeb")]
     [global::Sdk.Reflection.ArraySignatureAttribute(2528798242)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATTrueCondition[]")]
-    public class ATTrueCondition : ATConditionNode
+    public class ATTrueCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
     }
 }

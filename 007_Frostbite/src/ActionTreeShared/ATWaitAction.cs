@@ -11,7 +11,7 @@ namespace Frostbite.ActionTreeShared;
 [Sdk.Reflection.ArrayGuid("347779af-ed52-073c-918f-2b85591f1d16")]
 [Sdk.Reflection.ArraySignature(691875680)]
 [Sdk.Reflection.ArrayName("ATWaitAction[]")]
-public class ATWaitAction : ATActionNode
+public class ATWaitAction : global::Jallara.ActionTreeShared.ATActionNode
 	{
 		/// <summary>
 		/// Both are PointerRefs to ATFloatInput nodes, not literal floats, so the values are worked
@@ -22,7 +22,7 @@ public class ATWaitAction : ATActionNode
 
 
 		[Sdk.Reflection.FieldIndex(6)]
-		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(2327545763)]
 		public  Sdk.Ebx.PointerRef TimeEndMin
 		{
@@ -32,7 +32,7 @@ public class ATWaitAction : ATActionNode
 
 
 		[Sdk.Reflection.FieldIndex(7)]
-		[Sdk.Reflection.FieldTypeInfo(99, 56, typeof(ATFloatInput))]
+		[Sdk.Reflection.FieldTypeInfo(99, 56, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[Sdk.Reflection.NameHash(4250524510)]
 		public  Sdk.Ebx.PointerRef TimeEndMax
 		{

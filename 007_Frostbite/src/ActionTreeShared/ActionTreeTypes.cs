@@ -60,7 +60,7 @@ public class ATAdditiveState : ATStateBase
 [ArrayGuid("4326f61e-60d8-21d8-8e32-4f4c57f26dab")]
 [ArraySignature(3718486593u)]
 [ArrayName("ATCurveFunction[]")]
-public class ATCurveFunction : ATFunctionNode
+public class ATCurveFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 {
     private PointerRef _Input;
     private PointerRef _Curve;
@@ -70,7 +70,7 @@ public class ATCurveFunction : ATFunctionNode
     /// then takes 8 bytes: 32, then 40.
     /// </summary>
     [FieldIndex(1)]
-    [FieldTypeInfo(99, 32u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(1990131731u)]
     public PointerRef Input { get => _Input; set => _Input = value; }
     /// <summary>
@@ -91,7 +91,7 @@ public class ATCurveFunction : ATFunctionNode
 [ArrayGuid("fc566084-8d85-1a02-6a0f-4a1927eb92da")]
 [ArraySignature(397088137u)]
 [ArrayName("ATGetVariableValue[]")]
-public class ATGetVariableValue : ATValueNode
+public class ATGetVariableValue : global::Jallara.ActionTreeShared.ATValueNode
 {
     /// <summary>
     /// Readers find the variable by this hash, not by a name string. A wrong hash cannot be checked
@@ -126,7 +126,7 @@ public class ATGetBoolVariableValue : ATGetVariableValue
     /// owning type, so a renamed field needs a new hash.
     /// </summary>
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 40u, typeof(ATBoolOutput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATBoolOutput))]
     [NameHash(883009459u)]
     public PointerRef Value { get => _Value; set => _Value = value; }
 }
@@ -144,7 +144,7 @@ public class ATGetIntVariableValue : ATGetVariableValue
     private PointerRef _Value;
 
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 40u, typeof(ATIntegerOutput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATIntegerOutput))]
     [NameHash(883009459u)]
     public PointerRef Value { get => _Value; set => _Value = value; }
 }
@@ -162,7 +162,7 @@ public class ATGetFloatVariableValue : ATGetVariableValue
     private PointerRef _Value;
 
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 40u, typeof(ATFloatOutput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATFloatOutput))]
     [NameHash(883009459u)]
     public PointerRef Value { get => _Value; set => _Value = value; }
 }
@@ -180,7 +180,7 @@ public class ATGetVecVariableValue : ATGetVariableValue
     private PointerRef _Value;
 
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 40u, typeof(ATVectorOutput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATVectorOutput))]
     [NameHash(883009459u)]
     public PointerRef Value { get => _Value; set => _Value = value; }
 }
@@ -214,7 +214,7 @@ public class ATGetTransformVariableValue : ATGetVariableValue
 [ArrayGuid("397eeab6-33b3-dec7-4d3d-51f684081cc6")]
 [ArraySignature(2970219887u)]
 [ArrayName("ATVectorFunction[]")]
-public class ATVectorFunction : ATFunctionNode
+public class ATVectorFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 {
     private PointerRef _X;
     private PointerRef _Y;
@@ -222,15 +222,15 @@ public class ATVectorFunction : ATFunctionNode
     private bool _Normalize;
 
     [FieldIndex(1)]
-    [FieldTypeInfo(99, 32u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(2743535073u)]
     public PointerRef X { get => _X; set => _X = value; }
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 40u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(1847424879u)]
     public PointerRef Y { get => _Y; set => _Y = value; }
     [FieldIndex(3)]
-    [FieldTypeInfo(99, 48u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 48u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(2627930320u)]
     public PointerRef Z { get => _Z; set => _Z = value; }
     /// <summary>
@@ -250,7 +250,7 @@ public class ATVectorFunction : ATFunctionNode
 [ArrayGuid("0d1d59fa-8b91-62d3-dd95-6e810f81310d")]
 [ArraySignature(4152160733u)]
 [ArrayName("ATFloatMathFunction[]")]
-public class ATFloatMathFunction : ATFunctionNode
+public class ATFloatMathFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 {
     private PointerRef _Input1;
     private PointerRef _Input2;
@@ -261,11 +261,11 @@ public class ATFloatMathFunction : ATFunctionNode
     private ATMathOp _Operation;
 
     [FieldIndex(1)]
-    [FieldTypeInfo(99, 32u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(3552068111u)]
     public PointerRef Input1 { get => _Input1; set => _Input1 = value; }
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 40u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(3411259883u)]
     public PointerRef Input2 { get => _Input2; set => _Input2 = value; }
     /// <summary>
@@ -286,13 +286,13 @@ public class ATFloatMathFunction : ATFunctionNode
 [ArrayGuid("d7318aeb-f528-fa14-aa61-ffc461432d3f")]
 [ArraySignature(2310676554u)]
 [ArrayName("ATFloatOpsFunction[]")]
-public class ATFloatOpsFunction : ATFunctionNode
+public class ATFloatOpsFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 {
     private PointerRef _Input;
     private ATMathSingleOp _Operation;
 
     [FieldIndex(1)]
-    [FieldTypeInfo(99, 32u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(1990131731u)]
     public PointerRef Input { get => _Input; set => _Input = value; }
     [FieldIndex(2)]
@@ -309,18 +309,18 @@ public class ATFloatOpsFunction : ATFunctionNode
 [ArrayGuid("fc5184da-ee55-2b25-be38-4f18017c9a8a")]
 [ArraySignature(1364843468u)]
 [ArrayName("ATVectorMathFunction[]")]
-public class ATVectorMathFunction : ATFunctionNode
+public class ATVectorMathFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 {
     private PointerRef _Input1;
     private PointerRef _Input2;
     private ATMathOp _Operation;
 
     [FieldIndex(1)]
-    [FieldTypeInfo(99, 32u, typeof(ATVectorInput))]
+    [FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
     [NameHash(3552068111u)]
     public PointerRef Input1 { get => _Input1; set => _Input1 = value; }
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 40u, typeof(ATVectorInput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
     [NameHash(3411259883u)]
     public PointerRef Input2 { get => _Input2; set => _Input2 = value; }
     [FieldIndex(3)]
@@ -337,7 +337,7 @@ public class ATVectorMathFunction : ATFunctionNode
 [ArrayGuid("bf4326dc-7058-059c-48d5-c050efe205a2")]
 [ArraySignature(3959142168u)]
 [ArrayName("ATFloatBlendFunction[]")]
-public class ATFloatBlendFunction : ATFunctionNode
+public class ATFloatBlendFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 {
     /// <summary>
     /// Here the declaration order and the offsets do not follow FieldIndex. Blend is at offset 32
@@ -352,15 +352,15 @@ public class ATFloatBlendFunction : ATFunctionNode
     /// Reordering these properties must not change either value.
     /// </summary>
     [FieldIndex(3)]
-    [FieldTypeInfo(99, 32u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(1518975378u)]
     public PointerRef Blend { get => _Blend; set => _Blend = value; }
     [FieldIndex(1)]
-    [FieldTypeInfo(99, 40u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(292982044u)]
     public PointerRef FloatAtZero { get => _FloatAtZero; set => _FloatAtZero = value; }
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 48u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 48u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(4150272295u)]
     public PointerRef FloatAtOne { get => _FloatAtOne; set => _FloatAtOne = value; }
 }
@@ -373,7 +373,7 @@ public class ATFloatBlendFunction : ATFunctionNode
 [ArrayGuid("acab5ea0-9869-004a-3484-ca8edbc6bbd1")]
 [ArraySignature(3174681330u)]
 [ArrayName("ATFloatDeltaBlendFunction[]")]
-public class ATFloatDeltaBlendFunction : ATFunctionNode
+public class ATFloatDeltaBlendFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 {
     /// <summary>
     /// BlendRatio comes first in memory but has index 4, the last logical field. CurrentValue,
@@ -385,22 +385,22 @@ public class ATFloatDeltaBlendFunction : ATFunctionNode
     private PointerRef _MaxDelta;
 
     [FieldIndex(4)]
-    [FieldTypeInfo(99, 32u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(531108374u)]
     public PointerRef BlendRatio { get => _BlendRatio; set => _BlendRatio = value; }
     [FieldIndex(1)]
-    [FieldTypeInfo(99, 40u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(1037398636u)]
     public PointerRef CurrentValue { get => _CurrentValue; set => _CurrentValue = value; }
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 48u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 48u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(1959664517u)]
     public PointerRef TargetValue { get => _TargetValue; set => _TargetValue = value; }
     /// <summary>
     /// MaxDelta at 56 plus 8 bytes gives the type size of 64.
     /// </summary>
     [FieldIndex(3)]
-    [FieldTypeInfo(99, 56u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 56u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(554066518u)]
     public PointerRef MaxDelta { get => _MaxDelta; set => _MaxDelta = value; }
 }
@@ -413,7 +413,7 @@ public class ATFloatDeltaBlendFunction : ATFunctionNode
 [ArrayGuid("b5c289c7-4a62-399d-9844-2acbf445edb8")]
 [ArraySignature(2656132251u)]
 [ArrayName("ATVectorBlendFunction[]")]
-public class ATVectorBlendFunction : ATFunctionNode
+public class ATVectorBlendFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 {
     /// <summary>
     /// Unlike the float blend, the vector blend lists its endpoints first at indices 1 and 2 and
@@ -425,18 +425,18 @@ public class ATVectorBlendFunction : ATFunctionNode
     private bool _BlendRotation;
 
     [FieldIndex(1)]
-    [FieldTypeInfo(99, 32u, typeof(ATVectorInput))]
+    [FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
     [NameHash(509710032u)]
     public PointerRef VectorAtZero { get => _VectorAtZero; set => _VectorAtZero = value; }
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 40u, typeof(ATVectorInput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
     [NameHash(3162118845u)]
     public PointerRef VectorAtOne { get => _VectorAtOne; set => _VectorAtOne = value; }
     /// <summary>
     /// The blend weight is a float input even though the endpoints are vectors.
     /// </summary>
     [FieldIndex(3)]
-    [FieldTypeInfo(99, 48u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 48u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(1518975378u)]
     public PointerRef Blend { get => _Blend; set => _Blend = value; }
     [FieldIndex(4)]
@@ -453,7 +453,7 @@ public class ATVectorBlendFunction : ATFunctionNode
 [ArrayGuid("830cdeaa-39a6-53a8-55a7-8fff0b726515")]
 [ArraySignature(1246192005u)]
 [ArrayName("ATVectorDeltaBlendFunction[]")]
-public class ATVectorDeltaBlendFunction : ATFunctionNode
+public class ATVectorDeltaBlendFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 {
     /// <summary>
     /// This uses the same index layout as ATFloatDeltaBlendFunction, with BlendRatio at index 4 but
@@ -466,22 +466,22 @@ public class ATVectorDeltaBlendFunction : ATFunctionNode
     private bool _BlendRotation;
 
     [FieldIndex(4)]
-    [FieldTypeInfo(99, 32u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(531108374u)]
     public PointerRef BlendRatio { get => _BlendRatio; set => _BlendRatio = value; }
     [FieldIndex(1)]
-    [FieldTypeInfo(99, 40u, typeof(ATVectorInput))]
+    [FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
     [NameHash(1037398636u)]
     public PointerRef CurrentValue { get => _CurrentValue; set => _CurrentValue = value; }
     [FieldIndex(2)]
-    [FieldTypeInfo(99, 48u, typeof(ATVectorInput))]
+    [FieldTypeInfo(99, 48u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
     [NameHash(1959664517u)]
     public PointerRef TargetValue { get => _TargetValue; set => _TargetValue = value; }
     /// <summary>
     /// MaxDelta stays a float input while CurrentValue and TargetValue are vector inputs.
     /// </summary>
     [FieldIndex(3)]
-    [FieldTypeInfo(99, 56u, typeof(ATFloatInput))]
+    [FieldTypeInfo(99, 56u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
     [NameHash(554066518u)]
     public PointerRef MaxDelta { get => _MaxDelta; set => _MaxDelta = value; }
     [FieldIndex(5)]

@@ -20,7 +20,7 @@ namespace Frostbite.ActionTreeShared
 	[ArrayGuid("5f171916-2417-852a-afe9-95d249f26ed1")]
 	[ArraySignature(2024738860u)]
 	[ArrayName("ATTransformFunction[]")]
-	public class ATTransformFunction : ATFunctionNode
+	public class ATTransformFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 	{
 		#region Property Declarations
 
@@ -30,7 +30,7 @@ namespace Frostbite.ActionTreeShared
 		/// resizing a field shifts every later value and the total.
 		/// </summary>
 		[FieldIndex(4)]
-		[FieldTypeInfo(99, 32u, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(2181147847u)]
 		public PointerRef Translation
 		{
@@ -44,7 +44,7 @@ namespace Frostbite.ActionTreeShared
             }
         }
 		[FieldIndex(1)]
-		[FieldTypeInfo(99, 40u, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(1728903584u)]
 		public PointerRef Left
 		{
@@ -58,7 +58,7 @@ namespace Frostbite.ActionTreeShared
             }
         }
 		[FieldIndex(2)]
-		[FieldTypeInfo(99, 48u, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 48u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(1625099261u)]
 		public PointerRef Up
 		{
@@ -72,7 +72,7 @@ namespace Frostbite.ActionTreeShared
             }
         }
 		[FieldIndex(3)]
-		[FieldTypeInfo(99, 56u, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 56u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(974695790u)]
 		public PointerRef Forward
 		{
@@ -109,7 +109,7 @@ namespace Frostbite.ActionTreeShared
 	[ArrayGuid("82f739a5-b016-da00-25df-deb611f8911e")]
 	[ArraySignature(77765297u)]
 	[ArrayName("ATLookAtTransformFunction[]")]
-	public class ATLookAtTransformFunction : ATFunctionNode
+	public class ATLookAtTransformFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 	{
 		#region Property Declarations
 
@@ -118,7 +118,7 @@ namespace Frostbite.ActionTreeShared
 		/// field. The indices are per class and are not shared across classes.
 		/// </summary>
 		[FieldIndex(3)]
-		[FieldTypeInfo(99, 32u, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(2181147847u)]
 		public PointerRef Translation
 		{
@@ -132,7 +132,7 @@ namespace Frostbite.ActionTreeShared
             }
         }
 		[FieldIndex(1)]
-		[FieldTypeInfo(99, 40u, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(974695790u)]
 		public PointerRef Forward
 		{
@@ -146,7 +146,7 @@ namespace Frostbite.ActionTreeShared
             }
         }
 		[FieldIndex(2)]
-		[FieldTypeInfo(99, 48u, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 48u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(1625099261u)]
 		public PointerRef Up
 		{
@@ -182,7 +182,7 @@ namespace Frostbite.ActionTreeShared
 	[ArrayGuid("10945083-51ef-88a9-f8cf-a5d02430f115")]
 	[ArraySignature(2644934436u)]
 	[ArrayName("ATTransformComponentFunction[]")]
-	public class ATTransformComponentFunction : ATFunctionNode
+	public class ATTransformComponentFunction : global::Jallara.ActionTreeShared.ATFunctionNode
 	{
 		#region Property Declarations
 
@@ -236,12 +236,12 @@ namespace Frostbite.ActionTreeShared
 	[ArrayGuid("41fe586f-c826-4c2e-7eae-8fcc0c4313cf")]
 	[ArraySignature(3895322059u)]
 	[ArrayName("ATTransformAxisRotation[]")]
-	public class ATTransformAxisRotation : ATFunctionNode
+	public class ATTransformAxisRotation : global::Jallara.ActionTreeShared.ATFunctionNode
 	{
 		#region Property Declarations
 
 		[FieldIndex(3)]
-		[FieldTypeInfo(99, 32u, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(2181147847u)]
 		public PointerRef Translation
 		{
@@ -255,7 +255,7 @@ namespace Frostbite.ActionTreeShared
             }
         }
 		[FieldIndex(1)]
-		[FieldTypeInfo(99, 40u, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 40u, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(2030548212u)]
 		public PointerRef Axis
 		{
@@ -273,7 +273,7 @@ namespace Frostbite.ActionTreeShared
 		/// target type that the reference resolves to.
 		/// </summary>
 		[FieldIndex(2)]
-		[FieldTypeInfo(99, 48u, typeof(ATFloatInput))]
+		[FieldTypeInfo(99, 48u, typeof(global::Jallara.ActionTreeShared.ATFloatInput))]
 		[NameHash(3688152748u)]
 		public PointerRef Angle
 		{
@@ -305,7 +305,7 @@ namespace Frostbite.ActionTreeShared
 	[ArrayGuid("2662de7c-1b40-157b-66b8-533c61d4d2ea")]
 	[ArraySignature(4169318543u)]
 	[ArrayName("ATTransformMultiply[]")]
-	public class ATTransformMultiply : ATFunctionNode
+	public class ATTransformMultiply : global::Jallara.ActionTreeShared.ATFunctionNode
 	{
 		#region Property Declarations
 
@@ -359,7 +359,7 @@ namespace Frostbite.ActionTreeShared
 	[ArrayGuid("95f26163-417c-9c3a-5a1b-c681ec64e8b9")]
 	[ArraySignature(4194221593u)]
 	[ArrayName("ATTransformEulerAngle[]")]
-	public class ATTransformEulerAngle : ATFunctionNode
+	public class ATTransformEulerAngle : global::Jallara.ActionTreeShared.ATFunctionNode
 	{
 		#region Property Declarations
 
@@ -883,7 +883,7 @@ namespace Frostbite.ActionTreeShared
 	[ArrayGuid("9f99c087-00f5-f803-9a7d-067f300733ec")]
 	[ArraySignature(1384861473u)]
 	[ArrayName("ATSchematicFireEventCommand[]")]
-	public class ATSchematicFireEventCommand : ATCommandNode
+	public class ATSchematicFireEventCommand : global::Jallara.ActionTreeShared.ATCommandNode
 	{
 		#region Property Declarations
 

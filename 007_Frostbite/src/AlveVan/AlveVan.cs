@@ -15,7 +15,7 @@ namespace Frostbite.AlveVan;
 [Sdk.Reflection.ArrayGuid("694650c2-53e6-484b-ad69-e870e7fccba0")]
 [Sdk.Reflection.ArraySignature(482559618u)]
 [Sdk.Reflection.ArrayName("FutCollectionsHubStateData[]")]
-public class FutCollectionsHubStateData : Frostbite.TORMETROGameModesShared.EcsBaseData
+public class FutCollectionsHubStateData : global::Frostbite.FIFAGameModesShared.EcsBaseData
 {
     /// <summary>
     /// Properties are listed by byte offset, the second FieldTypeInfo value, not by FieldIndex. So
@@ -169,7 +169,7 @@ public class FutCollectionsHubStateData : Frostbite.TORMETROGameModesShared.EcsB
     [Sdk.Reflection.FieldIndex(3)]
     [Sdk.Reflection.FieldTypeInfo(unchecked((ushort)69), 64u)]
     [Sdk.Reflection.NameHash(1845729224u)]
-    public Frostbite.TORMETROGameModesShared.CommandBindingWrapper ClosePlayerBio
+    public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper ClosePlayerBio
     {
         get
         {
@@ -204,8 +204,8 @@ public class FutCollectionsHubStateData : Frostbite.TORMETROGameModesShared.EcsB
     /// <summary>
     /// This is created up front so the binding is never null on a new record.
     /// </summary>
-    private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _ClosePlayerBio
-         = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
+    private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _ClosePlayerBio
+         = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
 }
 
 /// <summary>
@@ -295,7 +295,7 @@ public class FutSubsetStackData : Frostbite.Reflection.DataContainer
 [Sdk.Reflection.ArrayGuid("bb2e2756-9201-4a68-860f-f1f4fcd6709c")]
 [Sdk.Reflection.ArraySignature(934972551u)]
 [Sdk.Reflection.ArrayName("FUTSummaryScreenData[]")]
-public class FUTSummaryScreenData : Frostbite.TORMETROGameModesShared.EcsBaseData
+public class FUTSummaryScreenData : global::Frostbite.FIFAGameModesShared.EcsBaseData
 {
     /// <summary>
     /// These are references to FutSubsetStackData records, so each entry here points to a whole
@@ -375,7 +375,7 @@ public class FUTSummaryScreenData : Frostbite.TORMETROGameModesShared.EcsBaseDat
     [Sdk.Reflection.FieldIndex(6)]
     [Sdk.Reflection.FieldTypeInfo(unchecked((ushort)69), 56u)]
     [Sdk.Reflection.NameHash(1576499995u)]
-    public Frostbite.TORMETROGameModesShared.CommandBindingWrapper CollectionsTelemetryHighlightChanged
+    public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper CollectionsTelemetryHighlightChanged
     {
         get
         {
@@ -391,7 +391,7 @@ public class FUTSummaryScreenData : Frostbite.TORMETROGameModesShared.EcsBaseDat
     [Sdk.Reflection.FieldIndex(4)]
     [Sdk.Reflection.FieldTypeInfo(unchecked((ushort)69), 88u)]
     [Sdk.Reflection.NameHash(2316005012u)]
-    public Frostbite.TORMETROGameModesShared.CommandBindingWrapper GoToSubset
+    public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper GoToSubset
     {
         get
         {
@@ -407,7 +407,7 @@ public class FUTSummaryScreenData : Frostbite.TORMETROGameModesShared.EcsBaseDat
     [Sdk.Reflection.FieldIndex(5)]
     [Sdk.Reflection.FieldTypeInfo(unchecked((ushort)69), 120u)]
     [Sdk.Reflection.NameHash(284309281u)]
-    public Frostbite.TORMETROGameModesShared.CommandBindingWrapper ToggleFavouriteSubset
+    public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper ToggleFavouriteSubset
     {
         get
         {
@@ -434,13 +434,13 @@ public class FUTSummaryScreenData : Frostbite.TORMETROGameModesShared.EcsBaseDat
     /// <summary>
     /// Each binding gets its own wrapper instance, so changing one never changes another.
     /// </summary>
-    private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _CollectionsTelemetryHighlightChanged
-         = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
+    private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _CollectionsTelemetryHighlightChanged
+         = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
 
-    private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _GoToSubset = new Frostbite.TORMETROGameModesShared.
+    private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _GoToSubset = new Frostbite.TORMETROGameModesShared.
         CommandBindingWrapper();
 
-    private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _ToggleFavouriteSubset = new Frostbite.
+    private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _ToggleFavouriteSubset = new Frostbite.
         TORMETROGameModesShared.CommandBindingWrapper();
 }
 
@@ -697,7 +697,7 @@ public struct EcsFUTItemColors
 [Sdk.Reflection.ArrayGuid("53106b2c-c903-4f61-b062-351a3cd8d151")]
 [Sdk.Reflection.ArraySignature(2331902375u)]
 [Sdk.Reflection.ArrayName("FutEcsBaseItemData[]")]
-public class FutEcsBaseItemData : Frostbite.TORMETROGameModesShared.EcsBaseData
+public class FutEcsBaseItemData : global::Frostbite.FIFAGameModesShared.EcsBaseData
 {
     /// <summary>
     /// UniqueId is a 64-bit unsigned ID, separate from the 32-bit CardId at 208.

@@ -17,7 +17,7 @@ namespace Frostbite.AlveVan
     [Sdk.Reflection.TypeInternalFlags((Int32)0x60)]
     [Sdk.Reflection.NameHash(1268356934u)]
     [Sdk.Reflection.TypeSignature(3479414396u)]
-    public class CompensationRewardsPopupData : Frostbite.TORMETROGameModesShared.EcsBaseData
+    public class CompensationRewardsPopupData : global::Frostbite.FIFAGameModesShared.EcsBaseData
     {
         public CompensationRewardsPopupData()
         {

@@ -1,6 +1,7 @@
 using Frostbite.TORMETROGameModesShared;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.AlveVan
 {

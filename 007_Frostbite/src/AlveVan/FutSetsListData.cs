@@ -2,6 +2,7 @@ using Frostbite.TORMETROGameModesShared;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using System.Collections.Generic;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.AlveVan
 {

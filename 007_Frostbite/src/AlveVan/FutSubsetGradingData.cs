@@ -11,7 +11,7 @@ namespace Frostbite.AlveVan {
     [Sdk.Reflection.ArrayGuidAttribute("0ce9889c-5523-4233-bde1-31d8c313f0d7")]
     [Sdk.Reflection.ArraySignatureAttribute(1356871798)]
     [Sdk.Reflection.ArrayNameAttribute("FutSubsetGradingData[]")]
-    public class FutSubsetGradingData : Frostbite.TORMETROGameModesShared.EcsBaseData {
+    public class FutSubsetGradingData : global::Frostbite.FIFAGameModesShared.EcsBaseData {
         #region Backing fields
         private Sdk.Ebx.PointerRef _NextTitle;
         
@@ -394,7 +394,7 @@ namespace Frostbite.AlveVan {
         [Sdk.Reflection.FieldIndexAttribute(25)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 168, null)]
         [Sdk.Reflection.NameHashAttribute(855407183)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper GotoNewItemsScreen {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper GotoNewItemsScreen {
             get {
                 return this._GotoNewItemsScreen;
             }
@@ -413,6 +413,6 @@ namespace Frostbite.AlveVan {
         
         private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _SubsetTags = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
         
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _GotoNewItemsScreen = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _GotoNewItemsScreen = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
     }
 }

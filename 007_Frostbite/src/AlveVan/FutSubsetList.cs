@@ -12,7 +12,7 @@ namespace Frostbite.AlveVan {
     [Sdk.Reflection.ArrayGuidAttribute("4933d5af-50cb-495f-a454-9d112f00653d")]
     [Sdk.Reflection.ArraySignatureAttribute(2774441083)]
     [Sdk.Reflection.ArrayNameAttribute("FutSubsetList[]")]
-    public class FutSubsetList : Frostbite.TORMETROGameModesShared.EcsBaseData {
+    public class FutSubsetList : global::Frostbite.FIFAGameModesShared.EcsBaseData {
         #region Backing fields
         /// <summary>
         /// Backing fields are declared in two groups: value types and strings here, list and
@@ -127,7 +127,7 @@ namespace Frostbite.AlveVan {
         [Sdk.Reflection.FieldIndexAttribute(10)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 72, null)]
         [Sdk.Reflection.NameHashAttribute(170949657)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper ShowRewardPopup {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper ShowRewardPopup {
             get {
                 return this._ShowRewardPopup;
             }
@@ -139,7 +139,7 @@ namespace Frostbite.AlveVan {
         [Sdk.Reflection.FieldIndexAttribute(9)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 104, null)]
         [Sdk.Reflection.NameHashAttribute(947001688)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper TriggerSubsetsSort {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper TriggerSubsetsSort {
             get {
                 return this._TriggerSubsetsSort;
             }
@@ -151,7 +151,7 @@ namespace Frostbite.AlveVan {
         [Sdk.Reflection.FieldIndexAttribute(11)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 136, null)]
         [Sdk.Reflection.NameHashAttribute(4192970795)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper GotoTagsList {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper GotoTagsList {
             get {
                 return this._GotoTagsList;
             }
@@ -163,7 +163,7 @@ namespace Frostbite.AlveVan {
         [Sdk.Reflection.FieldIndexAttribute(8)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 168, null)]
         [Sdk.Reflection.NameHashAttribute(2811755618)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper SelectCurrentSubset {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper SelectCurrentSubset {
             get {
                 return this._SelectCurrentSubset;
             }
@@ -175,7 +175,7 @@ namespace Frostbite.AlveVan {
         [Sdk.Reflection.FieldIndexAttribute(7)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 200, null)]
         [Sdk.Reflection.NameHashAttribute(2184036320)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper ToggleFavourite {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper ToggleFavourite {
             get {
                 return this._ToggleFavourite;
             }
@@ -194,14 +194,14 @@ namespace Frostbite.AlveVan {
         /// Each wrapper starts as a new instance for the same reason, so callers can bind commands
         /// without a null check after construction.
         /// </summary>
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _ShowRewardPopup = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _ShowRewardPopup = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
         
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _TriggerSubsetsSort = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _TriggerSubsetsSort = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
         
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _GotoTagsList = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _GotoTagsList = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
         
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _SelectCurrentSubset = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _SelectCurrentSubset = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
         
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _ToggleFavourite = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _ToggleFavourite = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
     }
 }

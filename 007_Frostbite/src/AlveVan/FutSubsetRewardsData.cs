@@ -11,7 +11,7 @@ namespace Frostbite.AlveVan {
     [Sdk.Reflection.ArrayGuidAttribute("13c3f96e-fe02-4815-a36f-1204c26d0186")]
     [Sdk.Reflection.ArraySignatureAttribute(3054516236)]
     [Sdk.Reflection.ArrayNameAttribute("FutSubsetRewardsData[]")]
-    public class FutSubsetRewardsData : Frostbite.TORMETROGameModesShared.EcsBaseData {
+    public class FutSubsetRewardsData : global::Frostbite.FIFAGameModesShared.EcsBaseData {
         #region Backing fields
         private Frostbite.AlveVan.FutSubsetState _GradingState;
         

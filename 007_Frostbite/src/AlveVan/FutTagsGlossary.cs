@@ -11,7 +11,7 @@ namespace Frostbite.AlveVan {
     [Sdk.Reflection.ArrayGuidAttribute("bef2b712-7452-4a7c-b73c-d64160735d4d")]
     [Sdk.Reflection.ArraySignatureAttribute(1641630290)]
     [Sdk.Reflection.ArrayNameAttribute("FutTagsGlossary[]")]
-    public class FutTagsGlossary : Frostbite.TORMETROGameModesShared.EcsBaseData {
+    public class FutTagsGlossary : global::Frostbite.FIFAGameModesShared.EcsBaseData {
         #region Backing fields
         private int _TagsCount;
         #endregion

@@ -9,9 +9,7 @@ using System.Text.Json.Serialization;
 using Frostbite.Core;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Gen;
 using Sdk.Reflection;
-using Sdk.Utils;
 
 /// <summary>
 /// Even values are plain types, odd values the matching GS variant; string has no GS form.

@@ -8,9 +8,7 @@ using System.Text.Json.Serialization;
 using Frostbite.Core;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Gen;
 using Sdk.Reflection;
-using Sdk.Utils;
 
 /// <summary>
 /// Enum info links this to its owning asset; keep the string exact.

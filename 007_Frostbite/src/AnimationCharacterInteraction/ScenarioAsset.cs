@@ -246,7 +246,7 @@ namespace Frostbite.AnimationCharacterInteraction
             set { _MaxReassignmentAttemptsGS = value; }
         }
         [FieldIndex(14)]
-        [FieldTypeInfo(99, 168, typeof(ScenarioSelectionControlAsset))]
+        [FieldTypeInfo(99, 168, typeof(global::Jallara.AnimationCharacterInteraction.ScenarioSelectionControlAsset))]
         [NameHash(0xD460A92A)]
         public PointerRef OverridesForStartingInteraction
         {
@@ -286,7 +286,7 @@ namespace Frostbite.AnimationCharacterInteraction
             set { _RequerySuppressed = value; }
         }
         [FieldIndex(19)]
-        [FieldTypeInfo(99, 208, typeof(ScenarioSelectionControlAsset))]
+        [FieldTypeInfo(99, 208, typeof(global::Jallara.AnimationCharacterInteraction.ScenarioSelectionControlAsset))]
         [NameHash(0x67A211AC)]
         public PointerRef OverridesForRequeryValidate
         {
@@ -331,11 +331,11 @@ namespace Frostbite.AnimationCharacterInteraction
         /// their lengths in step with the slot and role masks or counts further down.
         /// </summary>
         [FieldIndex(24)]
-        [FieldTypeInfo(137, 248, typeof(ScenarioRoleAsset))]
+        [FieldTypeInfo(137, 248, typeof(global::Jallara.AnimationCharacterInteraction.ScenarioRoleAsset))]
         [NameHash(0x339757AF)]
         public List<PointerRef> RoleAssets { get { return _RoleAssets; } set { _RoleAssets = value; } }
         [FieldIndex(25)]
-        [FieldTypeInfo(137, 256, typeof(ScenarioSlotAsset))]
+        [FieldTypeInfo(137, 256, typeof(global::Jallara.AnimationCharacterInteraction.ScenarioSlotAsset))]
         [NameHash(0x0FD33BB8)]
         public List<PointerRef> SlotAssets { get { return _SlotAssets; } set { _SlotAssets = value; } }
         /// <summary>

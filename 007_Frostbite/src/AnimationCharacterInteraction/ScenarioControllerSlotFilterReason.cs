@@ -8,9 +8,7 @@ using System.Text.Json.Serialization;
 using Frostbite.Core;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Gen;
 using Sdk.Reflection;
-using Sdk.Utils;
 
 /// <summary>
 /// Why a slot was filtered out; zero means it was not filtered.

@@ -11,7 +11,7 @@ namespace Frostbite.AnimationCharacterInteraction {
     [Sdk.Reflection.ArrayGuidAttribute("761a6f33-5f5d-fae7-665c-77e0582dbec4")]
     [Sdk.Reflection.ArraySignatureAttribute(2042495991u)]
     [Sdk.Reflection.ArrayNameAttribute("ScenarioEntryStitchSlotAsset[]")]
-    public class ScenarioEntryStitchSlotAsset : ScenarioSchemaEnumDataEntryAsset {
+    public class ScenarioEntryStitchSlotAsset : global::Jallara.AnimationCharacterInteraction.ScenarioSchemaEnumDataEntryAsset {
         
         /// <summary>
         /// Typed as a BlendAsset in the field metadata; unset until assigned.

@@ -87,7 +87,7 @@ namespace Frostbite.AnimationCharacterInteraction {
         /// the next. Assign the matching asset kind.
         /// </summary>
         [FieldIndex(8)]
-        [FieldTypeInfo(Type.Class, 104, typeof(ScenarioSelectionControlAsset))]
+        [FieldTypeInfo(Type.Class, 104, typeof(global::Jallara.AnimationCharacterInteraction.ScenarioSelectionControlAsset))]
         [NameHash(0x31DDFA7B)]
         public PointerRef OverridesForStartingInteractionFromRally {
             get => _OverridesForStartingInteractionFromRally;
@@ -95,7 +95,7 @@ namespace Frostbite.AnimationCharacterInteraction {
         }
 
         [FieldIndex(9)]
-        [FieldTypeInfo(Type.Class, 112, typeof(ScenarioSelectionControlAsset))]
+        [FieldTypeInfo(Type.Class, 112, typeof(global::Jallara.AnimationCharacterInteraction.ScenarioSelectionControlAsset))]
         [NameHash(0x3DF6ADF1)]
         public PointerRef OverridesForStartingRally {
             get => _OverridesForStartingRally;

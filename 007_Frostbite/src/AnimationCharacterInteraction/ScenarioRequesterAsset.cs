@@ -742,7 +742,7 @@ namespace Frostbite.AnimationCharacterInteraction
     [ArrayGuid("f711942f-abf9-df51-dd2d-12155d2d947b")]
     [TypeGuid("f711942f-abf9-df51-dd2d-12155d2d947a")]
     [TypeSignature(732429128u)]
-    public class ScenarioControllerEntryRangeSlotAsset : ScenarioSchemaEnumDataEntryAsset
+    public class ScenarioControllerEntryRangeSlotAsset : global::Jallara.AnimationCharacterInteraction.ScenarioSchemaEnumDataEntryAsset
     {
     }
 

@@ -16,6 +16,6 @@ namespace Frostbite.AnimationCommon;
 [Sdk.Reflection.ArrayGuid("9a30a71b-ec30-6ae7-9e06-c922302c62f3")]
 [Sdk.Reflection.ArraySignature(4093421421)]
 [Sdk.Reflection.ArrayName("BallInTag[]")]
-public class BallInTag : PieRangeTag
+public class BallInTag : global::Jallara.AnimationCommon.PieRangeTag
 {
 }

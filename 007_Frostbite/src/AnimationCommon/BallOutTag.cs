@@ -16,6 +16,6 @@ namespace Frostbite.AnimationCommon;
 [Sdk.Reflection.ArrayGuid("7a6eff20-8586-b791-10f3-bbfee7e2e55c")]
 [Sdk.Reflection.ArraySignature(2065567148)]
 [Sdk.Reflection.ArrayName("BallOutTag[]")]
-public class BallOutTag : PieRangeTag
+public class BallOutTag : global::Jallara.AnimationCommon.PieRangeTag
 {
 }

@@ -16,7 +16,7 @@ namespace Frostbite.AnimationCommon;
 [Sdk.Reflection.ArrayGuid("d4bd1089-bd88-6468-74af-94978e16ca10")]
 [Sdk.Reflection.ArraySignature(1233672558)]
 [Sdk.Reflection.ArrayName("CollisionTag[]")]
-public class CollisionTag : TouchTag
+public class CollisionTag : global::Jallara.AnimationCommon.TouchTag
 {
 	/// <summary>
 	/// These fields continue the field numbering of TouchTag, starting at FieldIndex 33. The

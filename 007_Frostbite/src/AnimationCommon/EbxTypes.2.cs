@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Sdk.Reflection;
-using ClassTypes;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using System.Diagnostics.CodeAnalysis;

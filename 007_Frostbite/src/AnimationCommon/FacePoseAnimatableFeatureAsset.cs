@@ -24,7 +24,7 @@ namespace Frostbite.AnimationCommon
         /// library reference. The list starts out empty.
         /// </summary>
         [FieldIndex(1)]
-        [FieldTypeInfo(137, 40, typeof(FacePoseLibraryAsset))]
+        [FieldTypeInfo(137, 40, typeof(global::Jallara.AnimationCommon.FacePoseLibraryAsset))]
         [NameHash(519942132u)]
         public List<PointerRef> LibraryAssetList
         {

@@ -57,7 +57,7 @@ namespace Frostbite.AnimationCommon
         PointerRef _PoseWeightsLayoutAsset;
 
         [FieldIndex(4)]
-        [FieldTypeInfo(99, 80, typeof(Frostbite.AnimationCommon.FacePoseLibraryAsset))]
+        [FieldTypeInfo(99, 80, typeof(global::Jallara.AnimationCommon.FacePoseLibraryAsset))]
         [NameHash(226537475u)]
         public PointerRef FacePoseLibraryAsset
         {

@@ -25,7 +25,7 @@ namespace Frostbite.AnimationCommon
         /// starts out empty.
         /// </summary>
         [FieldIndex(2)]
-        [FieldTypeInfo(137, 48, typeof(PoseConfigAsset))]
+        [FieldTypeInfo(137, 48, typeof(global::Jallara.AnimationCommon.PoseConfigAsset))]
         [NameHash(110434658u)]
         public List<PointerRef> PoseConfigs
         {

@@ -4,7 +4,6 @@ using System.Reflection;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.EbxTypeLibrary;
 
 namespace Frostbite.AnimationCommon
 {

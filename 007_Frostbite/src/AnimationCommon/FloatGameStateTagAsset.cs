@@ -3,7 +3,6 @@ using System.Reflection;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.EbxTypeLibrary;
 
 namespace Frostbite.AnimationCommon
 {

@@ -36,7 +36,7 @@ namespace Frostbite.AnimationCommon
         /// The list reference sits at offset 0 and takes 8 bytes before GamepadID at 8.
         /// </summary>
         [FieldIndex(0)]
-        [FieldTypeInfo((ushort)137, 0u, typeof(GamepadConfigAsset))]
+        [FieldTypeInfo((ushort)137, 0u, typeof(global::Jallara.AnimationCommon.GamepadConfigAsset))]
         [NameHash(0x5FF7B490u)]
         public List<PointerRef> GamepadConfigAsset
         {

@@ -23,7 +23,7 @@ namespace Frostbite.AnimationCommon
         [FieldIndex(0)]
         [FieldTypeInfo((ushort)32837, 0u)]
         [NameHash(0xE726F318u)]
-        public IKCageDimensions Dimensions
+        public global::Jallara.AnimationCommon.IKCageDimensions Dimensions
         {
             get
             {
@@ -35,12 +35,12 @@ namespace Frostbite.AnimationCommon
             }
         }
         
-        private IKCageDimensions _Dimensions;
+        private global::Jallara.AnimationCommon.IKCageDimensions _Dimensions;
         
         [FieldIndex(1)]
         [FieldTypeInfo((ushort)69, 64u)]
         [NameHash(0xC6950956u)]
-        public ScaledPoint Point
+        public global::Jallara.AnimationCommon.ScaledPoint Point
         {
             get
             {
@@ -52,7 +52,7 @@ namespace Frostbite.AnimationCommon
             }
         }
         
-        private ScaledPoint _Point;
+        private global::Jallara.AnimationCommon.ScaledPoint _Point;
         
         public IKCage()
         {

@@ -4,7 +4,6 @@ using System.Reflection;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.EbxTypeLibrary;
 using Frostbite.Skeleton;
 
 namespace Frostbite.AnimationCommon

@@ -3,7 +3,6 @@ using System.Reflection;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.EbxTypeLibrary;
 using Frostbite.Reflection;
 using Frostbite.Skeleton;
 using Frostbite.AnimationCore;

@@ -609,7 +609,7 @@ public struct SoundComponentDelegate : Sdk.Ebx.IDelegate, System.IEquatable<Fros
 [ArrayName("SoundComponentUpdateDelegate[]")]
 [TypeInfo(0x0391, 8, 0x08)]
 [CallableInfo(false)]
-[ParameterInfo(0, "Period", typeof(Frostbite.Reflection.Float32), Sdk.Reflection.ParameterQualifier.None)]
+[ParameterInfo(0, "Period", typeof(float), Sdk.Reflection.ParameterQualifier.None)]
 public struct SoundComponentUpdateDelegate : Sdk.Ebx.IDelegate, System.IEquatable<Frostbite.AudioBase.SoundComponentUpdateDelegate> {
     public Sdk.Reflection.ITypeInfo FunctionType { get; set; }
     public override bool Equals(object obj) {

@@ -1,3 +1,5 @@
+using Frostbite.AnimationPhysics;
+
 namespace Frostbite.AnimationDrivenRagdoll
 {
 	/// <summary>
@@ -304,7 +306,7 @@ namespace Frostbite.AnimationDrivenRagdoll
 			}
 		}
 		[Sdk.Reflection.FieldIndexAttribute(18)]
-		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 176u, typeof(PhysicsTrackingAsset))]
+		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 176u, typeof(global::Jallara.AnimationDrivenRagdoll.PhysicsTrackingAsset))]
 		[Sdk.Reflection.NameHashAttribute(1434973664u)]
 		public Sdk.Ebx.PointerRef Tracking
 		{

@@ -4,6 +4,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.AnimationBase;
+using Frostbite.AnimationPhysics;
 
 namespace Frostbite.AnimationDrivenRagdoll
 {
@@ -22,7 +23,7 @@ namespace Frostbite.AnimationDrivenRagdoll
     [Sdk.Reflection.ArrayNameAttribute("PhysicsAssemblyAsset[]")]
     public class PhysicsAssemblyAsset : AntAsset
     {
-        private List<PhysicsPartDef> _PartDefList = new List<PhysicsPartDef>();
+        private List<global::Jallara.AnimationDrivenRagdoll.PhysicsPartDef> _PartDefList = new List<PhysicsPartDef>();
         private List<PointerRef> _DriveList = new List<PointerRef>();
         private List<PointerRef> _JointList = new List<PointerRef>();
         private PointerRef _PartCullingTable;
@@ -37,7 +38,7 @@ namespace Frostbite.AnimationDrivenRagdoll
         [Sdk.Reflection.NameHashAttribute(2120450866u)]
         [Sdk.Reflection.FieldIndexAttribute(1)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 40u, null)]
-        public List<PhysicsPartDef> PartDefList
+        public List<global::Jallara.AnimationDrivenRagdoll.PhysicsPartDef> PartDefList
         {
             get
             {

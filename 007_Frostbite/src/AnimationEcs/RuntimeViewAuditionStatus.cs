@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Frostbite.Reflection;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.GameplayTimeline;
 
 namespace Frostbite.AnimationEcs
 {

@@ -2,6 +2,7 @@ using Frostbite.AnimationCore;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
+using Frostbite.AnimationTORMETRO;
 
 namespace Frostbite.AnimationFIFA
 {

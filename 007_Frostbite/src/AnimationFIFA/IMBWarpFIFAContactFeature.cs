@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.AnimationTORMETRO;
 
 namespace Frostbite.AnimationFIFA{
 	/// <summary>
@@ -18,7 +19,7 @@ namespace Frostbite.AnimationFIFA{
 	[ArraySignature(940656860)]
 	[ArrayName("IMBWarpFIFAContactFeature[]")]
 	[IsAbstract]
-	public class IMBWarpFIFAContactFeature : Frostbite.AnimationFIFAMomentumIK.IMBWarpFeatureAsset{
+	public class IMBWarpFIFAContactFeature : global::Frostbite.AnimationTORMETROMomentumIK.IMBWarpFeatureAsset{
 		#region Fields
 
 		/// <summary>

@@ -15,6 +15,6 @@ namespace Frostbite.AnimationFIFA;
 [ArrayGuid("58370bc5-8ad5-1139-0fbd-d1cfa914da2d")]
 [ArraySignature(3715953715u)]
 [ArrayName("InterestTargetTag[]")]
-public class InterestTargetTag : PieRangeTag
+public class InterestTargetTag : global::Jallara.AnimationCommon.PieRangeTag
 {
 }

@@ -2,6 +2,7 @@ using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationTORMETRO;
 
 namespace Frostbite.AnimationFIFA;
 

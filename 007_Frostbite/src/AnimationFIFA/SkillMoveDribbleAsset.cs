@@ -2,6 +2,7 @@ using Frostbite.AnimationBase;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.AnimationTORMETRO;
 
 namespace Frostbite.AnimationFIFA
 {

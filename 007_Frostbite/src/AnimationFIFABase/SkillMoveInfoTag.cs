@@ -1,3 +1,5 @@
+using Frostbite.AnimationTORMETROBase;
+
 namespace Frostbite.AnimationFIFABase;
 /// <summary>
 /// Tag carrying per-range skill-move settings. Its field indices start at 8, which leaves indices
@@ -12,7 +14,7 @@ namespace Frostbite.AnimationFIFABase;
 [Sdk.Reflection.ArrayGuidAttribute("c049cbec-ffdd-0667-ce91-a98ff2884d80")]
 [Sdk.Reflection.ArraySignatureAttribute(1944838737u)]
 [Sdk.Reflection.ArrayNameAttribute("SkillMoveInfoTag[]")]
-public class SkillMoveInfoTag : Frostbite.AnimationCommon.PieRangeTag
+public class SkillMoveInfoTag : global::Jallara.AnimationCommon.PieRangeTag
 {
     /// <summary>
     /// Intensity defaults to 1, so a tag that never sets it gets the unscaled value.

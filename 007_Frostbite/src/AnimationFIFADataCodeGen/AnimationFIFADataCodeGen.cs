@@ -11,7 +11,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	/// stay exactly as they are, because asset tools use them to match this type and its array
 	/// form. The array GUID differs from the type GUID only in its last digit.
 	/// </summary>
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHash(2325887170)]
 	[TypeGuid("af2c2f40-2aa8-651b-4942-a6d4e2a9ceb4")]
 	[TypeSignature(2335868141)]
@@ -44,7 +44,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	/// This has the same 4-byte layout as the secondary set. The identifiers are separate, and its
 	/// indices are not interchangeable with the secondary ones even where member names match.
 	/// </summary>
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(2391712841)]
 	[TypeGuidAttribute("25409175-8854-f833-c214-71c57c6b8ea8")]
 	[TypeSignature(1740845972)]

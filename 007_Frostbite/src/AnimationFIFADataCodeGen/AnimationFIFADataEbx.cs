@@ -1,8 +1,6 @@
 using System;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Ebx.Collections;
-using Sdk.Ebx.Primitives;
 using Sdk.Reflection;
 
 using SdkReflectionProxy = Sdk.Reflection;

@@ -4,6 +4,7 @@ using Frostbite.AnimationCore;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationTORMETRODataCodeGen;
 
 namespace Frostbite.AnimationFIFADataCodeGen
 {

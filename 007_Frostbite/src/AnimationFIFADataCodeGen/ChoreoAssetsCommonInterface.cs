@@ -965,7 +965,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(57)]
         [Sdk.Reflection.NameHashAttribute(4129641968U)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 488U, typeof(Frostbite.AnimationFIFADataCodeGen.ChoreoAssetsCommonInterfaceGameStatesAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 488U, typeof(global::Frostbite.AnimationTORMETRODataCodeGen.ChoreoAssetsCommonInterfaceGameStatesAsset))]
         public Sdk.Ebx.PointerRef DIGameStatesAsset
         {
             set

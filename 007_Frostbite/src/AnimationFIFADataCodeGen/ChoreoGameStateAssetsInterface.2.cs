@@ -1,6 +1,7 @@
 using Frostbite.AnimationBase;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationTORMETRODataCodeGen;
 
 namespace Frostbite.AnimationFIFADataCodeGen
 {
@@ -19,7 +20,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	[TypeGuid("b65eb03f-3031-ec4c-5eda-2ed4fdf8b817")]
 	[TypeSignature(3260084548u)]
 	[ArrayName("ChoreoGameStateAssetsInterface[]")]
-	public class ChoreoGameStateAssetsInterface : AntAsset
+	public partial class ChoreoGameStateAssetsInterface : AntAsset
 	{
 		/// <summary>
 		/// Each backing field is a PointerRef that the property below only stores and returns. No

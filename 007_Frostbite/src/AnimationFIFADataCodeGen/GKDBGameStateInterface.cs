@@ -268,7 +268,7 @@ public class GKDBGameStateInterface : global::Frostbite.AnimationBase.AntAsset
     /// where both of them are read.
     /// </summary>
     [global::Sdk.Reflection.FieldIndexAttribute(18)]
-    [global::Sdk.Reflection.FieldTypeInfoAttribute(99, 176u, typeof(global::Frostbite.AnimationFIFADataCodeGen.GKSaveMetaGSListIndices))]
+    [global::Sdk.Reflection.FieldTypeInfoAttribute(99, 176u, typeof(global::Frostbite.AnimationTORMETRODataCodeGen.GKSaveMetaGSListIndices))]
     [global::Sdk.Reflection.NameHashAttribute(1612641415u)]
     public global::Sdk.Ebx.PointerRef GKSaveMetaGSListIndices
     {
@@ -724,7 +724,7 @@ public class GKDBGameStateInterface : global::Frostbite.AnimationBase.AntAsset
     /// added after it must also raise the size in the TypeInfo attribute on the class.
     /// </summary>
     [global::Sdk.Reflection.FieldIndexAttribute(67)]
-    [global::Sdk.Reflection.FieldTypeInfoAttribute(99, 568u, typeof(global::Frostbite.AnimationFIFADataCodeGen.GKDBGameStateInterfaceGameStatesAsset))]
+    [global::Sdk.Reflection.FieldTypeInfoAttribute(99, 568u, typeof(global::Frostbite.AnimationTORMETRODataCodeGen.GKDBGameStateInterfaceGameStatesAsset))]
     [global::Sdk.Reflection.NameHashAttribute(4129641968u)]
     public global::Sdk.Ebx.PointerRef DIGameStatesAsset
     {

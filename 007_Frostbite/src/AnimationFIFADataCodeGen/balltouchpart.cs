@@ -10,7 +10,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	/// This is a 4-byte enum. Its hash, GUIDs and signature are the identifiers asset tools match
 	/// on and must not change.
 	/// </summary>
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(446546543)]
 	[TypeGuidAttribute("b4d0619e-6901-dee6-7b52-59a71f4375cd")]
 	[TypeSignature(477335957)]
@@ -34,7 +34,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 		ENUM_COLLISION_BODYPART_MAX_VALUE = 4,
 	}
 
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(3040938823)]
 	[TypeGuidAttribute("53c75558-6b51-1a20-5cba-9c58057afb3a")]
 	[TypeSignature(1800141874)]
@@ -54,7 +54,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 		ENUM_COLLISION_BALLHITDIRECTION_MAX_VALUE = 3,
 	}
 
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(2853764595)]
 	[TypeGuidAttribute("3c7dfd83-a229-a26d-452c-cce7c9324e18")]
 	[TypeSignature(1447268512)]

@@ -10,7 +10,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	/// The attributes give this 4-byte enum its stored identity. Its hash, GUIDs and signature must
 	/// not change.
 	/// </summary>
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(479899721)]
 	[TypeGuidAttribute("45c30029-8126-a0c8-1f69-47dd1dde3c20")]
 	[TypeSignature(1166970922)]
@@ -33,7 +33,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 		ENUM_COLLISION_HOLDBODYPART_MAX_VALUE = 2,
 	}
 
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(422597064)]
 	[TypeGuidAttribute("fb8a8fad-9c5a-351a-ecfc-8c76cb94f284")]
 	[TypeSignature(2932525816)]
@@ -62,7 +62,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 		ENUM_COLLISION_REACTIONTYPE_MAX_VALUE = 9,
 	}
 
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(3409850246)]
 	[TypeGuidAttribute("68a4a830-b6e5-9d63-641e-fbfd1d0571bd")]
 	[TypeSignature(543498120)]
@@ -91,7 +91,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 		ENUM_COLLISION_TENSIONACTIONTYPE_MAX_VALUE = 9,
 	}
 
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(78978196)]
 	[TypeGuidAttribute("0affeba7-c67d-edb5-9426-d3798149164d")]
 	[TypeSignature(3718821160)]
@@ -123,7 +123,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 		ENUM_FORCED_FALL_CONTEXT_MAX_VALUE = 11,
 	}
 
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(2308650911)]
 	[TypeGuidAttribute("c698237b-df33-280a-e859-a8f9ec465ac6")]
 	[TypeSignature(3707728819)]
@@ -141,7 +141,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 		ENUM_COLLISION_GETUPURGENCY_MAX_VALUE = 1,
 	}
 
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(798465543)]
 	[TypeGuidAttribute("53d4568f-638e-0624-7d48-324a5c1e3e64")]
 	[TypeSignature(3506650639)]

@@ -10,7 +10,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	/// This is stored as a 4-byte enum. The identifiers in its attributes tie stored data to this
 	/// type and must stay unchanged.
 	/// </summary>
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(2430107882)]
 	[TypeGuidAttribute("ab7b9120-4d02-46d9-ddaa-aeabb4fd55db")]
 	[TypeSignatureAttribute(666301056)]

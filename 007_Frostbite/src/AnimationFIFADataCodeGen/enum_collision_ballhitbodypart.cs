@@ -10,7 +10,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	/// The identifiers in these attributes must stay fixed so stored data keeps resolving to this
 	/// type.
 	/// </summary>
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(2667996832)]
 	[TypeGuidAttribute("e41fef4c-1ea2-85f3-1618-b188edc85d58")]
 	[TypeSignature(561445790)]

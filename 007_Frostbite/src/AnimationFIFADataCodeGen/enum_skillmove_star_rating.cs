@@ -9,7 +9,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	/// <summary>
 	/// Stored values are star count minus one. For example, ONE_STAR is 0 and FIVE_STAR is 4.
 	/// </summary>
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(3293788627)]
 	[TypeGuidAttribute("b1b27ef1-7269-f47f-1d17-624db1879a12")]
 	[TypeSignature(387752688)]

@@ -10,7 +10,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	/// The array GUID ends in a0, one more than the type GUID's 9f, which carries into the next hex
 	/// digit. Both must stay as written.
 	/// </summary>
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(1118990952)]
 	[TypeGuidAttribute("7d0b884b-9178-3fce-9bee-25002abfc69f")]
 	[TypeSignature(4103366079)]

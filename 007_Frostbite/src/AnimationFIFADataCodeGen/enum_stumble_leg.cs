@@ -9,7 +9,7 @@ namespace Frostbite.AnimationFIFADataCodeGen
 	/// <summary>
 	/// The attribute identifiers must stay fixed so stored data keeps decoding as this type.
 	/// </summary>
-	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags = 16)]
+	[TypeInfo(EbxFieldType.Enum, 4, 4, Flags: 16)]
 	[NameHashAttribute(1683193515)]
 	[TypeGuidAttribute("754a4955-0a97-f7c4-63f0-d2b8751f49fa")]
 	[TypeSignature(2603647042)]

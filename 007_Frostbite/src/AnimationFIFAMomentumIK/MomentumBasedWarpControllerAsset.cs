@@ -4,6 +4,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationCommon;
+using Frostbite.AnimationTORMETROMomentumIK;
 
 namespace Frostbite.AnimationFIFAMomentumIK {
     /// <summary>

@@ -2,6 +2,7 @@ using Frostbite.AnimationCore;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.AnimationDrivenRagdoll;
+using Frostbite.AnimationPhysics;
 
 namespace Frostbite.AnimationFIFAPhysicsBase
 {

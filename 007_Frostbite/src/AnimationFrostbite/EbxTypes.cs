@@ -1,27 +1,10 @@
 using System.Collections.Generic;
 using Frostbite.AnimationCommon;
 using Frostbite.AnimationCore;
-using Frostbite.Attributes;
-using Frostbite.Controls;
-using Frostbite.EditorAttributes.BamModelEditorAttributes;
-using Frostbite.EditorAttributes.RagdollEditorAttributes;
-using Frostbite.EditorAttributes.RigEditorAttributes;
-using Frostbite.EditorAttributes.WorldEditorAttributes;
-using Frostbite.EditorAttributes.WorldEditorAttributes.SkeletonEditorAttributes;
-using Frostbite.EditorAttributes.WorldEditorAttributes.StaticMeshEditorAttributes;
 using Frostbite.Reflection;
 using Sdk;
-using Sdk.Characters;
 using Sdk.Ebx;
-using Sdk.GraphEditorV2.Attributes;
 using Sdk.Reflection;
-using Sdk.TangleTypes;
-using Sdk.Vext;
-using Sdk.Vext.Datatypes;
-using Sdk.Vext.Valuetypes;
-using Sdk.Vext.Valuetypes.Settings;
-using Shared.Vext;
-using ThirdParty.tinyxmlInC.DataModel;
 
 namespace Frostbite.AnimationFrostbite
 {

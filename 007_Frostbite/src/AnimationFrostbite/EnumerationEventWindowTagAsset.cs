@@ -4,7 +4,6 @@ namespace Frostbite.AnimationFrostbite
 	using Frostbite.AnimationBase;
 	using Frostbite.AnimationCommon;
 	using Frostbite.AnimationCore;
-	using Frostbite.AnimationPlayer;
 	using global::Sdk.Ebx;
 	using global::Sdk.Reflection;
 	

@@ -3,7 +3,6 @@ namespace Frostbite.AnimationFrostbite
 {
 	using Frostbite.AnimationCommon;
 	using Frostbite.AnimationCore;
-	using Frostbite.AnimationGraph;
 	using global::Sdk.Ebx;
 	using global::Sdk.Reflection;
 	

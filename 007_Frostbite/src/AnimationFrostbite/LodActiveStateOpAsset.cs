@@ -1,3 +1,5 @@
+using Jallara.AnimationStateflow;
+
 #pragma warning disable 1591
 namespace Frostbite.AnimationFrostbite
 {
@@ -17,7 +19,7 @@ namespace Frostbite.AnimationFrostbite
 	[global::Sdk.Reflection.TypeInfo((ushort)99, (byte)8, (ushort)56)]
 	[global::Sdk.Reflection.TypeInternalFlags((ushort)96)]
 	[global::Sdk.Reflection.ArrayName("LodActiveStateOpAsset[]")]
-	public class LodActiveStateOpAsset : StateOpAsset
+	public class LodActiveStateOpAsset : global::Jallara.AnimationStateflow.StateOpAsset
 	{
 		/// <summary>
 		/// Field index: 1.

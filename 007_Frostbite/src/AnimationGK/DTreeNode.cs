@@ -1,7 +1,5 @@
-using Frostbite.AnimationAI;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCommon;
-using Frostbite.AnimationParameter;
 using Frostbite.AnimationRailtracks;
 using Sdk.Reflection;
 namespace Frostbite.AnimationGK

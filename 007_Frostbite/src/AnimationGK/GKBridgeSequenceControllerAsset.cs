@@ -276,7 +276,7 @@ namespace Frostbite.AnimationGK {
         /// The typeof here gives the element type of the list's PointerRefs, not the list type.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(16)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, (uint)184, typeof(Frostbite.AnimationCommon.TouchTag))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, (uint)184, typeof(global::Jallara.AnimationCommon.TouchTag))]
         [Sdk.Reflection.NameHashAttribute((uint)1735060423)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> TouchTag
         {

@@ -3,7 +3,6 @@ namespace Frostbite.AnimationInteractionToolKit {
   using Frostbite.AnimationCore;
   using Frostbite.Reflection;
   using Sdk.Ebx;
-  using Sdk.Memory;
   using Sdk.Reflection;
   using System;
   /// <summary>

@@ -1,7 +1,6 @@
 namespace Frostbite.AnimationInteractionToolKit {
   using Frostbite.AnimationBase;
   using Sdk.Ebx;
-  using Sdk.Memory;
   using Sdk.Reflection;
   using System;
   /// <summary>

@@ -86,8 +86,8 @@ namespace Frostbite.AnimationInteractionToolKit
 		[Sdk.Reflection.FieldIndexAttribute(Index = 15)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(TypeCategory = 33035, TypeFlags = 216)]
 		[Sdk.Reflection.NameHashAttribute(NameHash = 3044348003)]
-		public Frostbite.AnimationInteractionToolKit.ReturnSet ReturnSetMethod { get => _ReturnSetMethod; set => _ReturnSetMethod = value; }
-		private Frostbite.AnimationInteractionToolKit.ReturnSet _ReturnSetMethod;
+		public global::Jallara.AnimationInteractionToolKit.ReturnSet ReturnSetMethod { get => _ReturnSetMethod; set => _ReturnSetMethod = value; }
+		private global::Jallara.AnimationInteractionToolKit.ReturnSet _ReturnSetMethod;
 		[Sdk.Reflection.FieldIndexAttribute(Index = 16)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(TypeCategory = 33095, TypeFlags = 220)]
 		[Sdk.Reflection.NameHashAttribute(NameHash = 1990653424)]

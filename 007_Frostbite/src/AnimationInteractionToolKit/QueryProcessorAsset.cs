@@ -13,7 +13,7 @@ namespace Frostbite.AnimationInteractionToolKit
 	{
 		private PointerRef _Enable;
 
-		private QueryProcessorExecuteMode _ExecuteMode;
+		private global::Jallara.AnimationInteractionToolKit.QueryProcessorExecuteMode _ExecuteMode;
 
 		[FieldIndex(1), FieldTypeInfo(99, 40u, typeof(Frostbite.AnimationBase.AntAsset)), NameHash(1801454726u)]
 		public PointerRef Enable
@@ -33,7 +33,7 @@ namespace Frostbite.AnimationInteractionToolKit
 		/// 56-byte size in TypeInfo.
 		/// </summary>
 		[FieldIndex(2), FieldTypeInfo(33035, 48u, null), NameHash(3595959834u)]
-		public QueryProcessorExecuteMode ExecuteMode
+		public global::Jallara.AnimationInteractionToolKit.QueryProcessorExecuteMode ExecuteMode
 		{
 			get
 			{

@@ -26,7 +26,7 @@ namespace Frostbite.AnimationInteractionToolKit
         /// <summary>
         /// No initializer, so this starts at the enum's zero value.
         /// </summary>
-        private VectorProjection _DistProj;
+        private global::Jallara.AnimationInteractionToolKit.VectorProjection _DistProj;
 
         [Sdk.Reflection.FieldIndexAttribute(3)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof (Frostbite.AnimationBase.AntAsset))]
@@ -58,7 +58,7 @@ namespace Frostbite.AnimationInteractionToolKit
         [Sdk.Reflection.FieldIndexAttribute(6)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 76u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(2851916648u)]
-        public VectorProjection DistProj
+        public global::Jallara.AnimationInteractionToolKit.VectorProjection DistProj
         {
             get => this._DistProj; 
             set => this._DistProj = value;

@@ -31,10 +31,10 @@ namespace Frostbite.AnimationInteractionToolKit
         /// RelayMode is used here as the type of RelayDirection. The processor class uses a field
         /// named RelayMode with the RelayMethod type.
         /// </summary>
-        private RelayMode _RelayDirection;
+        private global::Jallara.AnimationInteractionToolKit.RelayMode _RelayDirection;
         private Int32 _SourceInteger;
         private Single _SourceFloat;
-        private RelayType _RelayType;
+        private global::Jallara.AnimationInteractionToolKit.RelayType _RelayType;
         private Boolean _SourceBool;
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Frostbite.AnimationInteractionToolKit
         [Sdk.Reflection.FieldIndexAttribute(16)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 176u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(1335007865u)]
-        public RelayMode RelayDirection
+        public global::Jallara.AnimationInteractionToolKit.RelayMode RelayDirection
         {
             get => this._RelayDirection; 
             set => this._RelayDirection = value;
@@ -137,7 +137,7 @@ namespace Frostbite.AnimationInteractionToolKit
         [Sdk.Reflection.FieldIndexAttribute(19)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 188u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(418794660u)]
-        public RelayType RelayType
+        public global::Jallara.AnimationInteractionToolKit.RelayType RelayType
         {
             get => this._RelayType; 
             set => this._RelayType = value;

@@ -29,8 +29,8 @@ namespace Frostbite.AnimationInteractionToolKit
         /// Mode and type are enums, 4 bytes each at offsets 120 and 124. This lets the 4-byte
         /// integer sit at 128 without padding.
         /// </summary>
-        private RelayMethod _RelayMode;
-        private RelayValueType _RelayType;
+        private global::Jallara.AnimationInteractionToolKit.RelayMethod _RelayMode;
+        private global::Jallara.AnimationInteractionToolKit.RelayValueType _RelayType;
         private Int32 _RelayIntegerValue;
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace Frostbite.AnimationInteractionToolKit
         [Sdk.Reflection.FieldIndexAttribute(8)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 120u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(1548141845u)]
-        public RelayMethod RelayMode
+        public global::Jallara.AnimationInteractionToolKit.RelayMethod RelayMode
         {
             get => this._RelayMode; 
             set => this._RelayMode = value;
@@ -106,7 +106,7 @@ namespace Frostbite.AnimationInteractionToolKit
         [Sdk.Reflection.FieldIndexAttribute(9)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 124u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(418794660u)]
-        public RelayValueType RelayType
+        public global::Jallara.AnimationInteractionToolKit.RelayValueType RelayType
         {
             get => this._RelayType; 
             set => this._RelayType = value;

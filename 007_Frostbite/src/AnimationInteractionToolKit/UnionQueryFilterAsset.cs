@@ -73,12 +73,12 @@ namespace Frostbite.AnimationInteractionToolKit
 			}
 		}
 
-    private UnionFilterBlock_ActionMode _Action;
+    private global::Jallara.AnimationInteractionToolKit.UnionFilterBlock_ActionMode _Action;
 
     [NameHashAttribute(654672423)]
     [FieldTypeInfoAttribute((ushort)33035, 88u, (System.Type)null)]
 		[FieldIndexAttribute(9)]
-    public UnionFilterBlock_ActionMode Action
+    public global::Jallara.AnimationInteractionToolKit.UnionFilterBlock_ActionMode Action
 		{
 			get
 			{

@@ -55,7 +55,7 @@ namespace Frostbite.AnimationInteractionToolKit
 		[FieldIndex(5)]
 		[FieldTypeInfo(33035, 64, null)]
 		[NameHash(1106785993u)]
-		public VolumeInteractionFlags InteractionFlags
+		public global::Jallara.AnimationInteractionToolKit.VolumeInteractionFlags InteractionFlags
 		{
 			get
 			{
@@ -86,7 +86,7 @@ namespace Frostbite.AnimationInteractionToolKit
 
 		private PointerRef _TemplateId;
 
-		private VolumeInteractionFlags _InteractionFlags = VolumeInteractionFlags.VolumeInteractionFlags_Contacts;
+		private global::Jallara.AnimationInteractionToolKit.VolumeInteractionFlags _InteractionFlags = global::Jallara.AnimationInteractionToolKit.VolumeInteractionFlags.VolumeInteractionFlags_Contacts;
 
 		private AntRigidBodyCollisionLayer _CollisionLayer;
 	}

@@ -183,7 +183,7 @@ namespace Frostbite.AnimationInterop
         }
         private Sdk.Ebx.TypeRef _TagExitEventType;
 
-        [FieldTypeInfo(99, 88, typeof (Frostbite.AnimationEcs.AnimationEcsEntityHandleAsset))]
+        [FieldTypeInfo(99, 88, typeof (global::Jallara.AnimationEcs.AnimationEcsEntityHandleAsset))]
         [FieldIndex(9)]
         [NameHash(85725532)]
         public Sdk.Ebx.PointerRef TargetEcsEntity
@@ -214,7 +214,7 @@ namespace Frostbite.AnimationInterop
     [ArrayName("EcsVfxTagAsset[]")]
     public class EcsVfxTagAsset : JointSelectionAndOffsetTagAsset
     {
-        [FieldTypeInfo(99, 112, typeof (Frostbite.AnimationEcs.AnimationEcsEntityHandleAsset))]
+        [FieldTypeInfo(99, 112, typeof (global::Jallara.AnimationEcs.AnimationEcsEntityHandleAsset))]
         [FieldIndex(10)]
         [NameHash(1845757933)]
         public Sdk.Ebx.PointerRef VfxEcsEntity
@@ -255,7 +255,7 @@ namespace Frostbite.AnimationInterop
         }
         private Sdk.Ebx.PointerRef _Prefab;
 
-        [FieldTypeInfo(99, 120, typeof (Frostbite.AnimationEcs.AnimationEcsEntityHandleAsset))]
+        [FieldTypeInfo(99, 120, typeof (global::Jallara.AnimationEcs.AnimationEcsEntityHandleAsset))]
         [FieldIndex(11)]
         [NameHash(937039979)]
         public Sdk.Ebx.PointerRef SpawnedEcsEntity
@@ -631,7 +631,7 @@ namespace Frostbite.AnimationInteractionToolKit
         [FieldTypeInfo(33035, 120)]
         [FieldIndex(13)]
         [NameHash(3136416647)]
-        public Frostbite.GroupId VolumeGroupId
+        public global::Frostbite.AnimationInteractionToolKit.GroupId VolumeGroupId
         {
             get { return _VolumeGroupId; }
             set { _VolumeGroupId = value; }
@@ -639,7 +639,7 @@ namespace Frostbite.AnimationInteractionToolKit
         /// <summary>
         /// Starts as the invalid group, so an unset filter does not match a real volume group.
         /// </summary>
-        private Frostbite.GroupId _VolumeGroupId = Frostbite.GroupId.GroupId_INVALID_GROUPID;
+        private global::Frostbite.AnimationInteractionToolKit.GroupId _VolumeGroupId = Frostbite.GroupId.GroupId_INVALID_GROUPID;
 
         [FieldTypeInfo(33095, 124)]
         [FieldIndex(14)]

@@ -1,8 +1,6 @@
-using Frostbite.AnimationAI;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCommon;
 using Frostbite.AnimationCore;
-using Frostbite.AnimationParameter;
 using Frostbite.AnimationRailtracks;
 using Sdk.Ebx;
 using Sdk.Reflection;
@@ -27,9 +25,9 @@ namespace Frostbite.AnimationLocomotion
 		/// UseSlaveInsteadOfPose set to true. A default-constructed asset therefore differs from an
 		/// all-zero record.
 		/// </summary>
-		private DiffTrajBlendCurveType _Curve = DiffTrajBlendCurveType.DiffTrajBlendCurveType_EaseInOut;
+		private global::Jallara.AnimationLocomotion.DiffTrajBlendCurveType _Curve = global::Jallara.AnimationLocomotion.DiffTrajBlendCurveType.DiffTrajBlendCurveType_EaseInOut;
 
-		private DiffTrajBlendMode _BlendMode = DiffTrajBlendMode.DiffTrajBlendMode_Follow_Delta_Trajectory;
+		private global::Jallara.AnimationLocomotion.DiffTrajBlendMode _BlendMode = global::Jallara.AnimationLocomotion.DiffTrajBlendMode.DiffTrajBlendMode_Follow_Delta_Trajectory;
 
 		private bool _UseSlaveInsteadOfPose = true;
 
@@ -112,7 +110,7 @@ namespace Frostbite.AnimationLocomotion
 		[NameHash(3330630229u)]
 		[FieldIndex(7)]
 		[FieldTypeInfo(0x810B, 80, null)]
-		public DiffTrajBlendCurveType Curve
+		public global::Jallara.AnimationLocomotion.DiffTrajBlendCurveType Curve
 		{
 			get
 			{
@@ -127,7 +125,7 @@ namespace Frostbite.AnimationLocomotion
 		[NameHash(3765833356u)]
 		[FieldIndex(8)]
 		[FieldTypeInfo(0x810B, 84, null)]
-		public DiffTrajBlendMode BlendMode
+		public global::Jallara.AnimationLocomotion.DiffTrajBlendMode BlendMode
 		{
 			get
 			{

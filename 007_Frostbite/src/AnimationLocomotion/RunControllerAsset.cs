@@ -43,7 +43,7 @@ public class RunControllerAsset : ControllerAsset
 	/// base.
 	/// </summary>
 	[FieldIndex(2)]
-	[FieldTypeInfo(99, 56u, typeof(BumbleBerryControllerAsset))]
+	[FieldTypeInfo(99, 56u, typeof(global::Jallara.AnimationSbu.BumbleBerryControllerAsset))]
 	[NameHash(3012540512u)]
 	public PointerRef BlendAsset
 	{

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using Frostbite.AnimationAI;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCommon;
-using Frostbite.AnimationParameter;
 using Frostbite.AnimationRailtracks;
 using Sdk.Ebx;
 using Sdk.Reflection;

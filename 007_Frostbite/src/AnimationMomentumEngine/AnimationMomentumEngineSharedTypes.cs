@@ -1,10 +1,3 @@
-using Sdk.Syntax;
-using Sdk.Syntax.Events;
-using Sdk.Syntax.Relational;
-using Sdk.Syntax.Variables;
-using Sdk.Syntax.Conditionals;
-using Sdk.Syntax.Members;
-using Sdk.Syntax.Control;
 using Sdk.Reflection;
 using Sdk.Ebx;
 

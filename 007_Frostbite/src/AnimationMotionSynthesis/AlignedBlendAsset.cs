@@ -8,7 +8,7 @@ namespace Frostbite.AnimationMotionSynthesis {
     /// <summary>
     /// Hash: 663ed75e
     /// </summary>
-    [TypeInfo(Id=99, Align=8, Size=72, Flags=96, Static=false, Abstract=false), NameHash(3411041434), TypeGuid("663ed75e-c6ff-ceed-b0d6-13a12bca0b2a"), TypeSignature(3858991253u), ArrayGuid("663ed75e-c6ff-ceed-b0d6-13a12bca0b2b"), ArraySignature(3858991253u), ArrayName("AlignedBlendAsset[]")]
+    [TypeInfo(Flags: 96, Id=99, Align=8, Size=72, Static=false, Abstract=false), NameHash(3411041434), TypeGuid("663ed75e-c6ff-ceed-b0d6-13a12bca0b2a"), TypeSignature(3858991253u), ArrayGuid("663ed75e-c6ff-ceed-b0d6-13a12bca0b2b"), ArraySignature(3858991253u), ArrayName("AlignedBlendAsset[]")]
     public class AlignedBlendAsset : Frostbite.AnimationCommon.BlendAsset {
         /// <summary>
         /// HipsJoint and DofWeightCurvesRef reuse the name hashes of the same-named fields in other
@@ -56,7 +56,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 2889627763
         /// </summary>
-        [FieldIndex(Index=5), FieldTypeInfo(Id=33035, Flags=52, Offset=64), NameHash(2889627763)]
+        [FieldIndex(Index=5), FieldTypeInfo(Flags: 52, Id=33035, Offset=64), NameHash(2889627763)]
         public Frostbite.AnimationMotionSynthesis.PTMTrajectoryAdjustMethod TrajAdjustMethod {
             get {
                 return _TrajAdjustMethod;
@@ -69,7 +69,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 3330630229
         /// </summary>
-        [FieldIndex(Index=6), FieldTypeInfo(Id=33035, Flags=52, Offset=68), NameHash(3330630229)]
+        [FieldIndex(Index=6), FieldTypeInfo(Flags: 52, Id=33035, Offset=68), NameHash(3330630229)]
         public Frostbite.AnimationMotionSynthesis.AlignedBlendCurveType Curve {
             get {
                 return _Curve;

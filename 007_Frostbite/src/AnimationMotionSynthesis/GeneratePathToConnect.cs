@@ -1,6 +1,5 @@
 using System;
 using Frostbite.Reflection;
-using TypeLibrary.Attributes;
 using Sdk.Reflection;
 using Sdk.Ebx;
 

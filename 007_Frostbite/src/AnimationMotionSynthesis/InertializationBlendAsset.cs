@@ -8,7 +8,7 @@ namespace Frostbite.AnimationMotionSynthesis {
     /// <summary>
     /// Hash: 9c478575
     /// </summary>
-    [TypeInfo(Id=99, Align=8, Size=80, Flags=96, Static=false, Abstract=false), NameHash(2228328616), TypeGuid("9c478575-5688-59e4-46b3-34e8780ff201"), TypeSignature(1208735677u), ArrayGuid("9c478575-5688-59e4-46b3-34e8780ff202"), ArraySignature(1208735677u), ArrayName("InertializationBlendAsset[]")]
+    [TypeInfo(Flags: 96, Id=99, Align=8, Size=80, Static=false, Abstract=false), NameHash(2228328616), TypeGuid("9c478575-5688-59e4-46b3-34e8780ff201"), TypeSignature(1208735677u), ArrayGuid("9c478575-5688-59e4-46b3-34e8780ff202"), ArraySignature(1208735677u), ArrayName("InertializationBlendAsset[]")]
     public class InertializationBlendAsset : Frostbite.AnimationCommon.BlendAsset {
         /// <summary>
         /// Field order here decides offsets: three 8-byte references at 48, 56 and 64, then the
@@ -68,7 +68,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 3330630229
         /// </summary>
-        [FieldIndex(Index=6), FieldTypeInfo(Id=33035, Flags=52, Offset=72), NameHash(3330630229)]
+        [FieldIndex(Index=6), FieldTypeInfo(Flags: 52, Id=33035, Offset=72), NameHash(3330630229)]
         public Frostbite.AnimationMotionSynthesis.InertializationBlendCurveType Curve {
             get {
                 return _Curve;

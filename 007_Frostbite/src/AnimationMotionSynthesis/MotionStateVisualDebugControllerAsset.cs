@@ -5,7 +5,6 @@ namespace Frostbite.AnimationMotionSynthesis
     using Frostbite.AnimationCore;
     using Frostbite.AnimationCommon;
     using Frostbite.Physics;
-    using Frostbite.Animation;
     using Sdk.Reflection;
     using Sdk.Ebx;
     

@@ -6,7 +6,6 @@ namespace Frostbite.AnimationMotionSynthesis
     using Frostbite.AnimationCore;
     using Frostbite.AnimationCommon;
     using Frostbite.Physics;
-    using Frostbite.Animation;
     using Sdk.Reflection;
     using Sdk.Ebx;
     

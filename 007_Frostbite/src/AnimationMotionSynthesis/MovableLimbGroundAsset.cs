@@ -21,7 +21,7 @@ namespace Frostbite.AnimationMotionSynthesis
 	public class MovableLimbGroundAsset : MovableLimbAsset
 	{
 		[FieldIndex(index = (uint)7)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)88, Type = typeof(Vector3Asset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)88, Type = typeof(Vector3Asset))]
 		[NameHash(1080673167)]
 		public PointerRef ToeGroundNormal
 		{
@@ -36,7 +36,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)8)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)96, Type = typeof(Vector3Asset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)96, Type = typeof(Vector3Asset))]
 		[NameHash(3065390778)]
 		public PointerRef ToeGroundPos
 		{
@@ -51,7 +51,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)9)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)104, Type = typeof(FloatAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)104, Type = typeof(FloatAsset))]
 		[NameHash(324525540)]
 		public PointerRef MinToeHeightOverride
 		{
@@ -66,7 +66,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)10)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)112, Type = typeof(AntAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)112, Type = typeof(AntAsset))]
 		[NameHash(2549518932)]
 		public PointerRef LimbEnable
 		{
@@ -85,7 +85,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		/// 112.
 		/// </summary>
 		[FieldIndex(index = (uint)11)]
-		[FieldTypeInfo(Flags = (ushort)33383, Offset = (uint)120)]
+		[FieldTypeInfo(Flags: (ushort)33383, Offset = (uint)120)]
 		[NameHash(2565274038)]
 		public float MinToeHeight
 		{

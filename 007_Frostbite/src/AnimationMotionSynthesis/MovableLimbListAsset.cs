@@ -21,7 +21,7 @@ namespace Frostbite.AnimationMotionSynthesis
 	public class MovableLimbListAsset : AntAsset
 	{
 		[FieldIndex(index = (uint)1)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)40, Type = typeof(JointMapTemplateIDAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)40, Type = typeof(JointMapTemplateIDAsset))]
 		[NameHash(2015990334)]
 		public PointerRef HipsJoint
 		{
@@ -40,7 +40,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		/// empty, so readers see an empty list rather than null until something assigns a new list.
 		/// </summary>
 		[FieldIndex(index = (uint)2)]
-		[FieldTypeInfo(Flags = (ushort)137, Offset = (uint)48, Type = typeof(MovableLimbFootWarpAsset))]
+		[FieldTypeInfo(Flags: (ushort)137, Offset = (uint)48, Type = typeof(MovableLimbFootWarpAsset))]
 		[NameHash(1714670533)]
 		public List<PointerRef> Limbs
 		{

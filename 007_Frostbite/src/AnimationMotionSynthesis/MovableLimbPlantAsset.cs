@@ -23,7 +23,7 @@ namespace Frostbite.AnimationMotionSynthesis
 	public class MovableLimbPlantAsset : MovableLimbAsset
 	{
 		[FieldIndex(index = (uint)7)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)88, Type = typeof(EffectorAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)88, Type = typeof(EffectorAsset))]
 		[NameHash(2157970962)]
 		public PointerRef AuxEffectorAsset
 		{
@@ -38,7 +38,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)8)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)96, Type = typeof(AntAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)96, Type = typeof(AntAsset))]
 		[NameHash(4087771167)]
 		public PointerRef FootPlantEnable
 		{
@@ -53,7 +53,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)9)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)104, Type = typeof(AntAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)104, Type = typeof(AntAsset))]
 		[NameHash(106109608)]
 		public PointerRef JustPlanted
 		{
@@ -68,7 +68,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)10)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)112, Type = typeof(AntAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)112, Type = typeof(AntAsset))]
 		[NameHash(2337456472)]
 		public PointerRef IsPlanted
 		{
@@ -83,7 +83,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)11)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)120, Type = typeof(DofSetAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)120, Type = typeof(DofSetAsset))]
 		[NameHash(2199285053)]
 		public PointerRef ToeVelLayoutAsset
 		{
@@ -98,7 +98,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)12)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)128, Type = typeof(AntAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)128, Type = typeof(AntAsset))]
 		[NameHash(3750319611)]
 		public PointerRef ToeError
 		{
@@ -113,7 +113,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)13)]
-		[FieldTypeInfo(Flags = (ushort)99, Offset = (uint)136, Type = typeof(AnimationEcsEntityHandleAsset))]
+		[FieldTypeInfo(Flags: (ushort)99, Offset = (uint)136, Type = typeof(global::Jallara.AnimationEcs.AnimationEcsEntityHandleAsset))]
 		[NameHash(85725532)]
 		public PointerRef TargetEcsEntity
 		{
@@ -132,7 +132,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		/// carry no Type in FieldTypeInfo.
 		/// </summary>
 		[FieldIndex(index = (uint)14)]
-		[FieldTypeInfo(Flags = (ushort)807, Offset = (uint)144)]
+		[FieldTypeInfo(Flags: (ushort)807, Offset = (uint)144)]
 		[NameHash(828495802)]
 		public TypeRef PlantEnterEventType
 		{
@@ -147,7 +147,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)15)]
-		[FieldTypeInfo(Flags = (ushort)807, Offset = (uint)152)]
+		[FieldTypeInfo(Flags: (ushort)807, Offset = (uint)152)]
 		[NameHash(3892068003)]
 		public TypeRef PlantActiveEventType
 		{
@@ -162,7 +162,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)16)]
-		[FieldTypeInfo(Flags = (ushort)807, Offset = (uint)160)]
+		[FieldTypeInfo(Flags: (ushort)807, Offset = (uint)160)]
 		[NameHash(111066264)]
 		public TypeRef PlantExitEventType
 		{
@@ -181,7 +181,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		/// underlying size would shift the offsets that follow.
 		/// </summary>
 		[FieldIndex(index = (uint)17)]
-		[FieldTypeInfo(Flags = (ushort)33035, Offset = (uint)168)]
+		[FieldTypeInfo(Flags: (ushort)33035, Offset = (uint)168)]
 		[NameHash(2294739697)]
 		public IKType AuxSource
 		{
@@ -196,7 +196,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		}
 
 		[FieldIndex(index = (uint)18)]
-		[FieldTypeInfo(Flags = (ushort)33035, Offset = (uint)172)]
+		[FieldTypeInfo(Flags: (ushort)33035, Offset = (uint)172)]
 		[NameHash(2382825299)]
 		public EffectorID AuxEffector
 		{
@@ -215,7 +215,7 @@ namespace Frostbite.AnimationMotionSynthesis
 		/// entry, when never set.
 		/// </summary>
 		[FieldIndex(index = (uint)19)]
-		[FieldTypeInfo(Flags = (ushort)33255, Offset = (uint)176)]
+		[FieldTypeInfo(Flags: (ushort)33255, Offset = (uint)176)]
 		[NameHash(523804762)]
 		public int ToeVelDofIndex
 		{

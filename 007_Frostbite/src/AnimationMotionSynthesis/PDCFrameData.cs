@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using Sdk.Ebx;
-using Sdk.Eba;
 using Sdk.Reflection;
 using Frostbite.Reflection;
 

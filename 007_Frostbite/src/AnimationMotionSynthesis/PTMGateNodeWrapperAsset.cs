@@ -8,7 +8,7 @@ namespace Frostbite.AnimationMotionSynthesis {
     /// <summary>
     /// Hash: 427873fa
     /// </summary>
-    [TypeInfo(Id=99, Align=8, Size=88, Flags=96, Static=false, Abstract=false), NameHash(2892520886), TypeGuid("427873fa-7a45-bc3b-b51c-970f10e24186"), TypeSignature(960684074u), ArrayGuid("427873fa-7a45-bc3b-b51c-970f10e24187"), ArraySignature(960684074u), ArrayName("PTMGateNodeWrapperAsset[]")]
+    [TypeInfo(Flags: 96, Id=99, Align=8, Size=88, Static=false, Abstract=false), NameHash(2892520886), TypeGuid("427873fa-7a45-bc3b-b51c-970f10e24186"), TypeSignature(960684074u), ArrayGuid("427873fa-7a45-bc3b-b51c-970f10e24187"), ArraySignature(960684074u), ArrayName("PTMGateNodeWrapperAsset[]")]
     public class PTMGateNodeWrapperAsset : Frostbite.AnimationBase.AntAsset, Frostbite.AnimationStateflow.IUsesGateNode {
         /// <summary>
         /// Field indexes start at 1 after the AntAsset base, and offsets from 48; the first
@@ -75,7 +75,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 1793897043
         /// </summary>
-        [FieldIndex(Index=4), FieldTypeInfo(Id=33383, Flags=52, Offset=72), NameHash(1793897043)]
+        [FieldIndex(Index=4), FieldTypeInfo(Flags: 52, Id=33383, Offset=72), NameHash(1793897043)]
         public System.Single CostThreshold {
             get {
                 return _CostThreshold;
@@ -88,7 +88,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 4026026436
         /// </summary>
-        [FieldIndex(Index=5), FieldTypeInfo(Id=33383, Flags=52, Offset=76), NameHash(4026026436)]
+        [FieldIndex(Index=5), FieldTypeInfo(Flags: 52, Id=33383, Offset=76), NameHash(4026026436)]
         public System.Single CostRelaxation {
             get {
                 return _CostRelaxation;
@@ -101,7 +101,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 1107173070
         /// </summary>
-        [FieldIndex(Index=6), FieldTypeInfo(Id=33095, Flags=52, Offset=80), NameHash(1107173070)]
+        [FieldIndex(Index=6), FieldTypeInfo(Flags: 52, Id=33095, Offset=80), NameHash(1107173070)]
         public System.Boolean ForceBranchOut {
             get {
                 return _ForceBranchOut;

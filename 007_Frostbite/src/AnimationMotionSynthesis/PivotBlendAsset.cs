@@ -8,7 +8,7 @@ namespace Frostbite.AnimationMotionSynthesis {
     /// <summary>
     /// Hash: 38c6e460
     /// </summary>
-    [TypeInfo(Id=99, Align=8, Size=80, Flags=96, Static=false, Abstract=false), NameHash(50521724), TypeGuid("38c6e460-e7a5-8eb7-e112-7d2575849d8a"), TypeSignature(4266310568u), ArrayGuid("38c6e460-e7a5-8eb7-e112-7d2575849d8b"), ArraySignature(4266310568u), ArrayName("PivotBlendAsset[]")]
+    [TypeInfo(Flags: 96, Id=99, Align=8, Size=80, Static=false, Abstract=false), NameHash(50521724), TypeGuid("38c6e460-e7a5-8eb7-e112-7d2575849d8a"), TypeSignature(4266310568u), ArrayGuid("38c6e460-e7a5-8eb7-e112-7d2575849d8b"), ArraySignature(4266310568u), ArrayName("PivotBlendAsset[]")]
     public class PivotBlendAsset : Frostbite.AnimationCommon.BlendAsset {
         /// <summary>
         /// Both joint references point at JointMapTemplateIDAsset, at offsets 48 and 56.
@@ -54,7 +54,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 3330630229
         /// </summary>
-        [FieldIndex(Index=5), FieldTypeInfo(Id=33035, Flags=52, Offset=64), NameHash(3330630229)]
+        [FieldIndex(Index=5), FieldTypeInfo(Flags: 52, Id=33035, Offset=64), NameHash(3330630229)]
         public Frostbite.AnimationMotionSynthesis.PivotBlendCurveType Curve {
             get {
                 return _Curve;
@@ -67,7 +67,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 1006203450
         /// </summary>
-        [FieldIndex(Index=6), FieldTypeInfo(Id=32837, Flags=4, Offset=68), NameHash(1006203450)]
+        [FieldIndex(Index=6), FieldTypeInfo(Flags: 4, Id=32837, Offset=68), NameHash(1006203450)]
         public Frostbite.AnimationMotionSynthesis.PivotBlendSettings Settings {
             get {
                 return _Settings;
@@ -81,7 +81,7 @@ namespace Frostbite.AnimationMotionSynthesis {
     /// <summary>
     /// Hash: fec67c7a
     /// </summary>
-    [TypeInfo(Id=32837, Align=1, Size=6, Flags=32, Static=false, Abstract=false), NameHash(3250752540), TypeGuid("fec67c7a-6d9d-1fc6-c266-43499d600734"), TypeSignature(2213834474u), ArrayGuid("fec67c7a-6d9d-1fc6-c266-43499d600735"), ArraySignature(2213834474u), ArrayName("PivotBlendSettings[]")]
+    [TypeInfo(Flags: 32, Id=32837, Align=1, Size=6, Static=false, Abstract=false), NameHash(3250752540), TypeGuid("fec67c7a-6d9d-1fc6-c266-43499d600734"), TypeSignature(2213834474u), ArrayGuid("fec67c7a-6d9d-1fc6-c266-43499d600735"), ArraySignature(2213834474u), ArrayName("PivotBlendSettings[]")]
     public struct PivotBlendSettings {
         /// <summary>
         /// The explicit false initializers need the parameterless constructor below; all six flags
@@ -104,7 +104,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 166829562
         /// </summary>
-        [FieldIndex(Index=0), FieldTypeInfo(Id=33095, Flags=52, Offset=0), NameHash(166829562)]
+        [FieldIndex(Index=0), FieldTypeInfo(Flags: 52, Id=33095, Offset=0), NameHash(166829562)]
         public System.Boolean TranslationX {
             get {
                 return _TranslationX;
@@ -117,7 +117,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 641799716
         /// </summary>
-        [FieldIndex(Index=1), FieldTypeInfo(Id=33095, Flags=52, Offset=1), NameHash(641799716)]
+        [FieldIndex(Index=1), FieldTypeInfo(Flags: 52, Id=33095, Offset=1), NameHash(641799716)]
         public System.Boolean TranslationY {
             get {
                 return _TranslationY;
@@ -130,7 +130,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 1203412756
         /// </summary>
-        [FieldIndex(Index=2), FieldTypeInfo(Id=33095, Flags=52, Offset=2), NameHash(1203412756)]
+        [FieldIndex(Index=2), FieldTypeInfo(Flags: 52, Id=33095, Offset=2), NameHash(1203412756)]
         public System.Boolean TranslationZ {
             get {
                 return _TranslationZ;
@@ -143,7 +143,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 566279438
         /// </summary>
-        [FieldIndex(Index=3), FieldTypeInfo(Id=33095, Flags=52, Offset=3), NameHash(566279438)]
+        [FieldIndex(Index=3), FieldTypeInfo(Flags: 52, Id=33095, Offset=3), NameHash(566279438)]
         public System.Boolean RotationY {
             get {
                 return _RotationY;
@@ -156,7 +156,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 1019862166
         /// </summary>
-        [FieldIndex(Index=4), FieldTypeInfo(Id=33095, Flags=52, Offset=4), NameHash(1019862166)]
+        [FieldIndex(Index=4), FieldTypeInfo(Flags: 52, Id=33095, Offset=4), NameHash(1019862166)]
         public System.Boolean FreezeSlave {
             get {
                 return _FreezeSlave;
@@ -169,7 +169,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 679610632
         /// </summary>
-        [FieldIndex(Index=5), FieldTypeInfo(Id=33095, Flags=52, Offset=5), NameHash(679610632)]
+        [FieldIndex(Index=5), FieldTypeInfo(Flags: 52, Id=33095, Offset=5), NameHash(679610632)]
         public System.Boolean MasterTrajOnly {
             get {
                 return _MasterTrajOnly;

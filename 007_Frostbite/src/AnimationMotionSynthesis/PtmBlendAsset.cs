@@ -8,7 +8,7 @@ namespace Frostbite.AnimationMotionSynthesis {
     /// <summary>
     /// Hash: 48e128ba
     /// </summary>
-    [TypeInfo(Id=99, Align=8, Size=128, Flags=96, Static=false, Abstract=false), NameHash(1974244156), TypeGuid("48e128ba-e2e4-a92e-ed41-d7dd084484ec"), TypeSignature(1231044014u), ArrayGuid("48e128ba-e2e4-a92e-ed41-d7dd084484ed"), ArraySignature(1231044014u), ArrayName("PtmBlendAsset[]")]
+    [TypeInfo(Flags: 96, Id=99, Align=8, Size=128, Static=false, Abstract=false), NameHash(1974244156), TypeGuid("48e128ba-e2e4-a92e-ed41-d7dd084484ec"), TypeSignature(1231044014u), ArrayGuid("48e128ba-e2e4-a92e-ed41-d7dd084484ed"), ArraySignature(1231044014u), ArrayName("PtmBlendAsset[]")]
     public class PtmBlendAsset : Frostbite.AnimationCommon.BlendAsset {
         /// <summary>
         /// Pointer fields come first and sit 8 bytes apart from offset 48, after the inherited
@@ -145,7 +145,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 679124303
         /// </summary>
-        [FieldIndex(Index=10), FieldTypeInfo(Id=33383, Flags=52, Offset=104), NameHash(679124303)]
+        [FieldIndex(Index=10), FieldTypeInfo(Flags: 52, Id=33383, Offset=104), NameHash(679124303)]
         public System.Single BlendInTime {
             get {
                 return _BlendInTime;
@@ -158,7 +158,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 806966547
         /// </summary>
-        [FieldIndex(Index=11), FieldTypeInfo(Id=33383, Flags=52, Offset=108), NameHash(806966547)]
+        [FieldIndex(Index=11), FieldTypeInfo(Flags: 52, Id=33383, Offset=108), NameHash(806966547)]
         public System.Single BlendOutTime {
             get {
                 return _BlendOutTime;
@@ -171,7 +171,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 4294664917
         /// </summary>
-        [FieldIndex(Index=12), FieldTypeInfo(Id=33383, Flags=52, Offset=112), NameHash(4294664917)]
+        [FieldIndex(Index=12), FieldTypeInfo(Flags: 52, Id=33383, Offset=112), NameHash(4294664917)]
         public System.Single MinBlendTime {
             get {
                 return _MinBlendTime;
@@ -184,7 +184,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 2494181183
         /// </summary>
-        [FieldIndex(Index=13), FieldTypeInfo(Id=33035, Flags=52, Offset=116), NameHash(2494181183)]
+        [FieldIndex(Index=13), FieldTypeInfo(Flags: 52, Id=33035, Offset=116), NameHash(2494181183)]
         public Frostbite.AnimationMotionSynthesis.PtmBlendVelocityMode VelocityMode {
             get {
                 return _VelocityMode;
@@ -197,7 +197,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 2261336128
         /// </summary>
-        [FieldIndex(Index=14), FieldTypeInfo(Id=33095, Flags=52, Offset=120), NameHash(2261336128)]
+        [FieldIndex(Index=14), FieldTypeInfo(Flags: 52, Id=33095, Offset=120), NameHash(2261336128)]
         public System.Boolean UpdateMasterController {
             get {
                 return _UpdateMasterController;
@@ -210,7 +210,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 2677293521
         /// </summary>
-        [FieldIndex(Index=15), FieldTypeInfo(Id=33095, Flags=52, Offset=121), NameHash(2677293521)]
+        [FieldIndex(Index=15), FieldTypeInfo(Flags: 52, Id=33095, Offset=121), NameHash(2677293521)]
         public System.Boolean UseSlaveTrajectoryState {
             get {
                 return _UseSlaveTrajectoryState;

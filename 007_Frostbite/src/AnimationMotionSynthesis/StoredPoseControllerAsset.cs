@@ -8,7 +8,7 @@ namespace Frostbite.AnimationMotionSynthesis {
     /// <summary>
     /// Hash: 00e1128b
     /// </summary>
-    [TypeInfo(Id=99, Align=8, Size=88, Flags=96, Static=false, Abstract=false), NameHash(2506801833), TypeGuid("00e1128b-58b6-85a9-c059-d493d9c387cb"), TypeSignature(1529114210u), ArrayGuid("00e1128b-58b6-85a9-c059-d493d9c387cc"), ArraySignature(1529114210u), ArrayName("StoredPoseControllerAsset[]")]
+    [TypeInfo(Flags: 96, Id=99, Align=8, Size=88, Static=false, Abstract=false), NameHash(2506801833), TypeGuid("00e1128b-58b6-85a9-c059-d493d9c387cb"), TypeSignature(1529114210u), ArrayGuid("00e1128b-58b6-85a9-c059-d493d9c387cc"), ArraySignature(1529114210u), ArrayName("StoredPoseControllerAsset[]")]
     public class StoredPoseControllerAsset : Frostbite.AnimationCore.ControllerAsset {
         /// <summary>
         /// Derives from ControllerAsset rather than BlendAsset, so fields start at offset 56 with
@@ -69,7 +69,7 @@ namespace Frostbite.AnimationMotionSynthesis {
         /// <summary>
         /// Hash: 1801454726
         /// </summary>
-        [FieldIndex(Index=5), FieldTypeInfo(Id=33095, Flags=52, Offset=80), NameHash(1801454726)]
+        [FieldIndex(Index=5), FieldTypeInfo(Flags: 52, Id=33095, Offset=80), NameHash(1801454726)]
         public System.Boolean Enable {
             get {
                 return _Enable;

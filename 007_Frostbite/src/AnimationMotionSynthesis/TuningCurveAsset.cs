@@ -3,7 +3,6 @@ using Frostbite.AnimationBase;
 using Frostbite.AnimationCommon;
 using Frostbite.AnimationCore;
 using Frostbite.Reflection;
-using Sdk.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

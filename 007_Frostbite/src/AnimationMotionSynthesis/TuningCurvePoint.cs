@@ -1,6 +1,5 @@
 using Frostbite.Reflection;
 using Frostbite.AnimationCommon;
-using Sdk.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

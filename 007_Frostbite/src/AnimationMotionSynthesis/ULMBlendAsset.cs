@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using Sdk.Ebx;
-using Sdk.Eba;
 using Sdk.Reflection;
 using Frostbite.Reflection;
 using Frostbite.AnimationBase;

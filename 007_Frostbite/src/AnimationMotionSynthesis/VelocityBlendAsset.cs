@@ -2,7 +2,6 @@ using Frostbite.Skeleton;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCommon;
-using Sdk.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

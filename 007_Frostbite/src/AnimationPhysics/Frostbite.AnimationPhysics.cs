@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationDrivenRagdoll;
 namespace Frostbite.AnimationPhysics
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using Frostbite.Skeleton;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.AnimationDrivenRagdoll;
 
 namespace Frostbite.AnimationPhysics
 {

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System;
 using Sdk.Ebx;
 using Frostbite.AnimationBase;
+using Frostbite.AnimationDrivenRagdoll;
 
 #endregion
 

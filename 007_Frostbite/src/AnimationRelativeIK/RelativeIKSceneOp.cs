@@ -1,7 +1,5 @@
 using Sdk.Ebx;
-using Sdk.Generator;
 using Sdk.Reflection;
-using Sdk.Reflection.Types;
 
 namespace Frostbite.AnimationRelativeIK
 {

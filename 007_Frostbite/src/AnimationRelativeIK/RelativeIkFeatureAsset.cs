@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Sdk.Ebx;
-using Sdk.Generator;
 using Sdk.Reflection;
-using Sdk.Reflection.Types;
 
 namespace Frostbite.AnimationRelativeIK
 {

@@ -1,5 +1,3 @@
-using Frostbite.AnimationTransform;
-using Frostbite.Serialization.Ebx;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;

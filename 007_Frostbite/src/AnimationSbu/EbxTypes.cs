@@ -19,7 +19,7 @@ namespace Frostbite.AnimationSbu
 		/// Initialized to an empty list so readers and editors can add items without a null check;
 		/// the setter still accepts null, so code that replaces the list must not pass null.
 		/// </summary>
-		private System.Collections.Generic.List<BlendArrayItemStruct> _Items = new System.Collections.Generic.List<BlendArrayItemStruct>();
+		private System.Collections.Generic.List<global::Jallara.AnimationSbu.BlendArrayItemStruct> _Items = new System.Collections.Generic.List<global::Jallara.AnimationSbu.BlendArrayItemStruct>();
 
 		private float _WrapMin;
 
@@ -40,7 +40,7 @@ namespace Frostbite.AnimationSbu
 		[Sdk.Reflection.FieldIndexAttribute(2)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 64u, (System.Type)null)]
 		[Sdk.Reflection.NameHashAttribute(3674848361u)]
-		public System.Collections.Generic.List<BlendArrayItemStruct> Items
+		public System.Collections.Generic.List<global::Jallara.AnimationSbu.BlendArrayItemStruct> Items
 		{
 			get
 			{

@@ -1,7 +1,6 @@
 namespace Frostbite.AnimationSbu {
   using Frostbite.AnimationCore;
   using Sdk.Ebx;
-  using Sdk.Memory;
   using Sdk.Reflection;
   using System;
   /// <summary>

@@ -1,4 +1,3 @@
-using Sdk = global::FrostySdk;
 using Frostbite.AnimationCore;
 using Frostbite.Skeleton;
 

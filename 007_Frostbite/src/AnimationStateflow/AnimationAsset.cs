@@ -7,6 +7,7 @@ using Sdk.Ebx;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCommon;
+using Jallara.AnimationStateflow;
 
 namespace Frostbite.AnimationStateflow
 {
@@ -139,7 +140,7 @@ namespace Frostbite.AnimationStateflow
         public PointerRef MirrorGameState { get => _MirrorGameState; set => _MirrorGameState = value; }
 
         private PointerRef _Conditions;
-        [FieldIndex(7), FieldTypeInfo(0x63, 80, typeof(ConditionListAsset))]
+        [FieldIndex(7), FieldTypeInfo(0x63, 80, typeof(global::Jallara.AnimationStateflow.ConditionListAsset))]
         [NameHash(0xD2288470)]
         public PointerRef Conditions { get => _Conditions; set => _Conditions = value; }
 

@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.AnimationStateflow;
+using Jallara.AnimationStateflow;
 namespace Frostbite.AnimationStateflow
 {
     /// <summary>
@@ -15,7 +16,7 @@ namespace Frostbite.AnimationStateflow
     [ArrayGuid("1ec1ca84-06a2-c18a-699f-38643b6032b8")]
     [ArraySignature(2106319599u)]
     [ArrayName("EnumChooserEntryAsset[]")]
-    public class EnumChooserEntryAsset : ChooserEntryAsset
+    public class EnumChooserEntryAsset : global::Jallara.AnimationStateflow.ChooserEntryAsset
     {
         private PointerRef _EnumerationValue;
         [FieldIndex(2)]

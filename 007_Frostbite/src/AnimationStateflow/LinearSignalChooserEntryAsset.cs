@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.AnimationStateflow;
+using Jallara.AnimationStateflow;
 namespace Frostbite.AnimationStateflow
 {
     /// <summary>
@@ -15,7 +16,7 @@ namespace Frostbite.AnimationStateflow
     [ArrayGuid("232738e3-9b3d-c941-3d15-596c29a115d0")]
     [ArraySignature(2416003343u)]
     [ArrayName("LinearSignalChooserEntryAsset[]")]
-    public class LinearSignalChooserEntryAsset : ChooserEntryAsset
+    public class LinearSignalChooserEntryAsset : global::Jallara.AnimationStateflow.ChooserEntryAsset
     {
         private PointerRef _SignalAsset;
         private float _Threshold;

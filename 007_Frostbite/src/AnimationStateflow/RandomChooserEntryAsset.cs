@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Jallara.AnimationStateflow;
 namespace Frostbite.AnimationStateflow
 {
     /// <summary>
@@ -14,7 +15,7 @@ namespace Frostbite.AnimationStateflow
     [ArrayGuid("55e1f0ff-09e9-f0ee-723f-45c520becc48")]
     [ArraySignature(2065115231u)]
     [ArrayName("RandomChooserEntryAsset[]")]
-    public class RandomChooserEntryAsset : ChooserEntryAsset
+    public class RandomChooserEntryAsset : global::Jallara.AnimationStateflow.ChooserEntryAsset
     {
         /// <summary>
         /// The weight defaults to 1, so entries left untouched are weighted equally; for example,

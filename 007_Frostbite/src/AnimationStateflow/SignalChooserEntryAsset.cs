@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Jallara.AnimationStateflow;
 namespace Frostbite.AnimationStateflow
 {
     /// <summary>
@@ -15,7 +16,7 @@ namespace Frostbite.AnimationStateflow
     [ArrayGuid("e430c3f8-f311-79c7-b0c4-d2a9a200ddd5")]
     [ArraySignature(3994873406u)]
     [ArrayName("SignalChooserEntryAsset[]")]
-    public class SignalChooserEntryAsset : ChooserEntryAsset
+    public class SignalChooserEntryAsset : global::Jallara.AnimationStateflow.ChooserEntryAsset
     {
         /// <summary>
         /// Both lists start empty rather than null, so readers can iterate them without a null

@@ -117,7 +117,7 @@ namespace Frostbite.AnimationStateflow
         /// for init params at 120.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(8)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 112u, typeof(Frostbite.AnimationSbu.BlendSpaceAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 112u, typeof(global::Jallara.AnimationSbu.BlendSpaceAsset))]
         [Sdk.Reflection.NameHashAttribute(2588901381u)]
         public Sdk.Ebx.PointerRef SubjectBlendRef
         {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Jallara.AnimationStateflow;
 
 #pragma warning disable CS8618
 
@@ -23,7 +24,7 @@ namespace Frostbite.AnimationStateflow
         /// </summary>
         [FieldIndex(1)][FieldTypeInfo(99, 40u, typeof(ChooserPolicyAsset))][NameHash(485547572u)]
         public PointerRef PolicyRef { get => _PolicyRef; set => _PolicyRef = value; }
-        [FieldIndex(2)][FieldTypeInfo(137, 48u, typeof(ChooserEntryAsset))][NameHash(378093109u)]
+        [FieldIndex(2)][FieldTypeInfo(137, 48u, typeof(global::Jallara.AnimationStateflow.ChooserEntryAsset))][NameHash(378093109u)]
         public System.Collections.Generic.List<PointerRef> Entries { get => _Entries; set => _Entries = value; }
         private PointerRef _PolicyRef;
         /// <summary>
@@ -72,7 +73,7 @@ namespace Frostbite.AnimationStateflow
     [ArrayGuid("68e521fb-70fe-a34a-84f6-e7f11ed21f35")]
     [ArraySignature(2237318986u)]
     [ArrayName("FootPlantTuningStateOpAsset[]")]
-    public class FootPlantTuningStateOpAsset : StateOpAsset
+    public class FootPlantTuningStateOpAsset : global::Jallara.AnimationStateflow.StateOpAsset
     {
         /// <summary>
         /// The two floats at 40 and 44 and the two ints at 48 and 52 fill this type up to its

@@ -29,7 +29,7 @@ namespace Frostbite.AnimationStateflow {
 		[Sdk.Reflection.NameHashAttribute(2949837650)]
 		public Sdk.Ebx.PointerRef OutputCurrentMirrored { get { return _OutputCurrentMirrored; } set { _OutputCurrentMirrored = value; } }
 		[Sdk.Reflection.FieldIndexAttribute(5)]
-		[Sdk.Reflection.FieldTypeInfoAttribute(99, 80, typeof(Frostbite.AnimationStateflow.StateOpListAsset))]
+		[Sdk.Reflection.FieldTypeInfoAttribute(99, 80, typeof(global::Jallara.AnimationStateflow.StateOpListAsset))]
 		[Sdk.Reflection.NameHashAttribute(1132961858)]
 		public Sdk.Ebx.PointerRef StateOpAsset { get { return _StateOpAsset; } set { _StateOpAsset = value; } }
 		[Sdk.Reflection.FieldIndexAttribute(6)]

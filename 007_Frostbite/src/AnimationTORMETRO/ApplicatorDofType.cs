@@ -1,7 +1,5 @@
 using Sdk;
 using Sdk.Reflection;
-using Frostbite.Assets;
-using Frostbite.Ebx;
 
 #region Auto-generated
 namespace Frostbite.AnimationTORMETRO

@@ -4,6 +4,7 @@ using Frostbite.AnimationCore;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationTORMETROBase;
 using Frostbite.AnimationDNNIK;
+using Frostbite.AnimationFIFABase;
 
 namespace Frostbite.AnimationTORMETRO
 {

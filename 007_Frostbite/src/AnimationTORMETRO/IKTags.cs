@@ -159,7 +159,7 @@ namespace Frostbite.AnimationTORMETRO
         /// <summary>
         /// WinnerMBWarp
         /// </summary>
-        [FieldTypeInfo(0x63, 0x28, typeof(global::Frostbite.AnimationTORMETROMomentumIK.MomentumBasedWarpControllerAsset)),
+        [FieldTypeInfo(0x63, 0x28, typeof(global::Frostbite.AnimationFIFAMomentumIK.MomentumBasedWarpControllerAsset)),
          NameHash(3523068725U),
          FieldIndex(1),]
         public PointerRef WinnerMBWarp { get { return _WinnerMBWarp; } set { _WinnerMBWarp = value; } }
@@ -167,7 +167,7 @@ namespace Frostbite.AnimationTORMETRO
         /// <summary>
         /// LoserMBWarp
         /// </summary>
-        [FieldTypeInfo(0x63, 0x30, typeof(global::Frostbite.AnimationTORMETROMomentumIK.MomentumBasedWarpControllerAsset)),
+        [FieldTypeInfo(0x63, 0x30, typeof(global::Frostbite.AnimationFIFAMomentumIK.MomentumBasedWarpControllerAsset)),
          NameHash(2283262559U),
          FieldIndex(2),]
         public PointerRef LoserMBWarp { get { return _LoserMBWarp; } set { _LoserMBWarp = value; } }
@@ -220,7 +220,7 @@ namespace Frostbite.AnimationTORMETRO
         /// <summary>
         /// MBWarpSlaves
         /// </summary>
-        [FieldTypeInfo(0x89, 0x40, typeof(global::Frostbite.AnimationTORMETROMomentumIK.MomentumBasedWarpControllerAsset)),
+        [FieldTypeInfo(0x89, 0x40, typeof(global::Frostbite.AnimationFIFAMomentumIK.MomentumBasedWarpControllerAsset)),
          NameHash(2564381547U),
          FieldIndex(3),]
         public List<PointerRef> MBWarpSlaves { get { return _MBWarpSlaves; } set { _MBWarpSlaves = value; } }

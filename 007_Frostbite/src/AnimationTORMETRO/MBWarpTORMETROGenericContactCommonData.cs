@@ -2,7 +2,6 @@ using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationLocomotion;
 using Frostbite.AnimationMotionSynthesis;
-using Frostbite.AnimationSkeletalRetargeting;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

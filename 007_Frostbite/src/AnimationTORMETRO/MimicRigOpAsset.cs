@@ -1,7 +1,6 @@
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationMotionSynthesis;
-using Frostbite.AnimationSkeletalRetargeting;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,4 +1,3 @@
-using Frostbite.AnimationAnimConstraint;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationMotionSynthesis;
 using Sdk.Ebx;

@@ -1,8 +1,5 @@
-using Frostbite.AnimationAnimGraphCommon;
-using Frostbite.AnimationAssetCollectionTool;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
-using Frostbite.AnimationMotionMatching;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

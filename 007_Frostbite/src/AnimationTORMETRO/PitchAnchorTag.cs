@@ -1,6 +1,4 @@
-using Frostbite.AnimationAssetCollectionTool;
 using Frostbite.AnimationCore;
-using Frostbite.AnimationIK;
 using Sdk.Reflection;
 
 namespace Frostbite.AnimationTORMETRO;

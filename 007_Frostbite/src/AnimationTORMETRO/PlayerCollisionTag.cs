@@ -1,7 +1,4 @@
-using Frostbite.AnimationAnimGraphCommon;
-using Frostbite.AnimationAssetCollectionTool;
 using Frostbite.AnimationCore;
-using Frostbite.Animations;
 using Sdk.Reflection;
 using System;
 

@@ -1,6 +1,3 @@
-using Frostbite.AnimationAnimConstraint;
-using Frostbite.AnimationAnimGraphCommon;
-using Frostbite.AnimationAssetCollectionTool;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationLocomotion;

@@ -1,5 +1,4 @@
 using Frostbite.AnimationCore;
-using Frostbite.Animations;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;

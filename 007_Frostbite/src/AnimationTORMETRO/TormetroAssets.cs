@@ -171,7 +171,7 @@ namespace Frostbite.AnimationTORMETRO
 	[Sdk.Reflection.ArrayGuidAttribute("6429b083-b1c2-d778-9255-69fd0ed5f213")]
 	[Sdk.Reflection.ArraySignatureAttribute(3157986982u)]
 	[Sdk.Reflection.ArrayNameAttribute("TackleTag[]")]
-	public class TackleTag: Frostbite.AnimationCommon.IKTag
+	public class TackleTag: global::Jallara.AnimationCommon.IKTag
 	{
 		/// <summary>
 		/// Indexes start at 22 because IKTag and its bases already define the earlier fields. The

@@ -270,7 +270,7 @@ public class AnimAssetRuntimeInterface : Frostbite.AnimationBase.AntAsset
     /// Field 15 at offset 152 = 40 + 8 × 14.
     /// </summary>
     [Sdk.Reflection.FieldIndexAttribute(15)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(99, 152, typeof(Frostbite.AnimationTORMETRODataCodeGen.ProceduralHeaderAssetsInterface))]
+    [Sdk.Reflection.FieldTypeInfoAttribute(99, 152, typeof(global::Frostbite.AnimationFIFADataCodeGen.ProceduralHeaderAssetsInterface))]
     [Sdk.Reflection.NameHashAttribute(2891502583)]
     public Sdk.Ebx.PointerRef ProceduralHeaderAssets
     {
@@ -343,7 +343,7 @@ public class AnimAssetRuntimeInterface : Frostbite.AnimationBase.AntAsset
         }
     }
     [Sdk.Reflection.FieldIndexAttribute(20)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(99, 192, typeof(Frostbite.AnimationTORMETRODataCodeGen.FEAnimAssetsInterface))]
+    [Sdk.Reflection.FieldTypeInfoAttribute(99, 192, typeof(global::Jallara.AnimationTORMETRODataCodeGen.FEAnimAssetsInterface))]
     [Sdk.Reflection.NameHashAttribute(1630141800)]
     public Sdk.Ebx.PointerRef FEAnimAssets
     {
@@ -445,7 +445,7 @@ public class AnimAssetRuntimeInterface : Frostbite.AnimationBase.AntAsset
     /// reference against the type in the attribute, not against the property name.
     /// </summary>
     [Sdk.Reflection.FieldIndexAttribute(27)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(99, 248, typeof(Frostbite.AnimationTORMETRODataCodeGen.PresentationAssetsInterface))]
+    [Sdk.Reflection.FieldTypeInfoAttribute(99, 248, typeof(global::Frostbite.AnimationFIFADataCodeGen.PresentationAssetsInterface))]
     [Sdk.Reflection.NameHashAttribute(3643339352)]
     public Sdk.Ebx.PointerRef PresentationInfoAssets
     {
@@ -557,7 +557,7 @@ public class AnimAssetRuntimeInterface : Frostbite.AnimationBase.AntAsset
     /// capitalisation.
     /// </summary>
     [Sdk.Reflection.FieldIndexAttribute(34)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(99, 304, typeof(Frostbite.AnimationTORMETRODataCodeGen.MimicAssetsInterface))]
+    [Sdk.Reflection.FieldTypeInfoAttribute(99, 304, typeof(global::Frostbite.AnimationFIFADataCodeGen.MimicAssetsInterface))]
     [Sdk.Reflection.NameHashAttribute(2136358108)]
     public Sdk.Ebx.PointerRef MIMICAssets
     {

@@ -220,7 +220,7 @@ public class AnimatableAssetsInterface : Frostbite.AnimationBase.AntAsset
 	/// <summary>
 	/// The referenced type is given unqualified, so it resolves to a type in this namespace.
 	/// </summary>
-	[Sdk.Reflection.FieldIndex(42), Sdk.Reflection.FieldTypeInfo((ushort)99, 368u, typeof(FaceAnimBucketList)), Sdk.Reflection.NameHash(1035604269u)]
+	[Sdk.Reflection.FieldIndex(42), Sdk.Reflection.FieldTypeInfo((ushort)99, 368u, typeof(global::Jallara.AnimationTORMETRODataCodeGen.FaceAnimBucketList)), Sdk.Reflection.NameHash(1035604269u)]
 	public Sdk.Ebx.PointerRef FaceAnimBucketList { get => this._FaceAnimBucketList; set => this._FaceAnimBucketList = value; }
 
 	/// <summary>

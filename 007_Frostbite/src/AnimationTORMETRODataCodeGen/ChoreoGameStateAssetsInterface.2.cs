@@ -1,6 +1,5 @@
 namespace Frostbite.AnimationTORMETRODataCodeGen
 {
-    using Sdk.Core;
     using Sdk.Ebx;
     using Sdk.Reflection;
     

@@ -5,14 +5,6 @@ namespace Frostbite.AnimationTORMETRODataCodeGen
     using Sdk.Ebx;
     using Sdk.Reflection;
     
-    [ArrayGuid("b65eb03f-3031-ec4c-5eda-2ed4fdf8b818")]
-    [TypeInfo((ushort)99, (byte)8, (ushort)4280)]
-    [ArrayName("ChoreoGameStateAssetsInterface[]")]
-    [NameHash(2211392820U)]
-    [TypeGuid("b65eb03f-3031-ec4c-5eda-2ed4fdf8b817")]
-    [TypeSignature(3260084548U)]
-    [ArraySignature(3260084548U)]
-    [TypeInternalFlags((ushort)96)]
     public partial class ChoreoGameStateAssetsInterface : AntAsset
     {
         /// <summary>

@@ -1,19 +1,5 @@
 namespace Frostbite.AnimationTORMETRODataCodeGen
 {
-    [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)4280)]
-    [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
-    [Sdk.Reflection.NameHashAttribute(2211392820u)]
-    /// <summary>
-    /// Guid(b65eb03f-3031-ec4c-5eda-2ed4fdf8b817)
-    /// </summary>
-    [Sdk.Reflection.TypeGuidAttribute("b65eb03f-3031-ec4c-5eda-2ed4fdf8b817")]
-    [Sdk.Reflection.TypeSignatureAttribute(3260084548u)]
-    /// <summary>
-    /// Guid(b65eb03f-3031-ec4c-5eda-2ed4fdf8b818)
-    /// </summary>
-    [Sdk.Reflection.ArrayGuidAttribute("b65eb03f-3031-ec4c-5eda-2ed4fdf8b818")]
-    [Sdk.Reflection.ArraySignatureAttribute(3260084548u)]
-    [Sdk.Reflection.ArrayNameAttribute("ChoreoGameStateAssetsInterface[]")]
     public partial class ChoreoGameStateAssetsInterface : Frostbite.AnimationBase.AntAsset
     {
         /// <summary>

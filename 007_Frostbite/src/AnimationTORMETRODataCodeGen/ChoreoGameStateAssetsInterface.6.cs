@@ -1,8 +1,6 @@
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
-using Frostbite.Realitimeio;
 using Frostbite.Timeline;
-using Frostbite.Timeline.General;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,12 +1,6 @@
 namespace Frostbite.AnimationTORMETRODataCodeGen {
     using Frostbite.AnimationBase;
     using Frostbite.AnimationCore;
-    using Frostbite.Platform;
-    using Frostbite.Platform.PlayStation4;
-    using Frostbite.Platform.PlayStation5;
-    using Frostbite.Platform.Windows;
-    using Frostbite.Platform.Xbox;
-    using Frostbite.Platform.XboxScarlett;
     using Sdk;
     using Sdk.Ebx;
     using Reflection = Sdk.Reflection;

@@ -1,11 +1,11 @@
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationTORMETRO;
-using Frostbite.AnimationTORMETROData;
 using Frostbite.AnimationSbu;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationFIFADataCodeGen;
 
 namespace Frostbite.AnimationTORMETRODataCodeGen;
 
@@ -383,7 +383,7 @@ public class ChoreoBallAssetsInterface : AntAsset
 	/// name. The declared target type differs per owner, so the two must not be unified.
 	/// </summary>
 	[FieldIndex(21)]
-	[FieldTypeInfo(99, 200u, typeof(ChoreoBallAssetsInterfaceGameStatesAsset))]
+	[FieldTypeInfo(99, 200u, typeof(global::Jallara.AnimationTORMETRODataCodeGen.ChoreoBallAssetsInterfaceGameStatesAsset))]
 	[NameHash(0xF62555F0)]
 	public PointerRef DIGameStatesAsset
 	{
@@ -489,7 +489,7 @@ public class ChoreoAssetsInterface : AntAsset
 	}
 
 	[FieldIndex(4)]
-	[FieldTypeInfo(99, 64u, typeof(ChoreoEnumAssetsInterface))]
+	[FieldTypeInfo(99, 64u, typeof(global::Jallara.AnimationTORMETRODataCodeGen.ChoreoEnumAssetsInterface))]
 	[NameHash(0xDC8A7EF7)]
 	public PointerRef EnumAssets
 	{

@@ -6,6 +6,7 @@ using Frostbite.AnimationCore;
 using Frostbite.AnimationSbu;
 using Frostbite.AnimationContextDB;
 using Frostbite.AnimationStateflow;
+using Frostbite.AnimationFIFADataCodeGen;
 
 namespace Frostbite.AnimationTORMETRODataCodeGen
 {

@@ -7,6 +7,7 @@ using global::Frostbite.AnimationDNN;
 using global::Frostbite.AnimationGK;
 using global::Frostbite.AnimationMomentumEngine;
 using global::Frostbite.AnimationMotionSynthesis;
+using Frostbite.AnimationFIFADataCodeGen;
 
 namespace Frostbite.AnimationTORMETRODataCodeGen;
 

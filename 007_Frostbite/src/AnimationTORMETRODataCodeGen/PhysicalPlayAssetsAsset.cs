@@ -5,7 +5,6 @@ using Frostbite.AnimationCommon;
 using Frostbite.AnimationContextDB;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationCharacterInteraction;
-using Sdk.Frosty.Core.Attributes;
 using Sdk.Reflection;
 
 namespace Frostbite.AnimationTORMETRODataCodeGen

@@ -1,3 +1,5 @@
+using Frostbite.AnimationPhysics;
+
 namespace Frostbite.AnimationTORMETRODataCodeGen
 {
     using Frostbite.AnimationBase;

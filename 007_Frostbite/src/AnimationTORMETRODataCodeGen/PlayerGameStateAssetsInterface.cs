@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
+using Frostbite.AnimationFIFADataCodeGen;
 namespace Frostbite.AnimationTORMETRODataCodeGen
 {
     #region -- Main --

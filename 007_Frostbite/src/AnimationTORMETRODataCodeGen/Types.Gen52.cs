@@ -1,8 +1,6 @@
 namespace Frostbite.AnimationTORMETRODataCodeGen
 {
 	using System;
-	using Frostbite.Textures;
-	using Frostbite.Animation;
 	using EbxClassMetaFlags = global::Frostbite.Ebx.EbxClassMetaFlags;
 	using CrossReferenceFlags = global::Frostbite.Ebx.PointerRefType;
 	using EbxFieldFlags = global::Frostbite.Ebx.EbxFieldFlags;

@@ -1,5 +1,4 @@
 using Sdk;
-using Sdk.Serialization;
 using Sdk.Reflection;
 using static Sdk.Serialization.BinarySerializationUtils;
 using Frostbite;

@@ -70,7 +70,7 @@ namespace Frostbite.AnimationTORMETRODataCodeGen
         /// Native offset: 0x30.
         /// </summary>
         [FieldIndex(2u)]
-        [FieldTypeInfo((ushort)0x63, 48u, typeof(HipsToTrajAssetsInterfaceGameStatesAsset))]
+        [FieldTypeInfo((ushort)0x63, 48u, typeof(global::Jallara.AnimationTORMETRODataCodeGen.HipsToTrajAssetsInterfaceGameStatesAsset))]
         [NameHash(4129641968u)]
         public PointerRef DIGameStatesAsset
         {

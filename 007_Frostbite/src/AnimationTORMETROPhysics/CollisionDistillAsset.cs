@@ -2,7 +2,6 @@ using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationRigging;
 using Frostbite.Reflection;
-using Frostbite.Serialization.Ebx;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;

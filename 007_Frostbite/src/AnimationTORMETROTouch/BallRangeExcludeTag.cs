@@ -17,7 +17,7 @@ namespace Frostbite.AnimationTORMETROTouch
     [ArrayGuid("19ded0c1-1aa5-6c83-f46d-357650ee570a")]
     [ArraySignature(415582342u)]
     [ArrayName("BallRangeExcludeTag[]")]
-    public class BallRangeExcludeTag : PieRangeTag
+    public class BallRangeExcludeTag : global::Jallara.AnimationCommon.PieRangeTag
     {
         #region -- Properties --
         

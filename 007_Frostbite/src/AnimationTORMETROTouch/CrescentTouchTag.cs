@@ -19,7 +19,7 @@ namespace Frostbite.AnimationTORMETROTouch
     [ArrayGuid("c3f5cb9f-564c-0234-2bba-cb4b83b9276c")]
     [ArraySignature(1550970784u)]
     [ArrayName("CrescentTouchTag[]")]
-    public class CrescentTouchTag : TouchTag
+    public class CrescentTouchTag : global::Jallara.AnimationCommon.TouchTag
     {
         #region -- Properties --
         

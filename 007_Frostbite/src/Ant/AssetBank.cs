@@ -11,6 +11,6 @@ namespace Frostbite.Ant;
 [ArrayGuid("7a5222b1-393d-a783-31f5-82f5de1213ab")]
 [ArrayName("AssetBank[]")]
 [IsAbstract]
-public class AssetBank : IResourceObject
+public class AssetBank : global::Jallara.Reflection.IResourceObject
 {
 }

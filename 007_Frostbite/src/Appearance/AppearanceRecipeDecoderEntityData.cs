@@ -31,7 +31,7 @@ public class AppearanceRecipeDecoderEntityData : EntityData
 	/// <summary>
 	/// FieldIndex 2 is listed ahead of Realm's index 1.
 	/// </summary>
-	[FieldIndex(2), FieldTypeInfo(137, 32, typeof(BundleRefTable)), NameHash(3606743188)]
+	[FieldIndex(2), FieldTypeInfo(137, 32, typeof(global::Jallara.BundleLoadingShared.BundleRefTable)), NameHash(3606743188)]
 	public List<PointerRef> BundleRefTables
 	{
 		get

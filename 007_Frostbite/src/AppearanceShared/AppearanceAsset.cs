@@ -26,7 +26,7 @@ namespace Frostbite.AppearanceShared
         private List<PointerRef> _BundleRefTables = new List<PointerRef>();
 
         [FieldIndex(1)]
-        [FieldTypeInfo((ushort)137, (uint)32u, typeof(BundleRefTable))]
+        [FieldTypeInfo((ushort)137, (uint)32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [NameHash(3606743188u)]
         public List<PointerRef> BundleRefTables
         {

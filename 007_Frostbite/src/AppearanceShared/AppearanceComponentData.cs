@@ -108,7 +108,7 @@ namespace Frostbite.AppearanceShared
         }
 
         [FieldIndex(9)]
-        [FieldTypeInfo((ushort)137, (uint)136u, typeof(BundleRefTable))]
+        [FieldTypeInfo((ushort)137, (uint)136u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [NameHash(3606743188u)]
         public List<PointerRef> BundleRefTables
         {

@@ -1,5 +1,6 @@
 using Frostbite.GameplaySim;
 using Sdk.Reflection;
+using Frostbite.Entity;
 
 namespace Frostbite.AppearanceShared
 {

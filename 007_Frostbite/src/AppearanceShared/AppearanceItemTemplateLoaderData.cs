@@ -144,7 +144,7 @@ namespace Frostbite.AppearanceShared
         }
 
         [FieldIndex(13)]
-        [FieldTypeInfo(137, 64, typeof(BundleRefTable))]
+        [FieldTypeInfo(137, 64, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [NameHash(3606743188)] // BundleRefTables
         public List<PointerRef> BundleRefTables
         {

@@ -13,6 +13,10 @@ namespace Frostbite.Audio {
 	[Sdk.Reflection.ArraySignatureAttribute(3080678986u)]
 	[Sdk.Reflection.ArrayNameAttribute("ConstantAssetConfigGroup[]")]
 	public struct ConstantAssetConfigGroup {
+		public ConstantAssetConfigGroup()
+		{
+		}
+
 		/// <summary>
 		/// The offset is 0 because this is the only field of the struct. The serializer is told
 		/// that the referenced object is a Frostbite.Reflection.Asset.
@@ -98,6 +102,10 @@ namespace Frostbite.Audio {
 	[Sdk.Reflection.ArraySignatureAttribute(971832941u)]
 	[Sdk.Reflection.ArrayNameAttribute("ConstantFloatConfigGroup[]")]
 	public struct ConstantFloatConfigGroup {
+		public ConstantFloatConfigGroup()
+		{
+		}
+
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)49767, 0u)]
 		[Sdk.Reflection.NameHashAttribute(883009459u)]
@@ -190,6 +198,10 @@ namespace Frostbite.Audio {
 	[Sdk.Reflection.ArraySignatureAttribute(4238975403u)]
 	[Sdk.Reflection.ArrayNameAttribute("ValueCurveNodeEntryConfigData[]")]
 	public struct ValueCurveNodeEntryConfigData {
+		public ValueCurveNodeEntryConfigData()
+		{
+		}
+
 		/// <summary>
 		/// The curve is held by reference at offset 0, and the type argument names
 		/// Frostbite.Core.FloatCurve as the target.

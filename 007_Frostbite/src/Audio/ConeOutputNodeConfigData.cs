@@ -3,6 +3,7 @@ using Frostbite.Core;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AudioLegacy;
 #endregion
 
 namespace Frostbite.Audio

@@ -2,8 +2,6 @@ using Frostbite.AudioBase;
 using Frostbite.Reflection;
 using Frostbite.Timeline;
 using Sdk.Ebx;
-using Sdk.Memory;
-using Sdk.Persistence;
 using Sdk.Reflection;
 using System;
 using System.Collections.Generic;
@@ -322,7 +320,7 @@ namespace Frostbite.Audio
     [ArrayName(name="SoundEntityTrackGetSoundDelegate[]")]
     [CallableInfo(isDelegate=true, modifier=FunctionModifier.Normal)]
     [ParameterInfo(number=0, name="Context", type=typeof(SoundEntityTrackDelegateContext), qualifier=ParameterQualifier.Constant)]
-    [ParameterInfo(number=1, name="ReturnValue", type=typeof(Frostbite.Reflection.Boolean), qualifier=ParameterQualifier.Normal)]
+    [ParameterInfo(number=1, name="ReturnValue", type=typeof(bool), qualifier=ParameterQualifier.Normal)]
     [ParameterInfo(number=2, name="SoundAsset", type=typeof(LegacyBaseSoundAsset), qualifier=ParameterQualifier.Normal)]
     public struct SoundEntityTrackGetSoundDelegate : IDelegate, IEquatable<SoundEntityTrackGetSoundDelegate>
     {

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Sdk.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Entity;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Sdk.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Reflection;

@@ -1,8 +1,6 @@
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Ebx.Converters;
 using Sdk.Reflection;
-using Sdk.Utils;
 using System.Collections.Generic;
 
 namespace Frostbite.Audio {

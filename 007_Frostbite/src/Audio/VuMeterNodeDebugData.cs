@@ -2,6 +2,7 @@
 
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using System.ComponentModel;
 
 namespace Frostbite.Audio
 {

@@ -1,6 +1,7 @@
 #pragma warning disable 649
 
 using Sdk.Reflection;
+using System.ComponentModel;
 
 namespace Frostbite.Audio
 {

@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using System.ComponentModel;
 
 namespace Frostbite.Audio
 {

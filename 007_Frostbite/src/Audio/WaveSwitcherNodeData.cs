@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Frostbite.AudioBase;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using System.ComponentModel;
 
 namespace Frostbite.Audio
 {

@@ -17,7 +17,7 @@ namespace Frostbite.AudioBase {
 	[ArraySignatureAttribute(2433855206)]
 	[ArrayNameAttribute("SoundTraitDestructDelegate[]")]
 	[CallableInfoAttribute(true, FunctionModifier.None, null)]
-	[ParameterInfoAttribute(0, "ReturnValue", typeof(Frostbite.Reflection.Boolean), ParameterQualifier.ByRef, false, null)]
+	[ParameterInfoAttribute(0, "ReturnValue", typeof(bool), ParameterQualifier.ByRef, false, null)]
 	public struct SoundTraitDestructDelegate : IDelegate, IEquatable<SoundTraitDestructDelegate> {
 		public ITypeInfo FunctionType { get; set; }
 
@@ -247,6 +247,10 @@ namespace Frostbite.AudioBase {
 	[ArraySignatureAttribute(3967525392)]
 	[ArrayNameAttribute("AudioResourceReferenceData[]")]
 	public struct AudioResourceReferenceData {
+		public AudioResourceReferenceData()
+		{
+		}
+
 		/// <summary>
 		/// Field initializers run only when a constructor runs. default(AudioResourceReferenceData)
 		/// and new array elements leave both lists null, so readers must allow for null.

@@ -108,7 +108,7 @@ namespace Frostbite.AudioClient
     [Sdk.Reflection.NameHashAttribute((uint)106108601)]
     [Sdk.Reflection.IsAbstractAttribute]
     [Sdk.Reflection.TypeInfoAttribute(tableIndex: 99, flags: 0, length: 128)]
-    public class SoundResource : Frostbite.Reflection.IResourceObject
+    public class SoundResource : global::Jallara.Reflection.IResourceObject
     {
     }
 }

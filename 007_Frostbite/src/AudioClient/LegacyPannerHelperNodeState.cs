@@ -1,9 +1,6 @@
 using Frostbite.Audio;
 using Frostbite.Core;
-using Frostbite.Database;
-using Frostbite.Guid;
 using Frostbite.Reflection;
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;

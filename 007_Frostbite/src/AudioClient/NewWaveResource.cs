@@ -1,8 +1,5 @@
 using Frostbite.Core;
-using Frostbite.Database;
-using Frostbite.Guid;
 using Frostbite.Reflection;
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

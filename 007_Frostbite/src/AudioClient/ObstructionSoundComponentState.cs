@@ -4,8 +4,6 @@ namespace Frostbite.AudioClient
   using global::System;
   using global::Sdk.Ebx;
   using global::Sdk.Reflection;
-  using global::Sdk.Frostbite.CSharpCodegenSdk;
-  using global::Sdk.Frostbite.Prelude.Prelude;
 
   /// <summary>
   /// Runtime state in 16 bytes: a 64-bit object value at offset 0, then two floats at offsets 8 and

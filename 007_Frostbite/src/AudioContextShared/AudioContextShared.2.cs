@@ -1,6 +1,5 @@
 namespace Frostbite.AudioContextShared {
 	using Frostbite.AudioBase;
-	using Frostbite.AudioUtility;
 	using Frostbite.AudioContext;
 	using Frostbite.Reflection;
 	using Frostbite.Timeline;

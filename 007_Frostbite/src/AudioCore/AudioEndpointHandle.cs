@@ -2,8 +2,6 @@
 namespace Frostbite.AudioCore
 {
   using global::Sdk.Reflection;
-  using global::Sdk.Frostbite.CSharpCodegenSdk;
-  using global::Sdk.Frostbite.Prelude.Prelude;
 
   /// <summary>
   /// A 4-byte handle wrapping one uint. Its default value is 0.

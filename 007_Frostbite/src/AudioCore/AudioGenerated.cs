@@ -251,7 +251,7 @@ namespace Frostbite.AudioCore
 	[ArrayGuid("7a8a1323-5aed-890c-983b-46793eb23393")]
 	[ArrayName("AudioSnapshotResource[]")]
 	[IsAbstract]
-	public class AudioSnapshotResource : IResourceObject
+	public class AudioSnapshotResource : global::Jallara.Reflection.IResourceObject
 	{
 	}
 	/// <summary>
@@ -276,7 +276,7 @@ namespace Frostbite.AudioCore
 	[ArrayGuid("e89f04e2-d003-1c32-3da1-235ca5f431ad")]
 	[ArrayName("SerializedAudioPatch[]")]
 	[IsAbstract]
-	public class SerializedAudioPatch : IResourceObject
+	public class SerializedAudioPatch : global::Jallara.Reflection.IResourceObject
 	{
 	}
 	[NameHash(3362898254)]

@@ -1,4 +1,3 @@
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;

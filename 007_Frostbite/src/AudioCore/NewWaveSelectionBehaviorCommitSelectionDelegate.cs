@@ -17,7 +17,7 @@ namespace Frostbite.AudioCore
     [ArraySignature(2488562216u)]
     [ArrayName("NewWaveSelectionBehaviorCommitSelectionDelegate[]")]
     [CallableInfo(true, FunctionModifier.None, null)]
-    [ParameterInfo(3, "ReturnValue", typeof(Frostbite.Reflection.Boolean), ParameterQualifier.Out, false, null)]
+    [ParameterInfo(3, "ReturnValue", typeof(bool), ParameterQualifier.Out, false, null)]
     public struct NewWaveSelectionBehaviorCommitSelectionDelegate : IDelegate, IEquatable<NewWaveSelectionBehaviorCommitSelectionDelegate>
     {
         public ITypeInfo FunctionType { get; set; }

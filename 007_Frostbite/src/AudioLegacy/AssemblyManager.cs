@@ -816,7 +816,7 @@ namespace Frostbite.AudioLegacy
 
 		private List<float> _CurveBlendInTimes = new List<float>();
 
-		private List<SoundEntityTrackAssetKeyframeBlendModes> _CurveBlendModes = new List<SoundEntityTrackAssetKeyframeBlendModes>();
+		private List<global::Jallara.AudioLegacy.SoundEntityTrackAssetKeyframeBlendModes> _CurveBlendModes = new List<SoundEntityTrackAssetKeyframeBlendModes>();
 
 		private float _MaxLength;
 
@@ -888,7 +888,7 @@ namespace Frostbite.AudioLegacy
 		[FieldIndex(4)]
 		[FieldTypeInfo(137, 64u, null)]
 		[NameHash(2201764213u)]
-		public List<SoundEntityTrackAssetKeyframeBlendModes> CurveBlendModes
+		public List<global::Jallara.AudioLegacy.SoundEntityTrackAssetKeyframeBlendModes> CurveBlendModes
 		{
 			get
 			{

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {
@@ -28,7 +29,7 @@ namespace Frostbite.AudioLegacy
         /// Collections start empty instead of null, so code reading a freshly constructed instance
         /// can enumerate them without a null check. A setter can still store null.
         /// </summary>
-        private List<SoundEntityTrackGainMode> _CurveGains = new List<SoundEntityTrackGainMode>();
+        private List<global::Jallara.AudioLegacy.SoundEntityTrackGainMode> _CurveGains = new List<SoundEntityTrackGainMode>();
         private Sdk.Ebx.PointerRef _BufferEvent;
         private Sdk.Ebx.PointerRef _SkippedEvent;
         private List<string> _CurveParameters = new List<string>();
@@ -84,7 +85,7 @@ namespace Frostbite.AudioLegacy
         [Sdk.Reflection.FieldIndexAttribute(24)]
         [Sdk.Reflection.NameHashAttribute(3232556288)]
         [Sdk.Reflection.FieldTypeInfoAttribute(137, 72, null)]
-        public List<SoundEntityTrackGainMode> CurveGains
+        public List<global::Jallara.AudioLegacy.SoundEntityTrackGainMode> CurveGains
         {
             get
             {
@@ -331,7 +332,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayNameAttribute("SoundEntityTrackGetSoundDelegate[]")]
     [Sdk.Reflection.TypeInfoAttribute(913, 8, 8)]
     [Sdk.Reflection.CallableInfoAttribute(true, (Sdk.Reflection.FunctionModifier)0, null)]
-    [Sdk.Reflection.ParameterInfoAttribute(1, "ReturnValue", typeof(Frostbite.Reflection.Boolean), (Sdk.Reflection.ParameterQualifier)1)]
+    [Sdk.Reflection.ParameterInfoAttribute(1, "ReturnValue", typeof(bool), (Sdk.Reflection.ParameterQualifier)1)]
     public struct SoundEntityTrackGetSoundDelegate : Sdk.Ebx.IDelegate, IEquatable<SoundEntityTrackGetSoundDelegate>
     {
         /// <summary>
@@ -730,7 +731,7 @@ namespace Frostbite.AudioLegacy
         [Sdk.Reflection.FieldIndexAttribute(7)]
         [Sdk.Reflection.NameHashAttribute(1212659889)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 64, null)]
-        public Frostbite.AudioLegacy.MusicTrackCount MultitrackLayerChannelCount
+        public global::Frostbite.Audio.MusicTrackCount MultitrackLayerChannelCount
         {
             get
             {

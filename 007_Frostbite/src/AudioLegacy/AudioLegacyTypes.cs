@@ -2,6 +2,7 @@ using Frostbite.Reflection;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using System.Collections.Generic;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

@@ -1,6 +1,7 @@
 using System;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Audio;
 namespace Frostbite.AudioLegacy
 {
 	[TypeInfoAttribute((ushort)99, (byte)8, (ushort)56)]

@@ -4,6 +4,7 @@
 #pragma warning disable 649 // field will always have its default value
 #pragma warning disable 1591 // XML Comments
 using Sdk.Reflection;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

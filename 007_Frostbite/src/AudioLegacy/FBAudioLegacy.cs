@@ -1,9 +1,10 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;
-using Reflection = Sdk.Reflection;
+using Frostbite.Audio;
 namespace Frostbite.AudioLegacy
 {
+	using Reflection = global::Sdk.Reflection;
 	/// <summary>
 	/// Payload type of a send node: its only field is an ordered list of entry references, read
 	/// with LinkReceiveNodeEntry as the element type. The ArrayGuid differs from the TypeGuid only

@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Sdk;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

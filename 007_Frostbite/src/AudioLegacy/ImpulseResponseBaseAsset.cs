@@ -1,10 +1,8 @@
 using System;
 using Frostbite.AudioBase;
 using Frostbite.Reflection;
-using Frostbite.Textures;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Utils;
 
 namespace Frostbite.AudioLegacy
 {

@@ -1,9 +1,8 @@
 using System;
 using Frostbite.Reflection;
-using Frostbite.Textures;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Utils;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

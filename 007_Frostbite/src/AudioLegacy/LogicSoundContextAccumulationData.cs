@@ -1,8 +1,7 @@
 using Frostbite.Reflection;
-using Frostbite.Textures;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Utils;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

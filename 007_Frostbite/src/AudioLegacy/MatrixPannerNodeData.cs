@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

@@ -1,4 +1,5 @@
 using Sdk.Ebx;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 
@@ -34,7 +35,7 @@ namespace Frostbite.AudioLegacy
         [Sdk.Reflection.FieldIndex(0)]
         [Sdk.Reflection.FieldTypeInfo(33035, 40)]
         [Sdk.Reflection.NameHash(2373019858)]
-        public Frostbite.AudioLegacy.MixerInstanceSelector InstanceSelector { get => _InstanceSelector; set => _InstanceSelector = value; }
+        public global::Frostbite.Audio.MixerInstanceSelector InstanceSelector { get => _InstanceSelector; set => _InstanceSelector = value; }
 
         /// <summary>
         /// None of these fields has an initializer, so a new config holds default pointers and a

@@ -16,7 +16,7 @@ namespace Frostbite.AudioLegacy {
         [Sdk.Reflection.FieldIndex(0)]
         [Sdk.Reflection.FieldTypeInfo(0x810B, 0x00, (Type)null)]
         [Sdk.Reflection.NameHash(0xd3c437be)]
-        public Frostbite.AudioLegacy.MixerValueAccumulateMode Mode
+        public global::Frostbite.Audio.MixerValueAccumulateMode Mode
         {
             get => _Mode;
             set => _Mode = value;
@@ -31,7 +31,7 @@ namespace Frostbite.AudioLegacy {
             set => _KeepValue = value;
         }
 
-        private Frostbite.AudioLegacy.MixerValueAccumulateMode _Mode;
+        private global::Frostbite.Audio.MixerValueAccumulateMode _Mode;
         private Boolean _KeepValue;
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Frostbite.AudioLegacy {
         public MixerInputInfo()
         {
             _KeepValue = false;
-            _Mode = Frostbite.AudioLegacy.MixerValueAccumulateMode.MixerValueAccumulateMode_None;
+            _Mode = global::Frostbite.Audio.MixerValueAccumulateMode.MixerValueAccumulateMode_None;
         }
     }
 }

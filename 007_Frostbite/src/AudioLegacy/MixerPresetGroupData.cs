@@ -17,7 +17,7 @@ namespace Frostbite.AudioLegacy {
     [Sdk.Reflection.ArrayName("MixerPresetGroupData[]")]
     public struct MixerPresetGroupData {
         [Sdk.Reflection.FieldIndex(0)]
-        [Sdk.Reflection.FieldTypeInfo(0x63, 0x00, typeof(Frostbite.AudioLegacy.MixGroup))]
+        [Sdk.Reflection.FieldTypeInfo(0x63, 0x00, typeof(global::Jallara.AudioLegacy.MixGroup))]
         [Sdk.Reflection.NameHash(0x238f379f)]
         public Sdk.Ebx.PointerRef Group
         {
@@ -32,7 +32,7 @@ namespace Frostbite.AudioLegacy {
         [Sdk.Reflection.FieldIndex(7)]
         [Sdk.Reflection.FieldTypeInfo(0x89, 0x08, (Type)null)]
         [Sdk.Reflection.NameHash(0x3a43cc5e)]
-        public List<Frostbite.AudioLegacy.MixGroupPropertyValue> Properties
+        public List<global::Jallara.AudioLegacy.MixGroupPropertyValue> Properties
         {
             get => _Properties;
             set => _Properties = value;
@@ -59,7 +59,7 @@ namespace Frostbite.AudioLegacy {
         [Sdk.Reflection.FieldIndex(1)]
         [Sdk.Reflection.FieldTypeInfo(0x810B, 0x18, (Type)null)]
         [Sdk.Reflection.NameHash(0xd63756a1)]
-        public Frostbite.AudioLegacy.MixGroupState State
+        public global::Frostbite.Audio.MixGroupState State
         {
             get => _State;
             set => _State = value;
@@ -93,10 +93,10 @@ namespace Frostbite.AudioLegacy {
         }
 
         private Sdk.Ebx.PointerRef _Group;
-        private List<Frostbite.AudioLegacy.MixGroupPropertyValue> _Properties;
+        private List<global::Jallara.AudioLegacy.MixGroupPropertyValue> _Properties;
         private Int32 _Priority;
         private Single _ReleaseTime;
-        private Frostbite.AudioLegacy.MixGroupState _State;
+        private global::Frostbite.Audio.MixGroupState _State;
         private Single _AttackTime;
         private Boolean _IsAdditive;
         private Boolean _IsDominant;

@@ -17,7 +17,7 @@ namespace Frostbite.AudioLegacy {
         /// enumerates cleanly.
         /// </summary>
         [Sdk.Reflection.FieldIndex(3)]
-        [Sdk.Reflection.FieldTypeInfo(0x89, 0x20, typeof(Frostbite.AudioLegacy.MixGroup))]
+        [Sdk.Reflection.FieldTypeInfo(0x89, 0x20, typeof(global::Jallara.AudioLegacy.MixGroup))]
         [Sdk.Reflection.NameHash(0x1ad3c9b0)]
         public List<Sdk.Ebx.PointerRef> Groups
         {

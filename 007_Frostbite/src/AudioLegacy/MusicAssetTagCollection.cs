@@ -1,7 +1,6 @@
 namespace Frostbite.AudioLegacy {
   using Core;
   using Sdk.Ebx;
-  using Sdk.Memory;
   using Sdk.Reflection;
   using System;
   using System.Collections.Generic;

@@ -22,7 +22,7 @@ namespace Frostbite.AudioLegacy
         [Sdk.Reflection.FieldIndexAttribute(3)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 24u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(3329563084u)]
-        public Frostbite.AudioLegacy.MusicFadeType FadeInType
+        public global::Frostbite.Audio.MusicFadeType FadeInType
         {
             get
             {
@@ -52,7 +52,7 @@ namespace Frostbite.AudioLegacy
         [Sdk.Reflection.FieldIndexAttribute(1)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 32u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(2908375574u)]
-        public Frostbite.AudioLegacy.MusicFadeType FadeOutType
+        public global::Frostbite.Audio.MusicFadeType FadeOutType
         {
             get
             {
@@ -94,9 +94,9 @@ namespace Frostbite.AudioLegacy
             }
         }
 
-        private Frostbite.AudioLegacy.MusicFadeType _FadeInType;
+        private global::Frostbite.Audio.MusicFadeType _FadeInType;
         private float _FadeOutLength;
-        private Frostbite.AudioLegacy.MusicFadeType _FadeOutType;
+        private global::Frostbite.Audio.MusicFadeType _FadeOutType;
         private float _FadeInLength;
         /// <summary>
         /// Defaults to true, so a new fade uses equal power unless an asset clears it.

@@ -7,9 +7,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Gen;
 using Sdk.Reflection;
-using Sdk.Utils;
 
 public struct MusicManager
 {

@@ -3,6 +3,7 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.Audio;
 namespace Frostbite.AudioLegacy
 {
     [TypeInfo((ushort)99, (byte)8, (ushort)56), TypeInternalFlags((ushort)96), NameHash(3974179491u), TypeGuid("83e85630-76ce-8eac-8dbf-bfbd809510d8"), TypeSignature(2376589633u), ArrayGuid("83e85630-76ce-8eac-8dbf-bfbd809510d9"), ArraySignature(2376589633u), ArrayName("MusicOverlaySelector[]")]

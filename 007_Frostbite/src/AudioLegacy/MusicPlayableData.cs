@@ -1,3 +1,5 @@
+using Frostbite.Audio;
+
 namespace Frostbite.AudioLegacy
 {
     using System.Collections.Generic;

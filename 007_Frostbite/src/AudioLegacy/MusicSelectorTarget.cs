@@ -94,7 +94,7 @@ namespace Frostbite.AudioLegacy
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 52u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(92370529u)]
-        public Frostbite.AudioLegacy.MusicSelectorTriggerType TriggerType
+        public global::Frostbite.Audio.MusicSelectorTriggerType TriggerType
         {
             get
             {
@@ -109,7 +109,7 @@ namespace Frostbite.AudioLegacy
         [Sdk.Reflection.FieldIndexAttribute(1)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 56u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(415811547u)]
-        public Frostbite.AudioLegacy.MusicSyncType SyncType
+        public global::Frostbite.Audio.MusicSyncType SyncType
         {
             get
             {
@@ -128,10 +128,10 @@ namespace Frostbite.AudioLegacy
         /// Defaults to 1, not 0, so a new target carries a delay length of one.
         /// </summary>
         private uint _MusicSyncDelayLength = 1u;
-        private Frostbite.AudioLegacy.MusicSelectorTriggerType _TriggerType;
+        private global::Frostbite.Audio.MusicSelectorTriggerType _TriggerType;
         /// <summary>
         /// Like SynchedFadeData, the sync type defaults to immediate.
         /// </summary>
-        private Frostbite.AudioLegacy.MusicSyncType _SyncType = Frostbite.AudioLegacy.MusicSyncType.MusicSyncType_Immediate;
+        private global::Frostbite.Audio.MusicSyncType _SyncType = Frostbite.AudioLegacy.MusicSyncType.MusicSyncType_Immediate;
     }
 }

@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Frostbite.AudioBase;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

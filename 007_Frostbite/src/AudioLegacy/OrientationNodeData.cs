@@ -2,6 +2,7 @@ using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Core;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy;
 

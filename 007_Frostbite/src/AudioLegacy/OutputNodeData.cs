@@ -2,6 +2,7 @@ using System;
 using Frostbite.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

@@ -1,5 +1,6 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

@@ -1,8 +1,6 @@
 using Frostbite.Reflection;
-using Frostbite.Textures;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Utils;
 
 namespace Frostbite.AudioLegacy
 {

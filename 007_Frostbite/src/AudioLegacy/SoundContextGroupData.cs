@@ -1,10 +1,9 @@
 using System;
 using Frostbite.Reflection;
-using Frostbite.Textures;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Utils;
 using System.Collections.Generic;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy
 {

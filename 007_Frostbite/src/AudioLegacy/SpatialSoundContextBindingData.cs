@@ -1,9 +1,7 @@
 using System;
 using Frostbite.Reflection;
-using Frostbite.Textures;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Utils;
 
 namespace Frostbite.AudioLegacy
 {

@@ -16,7 +16,7 @@ namespace Frostbite.AudioLegacy
         [Sdk.Reflection.FieldIndexAttribute(5)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 48u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(415811547u)]
-        public Frostbite.AudioLegacy.MusicSyncType SyncType
+        public global::Frostbite.Audio.MusicSyncType SyncType
         {
             get
             {
@@ -31,6 +31,6 @@ namespace Frostbite.AudioLegacy
         /// <summary>
         /// A new synched fade starts immediately unless an asset sets another sync type.
         /// </summary>
-        private Frostbite.AudioLegacy.MusicSyncType _SyncType = Frostbite.AudioLegacy.MusicSyncType.MusicSyncType_Immediate;
+        private global::Frostbite.Audio.MusicSyncType _SyncType = global::Frostbite.Audio.MusicSyncType.MusicSyncType_Immediate;
     }
 }

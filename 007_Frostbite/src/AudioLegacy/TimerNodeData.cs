@@ -1,6 +1,7 @@
 using System;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacy {
     [TypeInfo(99, 8, 80)]

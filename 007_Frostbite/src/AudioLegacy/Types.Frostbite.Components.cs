@@ -1,3 +1,5 @@
+using Frostbite.Audio;
+
 namespace Frostbite.AudioLegacy {
     /// <summary>
     /// Record layout for PeakingIir2NodeData. The third TypeInfo value, 72, is the last field's

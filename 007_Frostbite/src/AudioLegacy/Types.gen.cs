@@ -160,7 +160,7 @@ namespace Frostbite.AudioLegacy {
 		[Sdk.Reflection.FieldIndexAttribute(39)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(33035, 264, null)]
 		[Sdk.Reflection.NameHashAttribute(3380873677)]
-		public Frostbite.AudioLegacy.LegacyPanningMode LegacyPanningMode {
+		public global::Frostbite.Audio.LegacyPanningMode LegacyPanningMode {
 			get { return _LegacyPanningMode; }
 			set { _LegacyPanningMode = value; }
 		}
@@ -168,7 +168,7 @@ namespace Frostbite.AudioLegacy {
 		/// The enum member is named explicitly because the default differs from what the enum's
 		/// zero value would give if the initializer were removed.
 		/// </summary>
-		Frostbite.AudioLegacy.LegacyPanningMode _LegacyPanningMode = Frostbite.AudioLegacy.LegacyPanningMode.LegacyPanningMode_PhysicalSpeakers;
+		global::Frostbite.Audio.LegacyPanningMode _LegacyPanningMode = Frostbite.AudioLegacy.LegacyPanningMode.LegacyPanningMode_PhysicalSpeakers;
 		[Sdk.Reflection.FieldIndexAttribute(29)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(33383, 268, null)]
 		[Sdk.Reflection.NameHashAttribute(1601482091)]
@@ -180,7 +180,7 @@ namespace Frostbite.AudioLegacy {
 		[Sdk.Reflection.FieldIndexAttribute(45)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(33035, 272, null)]
 		[Sdk.Reflection.NameHashAttribute(2087480538)]
-		public Frostbite.AudioLegacy.OutputReverbMode ReverbMode {
+		public global::Frostbite.Audio.OutputReverbMode ReverbMode {
 			get { return _ReverbMode; }
 			set { _ReverbMode = value; }
 		}
@@ -188,7 +188,7 @@ namespace Frostbite.AudioLegacy {
 		/// No initializer, so this holds the enum's zero value; the same holds for
 		/// SourcePositioning below.
 		/// </summary>
-		Frostbite.AudioLegacy.OutputReverbMode _ReverbMode;
+		global::Frostbite.Audio.OutputReverbMode _ReverbMode;
 		[Sdk.Reflection.FieldIndexAttribute(28)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(33383, 276, null)]
 		[Sdk.Reflection.NameHashAttribute(3336629697)]
@@ -248,11 +248,11 @@ namespace Frostbite.AudioLegacy {
 		[Sdk.Reflection.FieldIndexAttribute(38)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(33035, 300, null)]
 		[Sdk.Reflection.NameHashAttribute(2411707183)]
-		public Frostbite.AudioLegacy.PanSourcePositioning SourcePositioning {
+		public global::Frostbite.Audio.PanSourcePositioning SourcePositioning {
 			get { return _SourcePositioning; }
 			set { _SourcePositioning = value; }
 		}
-		Frostbite.AudioLegacy.PanSourcePositioning _SourcePositioning;
+		global::Frostbite.Audio.PanSourcePositioning _SourcePositioning;
 		/// <summary>
 		/// The offsets 304 and 307 are three bytes apart, so each SoundGraphPluginRef takes at most
 		/// three bytes; changing the struct's layout would shift the fields that follow.

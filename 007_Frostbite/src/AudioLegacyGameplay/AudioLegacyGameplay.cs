@@ -6,6 +6,7 @@ using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacyGameplay {
     /// <summary>
@@ -21,7 +22,7 @@ namespace Frostbite.AudioLegacyGameplay {
     [ArrayGuid("e257ec8d-070e-b653-0a28-cd4c586ca33e")]
     [ArraySignature(1365619709u)]
     [ArrayName("LegacyMaterialPropertySoundData[]")]
-    public class LegacyMaterialPropertySoundData : PhysicsMaterialRelationPropertyData {
+    public class LegacyMaterialPropertySoundData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         /// <summary>
         /// Offsets start at 24 because the bytes before them belong to the base class. Pointer
         /// fields sit 8 bytes apart here: 24, 32, 48.
@@ -131,7 +132,7 @@ namespace Frostbite.AudioLegacyGameplay {
     [ArrayGuid("21888a08-5e6c-d269-c972-8b9116db7877")]
     [ArraySignature(2360629557u)]
     [ArrayName("LegacyMaterialRelationSoundData[]")]
-    public class LegacyMaterialRelationSoundData : PhysicsMaterialRelationPropertyData {
+    public class LegacyMaterialRelationSoundData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         /// <summary>
         /// Fields with the same name reuse the same NameHash in every type of this file, so
         /// ImpactSound is always 572520717. Lookup by hash therefore needs the owning type as well.
@@ -412,7 +413,7 @@ namespace Frostbite.AudioLegacyGameplay {
     [ArrayGuid("5e9b7b5c-8a0d-de96-2354-4ef35f53b882")]
     [ArraySignature(4263928955u)]
     [ArrayName("MaterialPropertySoundData[]")]
-    public class MaterialPropertySoundData : PhysicsMaterialRelationPropertyData {
+    public class MaterialPropertySoundData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         [FieldIndex(0), FieldTypeInfo((ushort)CodecType.CT_Ref, 24u, typeof(SoundAsset)), NameHash(572520717u)]
         public PointerRef ImpactSound {
             get {
@@ -538,7 +539,7 @@ namespace Frostbite.AudioLegacyGameplay {
     [ArrayGuid("cfd3812a-1460-3d64-f3f8-a18b1e4de32c")]
     [ArraySignature(4233064451u)]
     [ArrayName("MaterialRelationSoundData[]")]
-    public class MaterialRelationSoundData : PhysicsMaterialRelationPropertyData {
+    public class MaterialRelationSoundData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         [FieldIndex(0), FieldTypeInfo((ushort)CodecType.CT_Ref, 24u, typeof(SoundAsset)), NameHash(572520717u)]
         public PointerRef ImpactSound {
             get {

@@ -4,6 +4,7 @@ using Sdk.Reflection;
 using Frostbite.AudioBase;
 using Frostbite.AudioClient;
 using Frostbite.AudioLegacy;
+using Frostbite.Audio;
 
 namespace Frostbite.AudioLegacyGameplay {
 	/// <summary>

@@ -1,7 +1,6 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Reflection;
-using Frostbite.BTree.Executors;
 
 
 namespace Frostbite.BTree

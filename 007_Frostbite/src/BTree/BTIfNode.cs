@@ -1,7 +1,6 @@
 using Frostbite.Reflection;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.Flatbuffers;
 
 namespace Frostbite.BTree
 {

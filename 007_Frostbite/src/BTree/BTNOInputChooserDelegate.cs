@@ -2,7 +2,6 @@ using System;
 using Frostbite.Reflection;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.Flatbuffers;
 
 namespace Frostbite.BTree
 {

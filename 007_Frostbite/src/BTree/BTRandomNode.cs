@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Frostbite.Reflection;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.Flatbuffers;
 
 namespace Frostbite.BTree
 {

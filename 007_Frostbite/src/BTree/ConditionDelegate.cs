@@ -2,7 +2,6 @@ using System;
 using Frostbite.Reflection;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.Flatbuffers;
 
 namespace Frostbite.BTree
 {
@@ -18,7 +17,7 @@ namespace Frostbite.BTree
     [ArraySignature(0xdf27f338)]
     [ArrayName("ConditionDelegate[]")]
     [CallableInfo(true, default(FunctionModifier), null)]
-    [ParameterInfo(1, "ReturnValue", typeof(Frostbite.Reflection.Boolean), ParameterQualifier.RETURN, false)]
+    [ParameterInfo(1, "ReturnValue", typeof(bool), ParameterQualifier.RETURN, false)]
     public struct ConditionDelegate : IDelegate, IEquatable<ConditionDelegate>
     {
         public ITypeInfo FunctionType { get; set; }

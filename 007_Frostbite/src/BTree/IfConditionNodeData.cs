@@ -1,6 +1,5 @@
 namespace Frostbite.BTree {
   using Sdk.Ebx;
-  using Sdk.Memory;
   using Sdk.Reflection;
   using System;
   /// <summary>
@@ -19,6 +18,6 @@ namespace Frostbite.BTree {
   [ArrayGuid("b499022e-4f22-385d-e626-78d1d5873d8e")]
   [ArraySignature(739067445u)]
   [ArrayName("IfConditionNodeData[]")]
-  public class IfConditionNodeData : CompositeNodeData {
+  public class IfConditionNodeData : global::Jallara.BTree.CompositeNodeData {
   }
 }

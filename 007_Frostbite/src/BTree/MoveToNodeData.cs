@@ -1,6 +1,5 @@
 namespace Frostbite.BTree {
   using Sdk.Ebx;
-  using Sdk.Memory;
   using Frostbite.Reflection;
   using Sdk.Reflection;
   using System;

@@ -17,6 +17,6 @@ namespace Frostbite.BTree {
   [ArrayGuid("633df157-2527-47f5-3674-33f0f52a111d")]
   [ArraySignature(2178034697u)]
   [ArrayName("WrapperNodeData[]")]
-  public class WrapperNodeData : CompositeNodeData {
+  public class WrapperNodeData : global::Jallara.BTree.CompositeNodeData {
   }
 }

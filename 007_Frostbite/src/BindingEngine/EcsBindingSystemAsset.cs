@@ -2,7 +2,6 @@ namespace Frostbite.BindingEngine {
   using Ecs;
   using Frostbite.UpdateLoop;
   using Sdk.Ebx;
-  using Sdk.Memory;
   using Sdk.Reflection;
   using System;
   /// <summary>
@@ -21,7 +20,7 @@ namespace Frostbite.BindingEngine {
   [ArrayGuid("e2921898-93fd-9e9e-8d5f-9ca0abbadf82")]
   [ArraySignature(2035246285u)]
   [ArrayName("EcsBindingSystemAsset[]")]
-  public class EcsBindingSystemAsset : EcsSystemAsset {
+  public class EcsBindingSystemAsset : global::Jallara.Ecs.EcsSystemAsset {
     /// <summary>
     /// Offsets begin at 56 after the base EcsSystemAsset, and field indices continue from 5.
     /// </summary>

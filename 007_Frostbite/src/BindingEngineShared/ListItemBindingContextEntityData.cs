@@ -1,11 +1,7 @@
 using Frostbite.Entity;
 using Frostbite.BindingEngine;
 using Sdk.Reflection;
-using Sdk.Serialization.Container;
 using Sdk.Ebx;
-using Sdk.Reflection.Interfaces;
-using Sdk.Serialization.Converters;
-using Sdk.Central;
 using System;
 
 namespace Frostbite.BindingEngineShared

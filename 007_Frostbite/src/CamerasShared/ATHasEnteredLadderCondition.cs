@@ -13,7 +13,7 @@ namespace Frostbite.CamerasShared
 	[Sdk.Reflection.ArrayGuidAttribute("c093e807-d3dd-ed19-2452-380571d9fe4a")]
 	[Sdk.Reflection.ArraySignatureAttribute(678142958)]
 	[Sdk.Reflection.ArrayNameAttribute("ATHasEnteredLadderCondition[]")]
-	public class ATHasEnteredLadderCondition : Frostbite.ActionTreeShared.ATConditionNode
+	public class ATHasEnteredLadderCondition : global::Jallara.ActionTreeShared.ATConditionNode
 	{
 	}
 

@@ -13,7 +13,7 @@ namespace Frostbite.CamerasShared
 	[Sdk.Reflection.ArrayGuidAttribute("d649a38c-b9ea-3145-0cb0-bab5fe7cd00d")]
 	[Sdk.Reflection.ArraySignatureAttribute(3740984742)]
 	[Sdk.Reflection.ArrayNameAttribute("ATIsJumpingCondition[]")]
-	public class ATIsJumpingCondition : Frostbite.ActionTreeShared.ATConditionNode
+	public class ATIsJumpingCondition : global::Jallara.ActionTreeShared.ATConditionNode
 	{
 	}
 

@@ -13,7 +13,7 @@ namespace Frostbite.CamerasShared
 	[Sdk.Reflection.ArrayGuidAttribute("0d573c83-4723-a4b3-005e-d864365925c9")]
 	[Sdk.Reflection.ArraySignatureAttribute(1220717149)]
 	[Sdk.Reflection.ArrayNameAttribute("ATIsSlidingCondition[]")]
-	public class ATIsSlidingCondition : Frostbite.ActionTreeShared.ATConditionNode
+	public class ATIsSlidingCondition : global::Jallara.ActionTreeShared.ATConditionNode
 	{
 	}
 

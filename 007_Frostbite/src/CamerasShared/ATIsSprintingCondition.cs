@@ -13,7 +13,7 @@ namespace Frostbite.CamerasShared
 	[Sdk.Reflection.ArrayGuidAttribute("d12e6251-c37b-82d2-a293-65b3c296af67")]
 	[Sdk.Reflection.ArraySignatureAttribute(3879332307)]
 	[Sdk.Reflection.ArrayNameAttribute("ATIsSprintingCondition[]")]
-	public class ATIsSprintingCondition : Frostbite.ActionTreeShared.ATConditionNode
+	public class ATIsSprintingCondition : global::Jallara.ActionTreeShared.ATConditionNode
 	{
 	}
 

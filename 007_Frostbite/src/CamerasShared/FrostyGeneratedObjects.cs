@@ -13,7 +13,6 @@ using Frostbite.Core;
 using Frostbite.Ecs;
 using Frostbite.Entity;
 using Frostbite.CamerasShared;
-using Frostbite.EcsReplication;
 using Frostbite.RenderBase;
 using Frostbite.Reflection;
 

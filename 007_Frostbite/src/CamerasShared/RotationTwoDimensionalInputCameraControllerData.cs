@@ -1,7 +1,5 @@
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Class;
 
 namespace Frostbite.CamerasShared
 {

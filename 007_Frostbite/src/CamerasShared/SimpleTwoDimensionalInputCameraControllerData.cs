@@ -1,8 +1,6 @@
 using System;
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Class;
 
 namespace Frostbite.CamerasShared
 {

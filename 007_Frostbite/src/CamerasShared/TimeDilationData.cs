@@ -1,3 +1,5 @@
+using Frostbite.Entity;
+
 namespace Frostbite.CamerasShared {
     using System;
     using System.Runtime.CompilerServices;

@@ -14,7 +14,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("750355a5-4034-770f-9cbd-38f647888401")]
     [ArraySignature(1874835339)]
     [ArrayName("ATCameraBehaviourAction[]")]
-    public class ATCameraBehaviourAction : Frostbite.ActionTreeShared.ATActionNode
+    public class ATCameraBehaviourAction : global::Jallara.ActionTreeShared.ATActionNode
     {
         private PointerRef _CameraMode;
         /// <summary>

@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("52a4eaf2-06fe-1d09-706a-891fb567f84c")]
     [ArraySignature(878526955)]
     [ArrayName("ATCameraProxyAction[]")]
-    public class ATCameraProxyAction : Frostbite.ActionTreeShared.ATActionNode
+    public class ATCameraProxyAction : global::Jallara.ActionTreeShared.ATActionNode
     {
         private PointerRef _DirectorCategory;
         private PointerRef _If;
@@ -33,7 +33,7 @@ namespace Frostbite.CamerasShared
         /// An optional condition input at offset 56, in the last 8 bytes.
         /// </summary>
         [FieldIndex(7)]
-        [FieldTypeInfo(ZCustomSchema.Sdk, 56, typeof(Frostbite.ActionTreeShared.ATConditionInput))]
+        [FieldTypeInfo(ZCustomSchema.Sdk, 56, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
         [NameHash(484609332)]
         public PointerRef If
         {

@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("fb9c8035-5609-691d-7570-b0f34645b7c4")]
     [ArraySignature(3114010093)]
     [ArrayName("ATCameraVariableBoolBehaviourCondition[]")]
-    public class ATCameraVariableBoolBehaviourCondition : Frostbite.ActionTreeShared.ATConditionNode
+    public class ATCameraVariableBoolBehaviourCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         private PointerRef _CameraVariable;
         /// <summary>

@@ -14,13 +14,13 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("dc48a174-af6e-1fbe-75a9-88f41dc29f5f")]
     [ArraySignature(3038399408)]
     [ArrayName("ATDelayCondition[]")]
-    public class ATDelayCondition : Frostbite.ActionTreeShared.ATConditionNode
+    public class ATDelayCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         private PointerRef _Conditions;
         private float _Delay;
 
         [FieldIndex(3)]
-        [FieldTypeInfo(ZCustomSchema.Sdk, 40, typeof(Frostbite.ActionTreeShared.ATConditionArrayInput))]
+        [FieldTypeInfo(ZCustomSchema.Sdk, 40, typeof(global::Jallara.ActionTreeShared.ATConditionArrayInput))]
         [NameHash(3525870704)]
         public PointerRef Conditions
         {

@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("1dca5710-f967-1269-1e2c-70ab6b9d277c")]
     [ArraySignature(134593397)]
     [ArrayName("ATGetCameraVariableBool[]")]
-    public class ATGetCameraVariableBool : Frostbite.ActionTreeShared.ATValueNode
+    public class ATGetCameraVariableBool : global::Jallara.ActionTreeShared.ATValueNode
     {
         private PointerRef _CameraVariable;
 

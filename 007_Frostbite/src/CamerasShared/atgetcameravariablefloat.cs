@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("7ee641c2-412e-0e70-8c0e-2346e50e86bd")]
     [ArraySignature(1889362969)]
     [ArrayName("ATGetCameraVariableFloat[]")]
-    public class ATGetCameraVariableFloat : Frostbite.ActionTreeShared.ATValueNode
+    public class ATGetCameraVariableFloat : global::Jallara.ActionTreeShared.ATValueNode
     {
         private PointerRef _CameraVariable;
 

@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("3059639f-a79f-11f9-0de9-93a76445200a")]
     [ArraySignature(4011174639)]
     [ArrayName("ATGetCameraVariableInteger[]")]
-    public class ATGetCameraVariableInteger : Frostbite.ActionTreeShared.ATValueNode
+    public class ATGetCameraVariableInteger : global::Jallara.ActionTreeShared.ATValueNode
     {
         private PointerRef _CameraVariable;
 

@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("2f547f55-7698-55d0-80a1-435043bcf31f")]
     [ArraySignature(1866791102)]
     [ArrayName("ATGetCameraVariableTransform[]")]
-    public class ATGetCameraVariableTransform : Frostbite.ActionTreeShared.ATValueNode
+    public class ATGetCameraVariableTransform : global::Jallara.ActionTreeShared.ATValueNode
     {
         private PointerRef _CameraVariable;
 

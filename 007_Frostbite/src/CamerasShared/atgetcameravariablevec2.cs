@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("b366e0b3-87bb-e9a2-f2fd-18d576084eea")]
     [ArraySignature(2862616815)]
     [ArrayName("ATGetCameraVariableVec2[]")]
-    public class ATGetCameraVariableVec2 : Frostbite.ActionTreeShared.ATValueNode
+    public class ATGetCameraVariableVec2 : global::Jallara.ActionTreeShared.ATValueNode
     {
         private PointerRef _CameraVariable;
 

@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("7b8d7bb0-2902-80bd-7c4b-40901b7e9fed")]
     [ArraySignature(3869970206)]
     [ArrayName("ATGetCameraVariableVec3[]")]
-    public class ATGetCameraVariableVec3 : Frostbite.ActionTreeShared.ATValueNode
+    public class ATGetCameraVariableVec3 : global::Jallara.ActionTreeShared.ATValueNode
     {
         private PointerRef _CameraVariable;
 

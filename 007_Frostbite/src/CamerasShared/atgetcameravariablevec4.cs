@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("fb2e34d6-0225-12ae-1b32-c40e1f9f18ff")]
     [ArraySignature(832874647)]
     [ArrayName("ATGetCameraVariableVec4[]")]
-    public class ATGetCameraVariableVec4 : Frostbite.ActionTreeShared.ATValueNode
+    public class ATGetCameraVariableVec4 : global::Jallara.ActionTreeShared.ATValueNode
     {
         private PointerRef _CameraVariable;
 

@@ -13,7 +13,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("21c5ba04-7908-bc5e-d62d-33a0bf492bc4")]
     [ArraySignature(778519662)]
     [ArrayName("ATInPhysicsStateCondition[]")]
-    public class ATInPhysicsStateCondition : Frostbite.ActionTreeShared.ATConditionNode
+    public class ATInPhysicsStateCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
     }
 }

@@ -13,7 +13,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("84177c04-9d2f-a961-4155-8d6a211ca2e4")]
     [ArraySignature(1343086498)]
     [ArrayName("ATIsCameraProxyConnectedCondition[]")]
-    public class ATIsCameraProxyConnectedCondition : Frostbite.ActionTreeShared.ATConditionNode
+    public class ATIsCameraProxyConnectedCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
     }
 }

@@ -15,7 +15,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("641ece3b-b6be-b369-f383-6af13741116a")]
     [ArraySignature(2664631437)]
     [ArrayName("ATMatchActiveCameraAssetCondition[]")]
-    public class ATMatchActiveCameraAssetCondition : Frostbite.ActionTreeShared.ATConditionNode
+    public class ATMatchActiveCameraAssetCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         private PointerRef _Camera;
         private PointerRef _Category;

@@ -14,7 +14,7 @@ namespace Frostbite.CamerasShared
     [ArrayGuid("b199c601-b22f-bb75-c462-0c354c68fdac")]
     [ArraySignature(656947636)]
     [ArrayName("ATMatchActiveCameraBehaviourCondition[]")]
-    public class ATMatchActiveCameraBehaviourCondition : Frostbite.ActionTreeShared.ATConditionNode
+    public class ATMatchActiveCameraBehaviourCondition : global::Jallara.ActionTreeShared.ATConditionNode
     {
         private PointerRef _CameraMode;
         private PointerRef _Category;

@@ -19,7 +19,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(2940133949u)]
     [ArrayName("ATSchematicsFunctionConditionNode[]")]
     public class ATSchematicsFunctionConditionNode :
-        Frostbite.ActionTreeShared.ATConditionNode
+        global::Jallara.ActionTreeShared.ATConditionNode
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -55,7 +55,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(433254831u)]
     [ArrayName("ATSetUpdateStateIndexActionNode[]")]
     public class ATSetUpdateStateIndexActionNode :
-        Frostbite.ActionTreeShared.ATActionNode
+        global::Jallara.ActionTreeShared.ATActionNode
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -64,7 +64,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// </summary>
         private PointerRef _If;
         [FieldIndex(6)]
-        [FieldTypeInfo((ushort)99, 48, typeof(Frostbite.ActionTreeShared.ATConditionInput))]
+        [FieldTypeInfo((ushort)99, 48, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
         [NameHash(484609332u)]
         public PointerRef If
         {
@@ -106,7 +106,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(4281190643u)]
     [ArrayName("ATCharacterApplyGravityActionNode[]")]
     public class ATCharacterApplyGravityActionNode :
-        Frostbite.ActionTreeShared.ATActionNode
+        global::Jallara.ActionTreeShared.ATActionNode
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -156,7 +156,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(3896128006u)]
     [ArrayName("ATCharacterUpdateGroundInformationActionNode[]")]
     public class ATCharacterUpdateGroundInformationActionNode :
-        Frostbite.ActionTreeShared.ATActionNode
+        global::Jallara.ActionTreeShared.ATActionNode
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -191,7 +191,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(543649453u)]
     [ArrayName("ATGetUpdateStateIndexValueNode[]")]
     public class ATGetUpdateStateIndexValueNode :
-        Frostbite.ActionTreeShared.ATValueNode
+        global::Jallara.ActionTreeShared.ATValueNode
     {
         #region -- Binary serialized properties --
         #endregion
@@ -218,7 +218,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(3111033085u)]
     [ArrayName("ATGetPreviousStateValueNode[]")]
     public class ATGetPreviousStateValueNode :
-        Frostbite.ActionTreeShared.ATValueNode
+        global::Jallara.ActionTreeShared.ATValueNode
     {
         #region -- Binary serialized properties --
         #endregion
@@ -241,7 +241,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(3404710464u)]
     [ArrayName("ATGetUpdateStateValueNode[]")]
     public class ATGetUpdateStateValueNode :
-        Frostbite.ActionTreeShared.ATValueNode
+        global::Jallara.ActionTreeShared.ATValueNode
     {
         #region -- Binary serialized properties --
         #endregion
@@ -264,7 +264,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(3415143469u)]
     [ArrayName("ATCharacterForceToGroundValueNode[]")]
     public class ATCharacterForceToGroundValueNode :
-        Frostbite.ActionTreeShared.ATValueNode
+        global::Jallara.ActionTreeShared.ATValueNode
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -274,7 +274,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// </summary>
         private PointerRef _InputVelocity;
         [FieldIndex(2)]
-        [FieldTypeInfo((ushort)99, 32, typeof(Frostbite.ActionTreeShared.ATVectorInput))]
+        [FieldTypeInfo((ushort)99, 32, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
         [NameHash(513658597u)]
         public PointerRef InputVelocity
         {
@@ -316,7 +316,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(3275235933u)]
     [ArrayName("ATCharacterCalculateVelocityFromInputValueNode[]")]
     public class ATCharacterCalculateVelocityFromInputValueNode :
-        Frostbite.ActionTreeShared.ATValueNode
+        global::Jallara.ActionTreeShared.ATValueNode
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -377,7 +377,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(1621669689u)]
     [ArrayName("ATCharacterCalculateJumpVelocityValueNode[]")]
     public class ATCharacterCalculateJumpVelocityValueNode :
-        Frostbite.ActionTreeShared.ATValueNode
+        global::Jallara.ActionTreeShared.ATValueNode
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -412,7 +412,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(3209250966u)]
     [ArrayName("ATCharacterGetRigPositionValueNode[]")]
     public class ATCharacterGetRigPositionValueNode :
-        Frostbite.ActionTreeShared.ATValueNode
+        global::Jallara.ActionTreeShared.ATValueNode
     {
         #region -- Binary serialized properties --
         #endregion
@@ -435,7 +435,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(2264346658u)]
     [ArrayName("ATCharacterGetInputVectorValueNode[]")]
     public class ATCharacterGetInputVectorValueNode :
-        Frostbite.ActionTreeShared.ATValueNode
+        global::Jallara.ActionTreeShared.ATValueNode
     {
         #region -- Binary serialized properties --
         #endregion
@@ -458,7 +458,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(1534619514u)]
     [ArrayName("ATCharacterIsGroundCloseConditionNode[]")]
     public class ATCharacterIsGroundCloseConditionNode :
-        Frostbite.ActionTreeShared.ATConditionNode
+        global::Jallara.ActionTreeShared.ATConditionNode
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -495,7 +495,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(654757771u)]
     [ArrayName("ATCharacterShouldCharacterJumpConditionNode[]")]
     public class ATCharacterShouldCharacterJumpConditionNode :
-        Frostbite.ActionTreeShared.ATConditionNode
+        global::Jallara.ActionTreeShared.ATConditionNode
     {
         #region -- Binary serialized properties --
         #endregion
@@ -522,7 +522,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(4146603577u)]
     [ArrayName("ATCharacterBooleanToConditionConditionNode[]")]
     public class ATCharacterBooleanToConditionConditionNode :
-        Frostbite.ActionTreeShared.ATConditionNode
+        global::Jallara.ActionTreeShared.ATConditionNode
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -531,7 +531,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// </summary>
         private PointerRef _ConditionResult;
         [FieldIndex(3)]
-        [FieldTypeInfo((ushort)99, 40, typeof(Frostbite.ActionTreeShared.ATBoolInput))]
+        [FieldTypeInfo((ushort)99, 40, typeof(global::Jallara.ActionTreeShared.ATBoolInput))]
         [NameHash(3915967859u)]
         public PointerRef ConditionResult
         {

@@ -111,7 +111,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("fc2d279c-8144-59fd-5ad6-e1da9a16cefa")]
 	[ArraySignature(0x90ef0306)]
 	[ArrayName("ATCharacterSetVelocityActionNode[]")]
-	public class ATCharacterSetVelocityActionNode: ATActionNode {
+	public class ATCharacterSetVelocityActionNode: global::Jallara.ActionTreeShared.ATActionNode {
 		/// <summary>
 		/// Field declaration order here differs from FieldIndex: DesiredVelocity is index 7 while
 		/// OnlyOnBegin is index 6. Keep each FieldIndex tied to its own property, not to its
@@ -123,7 +123,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 		/// Gets or sets the DesiredVelocity value.
 		/// </summary>
 		[FieldIndex(7)]
-		[FieldTypeInfo(99, 48, typeof(ATVectorInput))]
+		[FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATVectorInput))]
 		[NameHash(0x60fe2d5f)]
 		public PointerRef DesiredVelocity {
 			get { return _DesiredVelocity; }
@@ -152,7 +152,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("493ead91-898f-508f-b8ef-bb4fcc120c74")]
 	[ArraySignature(0x2c06cbc7)]
 	[ArrayName("ATCharacterAnimationAuthoritativeActionNode[]")]
-	public class ATCharacterAnimationAuthoritativeActionNode: ATActionNode {
+	public class ATCharacterAnimationAuthoritativeActionNode: global::Jallara.ActionTreeShared.ATActionNode {
 		/// <summary>
 		/// The If field carries the same NameHash in every node that declares it, because the hash
 		/// follows the field name rather than the owning type.
@@ -163,7 +163,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 		/// Gets or sets the If value.
 		/// </summary>
 		[FieldIndex(6)]
-		[FieldTypeInfo(99, 48, typeof(ATConditionInput))]
+		[FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 		[NameHash(0x1ce28d34)]
 		public PointerRef If {
 			get { return _If; }
@@ -193,7 +193,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("793c00a2-0a97-1fad-9175-0bbdf318cdff")]
 	[ArraySignature(0x934fcd1f)]
 	[ArrayName("ATCharacterRootDriveEnabledActionNode[]")]
-	public class ATCharacterRootDriveEnabledActionNode: ATActionNode {
+	public class ATCharacterRootDriveEnabledActionNode: global::Jallara.ActionTreeShared.ATActionNode {
 		/// <summary>
 		/// This default must stay true to match what a new node writes. Changing it alters every
 		/// asset that leaves the field unset.
@@ -237,13 +237,13 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("aadd3693-7151-9822-495d-f1da24638a51")]
 	[ArraySignature(0x47082c8b)]
 	[ArrayName("ATCharacterCapsuleEnabledActionNode[]")]
-	public class ATCharacterCapsuleEnabledActionNode: ATActionNode {
+	public class ATCharacterCapsuleEnabledActionNode: global::Jallara.ActionTreeShared.ATActionNode {
 		PointerRef _CapsuleEnabled;
 		/// <summary>
 		/// Gets or sets the CapsuleEnabled value.
 		/// </summary>
 		[FieldIndex(6)]
-		[FieldTypeInfo(99, 48, typeof(ATConditionInput))]
+		[FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 		[NameHash(0x621faba1)]
 		public PointerRef CapsuleEnabled {
 			get { return _CapsuleEnabled; }
@@ -261,7 +261,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("587bf799-9796-5958-f858-8c2f48e07cad")]
 	[ArraySignature(0xdf93f0b4)]
 	[ArrayName("ATSetUpdatePoseActionNode[]")]
-	public class ATSetUpdatePoseActionNode: ATActionNode {
+	public class ATSetUpdatePoseActionNode: global::Jallara.ActionTreeShared.ATActionNode {
 		PointerRef _If;
 		/// <summary>
 		/// Defaults to the Invalid pose, so a node left unset names no real pose.
@@ -271,7 +271,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 		/// Gets or sets the If value.
 		/// </summary>
 		[FieldIndex(6)]
-		[FieldTypeInfo(99, 48, typeof(ATConditionInput))]
+		[FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 		[NameHash(0x1ce28d34)]
 		public PointerRef If {
 			get { return _If; }
@@ -300,7 +300,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("cc53776b-75a5-17af-4ff2-002fb7b4eb7b")]
 	[ArraySignature(0x928cc53a)]
 	[ArrayName("ATSetUpdateStateActionNode[]")]
-	public class ATSetUpdateStateActionNode: ATActionNode {
+	public class ATSetUpdateStateActionNode: global::Jallara.ActionTreeShared.ATActionNode {
 		PointerRef _If;
 		/// <summary>
 		/// Defaults to OnGround, the same default as ATCompareStateConditionNode.TestValue.
@@ -310,7 +310,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 		/// Gets or sets the If value.
 		/// </summary>
 		[FieldIndex(6)]
-		[FieldTypeInfo(99, 48, typeof(ATConditionInput))]
+		[FieldTypeInfo(99, 48, typeof(global::Jallara.ActionTreeShared.ATConditionInput))]
 		[NameHash(0x1ce28d34)]
 		public PointerRef If {
 			get { return _If; }
@@ -339,7 +339,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("35b598bb-e49d-a806-4f2a-78fd5f3f48ff")]
 	[ArraySignature(0x336b32a6)]
 	[ArrayName("ATCharacterGetPositionValueNode[]")]
-	public class ATCharacterGetPositionValueNode: ATValueNode {
+	public class ATCharacterGetPositionValueNode: global::Jallara.ActionTreeShared.ATValueNode {
 	}
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]
@@ -349,7 +349,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("71936ba0-e7b3-51e7-96c1-5dfe6613c8f6")]
 	[ArraySignature(0xe0f07d49)]
 	[ArrayName("ATCharacterGetYawValueNode[]")]
-	public class ATCharacterGetYawValueNode: ATValueNode {
+	public class ATCharacterGetYawValueNode: global::Jallara.ActionTreeShared.ATValueNode {
 	}
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]
@@ -359,7 +359,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("221b9931-51c1-6f51-5d9b-1fbd14f8947c")]
 	[ArraySignature(0xbb4d62b5)]
 	[ArrayName("ATCharacterGetVelocityValueNode[]")]
-	public class ATCharacterGetVelocityValueNode: ATValueNode {
+	public class ATCharacterGetVelocityValueNode: global::Jallara.ActionTreeShared.ATValueNode {
 	}
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]
@@ -369,7 +369,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("13b8d4f0-c638-a9c0-dea4-854a53ff77b8")]
 	[ArraySignature(0x28b12e96)]
 	[ArrayName("ATCharacterGetAnimationVelocityValueNode[]")]
-	public class ATCharacterGetAnimationVelocityValueNode: ATValueNode {
+	public class ATCharacterGetAnimationVelocityValueNode: global::Jallara.ActionTreeShared.ATValueNode {
 	}
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]
@@ -379,7 +379,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("79d01f84-f256-c229-a3a6-1cf98837f716")]
 	[ArraySignature(0x65f47706)]
 	[ArrayName("ATCharacterGetInputVelocityValueNode[]")]
-	public class ATCharacterGetInputVelocityValueNode: ATValueNode {
+	public class ATCharacterGetInputVelocityValueNode: global::Jallara.ActionTreeShared.ATValueNode {
 	}
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]
@@ -389,7 +389,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("1d90e8ae-673c-1d0b-93a9-686bffd5a31d")]
 	[ArraySignature(0xe903158d)]
 	[ArrayName("ATCharacterGetGroundNormalValueNode[]")]
-	public class ATCharacterGetGroundNormalValueNode: ATValueNode {
+	public class ATCharacterGetGroundNormalValueNode: global::Jallara.ActionTreeShared.ATValueNode {
 	}
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]
@@ -399,7 +399,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("55d4edfe-eddc-6c0e-58dc-c6537886c4f8")]
 	[ArraySignature(0xd73172d8)]
 	[ArrayName("ATCharacterGetGroundHeightValueNode[]")]
-	public class ATCharacterGetGroundHeightValueNode: ATValueNode {
+	public class ATCharacterGetGroundHeightValueNode: global::Jallara.ActionTreeShared.ATValueNode {
 	}
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]
@@ -409,7 +409,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("b887feb4-0238-6c61-9497-66aca3724ac9")]
 	[ArraySignature(0x2386b4c2)]
 	[ArrayName("ATGetCharacterForwardNode[]")]
-	public class ATGetCharacterForwardNode: ATValueNode {
+	public class ATGetCharacterForwardNode: global::Jallara.ActionTreeShared.ATValueNode {
 	}
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]
@@ -419,7 +419,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("6c5f5bfb-0fd5-9c19-8704-a854d2b69d9d")]
 	[ArraySignature(0x2e4018e4)]
 	[ArrayName("ATGetCharacterUpNode[]")]
-	public class ATGetCharacterUpNode: ATValueNode {
+	public class ATGetCharacterUpNode: global::Jallara.ActionTreeShared.ATValueNode {
 	}
 	/// <summary>
 	/// Reflected delegate value that carries only the function type it points at. It has no
@@ -476,7 +476,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("10774896-faa0-9ee8-390e-a03b6a5ab967")]
 	[ArraySignature(0x9498b3bb)]
 	[ArrayName("ATSchematicsFunctionVec3ValueNode[]")]
-	public class ATSchematicsFunctionVec3ValueNode: ATValueNode {
+	public class ATSchematicsFunctionVec3ValueNode: global::Jallara.ActionTreeShared.ATValueNode {
 		/// <summary>
 		/// This is a struct, so a default node holds a delegate with a null FunctionType.
 		/// </summary>
@@ -503,7 +503,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArrayGuid("4e191184-c58d-0a23-2649-5fe54cdb656e")]
 	[ArraySignature(0x44fb3426)]
 	[ArrayName("ATCompareStateConditionNode[]")]
-	public class ATCompareStateConditionNode: ATConditionNode {
+	public class ATCompareStateConditionNode: global::Jallara.ActionTreeShared.ATConditionNode {
 		/// <summary>
 		/// Defaults to OnGround, so an untouched node tests for the grounded state.
 		/// </summary>
@@ -531,7 +531,7 @@ namespace Frostbite.CharacterPhysicsActionTree {
 	[ArraySignature(0xdf27f338)]
 	[ArrayName("ATConditionDelegate[]")]
 	[CallableInfo(true, FunctionModifier.None, null)]
-	[ParameterInfo(1, "ReturnValue", typeof(Frostbite.Reflection.Boolean), ParameterQualifier.Return, false, null)]
+	[ParameterInfo(1, "ReturnValue", typeof(bool), ParameterQualifier.Return, false, null)]
 	public struct ATConditionDelegate: IDelegate, IEquatable<ATConditionDelegate> {
 		public ITypeInfo FunctionType { get; set; }
 		public override bool Equals(object obj) {

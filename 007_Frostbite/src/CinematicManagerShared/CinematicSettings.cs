@@ -53,11 +53,11 @@ namespace Frostbite.CinematicManagerShared {
 
         [FieldIndex(8), FieldTypeInfo(137, 56, null)]
         [NameHash(2049846919u)]
-        public List<ObjectLayer> ObjectLayersForPrime {
+        public List<global::Jallara.GameplaySim.ObjectLayer> ObjectLayersForPrime {
             get { return _ObjectLayersForPrime; }
             set { _ObjectLayersForPrime = value; }
         }
-        private List<ObjectLayer> _ObjectLayersForPrime = new();
+        private List<global::Jallara.GameplaySim.ObjectLayer> _ObjectLayersForPrime = new();
 
         [FieldIndex(5), FieldTypeInfo(33035, 64, null)]
         [NameHash(2725735740u)]

@@ -28,7 +28,7 @@ namespace Frostbite.CinematicManagerShared
         /// <summary>
         /// Starts at ObjectLayer_Default, not the enum's zero value.
         /// </summary>
-        private ObjectLayer _OverrideObjectLayerForPrime = ObjectLayer.ObjectLayer_Default;
+        private global::Jallara.GameplaySim.ObjectLayer _OverrideObjectLayerForPrime = global::Jallara.GameplaySim.ObjectLayer.ObjectLayer_Default;
         private int _OverrideDefaultTimelineStartOnLightingPrep = -1;
         private int _OverrideEnableTelemetry = -1;
         private int _OverridePauseOnLightingPrep = -1;
@@ -60,7 +60,7 @@ namespace Frostbite.CinematicManagerShared
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 32, null)]
         [NameHash(2798894175)]
-        public ObjectLayer OverrideObjectLayerForPrime { get{return _OverrideObjectLayerForPrime;} set{_OverrideObjectLayerForPrime = value;} }
+        public global::Jallara.GameplaySim.ObjectLayer OverrideObjectLayerForPrime { get{return _OverrideObjectLayerForPrime;} set{_OverrideObjectLayerForPrime = value;} }
 
         [FieldIndex(8)]
         [FieldTypeInfo(33255, 36, null)]

@@ -1,4 +1,3 @@
-using Frostbite.Db;
 using Sdk.Reflection;
 
 #pragma warning disable 219, 414

@@ -13,7 +13,7 @@ namespace Frostbite.ClothBase
     [Sdk.Reflection.ArrayGuidAttribute("9269629c-7837-3f03-dfd0-7092e5bf7ed7")]
     [Sdk.Reflection.ArrayNameAttribute("ClothColliderSetAssetData[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class ClothColliderSetAssetData : IResourceObject
+    public class ClothColliderSetAssetData : global::Jallara.Reflection.IResourceObject
     {
     }
 }

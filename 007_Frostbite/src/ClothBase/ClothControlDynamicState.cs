@@ -4,6 +4,7 @@ using Sdk.Reflection;
 using Frostbite.Core;
 using Frostbite.Reflection;
 using System.Collections.Generic;
+using Frostbite.Entity;
 
 namespace Frostbite.ClothBase
 {

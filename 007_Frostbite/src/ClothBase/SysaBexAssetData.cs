@@ -13,7 +13,7 @@ namespace Frostbite.ClothBase
     [Sdk.Reflection.ArrayGuidAttribute("403cfa5c-ae4c-32c8-555e-915064a06c72")]
     [Sdk.Reflection.ArrayNameAttribute("SysaBexAssetData[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class SysaBexAssetData : IResourceObject
+    public class SysaBexAssetData : global::Jallara.Reflection.IResourceObject
     {
     }
 }

@@ -12,7 +12,7 @@ namespace Frostbite.ClothBase
     [Sdk.Reflection.ArrayGuidAttribute("e8b021f8-b761-6456-eed9-9efd4eae7d22")]
     [Sdk.Reflection.ArrayNameAttribute("SysaBexEntityData[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class SysaBexEntityData : IResourceObject
+    public class SysaBexEntityData : global::Jallara.Reflection.IResourceObject
     {
     }
 }

@@ -1,3 +1,5 @@
+using Frostbite.Cloth;
+
 #pragma warning disable CS0169, CS0649, CS8981
 namespace Frostbite.ClothSim
 {

@@ -18,7 +18,7 @@ namespace Frostbite.Communication
 	[Sdk.Reflection.ArrayGuidAttribute("15858b84-1b26-9dce-ca0e-d29e95a3e58d")]
 	[Sdk.Reflection.ArrayNameAttribute("HttpException[]")]
 	[Sdk.Reflection.IsAbstractAttribute]
-	public class HttpException : Frostbite.Reflection.TypedException
+	public class HttpException : global::Jallara.Reflection.TypedException
 	{
 	}
 	
@@ -44,7 +44,7 @@ namespace Frostbite.Communication
 	[Sdk.Reflection.ArrayGuidAttribute("96de3e4c-cba5-8edc-733a-7ac0a271e498")]
 	[Sdk.Reflection.ArrayNameAttribute("HttpRpcException[]")]
 	[Sdk.Reflection.IsAbstractAttribute]
-	public class HttpRpcException : Frostbite.Reflection.TypedException
+	public class HttpRpcException : global::Jallara.Reflection.TypedException
 	{
 	}
 	

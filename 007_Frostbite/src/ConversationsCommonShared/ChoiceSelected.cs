@@ -3,7 +3,6 @@ namespace Frostbite.ConversationsCommonShared {
     using Frostbite.Reflection;
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Utils;
 
     /// <summary>
     /// Two 4-byte Int32 fields at offsets 0 and 4 make up the 8-byte size given in TypeInfo;

@@ -27,15 +27,15 @@ public class ConvChoice : DataContainer
 	/// </summary>
 	private List<PointerRef> _IsEnabledConditions = new List<PointerRef>();
 
-	private ConvLocString _DisabledExplanationReference = new ConvLocString();
+	private global::Jallara.Conversations_FlowDev.ConvLocString _DisabledExplanationReference = new ConvLocString();
 
 	private PointerRef _Port;
 
-	private ConvLocString _ParaphraseReference = new ConvLocString();
+	private global::Jallara.Conversations_FlowDev.ConvLocString _ParaphraseReference = new ConvLocString();
 
 	private PointerRef _AnchorPoint;
 
-	private ConvLocString _HoverTextReference = new ConvLocString();
+	private global::Jallara.Conversations_FlowDev.ConvLocString _HoverTextReference = new ConvLocString();
 
 	private PointerRef _Category;
 
@@ -80,7 +80,7 @@ public class ConvChoice : DataContainer
 	[NameHash(2846341189)]
 	[FieldIndex(6)]
 	[FieldTypeInfo(69, 32u, null)]
-	public ConvLocString DisabledExplanationReference
+	public global::Jallara.Conversations_FlowDev.ConvLocString DisabledExplanationReference
 	{
 		get
 		{
@@ -110,7 +110,7 @@ public class ConvChoice : DataContainer
 	[NameHash(1596342227)]
 	[FieldIndex(3)]
 	[FieldTypeInfo(69, 48u, null)]
-	public ConvLocString ParaphraseReference
+	public global::Jallara.Conversations_FlowDev.ConvLocString ParaphraseReference
 	{
 		get
 		{
@@ -140,7 +140,7 @@ public class ConvChoice : DataContainer
 	[NameHash(1719000494)]
 	[FieldIndex(8)]
 	[FieldTypeInfo(69, 64u, null)]
-	public ConvLocString HoverTextReference
+	public global::Jallara.Conversations_FlowDev.ConvLocString HoverTextReference
 	{
 		get
 		{

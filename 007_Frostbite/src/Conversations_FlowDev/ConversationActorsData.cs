@@ -1,7 +1,6 @@
 namespace Frostbite.Conversations_FlowDev {
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Utils;
     using System.Collections.Generic;
     using System;
     using Frostbite.Reflection;

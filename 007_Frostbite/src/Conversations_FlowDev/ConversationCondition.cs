@@ -4,7 +4,6 @@ namespace Frostbite.Conversations_FlowDev {
     using Frostbite.Entity;
     using Frostbite.Localization;
     using Frostbite.Reflection;
-    using Frostbite.Schematics_FlowDev;
     using Frostbite.Template;
     using Sdk.Ebx;
     using Sdk.Reflection;

@@ -14,11 +14,11 @@ namespace Frostbite.Conversations_FlowDev
         /// Both captions start as fresh instances, so a new object never returns null. The setters
         /// still accept null.
         /// </summary>
-        private ConvLocString _BackCaption = new ConvLocString();
-        private ConvLocString _SubChooserCaption = new ConvLocString();
+        private global::Jallara.Conversations_FlowDev.ConvLocString _BackCaption = new ConvLocString();
+        private global::Jallara.Conversations_FlowDev.ConvLocString _SubChooserCaption = new ConvLocString();
 
         [FieldIndex(6), FieldTypeInfo(0x45, 0x30), NameHash(0xf4b07af7)]
-        public ConvLocString BackCaption
+        public global::Jallara.Conversations_FlowDev.ConvLocString BackCaption
         {
             get
             {
@@ -34,7 +34,7 @@ namespace Frostbite.Conversations_FlowDev
         /// FieldIndex 5 comes before BackCaption's 6, even though it is declared second.
         /// </summary>
         [FieldIndex(5), FieldTypeInfo(0x45, 40), NameHash(0xd4df0a28)]
-        public ConvLocString SubChooserCaption
+        public global::Jallara.Conversations_FlowDev.ConvLocString SubChooserCaption
         {
             get
             {

@@ -251,13 +251,13 @@ namespace Frostbite.Conversations_FlowDev
 		[FieldIndex(3)]
 		[FieldTypeInfo(69, 48)]
 		[NameHash(501683699u)]
-		public ConvLocString SubtitleDisplayNameId { get { return _SubtitleDisplayNameId; } set { _SubtitleDisplayNameId = value; } }
-		private ConvLocString _SubtitleDisplayNameId = new ConvLocString();
+		public global::Jallara.Conversations_FlowDev.ConvLocString SubtitleDisplayNameId { get { return _SubtitleDisplayNameId; } set { _SubtitleDisplayNameId = value; } }
+		private global::Jallara.Conversations_FlowDev.ConvLocString _SubtitleDisplayNameId = new ConvLocString();
 		[FieldIndex(4)]
 		[FieldTypeInfo(69, 56)]
 		[NameHash(521508623u)]
-		public ConvLocString SubtitleAliasNameId { get { return _SubtitleAliasNameId; } set { _SubtitleAliasNameId = value; } }
-		private ConvLocString _SubtitleAliasNameId = new ConvLocString();
+		public global::Jallara.Conversations_FlowDev.ConvLocString SubtitleAliasNameId { get { return _SubtitleAliasNameId; } set { _SubtitleAliasNameId = value; } }
+		private global::Jallara.Conversations_FlowDev.ConvLocString _SubtitleAliasNameId = new ConvLocString();
 	}
 	[TypeInfo(99, 8, 80)]
 	[NameHash(338435638u)]

@@ -4,7 +4,6 @@ namespace Frostbite.Conversations_FlowDev {
     using Frostbite.Entity;
     using Frostbite.Localization;
     using Frostbite.Reflection;
-    using Frostbite.Schematics_FlowDev;
     using Frostbite.Template;
     using Sdk.Ebx;
     using Sdk.Reflection;
@@ -29,12 +28,12 @@ namespace Frostbite.Conversations_FlowDev {
         /// Initialised so a fresh record never has a null TargetRef. A setter that assigns null
         /// would undo this.
         /// </summary>
-        private BreakableReference _TargetRef = new BreakableReference();
+        private global::Jallara.Reflection.BreakableReference _TargetRef = new global::Jallara.Reflection.BreakableReference();
         
         [FieldIndexAttribute(0)]
         [FieldTypeInfoAttribute(69, 24, null)]
         [NameHashAttribute(2201474453U)]
-        public BreakableReference TargetRef {
+        public global::Jallara.Reflection.BreakableReference TargetRef {
             get {
                 return this._TargetRef;
             }

@@ -4,6 +4,7 @@ using Frostbite.GameplayAnimation;
 using Frostbite.Reflection;
 
 using Sdk.Ebx;
+using Frostbite.GameShared;
 
 namespace Frostbite.Conversations_FlowDev {
 	/// <summary>

@@ -1,8 +1,6 @@
 using Frostbite.Entity;
-using Frostbite.Textures;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Ebx.Primitives;
 using Sdk.Reflection;
 
 

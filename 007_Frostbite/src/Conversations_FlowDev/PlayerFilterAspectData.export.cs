@@ -1,7 +1,5 @@
-using Frostbite.Textures;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Ebx.Primitives;
 using Sdk.Reflection;
 
 

@@ -21,7 +21,7 @@ namespace Frostbite.Conversations_FlowDev
     public struct SpeechEventKeyframe
     {
         private List<VoiceOverTimingInfo> _VoiceOverTimingInfos;
-        private BreakableReference _DialogueRef;
+        private global::Jallara.Reflection.BreakableReference _DialogueRef;
         private int _EventId;
         private float _Time;
         private float _SubtitleDisplayLength;
@@ -67,7 +67,7 @@ namespace Frostbite.Conversations_FlowDev
         [FieldIndex(2)]
         [FieldTypeInfo(69, 8u, null)]
         [NameHash(2772383099u)]
-        public BreakableReference DialogueRef
+        public global::Jallara.Reflection.BreakableReference DialogueRef
         {
             get
             {

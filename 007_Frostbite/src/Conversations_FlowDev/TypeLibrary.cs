@@ -345,7 +345,7 @@ namespace Frostbite.Conversations_FlowDev {
         /// listener fields are pointers that stay unset until assigned.
         /// </summary>
         [FieldIndex(1), FieldTypeInfo(69, 32u, null), NameHash(2171359814u)]
-        public ConvStringReference TextReference { get => _TextReference; set => _TextReference = value; }
+        public global::Jallara.Conversations_FlowDev.ConvStringReference TextReference { get => _TextReference; set => _TextReference = value; }
         /// <summary>
         /// Listener has index 3 but sits at offset 56, before RuntimeSpeaker (index 2, offset 64).
         /// Both must point at ConvCharacterActor instances.
@@ -355,7 +355,7 @@ namespace Frostbite.Conversations_FlowDev {
         [FieldIndex(2), FieldTypeInfo(99, 64u, typeof(ConvCharacterActor)), NameHash(606202714u)]
         public PointerRef RuntimeSpeaker { get => _RuntimeSpeaker; set => _RuntimeSpeaker = value; }
 
-        private ConvStringReference _TextReference = new ConvStringReference();
+        private global::Jallara.Conversations_FlowDev.ConvStringReference _TextReference = new ConvStringReference();
         private PointerRef _Listener;
         private PointerRef _RuntimeSpeaker;
     }

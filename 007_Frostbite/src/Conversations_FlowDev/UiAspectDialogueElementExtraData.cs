@@ -21,7 +21,7 @@ namespace Frostbite.Conversations_FlowDev
         /// <summary>
         /// Created up front so the override is never null on a new instance.
         /// </summary>
-        private ConvLocString _SpeakerNameOverride = new ConvLocString();
+        private global::Jallara.Conversations_FlowDev.ConvLocString _SpeakerNameOverride = new ConvLocString();
         private SubtitleBehavior _ForceSubtitles;
         private SubtitleSpeakerName _SpeakerNameInSubtitles;
 
@@ -32,7 +32,7 @@ namespace Frostbite.Conversations_FlowDev
         [FieldIndex(5)]
         [FieldTypeInfo(69, 48u, null)]
         [NameHash(622768287u)]
-        public ConvLocString SpeakerNameOverride
+        public global::Jallara.Conversations_FlowDev.ConvLocString SpeakerNameOverride
         {
             get
             {

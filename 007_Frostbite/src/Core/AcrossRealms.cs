@@ -4,6 +4,7 @@ using Sdk.Ebx;
 using Sdk.Ebx.Flags;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using System.ComponentModel;
 
 namespace Frostbite.Core {
     /// <summary>
@@ -371,7 +372,7 @@ namespace Frostbite.Core {
     [TypeInfo(99, 8, 48), TypeInternalFlags(96), NameHash(211487154U)]
     [TypeGuid("b594e77f-50bf-c3fa-86d6-ab3422300652"), TypeSignature(2142099999U)]
     [ArrayGuid("b594e77f-50bf-c3fa-86d6-ab3422300653"), ArraySignature(2142099999U), ArrayName("TagAsset[]")]
-    public class TagAsset : MetaDataTagAsset
+    public class TagAsset : global::Jallara.Core.MetaDataTagAsset
     {
         /// <summary>
         /// The declared target type of this reference is TagAsset itself, so a tag points at

@@ -1,3 +1,5 @@
+using Frostbite.Entity;
+
 namespace Frostbite.Core
 {
     /// <summary>

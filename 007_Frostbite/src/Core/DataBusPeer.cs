@@ -1,11 +1,11 @@
+using System.ComponentModel;
+
 #pragma warning disable CS1591
 namespace Frostbite.Core
 {
   using global::System;
   using global::Sdk.Ebx;
   using global::Sdk.Reflection;
-  using global::Sdk.Frostbite.CSharpCodegenSdk;
-  using global::Sdk.Frostbite.Prelude.Prelude;
   using global::Frostbite.Entity;
   using global::Sdk.Ebx.Flags;
 

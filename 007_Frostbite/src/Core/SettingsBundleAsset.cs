@@ -9,10 +9,8 @@ using System.Reflection;
 using System.Text.Json.Serialization;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Gen;
 using Sdk.Reflection;
 using Sdk.Resources;
-using Sdk.Utils;
 
 /// <summary>
 /// Field list and reflection attributes must match the engine's type layout, or binary assets

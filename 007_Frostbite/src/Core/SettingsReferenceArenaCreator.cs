@@ -1,7 +1,6 @@
 using Frostbite;
 using Frostbite.Reflection;
 using Sdk;
-using Sdk.Common;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Numerics;

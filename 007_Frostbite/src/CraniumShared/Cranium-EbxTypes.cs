@@ -197,7 +197,7 @@ namespace Frostbite.CraniumShared
         /// A list of BRTs (Bundle Reference Tables), one per each CryoColorEncoding
         /// </summary>
         [FieldIndex(5)]
-        [FieldTypeInfo(137, 32, typeof(BundleRefTable))]
+        [FieldTypeInfo(137, 32, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [NameHash(3910467122)]
         public List<PointerRef> RecipeBRTs
         {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Numerics;
+using Frostbite.SyvaNiaCoreShared;
 
 #pragma warning disable CS0169
 

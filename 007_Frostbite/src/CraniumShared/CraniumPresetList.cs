@@ -1,15 +1,8 @@
-using Frostbite.Textures;
-using Frostbite.Math;
-using Frostbite.Database.Mapping;
 using Frostbite.Reflection;
 using System.Resources;
-using Frostbite.Database;
 using Frostbite.Physics;
 using Frostbite.Core;
-using Frostbite.Datablocks;
-using Frostbite.FileManager;
 using Frostbite.RenderBase;
-using Frostbite.Sound;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Sdk;

@@ -42,7 +42,7 @@ namespace Frostbite.CraniumShared
         /// <summary>
         /// This points at a BundleRefTable from the bundle-loading types, not at a Cranium type.
         /// </summary>
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)0x63, (uint)0x28, typeof(Frostbite.BundleLoadingShared.BundleRefTable))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)0x63, (uint)0x28, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [Sdk.Reflection.NameHashAttribute(669374269)]
         [Sdk.Reflection.FieldIndex(2)]
         public Sdk.Ebx.PointerRef DecalBrt

@@ -1,3 +1,6 @@
+using Frostbite.SportsATGCoreShared;
+using Frostbite.SyvaNiaCoreShared;
+
 namespace Frostbite.CraniumShared
 {
     /// <summary>
@@ -28,7 +31,7 @@ namespace Frostbite.CraniumShared
         /// tooling matches fields, so change them only together with the data that uses them.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(11)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137u, 32u, typeof(Frostbite.BundleLoadingShared.BundleRefTable))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137u, 32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [Sdk.Reflection.NameHashAttribute(3606743188u)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> BundleRefTables
         {

@@ -1,5 +1,4 @@
 using Frostbite.Core;
-using Frostbite.Blueprints;
 using Frostbite.Reflection;
 using Frostbite.Entity;
 using Sdk.Ebx;

@@ -49,7 +49,7 @@ namespace Frostbite.CustomizableObjectShared {
 	[Sdk.Reflection.ArrayGuidAttribute("a604467c-4176-cc7b-e46e-d1ed54eb8900")]
 	[Sdk.Reflection.ArraySignatureAttribute(1607866758u)]
 	[Sdk.Reflection.ArrayNameAttribute("RenderableEntityData[]")]
-	public class RenderableEntityData : Frostbite.GameplaySim.GameComponentEntityData {
+	public class RenderableEntityData : global::Jallara.GameplaySim.GameComponentEntityData {
 		/// <summary>
 		/// The list fields start as empty lists, so they are never null unless a caller assigns
 		/// null through the setter.

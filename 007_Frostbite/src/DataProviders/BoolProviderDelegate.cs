@@ -6,9 +6,6 @@ using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;
 using Frostbite.Entity;
-using Frostbite.Entity.Network;
-using Frostbite.Entity.Input;
-using Frostbite.Gameplay.Input;
 
 namespace Frostbite.DataProviders
 {
@@ -24,7 +21,7 @@ namespace Frostbite.DataProviders
 	[ArraySignature(3743937336u)]
 	[ArrayName("BoolProviderDelegate[]")]
 	[CallableInfo(true, FunctionModifier.None, null)]
-	[ParameterInfo(1, "ReturnValue", typeof(Frostbite.Reflection.Boolean), ParameterQualifier.Output, false, null)]
+	[ParameterInfo(1, "ReturnValue", typeof(bool), ParameterQualifier.Output, false, null)]
 	public struct BoolProviderDelegate : IDelegate, IEquatable<BoolProviderDelegate>
 	{
 		/// <summary>

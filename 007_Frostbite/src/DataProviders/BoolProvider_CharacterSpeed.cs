@@ -25,7 +25,7 @@ public class BoolProvider_CharacterSpeed : BoolProvider
 	[FieldIndex(1)]
 	[FieldTypeInfo(33035, 48u, null)]
 	[NameHash(1343407696u)]
-	public BoolProvider_CharacterSpeedType SpeedCheckType { get; set; } = BoolProvider_CharacterSpeedType.CharacterSpeed_Magnitude;
+	public global::Jallara.DataProviders.BoolProvider_CharacterSpeedType SpeedCheckType { get; set; } = global::Jallara.DataProviders.BoolProvider_CharacterSpeedType.CharacterSpeed_Magnitude;
 
 	/// <summary>
 	/// Field indexes run 0, 1, 3, 4, 2, so Absolute is serialized third although it is declared

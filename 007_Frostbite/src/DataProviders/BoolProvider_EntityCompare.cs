@@ -33,5 +33,5 @@ public class BoolProvider_EntityCompare : BoolProvider
 	[FieldIndex(2)]
 	[FieldTypeInfo(33035, 40u, null)]
 	[NameHash(2117821745u)]
-	public EntityCompareEnum ComparisonType { get; set; }
+	public global::Jallara.DataProviders.EntityCompareEnum ComparisonType { get; set; }
 }

@@ -37,5 +37,5 @@ public class BoolProvider_FloatCompare : BoolProvider
 	[FieldIndex(2)]
 	[FieldTypeInfo(33035, 40u, null)]
 	[NameHash(2117821745u)]
-	public FloatCompareEnum ComparisonType { get; set; }
+	public global::Jallara.DataProviders.FloatCompareEnum ComparisonType { get; set; }
 }

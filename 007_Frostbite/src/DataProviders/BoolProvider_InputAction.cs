@@ -28,7 +28,7 @@ public class BoolProvider_InputAction : BoolProvider
 	[FieldIndex(1)]
 	[FieldTypeInfo(33035, 32u, null)]
 	[NameHash(1287583259u)]
-	public DataProvider_InputActionConditions Condition { get; set; }
+	public global::Jallara.DataProviders.DataProvider_InputActionConditions Condition { get; set; }
 
 	/// <summary>
 	/// Stored at offset 24, ahead of Action and Condition, so field index order differs from memory

@@ -33,5 +33,5 @@ public class BoolProvider_IntegerCompare : BoolProvider
 	[FieldIndex(2)]
 	[FieldTypeInfo(33035, 40u, null)]
 	[NameHash(2117821745u)]
-	public IntegerCompareEnum ComparisonType { get; set; }
+	public global::Jallara.DataProviders.IntegerCompareEnum ComparisonType { get; set; }
 }

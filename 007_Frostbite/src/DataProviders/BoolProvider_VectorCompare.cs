@@ -33,5 +33,5 @@ public class BoolProvider_VectorCompare : BoolProvider
 	[FieldIndex(2)]
 	[FieldTypeInfo(33035, 40u, null)]
 	[NameHash(2117821745u)]
-	public VectorCompareEnum ComparisonType { get; set; }
+	public global::Jallara.DataProviders.VectorCompareEnum ComparisonType { get; set; }
 }

@@ -176,7 +176,7 @@ public class ProviderEntityData : Frostbite.Entity.EntityData {
     [FieldTypeInfo(33035, 40, null)]
     [FieldIndex(2)]
     [NameHash(3623767198)]
-    public ProviderEntityUpdateMode UpdateMode
+    public global::Jallara.DataProviders.ProviderEntityUpdateMode UpdateMode
     {
         get
         {
@@ -221,7 +221,7 @@ public class ProviderEntityData : Frostbite.Entity.EntityData {
 
     private Frostbite.Entity.UpdatePass _UpdatePass;
     private Frostbite.Core.Realm _Realm;
-    private ProviderEntityUpdateMode _UpdateMode;
+    private global::Jallara.DataProviders.ProviderEntityUpdateMode _UpdateMode;
     private uint _Interval;
     private bool _InitializeValueOnEntityCreation;
 }
@@ -260,7 +260,7 @@ public class TransformProviderEntityData : ProviderEntityData {
     [FieldTypeInfo(33035, 64, null)]
     [FieldIndex(7)]
     [NameHash(55499087)]
-    public TransformProviderEntityTransformSpace TransformSpace
+    public global::Jallara.DataProviders.TransformProviderEntityTransformSpace TransformSpace
     {
         get
         {
@@ -273,7 +273,7 @@ public class TransformProviderEntityData : ProviderEntityData {
     }
 
     private PointerRef _Provider;
-    private TransformProviderEntityTransformSpace _TransformSpace;
+    private global::Jallara.DataProviders.TransformProviderEntityTransformSpace _TransformSpace;
 }
 
 [TypeInfo(99, 8, 64)]

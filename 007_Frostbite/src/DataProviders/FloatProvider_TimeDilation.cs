@@ -1,5 +1,6 @@
 using Frostbite.Core;
 using Sdk.Reflection;
+using Frostbite.Entity;
 
 #pragma warning disable 0108, 1591
 

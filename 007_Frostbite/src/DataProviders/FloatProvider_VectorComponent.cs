@@ -41,7 +41,7 @@ namespace Frostbite.DataProviders
         [FieldIndexAttribute(1)]
         [FieldTypeInfoAttribute(33035, 32u, null)]
         [NameHashAttribute(2030548212u)]
-        public ComponentAxis Axis
+        public global::Jallara.DataProviders.ComponentAxis Axis
         {
             get
             {
@@ -57,6 +57,6 @@ namespace Frostbite.DataProviders
         /// Empty reference by default, never null on construction.
         /// </summary>
         private PointerRef _Vector = new PointerRef();
-        private ComponentAxis _Axis;
+        private global::Jallara.DataProviders.ComponentAxis _Axis;
     }
 }

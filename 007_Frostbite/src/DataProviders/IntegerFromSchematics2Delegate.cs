@@ -6,9 +6,6 @@ using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;
 using Frostbite.Entity;
-using Frostbite.Entity.Network;
-using Frostbite.Entity.Input;
-using Frostbite.Gameplay.Input;
 
 namespace Frostbite.DataProviders
 {
@@ -24,7 +21,7 @@ namespace Frostbite.DataProviders
 	[ArraySignature(442241480u)]
 	[ArrayName("IntegerFromSchematics2Delegate[]")]
 	[CallableInfo(true, FunctionModifier.None, null)]
-	[ParameterInfo(1, "ReturnValue", typeof(Frostbite.Reflection.Int32), ParameterQualifier.Output, false, null)]
+	[ParameterInfo(1, "ReturnValue", typeof(int), ParameterQualifier.Output, false, null)]
 	public struct IntegerFromSchematics2Delegate : IDelegate, IEquatable<IntegerFromSchematics2Delegate>
 	{
 		/// <summary>

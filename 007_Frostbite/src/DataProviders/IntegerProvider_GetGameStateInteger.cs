@@ -5,9 +5,6 @@ using Frostbite;
 using Frostbite.AnimationBase;
 using Frostbite.Reflection;
 using Frostbite.Entity;
-using Frostbite.Entity.Network;
-using Frostbite.Entity.Input;
-using Frostbite.Gameplay.Input;
 
 namespace Frostbite.DataProviders
 {

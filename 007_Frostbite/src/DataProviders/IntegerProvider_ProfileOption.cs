@@ -6,9 +6,6 @@ using Frostbite;
 using Frostbite.Reflection;
 using Frostbite.RuntimeCore;
 using Frostbite.Entity;
-using Frostbite.Entity.Network;
-using Frostbite.Entity.Input;
-using Frostbite.Gameplay.Input;
 
 namespace Frostbite.DataProviders
 {

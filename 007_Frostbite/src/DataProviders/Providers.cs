@@ -422,7 +422,7 @@ namespace Frostbite.DataProviders
 	[ArraySignature(2503460332u)]
 	[ArrayName("BoolFromSchematics2Delegate[]")]
 	[CallableInfo(true, FunctionModifier.None, null)]
-	[ParameterInfo(1, "ReturnValue", typeof(Frostbite.Reflection.Boolean), ParameterQualifier.Out, false, null)]
+	[ParameterInfo(1, "ReturnValue", typeof(bool), ParameterQualifier.Out, false, null)]
 	public struct BoolFromSchematics2Delegate : IDelegate, IEquatable<BoolFromSchematics2Delegate>
 	{
 		#region -- IEquatable --

@@ -635,7 +635,7 @@ namespace Frostbite.DataProviders
 		/// both structs name their key the same way.
 		/// </summary>
 		private Int32 _KeyHash;
-		private AutomaticContextProviderEntitySupportedTypes _PropertyType;
+		private global::Jallara.DataProviders.AutomaticContextProviderEntitySupportedTypes _PropertyType;
 		#endregion
 		#region Properties
 		[Sdk.Reflection.FieldIndex(0)]
@@ -649,7 +649,7 @@ namespace Frostbite.DataProviders
 		[Sdk.Reflection.FieldIndex(1)]
 		[Sdk.Reflection.FieldTypeInfo(33035, 4)]
 		[Sdk.Reflection.NameHash(3705824985u)]
-		public AutomaticContextProviderEntitySupportedTypes PropertyType
+		public global::Jallara.DataProviders.AutomaticContextProviderEntitySupportedTypes PropertyType
 		{
 			get { return _PropertyType; }
 			set { _PropertyType = value; }
@@ -666,7 +666,7 @@ namespace Frostbite.DataProviders
 			_KeyHash = 0;
 			// Explicit starting type for a property built with "new". Changing it changes what
 			// newly created entries carry into written assets.
-			_PropertyType = AutomaticContextProviderEntitySupportedTypes.AutomaticContextProviderEntitySupportedTypes_Bool;
+			_PropertyType = global::Jallara.DataProviders.AutomaticContextProviderEntitySupportedTypes.AutomaticContextProviderEntitySupportedTypes_Bool;
 		}
 	}
 	#endregion

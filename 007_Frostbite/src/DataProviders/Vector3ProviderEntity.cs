@@ -4,9 +4,6 @@ using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;
 using Frostbite.Entity;
-using Frostbite.Entity.Network;
-using Frostbite.Entity.Input;
-using Frostbite.Gameplay.Input;
 
 namespace Frostbite.DataProviders
 {

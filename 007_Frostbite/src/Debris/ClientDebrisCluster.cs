@@ -4,8 +4,6 @@ namespace Frostbite.Debris
   using global::System;
   using global::Sdk.Ebx;
   using global::Sdk.Reflection;
-  using global::Sdk.Frostbite.CSharpCodegenSdk;
-  using global::Sdk.Frostbite.Prelude.Prelude;
 
   /// <summary>
   /// Abstract, with a 352-byte runtime size. It adds no editable fields.

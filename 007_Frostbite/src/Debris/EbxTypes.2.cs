@@ -74,7 +74,7 @@ namespace Frostbite.Debris
         /// </summary>
         private List<PointerRef> _Connections = new List<PointerRef>();
         private float _ConstraintDelay;
-        private DebrisDelayMode _ConstraintDelayMode;
+        private global::Jallara.Debris.DebrisDelayMode _ConstraintDelayMode;
         [FieldIndex(17), NameHash(3170756867), FieldTypeInfo(99, 144, typeof(Frostbite.EffectBase.EffectBlueprint))]
         public PointerRef ActivationEffect
         {
@@ -220,7 +220,7 @@ namespace Frostbite.Debris
         /// type size of 240 declared in TypeInfo.
         /// </summary>
         [FieldIndex(32), NameHash(2563908938), FieldTypeInfo(33035, 228, null)]
-        public DebrisDelayMode ConstraintDelayMode
+        public global::Jallara.Debris.DebrisDelayMode ConstraintDelayMode
         {
             get => _ConstraintDelayMode;
             set { _ConstraintDelayMode = value; }

@@ -4,8 +4,6 @@ namespace Frostbite.Debris
   using global::System;
   using global::Sdk.Ebx;
   using global::Sdk.Reflection;
-  using global::Sdk.Frostbite.CSharpCodegenSdk;
-  using global::Sdk.Frostbite.Prelude.Prelude;
 
   /// <summary>
   /// Abstract and without fields. Its 400-byte size comes from its base type.

@@ -48,14 +48,14 @@ namespace Frostbite.DebugStream {
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035u, 44u, (System.Type)null)]
 		[Sdk.Reflection.FieldFlagsAttribute((Sdk.Reflection.MemberInfoFlags.ModifierFlags)8)]
 		[Sdk.Reflection.NameHashAttribute(1618147968u)]
-		public DesyncLogEnable DesyncLogEnable {
+		public global::Jallara.DebugStream.DesyncLogEnable DesyncLogEnable {
 			get => _DesyncLogEnable;
 			set => _DesyncLogEnable = value;
 		}
 		/// <summary>
 		/// Has no initializer, so it starts at the enum's zero value.
 		/// </summary>
-		private DesyncLogEnable _DesyncLogEnable;
+		private global::Jallara.DebugStream.DesyncLogEnable _DesyncLogEnable;
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33095u, 48u, (System.Type)null)]
 		[Sdk.Reflection.FieldFlagsAttribute((Sdk.Reflection.MemberInfoFlags.ModifierFlags)8)]
 		[Sdk.Reflection.NameHashAttribute(4284857527u)]

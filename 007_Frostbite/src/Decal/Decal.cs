@@ -350,7 +350,7 @@ namespace Frostbite.Decal
 	{
 		private LinearTransform _Transform = new LinearTransform();
 		private PointerRef _Asset = default(PointerRef);
-		private DecalLifeTime _LifeTime = DecalLifeTime.DecalLifeTime_RingBuffer;
+		private global::Jallara.Decal.DecalLifeTime _LifeTime = DecalLifeTime.DecalLifeTime_RingBuffer;
 		private ushort _FieldFlagChanged0 = 0;
 		/// <summary>
 		/// Starts with all bits set (uint.MaxValue), not zero. Code comparing against zero will not
@@ -384,7 +384,7 @@ namespace Frostbite.Decal
 		[FieldIndex(2)]
 		[FieldTypeInfo(33035, 96u, null)]
 		[NameHash(1921749666u)]
-		public DecalLifeTime LifeTime { get => _LifeTime; set { _LifeTime = value; } }
+		public global::Jallara.Decal.DecalLifeTime LifeTime { get => _LifeTime; set { _LifeTime = value; } }
 
 		/// <summary>
 		/// Same NameHash as DecalDynamicState.FieldFlagChanged0, since the name matches. Here it is

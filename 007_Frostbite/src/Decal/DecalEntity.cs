@@ -1,6 +1,5 @@
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.Mesh;
 using Frostbite.RenderBase;
 using Sdk.Reflection;
 

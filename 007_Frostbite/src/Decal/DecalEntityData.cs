@@ -30,7 +30,7 @@ namespace Frostbite.Decal
         /// Defaults to 180, not the template's 70.
         /// </summary>
         private float _ClipAngle = 180f;
-        private DecalDefaultShaderConfig _DefaultShaderConfig;
+        private global::Jallara.Decal.DecalDefaultShaderConfig _DefaultShaderConfig;
         private DecalType _DecalType;
         private bool _Enabled = true;
         private byte _SortingPriority;
@@ -87,7 +87,7 @@ namespace Frostbite.Decal
         [FieldIndex(8)]
         [FieldTypeInfo(33035, 180U)]
         [NameHash(3603476696U)]
-        public DecalDefaultShaderConfig DefaultShaderConfig
+        public global::Jallara.Decal.DecalDefaultShaderConfig DefaultShaderConfig
         {
             get
             {

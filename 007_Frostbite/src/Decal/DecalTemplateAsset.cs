@@ -39,7 +39,7 @@ namespace Frostbite.Decal
         /// types do not share this default.
         /// </summary>
         private float _ClipAngle = 70f;
-        private DecalDefaultShaderConfig _DefaultShaderConfig;
+        private global::Jallara.Decal.DecalDefaultShaderConfig _DefaultShaderConfig;
         private float _RandomRotation;
         private float _ProximityRadiusFactor = 0.5f;
         private byte _SortingPriority;
@@ -205,7 +205,7 @@ namespace Frostbite.Decal
         [FieldIndex(12)]
         [FieldTypeInfo(33035, 144U)]
         [NameHash(3603476696U)]
-        public DecalDefaultShaderConfig DefaultShaderConfig
+        public global::Jallara.Decal.DecalDefaultShaderConfig DefaultShaderConfig
         {
             get
             {

@@ -1,6 +1,5 @@
 using Frostbite.Core;
 using Frostbite.DecalVolumeBase;
-using Frostbite.DXSurface;
 using Frostbite.RenderBase;
 using Sdk.Reflection;
 
@@ -77,7 +76,7 @@ namespace Frostbite.DecalVolumeRender
 		[FieldIndex(5)]
 		[FieldTypeInfo(33035, 116u, null)]
 		[NameHash(1833258228u)/*MaskType*/]
-		public EnvironmentDecalVolumeMaskType MaskType
+		public global::Jallara.DecalVolumeRender.EnvironmentDecalVolumeMaskType MaskType
 		{
 			get { return _MaskType; }
 			set { _MaskType = value; }
@@ -85,7 +84,7 @@ namespace Frostbite.DecalVolumeRender
 		/// <summary>
 		/// Defaults to the static-only mask type.
 		/// </summary>
-		private EnvironmentDecalVolumeMaskType _MaskType = EnvironmentDecalVolumeMaskType.MaskType_StaticOnly;
+		private global::Jallara.DecalVolumeRender.EnvironmentDecalVolumeMaskType _MaskType = EnvironmentDecalVolumeMaskType.MaskType_StaticOnly;
 
 		[FieldIndex(6)]
 		[FieldTypeInfo(33159, 120u, null)]

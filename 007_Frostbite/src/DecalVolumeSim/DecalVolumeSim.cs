@@ -2,7 +2,6 @@ using Frostbite.Core;
 using Frostbite.DecalVolumeBase;
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Mesh;
 using Frostbite.RenderBase;
 using Frostbite.Reflection;
 using Sdk.Ebx;

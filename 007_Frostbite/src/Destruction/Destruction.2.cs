@@ -38,7 +38,7 @@ namespace Frostbite.Destruction
 	[ArrayGuid("b6280101-d59f-cfe2-6a67-94c8107f6ca2")]
 	[ArrayName("DestructionResource[]")]
 	[IsAbstract]
-	public class DestructionResource : IResourceObject
+	public class DestructionResource : global::Jallara.Reflection.IResourceObject
 	{
         #region -- Rest of fields --
 

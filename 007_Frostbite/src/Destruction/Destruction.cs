@@ -43,9 +43,9 @@ namespace Frostbite.Destruction {
 
         private List<PointerRef> _FragileParts = new List<PointerRef>();
         
-        private StructuralIntegrityMode _StructuralIntegrityMode = default;
+        private global::Jallara.Destruction.StructuralIntegrityMode _StructuralIntegrityMode = default;
         
-        private DestructionPredictionMode _PredictionMode = default;
+        private global::Jallara.Destruction.DestructionPredictionMode _PredictionMode = default;
         
         private MacroSimProperties _MacroSimProperties = new MacroSimProperties();
         
@@ -218,7 +218,7 @@ namespace Frostbite.Destruction {
         [FieldIndex(17)]
         [FieldTypeInfo(33035, 252, null)]
         [NameHash(894678602)]
-        public StructuralIntegrityMode StructuralIntegrityMode {
+        public global::Jallara.Destruction.StructuralIntegrityMode StructuralIntegrityMode {
             get {
                 return this._StructuralIntegrityMode;
             }
@@ -230,7 +230,7 @@ namespace Frostbite.Destruction {
         [FieldIndex(13)]
         [FieldTypeInfo(33035, 256, null)]
         [NameHash(1867795424)]
-        public DestructionPredictionMode PredictionMode {
+        public global::Jallara.Destruction.DestructionPredictionMode PredictionMode {
             get {
                 return this._PredictionMode;
             }

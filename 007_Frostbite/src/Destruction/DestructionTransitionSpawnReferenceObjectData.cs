@@ -21,7 +21,7 @@ namespace Frostbite.Destruction
     public class DestructionTransitionSpawnReferenceObjectData : SpatialReferenceObjectData
     {
         private PointerRef _SpawnCallback;
-        private DynamicSpawnCallbackDatabaseModeEnum _DatabaseMode;
+        private global::Jallara.Destruction.DynamicSpawnCallbackDatabaseModeEnum _DatabaseMode;
         private int _CallbackDatabaseTag;
         private bool _OwnedBySubLevel;
         private bool _DestroyOnTransition;
@@ -42,7 +42,7 @@ namespace Frostbite.Destruction
         [FieldIndex(19)]
         [FieldTypeInfo((ushort)33035, 216)]
         [NameHash(336888382u)]
-        public DynamicSpawnCallbackDatabaseModeEnum DatabaseMode
+        public global::Jallara.Destruction.DynamicSpawnCallbackDatabaseModeEnum DatabaseMode
         {
             get => _DatabaseMode;
             set => _DatabaseMode = value;

@@ -21,7 +21,7 @@ namespace Frostbite.Destruction
     {
         private PointerRef _SpawnCallback;
         private int _CallbackDatabaseTag;
-        private DynamicSpawnCallbackDatabaseModeEnum _DatabaseMode;
+        private global::Jallara.Destruction.DynamicSpawnCallbackDatabaseModeEnum _DatabaseMode;
 
         /// <summary>
         /// The pointer takes offset 0, and the tag and mode follow at offsets 8 and 12.
@@ -48,7 +48,7 @@ namespace Frostbite.Destruction
         [FieldIndex(1)]
         [FieldTypeInfo((ushort)33035, 12)]
         [NameHash(336888382u)]
-        public DynamicSpawnCallbackDatabaseModeEnum DatabaseMode
+        public global::Jallara.Destruction.DynamicSpawnCallbackDatabaseModeEnum DatabaseMode
         {
             get => _DatabaseMode;
             set => _DatabaseMode = value;

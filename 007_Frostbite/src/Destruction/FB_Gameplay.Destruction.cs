@@ -251,7 +251,7 @@ namespace Frostbite.Destruction
 		/// Only red, green and blue are set: 54, 178 and 251. Any other Color32 members keep their
 		/// type defaults.
 		/// </summary>
-		private Frostbite.Reflection.Color32 _TextColor = new Frostbite.Reflection.Color32
+		private global::Jallara.Reflection.Color32 _TextColor = new global::Jallara.Reflection.Color32
 		{
 			red = 54, 
 			green = 178, 
@@ -279,7 +279,7 @@ namespace Frostbite.Destruction
 		[Sdk.Reflection.FieldIndexAttribute(5)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 56u)]
 		[Sdk.Reflection.NameHashAttribute(508182216u)]
-		public Frostbite.Reflection.Color32 TextColor
+		public global::Jallara.Reflection.Color32 TextColor
 		{
 			get
 			{
@@ -338,7 +338,7 @@ namespace Frostbite.Destruction
 		/// non-null by default. The two floats start at 0.
 		/// </summary>
 		private Frostbite.Entity.MaterialDecl _SourceMaterial = new Frostbite.Entity.MaterialDecl();
-		private EcsDamageSourceType _SourceType;
+		private global::Jallara.Destruction.EcsDamageSourceType _SourceType;
 		private Frostbite.Reflection.Vec3 _Direction = new Frostbite.Reflection.Vec3();
 		private Frostbite.Reflection.Vec3 _Origin = new Frostbite.Reflection.Vec3();
 		private Frostbite.Reflection.Vec3 _WorldPosition = new Frostbite.Reflection.Vec3();
@@ -369,7 +369,7 @@ namespace Frostbite.Destruction
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 28u)]
 		[Sdk.Reflection.NameHashAttribute(2256130661u)]
-		public EcsDamageSourceType SourceType
+		public global::Jallara.Destruction.EcsDamageSourceType SourceType
 		{
 			get
 			{

@@ -618,7 +618,7 @@ namespace Frostbite.Destruction
         private bool _EnablePlasticity;
         private float _MassBias;
         private float _MaxImpulse;
-        private MacroSimCollisionCullingMode _CollisionCullingMode;
+        private global::Jallara.Destruction.MacroSimCollisionCullingMode _CollisionCullingMode;
         private float _MaxAngularImpulse;
         /// <summary>
         /// Properties are listed by byte offset, not by FieldIndex; the offsets 0 to 28 here run
@@ -673,7 +673,7 @@ namespace Frostbite.Destruction
             }
         }
         [FieldIndex(7), NameHash(3328259845), FieldTypeInfo(33035, 16, null)]
-        public MacroSimCollisionCullingMode CollisionCullingMode
+        public global::Jallara.Destruction.MacroSimCollisionCullingMode CollisionCullingMode
         {
             get
             {

@@ -3,6 +3,7 @@ using Frostbite.Reflection;
 using Frostbite.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Entity;
 
 namespace Frostbite.EA3ExporterShared
 {

@@ -25,7 +25,7 @@ namespace Frostbite.Ecs {
         /// changes nothing on disk.
         /// </summary>
         private string _Unit;
-        private ProxyPropertyTestInnerStruct _InnerStruct;
+        private global::Jallara.Ecs.ProxyPropertyTestInnerStruct _InnerStruct;
         private int _A;
         private int _B;
         /// <summary>
@@ -36,7 +36,7 @@ namespace Frostbite.Ecs {
         [FieldIndex(2)][FieldTypeInfo((ushort)(ushort)231, 0u)][NameHash(680241811u)]
         public string Unit { get { return _Unit; } set { _Unit = value; } }
         [FieldIndex(3)][FieldTypeInfo((ushort)(ushort)32837, 8u)][NameHash(1417447821u)]
-        public ProxyPropertyTestInnerStruct InnerStruct { get { return _InnerStruct; } set { _InnerStruct = value; } }
+        public global::Jallara.Ecs.ProxyPropertyTestInnerStruct InnerStruct { get { return _InnerStruct; } set { _InnerStruct = value; } }
         [FieldIndex(0)][FieldTypeInfo((ushort)(ushort)33255, 16u)][NameHash(3284738671u)]
         public int A { get { return _A; } set { _A = value; } }
         [FieldIndex(1)][FieldTypeInfo((ushort)(ushort)33255, 20u)][NameHash(1143981540u)]
@@ -50,7 +50,7 @@ namespace Frostbite.Ecs {
             _A = 0;
             _B = 0;
             _Unit = "m";
-            _InnerStruct = new ProxyPropertyTestInnerStruct();
+            _InnerStruct = new global::Jallara.Ecs.ProxyPropertyTestInnerStruct();
         }
     }
 

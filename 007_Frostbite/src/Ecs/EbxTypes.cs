@@ -145,7 +145,7 @@ namespace Frostbite.Ecs
 		/// EcsComponentSegment, not by the list's element type.
 		/// </summary>
 		[FieldIndex(5)]
-		[FieldTypeInfo(137, 80u, typeof(EcsComponentSegment))]
+		[FieldTypeInfo(137, 80u, typeof(global::Jallara.Ecs.EcsComponentSegment))]
 		[NameHash(316567869u)]
 		public List<PointerRef> Segments
 		{
@@ -650,7 +650,7 @@ namespace Frostbite.Ecs
 	{
 		private List<EcsVariantMetadataEdit> _MetadataEdits = new List<EcsVariantMetadataEdit>();
 
-		private List<EcsRuntimeComponentEdit> _RuntimeEdits = new List<EcsRuntimeComponentEdit>();
+		private List<global::Jallara.Ecs.EcsRuntimeComponentEdit> _RuntimeEdits = new List<EcsRuntimeComponentEdit>();
 
 		private List<EcsVariantAddEntityEdit> _AddedEntities = new List<EcsVariantAddEntityEdit>();
 
@@ -680,7 +680,7 @@ namespace Frostbite.Ecs
 		[FieldIndex(5)]
 		[FieldTypeInfo(137, 32u, null)]
 		[NameHash(3191883642u)]
-		public List<EcsRuntimeComponentEdit> RuntimeEdits
+		public List<global::Jallara.Ecs.EcsRuntimeComponentEdit> RuntimeEdits
 		{
 			get
 			{

@@ -22,7 +22,7 @@ namespace Frostbite.Ecs
     {
         /// <summary>FieldIndex: 1</summary>
         [Sdk.Reflection.FieldIndex(1)]
-        [Sdk.Reflection.FieldTypeInfo((ushort)137, 32u, typeof(EcsSystemAsset))]
+        [Sdk.Reflection.FieldTypeInfo((ushort)137, 32u, typeof(global::Jallara.Ecs.EcsSystemAsset))]
         [Sdk.Reflection.NameHash(3171421760u)]
         public List<PointerRef> EcsSystemAssets
         {

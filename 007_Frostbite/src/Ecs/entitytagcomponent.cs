@@ -22,7 +22,7 @@ namespace Frostbite.Ecs {
         /// </summary>
         List<PointerRef> _Tags = new List<PointerRef>();
         [FieldIndex(0)]
-        [FieldTypeInfo(137, 32U, typeof(EntityTagAsset))]
+        [FieldTypeInfo(137, 32U, typeof(global::Jallara.Ecs.EntityTagAsset))]
         [NameHash(306190954U)]
         public List<PointerRef> Tags {
             get {

@@ -22,7 +22,7 @@ namespace Frostbite.Ecs {
         /// </summary>
         PointerRef _PrefabType;
         [FieldIndex(0)]
-        [FieldTypeInfo(99, 32U, typeof(PrefabTypeAsset))]
+        [FieldTypeInfo(99, 32U, typeof(global::Jallara.Ecs.PrefabTypeAsset))]
         [NameHash(170755871U)]
         public PointerRef PrefabType {
             get {

@@ -328,7 +328,7 @@ namespace Frostbite.Ecs
 		[global::Sdk.Reflection.FieldIndexAttribute(1)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(69, 16u, null)]
 		[global::Sdk.Reflection.NameHashAttribute(2078901137u)]
-		public global::Frostbite.Reflection.DataInterfacePath Path
+		public global::Jallara.Reflection.DataInterfacePath Path
 		{
 			get
 			{
@@ -342,7 +342,7 @@ namespace Frostbite.Ecs
 
 		private global::Frostbite.Reflection.TypeInfoRef _ComponentTypeInfo;
 
-		private global::Frostbite.Reflection.DataInterfacePath _Path;
+		private global::Jallara.Reflection.DataInterfacePath _Path;
 
 		/// <summary>
 		/// A C# 10 struct constructor only runs for new(). Values made by default(T), array
@@ -351,7 +351,7 @@ namespace Frostbite.Ecs
 		public EcsDataInterfacePath()
 		{
 			_ComponentTypeInfo = new global::Frostbite.Reflection.TypeInfoRef();
-			_Path = new global::Frostbite.Reflection.DataInterfacePath();
+			_Path = new global::Jallara.Reflection.DataInterfacePath();
 		}
 	}
 

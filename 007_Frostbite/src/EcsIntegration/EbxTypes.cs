@@ -15,10 +15,10 @@ namespace Frostbite.EcsIntegration
         /// The transform is initialised here so that a new component never holds a null Sqt. It
         /// sits at offset 32 within the declared size of 80.
         /// </summary>
-        private Frostbite.Reflection.Sqt _WorldTransform = new Frostbite.Reflection.Sqt();
+        private global::Frostbite.GameplayTimeline.Sqt _WorldTransform = new global::Frostbite.GameplayTimeline.Sqt();
 
         [Sdk.Reflection.FieldTypeInfo(32837, 32u, null), Sdk.Reflection.FieldIndex(0), Sdk.Reflection.NameHash(2936054934u)]
-        public Frostbite.Reflection.Sqt WorldTransform { get => _WorldTransform; set => _WorldTransform = value; }
+        public global::Frostbite.GameplayTimeline.Sqt WorldTransform { get => _WorldTransform; set => _WorldTransform = value; }
     }
 
     [Sdk.Reflection.TypeInfo(99, 16, 80), Sdk.Reflection.TypeInternalFlags(224), Sdk.Reflection.NameHash(916358603u), Sdk.Reflection.TypeGuid("bf7037ca-a938-c01f-59b3-a1a78683551f"), Sdk.Reflection.TypeSignature(2944693277u), Sdk.Reflection.ArrayGuid("bf7037ca-a938-c01f-59b3-a1a786835520"), Sdk.Reflection.ArrayName("EcsLocalTransformComponent[]"), Sdk.Reflection.ArraySignature(2944693277u)]
@@ -28,10 +28,10 @@ namespace Frostbite.EcsIntegration
         /// The local transform uses the same layout as the world transform: offset 32, with a
         /// declared size of 80.
         /// </summary>
-        private Frostbite.Reflection.Sqt _LocalTransform = new Frostbite.Reflection.Sqt();
+        private global::Frostbite.GameplayTimeline.Sqt _LocalTransform = new global::Frostbite.GameplayTimeline.Sqt();
 
         [Sdk.Reflection.FieldTypeInfo(32837, 32u, null), Sdk.Reflection.FieldIndex(0), Sdk.Reflection.NameHash(4010890944u)]
-        public Frostbite.Reflection.Sqt LocalTransform { get => _LocalTransform; set => _LocalTransform = value; }
+        public global::Frostbite.GameplayTimeline.Sqt LocalTransform { get => _LocalTransform; set => _LocalTransform = value; }
     }
 
     [Sdk.Reflection.TypeInfo(99, 8, 32), Sdk.Reflection.TypeInternalFlags(224), Sdk.Reflection.NameHash(2667602473u), Sdk.Reflection.TypeGuid("292d9c67-5800-bb13-929b-5a07b50ca9e9"), Sdk.Reflection.TypeSignature(2420236572u), Sdk.Reflection.ArrayGuid("292d9c67-5800-bb13-929b-5a07b50ca9ea"), Sdk.Reflection.ArrayName("EcsBoneAttachmentComponent[]"), Sdk.Reflection.ArraySignature(2420236572u)]
@@ -57,7 +57,7 @@ namespace Frostbite.EcsIntegration
         /// Nothing here keeps their lengths in step with each other or with the referenced
         /// skeleton.
         /// </summary>
-        private System.Collections.Generic.List<Frostbite.Reflection.Sqt> _LocalTransforms = new System.Collections.Generic.List<Frostbite.Reflection.Sqt>();
+        private System.Collections.Generic.List<global::Frostbite.GameplayTimeline.Sqt> _LocalTransforms = new System.Collections.Generic.List<global::Frostbite.GameplayTimeline.Sqt>();
 
         private System.Collections.Generic.List<UInt32> _RenderToSkeletonBoneMap = new System.Collections.Generic.List<UInt32>();
 
@@ -69,7 +69,7 @@ namespace Frostbite.EcsIntegration
         public Sdk.Ebx.PointerRef Skeleton { get => _Skeleton; set => _Skeleton = value; }
 
         [Sdk.Reflection.FieldTypeInfo(137, 32u, null), Sdk.Reflection.FieldIndex(1), Sdk.Reflection.NameHash(220861112u)]
-        public System.Collections.Generic.List<Frostbite.Reflection.Sqt> LocalTransforms { get => _LocalTransforms; set => _LocalTransforms = value; }
+        public System.Collections.Generic.List<global::Frostbite.GameplayTimeline.Sqt> LocalTransforms { get => _LocalTransforms; set => _LocalTransforms = value; }
 
         [Sdk.Reflection.FieldTypeInfo(137, 40u, null), Sdk.Reflection.FieldIndex(2), Sdk.Reflection.NameHash(2783565002u)]
         public System.Collections.Generic.List<UInt32> RenderToSkeletonBoneMap { get => _RenderToSkeletonBoneMap; set => _RenderToSkeletonBoneMap = value; }
@@ -235,7 +235,7 @@ namespace Frostbite.EcsIntegration
         /// PhysicalSpawnDistance is index 1 at offset 44, which gives 44 + 4 = 48, the declared
         /// size. Match fields by these attributes, not by declaration order.
         /// </summary>
-        [Sdk.Reflection.FieldTypeInfo(137, 32u, typeof(Frostbite.Ecs.EntityTagAsset)), Sdk.Reflection.FieldIndex(2), Sdk.Reflection.NameHash(809896805u)]
+        [Sdk.Reflection.FieldTypeInfo(137, 32u, typeof(global::Jallara.Ecs.EntityTagAsset)), Sdk.Reflection.FieldIndex(2), Sdk.Reflection.NameHash(809896805u)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> Targets { get => _Targets; set => _Targets = value; }
 
         [Sdk.Reflection.FieldTypeInfo(33255, 40u, null), Sdk.Reflection.FieldIndex(0), Sdk.Reflection.NameHash(3148438941u)]
@@ -267,10 +267,10 @@ namespace Frostbite.EcsIntegration
             _ExcludedAnchorTags = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
         }
 
-        [Sdk.Reflection.FieldTypeInfo(137, 0u, typeof(Frostbite.Ecs.EcsWorldAnchorTag)), Sdk.Reflection.FieldIndex(0), Sdk.Reflection.NameHash(2325867675u)]
+        [Sdk.Reflection.FieldTypeInfo(137, 0u, typeof(global::Jallara.Ecs.EcsWorldAnchorTag)), Sdk.Reflection.FieldIndex(0), Sdk.Reflection.NameHash(2325867675u)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> RequiredAnchorTags { get => _RequiredAnchorTags; set => _RequiredAnchorTags = value; }
 
-        [Sdk.Reflection.FieldTypeInfo(137, 8u, typeof(Frostbite.Ecs.EcsWorldAnchorTag)), Sdk.Reflection.FieldIndex(1), Sdk.Reflection.NameHash(1704088074u)]
+        [Sdk.Reflection.FieldTypeInfo(137, 8u, typeof(global::Jallara.Ecs.EcsWorldAnchorTag)), Sdk.Reflection.FieldIndex(1), Sdk.Reflection.NameHash(1704088074u)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> ExcludedAnchorTags { get => _ExcludedAnchorTags; set => _ExcludedAnchorTags = value; }
     }
 
@@ -294,7 +294,7 @@ namespace Frostbite.EcsIntegration
         /// 32, 40 and 44 for indices 2, 0 and 1. The name hashes are shared as well, because the
         /// field names are the same.
         /// </summary>
-        [Sdk.Reflection.FieldTypeInfo(137, 32u, typeof(Frostbite.Ecs.EntityTagAsset)), Sdk.Reflection.FieldIndex(2), Sdk.Reflection.NameHash(809896805u)]
+        [Sdk.Reflection.FieldTypeInfo(137, 32u, typeof(global::Jallara.Ecs.EntityTagAsset)), Sdk.Reflection.FieldIndex(2), Sdk.Reflection.NameHash(809896805u)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> Targets { get => _Targets; set => _Targets = value; }
 
         [Sdk.Reflection.FieldTypeInfo(33255, 40u, null), Sdk.Reflection.FieldIndex(0), Sdk.Reflection.NameHash(3148438941u)]

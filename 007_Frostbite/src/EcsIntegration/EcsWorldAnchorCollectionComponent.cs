@@ -30,15 +30,15 @@ namespace Frostbite.EcsIntegration
         /// InheritedTags is index 1 at offset 40. Keep each index paired with its own offset.
         /// </summary>
         [FieldIndex(0)]
-        [FieldTypeInfo(137, 24u, typeof(EcsWorldAnchorTag))]
+        [FieldTypeInfo(137, 24u, typeof(global::Jallara.Ecs.EcsWorldAnchorTag))]
         [NameHash(306190954u)]
         public List<PointerRef> Tags { get => _Tags; set => _Tags = value; }
         [FieldIndex(2)]
-        [FieldTypeInfo(137, 32u, typeof(EcsWorldAnchorTag))]
+        [FieldTypeInfo(137, 32u, typeof(global::Jallara.Ecs.EcsWorldAnchorTag))]
         [NameHash(168881964u)]
         public List<PointerRef> InheritableTags { get => _InheritableTags; set => _InheritableTags = value; }
         [FieldIndex(1)]
-        [FieldTypeInfo(137, 40u, typeof(EcsWorldAnchorTag))]
+        [FieldTypeInfo(137, 40u, typeof(global::Jallara.Ecs.EcsWorldAnchorTag))]
         [NameHash(2540997944u)]
         public List<PointerRef> InheritedTags { get => _InheritedTags; set => _InheritedTags = value; }
     }

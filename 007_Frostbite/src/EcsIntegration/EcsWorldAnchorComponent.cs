@@ -26,12 +26,12 @@ namespace Frostbite.EcsIntegration
         private List<PointerRef> _Tags = new List<PointerRef>();
         private List<PointerRef> _InheritedTags = new List<PointerRef>();
         [FieldIndex(0)]
-        [FieldTypeInfo(137, 24u, typeof(EcsWorldAnchorTag))]
+        [FieldTypeInfo(137, 24u, typeof(global::Jallara.Ecs.EcsWorldAnchorTag))]
         [NameHash(306190954u)]
         public List<PointerRef> Tags { get => _Tags; set => _Tags = value; }
 
         [FieldIndex(1)]
-        [FieldTypeInfo(137, 32u, typeof(EcsWorldAnchorTag))]
+        [FieldTypeInfo(137, 32u, typeof(global::Jallara.Ecs.EcsWorldAnchorTag))]
         [NameHash(2540997944u)]
         public List<PointerRef> InheritedTags { get => _InheritedTags; set => _InheritedTags = value; }
     }

@@ -11,7 +11,7 @@ namespace Frostbite.EcsIntegration
 [Sdk.Reflection.ArrayGuidAttribute("eb077224-78ee-0539-3a35-c911bd6740c8")]
 [Sdk.Reflection.ArraySignatureAttribute(3586853368u)]
 [Sdk.Reflection.ArrayNameAttribute("EcsWorldTransformStateSystemAsset[]")]
-public class EcsWorldTransformStateSystemAsset : Frostbite.Ecs.EcsSystemAsset
+public class EcsWorldTransformStateSystemAsset : global::Jallara.Ecs.EcsSystemAsset
 {
     /// <summary>
     /// Stays at its default until set; no target is assigned here.

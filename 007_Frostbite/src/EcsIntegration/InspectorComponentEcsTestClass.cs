@@ -42,9 +42,9 @@ public class InspectorComponentEcsTestClass : DataContainer
 
 	private EcsTestEnumType _Enum;
 
-	private Color32 _Color = new Color32();
+	private global::Jallara.Reflection.Color32 _Color = new global::Jallara.Reflection.Color32();
 
-	private Color32 _BasicColor = new Color32();
+	private global::Jallara.Reflection.Color32 _BasicColor = new global::Jallara.Reflection.Color32();
 
 	private bool _Bool;
 
@@ -192,7 +192,7 @@ public class InspectorComponentEcsTestClass : DataContainer
 	[FieldIndex(Index = 3)]
 	[FieldTypeInfo(Type = 32837, TypeData = 92u)]
 	[NameHash(NameHash = 4020296984u)]
-	public Color32 Color
+	public global::Jallara.Reflection.Color32 Color
 	{
 		get
 		{
@@ -207,7 +207,7 @@ public class InspectorComponentEcsTestClass : DataContainer
 	[FieldIndex(Index = 8)]
 	[FieldTypeInfo(Type = 32837, TypeData = 96u)]
 	[NameHash(NameHash = 4095315874u)]
-	public Color32 BasicColor
+	public global::Jallara.Reflection.Color32 BasicColor
 	{
 		get
 		{

@@ -31,7 +31,7 @@ public struct InspectorEcsBasicStruct
 
 	private int _BasicInt;
 
-	private Color32 _BasicColor;
+	private global::Jallara.Reflection.Color32 _BasicColor;
 
 	private bool _BasicBool;
 
@@ -136,7 +136,7 @@ public struct InspectorEcsBasicStruct
 	[FieldIndex(Index = 3)]
 	[FieldTypeInfo(Type = 32837, TypeData = 52u)]
 	[NameHash(NameHash = 4095315874u)]
-	public Color32 BasicColor
+	public global::Jallara.Reflection.Color32 BasicColor
 	{
 		get
 		{
@@ -176,7 +176,7 @@ public struct InspectorEcsBasicStruct
 		_BasicEcsEntityHandle = new EcsEntityHandle();
 		_BoxedValueArray = new List<BoxedValueRef>();
 		_BasicEcsEntityHandleArray = new List<EcsEntityHandle>();
-		_BasicColor = new Color32();
+		_BasicColor = new global::Jallara.Reflection.Color32();
 	}
 	#pragma warning restore 1591
 }

@@ -41,7 +41,7 @@ public struct InspectorEcsSplittableTestInnerStruct
 
 	private EcsTestEnumType _Enum;
 
-	private Color32 _Color;
+	private global::Jallara.Reflection.Color32 _Color;
 
 	private bool _Bool;
 
@@ -205,7 +205,7 @@ public struct InspectorEcsSplittableTestInnerStruct
 	[FieldIndex(Index = 3)]
 	[FieldTypeInfo(Type = 32837, TypeData = 72u)]
 	[NameHash(NameHash = 4020296984u)]
-	public Color32 Color
+	public global::Jallara.Reflection.Color32 Color
 	{
 		get
 		{
@@ -252,7 +252,7 @@ public struct InspectorEcsSplittableTestInnerStruct
 		_InspectorComponentEcsTestClassArray = new List<PointerRef>();
 		_EcsEntityHandleArray = new List<EcsEntityHandle>();
 		_Enum = EcsTestEnumType.EcsTestEnumTypeValue1;
-		_Color = new Color32();
+		_Color = new global::Jallara.Reflection.Color32();
 	}
 	#pragma warning restore 1591
 }

@@ -204,7 +204,7 @@ namespace Frostbite.EcsIntegration
 		[FieldIndex(4)]
 		[FieldTypeInfo(32837, 80u, null)]
 		[NameHash(4020296984u)]
-		public Color32 Color
+		public global::Jallara.Reflection.Color32 Color
 		{
 			get
 			{
@@ -268,7 +268,7 @@ namespace Frostbite.EcsIntegration
 		/// <summary>
 		/// Explicitly constructed so the colour starts from the Color32 default, not left unset.
 		/// </summary>
-		private Color32 _Color = new Color32();
+		private global::Jallara.Reflection.Color32 _Color = new global::Jallara.Reflection.Color32();
 
 		private bool _Bool;
 

@@ -76,7 +76,7 @@ namespace Frostbite.EcsIntegration
 
         private EcsTestEnumType _Enum;
 
-        private Color32 _Color;
+        private global::Jallara.Reflection.Color32 _Color;
 
         private bool _Bool;
 
@@ -434,7 +434,7 @@ namespace Frostbite.EcsIntegration
         [FieldIndex(Index = 7)]
         [FieldTypeInfo(CustomFieldType = 32837, DataOffset = 564)]
         [NameHash(NameHash = 4020296984)]
-        public Color32 Color
+        public global::Jallara.Reflection.Color32 Color
         {
             get
             {
@@ -515,7 +515,7 @@ namespace Frostbite.EcsIntegration
 			};
             this._InspectorComponentEcsTestClassArray = new List<PointerRef>();
             this._StringArray = new List<string>();
-            this._Color = new Color32();
+            this._Color = new global::Jallara.Reflection.Color32();
         }
     }
 }

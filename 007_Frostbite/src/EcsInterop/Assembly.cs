@@ -176,7 +176,7 @@ namespace Frostbite.EcsInterop
         [FieldIndex(0)]
         [FieldTypeInfo(33035, 32)]
         [NameHash(3290650717u)]
-        public Frostbite.WorldBase.FlareDirectionMode FlareDirectionMode
+        public global::Jallara.WorldBase.FlareDirectionMode FlareDirectionMode
         {
             get
             {
@@ -187,7 +187,7 @@ namespace Frostbite.EcsInterop
                 _FlareDirectionMode = value;
             }
         }
-        Frostbite.WorldBase.FlareDirectionMode _FlareDirectionMode;
+        global::Jallara.WorldBase.FlareDirectionMode _FlareDirectionMode;
 
         [FieldIndex(2)]
         [FieldTypeInfo(33383, 36)]

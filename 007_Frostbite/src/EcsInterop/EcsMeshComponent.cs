@@ -59,7 +59,7 @@ namespace Frostbite.EcsInterop
         [FieldIndex(2)]
         [NameHash(688725863u)]
         [FieldTypeInfo((ushort)137, 48u)]
-        public List<AxisAlignedBox> PartBoundingBoxes
+        public List<global::Jallara.Reflection.AxisAlignedBox> PartBoundingBoxes
         {
             get
             {
@@ -113,7 +113,7 @@ namespace Frostbite.EcsInterop
         /// Starts empty rather than null, so an editor can add boxes without creating the list
         /// first.
         /// </summary>
-        private List<AxisAlignedBox> _PartBoundingBoxes = new List<AxisAlignedBox>();
+        private List<global::Jallara.Reflection.AxisAlignedBox> _PartBoundingBoxes = new List<AxisAlignedBox>();
         private MeshHandle _Mesh = new MeshHandle();
         private ModelHandle _Model = new ModelHandle();
     }

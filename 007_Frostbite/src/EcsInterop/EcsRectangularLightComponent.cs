@@ -1,7 +1,6 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Ecs;
-using Frostbite.Shared;
 using Frostbite.Core;
 using Frostbite.RenderBase;
 using Frostbite.Reflection;

@@ -4,8 +4,6 @@ namespace Frostbite.EcsInterop
   using global::System;
   using global::Sdk.Ebx;
   using global::Sdk.Reflection;
-  using global::Sdk.Frostbite.CSharpCodegenSdk;
-  using global::Sdk.Frostbite.Prelude.Prelude;
   using global::Frostbite.Ecs;
   using global::Frostbite.RenderBase;
 

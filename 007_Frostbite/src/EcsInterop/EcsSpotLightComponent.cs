@@ -305,7 +305,7 @@ namespace Frostbite.EcsInterop
         [FieldIndex(65)]
         [FieldTypeInfo(33035, 272u, null)]
         [NameHash(82205097u)]
-        public ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel { get => m_HairHeroExponentialShadowPrefilterKernel; set => m_HairHeroExponentialShadowPrefilterKernel = value; }
+        public global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel { get => m_HairHeroExponentialShadowPrefilterKernel; set => m_HairHeroExponentialShadowPrefilterKernel = value; }
         [FieldIndex(56)]
         [FieldTypeInfo(33383, 276u, null)]
         [NameHash(2996779432u)]
@@ -451,7 +451,7 @@ namespace Frostbite.EcsInterop
         /// Exponent 30 and this filter apply to the hair shadow, which CastHairHeroShadow leaves
         /// off by default.
         /// </summary>
-        private ExponentialShadowmapPrefilterKernel m_HairHeroExponentialShadowPrefilterKernel = ExponentialShadowmapPrefilterKernel.ESM_GaussianFilter5;
+        private global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel m_HairHeroExponentialShadowPrefilterKernel = global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel.ESM_GaussianFilter5;
         private float m_OuterAngle = 40f;
         private bool m_UseIESProfileAsMask;
         private bool m_ReflectorEnable;

@@ -61,7 +61,7 @@ namespace Frostbite.EcsPromptSystemShared
 
 
         [FieldIndex(0)]
-        [FieldTypeInfo(0x89, 0x08, typeof(Frostbite.InputShared.ButtonPromptMetadata))]
+        [FieldTypeInfo(0x89, 0x08, typeof(global::Jallara.InputShared.ButtonPromptMetadata))]
         [NameHash(730744946)] // 0x2b8e4872
         public List<PointerRef> MetadataIcons
         {
@@ -129,7 +129,7 @@ namespace Frostbite.EcsPromptSystemShared
 
 
         [FieldIndex(1)]
-        [FieldTypeInfo(0x89, 0x28, typeof(Frostbite.InputShared.ButtonPromptData))]
+        [FieldTypeInfo(0x89, 0x28, typeof(global::Jallara.InputShared.ButtonPromptData))]
         [NameHash(3795083216)] // 0xe2345fd0
         public List<PointerRef> Icons
         {

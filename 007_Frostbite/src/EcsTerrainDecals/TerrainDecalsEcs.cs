@@ -10,9 +10,7 @@
 namespace Frostbite.EcsTerrainDecals
 {
 	using Frostbite.Ecs;
-	using Frostbite.Modding;
 	using Frostbite.TerrainBase;
-	using Sdk.Modding;
 	using Sdk.Ebx;
 	using Sdk.Reflection;
 	using System;

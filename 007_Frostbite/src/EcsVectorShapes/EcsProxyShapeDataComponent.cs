@@ -1,5 +1,4 @@
 using Sdk;
-using Sdk.Fb;
 using Sdk.Reflection;
 using Frostbite.Ecs;
 

@@ -1,6 +1,5 @@
 using Sdk;
 using Sdk.Reflection;
-using Sdk.Vu.Compression;
 using Frostbite.Ecs;
 
 namespace Frostbite.EcsVectorShapes

@@ -1,6 +1,5 @@
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Fb;
 using Sdk.Reflection;
 using Frostbite.BindingEngine;
 using Frostbite.BindingEngineShared;

@@ -1,7 +1,4 @@
-using QuartzTypes;
-using CommonTypes;
 
-using Newtonsoft.Json;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
@@ -19,7 +16,7 @@ namespace Frostbite.EcsViewSystem
 	[ArrayGuid("dd26ab30-f015-6619-ac0b-1d3f0c9fd9c7")]
 	[ArraySignature(131117761)]
 	[ArrayName("EcsViewBundleRefTable[]")]
-	public class EcsViewBundleRefTable : Frostbite.BundleLoadingShared.BundleRefTable
+	public class EcsViewBundleRefTable : global::Jallara.BundleLoadingShared.BundleRefTable
 	{
 	}
 }

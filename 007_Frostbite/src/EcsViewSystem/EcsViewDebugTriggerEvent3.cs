@@ -1,7 +1,4 @@
-using QuartzTypes;
-using CommonTypes;
 
-using Newtonsoft.Json;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;

@@ -1,8 +1,5 @@
 using System;
-using QuartzTypes;
-using CommonTypes;
 
-using Newtonsoft.Json;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;

@@ -17,12 +17,12 @@ public struct EcsViewLoadSlotByNameEvent
     /// Holds the load parameters inline at offset 0; the type info gives 32 bytes in total for the
     /// event.
     /// </summary>
-    private global::Frostbite.EcsViewSystem.LoadSlotByNameParams _Params;
+    private global::Jallara.EcsViewSystem.LoadSlotByNameParams _Params;
 
     [Sdk.Reflection.FieldIndexAttribute(0)]
     [Sdk.Reflection.FieldTypeInfoAttribute((ushort)69, 0u, null)]
     [Sdk.Reflection.NameHashAttribute(1213808624u)]
-    public global::Frostbite.EcsViewSystem.LoadSlotByNameParams Params
+    public global::Jallara.EcsViewSystem.LoadSlotByNameParams Params
     {
         get
         {
@@ -39,7 +39,7 @@ public struct EcsViewLoadSlotByNameEvent
     /// </summary>
     public EcsViewLoadSlotByNameEvent()
     {
-        this._Params = new global::Frostbite.EcsViewSystem.LoadSlotByNameParams();
+        this._Params = new global::Jallara.EcsViewSystem.LoadSlotByNameParams();
     }
 }
 
@@ -56,12 +56,12 @@ public struct EcsViewUnloadSlotByNameEvent
     /// <summary>
     /// Same shape as the load event, but the type info gives 24 bytes for the event.
     /// </summary>
-    private global::Frostbite.EcsViewSystem.UnloadSlotByNameParams _Params;
+    private global::Jallara.EcsViewSystem.UnloadSlotByNameParams _Params;
 
     [Sdk.Reflection.FieldIndexAttribute(0)]
     [Sdk.Reflection.FieldTypeInfoAttribute((ushort)69, 0u, null)]
     [Sdk.Reflection.NameHashAttribute(1213808624u)]
-    public global::Frostbite.EcsViewSystem.UnloadSlotByNameParams Params
+    public global::Jallara.EcsViewSystem.UnloadSlotByNameParams Params
     {
         get
         {
@@ -78,7 +78,7 @@ public struct EcsViewUnloadSlotByNameEvent
     /// </summary>
     public EcsViewUnloadSlotByNameEvent()
     {
-        this._Params = new global::Frostbite.EcsViewSystem.UnloadSlotByNameParams();
+        this._Params = new global::Jallara.EcsViewSystem.UnloadSlotByNameParams();
     }
 }
 

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using QuartzTypes;
-using CommonTypes;
 
-using Newtonsoft.Json;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
@@ -23,12 +20,12 @@ namespace Frostbite.EcsViewSystem
 	[ArrayName("ViewSlotOperationParamsArray[]")]
 	public struct ViewSlotOperationParamsArray
 	{
-		private List<ViewSlotOperationParams> _Params;
+		private List<global::Jallara.EcsViewSystem.ViewSlotOperationParams> _Params;
 		
 		[FieldIndex(0)]
 		[FieldTypeInfo(137,0)]
 		[NameHash(1213808624)]
-		public List<Frostbite.EcsViewSystem.ViewSlotOperationParams> Params
+		public List<global::Jallara.EcsViewSystem.ViewSlotOperationParams> Params
 		{
 			get { return _Params; }
 			set { _Params = value; }
@@ -39,7 +36,7 @@ namespace Frostbite.EcsViewSystem
 		/// </summary>
 		public ViewSlotOperationParamsArray()
 		{
-			_Params = new List<ViewSlotOperationParams>();
+			_Params = new List<global::Jallara.EcsViewSystem.ViewSlotOperationParams>();
 		}
 	}
 }

@@ -3,20 +3,13 @@ using Sdk.IO;
 using Sdk.Ebx;
 using Sdk.Resources;
 using Frostbite.Reflection;
-using Frostbite.Animation;
 using Frostbite.RenderBase;
-using Frostbite.Mesh;
 using Frostbite.Audio;
-using Frostbite.Resources;
 using Frostbite.Effect;
 using Frostbite.Ecs;
 using Frostbite.Core;
-using Frostbite.Ecs.Script;
-using Frostbite.Ecs.Gameplay;
-using Frostbite.TransformBase;
 using Frostbite.EffectBase;
 using Frostbite.EmitterBase;
-using Frostbite.Wwise;
 
 namespace Frostbite.Effect
 {
@@ -34,7 +27,7 @@ namespace Frostbite.Effect
 	[ArrayName("EcsEffectBlueprintParameters[]")]
 	public struct EcsEffectBlueprintParameters
 	{
-		private Vec3 _EmitterParameterVec;
+		private global::Frostbite.Reflection.Vec3 _EmitterParameterVec;
 		private float _EmitterParameterVecDistance;
 		private float _EmitterParameter1;
 		private float _EmitterParameterVecAverage;
@@ -45,7 +38,7 @@ namespace Frostbite.Effect
 		[FieldIndex(4)]
 		[FieldTypeInfo(32837, 0, null)]
 		[NameHash(3255024007u)]
-		public Vec3 EmitterParameterVec { get => _EmitterParameterVec; set => _EmitterParameterVec = value; }
+		public global::Frostbite.Reflection.Vec3 EmitterParameterVec { get => _EmitterParameterVec; set => _EmitterParameterVec = value; }
 		/// <summary>
 		/// FieldIndex runs 0 to 6 in a different order from the offsets; EmitterParameter1 is index
 		/// 0 but sits at offset 20.

@@ -17,8 +17,8 @@ public struct StackEmitterSplitPlane
     /// Offset 0 and index 3, while BoundingBox is at offset 32 and index 2, so two 32-byte boxes
     /// come first in memory.
     /// </summary>
-    private global::Frostbite.Reflection.AxisAlignedBox _BoundingBoxWorldPos;
-    private global::Frostbite.Reflection.AxisAlignedBox _BoundingBox;
+    private global::Jallara.Reflection.AxisAlignedBox _BoundingBoxWorldPos;
+    private global::Jallara.Reflection.AxisAlignedBox _BoundingBox;
     private global::Frostbite.Reflection.Vec3 _SplitPlaneNormal;
     /// <summary>
     /// Offset 80 follows the 16-byte normal at 64; the alignment of 16 in the type info keeps the
@@ -33,7 +33,7 @@ public struct StackEmitterSplitPlane
     [Sdk.Reflection.FieldIndexAttribute(3)]
     [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 0u, null)]
     [Sdk.Reflection.NameHashAttribute(2174464984u)]
-    public global::Frostbite.Reflection.AxisAlignedBox BoundingBoxWorldPos
+    public global::Jallara.Reflection.AxisAlignedBox BoundingBoxWorldPos
     {
         get
         {
@@ -47,7 +47,7 @@ public struct StackEmitterSplitPlane
     [Sdk.Reflection.FieldIndexAttribute(2)]
     [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 32u, null)]
     [Sdk.Reflection.NameHashAttribute(2979503413u)]
-    public global::Frostbite.Reflection.AxisAlignedBox BoundingBox
+    public global::Jallara.Reflection.AxisAlignedBox BoundingBox
     {
         get
         {

@@ -3,7 +3,6 @@ using Sdk.Ebx;
 using Frostbite.Reflection;
 using Frostbite.Entity;
 using Frostbite.Core;
-using Frostbite.Types;
 using System;
 
 namespace Frostbite.Elrinor

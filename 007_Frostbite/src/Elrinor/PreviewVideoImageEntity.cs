@@ -2,7 +2,6 @@ using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Reflection;
 using Frostbite.Entity;
-using Frostbite.Types;
 
 namespace Frostbite.Elrinor
 {

@@ -7,15 +7,11 @@ using global::System.Runtime.CompilerServices;
 using global::System.Diagnostics.CodeAnalysis;
 using Sdk.Ebx;
 using DBObject = global::Sdk.Database.DBObject;
-using global::Frostbite.GameFlow;
-using global::Frostbite.Ebx;
 using global::Frostbite.Reflection;
 using EbxTypeAttributeTypeExtension = global::Sdk.Reflection.EbxTypeAttributeTypeExtension;
 using ValueType = global::System.ValueType;
-using global::Frostbite.Cutscene;
 using global::Frostbite.RimeShared;
 using global::Frostbite.Core;
-using global::Frostbite.Game;
 
 /// <summary>
 /// Theme asset holding a font reference and a colour per UI element; tooling finds each value

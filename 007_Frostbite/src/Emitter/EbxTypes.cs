@@ -96,7 +96,7 @@ namespace Frostbite.Emitter
 	[Sdk.Reflection.ArrayGuid("c2cb30b9-de62-3101-2360-2e10ceb6db24")]
 	[Sdk.Reflection.ArrayName("EmitterGraphResource[]")]
 	[Sdk.Reflection.IsAbstract()]
-	public class EmitterGraphResource : Frostbite.Reflection.IResourceObject
+	public class EmitterGraphResource : global::Jallara.Reflection.IResourceObject
 	{
 	}
 

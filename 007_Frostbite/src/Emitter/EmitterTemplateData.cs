@@ -1,7 +1,6 @@
 namespace Frostbite.Emitter {
     using Frostbite.RenderBase;
     using Frostbite.Render;
-    using Frostbite.Documents;
     using System.Collections.Generic;
     using Frostbite.Reflection;
     using Sdk.Ebx;

@@ -12,7 +12,7 @@ namespace Frostbite.Emitter
     [ArrayGuid("2bf4bd30-9042-0352-e287-b9dce7298893")]
     [ArrayName("MeshEmitterMaskResource[]")]
     [IsAbstract]
-    public class MeshEmitterMaskResource : IResourceObject
+    public class MeshEmitterMaskResource : global::Jallara.Reflection.IResourceObject
     {
     }
 }

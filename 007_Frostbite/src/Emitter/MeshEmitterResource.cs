@@ -12,7 +12,7 @@ namespace Frostbite.Emitter
     [ArrayGuid("03afdbf1-a880-9d86-00a4-44a24511a36a")]
     [ArrayName("MeshEmitterResource[]")]
     [IsAbstract]
-    public class MeshEmitterResource : IResourceObject
+    public class MeshEmitterResource : global::Jallara.Reflection.IResourceObject
     {
     }
 }

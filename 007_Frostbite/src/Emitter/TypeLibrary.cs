@@ -39,7 +39,7 @@ namespace Frostbite.Emitter
         }
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33095, Offset = 8)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33095, Offset = 8)]
         [Sdk.Reflection.NameHashAttribute(2917191813u)]
         public bool Enabled
         {
@@ -88,7 +88,7 @@ namespace Frostbite.Emitter
         private int _NameHash;
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33255, Offset = 0)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33255, Offset = 0)]
         [Sdk.Reflection.NameHashAttribute(2129673415u)]
         public int NameHash
         {
@@ -130,7 +130,7 @@ namespace Frostbite.Emitter
         private uint _Offset;
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33255, Offset = 0)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33255, Offset = 0)]
         [Sdk.Reflection.NameHashAttribute(2129673415u)]
         public int NameHash
         {
@@ -145,7 +145,7 @@ namespace Frostbite.Emitter
         }
 
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33287, Offset = 4)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33287, Offset = 4)]
         [Sdk.Reflection.NameHashAttribute(3213121531u)]
         public uint Offset
         {
@@ -206,7 +206,7 @@ namespace Frostbite.Emitter
         }
 
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33035, Offset = 8)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33035, Offset = 8)]
         [Sdk.Reflection.NameHashAttribute(89284334u)]
         public Frostbite.RenderBase.RenderBlendOp BlendOp
         {
@@ -221,7 +221,7 @@ namespace Frostbite.Emitter
         }
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33287, Offset = 12)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33287, Offset = 12)]
         [Sdk.Reflection.NameHashAttribute(3721129139u)]
         public uint ParameterHash
         {
@@ -262,7 +262,7 @@ namespace Frostbite.Emitter
         private string _Name;
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 0)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 0)]
         [Sdk.Reflection.NameHashAttribute(1311829619u)]
         public string Name
         {
@@ -301,7 +301,7 @@ namespace Frostbite.Emitter
         private System.Collections.Generic.List<ExistingParamName> _ExistingParamNames;
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 69, Offset = 0)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 69, Offset = 0)]
         [Sdk.Reflection.NameHashAttribute(2228396964u)]
         public Frostbite.Render.GpuGraphParameterBase ParameterAlias
         {
@@ -316,7 +316,7 @@ namespace Frostbite.Emitter
         }
 
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 137, Offset = 80)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 137, Offset = 80)]
         [Sdk.Reflection.NameHashAttribute(1497539656u)]
         public System.Collections.Generic.List<ExistingParamName> ExistingParamNames
         {
@@ -359,7 +359,7 @@ namespace Frostbite.Emitter
         private string _AliasName;
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 0)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 0)]
         [Sdk.Reflection.NameHashAttribute(351152197u)]
         public string ExistingName
         {
@@ -374,7 +374,7 @@ namespace Frostbite.Emitter
         }
 
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 8)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 8)]
         [Sdk.Reflection.NameHashAttribute(335021739u)]
         public string AliasName
         {
@@ -413,7 +413,7 @@ namespace Frostbite.Emitter
         private EmitterPassFrequency _PassFrequency;
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 69, Offset = 0)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 69, Offset = 0)]
         [Sdk.Reflection.NameHashAttribute(2311429709u)]
         public Frostbite.Shaders.ShaderExpressionInstanceDataStruct Shader
         {
@@ -428,7 +428,7 @@ namespace Frostbite.Emitter
         }
 
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33035, Offset = 8)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33035, Offset = 8)]
         [Sdk.Reflection.NameHashAttribute(673956425u)]
         public EmitterPassFrequency PassFrequency
         {
@@ -469,7 +469,7 @@ namespace Frostbite.Emitter
         private ulong _ShaderInstanceKey;
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33351, Offset = 0)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33351, Offset = 0)]
         [Sdk.Reflection.NameHashAttribute(3295692888u)]
         public ulong ShaderInstanceKey
         {
@@ -509,7 +509,7 @@ namespace Frostbite.Emitter
         private string _Name;
 
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 32837, Offset = 0)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 32837, Offset = 0)]
         [Sdk.Reflection.NameHashAttribute(3039293673u)]
         public Frostbite.Core.SplineCurve SplineCurve
         {
@@ -524,7 +524,7 @@ namespace Frostbite.Emitter
         }
 
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 224)]
+        [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 224)]
         [Sdk.Reflection.NameHashAttribute(1311829619u)]
         public string Name
         {

@@ -2,21 +2,14 @@ using Sdk.Reflection;
 using Sdk.IO;
 using Sdk.Ebx;
 using Sdk.Resources;
-using Frostbite.Animation;
 using Frostbite.Reflection;
 using Frostbite.RenderBase;
-using Frostbite.Mesh;
 using Frostbite.Audio;
-using Frostbite.Resources;
 using Frostbite.Effect;
 using Frostbite.Ecs;
 using Frostbite.Core;
-using Frostbite.Ecs.Script;
-using Frostbite.Ecs.Gameplay;
-using Frostbite.TransformBase;
 using Frostbite.EffectBase;
 using Frostbite.EmitterBase;
-using Frostbite.Wwise;
 
 namespace Frostbite.EmitterBase
 {
@@ -34,12 +27,12 @@ namespace Frostbite.EmitterBase
 	[ArrayName("EmitterCreateState[]")]
 	public struct EmitterCreateState
 	{
-		private LinearTransform _Transform;
+		private global::Frostbite.Reflection.LinearTransform _Transform;
 
 		[FieldIndex(0)]
 		[FieldTypeInfo(32837, 0, null)]
 		[NameHash(4260651134u)]
-		public LinearTransform Transform { get => _Transform; set => _Transform = value; }
+		public global::Frostbite.Reflection.LinearTransform Transform { get => _Transform; set => _Transform = value; }
 
 		/// <summary>
 		/// A struct constructor without parameters needs C# 10 or later, which .NET 6 provides; it
@@ -47,7 +40,7 @@ namespace Frostbite.EmitterBase
 		/// </summary>
 		public EmitterCreateState()
 		{
-			_Transform = new LinearTransform();
+			_Transform = new global::Frostbite.Reflection.LinearTransform();
 		}
 	}
 }

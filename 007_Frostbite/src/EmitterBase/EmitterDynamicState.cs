@@ -3,21 +3,15 @@ using Sdk.Reflection;
 using Sdk.IO;
 using Sdk.Ebx;
 using Sdk.Resources;
-using Frostbite.Animation;
 using Frostbite.Reflection;
 using Frostbite.RenderBase;
-using Frostbite.Mesh;
 using Frostbite.Audio;
-using Frostbite.Resources;
 using Frostbite.Effect;
 using Frostbite.Ecs;
 using Frostbite.Core;
-using Frostbite.Ecs.Script;
-using Frostbite.Ecs.Gameplay;
-using Frostbite.TransformBase;
 using Frostbite.EffectBase;
 using Frostbite.EmitterBase;
-using Frostbite.Wwise;
+using Frostbite.Entity;
 
 namespace Frostbite.EmitterBase
 {
@@ -36,11 +30,11 @@ namespace Frostbite.EmitterBase
 	public struct EmitterDynamicState
 	{
 		private EmitterGraphOverrides _EmitterGraphOverrides;
-		private Vec3 _TargetPt;
-		private Vec3 _LightProbeSampleOffset;
-		private Vec3 _SourcePt;
-		private Vec3 _OtherPt;
-		private Vec3 _EffectPosition;
+		private global::Frostbite.Reflection.Vec3 _TargetPt;
+		private global::Frostbite.Reflection.Vec3 _LightProbeSampleOffset;
+		private global::Frostbite.Reflection.Vec3 _SourcePt;
+		private global::Frostbite.Reflection.Vec3 _OtherPt;
+		private global::Frostbite.Reflection.Vec3 _EffectPosition;
 		private EmitterExposedMeshInput _EmitterExposedMeshInput;
 		private List<GpuExposedParameterInput> _EmitterExposedParameterInputs;
 		private List<ulong> _ExpressionShaderInstanceKeys;
@@ -78,23 +72,23 @@ namespace Frostbite.EmitterBase
 		[FieldIndex(4)]
 		[FieldTypeInfo(32837, 0xB0, null)]
 		[NameHash(2071951019u)]
-		public Vec3 TargetPt { get => _TargetPt; set => _TargetPt = value; }
+		public global::Frostbite.Reflection.Vec3 TargetPt { get => _TargetPt; set => _TargetPt = value; }
 		[FieldIndex(7)]
 		[FieldTypeInfo(32837, 0xC0, null)]
 		[NameHash(1328536457u)]
-		public Vec3 LightProbeSampleOffset { get => _LightProbeSampleOffset; set => _LightProbeSampleOffset = value; }
+		public global::Frostbite.Reflection.Vec3 LightProbeSampleOffset { get => _LightProbeSampleOffset; set => _LightProbeSampleOffset = value; }
 		[FieldIndex(3)]
 		[FieldTypeInfo(32837, 0xD0, null)]
 		[NameHash(1754310785u)]
-		public Vec3 SourcePt { get => _SourcePt; set => _SourcePt = value; }
+		public global::Frostbite.Reflection.Vec3 SourcePt { get => _SourcePt; set => _SourcePt = value; }
 		[FieldIndex(5)]
 		[FieldTypeInfo(32837, 0xE0, null)]
 		[NameHash(465334299u)]
-		public Vec3 OtherPt { get => _OtherPt; set => _OtherPt = value; }
+		public global::Frostbite.Reflection.Vec3 OtherPt { get => _OtherPt; set => _OtherPt = value; }
 		[FieldIndex(6)]
 		[FieldTypeInfo(32837, 0xF0, null)]
 		[NameHash(3966128825u)]
-		public Vec3 EffectPosition { get => _EffectPosition; set => _EffectPosition = value; }
+		public global::Frostbite.Reflection.Vec3 EffectPosition { get => _EffectPosition; set => _EffectPosition = value; }
 		[FieldIndex(17)]
 		[FieldTypeInfo(69, 0x100, null)]
 		[NameHash(2686867789u)]

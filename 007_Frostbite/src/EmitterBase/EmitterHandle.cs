@@ -2,21 +2,14 @@ using Sdk.Reflection;
 using Sdk.IO;
 using Sdk.Ebx;
 using Sdk.Resources;
-using Frostbite.Animation;
 using Frostbite.Reflection;
 using Frostbite.RenderBase;
-using Frostbite.Mesh;
 using Frostbite.Audio;
-using Frostbite.Resources;
 using Frostbite.Effect;
 using Frostbite.Ecs;
 using Frostbite.Core;
-using Frostbite.Ecs.Script;
-using Frostbite.Ecs.Gameplay;
-using Frostbite.TransformBase;
 using Frostbite.EffectBase;
 using Frostbite.EmitterBase;
-using Frostbite.Wwise;
 
 namespace Frostbite.EmitterBase
 {

@@ -6,7 +6,7 @@ namespace Frostbite.EmitterBase {
 	/// FieldIndex order, and each value carries an Is...Set flag that marks whether the override
 	/// applies.
 	/// </summary>
-	[Sdk.Reflection.TypeInfo(Flags = 69, FieldCount = 16, Size = 176), Sdk.Reflection.TypeInternalFlags(Flags = 32), Sdk.Reflection.NameHash(NameHash = 999225427), Sdk.Reflection.TypeGuid(Guid = "d4e79a7a-d7a6-5d62-ff19-233c0dc3512c"), Sdk.Reflection.TypeSignature(Signature = 4169719551), Sdk.Reflection.ArrayGuid(Guid = "d4e79a7a-d7a6-5d62-ff19-233c0dc3512d"), Sdk.Reflection.ArraySignature(Signature = 4169719551), Sdk.Reflection.ArrayName(Name = "EmitterGraphOverrides[]")]
+	[Sdk.Reflection.TypeInfo(Flags: 69, FieldCount = 16, Size = 176), Sdk.Reflection.TypeInternalFlags(Flags = 32), Sdk.Reflection.NameHash(NameHash = 999225427), Sdk.Reflection.TypeGuid(Guid = "d4e79a7a-d7a6-5d62-ff19-233c0dc3512c"), Sdk.Reflection.TypeSignature(Signature = 4169719551), Sdk.Reflection.ArrayGuid(Guid = "d4e79a7a-d7a6-5d62-ff19-233c0dc3512d"), Sdk.Reflection.ArraySignature(Signature = 4169719551), Sdk.Reflection.ArrayName(Name = "EmitterGraphOverrides[]")]
 	public struct EmitterGraphOverrides {
 		private Frostbite.Reflection.Vec3 _BoundingBoxMax;
 		private Frostbite.Reflection.Vec3 _BoundingBoxMin;
@@ -37,7 +37,7 @@ namespace Frostbite.EmitterBase {
 		/// <summary>
 		/// Offset 0; the two bounding-box vectors take 16 bytes each, so the list starts at 32.
 		/// </summary>
-		[Sdk.Reflection.FieldIndex(Index = 10), Sdk.Reflection.FieldTypeInfo(Flags = 32837), Sdk.Reflection.NameHash(NameHash = 3174410081)]
+		[Sdk.Reflection.FieldIndex(Index = 10), Sdk.Reflection.FieldTypeInfo(Flags: 32837), Sdk.Reflection.NameHash(NameHash = 3174410081)]
 		public Frostbite.Reflection.Vec3 BoundingBoxMax {
 			get {
 				return this._BoundingBoxMax;
@@ -47,7 +47,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 9), Sdk.Reflection.FieldTypeInfo(Flags = 32837, DataOffset = 16), Sdk.Reflection.NameHash(NameHash = 1524903561)]
+		[Sdk.Reflection.FieldIndex(Index = 9), Sdk.Reflection.FieldTypeInfo(Flags: 32837, DataOffset = 16), Sdk.Reflection.NameHash(NameHash = 1524903561)]
 		public Frostbite.Reflection.Vec3 BoundingBoxMin {
 			get {
 				return this._BoundingBoxMin;
@@ -57,7 +57,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 2), Sdk.Reflection.FieldTypeInfo(Flags = 137, DataOffset = 32, RefType = typeof(EmitterBase.SpawnRateModifier)), Sdk.Reflection.NameHash(NameHash = 3111061097)]
+		[Sdk.Reflection.FieldIndex(Index = 2), Sdk.Reflection.FieldTypeInfo(Flags: 137, DataOffset = 32, RefType = typeof(EmitterBase.SpawnRateModifier)), Sdk.Reflection.NameHash(NameHash = 3111061097)]
 		public List<Sdk.Ebx.PointerRef> SpawnRateModifiers {
 			get {
 				return this._SpawnRateModifiers;
@@ -71,7 +71,7 @@ namespace Frostbite.EmitterBase {
 		/// The quality-scalable values are 16 bytes each, from 40 through 136; the bool flags
 		/// follow at 152.
 		/// </summary>
-		[Sdk.Reflection.FieldIndex(Index = 3), Sdk.Reflection.FieldTypeInfo(Flags = 32837, DataOffset = 40), Sdk.Reflection.NameHash(NameHash = 667898157)]
+		[Sdk.Reflection.FieldIndex(Index = 3), Sdk.Reflection.FieldTypeInfo(Flags: 32837, DataOffset = 40), Sdk.Reflection.NameHash(NameHash = 667898157)]
 		public Frostbite.Core.QualityScalableInt ParticleMaxCount {
 			get {
 				return this._ParticleMaxCount;
@@ -81,7 +81,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 5), Sdk.Reflection.FieldTypeInfo(Flags = 32837, DataOffset = 56), Sdk.Reflection.NameHash(NameHash = 124706112)]
+		[Sdk.Reflection.FieldIndex(Index = 5), Sdk.Reflection.FieldTypeInfo(Flags: 32837, DataOffset = 56), Sdk.Reflection.NameHash(NameHash = 124706112)]
 		public Frostbite.Core.QualityScalableFloat ParticleLifeSpan {
 			get {
 				return this._ParticleLifeSpan;
@@ -91,7 +91,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 8), Sdk.Reflection.FieldTypeInfo(Flags = 32837, DataOffset = 72), Sdk.Reflection.NameHash(NameHash = 4107001864)]
+		[Sdk.Reflection.FieldIndex(Index = 8), Sdk.Reflection.FieldTypeInfo(Flags: 32837, DataOffset = 72), Sdk.Reflection.NameHash(NameHash = 4107001864)]
 		public Frostbite.Core.QualityScalableFloat MaxSpawnDistance {
 			get {
 				return this._MaxSpawnDistance;
@@ -101,7 +101,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 0), Sdk.Reflection.FieldTypeInfo(Flags = 32837, DataOffset = 88), Sdk.Reflection.NameHash(NameHash = 842323607)]
+		[Sdk.Reflection.FieldIndex(Index = 0), Sdk.Reflection.FieldTypeInfo(Flags: 32837, DataOffset = 88), Sdk.Reflection.NameHash(NameHash = 842323607)]
 		public Frostbite.Core.QualityScalableFloat SpawnRate {
 			get {
 				return this._SpawnRate;
@@ -111,7 +111,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 6), Sdk.Reflection.FieldTypeInfo(Flags = 32837, DataOffset = 104), Sdk.Reflection.NameHash(NameHash = 1590889239)]
+		[Sdk.Reflection.FieldIndex(Index = 6), Sdk.Reflection.FieldTypeInfo(Flags: 32837, DataOffset = 104), Sdk.Reflection.NameHash(NameHash = 1590889239)]
 		public Frostbite.Core.QualityScalableFloat EmitterLifeSpan {
 			get {
 				return this._EmitterLifeSpan;
@@ -121,7 +121,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 4), Sdk.Reflection.FieldTypeInfo(Flags = 32837, DataOffset = 120), Sdk.Reflection.NameHash(NameHash = 911065372)]
+		[Sdk.Reflection.FieldIndex(Index = 4), Sdk.Reflection.FieldTypeInfo(Flags: 32837, DataOffset = 120), Sdk.Reflection.NameHash(NameHash = 911065372)]
 		public Frostbite.Core.QualityScalableInt InitialParticleCount {
 			get {
 				return this._InitialParticleCount;
@@ -131,7 +131,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 7), Sdk.Reflection.FieldTypeInfo(Flags = 32837, DataOffset = 136), Sdk.Reflection.NameHash(NameHash = 1865933787)]
+		[Sdk.Reflection.FieldIndex(Index = 7), Sdk.Reflection.FieldTypeInfo(Flags: 32837, DataOffset = 136), Sdk.Reflection.NameHash(NameHash = 1865933787)]
 		public Frostbite.Core.QualityScalableFloat MinSpawnDistance {
 			get {
 				return this._MinSpawnDistance;
@@ -145,7 +145,7 @@ namespace Frostbite.EmitterBase {
 		/// FieldIndex values here run past 15 up to 21 although FieldCount is 16, so the index is
 		/// not bounded by that count.
 		/// </summary>
-		[Sdk.Reflection.FieldIndex(Index = 1), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 152), Sdk.Reflection.NameHash(NameHash = 4147314406)]
+		[Sdk.Reflection.FieldIndex(Index = 1), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 152), Sdk.Reflection.NameHash(NameHash = 4147314406)]
 		public bool SpawnRateModifierOverride {
 			get {
 				return this._SpawnRateModifierOverride;
@@ -159,7 +159,7 @@ namespace Frostbite.EmitterBase {
 		/// Each flag occupies one byte from offset 153 to 163, in an order that does not follow
 		/// FieldIndex.
 		/// </summary>
-		[Sdk.Reflection.FieldIndex(Index = 21), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 153), Sdk.Reflection.NameHash(NameHash = 1141388822)]
+		[Sdk.Reflection.FieldIndex(Index = 21), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 153), Sdk.Reflection.NameHash(NameHash = 1141388822)]
 		public bool IsCastSunShadowOverrideSet {
 			get {
 				return this._IsCastSunShadowOverrideSet;
@@ -169,7 +169,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 14), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 154), Sdk.Reflection.NameHash(NameHash = 145160942)]
+		[Sdk.Reflection.FieldIndex(Index = 14), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 154), Sdk.Reflection.NameHash(NameHash = 145160942)]
 		public bool IsInitialParticleCountOverrideSet {
 			get {
 				return this._IsInitialParticleCountOverrideSet;
@@ -179,7 +179,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 12), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 155), Sdk.Reflection.NameHash(NameHash = 3233263391)]
+		[Sdk.Reflection.FieldIndex(Index = 12), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 155), Sdk.Reflection.NameHash(NameHash = 3233263391)]
 		public bool IsSpawnRateOverrideSet {
 			get {
 				return this._IsSpawnRateOverrideSet;
@@ -189,7 +189,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 15), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 156), Sdk.Reflection.NameHash(NameHash = 1210628986)]
+		[Sdk.Reflection.FieldIndex(Index = 15), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 156), Sdk.Reflection.NameHash(NameHash = 1210628986)]
 		public bool IsParticleLifeSpanOverrideSet {
 			get {
 				return this._IsParticleLifeSpanOverrideSet;
@@ -199,7 +199,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 18), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 157), Sdk.Reflection.NameHash(NameHash = 256781580)]
+		[Sdk.Reflection.FieldIndex(Index = 18), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 157), Sdk.Reflection.NameHash(NameHash = 256781580)]
 		public bool IsBoundingBoxMaxSet {
 			get {
 				return this._IsBoundingBoxMaxSet;
@@ -213,7 +213,7 @@ namespace Frostbite.EmitterBase {
 		/// CastSunShadow is a value, not a flag; it has effect only together with
 		/// IsCastSunShadowOverrideSet.
 		/// </summary>
-		[Sdk.Reflection.FieldIndex(Index = 11), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 158), Sdk.Reflection.NameHash(NameHash = 1438640789)]
+		[Sdk.Reflection.FieldIndex(Index = 11), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 158), Sdk.Reflection.NameHash(NameHash = 1438640789)]
 		public bool CastSunShadow {
 			get {
 				return this._CastSunShadow;
@@ -223,7 +223,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 19), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 159), Sdk.Reflection.NameHash(NameHash = 2589718108)]
+		[Sdk.Reflection.FieldIndex(Index = 19), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 159), Sdk.Reflection.NameHash(NameHash = 2589718108)]
 		public bool IsMinSpawnDistanceOverrideSet {
 			get {
 				return this._IsMinSpawnDistanceOverrideSet;
@@ -233,7 +233,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 20), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 160), Sdk.Reflection.NameHash(NameHash = 3436433631)]
+		[Sdk.Reflection.FieldIndex(Index = 20), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 160), Sdk.Reflection.NameHash(NameHash = 3436433631)]
 		public bool IsMaxSpawnDistanceOverrideSet {
 			get {
 				return this._IsMaxSpawnDistanceOverrideSet;
@@ -243,7 +243,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 17), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 161), Sdk.Reflection.NameHash(NameHash = 2311189895)]
+		[Sdk.Reflection.FieldIndex(Index = 17), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 161), Sdk.Reflection.NameHash(NameHash = 2311189895)]
 		public bool IsBoundingBoxMinSet {
 			get {
 				return this._IsBoundingBoxMinSet;
@@ -253,7 +253,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 16), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 162), Sdk.Reflection.NameHash(NameHash = 492957014)]
+		[Sdk.Reflection.FieldIndex(Index = 16), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 162), Sdk.Reflection.NameHash(NameHash = 492957014)]
 		public bool IsEmitterLifeSpanOverrideSet {
 			get {
 				return this._IsEmitterLifeSpanOverrideSet;
@@ -263,7 +263,7 @@ namespace Frostbite.EmitterBase {
 			}
 		}
 		
-		[Sdk.Reflection.FieldIndex(Index = 13), Sdk.Reflection.FieldTypeInfo(Flags = 33095, DataOffset = 163), Sdk.Reflection.NameHash(NameHash = 4226525634)]
+		[Sdk.Reflection.FieldIndex(Index = 13), Sdk.Reflection.FieldTypeInfo(Flags: 33095, DataOffset = 163), Sdk.Reflection.NameHash(NameHash = 4226525634)]
 		public bool IsParticleMaxCountOverrideSet {
 			get {
 				return this._IsParticleMaxCountOverrideSet;

@@ -4,7 +4,6 @@ using Frostbite.Resource;
 using Sdk.Collections;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Resource;
 using System.Collections.Generic;
 
 namespace Frostbite.Entity

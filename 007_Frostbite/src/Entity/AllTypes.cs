@@ -208,13 +208,13 @@ namespace Frostbite.Entity
         /// Both boxes are created up front, so reading A or B on a new instance yields an object
         /// rather than null.
         /// </summary>
-        private Frostbite.Reflection.AxisAlignedBox _A = new Frostbite.Reflection.AxisAlignedBox();
-        private Frostbite.Reflection.AxisAlignedBox _B = new Frostbite.Reflection.AxisAlignedBox();
+        private global::Jallara.Reflection.AxisAlignedBox _A = new Frostbite.Reflection.AxisAlignedBox();
+        private global::Jallara.Reflection.AxisAlignedBox _B = new Frostbite.Reflection.AxisAlignedBox();
 
         [FieldIndexAttribute(5)]
         [FieldTypeInfoAttribute(32837, 48, null)]
         [NameHashAttribute(3284738671)]
-        public Frostbite.Reflection.AxisAlignedBox A
+        public global::Jallara.Reflection.AxisAlignedBox A
         {
             get { return _A; }
             // The setter replaces the reference without a null check, so a null assigned here is
@@ -228,7 +228,7 @@ namespace Frostbite.Entity
         [FieldIndexAttribute(6)]
         [FieldTypeInfoAttribute(32837, 80, null)]
         [NameHashAttribute(1143981540)]
-        public Frostbite.Reflection.AxisAlignedBox B
+        public global::Jallara.Reflection.AxisAlignedBox B
         {
             get { return _B; }
             // Same behaviour as A: the reference is replaced with no copy made in this setter, and

@@ -15,9 +15,9 @@ namespace Frostbite.Entity {
 		/// <summary>
 		/// Both shapes default to Sine, so changing one default does not change the other.
 		/// </summary>
-		private global::Frostbite.Core.TimeShape _RecoveryShape = global::Frostbite.Core.TimeShape.TimeShape_Sine;
+		private global::Frostbite.Entity.TimeShape _RecoveryShape = global::Frostbite.Core.TimeShape.TimeShape_Sine;
 
-		private global::Frostbite.Core.TimeShape _DilationShape = global::Frostbite.Core.TimeShape.TimeShape_Sine;
+		private global::Frostbite.Entity.TimeShape _DilationShape = global::Frostbite.Core.TimeShape.TimeShape_Sine;
 
 		private float _RealTimeDuration = 0.4f;
 
@@ -38,7 +38,7 @@ namespace Frostbite.Entity {
 		[Sdk.Reflection.NameHashAttribute(1331759324u)]
 		[Sdk.Reflection.FieldIndexAttribute(6)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 32u, (global::System.Type)null)]
-		public global::Frostbite.Core.TimeShape RecoveryShape {
+		public global::Frostbite.Entity.TimeShape RecoveryShape {
 			get {
 				return _RecoveryShape;
 			}
@@ -50,7 +50,7 @@ namespace Frostbite.Entity {
 		[Sdk.Reflection.NameHashAttribute(1722983968u)]
 		[Sdk.Reflection.FieldIndexAttribute(5)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 36u, (global::System.Type)null)]
-		public global::Frostbite.Core.TimeShape DilationShape {
+		public global::Frostbite.Entity.TimeShape DilationShape {
 			get {
 				return _DilationShape;
 			}

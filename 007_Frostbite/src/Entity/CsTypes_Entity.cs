@@ -215,7 +215,7 @@ namespace Frostbite.Entity
     [NameHash(4273361542u)]
     [ArrayName("GameObjectData[]")]
     [IsAbstract]
-    public class GameObjectData : DataBusPeer
+    public class GameObjectData : Frostbite.Core.DataBusPeer
     {
     }
 
@@ -290,7 +290,7 @@ namespace Frostbite.Entity
         /// </summary>
         private List<PointerRef> _Components = new List<PointerRef>();
 
-        private List<AxisAlignedBox> _PartBoundingBoxes = new List<AxisAlignedBox>();
+        private List<global::Jallara.Reflection.AxisAlignedBox> _PartBoundingBoxes = new List<global::Jallara.Reflection.AxisAlignedBox>();
 
         private byte _ServerRuntimeTransformationCount;
 
@@ -322,7 +322,7 @@ namespace Frostbite.Entity
         [FieldTypeInfo((ushort)137, (byte)104)]
         [FieldIndex(3)]
         [NameHash(688725863u)]
-        public List<AxisAlignedBox> PartBoundingBoxes
+        public List<global::Jallara.Reflection.AxisAlignedBox> PartBoundingBoxes
         {
             get
             {

@@ -1,5 +1,4 @@
 using Frostbite.Core;
-using Frostbite.Core.Entity;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

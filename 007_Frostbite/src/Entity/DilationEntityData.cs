@@ -33,7 +33,7 @@ namespace Frostbite.Entity {
 		/// </summary>
 		private float _DilationValue;
 
-		private global::Frostbite.Core.TimeDeltaType _TimeDeltaType = 
+		private global::Frostbite.Entity.TimeDeltaType _TimeDeltaType = 
 				global::Frostbite.Core.TimeDeltaType.TimeDeltaType_World;
 
 		private bool _ContinuouslyUpdateDilationValue;
@@ -75,7 +75,7 @@ namespace Frostbite.Entity {
 		[Sdk.Reflection.NameHashAttribute(3651420781u)]
 		[Sdk.Reflection.FieldIndexAttribute(9)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 44u, (global::System.Type)null)]
-		public global::Frostbite.Core.TimeDeltaType TimeDeltaType {
+		public global::Frostbite.Entity.TimeDeltaType TimeDeltaType {
 			get { return _TimeDeltaType; }
 			set { _TimeDeltaType = value; }
 		}

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Frostbite.Core;
-using Frostbite.Core.Entity;
 using Sdk.Reflection;
 
 namespace Frostbite.Entity

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Frostbite.Core.Entity;
 using Frostbite.Render;
 using Sdk.Ebx;
 using Sdk.Reflection;

@@ -1,4 +1,3 @@
-using Frostbite.Core.Entity;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -23,27 +23,27 @@ namespace Frostbite.Entity {
         [FieldIndex(12)]
         [FieldTypeInfo(137, 112U, null)]
         [NameHash(1763807415U)]
-        public List<PrototypeLinkPort> OutputLinks { get => this._OutputLinks; set => this._OutputLinks = value; }
+        public List<global::Jallara.Entity.PrototypeLinkPort> OutputLinks { get => this._OutputLinks; set => this._OutputLinks = value; }
         [FieldIndex(11)]
         [FieldTypeInfo(137, 120U, null)]
         [NameHash(824162315U)]
-        public List<PrototypeLinkPort> InputLinks { get => this._InputLinks; set => this._InputLinks = value; }
+        public List<global::Jallara.Entity.PrototypeLinkPort> InputLinks { get => this._InputLinks; set => this._InputLinks = value; }
         [FieldIndex(9)]
         [FieldTypeInfo(137, 128U, null)]
         [NameHash(1578754901U)]
-        public List<PrototypePropertyPort> InputProperties { get => this._InputProperties; set => this._InputProperties = value; }
+        public List<global::Jallara.Entity.PrototypePropertyPort> InputProperties { get => this._InputProperties; set => this._InputProperties = value; }
         [FieldIndex(7)]
         [FieldTypeInfo(137, 136U, null)]
         [NameHash(21169662U)]
-        public List<PrototypeEventPort> InputEvents { get => this._InputEvents; set => this._InputEvents = value; }
+        public List<global::Jallara.Entity.PrototypeEventPort> InputEvents { get => this._InputEvents; set => this._InputEvents = value; }
         [FieldIndex(8)]
         [FieldTypeInfo(137, 144U, null)]
         [NameHash(1098036589U)]
-        public List<PrototypeEventPort> OutputEvents { get => this._OutputEvents; set => this._OutputEvents = value; }
+        public List<global::Jallara.Entity.PrototypeEventPort> OutputEvents { get => this._OutputEvents; set => this._OutputEvents = value; }
         [FieldIndex(10)]
         [FieldTypeInfo(137, 152U, null)]
         [NameHash(110884412U)]
-        public List<PrototypePropertyPort> OutputProperties { get => this._OutputProperties; set => this._OutputProperties = value; }
+        public List<global::Jallara.Entity.PrototypePropertyPort> OutputProperties { get => this._OutputProperties; set => this._OutputProperties = value; }
         [FieldIndex(6)]
         [FieldTypeInfo(33035, 160U, null)]
         [NameHash(1006414986U)]
@@ -60,12 +60,12 @@ namespace Frostbite.Entity {
         /// Each list starts empty rather than null, so a new instance always has six empty port
         /// lists.
         /// </summary>
-        private List<PrototypeLinkPort> _OutputLinks = new List<PrototypeLinkPort>();
-        private List<PrototypeLinkPort> _InputLinks = new List<PrototypeLinkPort>();
-        private List<PrototypePropertyPort> _InputProperties = new List<PrototypePropertyPort>();
-        private List<PrototypeEventPort> _InputEvents = new List<PrototypeEventPort>();
-        private List<PrototypeEventPort> _OutputEvents = new List<PrototypeEventPort>();
-        private List<PrototypePropertyPort> _OutputProperties = new List<PrototypePropertyPort>();
+        private List<global::Jallara.Entity.PrototypeLinkPort> _OutputLinks = new List<global::Jallara.Entity.PrototypeLinkPort>();
+        private List<global::Jallara.Entity.PrototypeLinkPort> _InputLinks = new List<global::Jallara.Entity.PrototypeLinkPort>();
+        private List<global::Jallara.Entity.PrototypePropertyPort> _InputProperties = new List<global::Jallara.Entity.PrototypePropertyPort>();
+        private List<global::Jallara.Entity.PrototypeEventPort> _InputEvents = new List<global::Jallara.Entity.PrototypeEventPort>();
+        private List<global::Jallara.Entity.PrototypeEventPort> _OutputEvents = new List<global::Jallara.Entity.PrototypeEventPort>();
+        private List<global::Jallara.Entity.PrototypePropertyPort> _OutputProperties = new List<global::Jallara.Entity.PrototypePropertyPort>();
         /// <summary>
         /// New instances default to client and server unless the data read from a file sets Realm.
         /// </summary>

@@ -20,7 +20,7 @@ namespace Frostbite.Entity {
 	[ArrayGuid("f3fa13d5-5b8e-cf57-ad61-3fba3e7028ec")]
 	[ArraySignature(2366175741U)]
 	[ArrayName("ConditionalIntEntityData[]")]
-	public class ConditionalIntEntityData : ConditionalStateEntityData {
+	public class ConditionalIntEntityData : global::Jallara.Entity.ConditionalStateEntityData {
 
 		#region Fields
 		private System.Int32 _ValueIfTrue;
@@ -52,7 +52,7 @@ namespace Frostbite.Entity {
 	[ArrayGuid("0dbaf89d-39bd-0125-02ff-a9831bb336f1")]
 	[ArraySignature(3311317277U)]
 	[ArrayName("ConditionalUintEntityData[]")]
-	public class ConditionalUintEntityData : ConditionalStateEntityData {
+	public class ConditionalUintEntityData : global::Jallara.Entity.ConditionalStateEntityData {
 
 		#region Fields
 		private UInt32 _ValueIfTrue;
@@ -80,7 +80,7 @@ namespace Frostbite.Entity {
 	[ArrayGuid("70732d52-d009-fe2d-9e88-a7f128e5d139")]
 	[ArraySignature(2742405429U)]
 	[ArrayName("ConditionalFloatEntityData[]")]
-	public class ConditionalFloatEntityData : ConditionalStateEntityData {
+	public class ConditionalFloatEntityData : global::Jallara.Entity.ConditionalStateEntityData {
 
 		#region Fields
 		private Single _ValueIfTrue;
@@ -112,7 +112,7 @@ namespace Frostbite.Entity {
 	[ArrayGuid("ed5c1bf9-59ff-adac-653b-599210275fc9")]
 	[ArraySignature(1234947183U)]
 	[ArrayName("ConditionalVec2EntityData[]")]
-	public class ConditionalVec2EntityData : ConditionalStateEntityData {
+	public class ConditionalVec2EntityData : global::Jallara.Entity.ConditionalStateEntityData {
 
 		#region Fields
 		/// <summary>
@@ -148,7 +148,7 @@ namespace Frostbite.Entity {
 	[ArrayGuid("2be3257b-e55b-c8bf-d8cd-d522eaeefe94")]
 	[ArraySignature(1611901264U)]
 	[ArrayName("ConditionalVec3EntityData[]")]
-	public class ConditionalVec3EntityData : ConditionalStateEntityData {
+	public class ConditionalVec3EntityData : global::Jallara.Entity.ConditionalStateEntityData {
 
 		#region Fields
 		private Vec3 _ValueIfTrue = new Vec3();
@@ -179,7 +179,7 @@ namespace Frostbite.Entity {
 	[ArrayGuid("6516caac-acbb-f199-4763-d0374eb6d3c0")]
 	[ArraySignature(906958383U)]
 	[ArrayName("ConditionalVec4EntityData[]")]
-	public class ConditionalVec4EntityData : ConditionalStateEntityData {
+	public class ConditionalVec4EntityData : global::Jallara.Entity.ConditionalStateEntityData {
 
 		#region Fields
 		private Vec4 _ValueIfTrue = new Vec4();
@@ -211,7 +211,7 @@ namespace Frostbite.Entity {
 	[ArrayGuid("40aec3e1-df99-c5bf-9bc2-ebef63fe3d2f")]
 	[ArraySignature(1100299753U)]
 	[ArrayName("ConditionalTransformEntityData[]")]
-	public class ConditionalTransformEntityData : ConditionalStateEntityData {
+	public class ConditionalTransformEntityData : global::Jallara.Entity.ConditionalStateEntityData {
 
 		#region Fields
 		private LinearTransform _ValueIfTrue = new LinearTransform();
@@ -243,7 +243,7 @@ namespace Frostbite.Entity {
 	[ArrayGuid("95d74465-de18-dfd1-70ad-fd90739765b6")]
 	[ArraySignature(1998251253U)]
 	[ArrayName("ConditionalStringEntityData[]")]
-	public class ConditionalStringEntityData : ConditionalStateEntityData {
+	public class ConditionalStringEntityData : global::Jallara.Entity.ConditionalStateEntityData {
 
 		#region Fields
 		/// <summary>

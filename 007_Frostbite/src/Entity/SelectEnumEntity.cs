@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite.Core;
 using Frostbite.Entity;
 using Frostbite.Reflection;

@@ -662,7 +662,7 @@ namespace Frostbite.Entity {
     [ArrayGuid("283c723f-65e7-06fa-e567-c1328b37be46")]
     [ArrayName("AnimTrackData[]")]
     [IsAbstract]
-    public class AnimTrackData : Frostbite.Reflection.IResourceObject
+    public class AnimTrackData : global::Jallara.Reflection.IResourceObject
     {
     }
 }

@@ -1,6 +1,5 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
-using FileFormats;
 using Frostbite.Entity;
 using Frostbite.Reflection;
 using Frostbite.Schematics;

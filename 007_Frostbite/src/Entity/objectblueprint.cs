@@ -1,7 +1,6 @@
 using System;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using FileFormats;
 using Frostbite.Entity;
 using Frostbite.Reflection;
 using Frostbite.Schematics;

@@ -1,6 +1,5 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
-using FileFormats;
 using Frostbite.Reflection;
 using Frostbite.Core;
 

@@ -49,7 +49,7 @@ namespace Frostbite.Entity {
         /// Points to a MaterialGridData object at offset 0x80; it is left unset until assigned.
         /// </summary>
         [Sdk.Reflection.FieldIndex(0x0C)]
-        [Sdk.Reflection.FieldTypeInfo(0x63, 0x80, typeof(MaterialGridData))]
+        [Sdk.Reflection.FieldTypeInfo(0x63, 0x80, typeof(global::Jallara.Entity.MaterialGridData))]
         [Sdk.Reflection.NameHash(3195083821u)]
         public PointerRef RuntimeMaterialGrid {
             get {

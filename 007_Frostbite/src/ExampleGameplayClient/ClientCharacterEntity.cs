@@ -3,7 +3,6 @@ using Frostbite.ExampleGameplayCommon;
 using Frostbite.GameplaySim;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.ModData;
 using Sdk.Reflection;
 
 namespace Frostbite.ExampleGameplayClient

@@ -2,7 +2,6 @@ using Frostbite.ExampleGameplayCommon;
 using Frostbite.WorldBase;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.ModData;
 using Sdk.Reflection;
 
 namespace Frostbite.ExampleGameplayClient

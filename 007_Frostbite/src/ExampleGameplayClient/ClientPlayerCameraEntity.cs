@@ -1,7 +1,6 @@
 using Frostbite.GameplaySim;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.ModData;
 using Sdk.Reflection;
 
 namespace Frostbite.ExampleGameplayClient

@@ -3,7 +3,6 @@ using Frostbite.Core;
 using Frostbite.Entity;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.ModData;
 using Sdk.Reflection;
 
 namespace Frostbite.ExampleGameplayClient

@@ -1,6 +1,5 @@
 using Sdk;
 using Sdk.Ebx;
-using Sdk.ModData;
 using Sdk.Reflection;
 
 namespace Frostbite.ExampleGameplayClient

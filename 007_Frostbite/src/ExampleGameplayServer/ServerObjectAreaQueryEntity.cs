@@ -2,7 +2,6 @@ using Sdk.Reflection;
 using Frostbite.Reflection;
 using Frostbite.Entity;
 using Frostbite.Core;
-using DbgNetwork;
 namespace Frostbite.ExampleGameplayServer
 {
 /// <summary>

@@ -4,7 +4,6 @@ using Sdk.Reflection;
 using Frostbite.Reflection;
 using Frostbite.Entity;
 using Frostbite.Core;
-using DbgNetwork;
 namespace Frostbite.ExampleGameplayShared
 {
 /// <summary>

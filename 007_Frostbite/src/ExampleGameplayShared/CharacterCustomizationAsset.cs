@@ -2,6 +2,7 @@ using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Core;
 using Frostbite.Reflection;
+using Frostbite.GameShared;
 
 namespace Frostbite.ExampleGameplayShared
 {

@@ -3,6 +3,7 @@ using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.Physics;
 
 namespace Frostbite.ExampleGameplayShared
 {

@@ -8,6 +8,7 @@ using Frostbite.Reflection;
 using Frostbite.Core;
 using Frostbite.GameplaySim;
 using Frostbite.Entity;
+using Frostbite.GameShared;
 
 namespace Frostbite.ExampleGameplayShared
 {
@@ -496,7 +497,7 @@ namespace Frostbite.ExampleGameplayShared
     /// Faction enum at 56 plus padding.
     /// </summary>
     [TypeInfo(99, 8, 64), TypeInternalFlags(96), TypeGuid("1057b267-0d43-471b-9686-105eb6c56925"), TypeSignature(850696467u), ArrayGuid("1057b267-0d43-471b-9686-105eb6c56926"), ArraySignature(850696467u), ArrayName("TeamData[]"), NameHash(1926851203u)]
-    public class TeamData : GameplayTeamData
+    public class TeamData : global::Jallara.GameplaySim.GameplayTeamData
     {
 
         /// <summary>
@@ -567,7 +568,7 @@ namespace Frostbite.ExampleGameplayShared
     }
 
     [TypeInfo(99, 8, 48), TypeInternalFlags(96), TypeGuid("db3cf431-f635-aaa8-9e8f-3ae16e19d52a"), TypeSignature(3266976387u), ArrayGuid("db3cf431-f635-aaa8-9e8f-3ae16e19d52b"), ArraySignature(3266976387u), ArrayName("TeamEntityData[]"), NameHash(2302922324u)]
-    public class TeamEntityData : GameplayTeamEntityData
+    public class TeamEntityData : global::Jallara.GameplaySim.GameplayTeamEntityData
     {
     }
 

@@ -14,7 +14,7 @@ namespace Frostbite.ExampleGameplayShared
 	[Sdk.Reflection.ArrayGuidAttribute("7facd4d5-1cdb-3601-c073-b6a2a426a918")]
 	[Sdk.Reflection.ArraySignatureAttribute(4120131379u)]
 	[Sdk.Reflection.ArrayNameAttribute("DynamicFireEntityData[]")]
-	public class DynamicFireEntityData : Frostbite.GameplaySim.GameComponentEntityData
+	public class DynamicFireEntityData : global::Jallara.GameplaySim.GameComponentEntityData
 	{
 		/// <summary>
 		/// The three sound refs and the effect ref are typed by their FieldTypeInfoAttribute:

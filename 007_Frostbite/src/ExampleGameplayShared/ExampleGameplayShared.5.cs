@@ -157,7 +157,7 @@ namespace Frostbite.ExampleGameplayShared
             [Sdk.Reflection.FieldIndex(0)]
                 [Sdk.Reflection.FieldTypeInfo(33035, 32)]
         [Sdk.Reflection.NameHash(876402371)]
-        public Frostbite.ExampleGameplayShared.VehicleInputTweakType InputTweakType
+        public global::Jallara.Physics.VehicleInputTweakType InputTweakType
         {
           get
           {
@@ -206,7 +206,7 @@ namespace Frostbite.ExampleGameplayShared
             /// </summary>
             private float _MaxSpeedScale = 0.25F;
         private float _MinSpeedScale = 0.25F;
-        private Frostbite.ExampleGameplayShared.VehicleInputTweakType _InputTweakType = Frostbite.ExampleGameplayShared.VehicleInputTweakType.CombinedSpeedTweakType;
+        private global::Jallara.Physics.VehicleInputTweakType _InputTweakType = global::Jallara.Physics.VehicleInputTweakType.CombinedSpeedTweakType;
         private float _MinSpeed = 11.1111116F;
         private float _MaxSpeed = 33.3333359F;
       }

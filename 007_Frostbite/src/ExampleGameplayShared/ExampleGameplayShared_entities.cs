@@ -1,7 +1,6 @@
 using Frostbite.Reflection;
 using Frostbite.Entity;
 using Frostbite.Core;
-using DbgNetwork;
 namespace Frostbite.ExampleGameplayShared
 {
 } // namespace Frostbite.ExampleGameplayShared

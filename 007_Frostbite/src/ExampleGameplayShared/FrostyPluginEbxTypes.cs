@@ -590,7 +590,7 @@ public class GameSubViewData : SubViewData {
 [ArrayGuid("28bdcc7e-14d0-d0d3-b260-5eea394dfed4")]
 [ArraySignature(87511638)]
 [ArrayName("SyncedSequenceEntityData[]")]
-public class SyncedSequenceEntityData : SequenceEntityData {
+public class SyncedSequenceEntityData : global::Jallara.Entity.SequenceEntityData {
     /// <summary>
     /// Unlike a plain sequence, a synced sequence defaults to running on both client and server,
     /// and both realms update in the post-simulation pass. Any of these can still be set per

@@ -24,7 +24,7 @@ namespace Frostbite.ExampleGameplayShared
         /// 16 bytes wide, from 112 to 128.
         /// </summary>
         private HIKData _IKData = new HIKData();
-        private IKEffectorEnum _IKEffector;
+        private global::Jallara.GameplaySim.IKEffectorEnum _IKEffector;
 
         [FieldIndex(7)]
         [FieldTypeInfo((ushort)32837, 112u, null)]
@@ -34,6 +34,6 @@ namespace Frostbite.ExampleGameplayShared
         [FieldIndex(6)]
         [FieldTypeInfo((ushort)33035, 128u, null)]
         [NameHash(4116739985u)]
-        public IKEffectorEnum IKEffector { get => _IKEffector;  set => _IKEffector = value; }
+        public global::Jallara.GameplaySim.IKEffectorEnum IKEffector { get => _IKEffector;  set => _IKEffector = value; }
     }
 }

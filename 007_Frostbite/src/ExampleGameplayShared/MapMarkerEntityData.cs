@@ -200,7 +200,7 @@ namespace Frostbite.ExampleGameplayShared
         [FieldIndex(13)]
         [FieldTypeInfo(33035, 236u, null)]
         [NameHash(2938246464u)]
-        public global::Frostbite.ExampleGameplayShared.UIHudIcon HudIcon
+        public global::Frostbite.GameShared.UIHudIcon HudIcon
         {
             get => _HudIcon;
             set => _HudIcon = value;
@@ -208,7 +208,7 @@ namespace Frostbite.ExampleGameplayShared
         /// <summary>
         /// Defaults to the general objective icon instead of the enum's zero value.
         /// </summary>
-        private global::Frostbite.ExampleGameplayShared.UIHudIcon _HudIcon = UIHudIcon.UIHudIcon_ObjectiveGeneral;
+        private global::Frostbite.GameShared.UIHudIcon _HudIcon = UIHudIcon.UIHudIcon_ObjectiveGeneral;
 
         //int32
         [FieldIndex(5)]

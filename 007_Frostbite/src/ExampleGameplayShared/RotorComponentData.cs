@@ -38,7 +38,7 @@ namespace Frostbite.ExampleGameplayShared
 
 		private float _TriggerGroundEffectHeight;
 
-		private global::Frostbite.GameplaySim.RotationAxis _RotationAxis;
+		private global::Jallara.GameplaySim.RotationAxis _RotationAxis;
 
 		private float _RotationMultiplier;
 
@@ -150,7 +150,7 @@ namespace Frostbite.ExampleGameplayShared
 		[global::Sdk.Reflection.FieldIndex(8)]
 		[global::Sdk.Reflection.FieldTypeInfo((ushort)33035, 148u, null)]
 		[global::Sdk.Reflection.NameHash(2580075167u)]
-		public global::Frostbite.GameplaySim.RotationAxis RotationAxis
+		public global::Jallara.GameplaySim.RotationAxis RotationAxis
 		{
 			get
 			{

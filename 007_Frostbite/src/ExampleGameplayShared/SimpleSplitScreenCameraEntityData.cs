@@ -14,7 +14,7 @@ namespace Frostbite.ExampleGameplayShared
     [TypeInfo(0x63, 0x10, 0xe0)]
     [ArrayName("SimpleSplitScreenCameraEntityData[]")]
     [TypeSignature(0xa5eaa1de)]
-    public class SimpleSplitScreenCameraEntityData : CameraEntityData
+    public class SimpleSplitScreenCameraEntityData : global::Jallara.GameplaySim.CameraEntityData
     {
     }
 }

@@ -2,6 +2,7 @@ using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
+using Frostbite.GameShared;
 
 namespace Frostbite.ExampleGameplayShared
 {

@@ -14,7 +14,7 @@ namespace Frostbite.ExampleGameplayShared
 	[Sdk.Reflection.ArrayNameAttribute("TurretRotationInfo[]")]
 	public struct TurretRotationInfo
 	{
-		private global::Frostbite.GameplaySim.RotationAxis _RotationAxis;
+		private global::Jallara.GameplaySim.RotationAxis _RotationAxis;
 
 		private float _PhaseOffset;
 
@@ -35,7 +35,7 @@ namespace Frostbite.ExampleGameplayShared
 		[global::Sdk.Reflection.FieldIndex(0)]
 		[global::Sdk.Reflection.FieldTypeInfo((ushort)33035, 0u, null)]
 		[global::Sdk.Reflection.NameHash(2580075167u)]
-		public global::Frostbite.GameplaySim.RotationAxis RotationAxis
+		public global::Jallara.GameplaySim.RotationAxis RotationAxis
 		{
 			get
 			{

@@ -1,3 +1,5 @@
+using Frostbite.GameShared;
+
 namespace Frostbite.ExampleGameplayShared
 {
     using global::System;

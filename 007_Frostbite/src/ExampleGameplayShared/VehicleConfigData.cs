@@ -78,7 +78,7 @@ namespace Frostbite.ExampleGameplayShared
         /// With no initializer, the reset mode is whichever VehicleMode member has the underlying
         /// value 0.
         /// </summary>
-        private VehicleMode _VehicleModeAtReset;
+        private global::Jallara.Physics.VehicleMode _VehicleModeAtReset;
         /// <summary>
         /// AirDragArea, CoefficientOfAirFriction and AirDensity share the aerodynamic defaults.
         /// 1.225 is the standard sea-level air density in kg per cubic metre, so AirDensity is most
@@ -384,7 +384,7 @@ namespace Frostbite.ExampleGameplayShared
         [FieldIndex(12)]
         [FieldTypeInfo(33035, 280u, null)]
         [NameHash(145758671u)]
-        public VehicleMode VehicleModeAtReset
+        public global::Jallara.Physics.VehicleMode VehicleModeAtReset
         {
             get
             {

@@ -5,7 +5,7 @@ namespace Frostbite.ExampleGameplayShared
     /// at offset 739, so the data ends at 740, and padding up to the 16-byte alignment gives 752.
     /// Adding, removing or resizing a field means updating Size and every later Offset.
     /// </summary>
-    [global::Sdk.Reflection.TypeInfoAttribute(Flags = (ushort)99, Alignment = (byte)16, Size = (ushort)752)]
+    [global::Sdk.Reflection.TypeInfoAttribute(Flags: (ushort)99, Alignment = (byte)16, Size = (ushort)752)]
     [global::Sdk.Reflection.TypeInternalFlags((ushort)96)]
     [global::Sdk.Reflection.NameHashAttribute(3140459923u)]
     [global::Sdk.Reflection.TypeGuidAttribute("1b39fdaa-95e3-c465-c243-06f97c377628")]
@@ -158,7 +158,7 @@ namespace Frostbite.ExampleGameplayShared
         /// </summary>
         private global::Sdk.Ebx.PointerRef _Explosion;
         [global::Sdk.Reflection.FieldIndexAttribute(Index = 48)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute(TypeInfo = (ushort)99, Offset = 528u, Type = typeof(global::Frostbite.ExampleGameplayShared.ExplosionEntityData))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute(TypeInfo = (ushort)99, Offset = 528u, Type = typeof(global::Frostbite.GameShared.ExplosionEntityData))]
         [global::Sdk.Reflection.NameHashAttribute(1887372959u)]
         public global::Sdk.Ebx.PointerRef Explosion { get { return _Explosion; } set { _Explosion = value; } }
         /// <summary>

@@ -2,6 +2,7 @@ using System.Text.Json.Serialization;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.GameShared;
 
 namespace Frostbite.ExampleGameplayShared
 {

@@ -45,7 +45,7 @@ namespace Frostbite.Expression
     [Sdk.Reflection.ArrayGuidAttribute("d9911ce5-b74f-8464-971d-62dfa91696f6")]
     [Sdk.Reflection.ArrayNameAttribute("SerializedExpressionNodeGraph[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class SerializedExpressionNodeGraph : Frostbite.Reflection.IResourceObject
+    public class SerializedExpressionNodeGraph : global::Jallara.Reflection.IResourceObject
     {
         public SerializedExpressionNodeGraph() { }
     }
@@ -168,11 +168,11 @@ namespace Frostbite.Expression
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33447, 216u, null)]
         [Sdk.Reflection.NameHashAttribute(3068891570u)]
         public System.Guid SourcePartition { get { return _SourcePartition; } set { _SourcePartition = value; } }
-        private GraphSubType _GraphSubType;
+        private global::Jallara.Expression.GraphSubType _GraphSubType;
         [Sdk.Reflection.FieldIndexAttribute(18)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 232u, null)]
         [Sdk.Reflection.NameHashAttribute(3547131257u)]
-        public GraphSubType GraphSubType { get { return _GraphSubType; } set { _GraphSubType = value; } }
+        public global::Jallara.Expression.GraphSubType GraphSubType { get { return _GraphSubType; } set { _GraphSubType = value; } }
         /// <summary>
         /// Register offset as a plain uint with no range check. It defaults to 0.
         /// </summary>

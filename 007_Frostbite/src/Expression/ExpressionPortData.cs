@@ -27,7 +27,7 @@ namespace Frostbite.Expression
 
 		private ExpressionRegister _GraphPortRegister;
 
-		private ExpressionPortDirection _PortDirection;
+		private global::Jallara.Expression.ExpressionPortDirection _PortDirection;
 
 		private uint _PortNameHash;
 
@@ -81,7 +81,7 @@ namespace Frostbite.Expression
 		[FieldIndex(4)]
 		[FieldTypeInfo((ushort)33035, 24u, null)]
 		[NameHash(4118453129u)]
-		public ExpressionPortDirection PortDirection
+		public global::Jallara.Expression.ExpressionPortDirection PortDirection
 		{
 			get
 			{
@@ -137,7 +137,7 @@ namespace Frostbite.Expression
 			// new() runs the sentinel constructor. default(ExpressionRegister) would instead give
 			// page 0, offset 0.
 			_GraphPortRegister = new ExpressionRegister();
-			_PortDirection = ExpressionPortDirection.ExpressionPortDirection_In;
+			_PortDirection = global::Jallara.Expression.ExpressionPortDirection.ExpressionPortDirection_In;
 		}
 	}
 }

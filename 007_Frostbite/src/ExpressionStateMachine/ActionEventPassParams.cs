@@ -20,7 +20,7 @@ namespace Frostbite.ExpressionStateMachine
         private ulong _ActionPtr;
         private float _ElapsedTime;
         private float _DeltaTime;
-        private Frostbite.ExpressionStateMachine.ActionUpdatePass _UpdatePass;
+        private global::Jallara.ExpressionStateMachine.ActionUpdatePass _UpdatePass;
         /// <summary>
         /// FieldIndex 3 sits at offset 0. Field index and byte offset are independent, so
         /// reordering members must not renumber either.
@@ -73,7 +73,7 @@ namespace Frostbite.ExpressionStateMachine
         [Sdk.Reflection.FieldIndexAttribute(2)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 16, null)]
         [Sdk.Reflection.NameHashAttribute((uint)3396420642)]
-        public Frostbite.ExpressionStateMachine.ActionUpdatePass UpdatePass
+        public global::Jallara.ExpressionStateMachine.ActionUpdatePass UpdatePass
         {
             get
             {
@@ -93,7 +93,7 @@ namespace Frostbite.ExpressionStateMachine
             _ActionPtr = 0;
             _ElapsedTime = 0f;
             _DeltaTime = 0f;
-            _UpdatePass = Frostbite.ExpressionStateMachine.ActionUpdatePass.ActionUpdatePass_Normal;
+            _UpdatePass = global::Jallara.ExpressionStateMachine.ActionUpdatePass.ActionUpdatePass_Normal;
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Frostbite.ExpressionStateMachine
     public class QueueActionData : ActionData
     {
         private PointerRef _Branch;
-        private ESMQueuePriority _Priority = ESMQueuePriority.ESMQueuePriority_Queue_Normal;
+        private global::Jallara.ExpressionStateMachine.ESMQueuePriority _Priority = ESMQueuePriority.ESMQueuePriority_Queue_Normal;
 
         /// <summary>
         /// Branch is stored as a PointerRef, and FieldTypeInfo records its target type as
@@ -54,7 +54,7 @@ namespace Frostbite.ExpressionStateMachine
         [FieldIndex(6)]
         [NameHash(0x3DC2B3AF)]
         [FieldTypeInfo(0x810B, 88, null)]
-        public ESMQueuePriority Priority
+        public global::Jallara.ExpressionStateMachine.ESMQueuePriority Priority
         {
             get { return _Priority; }
             set { _Priority = value;  }

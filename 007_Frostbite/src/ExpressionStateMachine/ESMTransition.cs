@@ -20,7 +20,7 @@ namespace Frostbite.ExpressionStateMachine
     {
         private Sdk.Ebx.PointerRef _TransitionTarget;
         private Sdk.Ebx.PointerRef _TargetBranch;
-        private Frostbite.ExpressionStateMachine.ESMTransitionQueryType _TransitionQueryType;
+        private global::Jallara.ExpressionStateMachine.ESMTransitionQueryType _TransitionQueryType;
         /// <summary>
         /// Both trigger lists start empty, not null. Local is at offset 104 with index 16, and
         /// Global is at 112 with index 15.
@@ -97,7 +97,7 @@ namespace Frostbite.ExpressionStateMachine
         [Sdk.Reflection.FieldIndexAttribute(14)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 136, null)]
         [Sdk.Reflection.NameHashAttribute((uint)3974129775)]
-        public Frostbite.ExpressionStateMachine.ESMTransitionQueryType TransitionQueryType
+        public global::Jallara.ExpressionStateMachine.ESMTransitionQueryType TransitionQueryType
         {
             get
             {

@@ -29,7 +29,7 @@ namespace Frostbite.ExpressionStateMachine
         [Sdk.Reflection.FieldIndexAttribute(12)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 112u, null)]
         [Sdk.Reflection.NameHashAttribute(1141257506u)]
-        public ESMStateModifier Modifier { get; set; }
+        public global::Jallara.ExpressionStateMachine.ESMStateModifier Modifier { get; set; }
     }
 
     /// <summary>

@@ -38,8 +38,8 @@ namespace Frostbite.ExpressionStateMachine
         private System.Collections.Generic.List<Frostbite.Reflection.RealmEx> _Realms = new System.Collections.Generic.List<Frostbite.Reflection.RealmEx>
         {
         };
-        private Frostbite.ExpressionStateMachine.ESMRuntimeConfiguration _RuntimeConfiguration;
-        private Frostbite.ExpressionStateMachine.ESMTransitionModifier _Modifier;
+        private global::Jallara.ExpressionStateMachine.ESMRuntimeConfiguration _RuntimeConfiguration;
+        private global::Jallara.ExpressionStateMachine.ESMTransitionModifier _Modifier;
         /// <summary>
         /// FieldIndex 7 is the highest index here but is stored first, at offset 32. Index order
         /// and offset order differ throughout this class.
@@ -125,7 +125,7 @@ namespace Frostbite.ExpressionStateMachine
         [Sdk.Reflection.FieldIndexAttribute(6)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 72, null)]
         [Sdk.Reflection.NameHashAttribute((uint)1086864920)]
-        public Frostbite.ExpressionStateMachine.ESMRuntimeConfiguration RuntimeConfiguration
+        public global::Jallara.ExpressionStateMachine.ESMRuntimeConfiguration RuntimeConfiguration
         {
             get
             {
@@ -144,7 +144,7 @@ namespace Frostbite.ExpressionStateMachine
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 76, null)]
         [Sdk.Reflection.NameHashAttribute((uint)1141257506)]
         [Sdk.Reflection.FieldFlagsAttribute((Sdk.Reflection.MemberInfoFlags.ModifierFlags)(8))]
-        public Frostbite.ExpressionStateMachine.ESMTransitionModifier Modifier
+        public global::Jallara.ExpressionStateMachine.ESMTransitionModifier Modifier
         {
             get
             {

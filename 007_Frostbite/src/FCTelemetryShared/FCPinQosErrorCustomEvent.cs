@@ -15,7 +15,7 @@ namespace Frostbite.FCTelemetryShared
 	[ArrayGuid("8d53a62a-249b-1165-0a3f-6631f9ff8d5a")]
 	[ArraySignature(517538373u)]
 	[ArrayName("FCPinQosErrorCustomEvent[]")]
-	public class FCPinQosErrorCustomEvent : TelemetrySdkPinCustomErrorEvent
+	public class FCPinQosErrorCustomEvent : global::Jallara.TelemetryShared.TelemetrySdkPinCustomErrorEvent
 	{
 		private string _type;
 		private string _status_code;

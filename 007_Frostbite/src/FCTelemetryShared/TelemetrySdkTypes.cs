@@ -1,12 +1,9 @@
 using System;
 using Frostbite.Reflection;
 using Frostbite.RenderBase;
-using Frostbite.Animation;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.AssetManagement;
 using Frostbite.Core;
-using Frostbite.Rtti;
 using Frostbite.TelemetryShared;
 
 namespace Frostbite.FCTelemetryShared

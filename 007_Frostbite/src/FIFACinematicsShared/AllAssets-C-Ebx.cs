@@ -106,7 +106,7 @@ namespace Frostbite.FIFACinematicsShared
         /// This starts as the explicit Unset member rather than the enum's zero value. Consumers
         /// can then tell "never chosen" apart from a real intro sequence type.
         /// </summary>
-        private Frostbite.FIFAGameModesShared.IntroSequenceTypes _IntroSequenceSelected =
+        private global::Frostbite.TORMETROGameModesShared.IntroSequenceTypes _IntroSequenceSelected =
                          Frostbite.FIFAGameModesShared.IntroSequenceTypes.IntroSequenceTypes_Unset;
         /// <summary>
         /// This is -1, not 0, so an unassigned stadium is distinct from any id that could be 0.
@@ -145,7 +145,7 @@ namespace Frostbite.FIFACinematicsShared
         [Sdk.Reflection.FieldIndex(2)]
         [Sdk.Reflection.FieldTypeInfo(49419, 40, null)]
         [Sdk.Reflection.NameHash(3401535924u)]
-        public Frostbite.FIFAGameModesShared.IntroSequenceTypes IntroSequenceSelected
+        public global::Frostbite.TORMETROGameModesShared.IntroSequenceTypes IntroSequenceSelected
         {
             get
             {

@@ -3,6 +3,7 @@ using Frostbite;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.TORMETROCinematicsShared;
 
 namespace Frostbite.FIFACinematicsShared
 {
@@ -692,7 +693,7 @@ namespace Frostbite.FIFACinematicsShared
 		/// Only blue is set here, and it is set to zero. The other channels keep the struct
 		/// defaults, so the starting colour is all zero.
 		/// </summary>
-		private Color32 _ColorForLog = new Color32
+		private global::Jallara.Reflection.Color32 _ColorForLog = new Color32
 		{
 			blue = 0
 		};
@@ -704,7 +705,7 @@ namespace Frostbite.FIFACinematicsShared
 		[FieldIndex(3)]
 		[FieldTypeInfo((ushort)32837, 44u, null)]
 		[NameHash(1781246401u)]
-		public Color32 ColorForLog
+		public global::Jallara.Reflection.Color32 ColorForLog
 		{
 			get
 			{

@@ -1,21 +1,11 @@
 namespace Frostbite.FIFAGameModes;
 
-using Sdk.Module;
 using Sdk.Reflection;
-using Sdk.Utils;
-using Sdk.Flag;
 using Core;
 using FrostedStrings;
-using ContentPackageReference;
 using SportsATGCraniumRuntime;
-using Thermometer;
 using Entity;
 using BroadcastingShared;
-using CrowdShared;
-using Animation.Cinematic;
-using Rendering.Characters;
-using Rendering;
-using Frostbite.SportsATGBroadcastingRuntime;
 
 /// <summary>
 /// Abstract and empty: the editor knows this type only by its hash, GUIDs and size, so its data is

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Frostbite.TORMETROGameModesShared;
 
 namespace Frostbite.FIFAGameModesShared
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.TORMETROGameModesShared;
 
 #pragma warning disable 1591
 

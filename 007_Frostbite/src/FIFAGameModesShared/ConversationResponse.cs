@@ -1,6 +1,5 @@
 using Frostbite.FIFAGameModes;
 using Frostbite.MessageCenterShared;
-using Frostbite.ModeSelect;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,4 +1,3 @@
-using Frostbite.Ebx;
 using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.FIFAGameModesShared

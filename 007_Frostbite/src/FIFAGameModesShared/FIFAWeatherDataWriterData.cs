@@ -1,4 +1,5 @@
 using Frostbite.Reflection;
+using Frostbite.TORMETROGameModesShared;
 
 namespace Frostbite.FIFAGameModesShared
 {

@@ -5,6 +5,7 @@ using Frostbite.Core;
 using Frostbite.Entity;
 using Frostbite.MessageCenterShared;
 using Frostbite.Reflection;
+using Frostbite.TORMETROGameModesShared;
 namespace Frostbite.FIFAGameModesShared
 {
     #region EBXData

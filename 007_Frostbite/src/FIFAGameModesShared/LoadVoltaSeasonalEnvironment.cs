@@ -17,12 +17,12 @@ public class LoadVoltaSeasonalEnvironment : Frostbite.MessageCenterShared.Messag
 	/// Starts at the enum's zero value unless set, so an unset message still names a seasonal
 	/// environment.
 	/// </summary>
-	private Frostbite.FifaSystemIdsShared.SeasonalEnvironmentId _SeasonalEnvironment;
+	private global::Frostbite.TormetroSystemIdsShared.SeasonalEnvironmentId _SeasonalEnvironment;
 	
 	[Sdk.Reflection.FieldIndexAttribute(1)]
 	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 32u, (System.Type)null)]
 	[Sdk.Reflection.NameHashAttribute(1444444183u)]
-	public Frostbite.FifaSystemIdsShared.SeasonalEnvironmentId SeasonalEnvironment
+	public global::Frostbite.TormetroSystemIdsShared.SeasonalEnvironmentId SeasonalEnvironment
 	{
 		get
 		{

@@ -1,3 +1,5 @@
+using Frostbite.TORMETROGameModesShared;
+
 namespace Frostbite.FIFAGameModesShared {
     using System.Collections.Generic;
     using Sdk.Reflection;

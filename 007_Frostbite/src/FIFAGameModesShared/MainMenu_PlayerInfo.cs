@@ -1,3 +1,5 @@
+using Frostbite.TORMETROGameModesShared;
+
 namespace Frostbite.FIFAGameModesShared {
     using Sdk.Reflection;
     using Frostbite.Reflection;

@@ -1,3 +1,5 @@
+using Frostbite.TormetroSystemIdsShared;
+
 namespace Frostbite.FIFAGameModesShared {
     using Sdk.Reflection;
     using Frostbite.Reflection;

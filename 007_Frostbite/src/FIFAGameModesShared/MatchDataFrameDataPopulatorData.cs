@@ -1,6 +1,7 @@
 using System;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TORMETROGameModesShared;
 
 
 namespace Frostbite.FIFAGameModesShared

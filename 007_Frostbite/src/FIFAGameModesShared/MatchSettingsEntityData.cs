@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Frostbite.Entity;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TORMETROGameModesShared;
 
 
 namespace Frostbite.FIFAGameModesShared

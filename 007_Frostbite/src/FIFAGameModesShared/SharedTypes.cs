@@ -375,7 +375,7 @@ namespace Frostbite.FIFAGameModesShared {
     [Sdk.Reflection.ArrayName("PlayerCaptureRequest[]")]
     public class PlayerCaptureRequest : Frostbite.MessageCenterShared.MessageCenter_MessageBase {
         private uint _CaptureContext;
-        private Frostbite.FIFAGameModesShared.RequestCommand _Command;
+        private global::Frostbite.TORMETROGameModesShared.RequestCommand _Command;
 
         /// <summary>
         /// CaptureContext is unsigned (0x8207), where most id fields here are int (0x81E7). A value
@@ -396,7 +396,7 @@ namespace Frostbite.FIFAGameModesShared {
         [Sdk.Reflection.FieldIndex(2)]
         [Sdk.Reflection.NameHash(3371785206)]
         [Sdk.Reflection.FieldTypeInfo(0x810B, 0x24)]
-        public Frostbite.FIFAGameModesShared.RequestCommand Command {
+        public global::Frostbite.TORMETROGameModesShared.RequestCommand Command {
             get { return _Command; }
             set { _Command = value; }
         }
@@ -413,7 +413,7 @@ namespace Frostbite.FIFAGameModesShared {
     [Sdk.Reflection.ArrayName("DynTifoPlayerCaptureRequest[]")]
     public class DynTifoPlayerCaptureRequest : Frostbite.MessageCenterShared.MessageCenter_MessageBase {
         private uint _CaptureContext;
-        private Frostbite.FIFAGameModesShared.RequestCommand _Command;
+        private global::Frostbite.TORMETROGameModesShared.RequestCommand _Command;
 
         /// <summary>
         /// This message has the same layout, hashes and field indexes as PlayerCaptureRequest. Only
@@ -430,7 +430,7 @@ namespace Frostbite.FIFAGameModesShared {
         [Sdk.Reflection.FieldIndex(2)]
         [Sdk.Reflection.NameHash(3371785206)]
         [Sdk.Reflection.FieldTypeInfo(0x810B, 0x24)]
-        public Frostbite.FIFAGameModesShared.RequestCommand Command {
+        public global::Frostbite.TORMETROGameModesShared.RequestCommand Command {
             get { return _Command; }
             set { _Command = value; }
         }

@@ -2,6 +2,7 @@ using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.FifaSystemIdsShared;
+using Frostbite.TORMETROGameModesShared;
 
 namespace Frostbite.FIFAGameModesShared
 {
@@ -513,11 +514,11 @@ namespace Frostbite.FIFAGameModesShared
                 this._PlaySurfaceType = value;
             }
         }
-        private Frostbite.FifaSystemIdsShared.Weather _Weather;
+        private global::Frostbite.TormetroSystemIdsShared.Weather _Weather;
         [FieldIndex(4)]
         [FieldTypeInfo(33035, 200u, null)]
         [NameHash(77397096u)]
-        public Frostbite.FifaSystemIdsShared.Weather Weather
+        public global::Frostbite.TormetroSystemIdsShared.Weather Weather
         {
             get
             {

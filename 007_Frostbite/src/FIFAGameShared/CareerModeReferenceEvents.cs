@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.TelemetryShared;
+using Frostbite.TORMETROGameShared;
 namespace Frostbite.FIFAGameShared
 {
 	/// <summary>

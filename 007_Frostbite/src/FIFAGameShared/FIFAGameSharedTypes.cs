@@ -1,21 +1,13 @@
+using Frostbite.TORMETROGameShared;
+
 namespace Frostbite.FIFAGameShared;
 
-using Sdk.Module;
 using Sdk.Reflection;
-using Sdk.Utils;
-using Sdk.Flag;
 using Core;
 using FrostedStrings;
-using ContentPackageReference;
 using SportsATGCraniumRuntime;
-using Thermometer;
 using Entity;
 using BroadcastingShared;
-using CrowdShared;
-using Animation.Cinematic;
-using Rendering.Characters;
-using Rendering;
-using Frostbite.SportsATGBroadcastingRuntime;
 using Frostbite.InputShared;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using Frostbite.Animation;
 using Frostbite.Core;
 using Frostbite.Entity;
 using Frostbite.FIFAGameModes;

@@ -1,4 +1,3 @@
-using Frostbite.Camera;
 using Frostbite.Core;
 using Frostbite.Entity;
 using Frostbite.FIFAGameplay;

@@ -1,6 +1,5 @@
 using Frostbite.Entity;
 using Frostbite.FIFAGameplay;
-using Frostbite.FifaGameSettingsShared;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

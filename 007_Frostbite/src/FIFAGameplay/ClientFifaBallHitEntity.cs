@@ -1,6 +1,5 @@
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.FifaBallHitShared;
 using Frostbite.FIFAGameplay;
 using Sdk.Ebx;
 using Sdk.Reflection;

@@ -1,4 +1,3 @@
-using Frostbite.RenderingUtils;
 using Frostbite.StateStreamRecorder;
 using Sdk.Ebx;
 using Sdk.Reflection;

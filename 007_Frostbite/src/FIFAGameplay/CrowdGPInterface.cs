@@ -1,5 +1,4 @@
 using Frostbite.Entity;
-using Frostbite.ParticlesShared;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

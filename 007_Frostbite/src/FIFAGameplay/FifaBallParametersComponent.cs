@@ -1,8 +1,5 @@
 using Frostbite.Core;
-using Frostbite.FifaBallShared;
-using Frostbite.GameLogicCore;
 using Frostbite.GameplayClientServer;
-using Frostbite.Stats;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,6 +1,3 @@
-using Frostbite.Animation;
-using Frostbite.AntRig;
-using Frostbite.Camera;
 using Frostbite.Core;
 using Frostbite.Entity;
 using Sdk.Ebx;

@@ -1,20 +1,8 @@
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.Fifa;
 using Frostbite.FIFAGameModesShared;
 using Frostbite.FIFAGameplay;
-using Frostbite.FIFAKickoffShared;
-using Frostbite.GameLogicCore;
 using Frostbite.GameplayClientServer;
-using Frostbite.GoalCelebrationShared;
-using Frostbite.Player;
-using Frostbite.RenderingUtils;
-using Frostbite.Stats;
-using Frostbite.StatsServices;
-using Frostbite.StatsServices.Core;
-using Frostbite.StatsServices.Events;
-using Frostbite.TargetSelection;
-using Frostbite.VFXEvents;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

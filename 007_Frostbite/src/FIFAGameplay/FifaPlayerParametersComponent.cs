@@ -1,13 +1,6 @@
 using Frostbite.Core;
-using Frostbite.GameLogicCore;
 using Frostbite.GameplayClientServer;
-using Frostbite.GameplayShared;
 using Frostbite.MessageCenterShared;
-using Frostbite.Player;
-using Frostbite.Stats;
-using Frostbite.StatsServices.Events;
-using Frostbite.TargetSelection;
-using Frostbite.VFXEvents;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

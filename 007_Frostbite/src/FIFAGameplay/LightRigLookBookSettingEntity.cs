@@ -2,7 +2,6 @@ using Frostbite.Core;
 using Frostbite.Entity;
 using Frostbite.FIFAGameModes;
 using Frostbite.FIFAGameplay;
-using Frostbite.Illumination;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,6 +1,4 @@
 using Frostbite.Entity;
-using Frostbite.Stats;
-using Frostbite.StatsServices;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,11 +1,6 @@
-using Frostbite.ColaPredictionShared;
 using Frostbite.FIFAGameplay;
 using Frostbite.FIFAGameplayShared;
-using Frostbite.GameLogic;
 using Frostbite.MessageCenterShared;
-using Frostbite.NetworkedPlayer;
-using Frostbite.Player;
-using Frostbite.Player.Replication;
 using Frostbite.Timeline;
 using Sdk.Ebx;
 using Sdk.Reflection;

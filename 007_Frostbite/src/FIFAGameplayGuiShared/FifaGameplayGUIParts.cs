@@ -7,6 +7,8 @@ using Frostbite.FIFAGameplayGuiShared;
 using Frostbite.FIFAGameplayShared;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TORMETROGameplayGuiShared;
+using Frostbite.TORMETROGameplayShared;
 
 namespace Frostbite.FIFAGameplayGuiShared
 {

@@ -1,17 +1,9 @@
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.FBPhysics;
-using Frostbite.Geometry;
-using Frostbite.Graphics;
-using Frostbite.Graphics.Mesh;
 using Frostbite.Input;
 using Frostbite.Physics;
-using Frostbite.Profiling;
 using Frostbite.Reflection;
-using Frostbite.Resources;
-using Frostbite.Serialization;
 using Frostbite.StateStreamRecorderShared;
-using Frostbite.Threading;
 using Frostbite.Timeline;
 using Sdk.Ebx;
 using Sdk.Localization;
@@ -48,7 +40,7 @@ namespace Frostbite.FIFAGameplayShared
         /// The context defaults to the explicit None member. The animation speed defaults to 1.0,
         /// which is a neutral rate, while the offset stays 0.
         /// </summary>
-        private Frostbite.FIFAGameplayShared.BenchAndTechAreaContext _context = Frostbite.FIFAGameplayShared.BenchAndTechAreaContext.BenchAndTechAreaContext_None;
+        private global::Frostbite.TORMETROGameplayShared.BenchAndTechAreaContext _context = global::Frostbite.TORMETROGameplayShared.BenchAndTechAreaContext.BenchAndTechAreaContext_None;
         private float _BenchAndTechArea_AnimSpeed = 1.0F;
         private int _BenchAndTechArea_TeamSide = -1;
         private float _BenchAndTechArea_AnimOffset;
@@ -57,7 +49,7 @@ namespace Frostbite.FIFAGameplayShared
         [Sdk.Reflection.FieldIndexAttribute(4u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 24u, null)]
         [Sdk.Reflection.NameHashAttribute(1593681019u)]
-        public Frostbite.FIFAGameplayShared.BenchAndTechAreaContext context { get => _context; set => _context = value; }
+        public global::Frostbite.TORMETROGameplayShared.BenchAndTechAreaContext context { get => _context; set => _context = value; }
         [Sdk.Reflection.FieldIndexAttribute(3u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33383, 28u, null)]
         [Sdk.Reflection.NameHashAttribute(2989685882u)]

@@ -1,3 +1,5 @@
+using Frostbite.TORMETROGameplayShared;
+
 #pragma warning disable 0109
 namespace Frostbite.FIFAGameplayShared
 {

@@ -5,6 +5,7 @@ using Frostbite.Entity;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.TORMETROGameplayShared;
 
 namespace Frostbite.FIFAGameplayShared;
 

@@ -1,17 +1,9 @@
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.FBPhysics;
-using Frostbite.Geometry;
-using Frostbite.Graphics;
-using Frostbite.Graphics.Mesh;
 using Frostbite.Input;
 using Frostbite.Physics;
-using Frostbite.Profiling;
 using Frostbite.Reflection;
-using Frostbite.Resources;
-using Frostbite.Serialization;
 using Frostbite.StateStreamRecorderShared;
-using Frostbite.Threading;
 using Frostbite.Timeline;
 using Sdk.Ebx;
 using Sdk.Localization;

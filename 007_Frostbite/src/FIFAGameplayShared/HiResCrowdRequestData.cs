@@ -1,17 +1,9 @@
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.FBPhysics;
-using Frostbite.Geometry;
-using Frostbite.Graphics;
-using Frostbite.Graphics.Mesh;
 using Frostbite.Input;
 using Frostbite.Physics;
-using Frostbite.Profiling;
 using Frostbite.Reflection;
-using Frostbite.Resources;
-using Frostbite.Serialization;
 using Frostbite.StateStreamRecorderShared;
-using Frostbite.Threading;
 using Frostbite.Timeline;
 using Sdk.Ebx;
 using Sdk.Localization;
@@ -55,7 +47,7 @@ namespace Frostbite.FIFAGameplayShared
         private Frostbite.Reflection.Vec3 _HiResCrowdRequestAABBMin = new Frostbite.Reflection.Vec3();
         private Frostbite.Reflection.Vec3 _HiResCrowdRequestAABBMax = new Frostbite.Reflection.Vec3();
         private int _PlayerBannerId = -1;
-        private Frostbite.FIFAGameplayShared.HiResCrowdContext _context;
+        private global::Frostbite.TORMETROGameplayShared.HiResCrowdContext _context;
         private int _ChantVariationId = -1;
         private bool _useGroup;
         private bool _isValid;
@@ -92,7 +84,7 @@ namespace Frostbite.FIFAGameplayShared
         [Sdk.Reflection.FieldIndexAttribute(8u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 68u, null)]
         [Sdk.Reflection.NameHashAttribute(1593681019u)]
-        public Frostbite.FIFAGameplayShared.HiResCrowdContext context { get => _context; set => _context = value; }
+        public global::Frostbite.TORMETROGameplayShared.HiResCrowdContext context { get => _context; set => _context = value; }
         [Sdk.Reflection.FieldIndexAttribute(5u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33255, 72u, null)]
         [Sdk.Reflection.NameHashAttribute(1028326616u)]

@@ -1,17 +1,9 @@
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.FBPhysics;
-using Frostbite.Geometry;
-using Frostbite.Graphics;
-using Frostbite.Graphics.Mesh;
 using Frostbite.Input;
 using Frostbite.Physics;
-using Frostbite.Profiling;
 using Frostbite.Reflection;
-using Frostbite.Resources;
-using Frostbite.Serialization;
 using Frostbite.StateStreamRecorderShared;
-using Frostbite.Threading;
 using Frostbite.Timeline;
 using Sdk.Ebx;
 using Sdk.Localization;
@@ -42,7 +34,7 @@ namespace Frostbite.FIFAGameplayShared
     [Sdk.Reflection.ArrayNameAttribute("PlayerProxyDbidQueryData[]")]
     public class PlayerProxyDbidQueryData : Frostbite.Entity.EntityData
     {
-        private Frostbite.FIFAGameplayShared.PlayerPositionUsing451Formation _PlayerPosition;
+        private global::Frostbite.TORMETROGameplayShared.PlayerPositionUsing451Formation _PlayerPosition;
         /// <summary>
         /// This defaults to -1, whereas the same-named field in PlayerProxyTrackData defaults to 0.
         /// Records created by tools differ accordingly.
@@ -52,7 +44,7 @@ namespace Frostbite.FIFAGameplayShared
         [Sdk.Reflection.FieldIndexAttribute(1u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 32u, null)]
         [Sdk.Reflection.NameHashAttribute(1609839838u)]
-        public Frostbite.FIFAGameplayShared.PlayerPositionUsing451Formation PlayerPosition { get => _PlayerPosition; set => _PlayerPosition = value; }
+        public global::Frostbite.TORMETROGameplayShared.PlayerPositionUsing451Formation PlayerPosition { get => _PlayerPosition; set => _PlayerPosition = value; }
         [Sdk.Reflection.FieldIndexAttribute(2u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33255, 36u, null)]
         [Sdk.Reflection.NameHashAttribute(235902708u)]

@@ -1,17 +1,9 @@
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.FBPhysics;
-using Frostbite.Geometry;
-using Frostbite.Graphics;
-using Frostbite.Graphics.Mesh;
 using Frostbite.Input;
 using Frostbite.Physics;
-using Frostbite.Profiling;
 using Frostbite.Reflection;
-using Frostbite.Resources;
-using Frostbite.Serialization;
 using Frostbite.StateStreamRecorderShared;
-using Frostbite.Threading;
 using Frostbite.Timeline;
 using Sdk.Ebx;
 using Sdk.Localization;
@@ -51,7 +43,7 @@ namespace Frostbite.FIFAGameplayShared
         private int _actorId = -1;
         private int _TeamSide;
         private int _PlayerIndexBaseOffset;
-        private Frostbite.FIFAGameplayShared.PlayerPositionUsing451Formation _PlayerPosition;
+        private global::Frostbite.TORMETROGameplayShared.PlayerPositionUsing451Formation _PlayerPosition;
 
         /// <summary>
         /// The transform spans offsets 96 to 160, which is 64 bytes, or four 16-byte rows.
@@ -75,7 +67,7 @@ namespace Frostbite.FIFAGameplayShared
         [Sdk.Reflection.FieldIndexAttribute(15u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 172u, null)]
         [Sdk.Reflection.NameHashAttribute(1609839838u)]
-        public Frostbite.FIFAGameplayShared.PlayerPositionUsing451Formation PlayerPosition { get => _PlayerPosition; set => _PlayerPosition = value; }
+        public global::Frostbite.TORMETROGameplayShared.PlayerPositionUsing451Formation PlayerPosition { get => _PlayerPosition; set => _PlayerPosition = value; }
     }
 
     #endregion

@@ -7,6 +7,7 @@ using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.TORMETROGameplayTestbedShared;
 
 namespace Frostbite.FIFAGameplayTestbedShared
 {

@@ -43,7 +43,7 @@ namespace Frostbite.FifaAssetDataShared
 
 		private global::Sdk.Ebx.PointerRef _PlayerBlueprint;
 
-		private global::Frostbite.FifaSystemIdsShared.Weather _WeatherOverride;
+		private global::Frostbite.TormetroSystemIdsShared.Weather _WeatherOverride;
 
 		private int _PlayerId;
 
@@ -106,7 +106,7 @@ namespace Frostbite.FifaAssetDataShared
 		[global::Sdk.Reflection.FieldIndexAttribute(19)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 56U, null)]
 		[global::Sdk.Reflection.NameHashAttribute(3512015515u)]
-		public global::Frostbite.FifaSystemIdsShared.Weather WeatherOverride
+		public global::Frostbite.TormetroSystemIdsShared.Weather WeatherOverride
 		{
 			set
 			{

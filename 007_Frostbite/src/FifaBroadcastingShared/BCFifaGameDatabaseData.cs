@@ -99,7 +99,7 @@ namespace Frostbite.FifaBroadcastingShared {
         /// NameHash is a stored constant, so renaming the property does not change it.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(61)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(global::Frostbite.FifaGameplayToolsShared.SkillMoveEvaluation))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(global::Frostbite.TormetroGameplayToolsShared.SkillMoveEvaluation))]
         [global::Sdk.Reflection.NameHashAttribute(788524209u)]
         public global::Sdk.Ebx.PointerRef SkillMoveEvaluationEvent {
             get {
@@ -114,7 +114,7 @@ namespace Frostbite.FifaBroadcastingShared {
         /// second.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(1)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.FIFAGameModesShared.MatchSituation))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.TORMETROGameModesShared.MatchSituation))]
         [global::Sdk.Reflection.NameHashAttribute(1084538599u)]
         public global::Sdk.Ebx.PointerRef MatchSituation {
             get {
@@ -141,7 +141,7 @@ namespace Frostbite.FifaBroadcastingShared {
             }
         }
         [global::Sdk.Reflection.FieldIndexAttribute(55)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(global::Frostbite.FifaGameplayToolsShared.SkillGameCameraChange))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(global::Frostbite.TormetroGameplayToolsShared.SkillGameCameraChange))]
         [global::Sdk.Reflection.NameHashAttribute(1947259166u)]
         public global::Sdk.Ebx.PointerRef SkillGameCameraChangeEvent {
             get {
@@ -152,7 +152,7 @@ namespace Frostbite.FifaBroadcastingShared {
             }
         }
         [global::Sdk.Reflection.FieldIndexAttribute(29)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 64u, typeof(global::Frostbite.FifaGameplayToolsShared.TogglePenaltyKickAimIndicator))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 64u, typeof(global::Frostbite.TormetroGameplayToolsShared.TogglePenaltyKickAimIndicator))]
         [global::Sdk.Reflection.NameHashAttribute(457294871u)]
         public global::Sdk.Ebx.PointerRef TogglePenaltyKickAimIndicator {
             get {
@@ -163,7 +163,7 @@ namespace Frostbite.FifaBroadcastingShared {
             }
         }
         [global::Sdk.Reflection.FieldIndexAttribute(2)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 72u, typeof(global::Frostbite.FIFAGameModesShared.PlayerStats))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 72u, typeof(global::Frostbite.TORMETROGameModesShared.PlayerStats))]
         [global::Sdk.Reflection.NameHashAttribute(1101207311u)]
         public global::Sdk.Ebx.PointerRef PlayerStats {
             get {
@@ -190,7 +190,7 @@ namespace Frostbite.FifaBroadcastingShared {
         /// down.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(6)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 88u, typeof(global::Frostbite.FifaGameplayToolsShared.IsTeamSwapped))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 88u, typeof(global::Frostbite.TormetroGameplayToolsShared.IsTeamSwapped))]
         [global::Sdk.Reflection.NameHashAttribute(415794658u)]
         public global::Sdk.Ebx.PointerRef IsTeamSwapped {
             get {
@@ -201,7 +201,7 @@ namespace Frostbite.FifaBroadcastingShared {
             }
         }
         [global::Sdk.Reflection.FieldIndexAttribute(60)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96u, typeof(global::Frostbite.FifaGameplayToolsShared.SkillMoveFact))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96u, typeof(global::Frostbite.TormetroGameplayToolsShared.SkillMoveFact))]
         [global::Sdk.Reflection.NameHashAttribute(1179961756u)]
         public global::Sdk.Ebx.PointerRef SkillMoveFactEvent {
             get {
@@ -212,7 +212,7 @@ namespace Frostbite.FifaBroadcastingShared {
             }
         }
         [global::Sdk.Reflection.FieldIndexAttribute(58)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 104u, typeof(global::Frostbite.FifaGameplayToolsShared.ShotAttempt))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 104u, typeof(global::Frostbite.TormetroGameplayToolsShared.ShotAttempt))]
         [global::Sdk.Reflection.NameHashAttribute(980535579u)]
         public global::Sdk.Ebx.PointerRef ShotAttemptEvent {
             get {
@@ -223,7 +223,7 @@ namespace Frostbite.FifaBroadcastingShared {
             }
         }
         [global::Sdk.Reflection.FieldIndexAttribute(59)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 112u, typeof(global::Frostbite.FifaGameplayToolsShared.ShotFact))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 112u, typeof(global::Frostbite.TormetroGameplayToolsShared.ShotFact))]
         [global::Sdk.Reflection.NameHashAttribute(1694545518u)]
         public global::Sdk.Ebx.PointerRef ShotFactEvent {
             get {
@@ -234,7 +234,7 @@ namespace Frostbite.FifaBroadcastingShared {
             }
         }
         [global::Sdk.Reflection.FieldIndexAttribute(57)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 120u, typeof(global::Frostbite.FifaGameplayToolsShared.VPSMeterChargeEventMessage))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 120u, typeof(global::Frostbite.TormetroGameplayToolsShared.VPSMeterChargeEventMessage))]
         [global::Sdk.Reflection.NameHashAttribute(3135632423u)]
         public global::Sdk.Ebx.PointerRef VPSMeterChargeEvent {
             get {
@@ -245,7 +245,7 @@ namespace Frostbite.FifaBroadcastingShared {
             }
         }
         [global::Sdk.Reflection.FieldIndexAttribute(50)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 128u, typeof(global::Frostbite.FIFAGameModesShared.GameSettingsChanged))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 128u, typeof(global::Frostbite.TORMETROGameModesShared.GameSettingsChanged))]
         [global::Sdk.Reflection.NameHashAttribute(4127184031u)]
         public global::Sdk.Ebx.PointerRef GameSettingsChanged {
             get {
@@ -278,7 +278,7 @@ namespace Frostbite.FifaBroadcastingShared {
             }
         }
         [global::Sdk.Reflection.FieldIndexAttribute(28)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 152u, typeof(global::Frostbite.FifaGameplayToolsShared.ToggleSetplayAimIndicator))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 152u, typeof(global::Frostbite.TormetroGameplayToolsShared.ToggleSetplayAimIndicator))]
         [global::Sdk.Reflection.NameHashAttribute(1287328761u)]
         public global::Sdk.Ebx.PointerRef ToggleSetplayAimIndicator {
             get {

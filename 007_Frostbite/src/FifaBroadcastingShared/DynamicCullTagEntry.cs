@@ -1,6 +1,7 @@
 using Frostbite.FifaRenderingShared;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TormetroRenderingShared;
 
 namespace Frostbite.FifaBroadcastingShared;
 

@@ -5,6 +5,7 @@ using Frostbite.SolneFen;
 using Frostbite.FifaRenderingShared;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.TormetroRenderingShared;
 
 namespace Frostbite.FifaBroadcastingShared;
 

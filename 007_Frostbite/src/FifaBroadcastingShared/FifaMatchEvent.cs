@@ -2,6 +2,8 @@ using Frostbite.FifaGameplayToolsShared;
 using Frostbite.FifaSystemIdsShared;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TormetroBroadcastingShared;
+using Frostbite.TormetroGameplayToolsShared;
 
 namespace Frostbite.FifaBroadcastingShared
 {

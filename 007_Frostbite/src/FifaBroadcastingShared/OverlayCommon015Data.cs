@@ -1,3 +1,5 @@
+using Frostbite.TormetroBroadcastingShared;
+
 namespace Frostbite.FifaBroadcastingShared {
     using System;
     using Sdk;

@@ -1,5 +1,6 @@
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TormetroBroadcastingShared;
 
 namespace Frostbite.FifaBroadcastingShared
 {

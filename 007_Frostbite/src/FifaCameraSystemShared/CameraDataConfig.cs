@@ -25,7 +25,7 @@ public struct CameraDataConfig
     /// CCCameraCollectionData.
     /// </summary>
     [FieldIndex(4)]
-    [FieldTypeInfo(99, 0u, typeof(BundleRefTable))]
+    [FieldTypeInfo(99, 0u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
     [NameHash(703232710)]
     public PointerRef CameraOverrides
     {

@@ -2,6 +2,8 @@ using Frostbite.FifaBroadcastingShared;
 using Frostbite.FifaRenderingShared;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TormetroBroadcastingShared;
+using Frostbite.TormetroRenderingShared;
 
 namespace Frostbite.FifaCameraSystemShared;
 

@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Reflection;
 using Frostbite.Reflection;
+using Frostbite.TormetroCameraSystemShared;
 
 namespace Frostbite.FifaCameraSystemShared
 {

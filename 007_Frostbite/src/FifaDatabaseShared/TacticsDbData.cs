@@ -145,11 +145,11 @@ namespace Frostbite.FifaDatabaseShared
             }
         }
 
-        private Frostbite.RalteRenBaseShared.DefensiveStyle _DefensiveStyle;
+        private global::Frostbite.TormetroDatabaseShared.DefensiveStyle _DefensiveStyle;
         [global::Sdk.Reflection.FieldIndexAttribute(4)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 36u, null)]
         [global::Sdk.Reflection.NameHashAttribute(2902102685u)]
-        public Frostbite.RalteRenBaseShared.DefensiveStyle DefensiveStyle
+        public global::Frostbite.TormetroDatabaseShared.DefensiveStyle DefensiveStyle
         {
             get
             {
@@ -176,7 +176,7 @@ namespace Frostbite.FifaDatabaseShared
             _OffensiveStyle = Frostbite.RalteRenBaseShared.OffensiveStyle.OffensiveStyle_Balanced;
             _OffensiveStyleBuildUpPlay = Frostbite.RalteRenBaseShared.OffensiveStyleBuildUpPlay.OffensiveStyleBuildUpPlay_Balanced;
             _OffensiveStyleChanceCreation = Frostbite.RalteRenBaseShared.OffensiveStyleChanceCreation.OffensiveStyleChanceCreation_Balanced;
-            _DefensiveStyle = Frostbite.RalteRenBaseShared.DefensiveStyle.DefensiveStyle_Balanced;
+            _DefensiveStyle = global::Frostbite.TormetroDatabaseShared.DefensiveStyle.DefensiveStyle_Balanced;
         }
     } // TacticsDbData
 } // Frostbite.FifaDatabaseShared

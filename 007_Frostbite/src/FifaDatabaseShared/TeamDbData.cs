@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Frostbite.Reflection;
+using Frostbite.TormetroDatabaseShared;
 namespace Frostbite.FifaDatabaseShared
 {
     /// <summary>

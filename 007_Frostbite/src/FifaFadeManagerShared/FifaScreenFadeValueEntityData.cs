@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Frostbite.Entity;
 using Frostbite.FifaFadeManager;
+using Frostbite.TormetroFadeManagerShared;
 
 namespace Frostbite.FifaFadeManagerShared
 {

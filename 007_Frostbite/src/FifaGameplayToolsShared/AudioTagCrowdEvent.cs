@@ -6,6 +6,7 @@ using Frostbite.TelemetryShared;
 using Frostbite.RalteRenBaseShared;
 using Frostbite.SolneFen;
 using Frostbite.Entity;
+using Frostbite.TormetroGameplayToolsShared;
 
 namespace Frostbite.FifaGameplayToolsShared {
     /// <summary>

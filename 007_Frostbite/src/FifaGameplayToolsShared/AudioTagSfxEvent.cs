@@ -5,6 +5,7 @@ using Frostbite.TelemetryShared;
 using Frostbite.SolneFen;
 using Frostbite.Entity;
 using Frostbite.FifaGameplayToolsShared;
+using Frostbite.TormetroGameplayToolsShared;
 
 namespace Frostbite.FifaGameplayToolsShared {
     /// <summary>

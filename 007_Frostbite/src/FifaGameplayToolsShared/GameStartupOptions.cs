@@ -1,3 +1,5 @@
+using Frostbite.TormetroGameplayToolsShared;
+
 namespace Frostbite.FifaGameplayToolsShared
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using Sdk.Ebx;
-using Sdk.ReflectionData;
 using Sdk.Reflection;
 using Frostbite.Rime;
 using Frostbite.FifaIndicatorSystemShared;
@@ -50,7 +49,7 @@ public struct FCChalkboardUIDynamicState
 	/// the first 256 bytes.
 	/// </summary>
 	[FieldIndex(3)]
-	[FieldTypeInfo(99, 256u, typeof(FCChalkboardFrame))]
+	[FieldTypeInfo(99, 256u, typeof(global::Jallara.TormetroIndicatorSystemShared.FCChalkboardFrame))]
 	[NameHash(2382985095u)]
 	public PointerRef ChalkboardFrameData
 	{

@@ -4,6 +4,7 @@ using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.TormetroIndicatorSystemShared;
 
 namespace Frostbite.FifaIndicatorSystemShared
 {

@@ -6,6 +6,7 @@ using Frostbite.Reflection;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.FifaGameplayToolsShared;
+using Frostbite.TormetroIndicatorSystemShared;
 
 namespace Frostbite.FifaIndicatorSystemShared
 {
@@ -57,7 +58,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 		[NameHash(1260805211)]
 		[FieldTypeInfo(32837, 192, null)]
 		[FieldIndex(5)]
-		public BallBounceFrame BallBounceFrame { get { return _BallBounceFrame; } set { _BallBounceFrame = value; } }
+		public global::Jallara.TormetroIndicatorSystemShared.BallBounceFrame BallBounceFrame { get { return _BallBounceFrame; } set { _BallBounceFrame = value; } }
 
 		[NameHash(2705107932)]
 		[FieldTypeInfo(32837, 224, null)]
@@ -94,7 +95,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 		/// Frostbite.FifaGameplayToolsShared, so it is written fully qualified here.
 		/// </summary>
 		[NameHash(3422731245)]
-		[FieldTypeInfo(99, 288, typeof(Frostbite.FifaGameplayToolsShared.PointingDeviceRenderEvent))]
+		[FieldTypeInfo(99, 288, typeof(global::Frostbite.TormetroGameplayToolsShared.PointingDeviceRenderEvent))]
 		[FieldIndex(17)]
 		public PointerRef MousePlay { get { return _MousePlay; } set { _MousePlay = value; } }
 
@@ -103,7 +104,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 		/// has no using directive in this file, so those names must stay fully qualified.
 		/// </summary>
 		[NameHash(41152535)]
-		[FieldTypeInfo(99, 296, typeof(Frostbite.FifaBroadcastingShared.SetPieceIndicatorFrame))]
+		[FieldTypeInfo(99, 296, typeof(global::Frostbite.TormetroBroadcastingShared.SetPieceIndicatorFrame))]
 		[FieldIndex(10)]
 		public PointerRef SetPieceIndicators { get { return _SetPieceIndicators; } set { _SetPieceIndicators = value; } }
 
@@ -132,7 +133,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 		public PointerRef ReplayWidgetsFrame { get { return _ReplayWidgetsFrame; } set { _ReplayWidgetsFrame = value; } }
 
 		[NameHash(2384389803)]
-		[FieldTypeInfo(137, 336, typeof(PositionalIndicatorInfo))]
+		[FieldTypeInfo(137, 336, typeof(global::Jallara.TormetroIndicatorSystemShared.PositionalIndicatorInfo))]
 		[FieldIndex(51)]
 		public List<PointerRef> ManagedPlayerIndicators { get { return _ManagedPlayerIndicators; } set { _ManagedPlayerIndicators = value; } }
 
@@ -142,7 +143,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 		public PointerRef DigitalPitchGraphicsFrame { get { return _DigitalPitchGraphicsFrame; } set { _DigitalPitchGraphicsFrame = value; } }
 
 		[NameHash(2669458685)]
-		[FieldTypeInfo(99, 352, typeof(FCChalkboardFrame))]
+		[FieldTypeInfo(99, 352, typeof(global::Jallara.TormetroIndicatorSystemShared.FCChalkboardFrame))]
 		[FieldIndex(15)]
 		public PointerRef ChalkboardFrame { get { return _ChalkboardFrame; } set { _ChalkboardFrame = value; } }
 
@@ -157,7 +158,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 		public PointerRef PenaltyAim { get { return _PenaltyAim; } set { _PenaltyAim = value; } }
 
 		[NameHash(1572754971)]
-		[FieldTypeInfo(99, 376, typeof(Frostbite.FifaBroadcastingShared.PadIndicatorFrame))]
+		[FieldTypeInfo(99, 376, typeof(global::Frostbite.TormetroBroadcastingShared.PadIndicatorFrame))]
 		[FieldIndex(32)]
 		public PointerRef PadIndicator { get { return _PadIndicator; } set { _PadIndicator = value; } }
 
@@ -282,17 +283,17 @@ namespace Frostbite.FifaIndicatorSystemShared
 		[NameHash(3640170813)]
 		[FieldTypeInfo(137, 520, null)]
 		[FieldIndex(49)]
-		public List<CommonTransformIndicatorFrame> PausedPlayerIndicators { get { return _PausedPlayerIndicators; } set { _PausedPlayerIndicators = value; } }
+		public List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame> PausedPlayerIndicators { get { return _PausedPlayerIndicators; } set { _PausedPlayerIndicators = value; } }
 
 		[NameHash(3340424136)]
 		[FieldTypeInfo(137, 528, null)]
 		[FieldIndex(50)]
-		public List<CommonTransformIndicatorFrame> GKPassReceiverIndicators { get { return _GKPassReceiverIndicators; } set { _GKPassReceiverIndicators = value; } }
+		public List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame> GKPassReceiverIndicators { get { return _GKPassReceiverIndicators; } set { _GKPassReceiverIndicators = value; } }
 
 		[NameHash(1991518827)]
 		[FieldTypeInfo(137, 536, null)]
 		[FieldIndex(47)]
-		public List<FutAcademyActivePlayerIndicatorFrame> FutAcademyPlayerIndicators { get { return _FutAcademyPlayerIndicators; } set { _FutAcademyPlayerIndicators = value; } }
+		public List<global::Jallara.TormetroIndicatorSystemShared.FutAcademyActivePlayerIndicatorFrame> FutAcademyPlayerIndicators { get { return _FutAcademyPlayerIndicators; } set { _FutAcademyPlayerIndicators = value; } }
 
 		[NameHash(4199507810)]
 		[FieldTypeInfo(137, 544, typeof(OffsideIndicatorFrame))]
@@ -359,7 +360,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 		private PrecisionPassIndicatorFrame _PrecisionPassIndicatorFrame = new PrecisionPassIndicatorFrame();
 		private PentaARTrainerFrame _PentaARTrainerFrame = new PentaARTrainerFrame();
 		private DefendingTrainerFrame _DefendingTrainerFrame = new DefendingTrainerFrame();
-		private BallBounceFrame _BallBounceFrame = new BallBounceFrame();
+		private global::Jallara.TormetroIndicatorSystemShared.BallBounceFrame _BallBounceFrame = new BallBounceFrame();
 		private BallShadowFrame _BallShadowFrame = new BallShadowFrame();
 		/// <summary>
 		/// No initializer is given for PointerRef fields, so each holds the PointerRef default
@@ -403,9 +404,9 @@ namespace Frostbite.FifaIndicatorSystemShared
 		private List<FifaCallForActionFrame> _BagCallForActionFrames = new List<FifaCallForActionFrame>();
 		private List<HeroModeOffscreenFrame> _HeroModeOffscreenIndicators = new List<HeroModeOffscreenFrame>();
 		private PointerRef _SMRivalFrame;
-		private List<CommonTransformIndicatorFrame> _PausedPlayerIndicators = new List<CommonTransformIndicatorFrame>();
-		private List<CommonTransformIndicatorFrame> _GKPassReceiverIndicators = new List<CommonTransformIndicatorFrame>();
-		private List<FutAcademyActivePlayerIndicatorFrame> _FutAcademyPlayerIndicators = new List<FutAcademyActivePlayerIndicatorFrame>();
+		private List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame> _PausedPlayerIndicators = new List<CommonTransformIndicatorFrame>();
+		private List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame> _GKPassReceiverIndicators = new List<CommonTransformIndicatorFrame>();
+		private List<global::Jallara.TormetroIndicatorSystemShared.FutAcademyActivePlayerIndicatorFrame> _FutAcademyPlayerIndicators = new List<FutAcademyActivePlayerIndicatorFrame>();
 		private List<PointerRef> _AiPlayerOffsideIndicators = new List<PointerRef>();
 		private List<VProIndicatorFrame> _VProIndicators = new List<VProIndicatorFrame>();
 		private List<BallTrajectoryIndicatorFrame> _BallTrajectoryIndicators = new List<BallTrajectoryIndicatorFrame>();

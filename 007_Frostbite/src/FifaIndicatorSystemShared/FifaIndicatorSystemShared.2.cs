@@ -782,7 +782,7 @@ namespace Frostbite.FifaIndicatorSystem {
 		/// or renaming that type means updating this attribute too.
 		/// </summary>
 		[Sdk.Reflection.FieldIndexAttribute(0)]
-		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0u, typeof(Frostbite.FifaBroadcastingShared.GameplayIndicatorsFrameData))]
+		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0u, typeof(global::Frostbite.TormetroBroadcastingShared.GameplayIndicatorsFrameData))]
 		[Sdk.Reflection.NameHashAttribute(3947142703u)]
 		public Sdk.Ebx.PointerRef FrameData {
 			get {

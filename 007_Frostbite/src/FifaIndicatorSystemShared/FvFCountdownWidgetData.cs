@@ -1,5 +1,6 @@
 using Frostbite.FifaBroadcastingShared;
 using Sdk.Reflection;
+using Frostbite.TormetroIndicatorSystemShared;
 
 namespace Frostbite.FifaIndicatorSystemShared
 {

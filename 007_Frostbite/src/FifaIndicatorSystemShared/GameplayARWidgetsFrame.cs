@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TormetroIndicatorSystemShared;
 
 namespace Frostbite.FifaIndicatorSystemShared
 {

@@ -3,7 +3,6 @@
 using Frostbite.Entity;
 using Sdk.Ebx;
 using Frostbite.FIFAGameModesShared;
-using Frostbite.FlowSystem;
 using Sdk.Reflection;
 
 namespace Frostbite.FifaIndicatorSystemShared

@@ -1,6 +1,7 @@
 using Frostbite.FifaBroadcastingShared;
 using Frostbite.FifaSystemIdsShared;
 using Sdk.Reflection;
+using Frostbite.TormetroBroadcastingShared;
 
 namespace Frostbite.FifaIndicatorSystemShared
 {

@@ -10,7 +10,7 @@ namespace Frostbite.FifaIndicatorSystemShared
     /// from the 96 on field-bearing types, come from the type metadata alone.
     /// </summary>
     [TypeInfo((ushort)99,(byte)8,(ushort)32), TypeInternalFlags((ushort)224), TypeGuid("acfb189a-f1af-ee4e-57b5-2a6e32e75e87"), TypeSignature((uint)445435), ArrayGuid("acfb189a-f1af-ee4e-57b5-2a6e32e75e88"), ArraySignature((uint)445435), ArrayName("PaintRunDefenseArrowDynamicIndicatorEntityData[]"), NameHash((uint)2762672296)]
-    public class PaintRunDefenseArrowDynamicIndicatorEntityData : SpawnedDynamicIndicatorEntityData
+    public class PaintRunDefenseArrowDynamicIndicatorEntityData : global::Jallara.TormetroIndicatorSystemShared.SpawnedDynamicIndicatorEntityData
     {
     }
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Frostbite.FifaBroadcastingShared;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TormetroIndicatorSystemShared;
 
 namespace Frostbite.FifaIndicatorSystemShared
 {

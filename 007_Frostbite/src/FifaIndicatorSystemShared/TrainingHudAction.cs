@@ -1,3 +1,5 @@
+using Frostbite.TormetroIndicatorSystemShared;
+
 namespace Frostbite.FifaIndicatorSystemShared {
     using System.Collections.Generic;
     using Frostbite.Reflection;

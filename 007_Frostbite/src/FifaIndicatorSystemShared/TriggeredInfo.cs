@@ -1,5 +1,6 @@
 using Frostbite.RalteRenBaseShared;
 using Sdk.Reflection;
+using Frostbite.TormetroIndicatorSystemShared;
 
 namespace Frostbite.FifaIndicatorSystemShared
 {

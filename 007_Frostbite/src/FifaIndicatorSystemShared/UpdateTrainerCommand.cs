@@ -10,7 +10,7 @@ namespace Frostbite.FifaIndicatorSystemShared
     /// same type-plus-one and matching-signature pattern as the other types.
     /// </summary>
     [TypeInfo((ushort)99,(byte)8,(ushort)40), TypeInternalFlags((ushort)96), TypeGuid("c48ac98e-49d7-17a3-f2f0-a0415e50772a"), TypeSignature((uint)2780877965), ArrayGuid("c48ac98e-49d7-17a3-f2f0-a0415e50772b"), ArraySignature((uint)2780877965), ArrayName("UpdateTrainerCommand[]"), NameHash((uint)2396622734)]
-    public class UpdateTrainerCommand : DynamicIndicatorCommand
+    public class UpdateTrainerCommand : global::Jallara.TormetroIndicatorSystemShared.DynamicIndicatorCommand
     {
         /// <summary>
         /// FieldIndex starts at 2 here, so lower indices are taken before this type's own fields. A

@@ -509,7 +509,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 	[ArrayGuid("d427e4d1-9f31-49b6-ec08-a3266c7a1615")]
 	[ArraySignature(333006454u)]
 	[ArrayName("UpdatePaintRunDefenseArrowCommand[]")]
-	public class UpdatePaintRunDefenseArrowCommand : DynamicIndicatorCommand
+	public class UpdatePaintRunDefenseArrowCommand : global::Jallara.TormetroIndicatorSystemShared.DynamicIndicatorCommand
 	{	
 		/// <summary>
 		/// Color is stored as a Vec3 like the positions, so it carries three components and no
@@ -611,7 +611,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 		/// starts as a default PointerRef.
 		/// </summary>
 		[FieldIndex(1)]
-		[FieldTypeInfo((ushort)99, 80u, typeof(DynamicIndicatorCommandList))]
+		[FieldTypeInfo((ushort)99, 80u, typeof(global::Jallara.TormetroIndicatorSystemShared.DynamicIndicatorCommandList))]
 		[NameHash(3328315914u)]
 		public PointerRef Commands
 		{

@@ -20,7 +20,7 @@ namespace Frostbite.FifaJuegoDataShared
         [FieldIndex(0)]
         [NameHash(0x330F3F40)]
         [FieldTypeInfo(137, 0u)]
-        public List<FoulOption> OptionsData
+        public List<global::Jallara.RalteRenBaseShared.FoulOption> OptionsData
         {
             get;
             set;
@@ -41,7 +41,7 @@ namespace Frostbite.FifaJuegoDataShared
         public FoulOptionsData()
         {
             FieldFlagChanged0 = 0;
-            OptionsData = new List<FoulOption>();
+            OptionsData = new List<global::Jallara.RalteRenBaseShared.FoulOption>();
         }
     }
 }

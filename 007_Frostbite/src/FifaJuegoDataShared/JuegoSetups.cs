@@ -3,6 +3,7 @@ using Frostbite.Reflection;
 using Frostbite.RalteRenBaseShared;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.TormetroGameplayToolsShared;
 
 namespace Frostbite.FifaJuegoDataShared
 {

@@ -1,13 +1,9 @@
 using Frostbite.Entity;
-using Frostbite.Service;
 using Frostbite.BroadcastingRuntime;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Reflection;
-using Frostbite.ResourceManagerRuntime;
 using Frostbite.BundleLoadingShared;
-using Frostbite.Memory;
-using Frostbite.Media;
 using Frostbite.RimeShared;
 using Frostbite.ChunkFileShared;
 

@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Frostbite.Entity;
-using Frostbite.Service;
 using Frostbite.BroadcastingRuntime;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Reflection;
-using Frostbite.ResourceManagerRuntime;
 using Frostbite.BundleLoadingShared;
-using Frostbite.Memory;
-using Frostbite.Media;
 using Frostbite.RimeShared;
 
 namespace Frostbite.FifaOverlaySystemShared
@@ -27,7 +23,7 @@ namespace Frostbite.FifaOverlaySystemShared
     [Sdk.Reflection.ArrayGuidAttribute("f6f623bf-eec9-a84a-9f64-efafe28010c8")]
     [Sdk.Reflection.ArraySignatureAttribute(2876575442U)]
     [Sdk.Reflection.ArrayNameAttribute("FifaRimeOverlayBlueprint[]")]
-    public class FifaRimeOverlayBlueprint : Frostbite.RimeShared.RimeWidgetBlueprint
+    public class FifaRimeOverlayBlueprint : global::Jallara.RimeShared.RimeWidgetBlueprint
     {
         public FifaRimeOverlayBlueprint() : base()
         {
@@ -53,7 +49,7 @@ namespace Frostbite.FifaOverlaySystemShared
         /// pointer is expected to reference.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)32U, typeof(Frostbite.BundleLoadingShared.BundleRefTable))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)32U, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [Sdk.Reflection.NameHashAttribute((uint)135449619U)]
         public PointerRef OverlaysBrt
         {
@@ -150,7 +146,7 @@ namespace Frostbite.FifaOverlaySystemShared
     public class FifaRimeOverlayTestControllerData : Frostbite.Entity.EntityData
     {
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)32U, typeof(Frostbite.RimeShared.RimeWidgetBlueprint))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, (uint)32U, typeof(global::Jallara.RimeShared.RimeWidgetBlueprint))]
         [Sdk.Reflection.NameHashAttribute((uint)409745554U)]
         public PointerRef OverlayWidget
         {
@@ -342,7 +338,7 @@ namespace Frostbite.FifaOverlaySystemShared
         [Sdk.Reflection.FieldIndexAttribute(1)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, (uint)12U, null)]
         [Sdk.Reflection.NameHashAttribute((uint)1927224294U)]
-        public Frostbite.FifaOverlaySystemShared.TokenValueType TokenType
+        public global::Frostbite.TormetroOverlaySystemShared.TokenValueType TokenType
         {
             get {
                 return _TokenType;
@@ -353,7 +349,7 @@ namespace Frostbite.FifaOverlaySystemShared
         }
         private string _TokenName;
         private uint _TokenIndex;
-        private Frostbite.FifaOverlaySystemShared.TokenValueType _TokenType;
+        private global::Frostbite.TormetroOverlaySystemShared.TokenValueType _TokenType;
     }
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)48)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]

@@ -2,7 +2,6 @@ namespace Frostbite.FifaPhysics {
     using Frostbite;
     using Sdk.Ebx;
     using Frostbite.Core;
-    using Frostbite.Renderer;
     using Frostbite.Entity;
     using Frostbite.Reflection;
     

@@ -15,7 +15,7 @@ namespace Frostbite.FifaPhysicsShared {
     [Sdk.Reflection.ArrayGuidAttribute("79fb3342-6fbd-1099-aed1-851427fb18f7")]
     [Sdk.Reflection.ArraySignatureAttribute(4011864613u)]
     [Sdk.Reflection.ArrayNameAttribute("MaterialPropertyFifaPhysicsData[]")]
-    public class MaterialPropertyFifaPhysicsData : Frostbite.Entity.PhysicsMaterialRelationPropertyData {
+    public class MaterialPropertyFifaPhysicsData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         
         private FifaPhysicsCollisionType _CollisionType;
 

@@ -493,7 +493,7 @@ namespace Frostbite.FifaRendering
 
         [Sdk.Reflection.FieldIndex(11)][Sdk.Reflection.FieldTypeInfo((ushort)33035, 144u, null)]
         [Sdk.Reflection.NameHash((uint)82205097)]
-        public Frostbite.WorldBase.ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel
+        public global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel
         {
             readonly get
             {
@@ -506,7 +506,7 @@ namespace Frostbite.FifaRendering
             }
         }
 
-        private Frostbite.WorldBase.ExponentialShadowmapPrefilterKernel _HairHeroExponentialShadowPrefilterKernel;
+        private global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel _HairHeroExponentialShadowPrefilterKernel;
 
         [Sdk.Reflection.FieldIndex(36)][Sdk.Reflection.FieldTypeInfo((ushort)33383, 148u, null)]
         [Sdk.Reflection.NameHash((uint)3635312745)]
@@ -1413,7 +1413,7 @@ namespace Frostbite.FifaRendering
             _FadeScreenArea = 0.01f;
             _ShadowResolution = Frostbite.Core.QualityLevel.QualityLevel_Medium;
             _VolumetricScatteringIntensity = 1.0f;
-            _HairHeroExponentialShadowPrefilterKernel = Frostbite.WorldBase.ExponentialShadowmapPrefilterKernel.ESM_GaussianFilter5;
+            _HairHeroExponentialShadowPrefilterKernel = global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel.ESM_GaussianFilter5;
             _CastRtVolumetric = Frostbite.Core.QualityScalableEnabled.QualityScalableEnabled_Disabled;
             _CastVolumetric = Frostbite.Core.QualityScalableEnabled.QualityScalableEnabled_Disabled;
             // 40 is the outer cone default, and the inner angle stays at 0 from the assignment

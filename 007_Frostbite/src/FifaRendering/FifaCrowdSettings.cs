@@ -15,7 +15,7 @@ namespace Frostbite.FifaRendering;
 [TypeSignature(1673749366)]
 [ArraySignature(1673749366)]
 [ArrayName("FifaCrowdSettings[]")]
-[ArrayTypeInfo(TypeCategory = TypeCategory.ClassType)]
+[ArrayTypeInfo(TypeCategory = global::Sdk.Reflection.TypeCategory.ClassType)]
 public struct FifaCrowdSettings
 {
 	/// <summary>

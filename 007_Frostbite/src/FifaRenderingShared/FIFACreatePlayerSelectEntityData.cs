@@ -4,6 +4,7 @@ using Sdk.Reflection;
 using Frostbite.Entity;
 using Frostbite.FifaAssetDataShared;
 using Frostbite.FIFAGameModesShared;
+using Frostbite.TORMETROGameModesShared;
 
 namespace Frostbite.FifaRenderingShared
 {

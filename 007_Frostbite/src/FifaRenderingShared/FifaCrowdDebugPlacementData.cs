@@ -14,7 +14,7 @@ namespace Frostbite.FifaRenderingShared;
 [TypeSignature(3342334394u)]
 [ArraySignature(3342334394u)]
 [ArrayName("FifaCrowdDebugPlacementData[]")]
-[ArrayTypeInfo(TypeCategory = TypeCategory.ClassType)]
+[ArrayTypeInfo(TypeCategory = global::Sdk.Reflection.TypeCategory.ClassType)]
 public class FifaCrowdDebugPlacementData : CrowdPlacementBaseEntityData
 {
 	/// <summary>

@@ -2,6 +2,7 @@ using Frostbite.AnimationBase;
 using Frostbite.FifaSystemIdsShared;
 using Frostbite.Reflection;
 using Sdk.Reflection;
+using Frostbite.TormetroSystemIdsShared;
 
 namespace Frostbite.FifaRenderingShared {
 	/// <summary>

@@ -1,6 +1,7 @@
 using Frostbite.Entity;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.TormetroRenderingShared;
 
 namespace Frostbite.FifaRenderingShared;
 
@@ -14,7 +15,7 @@ namespace Frostbite.FifaRenderingShared;
 [TypeSignature(2855498913u)]
 [ArraySignature(2855498913u)]
 [ArrayName("JerseyBadgeHotspotsEntityData[]")]
-[ArrayTypeInfo(TypeCategory = TypeCategory.ClassType)]
+[ArrayTypeInfo(TypeCategory = global::Sdk.Reflection.TypeCategory.ClassType)]
 public class JerseyBadgeHotspotsEntityData : EntityData
 {
 	private PointerRef _PlayerHotspotData;

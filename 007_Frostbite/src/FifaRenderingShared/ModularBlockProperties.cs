@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Sdk.Reflection;
 using Frostbite.Reflection;
 using Sdk.Ebx;
+using Frostbite.TormetroRenderingShared;
 
 namespace Frostbite.FifaRenderingShared
 {

@@ -1,6 +1,7 @@
 using Frostbite.Entity;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.TormetroRenderingShared;
 
 namespace Frostbite.FifaRenderingShared;
 
@@ -14,7 +15,7 @@ namespace Frostbite.FifaRenderingShared;
 [TypeSignature(288526075u)]
 [ArraySignature(288526075u)]
 [ArrayName("PlayerHotspotsEntityData[]")]
-[ArrayTypeInfo(TypeCategory = TypeCategory.ClassType)]
+[ArrayTypeInfo(TypeCategory = global::Sdk.Reflection.TypeCategory.ClassType)]
 public class PlayerHotspotsEntityData : EntityData
 {
 	/// <summary>

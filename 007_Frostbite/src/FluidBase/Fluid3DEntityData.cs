@@ -1,13 +1,8 @@
-using Frostbite.Console;
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.Math;
 using Frostbite.Physics;
-using Frostbite.Precache;
 using Frostbite.Reflection;
 using Frostbite.Render;
-using Frostbite.Serialization;
-using Frostbite.World;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

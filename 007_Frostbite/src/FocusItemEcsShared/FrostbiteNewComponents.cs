@@ -24,7 +24,7 @@ namespace Frostbite.FocusItemEcsShared
         private FocusGroup_MultiData _FocusData_Multi = new FocusGroup_MultiData();
         private Sdk.Ebx.PointerRef _MoveFocusAction;
         private Frostbite.Ecs.EcsEntityHandle _FocusedEntity = new Frostbite.Ecs.EcsEntityHandle();
-        private FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
+        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
         private int _FocusedIndex;
         private uint _PlayerIdMask;
         /// <summary>
@@ -89,7 +89,7 @@ namespace Frostbite.FocusItemEcsShared
         [Sdk.Reflection.FieldIndexAttribute(8)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 304u, null)]
         [Sdk.Reflection.NameHashAttribute(2192786556u)]
-        public FocusGroup_GroupAssignment GroupAssignment
+        public global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment GroupAssignment
         {
             get { return _GroupAssignment; }
             set { _GroupAssignment = value; }
@@ -196,7 +196,7 @@ namespace Frostbite.FocusItemEcsShared
         private FocusGroup_MultiData _FocusData_Multi = new FocusGroup_MultiData();
         private Sdk.Ebx.PointerRef _MoveFocusAction;
         private Frostbite.Ecs.EcsEntityHandle _FocusedEntity = new Frostbite.Ecs.EcsEntityHandle();
-        private FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
+        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
         private int _FocusedIndex;
         private uint _PlayerIdMask;
         private EcsFocusGroupConsumeInputBehavior _ConsumeInputBehavior = EcsFocusGroupConsumeInputBehavior.EcsFocusGroupConsumeInputBehavior_OnFocusChange;
@@ -261,7 +261,7 @@ namespace Frostbite.FocusItemEcsShared
         [Sdk.Reflection.FieldIndexAttribute(8)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 304u, null)]
         [Sdk.Reflection.NameHashAttribute(2192786556u)]
-        public FocusGroup_GroupAssignment GroupAssignment
+        public global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment GroupAssignment
         {
             get { return _GroupAssignment; }
             set { _GroupAssignment = value; }
@@ -406,7 +406,7 @@ namespace Frostbite.FocusItemEcsShared
         private FocusGroup_MultiData _FocusData_Multi = new FocusGroup_MultiData();
         private Sdk.Ebx.PointerRef _MoveFocusAction;
         private Frostbite.Ecs.EcsEntityHandle _FocusedEntity = new Frostbite.Ecs.EcsEntityHandle();
-        private FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
+        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
         private int _FocusedIndex;
         private uint _PlayerIdMask;
         private EcsFocusGroupConsumeInputBehavior _ConsumeInputBehavior = EcsFocusGroupConsumeInputBehavior.EcsFocusGroupConsumeInputBehavior_OnFocusChange;
@@ -462,7 +462,7 @@ namespace Frostbite.FocusItemEcsShared
         [Sdk.Reflection.FieldIndexAttribute(8)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 304u, null)]
         [Sdk.Reflection.NameHashAttribute(2192786556u)]
-        public FocusGroup_GroupAssignment GroupAssignment
+        public global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment GroupAssignment
         {
             get { return _GroupAssignment; }
             set { _GroupAssignment = value; }
@@ -563,7 +563,7 @@ namespace Frostbite.FocusItemEcsShared
         private FocusGroup_MultiData _FocusData_Multi = new FocusGroup_MultiData();
         private Sdk.Ebx.PointerRef _MoveFocusAction;
         private Frostbite.Ecs.EcsEntityHandle _FocusedEntity = new Frostbite.Ecs.EcsEntityHandle();
-        private FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
+        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
         private int _FocusedIndex;
         private uint _PlayerIdMask;
         private EcsFocusGroupConsumeInputBehavior _ConsumeInputBehavior = EcsFocusGroupConsumeInputBehavior.EcsFocusGroupConsumeInputBehavior_OnFocusChange;
@@ -622,7 +622,7 @@ namespace Frostbite.FocusItemEcsShared
         [Sdk.Reflection.FieldIndexAttribute(8)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 304u, null)]
         [Sdk.Reflection.NameHashAttribute(2192786556u)]
-        public FocusGroup_GroupAssignment GroupAssignment
+        public global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment GroupAssignment
         {
             get { return _GroupAssignment; }
             set { _GroupAssignment = value; }

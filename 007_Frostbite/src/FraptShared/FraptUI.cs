@@ -210,7 +210,7 @@ namespace Frostbite.FraptShared
 	public class AptMovieResolveEntityData : EntityData
 	{
 
-		[FieldIndex(1), FieldTypeInfo(137, 32u, typeof(BundleRefTable))]
+		[FieldIndex(1), FieldTypeInfo(137, 32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
 		[NameHash(425788642u)]
 		public List<PointerRef> MovieBundleRefTables
 		{

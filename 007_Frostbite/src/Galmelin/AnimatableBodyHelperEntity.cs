@@ -1,11 +1,5 @@
-using Frostbite.Ai.Feature.AnimatableBody;
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.FrostbiteGameFramework.Vehicle;
-using Frostbite.Gameplay;
-using Frostbite.Math;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.Vehicle;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

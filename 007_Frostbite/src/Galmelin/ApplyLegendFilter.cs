@@ -1,11 +1,8 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
@@ -13,7 +10,7 @@ namespace Frostbite.Galmelin;
 /// ArrayGuid is TypeGuid plus one in hex, with carry: …fa98f becomes …fa990. Field layout, hash and
 /// default match ShowLegendTabContents.
 /// </summary>
-[TypeInfo(TypeCategory.StructType, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 4, 4)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(3724923954)]
 [TypeGuid("ab02ffc8-fecb-4093-b8cb-72a4018fa98f")]

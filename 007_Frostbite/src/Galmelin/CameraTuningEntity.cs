@@ -1,9 +1,3 @@
-using Frostbite.Engine;
-using Frostbite.FrostbiteGameFramework.Camera;
-using Frostbite.Gameplay;
-using Frostbite.Math;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.Tuning;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,8 +1,5 @@
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Gameplay;
-using Frostbite.Math;
-using Frostbite.Streaming;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

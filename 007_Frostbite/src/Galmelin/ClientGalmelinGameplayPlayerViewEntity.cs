@@ -1,26 +1,5 @@
-using Frostbite.Ai.Feature.CommunityAnimation;
 using Frostbite.Ecs;
-using Frostbite.Gameplay;
-using Frostbite.Gameplay.Data;
-using Frostbite.Gameplay.Metadata;
-using Frostbite.Math;
-using Frostbite.Math.Log.Filter;
 using Frostbite.Physics;
-using Frostbite.PlayerKnockdown;
-using Frostbite.ServerPanic;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.BirdsEyeViewShared;
-using Frostbite.Galmelin.Client.PlayerFootstep;
-using Frostbite.Galmelin.Clientside.CharacterPose;
-using Frostbite.Galmelin.Locomotion;
-using Frostbite.Galmelin.Locomotion.Camera;
-using Frostbite.Galmelin.Locomotion.LowHealth;
-using Frostbite.Galmelin.Locomotion.Movement;
-using Frostbite.Galmelin.Locomotion.ProceduralBody;
-using Frostbite.Galmelin.Locomotion.Swim;
-using Frostbite.Galmelin.Locomotion.Traversal;
-using Frostbite.Galmelin.Vehicle;
-using Frostbite.Weapon;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -6,7 +6,7 @@ namespace Frostbite.Galmelin;
 /// <summary>
 /// No fields, so the type is the whole message. ArrayGuid is TypeGuid plus one (…d3 becomes …d4).
 /// </summary>
-[TypeInfo(TypeCategory.StructType, 1, 1)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 1, 1)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(2114127415)]
 [TypeGuid("4e5f27ac-4b7e-4b85-bd0a-273f84a244d3")]

@@ -2,7 +2,6 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCommon;
-using Frostbite.AnimationTypes;
 using Frostbite.AnimationMotionSynthesis;
 
 namespace Frostbite.Galmelin

@@ -1,7 +1,4 @@
 using Frostbite.Ecs;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.Overwatch;
-using Frostbite.Weapon;
 using Sdk.Reflection;
 
 namespace Frostbite.Galmelin

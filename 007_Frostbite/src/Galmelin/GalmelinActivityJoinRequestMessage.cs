@@ -1,4 +1,3 @@
-using Frostbite.Galmelin.Overwatch;
 using Sdk.Reflection;
 
 namespace Frostbite.Galmelin

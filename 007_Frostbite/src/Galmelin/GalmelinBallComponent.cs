@@ -1,12 +1,10 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.AnimationAsm;
 using Frostbite.AnimationBase;
 using Frostbite.Skeleton;
 using Frostbite.AnimationCore;
 using Frostbite.AnimationCommon;
-using Frostbite.AnimationTypes;
 
 namespace Frostbite.Galmelin
 {

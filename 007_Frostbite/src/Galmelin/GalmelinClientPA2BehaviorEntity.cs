@@ -1,10 +1,6 @@
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Gameplay;
-using Frostbite.Math;
 using Frostbite.PA2Client;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.Overwatch.FindCoverTarget;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,10 +1,5 @@
 using Frostbite.Ecs;
-using Frostbite.Engine;
-using Frostbite.Gameplay;
-using Frostbite.Math;
 using Frostbite.PA2Client;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.Overwatch.Entities;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,10 +1,5 @@
 using Frostbite.Ecs;
-using Frostbite.Ecs.Event;
 using Frostbite.Input;
-using Frostbite.Math;
-using Frostbite.RemoteDebugConsole;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.Overwatch;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.InputShared;

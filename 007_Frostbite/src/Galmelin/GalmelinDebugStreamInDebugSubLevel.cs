@@ -1,8 +1,3 @@
-using Frostbite.Engine;
-using Frostbite.FrostbiteGameFramework.SubLevel;
-using Frostbite.Gameplay;
-using Frostbite.Math;
-using Frostbite.Streaming;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

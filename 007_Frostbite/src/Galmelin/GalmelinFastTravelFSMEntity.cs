@@ -1,12 +1,6 @@
 using Frostbite.Ecs;
-using Frostbite.Engine.States;
 using Frostbite.Entity;
-using Frostbite.FrostbiteGameFramework.FastTravel;
-using Frostbite.Gameplay;
 using Frostbite.GameplayClientServer;
-using Frostbite.Math;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.FastTravel;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

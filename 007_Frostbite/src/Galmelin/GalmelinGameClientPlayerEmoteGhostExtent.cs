@@ -1,10 +1,5 @@
 using Frostbite.Ecs;
-using Frostbite.ExtentControl;
 using Frostbite.GameplayClientServer;
-using Frostbite.Math;
-using Frostbite.Math.Log.Filter;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.Vfx;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

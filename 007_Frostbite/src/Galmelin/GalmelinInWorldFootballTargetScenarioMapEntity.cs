@@ -1,10 +1,5 @@
 using Frostbite.Ecs;
-using Frostbite.Engine.States;
 using Frostbite.Entity;
-using Frostbite.Gameplay;
-using Frostbite.Math;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.InWorldFootball;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

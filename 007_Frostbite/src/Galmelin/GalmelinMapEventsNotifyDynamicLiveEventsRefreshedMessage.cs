@@ -1,18 +1,15 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
 /// <summary>
 /// Like the other GalmelinMapEvents messages, it has no fields and no array GUID, name or signature.
 /// </summary>
-[TypeInfo(TypeCategory.StructType, 8, 24)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 8, 24)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(3745496182)]
 [TypeGuid("3bcca531-1fe0-5c5d-fffc-f4b5092af7bf")]

@@ -1,18 +1,15 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
 /// <summary>
 /// Carries no TypeSignature or array attributes, so no array form of this message is described.
 /// </summary>
-[TypeInfo(TypeCategory.StructType, 8, 24)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 8, 24)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(9855350)]
 [TypeGuid("91998ca4-6488-7ea9-41eb-f82766176abe")]

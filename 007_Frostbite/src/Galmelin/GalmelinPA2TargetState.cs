@@ -1,4 +1,3 @@
-using Frostbite.Resources;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -7,7 +7,7 @@ namespace Frostbite.Galmelin;
 /// Field-less message; the type itself is the whole signal. ArrayGuid is TypeGuid plus one (…c0
 /// becomes …c1).
 /// </summary>
-[TypeInfo(TypeCategory.StructType, 1, 1)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 1, 1)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(2055731632)]
 [TypeGuid("80c0a6e0-16c8-473f-aad0-587a1e21a4c0")]

@@ -3,7 +3,7 @@ using Frostbite.GalmelinShared;
 
 namespace Frostbite.Galmelin;
 
-[TypeInfo(TypeCategory.StructType, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 4, 4)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(2350243539)]
 [TypeGuid("67f8e524-eae8-454c-bf01-ed0b4153e955")]

@@ -3,7 +3,7 @@ using Frostbite.GalmelinShared;
 
 namespace Frostbite.Galmelin;
 
-[TypeInfo(TypeCategory.StructType, 4, 8)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 4, 8)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(1402965662)]
 [TypeGuid("b24b2430-cd15-4572-9b15-554d226434ba")]

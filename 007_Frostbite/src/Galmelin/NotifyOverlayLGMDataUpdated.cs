@@ -1,18 +1,15 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
 /// <summary>
 /// Field-less: the message carries none of the updated data, only the fact that this type was sent.
 /// </summary>
-[TypeInfo(TypeCategory.StructType, 1, 1)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 1, 1)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(3342862603)]
 [TypeGuid("aeece908-06a1-4134-a3df-c06929dd6831")]

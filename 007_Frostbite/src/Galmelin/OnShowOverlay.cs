@@ -1,11 +1,8 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
@@ -13,7 +10,7 @@ namespace Frostbite.Galmelin;
 /// Shares TWMInfoOverlayPayload, TypeInfo and all field metadata with RequestShowOverlay; only the
 /// type hashes and GUIDs tell the two messages apart.
 /// </summary>
-[TypeInfo(TypeCategory.StructType, 8, 16)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 8, 16)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(961755807)]
 [TypeGuid("c1a0900f-ee56-430f-9005-947d16262ac6")]

@@ -1,15 +1,12 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
-[TypeInfo(TypeCategory.StructType, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 4, 4)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(1429901591)]
 [TypeGuid("9d1e6737-5ef4-4a42-b89c-2197da336802")]

@@ -1,11 +1,8 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
@@ -13,7 +10,7 @@ namespace Frostbite.Galmelin;
 /// Identical in layout, field hash and default to OverlayButtonPressed; the primary and secondary
 /// presses differ only in type hashes and GUIDs, not content.
 /// </summary>
-[TypeInfo(TypeCategory.StructType, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 4, 4)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(391136644)]
 [TypeGuid("92c715d3-92d4-4de7-a29b-1f1296727e1d")]

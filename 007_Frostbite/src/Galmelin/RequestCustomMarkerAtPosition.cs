@@ -1,15 +1,12 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
-[TypeInfo(TypeCategory.StructType, 4, 12)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 4, 12)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(3245317778)]
 [TypeGuid("b56de79d-e398-4a06-ac46-0289fbc6cac6")]

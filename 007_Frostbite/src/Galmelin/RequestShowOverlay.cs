@@ -1,15 +1,12 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
-[TypeInfo(TypeCategory.StructType, 8, 16)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 8, 16)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(494909749)]
 [TypeGuid("a262dc9e-fb77-4e11-84a0-b8fe159b176b")]

@@ -1,15 +1,12 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
-[TypeInfo(TypeCategory.StructType, 8, 24)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 8, 24)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(1570201543)]
 [TypeGuid("7657053c-cccc-4d06-a4d0-3600f764a4ca")]

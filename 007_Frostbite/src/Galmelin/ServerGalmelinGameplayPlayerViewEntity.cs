@@ -1,10 +1,4 @@
 using Frostbite.Ecs;
-using Frostbite.Gameplay;
-using Frostbite.Math;
-using Frostbite.Streaming;
-using Frostbite.Galmelin.Locomotion.ProceduralBody;
-using Frostbite.Galmelin.Locomotion.Traversal;
-using Frostbite.Weapon;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

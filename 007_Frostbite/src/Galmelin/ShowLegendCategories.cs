@@ -1,16 +1,13 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 using System.Collections.Generic;
 
 namespace Frostbite.Galmelin;
 
-[TypeInfo(TypeCategory.StructType, 8, 8)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 8, 8)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(3246768927)]
 [TypeGuid("f8b6e967-1fa8-4154-862f-8c08dba125ab")]

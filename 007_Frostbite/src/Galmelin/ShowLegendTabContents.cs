@@ -1,15 +1,12 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
 using Frostbite.Reflection;
 using Frostbite.GalmelinShared;
 using Frostbite.Timeline;
-using Frostbite.LDE;
-using Frostbite.LDE.Components;
 
 namespace Frostbite.Galmelin;
 
-[TypeInfo(TypeCategory.StructType, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 4, 4)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(3544534972)]
 [TypeGuid("057ee77f-9203-4874-80f7-cf1e6b56dc10")]

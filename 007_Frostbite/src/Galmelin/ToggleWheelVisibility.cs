@@ -3,7 +3,7 @@ using Frostbite.GalmelinShared;
 
 namespace Frostbite.Galmelin;
 
-[TypeInfo(TypeCategory.StructType, 1, 1)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.StructType, 1, 1)]
 [TypeInternalFlags(TypeInternalFlags.NoBundleDeclaration)]
 [NameHash(603895453)]
 [TypeGuid("f399efc3-d343-460c-b016-349b3db21df6")]

@@ -1,8 +1,6 @@
-using global::Sdk.Attributes;
 using global::System;
 using global::System.Collections.Generic;
 using global::Sdk.Ebx;
-using global::Sdk.Methods;
 using global::Sdk.Reflection;
 using global::Frostbite.Entity;
 

@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("61576631-d79c-ce53-f213-f477e8ed1de6")]
     [ArraySignature(2148612392)]
     [ArrayName("ATGalmelinApplyFallingMovementActionNode[]")]
-    public class ATGalmelinApplyFallingMovementActionNode : ATActionNode
+    public class ATGalmelinApplyFallingMovementActionNode : global::Jallara.ActionTreeShared.ATActionNode
     {
 
         /// <summary>

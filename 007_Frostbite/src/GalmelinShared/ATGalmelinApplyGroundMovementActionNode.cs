@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("e3eb0241-559a-127e-e387-7355c2d17c8f")]
     [ArraySignature(1656930633)]
     [ArrayName("ATGalmelinApplyGroundMovementActionNode[]")]
-    public class ATGalmelinApplyGroundMovementActionNode : ATActionNode
+    public class ATGalmelinApplyGroundMovementActionNode : global::Jallara.ActionTreeShared.ATActionNode
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("b5c3fcb1-5b79-cfe3-5f60-13871e68c8f0")]
     [ArraySignature(2309003992)]
     [ArrayName("ATGalmelinApplyJumpingMovementActionNode[]")]
-    public class ATGalmelinApplyJumpingMovementActionNode : ATActionNode
+    public class ATGalmelinApplyJumpingMovementActionNode : global::Jallara.ActionTreeShared.ATActionNode
     {
 
         /// <summary>

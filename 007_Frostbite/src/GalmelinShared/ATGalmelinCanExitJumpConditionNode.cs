@@ -14,7 +14,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("3da53410-c7aa-d35c-41db-950e09e2e8d6")]
     [ArraySignature(798155124)]
     [ArrayName("ATGalmelinCanExitJumpConditionNode[]")]
-    public class ATGalmelinCanExitJumpConditionNode : ATConditionNode
+    public class ATGalmelinCanExitJumpConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// Unsigned frame count stored at offset 40, which places it just past the base node's

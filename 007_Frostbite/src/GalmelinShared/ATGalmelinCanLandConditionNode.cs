@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("dfac3b76-e7d8-db8d-ba52-6dad4eebc64c")]
     [ArraySignature(964003348)]
     [ArrayName("ATGalmelinCanLandConditionNode[]")]
-    public class ATGalmelinCanLandConditionNode : ATConditionNode
+    public class ATGalmelinCanLandConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("15fb9d71-e7d1-ce56-b605-a0537e1d270f")]
     [ArraySignature(3035488101)]
     [ArrayName("ATGalmelinIsAnimatableReadyConditionNode[]")]
-    public class ATGalmelinIsAnimatableReadyConditionNode : ATConditionNode
+    public class ATGalmelinIsAnimatableReadyConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("0a63aee3-e989-d749-9be0-21e677121560")]
     [ArraySignature(104658849)]
     [ArrayName("ATGalmelinIsGroundCloseConditionNode[]")]
-    public class ATGalmelinIsGroundCloseConditionNode : ATConditionNode
+    public class ATGalmelinIsGroundCloseConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
         [FieldIndex(3)]
         [FieldTypeInfo(33383, 40, null)]

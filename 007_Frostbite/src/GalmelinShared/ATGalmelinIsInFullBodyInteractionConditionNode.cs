@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("87986f4b-76ae-b859-ac5e-39573e67fe92")]
     [ArraySignature(4047651934)]
     [ArrayName("ATGalmelinIsInFullBodyInteractionConditionNode[]")]
-    public class ATGalmelinIsInFullBodyInteractionConditionNode : ATConditionNode
+    public class ATGalmelinIsInFullBodyInteractionConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("71ecfbad-eb9c-9932-17ba-032d59cd625e")]
     [ArraySignature(2719206737)]
     [ArrayName("ATGalmelinIsInStoreConditionNode[]")]
-    public class ATGalmelinIsInStoreConditionNode : ATConditionNode
+    public class ATGalmelinIsInStoreConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("fa1be0c9-e082-7bf1-d38b-918bdff60f23")]
     [ArraySignature(3179895706)]
     [ArrayName("ATGalmelinIsSlidingConditionNode[]")]
-    public class ATGalmelinIsSlidingConditionNode : ATConditionNode
+    public class ATGalmelinIsSlidingConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("3b36294c-024d-e38a-53c0-a3e64f8fd341")]
     [ArraySignature(3396393306)]
     [ArrayName("ATGalmelinIsSprintingConditionNode[]")]
-    public class ATGalmelinIsSprintingConditionNode : ATConditionNode
+    public class ATGalmelinIsSprintingConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
 
         /// <summary>

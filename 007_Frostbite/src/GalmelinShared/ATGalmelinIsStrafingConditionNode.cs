@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("74018dc1-15d3-61b5-eda9-cd881a69a96c")]
     [ArraySignature(1299766499)]
     [ArrayName("ATGalmelinIsStrafingConditionNode[]")]
-    public class ATGalmelinIsStrafingConditionNode : ATConditionNode
+    public class ATGalmelinIsStrafingConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
 
         /// <summary>

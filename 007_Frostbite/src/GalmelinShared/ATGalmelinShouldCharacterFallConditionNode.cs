@@ -14,7 +14,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("50283a2b-3328-dfc5-69e7-a6eb2332309e")]
     [ArraySignature(3429630312)]
     [ArrayName("ATGalmelinShouldCharacterFallConditionNode[]")]
-    public class ATGalmelinShouldCharacterFallConditionNode : ATConditionNode
+    public class ATGalmelinShouldCharacterFallConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// Field index 3 follows the base node's fields and sits at offset 40, which is why the

@@ -14,7 +14,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("e8b340ec-ac45-87e6-bd05-f83361ee8f96")]
     [ArraySignature(1037082922)]
     [ArrayName("ATGalmelinShouldCharacterJumpConditionNode[]")]
-    public class ATGalmelinShouldCharacterJumpConditionNode : ATConditionNode
+    public class ATGalmelinShouldCharacterJumpConditionNode : global::Jallara.ActionTreeShared.ATConditionNode
     {
         /// <summary>
         /// Stored at offset 40 as field index 3, so it extends the base node to 48 bytes.

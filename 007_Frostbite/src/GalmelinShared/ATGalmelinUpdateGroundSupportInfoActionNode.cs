@@ -18,7 +18,7 @@ namespace Frostbite.GalmelinShared
     [ArrayGuid("a2120761-0db4-d71b-b1a6-f1c22dd11f9d")]
     [ArraySignature(2447514929)]
     [ArrayName("ATGalmelinUpdateGroundSupportInfoActionNode[]")]
-    public class ATGalmelinUpdateGroundSupportInfoActionNode : ATActionNode
+    public class ATGalmelinUpdateGroundSupportInfoActionNode : global::Jallara.ActionTreeShared.ATActionNode
     {
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using Sdk.Reflection;
 using Frostbite.Reflection;
-using Frostbite.UIShared;
 
 namespace Frostbite.GalmelinShared
 {

@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.FifaSystemIdsShared;
+using Frostbite.TormetroSystemIdsShared;
 
 namespace Frostbite.GalmelinShared
 {

@@ -1,12 +1,4 @@
-using Frostbite.GameNetwork.Replication;
-using Frostbite.Math;
 using Frostbite.Network;
-using Frostbite.Network.Replication;
-using Frostbite.Replication;
-using Frostbite.Replication.Exchange;
-using Frostbite.Services;
-using Frostbite.Types;
-using Frostbite.Xml;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using Sdk;
 using Sdk.Reflection;
-using Frostbite.PhysicsShared;
 using Frostbite.Reflection;
 
 namespace Frostbite.GalmelinShared

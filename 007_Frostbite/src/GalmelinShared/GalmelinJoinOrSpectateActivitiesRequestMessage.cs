@@ -2,9 +2,6 @@ using System.Collections.Concurrent;
 using Sdk;
 using Sdk.Reflection;
 using Frostbite.FifaSystemIdsShared;
-using Frostbite.GameMode;
-using Frostbite.LobbyCookery;
-using Frostbite.TelemetryTypes;
 using Frostbite.Reflection;
 
 namespace Frostbite.GalmelinShared

@@ -1,7 +1,6 @@
 using Frostbite.Core;
 using Frostbite.Entity;
 using Frostbite.Reflection;
-using Frostbite.Types;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -23,7 +23,7 @@ namespace Frostbite.GalmelinShared
 
 		private NetworkEntityGuid _EntityHandle;
 
-		private EventDelay _Delay;
+		private global::Jallara.Reflection.EventDelay _Delay;
 
 		private RealmEx _TargetRealm;
 
@@ -42,7 +42,7 @@ namespace Frostbite.GalmelinShared
 			// list.
 			_TargetPeers = new List<ushort>();
 			_EntityHandle = new NetworkEntityGuid();
-			_Delay = new EventDelay();
+			_Delay = new global::Jallara.Reflection.EventDelay();
 			// An event starts with no valid target realm until one is assigned.
 			_TargetRealm = RealmEx.RealmEx_Invalid;
 		}
@@ -83,7 +83,7 @@ namespace Frostbite.GalmelinShared
 		[FieldIndex(3)]
 		[FieldTypeInfo(0x8045, 20u, null)]
 		[NameHash(1227787253u)]
-		public EventDelay Delay
+		public global::Jallara.Reflection.EventDelay Delay
 		{
 			get
 			{

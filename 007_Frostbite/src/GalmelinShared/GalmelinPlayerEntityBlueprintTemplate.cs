@@ -1,4 +1,3 @@
-using Frostbite.Ebx;
 using Frostbite.Entity;
 using Sdk.Ebx;
 using Sdk.Reflection;

@@ -1,4 +1,3 @@
-using Frostbite.Ebx;
 using Frostbite.Entity;
 using Frostbite.Reflection;
 using Sdk.Ebx;

@@ -1,4 +1,3 @@
-using Frostbite.Types;
 using Sdk.Reflection;
 
 namespace Frostbite.GalmelinShared {

@@ -3,6 +3,7 @@ using Sdk;
 using Sdk.Reflection;
 using Frostbite.FifaSystemIdsShared;
 using Frostbite.Reflection;
+using Frostbite.TormetroSystemIdsShared;
 
 namespace Frostbite.GalmelinShared
 {

@@ -1,5 +1,4 @@
 using Frostbite.Reflection;
-using Frostbite.Types;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

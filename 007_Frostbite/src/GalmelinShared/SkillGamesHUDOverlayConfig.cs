@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Frostbite.Reflection;
-using Frostbite.Types;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

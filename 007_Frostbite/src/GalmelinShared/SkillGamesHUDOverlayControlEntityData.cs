@@ -1,6 +1,5 @@
 using Frostbite.Entity;
 using Frostbite.Reflection;
-using Frostbite.Types;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,28 +1,14 @@
 using System.Reflection;
 
-using Sdk.Attributes;
 using Sdk.Reflection;
 
-using Frostbite.Collections;
-using Frostbite.Base;
 using Frostbite.ContentManager;
-using Frostbite.DirectX;
 using Frostbite.Entity;
-using Frostbite.Event;
-using Frostbite.Exceptions;
-using Frostbite.Factory;
 using Frostbite.GameClient;
 using Frostbite.GameCommon;
-using Frostbite.GameData;
-using Frostbite.GameFramework;
-using Frostbite.Graphics;
-using Frostbite.Math;
 using Frostbite.Network;
 using Frostbite.Physics;
-using Frostbite.Serialization;
-using Frostbite.System;
 using Frostbite.Timeline;
-using Frostbite.Utils;
 
 namespace Frostbite.GameClient
 {

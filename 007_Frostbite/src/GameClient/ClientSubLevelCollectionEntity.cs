@@ -1,28 +1,14 @@
 using System.Reflection;
 
-using Sdk.Attributes;
 using Sdk.Reflection;
 
-using Frostbite.Collections;
-using Frostbite.Base;
 using Frostbite.ContentManager;
-using Frostbite.DirectX;
 using Frostbite.Entity;
-using Frostbite.Event;
-using Frostbite.Exceptions;
-using Frostbite.Factory;
 using Frostbite.GameClient;
 using Frostbite.GameCommon;
-using Frostbite.GameData;
-using Frostbite.GameFramework;
-using Frostbite.Graphics;
-using Frostbite.Math;
 using Frostbite.Network;
 using Frostbite.Physics;
-using Frostbite.Serialization;
-using Frostbite.System;
 using Frostbite.Timeline;
-using Frostbite.Utils;
 
 namespace Frostbite.GameClient
 {
@@ -37,7 +23,7 @@ namespace Frostbite.GameClient
     [ArrayName("ClientSubLevelCollectionEntity[]")]
     [ArrayTypeInfo(137)]
     [IsAbstract]
-    public class ClientSubLevelCollectionEntity : Frostbite.GameCommon.SubLevelCollectionEntityBase
+    public class ClientSubLevelCollectionEntity : global::Frostbite.ExampleGameplayCommon.SubLevelCollectionEntityBase
     {
         /// <summary>
         /// The parameterless constructor is empty and kept for reflection. All state comes from the

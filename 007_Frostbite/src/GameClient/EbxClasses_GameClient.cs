@@ -8,6 +8,7 @@ using Frostbite.GameplayTimeline;
 using Frostbite.Physics;
 using Frostbite.Timeline;
 using Sdk.Reflection;
+using Frostbite.ExampleGameplayCommon;
 
 namespace Frostbite.GameClient
 {

@@ -214,13 +214,13 @@ namespace Frostbite.GameClientUI{
 		/// The shader program field is at offset 0 and the flag byte at 4. TypeInfoAttribute
 		/// declares 8 bytes for the struct.
 		/// </summary>
-		private Frostbite.RenderBase.ShaderProgram _ShaderProgram;
+		private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
 		private byte _FieldFlagChanged0;
 	
 		[Sdk.Reflection.NameHashAttribute(1255275440U)]
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)49419, 0U, (System.Type)null)]
-		public Frostbite.RenderBase.ShaderProgram ShaderProgram
+		public global::Jallara.RenderBase.ShaderProgram ShaderProgram
 		{
 			get { return _ShaderProgram; }
 			set { _ShaderProgram = value; }
@@ -240,7 +240,7 @@ namespace Frostbite.GameClientUI{
 			_FieldFlagChanged0 = 0;
 			// New instances start with ShaderProgram_Invalid rather than the enum's zero value, so
 			// the default constructor and default(T) can give different shader values.
-			_ShaderProgram = Frostbite.RenderBase.ShaderProgram.ShaderProgram_Invalid;
+			_ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
 		}
 	}
 	
@@ -320,13 +320,13 @@ namespace Frostbite.GameClientUI{
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)4096)]
 	public struct UIDrawSolidTriangleListCommandStaticState
 	{
-		private Frostbite.RenderBase.ShaderProgram _ShaderProgram;
+		private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
 		private byte _FieldFlagChanged0;
 	
 		[Sdk.Reflection.NameHashAttribute(1255275440U)]
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)49419, 0U, (System.Type)null)]
-		public Frostbite.RenderBase.ShaderProgram ShaderProgram
+		public global::Jallara.RenderBase.ShaderProgram ShaderProgram
 		{
 			get { return _ShaderProgram; }
 			set { _ShaderProgram = value; }
@@ -346,7 +346,7 @@ namespace Frostbite.GameClientUI{
 			_FieldFlagChanged0 = 0;
 			// Like the line-list static state, this starts from ShaderProgram_Invalid, not from
 			// the enum's zero value.
-			_ShaderProgram = Frostbite.RenderBase.ShaderProgram.ShaderProgram_Invalid;
+			_ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
 		}
 	}
 	
@@ -532,7 +532,7 @@ namespace Frostbite.GameClientUI{
 	public struct UIDrawDistanceFieldCommandStaticState
 	{
 		private Frostbite.GameSharedUI.UIElementBitmapDistanceFieldParams _Params;
-		private Frostbite.RenderBase.ShaderProgram _ShaderProgram;
+		private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
 		private byte _FieldFlagChanged0;
 	
 		[Sdk.Reflection.NameHashAttribute(1213808624U)]
@@ -547,7 +547,7 @@ namespace Frostbite.GameClientUI{
 		[Sdk.Reflection.NameHashAttribute(1255275440U)]
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)49419, 48U, (System.Type)null)]
-		public Frostbite.RenderBase.ShaderProgram ShaderProgram
+		public global::Jallara.RenderBase.ShaderProgram ShaderProgram
 		{
 			get { return _ShaderProgram; }
 			set { _ShaderProgram = value; }
@@ -569,7 +569,7 @@ namespace Frostbite.GameClientUI{
 			// own constructor apply here too.
 			_Params = new Frostbite.GameSharedUI.UIElementBitmapDistanceFieldParams();
 			// The shader starts as ShaderProgram_Invalid, the same as in the other static states.
-			_ShaderProgram = Frostbite.RenderBase.ShaderProgram.ShaderProgram_Invalid;
+			_ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
 		}
 	}
 	

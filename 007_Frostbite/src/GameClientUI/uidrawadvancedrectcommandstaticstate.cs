@@ -24,7 +24,7 @@ namespace Frostbite.GameClientUI
         /// 15, which makes the 16 bytes declared in TypeInfo.
         /// </summary>
         private global::Frostbite.RenderBase.TextureAddress _AddressU;
-        private global::Frostbite.RenderBase.ShaderProgram _ShaderProgram;
+        private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
         private global::Frostbite.RenderBase.TextureAddress _AddressV;
         private byte _FieldFlagChanged0;
         private bool _Outlined;
@@ -49,7 +49,7 @@ namespace Frostbite.GameClientUI
         [FieldIndex(5)]
         [FieldTypeInfo((ushort)49419, 4, null)]
         [NameHash((uint)1255275440)]
-        public global::Frostbite.RenderBase.ShaderProgram ShaderProgram
+        public global::Jallara.RenderBase.ShaderProgram ShaderProgram
         {
             get
             {

@@ -20,7 +20,7 @@ namespace Frostbite.GameClientUI
         private global::Frostbite.Reflection.Vec4 _NonPremultipliedColor;
         private global::Frostbite.Reflection.Vec4 _Rect;
         private global::Frostbite.Reflection.Vec4 _UvRect;
-        private global::Frostbite.RenderBase.ShaderProgram _ShaderProgram;
+        private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
         private byte _FieldFlagChanged0;
         private byte _FieldFlagTeleported0;
         private global::Frostbite.RenderBase.TextureResourceHandle _Texture;
@@ -73,7 +73,7 @@ namespace Frostbite.GameClientUI
         [FieldIndex(4)]
         [FieldTypeInfo((ushort)49419, 48, null)]
         [NameHash((uint)1255275440)]
-        public global::Frostbite.RenderBase.ShaderProgram ShaderProgram
+        public global::Jallara.RenderBase.ShaderProgram ShaderProgram
         {
             get
             {

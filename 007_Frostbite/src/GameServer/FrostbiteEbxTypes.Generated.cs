@@ -454,7 +454,7 @@ public class ServerStaticModelHealthComponent : global::Frostbite.GameplayClient
 [ArrayName("ServerSubLevelCollectionEntity[]")]
 [ArrayTypeInfo(137)]
 [IsAbstract]
-public class ServerSubLevelCollectionEntity : global::Frostbite.GameCommon.SubLevelCollectionEntityBase
+public class ServerSubLevelCollectionEntity : global::Frostbite.ExampleGameplayCommon.SubLevelCollectionEntityBase
 {
     public ServerSubLevelCollectionEntity()
     {

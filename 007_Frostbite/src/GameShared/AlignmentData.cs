@@ -1,12 +1,10 @@
 namespace Frostbite.GameShared {
 	using Sdk.Reflection;
-	using Sdk.Reflection.Nis;
 	using Sdk.Ebx;
 	using Frostbite.InputShared;
 	using Frostbite.GameplaySim;
 	using Frostbite.EffectBase;
 	using Frostbite.Entity;
-	using Frostbite.Ebx;
 
 	#pragma warning disable
 

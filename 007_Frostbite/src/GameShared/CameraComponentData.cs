@@ -1,11 +1,11 @@
+using Frostbite.ExampleGameplayShared;
+
 namespace Frostbite.GameShared {
 	using System.Collections.Generic;
 	using Sdk.Reflection;
-	using Sdk.Reflection.Nis;
 	using Sdk.Ebx;
 	using Frostbite.GameplaySim;
 	using Frostbite.Entity;
-	using Frostbite.Ebx;
 
 	#pragma warning disable
 

@@ -1,7 +1,6 @@
 namespace Frostbite.GameShared
 {
     using Frostbite.Entity;
-    using Frostbite.Mesh;
     using Frostbite.RenderBase;
     using Sdk.Ebx;
     using Sdk.Reflection;

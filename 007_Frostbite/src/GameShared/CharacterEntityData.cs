@@ -1,12 +1,11 @@
+using Frostbite.ExampleGameplayShared;
+
 namespace Frostbite.GameShared
 {
     using Frostbite.Audio;
     using Frostbite.GameplaySim;
-    using Frostbite.Mesh;
     using Frostbite.MeshBase;
     using Frostbite.Reflection;
-    using Frostbite.SoundShared;
-    using Frostbite.VoiceOver;
     using Sdk.Ebx;
     using Sdk.Reflection;
 
@@ -70,7 +69,7 @@ namespace Frostbite.GameShared
         [FieldIndex(20)]
         [FieldTypeInfo(49419, 192)]
         [NameHash(1318519239)]
-        public PlayerSpawnType PlayerSpawnType
+        public global::Frostbite.ExampleGameplayShared.PlayerSpawnType PlayerSpawnType
         {
             get
             {
@@ -132,7 +131,7 @@ namespace Frostbite.GameShared
 
         private PointerRef _Sound;
         private PointerRef _VoiceOverInfo;
-        private PlayerSpawnType _PlayerSpawnType;
+        private global::Frostbite.ExampleGameplayShared.PlayerSpawnType _PlayerSpawnType;
         /// <summary>
         /// These initializers are what a newly constructed instance holds before asset data
         /// overwrites them. A value that matches them may not need to be stored.

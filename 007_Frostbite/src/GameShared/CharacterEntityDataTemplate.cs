@@ -1,3 +1,5 @@
+using Frostbite.ExampleGameplayShared;
+
 namespace Frostbite.GameShared
 {
     using Frostbite.Reflection;
@@ -22,7 +24,7 @@ namespace Frostbite.GameShared
         [FieldIndex(0)]
         [FieldTypeInfo(49419, 24)]
         [NameHash(1318519239)]
-        public PlayerSpawnType PlayerSpawnType
+        public global::Frostbite.ExampleGameplayShared.PlayerSpawnType PlayerSpawnType
         {
             get
             {
@@ -53,7 +55,7 @@ namespace Frostbite.GameShared
             }
         }
 
-        private PlayerSpawnType _PlayerSpawnType;
+        private global::Frostbite.ExampleGameplayShared.PlayerSpawnType _PlayerSpawnType;
         private bool _HasPlayerSpawnType;
     }
 }

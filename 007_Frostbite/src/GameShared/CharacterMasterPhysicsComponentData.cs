@@ -2,7 +2,6 @@ namespace Frostbite.GameShared
 {
     using Frostbite.GameplaySim;
     using Frostbite.Physics;
-    using Frostbite.PhysicsShared;
     using Sdk.Ebx;
     using Sdk.Reflection;
 

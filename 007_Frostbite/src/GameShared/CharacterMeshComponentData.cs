@@ -1,7 +1,6 @@
 namespace Frostbite.GameShared
 {
     using Frostbite.Entity;
-    using Frostbite.Mesh;
     using Frostbite.MeshBase;
     using Sdk.Ebx;
     using Sdk.Reflection;

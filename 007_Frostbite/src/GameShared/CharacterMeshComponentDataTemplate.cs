@@ -1,6 +1,5 @@
 namespace Frostbite.GameShared
 {
-    using Frostbite.Mesh;
     using Frostbite.MeshBase;
     using Frostbite.Template;
     using Sdk.Ebx;

@@ -2,7 +2,6 @@ namespace Frostbite.GameShared
 {
     using Frostbite.Entity;
     using Frostbite.Physics;
-    using Frostbite.PhysicsShared;
     using Sdk.Ebx;
     using Sdk.Reflection;
 

@@ -2,7 +2,6 @@ namespace Frostbite.GameShared
 {
     using Frostbite.Audio;
     using Frostbite.Reflection;
-    using Frostbite.SoundShared;
     using Sdk.Ebx;
     using Sdk.Reflection;
 

@@ -1,10 +1,8 @@
 namespace Frostbite.GameShared {
 	using Sdk.Reflection;
-	using Sdk.Reflection.Nis;
 	using Sdk.Ebx;
 	using Frostbite.GameplaySim;
 	using Frostbite.Entity;
-	using Frostbite.Ebx;
 
 	#pragma warning disable
 

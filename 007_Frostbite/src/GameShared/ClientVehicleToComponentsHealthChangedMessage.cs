@@ -1,9 +1,5 @@
 using Sdk.Reflection;
-using Frostbite.Ebx;
-using Frostbite.Realm;
-using Frostbite.LogicSignature;
 using Frostbite.Network;
-using Frostbite.EntityBus;
 
 namespace Frostbite.GameShared
 {

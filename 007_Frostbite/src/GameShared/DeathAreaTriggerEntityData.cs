@@ -5,38 +5,13 @@ using Sdk.Ebx;
 using Frostbite.Core;
 using Frostbite.Entity;
 using Frostbite.Localization;
-using Frostbite.Partition;
 using Frostbite.Reflection;
-using Frostbite.Serialization;
 using Frostbite.Network;
-using Frostbite.Script;
-using Frostbite.ScriptStorage;
 using Frostbite.Resource;
-using Frostbite.Composite;
-using Frostbite.Animation;
-using Frostbite.Sound;
 using Frostbite.Physics;
-using Frostbite.BlotSystem;
-using Frostbite.Rendering;
-using Frostbite.SplineSystem;
 using Frostbite.GameplaySim;
-using Frostbite.Graphics2D;
-using Frostbite.AI;
-using Frostbite.RopeSim;
-using Frostbite.Scaleform;
-using Frostbite.RayTracing;
-using Frostbite.SlidingWindow;
-using Frostbite.HeightfieldSystem;
-using Frostbite.GameDebugServer;
 using Frostbite.ClothSim;
-using Frostbite.PropertyTracking;
-using Frostbite.ReferenceTracking;
-using Frostbite.SelfieMode;
-using Frostbite.GameplaySimRules;
-using Frostbite.Animgraph;
 using Frostbite.Timeline;
-using Frostbite25.Missions;
-using Frostbite25.WarManagers;
 
 namespace Frostbite.GameShared
 {
@@ -198,7 +173,7 @@ namespace Frostbite.GameShared
     [ArraySignature(3173172312)]
     [ArrayName("TeamEntityData[]")]
     [ArrayTypeInfo(137)]
-    public class TeamEntityData : GameplayTeamEntityData
+    public class TeamEntityData : global::Jallara.GameplaySim.GameplayTeamEntityData
     {
         public TeamEntityData()
         {
@@ -219,7 +194,7 @@ namespace Frostbite.GameShared
     [ArraySignature(3607117192)]
     [ArrayName("TeamData[]")]
     [ArrayTypeInfo(137)]
-    public class TeamData : GameplayTeamData
+    public class TeamData : global::Jallara.GameplaySim.GameplayTeamData
     {
         private Sdk.Ebx.PointerRef _Soldier;
         /// <summary>

@@ -4,6 +4,7 @@ using Frostbite.GameplaySim;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.ExampleGameplayShared;
 
 namespace Frostbite.GameShared
 {
@@ -543,7 +544,7 @@ namespace Frostbite.GameShared
 		}
 
 		[FieldIndex(10), FieldTypeInfo((ushort)49419, 284u, null), NameHash(3016071124u)]
-		public MapMarkerType MarkerType
+		public global::Frostbite.ExampleGameplayShared.MapMarkerType MarkerType
 		{
 			get
 			{
@@ -769,7 +770,7 @@ namespace Frostbite.GameShared
 
 		private float _ProgressPlayerSpeedUpPercentage = 10f;
 
-		private MapMarkerType _MarkerType;
+		private global::Frostbite.ExampleGameplayShared.MapMarkerType _MarkerType;
 
 		private bool _ShowDistanceInText;
 

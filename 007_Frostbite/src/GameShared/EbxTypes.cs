@@ -1,3 +1,5 @@
+using Frostbite.ExampleGameplayShared;
+
 namespace Frostbite.GameShared; [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)40)] [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)] [Sdk.Reflection.NameHashAttribute(2784475640u)] [Sdk.Reflection.TypeGuidAttribute("88f2f3d3-bbc8-dab8-efb1-91bef9f63026")] [Sdk.Reflection.TypeSignatureAttribute(3513329463u)] [Sdk.Reflection.ArrayGuidAttribute("88f2f3d3-bbc8-dab8-efb1-91bef9f63027")] [Sdk.Reflection.ArraySignatureAttribute(3513329463u)] [Sdk.Reflection.ArrayNameAttribute("MeshEmitterControlEntityData[]")] [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137)] public class MeshEmitterControlEntityData : Frostbite.Entity.EntityData
 {
     private Sdk.Ebx.PointerRef _MeshEmitter;
@@ -149,13 +151,13 @@ namespace Frostbite.GameShared; [Sdk.Reflection.TypeInfoAttribute((ushort)99, (b
 {
     private Frostbite.GameplaySim.HIKData _IKData = new Frostbite.GameplaySim.HIKData();
 
-    private Frostbite.GameplaySim.IKEffectorEnum _IKEffector;
+    private global::Jallara.GameplaySim.IKEffectorEnum _IKEffector;
 
     [Sdk.Reflection.FieldIndexAttribute(7)] [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 112u, (System.Type)null)] [Sdk.Reflection.NameHashAttribute(4006312628u)] public Frostbite.GameplaySim.HIKData IKData { get { return _IKData; } set {
             _IKData = value;
         } }
 
-    [Sdk.Reflection.FieldIndexAttribute(6)] [Sdk.Reflection.FieldTypeInfoAttribute((ushort)49419, 128u, (System.Type)null)] [Sdk.Reflection.NameHashAttribute(4116739985u)] public Frostbite.GameplaySim.IKEffectorEnum IKEffector { get { return _IKEffector; } set {
+    [Sdk.Reflection.FieldIndexAttribute(6)] [Sdk.Reflection.FieldTypeInfoAttribute((ushort)49419, 128u, (System.Type)null)] [Sdk.Reflection.NameHashAttribute(4116739985u)] public global::Jallara.GameplaySim.IKEffectorEnum IKEffector { get { return _IKEffector; } set {
             _IKEffector = value;
         } }
 }
@@ -211,7 +213,7 @@ namespace Frostbite.GameShared; [Sdk.Reflection.TypeInfoAttribute((ushort)99, (b
     /// </summary>
     private bool _AllowNegativeThrottle = true;
 
-    [Sdk.Reflection.FieldIndexAttribute(12)] [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 144u, typeof(Frostbite.Physics.VehicleConfigData))] [Sdk.Reflection.NameHashAttribute(3338064217u)] public Sdk.Ebx.PointerRef VehicleConfig { get { return _VehicleConfig; } set {
+    [Sdk.Reflection.FieldIndexAttribute(12)] [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 144u, typeof(global::Frostbite.ExampleGameplayShared.VehicleConfigData))] [Sdk.Reflection.NameHashAttribute(3338064217u)] public Sdk.Ebx.PointerRef VehicleConfig { get { return _VehicleConfig; } set {
             _VehicleConfig = value;
         } }
 

@@ -45,7 +45,7 @@ namespace Frostbite.GameShared
 		/// that type, and a null PointerRef means no track.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(2)]
-		[Sdk.Reflection.FieldTypeInfo((UInt16)99, (UInt32)0, typeof(Frostbite.Entity.FloatPropertyTrackData))]
+		[Sdk.Reflection.FieldTypeInfo((UInt16)99, (UInt32)0, typeof(global::Jallara.Entity.FloatPropertyTrackData))]
 		[Sdk.Reflection.NameHash((UInt32)783315061)]
 		public Sdk.Ebx.PointerRef PropertyTrack
 		{

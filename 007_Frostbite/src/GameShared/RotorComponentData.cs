@@ -1,21 +1,11 @@
 namespace Frostbite.GameShared {
 	using Sdk.Reflection;
-	using Sdk.Reflection.Nis;
 	using Sdk.Ebx;
 	using Frostbite.GameplaySim;
-	using Frostbite.GeometryDataContainer;
 	using Frostbite.EffectBase;
-	using Frostbite.Ebx;
 	using Frostbite.Reflection;
-	using Frostbite.Animation;
 	using Frostbite.Physics;
-	using Frostbite.PlayerAI;
 	using PhysicsMeshSettings = Frostbite.Ebx.PhysicsMeshSettings;
-	using Frostbite.GameplayPhysics;
-	using Frostbite.Geometry;
-	using Frostbite.Gameplay;
-	using Frostbite.Effects;
-	using Frostbite.EffectRendering;
 
 	#pragma warning disable
 
@@ -105,7 +95,7 @@ namespace Frostbite.GameShared {
 		/// <summary>
 		/// This field has no initializer, so it starts at the enum's zero value.
 		/// </summary>
-		private RotationAxis _RotationAxis;
+		private global::Jallara.GameplaySim.RotationAxis _RotationAxis;
 		private float _RotationMultiplier = 0;
 		private bool _GroundEffectOnTerrainOnly = false;
 		private bool _CriticalDamage = false;
@@ -193,7 +183,7 @@ namespace Frostbite.GameShared {
 		[FieldIndex(8)]
 		[NameHash(2580075167)]
 		[FieldTypeInfo((ushort)49419, (uint)148, null)]
-		public RotationAxis RotationAxis {
+		public global::Jallara.GameplaySim.RotationAxis RotationAxis {
 			get {
 				return _RotationAxis;
 			}

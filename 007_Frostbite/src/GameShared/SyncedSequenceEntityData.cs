@@ -13,7 +13,7 @@ namespace Frostbite.GameShared
     [ArraySignature(1119010240u)]
     [ArrayName("SyncedSequenceEntityData[]")]
     [ArrayTypeInfo((ushort)137)]
-    public class SyncedSequenceEntityData : SequenceEntityData
+    public class SyncedSequenceEntityData : global::Jallara.Entity.SequenceEntityData
     {
         /// <summary>
         /// Sets base sequence fields so a synced sequence runs on both realms by default.

@@ -1,21 +1,11 @@
 namespace Frostbite.GameShared {
 	using Sdk.Reflection;
-	using Sdk.Reflection.Nis;
 	using Sdk.Ebx;
 	using Frostbite.GameplaySim;
-	using Frostbite.GeometryDataContainer;
 	using Frostbite.EffectBase;
-	using Frostbite.Ebx;
 	using Frostbite.Reflection;
-	using Frostbite.Animation;
 	using Frostbite.Physics;
-	using Frostbite.PlayerAI;
 	using PhysicsMeshSettings = Frostbite.Ebx.PhysicsMeshSettings;
-	using Frostbite.GameplayPhysics;
-	using Frostbite.Geometry;
-	using Frostbite.Gameplay;
-	using Frostbite.Effects;
-	using Frostbite.EffectRendering;
 
 	#pragma warning disable
 

@@ -1,20 +1,8 @@
 using Sdk.Reflection;
 using Frostbite.Ant;
-using Frostbite.Ebx;
-using Frostbite.Realm;
-using Frostbite.LogicSignature;
 using Frostbite.Network;
-using Frostbite.EntityBus;
-using Frostbite.PropertyDistributionSet;
-using Frostbite.MetaCoding;
-using Frostbite.ComponentTable;
-using Frostbite.ImplicationMap;
 using Frostbite.InputShared;
 using Frostbite.Timeline;
-using Frostbite.BoundingVolume;
-using Frostbite.AntClient;
-using Frostbite.Kinematic;
-using Frostbite.LocalizedStrings;
 
 namespace Frostbite.GameShared
 {

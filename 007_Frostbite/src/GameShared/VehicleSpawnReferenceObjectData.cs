@@ -2,6 +2,7 @@ using Frostbite.Entity;
 using Frostbite.GameplaySim;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Controllable;
 
 namespace Frostbite.GameShared
 {

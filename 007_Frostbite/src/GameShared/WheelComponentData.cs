@@ -23,7 +23,7 @@ namespace Frostbite.GameShared
 		#endregion
 		#region Field accessors
 		[Sdk.Reflection.FieldIndex(6)]
-		[Sdk.Reflection.FieldTypeInfo((ushort)99, 112, typeof(Frostbite.Physics.WheelConfigData))]
+		[Sdk.Reflection.FieldTypeInfo((ushort)99, 112, typeof(global::Frostbite.ExampleGameplayShared.WheelConfigData))]
 		[Sdk.Reflection.NameHash((uint)2427745690)]
 		public Sdk.Ebx.PointerRef Config {
 			get { return _Config; }

@@ -46,7 +46,7 @@ namespace Frostbite.GameShared
         private float _DelayTime;
         private Frostbite.GameplaySim.TeamId _TeamId;
         private MessageReciever _Reciever;
-        private Frostbite.GameplaySim.SquadId _SquadId;
+        private global::Frostbite.ExampleGameplayShared.SquadId _SquadId;
         private ObjectiveType _ObjectiveType;
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Frostbite.GameShared
         [NameHash(1731990852)]
         [FieldIndex(12)]
         [FieldTypeInfo(49419, 68)]
-        public Frostbite.GameplaySim.SquadId SquadId
+        public global::Frostbite.ExampleGameplayShared.SquadId SquadId
         {
             get => _SquadId;
             set => _SquadId = value;

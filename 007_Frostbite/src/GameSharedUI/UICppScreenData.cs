@@ -12,7 +12,7 @@ namespace Frostbite.GameSharedUI
 		/// occupies run from offset 32 up to 48.
 		/// </summary>
 		private Frostbite.GameBase.UIScreenSamplerSettings _ScreenSamplerSettings = new Frostbite.GameBase.UIScreenSamplerSettings();
-		private Frostbite.GameSharedUI.UICppScreenStateStreamLaneType _StateStreamLane;
+		private global::Frostbite.LegacyUIShared.UICppScreenStateStreamLaneType _StateStreamLane;
 		/// <summary>
 		/// The default layout is 1280 by 720, a 16:9 ratio. Changing only one of the two values
 		/// alters the aspect ratio.
@@ -83,7 +83,7 @@ namespace Frostbite.GameSharedUI
 		/// The lane occupies the 4 bytes from 56 to 60, between the two float ranges.
 		/// </summary>
 		[Sdk.Reflection.FieldIndexAttribute(2),Sdk.Reflection.FieldTypeInfoAttribute(49419, 56 ), Sdk.Reflection.NameHashAttribute(4127210493)]
-		public Frostbite.GameSharedUI.UICppScreenStateStreamLaneType StateStreamLane
+		public global::Frostbite.LegacyUIShared.UICppScreenStateStreamLaneType StateStreamLane
 		{
 			get
 			{

@@ -1,3 +1,5 @@
+using Frostbite.LegacyUIShared;
+
 namespace Frostbite.GameSharedUI;
 
 using Sdk;

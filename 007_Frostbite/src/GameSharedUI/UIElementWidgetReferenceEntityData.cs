@@ -3,6 +3,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Reflection;
 using Frostbite.GameBase;
+using Frostbite.LegacyUIShared;
 
 namespace Frostbite.GameSharedUI {
     /// <summary>

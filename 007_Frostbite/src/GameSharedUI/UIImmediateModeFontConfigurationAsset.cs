@@ -16,7 +16,7 @@ namespace Frostbite.GameSharedUI
     [ArraySignature(845906738u)]
     [ArrayName("UIImmediateModeFontConfigurationAsset[]")]
     [ArrayTypeInfo(137)]
-    public class UIImmediateModeFontConfigurationAsset : Frostbite.GameplaySim.UIFontConfigurationAssetBase
+    public class UIImmediateModeFontConfigurationAsset : global::Jallara.GameplaySim.UIFontConfigurationAssetBase
     {
         /// <summary>
         /// Both lists start empty rather than null, so a new asset has no bundles and no column

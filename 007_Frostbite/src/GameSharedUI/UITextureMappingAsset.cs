@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.LegacyUIShared;
 
 namespace Frostbite.GameSharedUI
 {

@@ -429,7 +429,7 @@ namespace Frostbite.GameplaySim
     [ArraySignature(3417773137u)]
     [ArrayName("MaterialRelationSoundData[]")]
     [TypeInfo((ushort)99, (byte)8, (ushort)64)]
-    public class MaterialRelationSoundData : Frostbite.Entity.PhysicsMaterialRelationPropertyData
+    public class MaterialRelationSoundData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData
     {
         /// <summary>
         /// The references alternate between AudioGraphEvent and LegacyBaseSoundAsset targets at
@@ -480,7 +480,7 @@ namespace Frostbite.GameplaySim
     [ArraySignature(1463487373u)]
     [ArrayName("MaterialPropertySoundData[]")]
     [TypeInfo((ushort)99, (byte)8, (ushort)64)]
-    public class MaterialPropertySoundData : Frostbite.Entity.PhysicsMaterialRelationPropertyData
+    public class MaterialPropertySoundData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData
     {
         PointerRef _ImpactSound;
         PointerRef _ScrapeSound;

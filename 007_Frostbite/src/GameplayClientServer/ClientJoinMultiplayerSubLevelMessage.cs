@@ -1,9 +1,6 @@
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
-using Frostbite.Ecs.Global;
 using Frostbite.Entity;
-using Frostbite.Messaging;
 
 namespace Frostbite.GameplayClientServer
 {

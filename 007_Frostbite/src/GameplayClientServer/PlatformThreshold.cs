@@ -1,10 +1,7 @@
 using System;
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
-using Frostbite.Ecs.Global;
 using Frostbite.Entity;
-using Frostbite.Messaging;
 
 namespace Frostbite.GameplayClientServer
 {

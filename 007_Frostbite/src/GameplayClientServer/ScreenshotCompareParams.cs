@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using Sdk.Reflection;
 using Frostbite.Ecs;
-using Frostbite.Ecs.Components;
-using Frostbite.Ecs.Global;
 using Frostbite.Entity;
-using Frostbite.Messaging;
 
 namespace Frostbite.GameplayClientServer
 {

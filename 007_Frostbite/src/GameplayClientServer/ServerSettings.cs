@@ -32,8 +32,8 @@ namespace Frostbite.GameplayClientServer
         /// The nested settings objects are created here so a fresh instance never holds null for
         /// them; the setters below still accept null.
         /// </summary>
-        private Frostbite.Core.InternetSimulationSettings _IncomingInternetSimulation = new Frostbite.Core.InternetSimulationSettings();
-        private Frostbite.Core.InternetSimulationSettings _OutgoingInternetSimulation = new Frostbite.Core.InternetSimulationSettings();
+        private global::Jallara.Core.InternetSimulationSettings _IncomingInternetSimulation = new global::Jallara.Core.InternetSimulationSettings();
+        private global::Jallara.Core.InternetSimulationSettings _OutgoingInternetSimulation = new global::Jallara.Core.InternetSimulationSettings();
         private ShutdownSettings _ShutdownSettings = new ShutdownSettings();
         /// <summary>
         /// Rates and frequencies are stored as given, with no range check. With both frequencies at
@@ -180,7 +180,7 @@ namespace Frostbite.GameplayClientServer
         [Sdk.Reflection.FieldIndexAttribute(15)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, (uint)72, null)]
         [Sdk.Reflection.NameHashAttribute(2732458671u)]
-        public Frostbite.Core.InternetSimulationSettings IncomingInternetSimulation
+        public global::Jallara.Core.InternetSimulationSettings IncomingInternetSimulation
         {
             get
             {
@@ -195,7 +195,7 @@ namespace Frostbite.GameplayClientServer
         [Sdk.Reflection.FieldIndexAttribute(16)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, (uint)160, null)]
         [Sdk.Reflection.NameHashAttribute(2607395119u)]
-        public Frostbite.Core.InternetSimulationSettings OutgoingInternetSimulation
+        public global::Jallara.Core.InternetSimulationSettings OutgoingInternetSimulation
         {
             get
             {

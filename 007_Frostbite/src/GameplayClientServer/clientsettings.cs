@@ -72,7 +72,7 @@ namespace Frostbite.GameplayClientServer {
         [NameHash(2732458671U)]
         [FieldTypeInfo(32837, 72U, null)]
         [FieldIndex(34)]
-        public InternetSimulationSettings IncomingInternetSimulation {
+        public global::Jallara.Core.InternetSimulationSettings IncomingInternetSimulation {
             get { return _IncomingInternetSimulation; }
             set { _IncomingInternetSimulation = value; }
         }
@@ -80,7 +80,7 @@ namespace Frostbite.GameplayClientServer {
         [NameHash(2607395119U)]
         [FieldTypeInfo(32837, 160U, null)]
         [FieldIndex(35)]
-        public InternetSimulationSettings OutgoingInternetSimulation {
+        public global::Jallara.Core.InternetSimulationSettings OutgoingInternetSimulation {
             get { return _OutgoingInternetSimulation; }
             set { _OutgoingInternetSimulation = value; }
         }
@@ -651,9 +651,9 @@ namespace Frostbite.GameplayClientServer {
         /// Each instance creates its own pair of simulation settings objects. Until a setter
         /// replaces them, these properties never return null.
         /// </summary>
-        private InternetSimulationSettings _IncomingInternetSimulation = new InternetSimulationSettings();
+        private global::Jallara.Core.InternetSimulationSettings _IncomingInternetSimulation = new global::Jallara.Core.InternetSimulationSettings();
         
-        private InternetSimulationSettings _OutgoingInternetSimulation = new InternetSimulationSettings();
+        private global::Jallara.Core.InternetSimulationSettings _OutgoingInternetSimulation = new global::Jallara.Core.InternetSimulationSettings();
         
         /// <summary>
         /// Guid.Empty is the default, so a reader cannot tell an unset AudioSystemGuid from one

@@ -27,7 +27,7 @@ namespace Frostbite.GameplaySim
         /// The default joint output mode is GameplayBones. A new template gets this value unless
         /// loaded data overrides it.
         /// </summary>
-        private JointOutputModeEnum _JointOutputMode = JointOutputModeEnum.JointOutputModeEnum_GameplayBones;
+        private global::Jallara.GameplaySim.JointOutputModeEnum _JointOutputMode = global::Jallara.GameplaySim.JointOutputModeEnum.JointOutputModeEnum_GameplayBones;
         private bool _HasJointOutputMode;
         private bool _HasAnimationData;
         #endregion
@@ -49,7 +49,7 @@ namespace Frostbite.GameplaySim
         [Sdk.Reflection.NameHashAttribute(3903653721u)]
         [Sdk.Reflection.FieldIndexAttribute(4)]
         [Sdk.Reflection.FieldTypeInfo(33035, 232, null)]
-        public Frostbite.GameplaySim.JointOutputModeEnum JointOutputMode { get => _JointOutputMode; set => _JointOutputMode = value; }
+        public global::Jallara.GameplaySim.JointOutputModeEnum JointOutputMode { get => _JointOutputMode; set => _JointOutputMode = value; }
         /// <summary>
         /// Flag byte at offset 236, right after the 4-byte enum at 232. Each Has flag is set
         /// independently of the value it names.

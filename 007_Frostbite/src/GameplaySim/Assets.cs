@@ -196,7 +196,7 @@ namespace Frostbite.GameplaySim {
 		private System.Collections.Generic.List<int> _JointOutputPropertyIds = new System.Collections.Generic.List<int>();
 		private global::Frostbite.GameplaySim.AnimationControlModeEnum _InitialAnimationControlMode = global::Frostbite.GameplaySim.AnimationControlModeEnum.AnimationControlModeEnum_DisconnectTrajectoryAndObject;
 		private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_ClientAndServer;
-		private global::Frostbite.GameplaySim.JointOutputModeEnum _JointOutputMode = global::Frostbite.GameplaySim.JointOutputModeEnum.JointOutputModeEnum_GameplayBones;
+		private global::Jallara.GameplaySim.JointOutputModeEnum _JointOutputMode = global::Frostbite.GameplaySim.JointOutputModeEnum.JointOutputModeEnum_GameplayBones;
 		private bool _UseSimpleSkeletonCompression = true;
 		private bool _Interpolation = true;
 		/// <summary>
@@ -211,7 +211,7 @@ namespace Frostbite.GameplaySim {
 		[FieldTypeInfo(33035, 256, null), FieldIndex(8), NameHash(3711143215u)]
 		public global::Frostbite.GameplaySim.AnimationControlModeEnum InitialAnimationControlMode { get { return _InitialAnimationControlMode; } set { _InitialAnimationControlMode = value; } }
 		[FieldTypeInfo(33035, 268, null), FieldIndex(12), NameHash(3903653721u)]
-		public global::Frostbite.GameplaySim.JointOutputModeEnum JointOutputMode { get { return _JointOutputMode; } set { _JointOutputMode = value; } }
+		public global::Jallara.GameplaySim.JointOutputModeEnum JointOutputMode { get { return _JointOutputMode; } set { _JointOutputMode = value; } }
 		/// <summary>
 		/// The setter stores the list it receives without copying it, so later changes to the
 		/// caller's list also show up here.

@@ -9,40 +9,14 @@ namespace Frostbite.GameplaySim {
 
 	using global::Sdk;
 	using global::Sdk.Ebx;
-	using global::Sdk.Ebx.Access;
 	using global::Sdk.Reflection;
 
-	using global::Frostbite.Configuration;
 	using global::Frostbite.Render;
 	using global::Frostbite.Resource;
 	using global::Frostbite.Audio;
-	using global::Frostbite.Modes;
-	using global::Frostbite.Cdp;
-	using global::Frostbite.Splitscreen;
-	using global::Frostbite.Video;
-	using global::Frostbite.Platforms.Ios;
-	using global::Frostbite.Live;
 	using global::Frostbite.Entity;
-	using global::Frostbite.HeightfieldPhysics;
 	using global::Frostbite.Destruction;
-	using global::Frostbite.Connection;
-	using global::Frostbite.Chat;
-	using global::Frostbite.CpPlatformServices;
-	using global::Frostbite.Headpin;
-	using global::Frostbite.Ubisoft;
 	using global::Frostbite.Localization;
-	using global::Frostbite.Games.GenericProject;
-	using global::Frostbite.Games.GenericProject_Server;
-	using global::Frostbite.Games.GenericProject_Client;
-	using global::Frostbite.Games.GenericProject_Shared;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_SP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_MP_COOP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_MP_MOD;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_SP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_MP_COOP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_MP_MOD;
-	using global::Frostbite.Games.GenericProject_Server_Networked;
-	using global::Frostbite.Games.GenericProject_Client_ClientOnly;
 
 	/// <summary>
 	/// Value type that picks a colour either from a list asset or from a raw RGB value. FieldIndex
@@ -88,7 +62,7 @@ namespace Frostbite.GameplaySim {
 		}
 
 		[FieldIndex(0), NameHash(1826907089)]
-		[FieldTypeInfo(99, 16, typeof(ColorListAsset))]
+		[FieldTypeInfo(99, 16, typeof(global::Jallara.GameplaySim.ColorListAsset))]
 		public PointerRef Asset
 		{
 			get
@@ -106,7 +80,7 @@ namespace Frostbite.GameplaySim {
 		/// each reference is checked against its own asset type.
 		/// </summary>
 		[FieldIndex(1), NameHash(3529512743)]
-		[FieldTypeInfo(99, 24, typeof(AccessibleColorListAsset))]
+		[FieldTypeInfo(99, 24, typeof(global::Jallara.GameplaySim.AccessibleColorListAsset))]
 		public PointerRef AccessibleAsset
 		{
 			get

@@ -118,7 +118,7 @@ namespace Frostbite.GameplaySim
 
 		private string _Token;
 
-		private FormatStringEntityType _VarType;
+		private global::Jallara.GameplaySim.FormatStringEntityType _VarType;
 
 		[FieldIndex(2)]
 		[FieldTypeInfo((ushort)231, 0u, null)]
@@ -158,7 +158,7 @@ namespace Frostbite.GameplaySim
 		[FieldIndex(0)]
 		[FieldTypeInfo((ushort)33035, 16u, null)]
 		[NameHash(2418902078u)]
-		public FormatStringEntityType VarType
+		public global::Jallara.GameplaySim.FormatStringEntityType VarType
 		{
 			get
 			{
@@ -543,7 +543,7 @@ namespace Frostbite.GameplaySim
 
 		private int _Index;
 
-		private DebugDashboardTypeClass _TypeClass;
+		private global::Jallara.GameplaySim.DebugDashboardTypeClass _TypeClass;
 
 		private uint _NameHash;
 
@@ -613,7 +613,7 @@ namespace Frostbite.GameplaySim
 		[FieldIndex(4)]
 		[FieldTypeInfo((ushort)33035, 28u, null)]
 		[NameHash(3150189660u)]
-		public DebugDashboardTypeClass TypeClass
+		public global::Jallara.GameplaySim.DebugDashboardTypeClass TypeClass
 		{
 			get
 			{
@@ -670,7 +670,7 @@ namespace Frostbite.GameplaySim
 	{
 		private string _Text;
 
-		private DebugMenuItemType _ItemType;
+		private global::Jallara.GameplaySim.DebugMenuItemType _ItemType;
 
 		[FieldIndex(2)]
 		[FieldTypeInfo((ushort)231, 32u, null)]
@@ -693,7 +693,7 @@ namespace Frostbite.GameplaySim
 		[FieldIndex(1)]
 		[FieldTypeInfo((ushort)33035, 40u, null)]
 		[NameHash(1738192071u)]
-		public DebugMenuItemType ItemType
+		public global::Jallara.GameplaySim.DebugMenuItemType ItemType
 		{
 			get
 			{

@@ -240,7 +240,7 @@ namespace Frostbite.GameplaySim
 		[Sdk.Reflection.FieldIndexAttribute(2)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(49419, 72, null)]
 		[Sdk.Reflection.NameHashAttribute(2744356407u)]
-		public Frostbite.GameplaySim.ShaderParameterDataType ParameterType { get => _ParameterType; set => _ParameterType = value; }
+		public global::Frostbite.WorldBase.ShaderParameterDataType ParameterType { get => _ParameterType; set => _ParameterType = value; }
 		[Sdk.Reflection.FieldIndexAttribute(4)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(49479, 76, null)]
 		[Sdk.Reflection.NameHashAttribute(1412487326u)]
@@ -255,7 +255,7 @@ namespace Frostbite.GameplaySim
 		private Sdk.Ebx.PointerRef _TextureParam;
 		private uint _ParameterHandle;
 		private uint _ConditionalParam;
-		private Frostbite.GameplaySim.ShaderParameterDataType _ParameterType;
+		private global::Frostbite.WorldBase.ShaderParameterDataType _ParameterType;
 		private bool _BoolParam;
 	}
 }

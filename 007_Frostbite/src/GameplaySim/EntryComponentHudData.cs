@@ -1,3 +1,5 @@
+using Frostbite.ExampleGameplayShared;
+
 namespace Frostbite.GameplaySim
 {
     /// <summary>

@@ -9,40 +9,14 @@ namespace Frostbite.GameplaySim {
 
 	using global::Sdk;
 	using global::Sdk.Ebx;
-	using global::Sdk.Ebx.Access;
 	using global::Sdk.Reflection;
 
-	using global::Frostbite.Configuration;
 	using global::Frostbite.Render;
 	using global::Frostbite.Resource;
 	using global::Frostbite.Audio;
-	using global::Frostbite.Modes;
-	using global::Frostbite.Cdp;
-	using global::Frostbite.Splitscreen;
-	using global::Frostbite.Video;
-	using global::Frostbite.Platforms.Ios;
-	using global::Frostbite.Live;
 	using global::Frostbite.Entity;
-	using global::Frostbite.HeightfieldPhysics;
 	using global::Frostbite.Destruction;
-	using global::Frostbite.Connection;
-	using global::Frostbite.Chat;
-	using global::Frostbite.CpPlatformServices;
-	using global::Frostbite.Headpin;
-	using global::Frostbite.Ubisoft;
 	using global::Frostbite.Localization;
-	using global::Frostbite.Games.GenericProject;
-	using global::Frostbite.Games.GenericProject_Server;
-	using global::Frostbite.Games.GenericProject_Client;
-	using global::Frostbite.Games.GenericProject_Shared;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_SP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_MP_COOP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_MP_MOD;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_SP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_MP_COOP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_MP_MOD;
-	using global::Frostbite.Games.GenericProject_Server_Networked;
-	using global::Frostbite.Games.GenericProject_Client_ClientOnly;
 
 	/// <summary>
 	/// Config list that holds float entries. The list field is FieldIndex 1, so the base
@@ -56,14 +30,14 @@ namespace Frostbite.GameplaySim {
 	[ArrayGuid("a781e587-9dbc-db85-578f-d9e6a9ed0b79")]
 	[ArraySignature(1814480152)]
 	[ArrayName("FloatListAsset[]")]
-	public unsafe class FloatListAsset : global::Frostbite.GameplaySim.ConfigListAsset
+	public unsafe class FloatListAsset : global::Jallara.GameplaySim.ConfigListAsset
 	{
 
 		/// <summary>
 		/// The list is created up front so that a freshly built asset has an empty list and not
 		/// null. Assigning through the setter can still put null here.
 		/// </summary>
-		private List<FloatData> _FloatTypes = new List<FloatData>();
+		private List<global::Jallara.GameplaySim.FloatData> _FloatTypes = new List<FloatData>();
 
 		/// <summary>
 		/// The list header sits at offset 32 inside the 40-byte object. Moving it would break the
@@ -71,7 +45,7 @@ namespace Frostbite.GameplaySim {
 		/// </summary>
 		[FieldIndex(1), NameHash(3735937868)]
 		[FieldTypeInfo(137, 32, null)]
-		public List<FloatData> FloatTypes
+		public List<global::Jallara.GameplaySim.FloatData> FloatTypes
 		{
 			get
 			{

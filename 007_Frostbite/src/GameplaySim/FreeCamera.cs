@@ -2,11 +2,7 @@ using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite;
-using Frostbite.Ebx;
-using Frostbite.GeneratedEntity;
-using Frostbite.Graphics3d;
 using Frostbite.Reflection;
-using Frostbite.Typesystem;
 using Frostbite.WorldSim;
 
 namespace Frostbite.GameplaySim

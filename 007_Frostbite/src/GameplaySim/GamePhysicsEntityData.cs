@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using EbxClassMetaAttribute = Sdk.Reflection.TypeInfoAttribute;
+using Frostbite.Entity;
 
 namespace Frostbite.GameplaySim
 {

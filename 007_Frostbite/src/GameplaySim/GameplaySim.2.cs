@@ -635,7 +635,7 @@ namespace Frostbite.GameplaySim
         [Sdk.Reflection.FieldIndexAttribute(13)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 196u, null)]
         [Sdk.Reflection.NameHashAttribute(897517997)]
-        public LogFileCollisionMode LogFileCollisionMode
+        public global::Jallara.GameplaySim.LogFileCollisionMode LogFileCollisionMode
         {
             get
             {
@@ -650,7 +650,7 @@ namespace Frostbite.GameplaySim
         /// There is no initializer, so the default is the enum's zero value, whichever member has
         /// that value.
         /// </summary>
-        LogFileCollisionMode _LogFileCollisionMode;
+        global::Jallara.GameplaySim.LogFileCollisionMode _LogFileCollisionMode;
         [Sdk.Reflection.FieldIndexAttribute(12)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33287, 200u, null)]
         [Sdk.Reflection.NameHashAttribute(827045758)]

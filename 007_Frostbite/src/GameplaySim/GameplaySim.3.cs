@@ -968,7 +968,7 @@ namespace Frostbite.GameplaySim
 		[FieldIndex(15)]
 		[FieldTypeInfo(33035, 196)]
 		[NameHash(3463369919)]
-		public ExposureMode ExposureMode
+		public global::Jallara.GameplaySim.ExposureMode ExposureMode
 		{
 			get
 			{
@@ -1121,7 +1121,7 @@ namespace Frostbite.GameplaySim
 		private float _FarPlane;
 		private float _RenderTargetAspectRatio;
 		private int _Context;
-		private ExposureMode _ExposureMode;
+		private global::Jallara.GameplaySim.ExposureMode _ExposureMode;
 		private float _FocusDistance;
 		private float _Fov;
 		private float _ExposureCompensation;

@@ -20,7 +20,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("4f1bc065-51a6-dfc7-f927-a5ef703c34c6")]
     [ArraySignature(517629869u)]
     [ArrayName("MaterialPropertyEffectData[]")]
-    public class MaterialPropertyEffectData : PhysicsMaterialRelationPropertyData
+    public class MaterialPropertyEffectData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData
     {
         /// <summary>
         /// Created empty, not null, so a new instance can take entries at once.

@@ -17,7 +17,7 @@ namespace Frostbite.GameplaySim {
     [ArrayGuid("c8611458-c4a0-27ab-d41d-67ba9ce0c820")]
     [ArraySignature(426827280)]
     [ArrayName("MaterialPropertyFireData[]")]
-    public class MaterialPropertyFireData : PhysicsMaterialRelationPropertyData {
+    public class MaterialPropertyFireData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         
         private bool _IsBurnable;
 

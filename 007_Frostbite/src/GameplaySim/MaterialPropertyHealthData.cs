@@ -18,7 +18,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("46e87d18-cdf2-7e20-0288-697691c67cd8")]
     [ArraySignature(151464339u)]
     [ArrayName("MaterialPropertyHealthData[]")]
-    public class MaterialPropertyHealthData : PhysicsPropertyRelationPropertyData
+    public class MaterialPropertyHealthData : global::Jallara.Entity.PhysicsPropertyRelationPropertyData
     {
         /// <summary>
         /// Defaults to 100 when the asset does not set it.

@@ -18,7 +18,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("d9e1b584-6bc9-11a0-1391-ea7070da9642")]
     [ArraySignature(1684857752u)]
     [ArrayName("MaterialPropertyImpulseData[]")]
-    public class MaterialPropertyImpulseData : PhysicsPropertyRelationPropertyData
+    public class MaterialPropertyImpulseData : global::Jallara.Entity.PhysicsPropertyRelationPropertyData
     {
         /// <summary>
         /// Default 1 leaves an impulse unscaled; for example, 1 times an impulse of 50 is still 50.

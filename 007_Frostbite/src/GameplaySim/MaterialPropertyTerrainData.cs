@@ -3,7 +3,6 @@ namespace Frostbite.GameplaySim {
     using Frostbite.EffectBase;
     using Frostbite.Entity;
     using Sdk.Ebx;
-    using Frostbite.GameplayCore;
     using Frostbite.Reflection;
     using Sdk.Reflection;
     
@@ -19,7 +18,7 @@ namespace Frostbite.GameplaySim {
     [ArrayGuid("45b612a1-fc30-8ee3-d09e-1646136891eb")]
     [ArraySignature(2651533351)]
     [ArrayName("MaterialPropertyTerrainData[]")]
-    public class MaterialPropertyTerrainData : PhysicsMaterialRelationPropertyData {
+    public class MaterialPropertyTerrainData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         
         /// <summary>
         /// Initialized to a new Vec3 instead of being left at its default.

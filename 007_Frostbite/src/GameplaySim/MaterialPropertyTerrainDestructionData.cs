@@ -16,7 +16,7 @@ namespace Frostbite.GameplaySim {
     [ArrayGuid("e4d67f66-7ea7-459c-a907-23d98f833da4")]
     [ArraySignature(14592055)]
     [ArrayName("MaterialPropertyTerrainDestructionData[]")]
-    public class MaterialPropertyTerrainDestructionData : PhysicsPropertyRelationPropertyData {
+    public class MaterialPropertyTerrainDestructionData : global::Jallara.Entity.PhysicsPropertyRelationPropertyData {
         
         /// <summary>
         /// Defaults to true, so a new instance permits the override unless this is cleared.

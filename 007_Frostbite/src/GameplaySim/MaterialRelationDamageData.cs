@@ -19,9 +19,9 @@ namespace Frostbite.GameplaySim {
     [ArrayGuid("707a52b8-a888-2a41-92f0-990e0641d97a")]
     [ArraySignature(1076155207)]
     [ArrayName("MaterialRelationDamageData[]")]
-    public class MaterialRelationDamageData : PhysicsPropertyRelationPropertyData {
+    public class MaterialRelationDamageData : global::Jallara.Entity.PhysicsPropertyRelationPropertyData {
         
-        private DamageSourceType _DamageSourceType;
+        private global::Jallara.GameplaySim.DamageSourceType _DamageSourceType;
 
         /// <summary>
         /// Multipliers default to 1F so that a fresh instance leaves the values they scale as they
@@ -62,7 +62,7 @@ namespace Frostbite.GameplaySim {
         [FieldIndex((int)0)]
         [FieldTypeInfo((ushort)33035, (uint)24, (Type)null)]
         [NameHash((uint)((uint)3379240530))]
-        public DamageSourceType DamageSourceType {
+        public global::Jallara.GameplaySim.DamageSourceType DamageSourceType {
             get {
                 return this._DamageSourceType;
             }

@@ -20,7 +20,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("8762ec89-dfcb-e2c2-8f7c-7918bbf243aa")]
     [ArraySignature(3877557594u)]
     [ArrayName("MaterialRelationDecalData[]")]
-    public class MaterialRelationDecalData : PhysicsMaterialRelationPropertyData
+    public class MaterialRelationDecalData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData
     {
         private PointerRef _Decal;
 

@@ -19,7 +19,7 @@ namespace Frostbite.GameplaySim {
     [ArrayGuid("13b2a24a-8ea7-c3d4-40d9-7fd0cfe88587")]
     [ArraySignature(1147631629)]
     [ArrayName("MaterialRelationDynamicFireData[]")]
-    public class MaterialRelationDynamicFireData : PhysicsMaterialRelationPropertyData {
+    public class MaterialRelationDynamicFireData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         
         private bool _CanSetFire;
 

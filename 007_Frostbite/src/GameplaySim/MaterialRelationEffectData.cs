@@ -21,7 +21,7 @@ namespace Frostbite.GameplaySim {
     [ArrayGuid("310bdc0d-1f59-fd53-f982-9283c93f97b9")]
     [ArraySignature(1067292482)]
     [ArrayName("MaterialRelationEffectData[]")]
-    public class MaterialRelationEffectData : PhysicsMaterialRelationPropertyData {
+    public class MaterialRelationEffectData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         
         /// <summary>
         /// Starts as an empty list, so a new instance has no impact effects rather than a null

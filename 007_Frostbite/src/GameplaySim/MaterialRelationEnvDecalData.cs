@@ -19,7 +19,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("e7f7c744-8175-a0ef-c56d-7638ea9b4f4f")]
     [ArraySignature(2043959698u)]
     [ArrayName("MaterialRelationEnvDecalData[]")]
-    public class MaterialRelationEnvDecalData : PhysicsMaterialRelationPropertyData
+    public class MaterialRelationEnvDecalData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData
     {
         private PointerRef _Decal;
 

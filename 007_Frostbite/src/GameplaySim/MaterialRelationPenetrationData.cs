@@ -17,7 +17,7 @@ namespace Frostbite.GameplaySim {
     [ArrayGuid("2b2ee9fd-e436-56f9-80ff-29d8a58ee6fa")]
     [ArraySignature(2276564338)]
     [ArrayName("MaterialRelationPenetrationData[]")]
-    public class MaterialRelationPenetrationData : PhysicsPropertyRelationPropertyData {
+    public class MaterialRelationPenetrationData : global::Jallara.Entity.PhysicsPropertyRelationPropertyData {
         
         /// <summary>
         /// Without an initializer this is false, so a new instance does not block penetration.

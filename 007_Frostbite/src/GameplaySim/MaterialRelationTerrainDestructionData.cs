@@ -18,7 +18,7 @@ namespace Frostbite.GameplaySim {
     [ArrayGuid("98456a18-9f45-b8db-283d-09b6acac5c09")]
     [ArraySignature(1679062062)]
     [ArrayName("MaterialRelationTerrainDestructionData[]")]
-    public class MaterialRelationTerrainDestructionData : PhysicsPropertyRelationPropertyData {
+    public class MaterialRelationTerrainDestructionData : global::Jallara.Entity.PhysicsPropertyRelationPropertyData {
         
         /// <summary>
         /// This has the same NameHash as DynamicDecalAndCutoff.DynamicDecalTemplate. The hash

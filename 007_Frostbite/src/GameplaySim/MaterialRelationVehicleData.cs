@@ -3,7 +3,6 @@ namespace Frostbite.GameplaySim {
     using Frostbite.EffectBase;
     using Frostbite.Entity;
     using Sdk.Ebx;
-    using Frostbite.GameplayCore;
     using Frostbite.Reflection;
     using Sdk.Reflection;
     
@@ -19,7 +18,7 @@ namespace Frostbite.GameplaySim {
     [ArrayGuid("e6c963d3-bebd-d4f5-3175-be427a2d2afd")]
     [ArraySignature(2665234796)]
     [ArrayName("MaterialRelationVehicleData[]")]
-    public class MaterialRelationVehicleData : PhysicsMaterialRelationPropertyData {
+    public class MaterialRelationVehicleData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         
         /// <summary>
         /// The name is spelled as it appears in the type metadata. Renaming the property alone

@@ -3,7 +3,6 @@ namespace Frostbite.GameplaySim
     using Sdk;
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Serialization;
 
     /// <summary>
     /// Holds network settings, with field initializers supplying the defaults used when an asset

@@ -1,3 +1,5 @@
+using Frostbite.GameShared;
+
 namespace Frostbite.GameplaySim
 {
     using Sdk;
@@ -20,7 +22,7 @@ namespace Frostbite.GameplaySim
         /// Sets the group to ConsumableGroup_0 explicitly, so a new mapping does not rely on
         /// zero-initialization of the enum.
         /// </summary>
-        public PersistenceConsumableMapping() => this._Group = Frostbite.GameplaySim.ConsumableGroup.ConsumableGroup_0;
+        public PersistenceConsumableMapping() => this._Group = global::Frostbite.GameShared.ConsumableGroup.ConsumableGroup_0;
 
         private ConsumableGroup _Group;
 

@@ -3,7 +3,6 @@ namespace Frostbite.GameplaySim
     using Sdk;
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Serialization;
 
     /// <summary>
     /// Asset that gives how many history entries to keep for each period.

@@ -321,7 +321,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 236u, (System.Type)null)]
     [Sdk.Reflection.FieldIndexAttribute(13)]
     [Sdk.Reflection.NameHashAttribute(4261914644u)]
-    public Frostbite.GameplaySim.PropertyDebugGraphMode GraphMode
+    public global::Jallara.GameplaySim.PropertyDebugGraphMode GraphMode
     {
       get
       {
@@ -442,7 +442,7 @@ namespace Frostbite.GameplaySim
     private float _FloatValue;
     private Frostbite.Core.Realm _Realm;
     private uint _UintValue;
-    private Frostbite.GameplaySim.PropertyDebugGraphMode _GraphMode;
+    private global::Jallara.GameplaySim.PropertyDebugGraphMode _GraphMode;
     private bool _ShowTransformInWorld;
     private bool _DrawGraph;
     private bool _ShowTransformCoordinates = true;

@@ -15,7 +15,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("b68cf4ef-a7d0-146f-a9f0-49180902d91f")]
     [ArrayName("RawFileData[]")]
     [IsAbstract]
-    public unsafe class RawFileData : IResourceObject
+    public unsafe class RawFileData : global::Jallara.Reflection.IResourceObject
     {
     }
 }

@@ -9,40 +9,14 @@ namespace Frostbite.GameplaySim {
 
 	using global::Sdk;
 	using global::Sdk.Ebx;
-	using global::Sdk.Ebx.Access;
 	using global::Sdk.Reflection;
 
-	using global::Frostbite.Configuration;
 	using global::Frostbite.Render;
 	using global::Frostbite.Resource;
 	using global::Frostbite.Audio;
-	using global::Frostbite.Modes;
-	using global::Frostbite.Cdp;
-	using global::Frostbite.Splitscreen;
-	using global::Frostbite.Video;
-	using global::Frostbite.Platforms.Ios;
-	using global::Frostbite.Live;
 	using global::Frostbite.Entity;
-	using global::Frostbite.HeightfieldPhysics;
 	using global::Frostbite.Destruction;
-	using global::Frostbite.Connection;
-	using global::Frostbite.Chat;
-	using global::Frostbite.CpPlatformServices;
-	using global::Frostbite.Headpin;
-	using global::Frostbite.Ubisoft;
 	using global::Frostbite.Localization;
-	using global::Frostbite.Games.GenericProject;
-	using global::Frostbite.Games.GenericProject_Server;
-	using global::Frostbite.Games.GenericProject_Client;
-	using global::Frostbite.Games.GenericProject_Shared;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_SP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_MP_COOP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_MP_MOD;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_SP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_MP_COOP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_MP_MOD;
-	using global::Frostbite.Games.GenericProject_Server_Networked;
-	using global::Frostbite.Games.GenericProject_Client_ClientOnly;
 
 	/// <summary>
 	/// Config list that holds string entries. It uses the same 40-byte layout as the float, integer
@@ -56,14 +30,14 @@ namespace Frostbite.GameplaySim {
 	[ArrayGuid("0146fe6d-0474-bea1-5523-e037ba789bda")]
 	[ArraySignature(2791800113)]
 	[ArrayName("StringListAsset[]")]
-	public unsafe class StringListAsset : global::Frostbite.GameplaySim.ConfigListAsset
+	public unsafe class StringListAsset : global::Jallara.GameplaySim.ConfigListAsset
 	{
 
 		/// <summary>
 		/// The list is initialised empty, so a new asset serialises with zero entries and not a
 		/// null list.
 		/// </summary>
-		private List<StringData> _StringTypes = new List<StringData>();
+		private List<global::Jallara.GameplaySim.StringData> _StringTypes = new List<StringData>();
 
 		/// <summary>
 		/// The offset of 32 must match TypeInfo size 40. FieldIndex 1 comes after the base class
@@ -71,7 +45,7 @@ namespace Frostbite.GameplaySim {
 		/// </summary>
 		[FieldIndex(1), NameHash(576740034)]
 		[FieldTypeInfo(137, 32, null)]
-		public List<StringData> StringTypes
+		public List<global::Jallara.GameplaySim.StringData> StringTypes
 		{
 			get
 			{

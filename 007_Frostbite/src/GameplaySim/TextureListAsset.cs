@@ -9,40 +9,14 @@ namespace Frostbite.GameplaySim {
 
 	using global::Sdk;
 	using global::Sdk.Ebx;
-	using global::Sdk.Ebx.Access;
 	using global::Sdk.Reflection;
 
-	using global::Frostbite.Configuration;
 	using global::Frostbite.Render;
 	using global::Frostbite.Resource;
 	using global::Frostbite.Audio;
-	using global::Frostbite.Modes;
-	using global::Frostbite.Cdp;
-	using global::Frostbite.Splitscreen;
-	using global::Frostbite.Video;
-	using global::Frostbite.Platforms.Ios;
-	using global::Frostbite.Live;
 	using global::Frostbite.Entity;
-	using global::Frostbite.HeightfieldPhysics;
 	using global::Frostbite.Destruction;
-	using global::Frostbite.Connection;
-	using global::Frostbite.Chat;
-	using global::Frostbite.CpPlatformServices;
-	using global::Frostbite.Headpin;
-	using global::Frostbite.Ubisoft;
 	using global::Frostbite.Localization;
-	using global::Frostbite.Games.GenericProject;
-	using global::Frostbite.Games.GenericProject_Server;
-	using global::Frostbite.Games.GenericProject_Client;
-	using global::Frostbite.Games.GenericProject_Shared;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_SP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_MP_COOP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm1_MP_MOD;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_SP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_MP_COOP;
-	using global::Frostbite.Games.GenericProject_SP_Rbm2_MP_MOD;
-	using global::Frostbite.Games.GenericProject_Server_Networked;
-	using global::Frostbite.Games.GenericProject_Client_ClientOnly;
 
 	/// <summary>
 	/// Config list that holds texture entries. The single list field is at offset 32 of a 40-byte
@@ -56,13 +30,13 @@ namespace Frostbite.GameplaySim {
 	[ArrayGuid("6043f214-0854-1e4f-fd93-cdedda4e5ce3")]
 	[ArraySignature(2331316606)]
 	[ArrayName("TextureListAsset[]")]
-	public unsafe class TextureListAsset : global::Frostbite.GameplaySim.ConfigListAsset
+	public unsafe class TextureListAsset : global::Jallara.GameplaySim.ConfigListAsset
 	{
 
 		/// <summary>
 		/// The list starts out empty, not null. The setter accepts any list, including null.
 		/// </summary>
-		private List<TextureData> _Textures = new List<TextureData>();
+		private List<global::Jallara.GameplaySim.TextureData> _Textures = new List<TextureData>();
 
 		/// <summary>
 		/// FieldIndex 1 follows the base ConfigListAsset field. The name hash ties this member to
@@ -70,7 +44,7 @@ namespace Frostbite.GameplaySim {
 		/// </summary>
 		[FieldIndex(1), NameHash(1316941956)]
 		[FieldTypeInfo(137, 32, null)]
-		public List<TextureData> Textures
+		public List<global::Jallara.GameplaySim.TextureData> Textures
 		{
 			get
 			{

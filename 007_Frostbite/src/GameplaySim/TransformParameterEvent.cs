@@ -1,7 +1,6 @@
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.Ebx;
 using Frostbite.Reflection;
 using Frostbite.Entity;
 

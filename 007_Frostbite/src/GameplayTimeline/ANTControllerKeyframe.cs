@@ -3,6 +3,7 @@ using Frostbite.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Numerics;
+using Frostbite.TimelineGameplay;
 
 namespace Frostbite.GameplayTimeline {
     /// <summary>

@@ -2,6 +2,7 @@ using Frostbite.AnimationBase;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Numerics;
+using Frostbite.TimelineGameplay;
 
 namespace Frostbite.GameplayTimeline {
     /// <summary>

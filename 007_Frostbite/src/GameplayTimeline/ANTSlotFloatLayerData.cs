@@ -2,7 +2,6 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using Sdk.Utils;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite;
@@ -21,7 +20,7 @@ namespace Frostbite.GameplayTimeline
     [ArrayGuid("1b45f122-5ec3-a428-2c49-aa68aa0943e6")]
     [ArraySignature(0x581D4BEF)]
     [ArrayName("ANTSlotFloatLayerData[]")]
-    public class ANTSlotFloatLayerData : global::Frostbite.Timeline.FloatLayerData
+    public class ANTSlotFloatLayerData : global::Jallara.Timeline.FloatLayerData
     {
         /// <summary>
         /// No default is assigned, so SlotName stays null until it is set.

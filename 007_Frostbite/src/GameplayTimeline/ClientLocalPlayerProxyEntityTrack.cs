@@ -2,7 +2,6 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using Sdk.Utils;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite;

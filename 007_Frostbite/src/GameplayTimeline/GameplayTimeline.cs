@@ -2,7 +2,6 @@ using System;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using FMath;
 using Frostbite.Reflection;
 using Frostbite.Timeline;
 using Frostbite.GameplayTimeline;

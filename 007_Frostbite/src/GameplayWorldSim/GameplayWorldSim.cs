@@ -497,7 +497,7 @@ namespace Frostbite.GameplayWorldSim {
     /// subclasses is the one instantiated.
     /// </summary>
     [global::Sdk.Reflection.FieldIndexAttribute(index:6)]
-    [global::Sdk.Reflection.FieldTypeInfoAttribute(99, 112, typeof(global::Frostbite.WorldSim.PbrSphereReflectionVolumeEntityData))]
+    [global::Sdk.Reflection.FieldTypeInfoAttribute(99, 112, typeof(global::Jallara.WorldSim.PbrSphereReflectionVolumeEntityData))]
     [global::Sdk.Reflection.NameHashAttribute(hash:3564256491)]
     public global::Sdk.Ebx.PointerRef ReflectionVolume {
       get { return _ReflectionVolume; } 

@@ -4,7 +4,6 @@ using Frostbite;
 using Frostbite.Core;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Serialization;
 
 namespace Frostbite.GarlaRel
 {

@@ -2,7 +2,6 @@ using System;
 using Sdk;
 using Frostbite.Core;
 using Sdk.Reflection;
-using Sdk.Serialization;
 
 namespace Frostbite.GarlaRel
 {

@@ -5,7 +5,6 @@ using Frostbite.Core;
 using Frostbite.SportsATGCoreShared;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Serialization;
 
 namespace Frostbite.GarlaRel
 {

@@ -4,10 +4,8 @@ using Frostbite.Reflection;
 using Frostbite.Core;
 using Frostbite.SportsATGCoreShared;
 using Frostbite.SportsATGMaterialRecipeShared;
-using Frostbite.SportsATGShared;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Serialization;
 
 namespace Frostbite.GarlaRel
 {

@@ -2,8 +2,7 @@ using System.Runtime.CompilerServices;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Utils;
-using Frostbite.SportsATGCoreTypes;
+using Frostbite.SyvaNiaCoreTypes;
 
 namespace Frostbite.GarlaRel;
 

@@ -2,8 +2,7 @@ using System.Runtime.CompilerServices;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Utils;
-using Frostbite.SportsATGCoreTypes;
+using Frostbite.SyvaNiaCoreTypes;
 
 namespace Frostbite.GarlaRel;
 
@@ -15,9 +14,10 @@ namespace Frostbite.GarlaRel;
 [TypeInternalFlags(96)]
 [NameHash(0x48DEE618)]
 [TypeGuid("55dc0d83-c9cb-3ac7-e681-010b1203704f")]
-[TypeSignature(0x6DORLALIX9E1)]
+// The signatures were stored corrupt (0x6DORLALIX9E1, not a number); 0 until the SDK is regenerated.
+[TypeSignature(0u)]
 [ArrayGuid("55dc0d83-c9cb-3ac7-e681-010b12037050")]
-[ArraySignature(0x6DORLALIX9E1)]
+[ArraySignature(0u)]
 [ArrayName("CraniumRecipeId[]")]
 public class CraniumRecipeId : AtgUniqueId
 {

@@ -5,7 +5,6 @@ using Frostbite.Reflection;
 using Frostbite.Core;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Serialization;
 
 namespace Frostbite.GarlaRel
 {

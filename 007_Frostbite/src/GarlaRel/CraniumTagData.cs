@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Utils;
 
 namespace Frostbite.GarlaRel;
 

@@ -13,7 +13,7 @@ namespace Frostbite.GiGrid
     [ArrayGuid("5d9d353d-db34-a16a-7f33-f23f34ed0c40")]
     [ArrayName("GiGridStreamingGroupResource[]")]
     [IsAbstract]
-    public class GiGridStreamingGroupResource : IResourceObject
+    public class GiGridStreamingGroupResource : global::Jallara.Reflection.IResourceObject
     {
     }
 }

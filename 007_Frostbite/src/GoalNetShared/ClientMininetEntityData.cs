@@ -2,6 +2,7 @@ using Frostbite.GameplaySim;
 using Sdk.Ebx;
 using Frostbite.Shaders;
 using Sdk.Reflection;
+using Frostbite.Entity;
 
 namespace Frostbite.GoalNetShared
 {

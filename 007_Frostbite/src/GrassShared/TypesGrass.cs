@@ -2,7 +2,6 @@ namespace Frostbite.GrassShared {
 	using Sdk.Ebx;
 	using Sdk.Reflection;
 	using System.Collections.Generic;
-	using Sdk.Ebx.Reflection;
 	
 	/// <summary>
 	/// Six four-byte members at offsets 0 to 20 end at byte 24, the size declared for the type.
@@ -201,7 +200,6 @@ namespace Frostbite.GrassShared {
 	using Frostbite.Core;
 	using Frostbite.GameplaySim;
 	using Sdk.Ebx;
-	using Sdk.Ebx.Reflection;
 	using Sdk.Reflection;
 	using System.Collections.Generic;
 	
@@ -213,7 +211,7 @@ namespace Frostbite.GrassShared {
 	[ArrayName("GrassEntityData[]")]
 	[TypeInfo(99, 16, 160)]
 	[TypeInternalFlags(96)]
-	public class GrassEntityData : GameComponentEntityData {
+	public class GrassEntityData : global::Jallara.GameplaySim.GameComponentEntityData {
 		/// <summary>
 		/// Starts as an empty list, never null, on a freshly constructed instance. The setter
 		/// stores whatever reference it is given.
@@ -276,7 +274,6 @@ namespace Frostbite.GrassShared {
 	using Sdk.Ebx;
 	using Sdk.Reflection;
 	using System.Collections.Generic;
-	using Sdk.Ebx.Reflection;
 	
 	/// <summary>
 	/// Twenty-three four-byte members at offsets 0 to 88 end at byte 92, which matches the size

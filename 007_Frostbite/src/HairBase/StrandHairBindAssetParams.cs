@@ -1,9 +1,5 @@
 namespace Frostbite.HairBase;
 
-using FieldIndex = Sdk.Reflection.FieldIndexAttribute;
-using FieldTypeInfo = Sdk.Reflection.FieldTypeInfoAttribute;
-using TypeInfo = Sdk.Reflection.TypeInfoAttribute;
-using TypeInternalFlags = Sdk.Reflection.TypeInternalFlagsAttribute;
 
 /// <summary>
 /// Per-bind hair rendering settings. Each FieldTypeInfo offset is this field's byte position in the

@@ -1,7 +1,6 @@
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;
-using Frostbite.IO;
 
 namespace Frostbite.HairBase
 {
@@ -13,7 +12,7 @@ namespace Frostbite.HairBase
      NameHash(834453873), TypeGuid("6fcee9c6-4937-4ef1-e0b7-6ddc553e60d2"), 
      ArrayGuid("6fcee9c6-4937-4ef1-e0b7-6ddc553e60d3"), ArrayName("StrandHairBindResource[]"), 
      IsAbstract()]
-    public class StrandHairBindResource : IResourceObject
+    public class StrandHairBindResource : global::Jallara.Reflection.IResourceObject
     {
         public StrandHairBindResource() {}
     }

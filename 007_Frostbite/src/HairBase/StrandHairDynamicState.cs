@@ -4,6 +4,7 @@ using Sdk.Reflection;
 using Frostbite.Core;
 using Frostbite.Reflection;
 using Frostbite.WorldBase;
+using Frostbite.Entity;
 namespace Frostbite.HairBase
 {
 	/// <summary>

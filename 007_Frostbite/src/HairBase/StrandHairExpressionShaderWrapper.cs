@@ -1,7 +1,5 @@
 namespace Frostbite.HairBase;
 
-using TypeInfo = Sdk.Reflection.TypeInfoAttribute;
-using TypeInternalFlags = Sdk.Reflection.TypeInternalFlagsAttribute;
 
 /// <summary>
 /// Shader wrapper with no fields of its own. Everything it carries comes from DataContainer, and it

@@ -1,10 +1,5 @@
 namespace Frostbite.HairBase;
 
-using FieldIndex = Sdk.Reflection.FieldIndexAttribute;
-using FieldTypeInfo = Sdk.Reflection.FieldTypeInfoAttribute;
-using IsAbstract = Sdk.Reflection.IsAbstractAttribute;
-using TypeInfo = Sdk.Reflection.TypeInfoAttribute;
-using TypeInternalFlags = Sdk.Reflection.TypeInternalFlagsAttribute;
 
 /// <summary>
 /// Abstract runtime data that links a strand bind asset to its pipeline extension settings. Both

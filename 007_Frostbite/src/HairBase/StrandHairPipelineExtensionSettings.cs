@@ -1,8 +1,5 @@
 namespace Frostbite.HairBase;
 
-using IsAbstract = Sdk.Reflection.IsAbstractAttribute;
-using TypeInfo = Sdk.Reflection.TypeInfoAttribute;
-using TypeInternalFlags = Sdk.Reflection.TypeInternalFlagsAttribute;
 
 /// <summary>
 /// Abstract settings asset with no fields of its own. Concrete pipeline extensions derive from it,

@@ -1,7 +1,6 @@
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;
-using Frostbite.IO;
 
 namespace Frostbite.HairBase
 {
@@ -13,7 +12,7 @@ namespace Frostbite.HairBase
      NameHash(3793733924), TypeGuid("9b299222-98ae-b637-127c-ffd11bacd2f4"), 
      ArrayGuid("9b299222-98ae-b637-127c-ffd11bacd2f5"), ArrayName("StrandHairResource[]"), 
      IsAbstract()]
-    public class StrandHairResource : IResourceObject
+    public class StrandHairResource : global::Jallara.Reflection.IResourceObject
     {
         public StrandHairResource() {}
     }

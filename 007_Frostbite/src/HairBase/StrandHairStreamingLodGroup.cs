@@ -1,10 +1,6 @@
 namespace Frostbite.HairBase;
 
 using System.Collections.Generic;
-using FieldIndex = Sdk.Reflection.FieldIndexAttribute;
-using FieldTypeInfo = Sdk.Reflection.FieldTypeInfoAttribute;
-using TypeInfo = Sdk.Reflection.TypeInfoAttribute;
-using TypeInternalFlags = Sdk.Reflection.TypeInternalFlagsAttribute;
 
 /// <summary>
 /// Asset holding the streaming level-of-detail ratios for strand hair. The list is created empty,

@@ -1,7 +1,6 @@
 namespace Frostbite.HairBase {
 	using Sdk.Ebx;
 	using Sdk.Reflection;
-	using Sdk.Ebx.Reflection;
 	
 	/// <summary>
 	/// Field offsets below follow memory layout, while FieldIndex follows a separate order. Keep

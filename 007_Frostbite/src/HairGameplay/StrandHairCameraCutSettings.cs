@@ -3,7 +3,6 @@ using System;
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;
-using Frostbite.IO;
 using Frostbite.Core;
 
 namespace Frostbite.HairGameplay

@@ -1,7 +1,6 @@
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;
-using Frostbite.IO;
 using Frostbite.Render;
 
 namespace Frostbite.HairRender

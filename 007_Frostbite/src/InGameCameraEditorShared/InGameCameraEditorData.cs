@@ -4,6 +4,7 @@ using Frostbite.Entity;
 using Frostbite.FifaRenderingShared;
 using Frostbite.Reflection;
 using Frostbite.InGameCameraEditorShared;
+using Frostbite.TormetroRenderingShared;
 
 namespace Frostbite.InGameCameraEditorShared
 {

@@ -211,7 +211,7 @@ namespace Frostbite.Interact
 	[ArrayGuid("ec42590f-9fab-36f3-c671-27710dd2668f")]
 	[ArrayName("UIInputActionHandlerEntity[]")]
 	[IsAbstract]
-	public class UIInputActionHandlerEntity : InputHandlerEntity
+	public class UIInputActionHandlerEntity : global::Jallara.Interact.InputHandlerEntity
 	{
 	}
 

@@ -1,7 +1,6 @@
 using Frostbite;
 using Sdk;
 using Sdk.Reflection;
-using Sdk.Serializables;
 
 namespace Frostbite.InputShared
 {

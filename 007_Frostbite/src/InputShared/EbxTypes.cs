@@ -36,7 +36,7 @@ namespace Frostbite.InputShared
         /// declaration order is not serialization order.
         /// </summary>
         [FieldIndexAttribute(2)]
-        [FieldTypeInfoAttribute(137, 24u, typeof(ButtonPromptData))]
+        [FieldTypeInfoAttribute(137, 24u, typeof(global::Jallara.InputShared.ButtonPromptData))]
         [NameHashAttribute(512685075u)]
         public List<PointerRef> ButtonPromptArray
         {
@@ -80,7 +80,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("660dd5ed-eb03-2c30-b4fd-f2cbfa276e65")]
     [ArraySignatureAttribute(4058835040u)]
     [ArrayNameAttribute("KeyboardButtonPromptData[]")]
-    public class KeyboardButtonPromptData : ButtonPromptData
+    public class KeyboardButtonPromptData : global::Jallara.InputShared.ButtonPromptData
     {
         /// <summary>
         /// No initializer, so this starts at the enum's zero value, unlike the sibling prompt
@@ -128,7 +128,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("2ef537e8-f3ec-212f-4381-63c338c561db")]
     [ArraySignatureAttribute(950516983u)]
     [ArrayNameAttribute("GamepadButtonPromptData[]")]
-    public class GamepadButtonPromptData : ButtonPromptData
+    public class GamepadButtonPromptData : global::Jallara.InputShared.ButtonPromptData
     {
         /// <summary>
         /// Starts at Undefined, so a prompt that is never assigned reads as Undefined rather than
@@ -163,7 +163,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("cccab5f4-edc6-380d-31e5-504c187d0f19")]
     [ArraySignatureAttribute(260659353u)]
     [ArrayNameAttribute("AxesPromptData[]")]
-    public class AxesPromptData : ButtonPromptData
+    public class AxesPromptData : global::Jallara.InputShared.ButtonPromptData
     {
         /// <summary>
         /// Starts at Undefined, so an unassigned axis prompt is distinguishable from a real axis.
@@ -193,7 +193,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("e657d433-8e68-f2f6-b1a2-24433ecc5e32")]
     [ArraySignatureAttribute(3441405674u)]
     [ArrayNameAttribute("MouseButtonPromptData[]")]
-    public class MouseButtonPromptData : ButtonPromptData
+    public class MouseButtonPromptData : global::Jallara.InputShared.ButtonPromptData
     {
         /// <summary>
         /// Starts at the Undefined mouse button rather than at the enum's zero value.
@@ -223,7 +223,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("db500f91-cbff-1b2c-8d8f-5f052fd039ca")]
     [ArraySignatureAttribute(4229082362u)]
     [ArrayNameAttribute("WheelButtonPromptData[]")]
-    public class WheelButtonPromptData : ButtonPromptData
+    public class WheelButtonPromptData : global::Jallara.InputShared.ButtonPromptData
     {
         /// <summary>
         /// Starts at Undefined, so an unset wheel prompt does not name a real wheel button.
@@ -253,7 +253,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("fc3bfbf5-1a4d-4030-a4b7-51405a0798d3")]
     [ArraySignatureAttribute(2893945885u)]
     [ArrayNameAttribute("MotionPromptData[]")]
-    public class MotionPromptData : ButtonPromptData
+    public class MotionPromptData : global::Jallara.InputShared.ButtonPromptData
     {
         /// <summary>
         /// Starts at Undefined, so an unset motion prompt does not name a real motion.
@@ -283,7 +283,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("5ab7390a-c58b-170a-4822-2d513e3e8ee7")]
     [ArraySignatureAttribute(981106806u)]
     [ArrayNameAttribute("TouchPromptData[]")]
-    public class TouchPromptData : ButtonPromptData
+    public class TouchPromptData : global::Jallara.InputShared.ButtonPromptData
     {
         /// <summary>
         /// Starts at Undefined, so an unset touch prompt does not name a real gesture.
@@ -440,7 +440,7 @@ namespace Frostbite.InputShared
         /// holds PointerRef values.
         /// </summary>
         [FieldIndexAttribute(0)]
-        [FieldTypeInfoAttribute(137, 32u, typeof(ButtonPromptMetadata))]
+        [FieldTypeInfoAttribute(137, 32u, typeof(global::Jallara.InputShared.ButtonPromptMetadata))]
         [NameHashAttribute(3722608131u)]
         public List<PointerRef> MetaData
         {
@@ -573,7 +573,7 @@ namespace Frostbite.InputShared
         /// wheel, motion and touch prompts.
         /// </summary>
         [FieldIndexAttribute(1)]
-        [FieldTypeInfoAttribute(137, 40u, typeof(ButtonPromptData))]
+        [FieldTypeInfoAttribute(137, 40u, typeof(global::Jallara.InputShared.ButtonPromptData))]
         [NameHashAttribute(3521749816u)]
         public List<PointerRef> ButtonPrompts
         {

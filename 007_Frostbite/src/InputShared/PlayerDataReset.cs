@@ -701,7 +701,7 @@ namespace Frostbite.InputShared
         /// This is a struct value, so assigning it to a variable copies it. Changes made through
         /// that copy do not reach this configuration until it is assigned back.
         /// </summary>
-        private SupportedDevicesAssetBundle _AssetBundle = new SupportedDevicesAssetBundle();
+        private global::Jallara.InputShared.SupportedDevicesAssetBundle _AssetBundle = new SupportedDevicesAssetBundle();
         
         private List<PointerRef> _DeviceSets = new List<PointerRef>();
         
@@ -744,7 +744,7 @@ namespace Frostbite.InputShared
         [FieldIndex(7)]
         [FieldTypeInfo(0x45, 0x20, (Type)null)]
         [NameHash(0xB2C56054)]
-        public SupportedDevicesAssetBundle AssetBundle
+        public global::Jallara.InputShared.SupportedDevicesAssetBundle AssetBundle
         {
             get
             {

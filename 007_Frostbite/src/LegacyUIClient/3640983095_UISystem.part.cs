@@ -13,7 +13,7 @@ namespace Frostbite.LegacyUIClient
     [ArrayGuid("d5a1f3da-eb7c-4fac-abc0-284adef3cafb")]
     [ArrayName("UITtfFontFile[]")]
     [IsAbstract]
-    public class UITtfFontFile : global::Frostbite.Reflection.IResourceObject
+    public class UITtfFontFile : global::Jallara.Reflection.IResourceObject
     {
     }
 }

@@ -230,7 +230,7 @@ namespace Frostbite.LegacyUIClient
 	{
 		private UIElementBitmapDistanceFieldParams _Params;
 
-		private Frostbite.RenderBase.ShaderProgram _ShaderProgram;
+		private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
 
 		private byte _FieldFlagChanged0;
 
@@ -252,7 +252,7 @@ namespace Frostbite.LegacyUIClient
 		[FieldTypeInfo(33035, 48u, null)]
 		[FieldIndex(1)]
 		[NameHash(1255275440u)]
-		public Frostbite.RenderBase.ShaderProgram ShaderProgram
+		public global::Jallara.RenderBase.ShaderProgram ShaderProgram
 		{
 			get
 			{
@@ -285,7 +285,7 @@ namespace Frostbite.LegacyUIClient
 			_Params = new UIElementBitmapDistanceFieldParams();
 			// The shader program starts as ShaderProgram_Invalid, not as the enum's zero value. A
 			// record built with `default` does not get this.
-			_ShaderProgram = Frostbite.RenderBase.ShaderProgram.ShaderProgram_Invalid;
+			_ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
 		}
 	}
 	/// <summary>
@@ -532,14 +532,14 @@ namespace Frostbite.LegacyUIClient
 	[ArrayName("UIDrawSolidTriangleListCommandStaticState[]")]
 	public struct UIDrawSolidTriangleListCommandStaticState
 	{
-		private Frostbite.RenderBase.ShaderProgram _ShaderProgram;
+		private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
 
 		private byte _FieldFlagChanged0;
 
 		[FieldTypeInfo(33035, 0u, null)]
 		[FieldIndex(0)]
 		[NameHash(1255275440u)]
-		public Frostbite.RenderBase.ShaderProgram ShaderProgram
+		public global::Jallara.RenderBase.ShaderProgram ShaderProgram
 		{
 			get
 			{
@@ -569,7 +569,7 @@ namespace Frostbite.LegacyUIClient
 		public UIDrawSolidTriangleListCommandStaticState()
 		{
 			_FieldFlagChanged0 = 0;
-			_ShaderProgram = Frostbite.RenderBase.ShaderProgram.ShaderProgram_Invalid;
+			_ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
 		}
 	}
 	[TypeInfo(69, 8, 32)]
@@ -672,14 +672,14 @@ namespace Frostbite.LegacyUIClient
 	[ArrayName("UIDrawLineListCommandStaticState[]")]
 	public struct UIDrawLineListCommandStaticState
 	{
-		private Frostbite.RenderBase.ShaderProgram _ShaderProgram;
+		private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
 
 		private byte _FieldFlagChanged0;
 
 		[FieldTypeInfo(33035, 0u, null)]
 		[FieldIndex(0)]
 		[NameHash(1255275440u)]
-		public Frostbite.RenderBase.ShaderProgram ShaderProgram
+		public global::Jallara.RenderBase.ShaderProgram ShaderProgram
 		{
 			get
 			{
@@ -709,7 +709,7 @@ namespace Frostbite.LegacyUIClient
 		public UIDrawLineListCommandStaticState()
 		{
 			_FieldFlagChanged0 = 0;
-			_ShaderProgram = Frostbite.RenderBase.ShaderProgram.ShaderProgram_Invalid;
+			_ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
 		}
 	}
 	/// <summary>

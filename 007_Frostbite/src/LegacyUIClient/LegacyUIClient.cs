@@ -27,7 +27,7 @@ public struct UIDrawAACircleCommandDynamicState
 	/// </summary>
 	private Vec4 _NonPremultipliedColor;
 	private Vec2 _Center;
-	private ShaderProgram _ShaderProgram;
+	private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
 	private float _Thickness;
 	private float _Radius;
 	private byte _FieldFlagChanged0;
@@ -65,7 +65,7 @@ public struct UIDrawAACircleCommandDynamicState
 	[FieldIndex(4)]
 	[FieldTypeInfo((ushort)33035, 24u, null)]
 	[NameHash(1255275440u)]
-	public ShaderProgram ShaderProgram
+	public global::Jallara.RenderBase.ShaderProgram ShaderProgram
 	{
 		get
 		{
@@ -159,7 +159,7 @@ public struct UIDrawAACircleCommandDynamicState
 [ArrayName("UIDrawTextCommandStaticState[]")]
 public struct UIDrawTextCommandStaticState
 {
-	private ShaderProgram _ShaderProgram;
+	private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
 	private byte _FieldFlagChanged0;
 	private bool _MeasureOnlyVisibleGlyphs;
 	private UIImReverseHandle _MeasureHandle;
@@ -167,7 +167,7 @@ public struct UIDrawTextCommandStaticState
 	[FieldIndex(0)]
 	[FieldTypeInfo((ushort)33035, 0u, null)]
 	[NameHash(1255275440u)]
-	public ShaderProgram ShaderProgram
+	public global::Jallara.RenderBase.ShaderProgram ShaderProgram
 	{
 		get
 		{

@@ -24,7 +24,7 @@ namespace Frostbite.LegacyUIClient
         /// the FieldTypeInfo offsets.
         /// </summary>
         private TextureAddress _AddressU;
-        private ShaderProgram _ShaderProgram;
+        private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
         private TextureAddress _AddressV;
         /// <summary>
         /// Byte at offset 12 that sits between the enums and the bool flags; it has its own
@@ -43,7 +43,7 @@ namespace Frostbite.LegacyUIClient
         [FieldIndex(5)]
         [FieldTypeInfo(33035, 4)]
         [NameHash(1255275440)]
-        public ShaderProgram ShaderProgram { get { return _ShaderProgram; } set { _ShaderProgram = value; } }
+        public global::Jallara.RenderBase.ShaderProgram ShaderProgram { get { return _ShaderProgram; } set { _ShaderProgram = value; } }
 
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 8)]

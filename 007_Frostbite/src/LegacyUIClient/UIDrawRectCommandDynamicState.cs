@@ -21,7 +21,7 @@ namespace Frostbite.LegacyUIClient
         private Vec4 _NonPremultipliedColor;
         private Vec4 _Rect;
         private Vec4 _UvRect;
-        private ShaderProgram _ShaderProgram;
+        private global::Jallara.RenderBase.ShaderProgram _ShaderProgram;
         private byte _FieldFlagChanged0;
         private byte _FieldFlagTeleported0;
         private TextureResourceHandle _Texture;
@@ -44,7 +44,7 @@ namespace Frostbite.LegacyUIClient
         [FieldIndex(4)]
         [FieldTypeInfo(33035, 48)]
         [NameHash(1255275440)]
-        public ShaderProgram ShaderProgram { get { return _ShaderProgram; } set { _ShaderProgram = value; } }
+        public global::Jallara.RenderBase.ShaderProgram ShaderProgram { get { return _ShaderProgram; } set { _ShaderProgram = value; } }
 
         [FieldIndex(6)]
         [FieldTypeInfo(33159, 52)]

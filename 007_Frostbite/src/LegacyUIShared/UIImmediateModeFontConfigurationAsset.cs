@@ -18,7 +18,7 @@ namespace Frostbite.LegacyUIShared
 	[TypeGuid("5626f3fc-2da3-83d6-df67-af7aabb050cb")]
 	[NameHash(2533407633u)]
 	[TypeInternalFlags(96)]
-	public class UIImmediateModeFontConfigurationAsset : UIFontConfigurationAssetBase
+	public class UIImmediateModeFontConfigurationAsset : global::Jallara.GameplaySim.UIFontConfigurationAssetBase
 	{
 		private List<UIImmediateModeFontBundle> _FontBundles = new List<UIImmediateModeFontBundle>();
 

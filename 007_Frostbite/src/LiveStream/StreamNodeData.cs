@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Reflection;
 
 namespace Frostbite.LiveStream;
 

@@ -13,7 +13,7 @@ namespace Frostbite.MeshShared
     [ArrayGuid("af6d956d-ea37-cc77-2d6e-7d660244515e")]
     [ArrayName("SourceMeshPartResource[]")]
     [IsAbstract]
-    public class SourceMeshPartResource : IResourceObject
+    public class SourceMeshPartResource : global::Jallara.Reflection.IResourceObject
     {
     }
 }

@@ -2,7 +2,6 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Entity;
-using Frostbite.Events;
 using Frostbite.GameplayClientServer;
 using Frostbite.MorphBase;
 using Frostbite.MorphSim;

@@ -1,9 +1,7 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite;
-using Frostbite.Content;
 using Frostbite.Entity;
-using Frostbite.Events;
 using Frostbite.MorphBase;
 using Frostbite.MorphSim;
 using Frostbite.Reflection;

@@ -2,12 +2,10 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Entity;
-using Frostbite.Events;
 using Frostbite.GameplayClientServer;
 using Frostbite.MorphBase;
 using Frostbite.MorphSim;
 using Frostbite.Reflection;
-using Frostbite.Types;
 
 namespace Frostbite.MorphSim
 {

@@ -2,11 +2,9 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Entity;
-using Frostbite.Events;
 using Frostbite.MorphBase;
 using Frostbite.MorphSim;
 using Frostbite.Reflection;
-using Frostbite.Types;
 
 namespace Frostbite.MorphSim
 {

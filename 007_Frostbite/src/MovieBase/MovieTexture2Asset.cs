@@ -1,10 +1,8 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite;
-using Frostbite.Content;
 using Frostbite.MovieBase;
 using Frostbite.Reflection;
-using Frostbite.Types;
 using System;
 using System.Collections.Generic;
 

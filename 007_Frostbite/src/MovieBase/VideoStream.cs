@@ -1,7 +1,6 @@
 using Sdk.Reflection;
 using Frostbite.MovieBase;
 using Frostbite.Reflection;
-using Frostbite.Types;
 using System.Collections.Generic;
 
 namespace Frostbite.MovieBase

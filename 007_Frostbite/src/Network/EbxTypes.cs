@@ -220,7 +220,7 @@ namespace Frostbite.Network {
     [Sdk.Reflection.ArrayGuid("1447796a-c3b2-1b63-aadc-3c3fd83e3e1d")]
     [Sdk.Reflection.ArrayName("NetStateDescriptorResource[]")]
     [Sdk.Reflection.IsAbstract()]
-    public class NetStateDescriptorResource : Frostbite.Reflection.IResourceObject {
+    public class NetStateDescriptorResource : global::Jallara.Reflection.IResourceObject {
 
     }
 

@@ -1,4 +1,3 @@
-using Sdk.Codegen.Builtins;
 using Sdk.Reflection;
 
 #pragma warning disable CS1591

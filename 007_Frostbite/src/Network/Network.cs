@@ -1,6 +1,7 @@
 using Frostbite.Reflection;
 using Frostbite.RuntimeCore;
 using Sdk.Reflection;
+using Frostbite.GameplayTimeline;
 
 namespace Frostbite.Network
 {

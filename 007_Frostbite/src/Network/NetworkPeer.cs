@@ -1,6 +1,5 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Types;
 
 namespace Frostbite.Network
 {

@@ -1,7 +1,6 @@
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Types;
 
 namespace Frostbite.Network
 {

@@ -1,7 +1,6 @@
 using Frostbite.Core;
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Math;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;

@@ -1,7 +1,6 @@
 using Frostbite.Network;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Types;
 
 namespace Frostbite.NetworkEcsSystem
 {

@@ -1,6 +1,5 @@
 using Frostbite.Network;
 using Sdk.Reflection;
-using Sdk.Types;
 
 namespace Frostbite.NetworkEcsSystem
 {

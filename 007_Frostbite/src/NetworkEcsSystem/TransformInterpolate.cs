@@ -1,6 +1,6 @@
 using Frostbite.Reflection;
 using Sdk.Reflection;
-using Sdk.Types;
+using Frostbite.GameplayTimeline;
 
 namespace Frostbite.NetworkEcsSystem
 {

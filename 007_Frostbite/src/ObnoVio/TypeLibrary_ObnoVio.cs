@@ -1,13 +1,10 @@
 using Frostbite;
 using System.Runtime.CompilerServices;
-using Sdk = Frostbite.Sdk;
 using Frostbite.Reflection;
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.Ebx;
 using Frostbite.Render;
 using Frostbite.Physics;
-using Frostbite.Colors;
 
 namespace Frostbite.ObnoVio
 {

@@ -20,13 +20,13 @@ namespace Frostbite.PathfindingShared
     [ArrayName("PathfindingCellInfo[]")]
     public struct PathfindingCellInfo
     {
-        private Frostbite.Reflection.AxisAlignedBox _Bounds;
+        private global::Jallara.Reflection.AxisAlignedBox _Bounds;
         private PathfindingBlob _Blob;
 
         [FieldIndex(0)]
         [FieldTypeInfo(53317, 0, null)]
         [NameHash(2319349309)]
-        public Frostbite.Reflection.AxisAlignedBox Bounds
+        public global::Jallara.Reflection.AxisAlignedBox Bounds
         {
             get
             {

@@ -7,7 +7,7 @@ namespace Frostbite.PathfindingShared {
     [Sdk.Reflection.ArrayGuidAttribute("a1b0f70d-4e2b-28bb-fb1f-3b714f32a272")]
     [Sdk.Reflection.ArraySignatureAttribute(36283436u)]
     [Sdk.Reflection.ArrayNameAttribute("PathfindingMaterialPropertyData[]")]
-    public class PathfindingMaterialPropertyData : Frostbite.Entity.PhysicsMaterialRelationPropertyData {
+    public class PathfindingMaterialPropertyData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData {
         /// <summary>
         /// -1 is the default; a record that never sets Area keeps this value rather than 0.
         /// </summary>

@@ -4,7 +4,6 @@ using Frostbite.Reflection;
 using Frostbite.Entity;
 using Frostbite.PathfindingShared;
 using Frostbite.Core;
-using Frostbite.Types;
 using System;
 using System.Collections.Generic;
 

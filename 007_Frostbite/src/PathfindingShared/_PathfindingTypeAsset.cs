@@ -1,14 +1,7 @@
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.GameX;
-using Frostbite.Geom;
-using Frostbite.Gw2;
-using Frostbite.Messaging;
 using Frostbite.Physics;
-using Frostbite.Pooling;
 using Frostbite.Reflection;
-using Frostbite.Scheme;
-using Frostbite.Security;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;

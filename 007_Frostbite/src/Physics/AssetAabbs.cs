@@ -1,6 +1,7 @@
 using Frostbite.Reflection;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Sdk.Resources;
 
 namespace Frostbite.Physics
 {
@@ -21,7 +22,7 @@ namespace Frostbite.Physics
         [FieldIndex(0)]
         [FieldTypeInfo(137, 0u)]
         [NameHash(3099020524u)]
-        public List<AxisAlignedBox> PartAabb { get; set; } = new List<AxisAlignedBox>();
+        public List<global::Jallara.Reflection.AxisAlignedBox> PartAabb { get; set; } = new List<AxisAlignedBox>();
 
         /// <summary>
         /// An explicit parameterless constructor is needed so the list property initializer runs

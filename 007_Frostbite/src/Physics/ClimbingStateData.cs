@@ -3,10 +3,6 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;
-using Frostbite.Animation;
-using Frostbite.Attributes;
-using Frostbite.CinematicDirector;
-using Frostbite.Components;
 
 namespace Frostbite.Physics
 {

@@ -4,16 +4,9 @@ using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Reflection;
-using Frostbite.Validators;
 using Serializer = Frostbite.Serialization.Serializer;
 using Deserializer = Frostbite.Serialization.Deserializer;
 using Core;
-using Animation;
-using Engine;
-using Engine.Graph;
-using Engine.Input;
-using Entity;
-using Forest;
 using System.Collections.Generic;
 using Asset = Frostbite.Reflection.Asset;
 using Container = Frostbite.Reflection.Container;
@@ -335,7 +328,7 @@ namespace Frostbite.Physics
 	[NameHash(1055701025u)]
 	[TypeSignature(2553032071u)]
 	[ArraySignature(2553032071u)]
-	public class WheelConfigMotorbikeData : Frostbite.Physics.WheelConfigData
+	public class WheelConfigMotorbikeData : global::Frostbite.ExampleGameplayShared.WheelConfigData
 	{
 		/// <summary>
 		/// Offsets 400 to 408 extend WheelConfigData; CollisionYawDampening at 400 comes before

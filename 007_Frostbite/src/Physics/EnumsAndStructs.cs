@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Frostbite.Studio.Reflection;
 using Frostbite.Reflection;
 using Sdk.Reflection;
 namespace Frostbite.Physics

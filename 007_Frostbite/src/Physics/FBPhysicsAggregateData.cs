@@ -1,3 +1,5 @@
+using Sdk.Resources;
+
 namespace Frostbite.Physics;
 
 using System.Collections.Generic;
@@ -21,10 +23,10 @@ using Frostbite.Reflection;
 public class FBPhysicsAggregateData : DataContainer
 {
 	private List<byte> _SpatialIndex = new List<byte>();
-	private AxisAlignedBox _Bounds = new AxisAlignedBox();
+	private global::Jallara.Reflection.AxisAlignedBox _Bounds = new AxisAlignedBox();
 	private List<uint> _ChildHulls = new List<uint>();
 	private List<QuatTransformData> _ChildTransforms = new List<QuatTransformData>();
-	private List<AxisAlignedBox> _ChildBounds = new List<AxisAlignedBox>();
+	private List<global::Jallara.Reflection.AxisAlignedBox> _ChildBounds = new List<AxisAlignedBox>();
 	
 	/// <summary>
 	/// SpatialIndex is held as raw bytes and is carried through unchanged by this class.
@@ -41,7 +43,7 @@ public class FBPhysicsAggregateData : DataContainer
 	[FieldTypeInfo(32837, 32)]
 	[FieldIndex(3)]
 	[NameHash(2319349309)]
-	public AxisAlignedBox Bounds
+	public global::Jallara.Reflection.AxisAlignedBox Bounds
 	{
 		get { return _Bounds;
 }
@@ -72,7 +74,7 @@ public class FBPhysicsAggregateData : DataContainer
 	[FieldTypeInfo(137, 80)]
 	[FieldIndex(2)]
 	[NameHash(2671170416)]
-	public List<AxisAlignedBox> ChildBounds
+	public List<global::Jallara.Reflection.AxisAlignedBox> ChildBounds
 	{
 		get { return _ChildBounds;
 }

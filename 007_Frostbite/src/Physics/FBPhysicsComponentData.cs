@@ -20,7 +20,7 @@ using Frostbite.Core;
 [ArrayName("FBPhysicsComponentData[]")]
 public class FBPhysicsComponentData : ComponentData
 {
-	private List<PhysicsBoneData> _Bones = new List<PhysicsBoneData>();
+	private List<global::Jallara.Physics.PhysicsBoneData> _Bones = new List<global::Jallara.Physics.PhysicsBoneData>();
 	private Realm _Realm = Realm.Realm_ClientAndServer;
 	/// <summary>
 	/// Asset has no initializer, so a new component refers to no asset until one is assigned; the
@@ -40,7 +40,7 @@ public class FBPhysicsComponentData : ComponentData
 	[FieldTypeInfo(137, 120)]
 	[FieldIndex(7)]
 	[NameHash(497878043)]
-	public List<PhysicsBoneData> Bones
+	public List<global::Jallara.Physics.PhysicsBoneData> Bones
 	{
 		get { return _Bones;
 }

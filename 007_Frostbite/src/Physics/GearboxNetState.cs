@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.ExampleGameplayShared;
 
 namespace Frostbite.Physics;
 
@@ -38,10 +39,10 @@ public struct GearboxNetState
         _InvertedTimer = 0f;
         _ClutchToggle = false;
         _IsGearboxInverted = false;
-        _GearboxLockMode = Frostbite.Physics.GearboxLockMode.GearboxLockMode_NoLock;
-        _GearboxStatus = Frostbite.Physics.GearboxStatus.GearboxStatus_GearboxNoChange;
-        _GearStatus = Frostbite.Physics.GearStatus.GearStatus_GearNoChange;
-        _ClutchStatus = Frostbite.Physics.ClutchStatus.ClutchStatus_ClutchNoChange;
+        _GearboxLockMode = global::Frostbite.ExampleGameplayShared.GearboxLockMode.GearboxLockMode_NoLock;
+        _GearboxStatus = global::Frostbite.ExampleGameplayShared.GearboxStatus.GearboxStatus_GearboxNoChange;
+        _GearStatus = global::Frostbite.ExampleGameplayShared.GearStatus.GearStatus_GearNoChange;
+        _ClutchStatus = global::Frostbite.ExampleGameplayShared.ClutchStatus.ClutchStatus_ClutchNoChange;
     }
 
     [FieldIndex(0)]

@@ -3,7 +3,6 @@ using Sdk.Ebx;
 using Frostbite.Reflection;
 using Frostbite.Physics;
 using Frostbite.Core;
-using Frostbite.PhysicsShared;
 using System;
 using System.Collections.Generic;
 

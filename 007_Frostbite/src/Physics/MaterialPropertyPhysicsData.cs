@@ -19,7 +19,7 @@ namespace Frostbite.Physics
     [TypeSignature(841671972u)]
     [ArrayName("MaterialPropertyPhysicsData[]")]
     [TypeInfo(99, 8, 56)]
-    public class MaterialPropertyPhysicsData : PhysicsMaterialRelationPropertyData
+    public class MaterialPropertyPhysicsData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData
     {
         private float _DynamicFriction = 0.5f;
 

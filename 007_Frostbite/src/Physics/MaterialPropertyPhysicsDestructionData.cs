@@ -16,7 +16,7 @@ namespace Frostbite.Physics
     [TypeSignature(3450341021u)]
     [ArrayName("MaterialPropertyPhysicsDestructionData[]")]
     [TypeInfo(99, 8, 48)]
-    public class MaterialPropertyPhysicsDestructionData : PhysicsMaterialRelationPropertyData
+    public class MaterialPropertyPhysicsDestructionData : global::Jallara.Entity.PhysicsMaterialRelationPropertyData
     {
         /// <summary>
         /// Default 1000 with DestructionRadius 1 and Elasticity 100; no relation between the values

@@ -68,7 +68,7 @@ public class PhysicsAsset : Frostbite.Reflection.Asset
 }
 		set { _ShapeCullingGroup = value; }
 	}
-	[FieldTypeInfo(137, 48, typeof(FBPhysicsLinearJointData))]
+	[FieldTypeInfo(137, 48, typeof(global::Jallara.Physics.FBPhysicsLinearJointData))]
 	[FieldIndex(3)]
 	[NameHash(3372101365)]
 	public List<PointerRef> LinearJoints

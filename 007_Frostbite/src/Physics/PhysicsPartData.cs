@@ -1,3 +1,5 @@
+using Sdk.Resources;
+
 namespace Frostbite.Physics;
 
 using Frostbite.Reflection;
@@ -28,7 +30,7 @@ Array Name: PhysicsPartData[]
 [ArrayNameAttribute("PhysicsPartData[]")]
 public struct PhysicsPartData
 {
-    private AxisAlignedBox _Aabb;
+    private global::Jallara.Reflection.AxisAlignedBox _Aabb;
 
     private PointerRef _TransformNode;
 
@@ -51,7 +53,7 @@ public struct PhysicsPartData
     [FieldIndexAttribute(0)]
     [FieldTypeInfoAttribute(53317, 0, null)]
     [NameHashAttribute(2428168329)]
-    public AxisAlignedBox Aabb
+    public global::Jallara.Reflection.AxisAlignedBox Aabb
     {
         get { return _Aabb; }
         set { _Aabb = value; }

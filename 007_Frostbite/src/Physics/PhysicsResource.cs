@@ -12,6 +12,6 @@ namespace Frostbite.Physics;
 [Sdk.Reflection.ArrayGuid("ccb856a4-69af-702c-6cc7-b2a440fb7284")]
 [Sdk.Reflection.ArrayName("PhysicsResource[]")]
 [Sdk.Reflection.IsAbstract]
-public class PhysicsResource : Frostbite.Reflection.IResourceObject
+public class PhysicsResource : global::Jallara.Reflection.IResourceObject
 {
 }

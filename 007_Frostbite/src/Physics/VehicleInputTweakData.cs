@@ -28,7 +28,7 @@ public class VehicleInputTweakData : DataContainer
 	/// <summary>
 	/// The default is CombinedSpeedTweakType rather than the enum's zero value.
 	/// </summary>
-	private VehicleInputTweakType _InputTweakType = VehicleInputTweakType.CombinedSpeedTweakType;
+	private global::Jallara.Physics.VehicleInputTweakType _InputTweakType = global::Jallara.Physics.VehicleInputTweakType.CombinedSpeedTweakType;
 
 	/// <summary>
 	/// 11.111112 is 40 / 3.6 rounded to float, which is the m/s equivalent of 40 km/h.
@@ -74,7 +74,7 @@ public class VehicleInputTweakData : DataContainer
 	[FieldIndex(0)]
 	[FieldTypeInfo(49419, 32u)]
 	[NameHash(876402371u)]
-	public VehicleInputTweakType InputTweakType
+	public global::Jallara.Physics.VehicleInputTweakType InputTweakType
 	{
 		get
 		{

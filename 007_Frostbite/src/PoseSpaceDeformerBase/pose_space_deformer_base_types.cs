@@ -5,8 +5,6 @@ using Sdk.Ebx;
 using Frostbite.Reflection;
 using Frostbite.Render;
 using Frostbite.StateStream;
-using Frostbite.SurfaceSample;
-using Frostbite.TuningStructures;
 
 namespace Frostbite.PoseSpaceDeformerBase
 {

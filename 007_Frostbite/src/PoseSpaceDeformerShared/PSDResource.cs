@@ -12,5 +12,5 @@ namespace Frostbite.PoseSpaceDeformerShared
     [ArrayGuid("b1116e14-609b-91ef-2731-cb00bf0c50b5")]
     [ArrayName("PSDResource[]")]
     [IsAbstract]
-    public class PSDResource : IResourceObject { }
+    public class PSDResource : global::Jallara.Reflection.IResourceObject { }
 }

@@ -12,5 +12,5 @@ namespace Frostbite.PoseSpaceDeformerShared
     [ArrayGuid("a60138d6-d1ca-5993-9664-ac8d54a83ccf")]
     [ArrayName("PSDWrapResource[]")]
     [IsAbstract]
-    public class PSDWrapResource : IResourceObject { }
+    public class PSDWrapResource : global::Jallara.Reflection.IResourceObject { }
 }

@@ -1,14 +1,10 @@
 using Frostbite;
 using System.Runtime.CompilerServices;
-using Sdk = Frostbite.Sdk;
 using Frostbite.Reflection;
 using Frostbite.Core;
 using Frostbite.Entity;
-using Frostbite.Ebx;
 using Frostbite.Render;
 using Frostbite.Physics;
-using Frostbite.Colors;
-using Frostbite.Realm3d.Shared;
 using Frostbite.Destruction;
 
 namespace Frostbite.QualaRel
@@ -56,7 +52,7 @@ namespace Frostbite.QualaRel
         private Frostbite.Reflection.Vec2 _Size1 = new Frostbite.Reflection.Vec2 { x = 0.004f, y = 0.08f };
         private float _Turbulence1;
         private float _MinSize0;
-        private HeightMapType _HeightMapUsage;
+        private global::Jallara.QualaRel.HeightMapType _HeightMapUsage;
         /// <summary>
         /// The tile counts start at 1 by 1, which covers the texture with one tile. A count of zero
         /// would leave no tile.
@@ -67,14 +63,14 @@ namespace Frostbite.QualaRel
         /// Unlike the other enums here, this one does not start at its zero member. It starts at
         /// GridSize_32m.
         /// </summary>
-        private GridSizeEnum _GridSize = GridSizeEnum.GridSize_32m;
+        private global::Jallara.QualaRel.GridSizeEnum _GridSize = GridSizeEnum.GridSize_32m;
         private float _MinSize1 = 2f;
         private RainLightingType _Lighting;
         /// <summary>
         /// MaxParticles and MaxDrawInstances are budgets that start at 4096 and 8.
         /// </summary>
         private uint _MaxDrawInstances = 8U;
-        private RainAlignmentType _Alignment;
+        private global::Jallara.QualaRel.RainAlignmentType _Alignment;
         /// <summary>
         /// This rate starts at 1 and goes with Animated, which starts off.
         /// </summary>
@@ -137,7 +133,7 @@ namespace Frostbite.QualaRel
         [Sdk.Reflection.FieldIndex(5)]
         [Sdk.Reflection.FieldTypeInfo(33035, 176)]
         [Sdk.Reflection.NameHashAttribute(1238066409u)]
-        public HeightMapType HeightMapUsage {
+        public global::Jallara.QualaRel.HeightMapType HeightMapUsage {
             get { return _HeightMapUsage; }
             set { _HeightMapUsage = value; }
         }
@@ -153,7 +149,7 @@ namespace Frostbite.QualaRel
         [Sdk.Reflection.FieldIndex(6)]
         [Sdk.Reflection.FieldTypeInfo(33035, 188)]
         [Sdk.Reflection.NameHashAttribute(4057828055u)]
-        public GridSizeEnum GridSize {
+        public global::Jallara.QualaRel.GridSizeEnum GridSize {
             get { return _GridSize; }
             set { _GridSize = value; }
         }
@@ -313,7 +309,7 @@ namespace Frostbite.QualaRel
         [Sdk.Reflection.FieldIndex(27)]
         [Sdk.Reflection.FieldTypeInfo(33035, 212)]
         [Sdk.Reflection.NameHashAttribute(2806786075u)]
-        public RainAlignmentType Alignment {
+        public global::Jallara.QualaRel.RainAlignmentType Alignment {
             get { return _Alignment; }
             set { _Alignment = value; }
         }

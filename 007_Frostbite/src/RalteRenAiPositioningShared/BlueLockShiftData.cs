@@ -88,7 +88,7 @@ namespace Frostbite.RalteRenAiPositioningShared
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 76u, null)]
         [NameHash(3967043216u)]
-        public BlueLockShiftTarget ShiftLaterallyRelativeTo
+        public global::Frostbite.RalteRenAiPositioningShared.BlueLockShiftTarget ShiftLaterallyRelativeTo
         {
             get
             {
@@ -121,7 +121,7 @@ namespace Frostbite.RalteRenAiPositioningShared
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 84u, null)]
         [NameHash(635652655u)]
-        public BlueLockShiftTarget ShiftVerticallyRelativeTo
+        public global::Frostbite.RalteRenAiPositioningShared.BlueLockShiftTarget ShiftVerticallyRelativeTo
         {
             get
             {
@@ -136,7 +136,7 @@ namespace Frostbite.RalteRenAiPositioningShared
         [FieldIndex(3)]
         [FieldTypeInfo(33035, 88u, null)]
         [NameHash(1710641943u)]
-        public BlueLockShiftMode ShiftMode
+        public global::Frostbite.RalteRenAiPositioningShared.BlueLockShiftMode ShiftMode
         {
             get
             {
@@ -185,10 +185,10 @@ namespace Frostbite.RalteRenAiPositioningShared
         /// <summary>
         /// Enum fields take their zero value by default because no initializer is given.
         /// </summary>
-        private BlueLockShiftTarget _ShiftLaterallyRelativeTo;
+        private global::Frostbite.RalteRenAiPositioningShared.BlueLockShiftTarget _ShiftLaterallyRelativeTo;
 
-        private BlueLockShiftTarget _ShiftVerticallyRelativeTo;
+        private global::Frostbite.RalteRenAiPositioningShared.BlueLockShiftTarget _ShiftVerticallyRelativeTo;
 
-        private BlueLockShiftMode _ShiftMode;
+        private global::Frostbite.RalteRenAiPositioningShared.BlueLockShiftMode _ShiftMode;
     }
 }

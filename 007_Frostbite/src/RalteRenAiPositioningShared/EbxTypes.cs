@@ -318,11 +318,11 @@ namespace Frostbite.RalteRenAiPositioningShared
         /// </summary>
         private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _DefensiveShifts = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
         
-        private System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType> _DefensiveRoles = new System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType>();
+        private System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType> _DefensiveRoles = new System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType>();
         
         private Sdk.Ebx.PointerRef _Role;
         
-        private System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType> _OffensiveRoles = new System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType>();
+        private System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType> _OffensiveRoles = new System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType>();
         
         private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _OffensiveShifts = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
         
@@ -345,7 +345,7 @@ namespace Frostbite.RalteRenAiPositioningShared
         [Sdk.Reflection.FieldIndexAttribute(4)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 40u, null)]
         [Sdk.Reflection.NameHashAttribute(2511652148u)]
-        public System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType> DefensiveRoles { 
+        public System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType> DefensiveRoles { 
             get {
                 return this._DefensiveRoles;
             }
@@ -374,7 +374,7 @@ namespace Frostbite.RalteRenAiPositioningShared
         [Sdk.Reflection.FieldIndexAttribute(2)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 56u, null)]
         [Sdk.Reflection.NameHashAttribute(3265578257u)]
-        public System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType> OffensiveRoles { 
+        public System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType> OffensiveRoles { 
             get {
                 return this._OffensiveRoles;
             }

@@ -775,7 +775,7 @@ namespace Frostbite.RalteRenAiPositioningShared
         }
 
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 64, typeof(BlueLockFormationData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 64, typeof(global::Jallara.RalteRenAiPositioningShared.BlueLockFormationData))]
         [Sdk.Reflection.NameHashAttribute(2038330501)]
         public Sdk.Ebx.PointerRef Formation
         {

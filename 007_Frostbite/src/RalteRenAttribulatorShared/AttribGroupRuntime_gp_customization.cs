@@ -23,7 +23,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// Changing it without changing the data would mismatch the referenced table.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 24u, typeof(Frostbite.RalteRenAttribulatorShared.AttribSchema_gp_customization_customization))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 24u, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_customization_customization))]
         [Sdk.Reflection.NameHashAttribute(2685396137u)]
         public Sdk.Ebx.PointerRef gp_customization_customization {
             get {

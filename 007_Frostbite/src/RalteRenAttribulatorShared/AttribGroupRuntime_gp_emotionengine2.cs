@@ -264,7 +264,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// independent and must not be renumbered to match each other.
         /// </summary>
         [FieldIndexAttribute(102)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(24)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(24)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1757222249)]
         public PointerRef gp_emotionengine2_shotmissedoffensenicetry {
             get {
@@ -280,7 +280,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// property's index, 102. Sorting properties by index would not reproduce the file layout.
         /// </summary>
         [FieldIndexAttribute(100)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(32)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(32)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3986782532)]
         public PointerRef gp_emotionengine2_shotmissedignoredteammate {
             get {
@@ -292,7 +292,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(89)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(40)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(40)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1493991188)]
         public PointerRef gp_emotionengine2_savegamesaver {
             get {
@@ -308,7 +308,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// through the attribute, not through the property's position in the class.
         /// </summary>
         [FieldIndexAttribute(10)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(48)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(48)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3252411580)]
         public PointerRef gp_emotionengine2_badpassteammatenicetry {
             get {
@@ -320,7 +320,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(59)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(56)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(56)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2036702799)]
         public PointerRef gp_emotionengine2_offsidelinesman {
             get {
@@ -332,7 +332,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(54)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(64)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(64)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2583638974)]
         public PointerRef gp_emotionengine2_lostpossessionteammate {
             get {
@@ -344,7 +344,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(28)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(72)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(72)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(223917494)]
         public PointerRef gp_emotionengine2_foulfoulerref {
             get {
@@ -356,7 +356,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(15)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(80)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(80)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(816115836)]
         public PointerRef gp_emotionengine2_beatharassed {
             get {
@@ -368,7 +368,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(108)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(88)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(88)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3201113336)]
         public PointerRef gp_emotionengine2_shotblockshottaker {
             get {
@@ -380,7 +380,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(91)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(96)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(96)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1058274758)]
         public PointerRef gp_emotionengine2_savegreatsave {
             get {
@@ -392,7 +392,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(19)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(104)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(104)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1549526683)]
         public PointerRef gp_emotionengine2_contentiousgoalshooter {
             get {
@@ -404,7 +404,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(8)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(112)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(112)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(4231018842)]
         public PointerRef gp_emotionengine2_badpassreceiver {
             get {
@@ -416,7 +416,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(29)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(120)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(120)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2315934409)]
         public PointerRef gp_emotionengine2_foulfoulerself {
             get {
@@ -428,7 +428,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(80)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(128)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(128)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1305958352)]
         public PointerRef gp_emotionengine2_pushpullpossessor {
             get {
@@ -440,7 +440,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(73)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(136)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(136)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2861185145)]
         public PointerRef gp_emotionengine2_perframecollision {
             get {
@@ -452,7 +452,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(31)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(144)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(144)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(444250054)]
         public PointerRef gp_emotionengine2_foulfoulerteammatecontentiousfoul {
             get {
@@ -464,7 +464,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(55)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(152)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(152)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2960421108)]
         public PointerRef gp_emotionengine2_niceclearclearer {
             get {
@@ -476,7 +476,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(18)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(160)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(160)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3412776576)]
         public PointerRef gp_emotionengine2_contentiousgoaloffenseteam {
             get {
@@ -488,7 +488,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(94)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(168)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(168)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1558779830)]
         public PointerRef gp_emotionengine2_shotfactdefense {
             get {
@@ -500,7 +500,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(51)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(176)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(176)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2581654589)]
         public PointerRef gp_emotionengine2_injuryoffender {
             get {
@@ -512,7 +512,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(112)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(184)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(184)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(55730162)]
         public PointerRef gp_emotionengine2_tackletacklerteam {
             get {
@@ -524,7 +524,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(38)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(192)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(192)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(981285604)]
         public PointerRef gp_emotionengine2_foulvictimfoulerhardfrombehind {
             get {
@@ -536,7 +536,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(74)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(200)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(200)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3972894736)]
         public PointerRef gp_emotionengine2_pkmisseddefense {
             get {
@@ -548,7 +548,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(52)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(208)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(208)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(528286883)]
         public PointerRef gp_emotionengine2_injuryself {
             get {
@@ -560,7 +560,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(78)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(216)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(216)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(368735863)]
         public PointerRef gp_emotionengine2_pkmissedtaker {
             get {
@@ -572,7 +572,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(64)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(224)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(224)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(4104111087)]
         public PointerRef gp_emotionengine2_offsidepersistentteammate {
             get {
@@ -584,7 +584,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(5)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(232)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(232)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2541006426)]
         public PointerRef gp_emotionengine2_areyouokteammate {
             get {
@@ -596,7 +596,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(82)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(240)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(240)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(829175595)]
         public PointerRef gp_emotionengine2_reactioncheered {
             get {
@@ -625,7 +625,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(111)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(256)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(256)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1249064433)]
         public PointerRef gp_emotionengine2_tackletackler {
             get {
@@ -637,7 +637,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(106)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(264)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(264)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(692801515)]
         public PointerRef gp_emotionengine2_shotblockdefenseteam {
             get {
@@ -649,7 +649,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(11)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(272)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(272)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(61904963)]
         public PointerRef gp_emotionengine2_ballhitframedefense {
             get {
@@ -661,7 +661,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(81)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(280)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(280)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1208356921)]
         public PointerRef gp_emotionengine2_reactionblamed {
             get {
@@ -673,7 +673,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(36)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(288)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(288)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1465932476)]
         public PointerRef gp_emotionengine2_foulteammatefoulerresultingpk {
             get {
@@ -685,7 +685,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(62)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(296)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(296)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1086958538)]
         public PointerRef gp_emotionengine2_offsidepasserreceiver {
             get {
@@ -697,7 +697,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(44)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(304)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(304)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2693134779)]
         public PointerRef gp_emotionengine2_goalcompetitionfirst {
             get {
@@ -709,7 +709,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(50)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(312)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(312)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(889080348)]
         public PointerRef gp_emotionengine2_injury {
             get {
@@ -721,7 +721,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(67)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(320)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(320)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1580861070)]
         public PointerRef gp_emotionengine2_owngoalgainedteam {
             get {
@@ -738,7 +738,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// layout would no longer agree.
         /// </summary>
         [FieldIndexAttribute(21)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(328)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(328)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(843616711)]
         public PointerRef gp_emotionengine2_debugintensity {
             get {
@@ -750,7 +750,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(85)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(336)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(336)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(787590626)]
         public PointerRef gp_emotionengine2_saveassist {
             get {
@@ -762,7 +762,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(46)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(344)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(344)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2354454061)]
         public PointerRef gp_emotionengine2_goalgainedteam {
             get {
@@ -779,7 +779,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// for the others.
         /// </summary>
         [FieldIndexAttribute(3)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(352)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(352)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1357740936)]
         public PointerRef gp_emotionengine2_influence {
             get {
@@ -795,7 +795,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// use the influence schema. A reference assigned here must target an evaluation record.
         /// </summary>
         [FieldIndexAttribute(2)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(360)), typeof(AttribSchema_gp_emotionengine2_evaluation))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(360)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_evaluation))]
         [NameHashAttribute(42775594)]
         public PointerRef gp_emotionengine2_evaluation {
             get {
@@ -807,7 +807,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(40)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(368)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(368)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(422174505)]
         public PointerRef gp_emotionengine2_foulvictimteammatefouler {
             get {
@@ -819,7 +819,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(12)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(376)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(376)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1024863503)]
         public PointerRef gp_emotionengine2_ballhitframeoffense {
             get {
@@ -831,7 +831,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(33)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(384)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(384)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(788822925)]
         public PointerRef gp_emotionengine2_foulpersistentvictim {
             get {
@@ -843,7 +843,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(48)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(392)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(392)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2275088124)]
         public PointerRef gp_emotionengine2_gotpossession {
             get {
@@ -855,7 +855,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(66)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(400)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(400)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3901923095)]
         public PointerRef gp_emotionengine2_owngoalconcededteam {
             get {
@@ -867,7 +867,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(58)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(408)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(408)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(620693386)]
         public PointerRef gp_emotionengine2_offsidegoal {
             get {
@@ -884,7 +884,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// the group.
         /// </summary>
         [FieldIndexAttribute(1)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(416)), typeof(AttribSchema_gp_emotionengine2_reaction))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(416)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_reaction))]
         [NameHashAttribute(1530291237)]
         public PointerRef gp_emotionengine2_reaction {
             get {
@@ -896,7 +896,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(32)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(424)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(424)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(248232710)]
         public PointerRef gp_emotionengine2_foulfoulerteammateref {
             get {
@@ -908,7 +908,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(103)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(432)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(432)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1114294522)]
         public PointerRef gp_emotionengine2_shotmissedpersistentteammate {
             get {
@@ -920,7 +920,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(98)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(440)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(440)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2413160409)]
         public PointerRef gp_emotionengine2_shotmisseddefense {
             get {
@@ -932,7 +932,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(92)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(448)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(448)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(4107600575)]
         public PointerRef gp_emotionengine2_saveoffense {
             get {
@@ -944,7 +944,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(7)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(456)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(456)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(34040820)]
         public PointerRef gp_emotionengine2_badpasspasserreceiver {
             get {
@@ -956,7 +956,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(90)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(464)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(464)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2981713015)]
         public PointerRef gp_emotionengine2_savegk {
             get {
@@ -968,7 +968,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(69)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(472)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(472)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3881967061)]
         public PointerRef gp_emotionengine2_owngoalscorer {
             get {
@@ -980,7 +980,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(110)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(480)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(480)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(959801650)]
         public PointerRef gp_emotionengine2_tacklelastditchteam {
             get {
@@ -992,7 +992,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(72)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(488)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(488)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2706398218)]
         public PointerRef gp_emotionengine2_passcompletereceiver {
             get {
@@ -1004,7 +1004,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(104)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(496)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(496)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3833697451)]
         public PointerRef gp_emotionengine2_shotmissedtaker {
             get {
@@ -1016,7 +1016,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(96)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(504)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(504)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2638678621)]
         public PointerRef gp_emotionengine2_shotfactoffense {
             get {
@@ -1028,7 +1028,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(39)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(512)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(512)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1480626720)]
         public PointerRef gp_emotionengine2_foulvictimfoulerresultingpk {
             get {
@@ -1040,7 +1040,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(71)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(520)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(520)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2972952766)]
         public PointerRef gp_emotionengine2_passcompletepasser {
             get {
@@ -1052,7 +1052,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(17)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(528)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(528)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2670070658)]
         public PointerRef gp_emotionengine2_contentiousgoaldefenseteam {
             get {
@@ -1064,7 +1064,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(9)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(536)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(536)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1209094465)]
         public PointerRef gp_emotionengine2_badpassteammate {
             get {
@@ -1076,7 +1076,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(43)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(544)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(544)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2572189106)]
         public PointerRef gp_emotionengine2_goalassist {
             get {
@@ -1088,7 +1088,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(30)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(552)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(552)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3060143542)]
         public PointerRef gp_emotionengine2_foulfoulerselfresultingpk {
             get {
@@ -1100,7 +1100,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(60)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(560)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(560)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1009296704)]
         public PointerRef gp_emotionengine2_offsideoffsideplayerpasser {
             get {
@@ -1112,7 +1112,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(35)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(568)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(568)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(9911244)]
         public PointerRef gp_emotionengine2_foulteammatefouler {
             get {
@@ -1124,7 +1124,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(79)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(576)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(576)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3125924097)]
         public PointerRef gp_emotionengine2_pushpullopponent {
             get {
@@ -1136,7 +1136,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(53)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(584)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(584)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(295233181)]
         public PointerRef gp_emotionengine2_lostpossession {
             get {
@@ -1148,7 +1148,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(25)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(592)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(592)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2632234754)]
         public PointerRef gp_emotionengine2_fkmissedgk {
             get {
@@ -1160,7 +1160,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(88)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(600)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(600)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(768818648)]
         public PointerRef gp_emotionengine2_savedefense {
             get {
@@ -1172,7 +1172,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(56)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(608)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(608)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(4263207573)]
         public PointerRef gp_emotionengine2_niceclearteammate {
             get {
@@ -1184,7 +1184,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(76)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(616)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(616)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(425237316)]
         public PointerRef gp_emotionengine2_pkmissedoffense {
             get {
@@ -1200,7 +1200,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// influence setting.
         /// </summary>
         [FieldIndexAttribute(20)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(624)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(624)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1683631390)]
         public PointerRef gp_emotionengine2_debughappiness {
             get {
@@ -1212,7 +1212,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(47)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(632)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(632)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(4118090470)]
         public PointerRef gp_emotionengine2_goalscorer {
             get {
@@ -1224,7 +1224,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(4)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(640)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(640)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(806961281)]
         public PointerRef gp_emotionengine2_areyouokopponent {
             get {
@@ -1236,7 +1236,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(24)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(648)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(648)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1738343833)]
         public PointerRef gp_emotionengine2_fkmisseddefense {
             get {
@@ -1248,7 +1248,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(107)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(656)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(656)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3469777800)]
         public PointerRef gp_emotionengine2_shotblockoffenseteam {
             get {
@@ -1260,7 +1260,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(16)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(664)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(664)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1268539114)]
         public PointerRef gp_emotionengine2_beatotherdefender {
             get {
@@ -1272,7 +1272,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(101)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(672)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(672)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(4276831044)]
         public PointerRef gp_emotionengine2_shotmissedoffense {
             get {
@@ -1284,7 +1284,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(84)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(680)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(680)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1007580994)]
         public PointerRef gp_emotionengine2_returnpasscompletereceiver {
             get {
@@ -1296,7 +1296,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(37)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(688)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(688)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2863508062)]
         public PointerRef gp_emotionengine2_foulvictimfouler {
             get {
@@ -1308,7 +1308,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(14)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(696)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(696)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2499692225)]
         public PointerRef gp_emotionengine2_beatdribbler {
             get {
@@ -1320,7 +1320,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(93)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(704)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(704)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3618267522)]
         public PointerRef gp_emotionengine2_saveshottaker {
             get {
@@ -1332,7 +1332,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(87)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(712)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(712)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3796474314)]
         public PointerRef gp_emotionengine2_savebailedoutteammate {
             get {
@@ -1344,7 +1344,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(105)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(720)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(720)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1524618584)]
         public PointerRef gp_emotionengine2_shotblockblocker {
             get {
@@ -1356,7 +1356,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(75)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(728)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(728)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1371896076)]
         public PointerRef gp_emotionengine2_pkmissedgk {
             get {
@@ -1368,7 +1368,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(22)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(736)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(736)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2469249831)]
         public PointerRef gp_emotionengine2_dribbleoutself {
             get {
@@ -1384,7 +1384,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// matches the 114 slots between offsets 24 and 928.
         /// </summary>
         [FieldIndexAttribute(113)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(744)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(744)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3524754001)]
         public PointerRef gp_emotionengine2_tacklewastedteam {
             get {
@@ -1396,7 +1396,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(99)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(752)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(752)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2954061781)]
         public PointerRef gp_emotionengine2_shotmissedgk {
             get {
@@ -1408,7 +1408,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(23)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(760)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(760)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(134477663)]
         public PointerRef gp_emotionengine2_dribbleoutteammate {
             get {
@@ -1425,7 +1425,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// identifies the field in the data.
         /// </summary>
         [FieldIndexAttribute(77)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(768)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(768)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2442295277)]
         public PointerRef gp_emotionengine2_pkmissedoffenseagain {
             get {
@@ -1437,7 +1437,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(83)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(776)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(776)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3362655887)]
         public PointerRef gp_emotionengine2_returnpasscompletepasser {
             get {
@@ -1449,7 +1449,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(13)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(784)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(784)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(164083778)]
         public PointerRef gp_emotionengine2_beatdefender {
             get {
@@ -1461,7 +1461,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(34)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(792)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(792)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(197132290)]
         public PointerRef gp_emotionengine2_foulpersistentvictimteam {
             get {
@@ -1473,7 +1473,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(65)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(800)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(800)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2930104774)]
         public PointerRef gp_emotionengine2_offsideteammates {
             get {
@@ -1485,7 +1485,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(95)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(808)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(808)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1559903514)]
         public PointerRef gp_emotionengine2_shotfactgkdefuncontested {
             get {
@@ -1497,7 +1497,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(57)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(816)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(816)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(4059770008)]
         public PointerRef gp_emotionengine2_nofoulcollision {
             get {
@@ -1509,7 +1509,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(6)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(824)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(824)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3747656124)]
         public PointerRef gp_emotionengine2_badpasspasser {
             get {
@@ -1521,7 +1521,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(63)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(832)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(832)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1773335920)]
         public PointerRef gp_emotionengine2_offsidepasserself {
             get {
@@ -1538,7 +1538,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// breaks the lookup.
         /// </summary>
         [FieldIndexAttribute(41)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(840)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(840)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3897956970)]
         public PointerRef gp_emotionengine2_foulvictimteammatefoulerresultingpk {
             get {
@@ -1550,7 +1550,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(61)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(848)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(848)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1154748115)]
         public PointerRef gp_emotionengine2_offsideoffsideplayerself {
             get {
@@ -1562,7 +1562,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(49)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(856)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(856)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2345584931)]
         public PointerRef gp_emotionengine2_gotpossessionteammate {
             get {
@@ -1574,7 +1574,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(86)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(864)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(864)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2709803874)]
         public PointerRef gp_emotionengine2_savebailedoutgk {
             get {
@@ -1586,7 +1586,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(70)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(872)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(872)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3199421253)]
         public PointerRef gp_emotionengine2_passcompleteeasy {
             get {
@@ -1598,7 +1598,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(27)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(880)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(880)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(4231486280)]
         public PointerRef gp_emotionengine2_fkmissedtaker {
             get {
@@ -1610,7 +1610,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(45)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(888)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(888)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(2210960751)]
         public PointerRef gp_emotionengine2_goalconcededteam {
             get {
@@ -1622,7 +1622,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(109)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(896)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(896)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(4160791177)]
         public PointerRef gp_emotionengine2_tacklelastditchplayer {
             get {
@@ -1634,7 +1634,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(97)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(904)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(904)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1502046612)]
         public PointerRef gp_emotionengine2_shotmissedassister {
             get {
@@ -1646,7 +1646,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(26)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(912)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(912)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(3099466941)]
         public PointerRef gp_emotionengine2_fkmissedoffense {
             get {
@@ -1658,7 +1658,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         }
         
         [FieldIndexAttribute(42)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(920)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(920)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1359504574)]
         public PointerRef gp_emotionengine2_foulvictimteammateref {
             get {
@@ -1674,7 +1674,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// TypeInfo attribute.
         /// </summary>
         [FieldIndexAttribute(68)]
-        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(928)), typeof(AttribSchema_gp_emotionengine2_influence))]
+        [FieldTypeInfoAttribute(((ushort)(99)), ((uint)(928)), typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_emotionengine2_influence))]
         [NameHashAttribute(1188365238)]
         public PointerRef gp_emotionengine2_owngoalgk {
             get {

@@ -84,7 +84,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// an unused index and its own offset, and existing indices should not be renumbered.
         /// </summary>
         [Sdk.Reflection.FieldIndex(54)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000018, typeof(AttribSchema_gp_gestures_frustration))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000018, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_frustration))]
         [Sdk.Reflection.NameHash(0x6A947517)]
         public Sdk.Ebx.PointerRef gp_gestures_frustration { get { return _gp_gestures_frustration; } set { _gp_gestures_frustration = value; } }
 
@@ -115,7 +115,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// This shares the fatigue_oop schema with stretch_neck_touch_shoulder_oop.
         /// </summary>
         [Sdk.Reflection.FieldIndex(42)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000038, typeof(AttribSchema_gp_gestures_fatigue_oop))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000038, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_fatigue_oop))]
         [Sdk.Reflection.NameHash(0xC0AF35BA)]
         public Sdk.Ebx.PointerRef gp_gestures_wipe_sweat_oop { get { return _gp_gestures_wipe_sweat_oop; } set { _gp_gestures_wipe_sweat_oop = value; } }
 
@@ -135,7 +135,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         public Sdk.Ebx.PointerRef gp_gestures_come_on_hurry_up_oop { get { return _gp_gestures_come_on_hurry_up_oop; } set { _gp_gestures_come_on_hurry_up_oop = value; } }
 
         [Sdk.Reflection.FieldIndex(23)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000058, typeof(AttribSchema_gp_gestures_marking_suggestion_oop))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000058, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_marking_suggestion_oop))]
         [Sdk.Reflection.NameHash(0xFEC42CAE)]
         public Sdk.Ebx.PointerRef gp_gestures_marking_suggestion_oop { get { return _gp_gestures_marking_suggestion_oop; } set { _gp_gestures_marking_suggestion_oop = value; } }
 
@@ -190,7 +190,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         public Sdk.Ebx.PointerRef gp_gestures_was_not_me_oop { get { return _gp_gestures_was_not_me_oop; } set { _gp_gestures_was_not_me_oop = value; } }
 
         [Sdk.Reflection.FieldIndex(1)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000B0, typeof(AttribSchema_gp_gestures_reset))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000B0, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_reset))]
         [Sdk.Reflection.NameHash(0x2958EBB7)]
         public Sdk.Ebx.PointerRef gp_gestures_reset { get { return _gp_gestures_reset; } set { _gp_gestures_reset = value; } }
 
@@ -198,7 +198,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// This shares the generic_possession_oop schema with celebrate_possession_oop.
         /// </summary>
         [Sdk.Reflection.FieldIndex(6)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000B8, typeof(AttribSchema_gp_gestures_generic_possession_oop))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000B8, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_generic_possession_oop))]
         [Sdk.Reflection.NameHash(0x8339C0A6)]
         public Sdk.Ebx.PointerRef gp_gestures_call_for_possession_oop { get { return _gp_gestures_call_for_possession_oop; } set { _gp_gestures_call_for_possession_oop = value; } }
 
@@ -207,7 +207,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// scratch_or_hand_over_mouth, uses generic_ambient.
         /// </summary>
         [Sdk.Reflection.FieldIndex(31)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000C0, typeof(AttribSchema_gp_gestures_generic_ambient_oop))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000C0, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_generic_ambient_oop))]
         [Sdk.Reflection.NameHash(0xF8542564)]
         public Sdk.Ebx.PointerRef gp_gestures_scratch_or_hand_over_mouth_oop { get { return _gp_gestures_scratch_or_hand_over_mouth_oop; } set { _gp_gestures_scratch_or_hand_over_mouth_oop = value; } }
 
@@ -215,7 +215,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// This uses the fatigue_oop schema, the same one as wipe_sweat_oop.
         /// </summary>
         [Sdk.Reflection.FieldIndex(36)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000C8, typeof(AttribSchema_gp_gestures_fatigue_oop))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000C8, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_fatigue_oop))]
         [Sdk.Reflection.NameHash(0x1B225118)]
         public Sdk.Ebx.PointerRef gp_gestures_stretch_neck_touch_shoulder_oop { get { return _gp_gestures_stretch_neck_touch_shoulder_oop; } set { _gp_gestures_stretch_neck_touch_shoulder_oop = value; } }
 
@@ -225,7 +225,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         public Sdk.Ebx.PointerRef gp_gestures_complain_to_referee_or_assistant_oop { get { return _gp_gestures_complain_to_referee_or_assistant_oop; } set { _gp_gestures_complain_to_referee_or_assistant_oop = value; } }
 
         [Sdk.Reflection.FieldIndex(30)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000D8, typeof(AttribSchema_gp_gestures_generic_ambient))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000D8, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_generic_ambient))]
         [Sdk.Reflection.NameHash(0x9784D408)]
         public Sdk.Ebx.PointerRef gp_gestures_scratch_or_hand_over_mouth { get { return _gp_gestures_scratch_or_hand_over_mouth; } set { _gp_gestures_scratch_or_hand_over_mouth = value; } }
 
@@ -240,7 +240,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         public Sdk.Ebx.PointerRef gp_gestures_adjust_clothes { get { return _gp_gestures_adjust_clothes; } set { _gp_gestures_adjust_clothes = value; } }
 
         [Sdk.Reflection.FieldIndex(25)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000F0, typeof(AttribSchema_gp_gestures_missed_shot))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000000F0, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_missed_shot))]
         [Sdk.Reflection.NameHash(0x77CFA68A)]
         public Sdk.Ebx.PointerRef gp_gestures_missed_shot { get { return _gp_gestures_missed_shot; } set { _gp_gestures_missed_shot = value; } }
 
@@ -253,7 +253,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// This uses the fatigue schema (not the oop one), shared with wipe_sweat.
         /// </summary>
         [Sdk.Reflection.FieldIndex(35)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000100, typeof(AttribSchema_gp_gestures_fatigue))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000100, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_fatigue))]
         [Sdk.Reflection.NameHash(0x9649DF03)]
         public Sdk.Ebx.PointerRef gp_gestures_stretch_neck_touch_shoulder { get { return _gp_gestures_stretch_neck_touch_shoulder; } set { _gp_gestures_stretch_neck_touch_shoulder = value; } }
 
@@ -272,17 +272,17 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// link to its FieldIndex of 41.
         /// </summary>
         [Sdk.Reflection.FieldIndex(41)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000118, typeof(AttribSchema_gp_gestures_fatigue))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000118, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_fatigue))]
         [Sdk.Reflection.NameHash(0x407D754E)]
         public Sdk.Ebx.PointerRef gp_gestures_wipe_sweat { get { return _gp_gestures_wipe_sweat; } set { _gp_gestures_wipe_sweat = value; } }
 
         [Sdk.Reflection.FieldIndex(50)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000120, typeof(AttribSchema_gp_gestures_gk_peek_for_ball))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000120, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_gk_peek_for_ball))]
         [Sdk.Reflection.NameHash(0x01D856FF)]
         public Sdk.Ebx.PointerRef gp_gestures_gk_peek_for_ball { get { return _gp_gestures_gk_peek_for_ball; } set { _gp_gestures_gk_peek_for_ball = value; } }
 
         [Sdk.Reflection.FieldIndex(8)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000128, typeof(AttribSchema_gp_gestures_generic_possession_oop))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000128, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_generic_possession_oop))]
         [Sdk.Reflection.NameHash(0xB647899A)]
         public Sdk.Ebx.PointerRef gp_gestures_celebrate_possession_oop { get { return _gp_gestures_celebrate_possession_oop; } set { _gp_gestures_celebrate_possession_oop = value; } }
 
@@ -292,7 +292,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         public Sdk.Ebx.PointerRef gp_gestures_pump_crowd_oop { get { return _gp_gestures_pump_crowd_oop; } set { _gp_gestures_pump_crowd_oop = value; } }
 
         [Sdk.Reflection.FieldIndex(48)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000138, typeof(AttribSchema_gp_gestures_gk_taunt_shooter))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000138, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_gk_taunt_shooter))]
         [Sdk.Reflection.NameHash(0x7EE619A1)]
         public Sdk.Ebx.PointerRef gp_gestures_gk_taunt_shooter { get { return _gp_gestures_gk_taunt_shooter; } set { _gp_gestures_gk_taunt_shooter = value; } }
 
@@ -307,12 +307,12 @@ namespace Frostbite.RalteRenAttribulatorShared
         public Sdk.Ebx.PointerRef gp_gestures_call_for_pass_while_backing { get { return _gp_gestures_call_for_pass_while_backing; } set { _gp_gestures_call_for_pass_while_backing = value; } }
 
         [Sdk.Reflection.FieldIndex(26)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000150, typeof(AttribSchema_gp_gestures_move_up))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000150, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_move_up))]
         [Sdk.Reflection.NameHash(0xEAC974AA)]
         public Sdk.Ebx.PointerRef gp_gestures_move_up { get { return _gp_gestures_move_up; } set { _gp_gestures_move_up = value; } }
 
         [Sdk.Reflection.FieldIndex(47)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000158, typeof(AttribSchema_gp_gestures_gk_signal_open_teammate))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000158, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_gk_signal_open_teammate))]
         [Sdk.Reflection.NameHash(0x8642A56E)]
         public Sdk.Ebx.PointerRef gp_gestures_gk_signal_open_teammate { get { return _gp_gestures_gk_signal_open_teammate; } set { _gp_gestures_gk_signal_open_teammate = value; } }
 
@@ -345,7 +345,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         public Sdk.Ebx.PointerRef gp_gestures_pass_suggestion { get { return _gp_gestures_pass_suggestion; } set { _gp_gestures_pass_suggestion = value; } }
 
         [Sdk.Reflection.FieldIndex(22)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000188, typeof(AttribSchema_gp_gestures_look_up_or_to_crowd))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000188, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_look_up_or_to_crowd))]
         [Sdk.Reflection.NameHash(0xF9C8F173)]
         public Sdk.Ebx.PointerRef gp_gestures_look_up_or_to_crowd { get { return _gp_gestures_look_up_or_to_crowd; } set { _gp_gestures_look_up_or_to_crowd = value; } }
 
@@ -355,27 +355,27 @@ namespace Frostbite.RalteRenAttribulatorShared
         public Sdk.Ebx.PointerRef gp_gestures_two_player_general { get { return _gp_gestures_two_player_general; } set { _gp_gestures_two_player_general = value; } }
 
         [Sdk.Reflection.FieldIndex(32)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000198, typeof(AttribSchema_gp_gestures_signal_time_to_referee))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x00000198, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_signal_time_to_referee))]
         [Sdk.Reflection.NameHash(0xC63BEE34)]
         public Sdk.Ebx.PointerRef gp_gestures_signal_time_to_referee { get { return _gp_gestures_signal_time_to_referee; } set { _gp_gestures_signal_time_to_referee = value; } }
 
         [Sdk.Reflection.FieldIndex(53)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001A0, typeof(AttribSchema_gp_gestures_goal_appeal))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001A0, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_goal_appeal))]
         [Sdk.Reflection.NameHash(0x1AA8874B)]
         public Sdk.Ebx.PointerRef gp_gestures_goal_appeal { get { return _gp_gestures_goal_appeal; } set { _gp_gestures_goal_appeal = value; } }
 
         [Sdk.Reflection.FieldIndex(21)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001A8, typeof(AttribSchema_gp_gestures_gk_marking_suggestion))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001A8, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_gk_marking_suggestion))]
         [Sdk.Reflection.NameHash(0x130D52D1)]
         public Sdk.Ebx.PointerRef gp_gestures_gk_marking_suggestion { get { return _gp_gestures_gk_marking_suggestion; } set { _gp_gestures_gk_marking_suggestion = value; } }
 
         [Sdk.Reflection.FieldIndex(51)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001B0, typeof(AttribSchema_gp_gestures_hands_behind))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001B0, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_hands_behind))]
         [Sdk.Reflection.NameHash(0xF8CE9681)]
         public Sdk.Ebx.PointerRef gp_gestures_hands_behind { get { return _gp_gestures_hands_behind; } set { _gp_gestures_hands_behind = value; } }
 
         [Sdk.Reflection.FieldIndex(46)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001B8, typeof(AttribSchema_gp_gestures_gk_shout_with_hands))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001B8, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_gk_shout_with_hands))]
         [Sdk.Reflection.NameHash(0x81C7273A)]
         public Sdk.Ebx.PointerRef gp_gestures_gk_shout_with_hands { get { return _gp_gestures_gk_shout_with_hands; } set { _gp_gestures_gk_shout_with_hands = value; } }
 
@@ -385,7 +385,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         public Sdk.Ebx.PointerRef gp_gestures_call_for_long_pass { get { return _gp_gestures_call_for_long_pass; } set { _gp_gestures_call_for_long_pass = value; } }
 
         [Sdk.Reflection.FieldIndex(20)]
-        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001C8, typeof(AttribSchema_gp_gestures_gk_finger_wag))]
+        [Sdk.Reflection.FieldTypeInfo(0x0063, 0x000001C8, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_gestures_gk_finger_wag))]
         [Sdk.Reflection.NameHash(0xFD8DCCCB)]
         public Sdk.Ebx.PointerRef gp_gestures_gk_finger_wag { get { return _gp_gestures_gk_finger_wag; } set { _gp_gestures_gk_finger_wag = value; } }
 

@@ -1,9 +1,6 @@
 using Frostbite.AttribulatorShared;
 using Sdk.Ebx;
-using Sdk.Ebx.Assets;
 using Sdk.Reflection;
-using Sdk.RuntimeCore;
-using Sdk.Services;
 
 
 namespace Frostbite.RalteRenAttribulatorShared

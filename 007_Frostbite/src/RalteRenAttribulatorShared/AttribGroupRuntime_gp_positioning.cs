@@ -231,7 +231,7 @@ public class AttribGroupRuntime_gp_positioning : Frostbite.AttribulatorShared.At
         set => _gp_positioning_markingdist = value;
     }
     
-    [FieldTypeInfo(99, 152, typeof(AttribSchema_gp_positioning_attacking_attributes))]
+    [FieldTypeInfo(99, 152, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_positioning_attacking_attributes))]
     [NameHash(981667615)]
     [FieldIndex(1)]
     public Sdk.Ebx.PointerRef gp_positioning_attacking_attributes {
@@ -367,7 +367,7 @@ public class AttribGroupRuntime_gp_positioning : Frostbite.AttribulatorShared.At
         set => _gp_positioning_zonal_defense_manmarkneargoal = value;
     }
     
-    [FieldTypeInfo(99, 288, typeof(AttribSchema_gp_positioning_backwardspeed))]
+    [FieldTypeInfo(99, 288, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_positioning_backwardspeed))]
     [NameHash(3021303422)]
     [FieldIndex(29)]
     public Sdk.Ebx.PointerRef gp_positioning_backwardspeed {
@@ -415,7 +415,7 @@ public class AttribGroupRuntime_gp_positioning : Frostbite.AttribulatorShared.At
         set => _gp_positioning_zonal_defense = value;
     }
     
-    [FieldTypeInfo(99, 336, typeof(AttribSchema_gp_positioning_attacking_general))]
+    [FieldTypeInfo(99, 336, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_positioning_attacking_general))]
     [NameHash(3056171407)]
     [FieldIndex(2)]
     public Sdk.Ebx.PointerRef gp_positioning_attacking_general {
@@ -528,7 +528,7 @@ public class AttribGroupRuntime_gp_positioning : Frostbite.AttribulatorShared.At
     /// This is the last member, at offset 440. Its end, 448, must equal the size given in the type
     /// attribute, so any member added after it also raises that size.
     /// </summary>
-    [FieldTypeInfo(99, 440, typeof(AttribSchema_gp_positioning_attacker_avoidance))]
+    [FieldTypeInfo(99, 440, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_positioning_attacker_avoidance))]
     [NameHash(468597951)]
     [FieldIndex(31)]
     public Sdk.Ebx.PointerRef gp_positioning_attacker_avoidance {

@@ -23,14 +23,14 @@ namespace Frostbite.RalteRenAttribulatorShared {
 		/// </summary>
 		[NameHash(377374261U)]
 		[FieldIndex(4)]
-		[FieldTypeInfo(99,24,typeof(AttribSchema_gp_positioningformation_normposoffset))]
+		[FieldTypeInfo(99,24,typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_positioningformation_normposoffset))]
 		public PointerRef gp_positioningformation_defensivenormposoffset {
 			get { return _gp_positioningformation_defensivenormposoffset; }
 			set { _gp_positioningformation_defensivenormposoffset = value; }
 		}
 		[NameHash(3210896278U)]
 		[FieldIndex(3)]
-		[FieldTypeInfo(99,32,typeof(AttribSchema_gp_positioningformation_normposoffset))]
+		[FieldTypeInfo(99,32,typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_positioningformation_normposoffset))]
 		public PointerRef gp_positioningformation_attackingnormposoffset {
 			get { return _gp_positioningformation_attackingnormposoffset; }
 			set { _gp_positioningformation_attackingnormposoffset = value; }

@@ -50,7 +50,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
 		/// </summary>
 		[NameHash(972397383U)]
 		[FieldIndex(5)]
-		[FieldTypeInfo(99,48,typeof(AttribSchema_gp_rules_foul_ballcontactscore))]
+		[FieldTypeInfo(99,48,typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_rules_foul_ballcontactscore))]
 		public PointerRef gp_rules_foul_ballcontactscore {
 			get { return _gp_rules_foul_ballcontactscore; }
 			set { _gp_rules_foul_ballcontactscore = value; }

@@ -17,7 +17,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         
         private float _contributionValue;
         
-        private ContributionType _contributionType;
+        private global::Frostbite.RalteRenAttribulatorShared.ContributionType _contributionType;
         
         private bool _isModifier;
         
@@ -40,7 +40,7 @@ namespace Frostbite.RalteRenAttribulatorShared {
         [Sdk.Reflection.FieldIndexAttribute(2)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 44u, null)]
         [Sdk.Reflection.NameHashAttribute(2683136034u)]
-        public ContributionType contributionType {
+        public global::Frostbite.RalteRenAttribulatorShared.ContributionType contributionType {
             get {
                 return this._contributionType;
             }

@@ -1,12 +1,5 @@
 using Frostbite.AttribulatorShared;
 using Frostbite.Core;
-using Frostbite.Editor.FileSystem;
-using Frostbite.EntityContainers;
-using Frostbite.Gameplay.Actions;
-using Frostbite.Gameplay.Character.Setup;
-using Frostbite.Gameplay.FifaActions;
-using Frostbite.Gameplay.GestureUpdating;
-using Frostbite.Gameplay.Physics;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;

@@ -37,7 +37,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// <summary>
         /// Enum fields use type code 33035 and a 4-byte slot here, at offsets 76 and 84.
         /// </summary>
-        private DinkPassAssistance_Mode _DinkPassAssistanceMode = DinkPassAssistance_Mode.DinkPassAssistance_Mode_Manual;
+        private global::Frostbite.RalteRenAttribulatorShared.DinkPassAssistance_Mode _DinkPassAssistanceMode = DinkPassAssistance_Mode.DinkPassAssistance_Mode_Manual;
 
         private float _CustomDinkPassPowerRatio = 0.75f;
 
@@ -45,7 +45,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// This mode is left at the enum's zero value, unlike DinkPassAssistanceMode, which is set
         /// explicitly.
         /// </summary>
-        private EarlyLaunchForFirstTime_Mode _EarlyLaunchForFirstTimeMode;
+        private global::Frostbite.RalteRenAttribulatorShared.EarlyLaunchForFirstTime_Mode _EarlyLaunchForFirstTimeMode;
 
         private bool _EarlyLaunchForFirstTime_Immediate;
 
@@ -133,7 +133,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         [FieldIndex(9)]
         [NameHash(2040386170u)]
         [FieldTypeInfo(33035, 76u)]
-        public DinkPassAssistance_Mode DinkPassAssistanceMode
+        public global::Frostbite.RalteRenAttribulatorShared.DinkPassAssistance_Mode DinkPassAssistanceMode
         {
             get
             {
@@ -163,7 +163,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         [FieldIndex(8)]
         [NameHash(2848150947u)]
         [FieldTypeInfo(33035, 84u)]
-        public EarlyLaunchForFirstTime_Mode EarlyLaunchForFirstTimeMode
+        public global::Frostbite.RalteRenAttribulatorShared.EarlyLaunchForFirstTime_Mode EarlyLaunchForFirstTimeMode
         {
             get
             {

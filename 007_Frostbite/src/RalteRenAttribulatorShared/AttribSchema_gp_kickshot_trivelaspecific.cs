@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Sdk.Reflection;
-using Sdk.Builtin;
 using Sdk.Ebx;
 using Frostbite.Core;
 using Frostbite.AttribulatorShared;

@@ -1,5 +1,4 @@
 using Sdk.Reflection;
-using Sdk.Builtin;
 using Sdk.Ebx;
 using Frostbite.Core;
 using Frostbite.AttribulatorShared;

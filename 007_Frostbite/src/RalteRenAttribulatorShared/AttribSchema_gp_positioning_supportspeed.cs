@@ -1,4 +1,3 @@
-using Sdk.Base;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

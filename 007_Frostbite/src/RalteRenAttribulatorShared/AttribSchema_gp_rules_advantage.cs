@@ -1,7 +1,6 @@
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Binary;
 using Frostbite.Core;
 using Frostbite.AttribulatorShared;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Frostbite.AttribulatorShared;
-using Frostbite.Ebx;
 using Frostbite.RalteRenAttribulatorShared;
 using Frostbite.MeshBase;
 using Frostbite.Reflection;

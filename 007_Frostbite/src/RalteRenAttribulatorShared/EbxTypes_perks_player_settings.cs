@@ -33,7 +33,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// Each attribute id is presumably matched by position with the value lists below; the code
         /// does not enforce equal lengths, so keep the lists the same size when editing.
         /// </summary>
-        private List<PlayerAttributeId> _PerkAttributeIds = new List<PlayerAttributeId>();
+        private List<global::Frostbite.RalteRenAttribulatorShared.PlayerAttributeId> _PerkAttributeIds = new List<PlayerAttributeId>();
         private List<int> _PerkAttributeValuesTierTwo = new List<int>();
         private List<int> _PerkAttributeValues = new List<int>();
         private List<int> _PerkAttributeValuesTierFour = new List<int>();
@@ -51,7 +51,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         [FieldIndexAttribute(5)]
         [FieldTypeInfoAttribute(137, 48U, null)]
         [NameHashAttribute(1432322111U)]
-        public List<PlayerAttributeId> PerkAttributeIds { get { return _PerkAttributeIds; } set { _PerkAttributeIds = value; } }
+        public List<global::Frostbite.RalteRenAttribulatorShared.PlayerAttributeId> PerkAttributeIds { get { return _PerkAttributeIds; } set { _PerkAttributeIds = value; } }
 
         [FieldIndexAttribute(8)]
         [FieldTypeInfoAttribute(137, 56U, null)]

@@ -36,9 +36,9 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// The 0x810B type code is used for both enum fields here and the 0x8267 code for every
         /// float field, so each field's code must match its C# type.
         /// </summary>
-        private EarlyBranchOut_KickerFacing_Mode _KickerFacing_Mode;
+        private global::Frostbite.RalteRenAttribulatorShared.EarlyBranchOut_KickerFacing_Mode _KickerFacing_Mode;
         [FieldIndex(6), FieldTypeInfo(0x810B, 44, null), NameHash(0x1012C38B)]
-        public EarlyBranchOut_KickerFacing_Mode KickerFacing_Mode {
+        public global::Frostbite.RalteRenAttribulatorShared.EarlyBranchOut_KickerFacing_Mode KickerFacing_Mode {
             get => _KickerFacing_Mode;
             set => _KickerFacing_Mode = value;
         }
@@ -54,9 +54,9 @@ namespace Frostbite.RalteRenAttribulatorShared {
         /// FieldIndex values 2 to 7 run through this class without gaps, while the offsets follow a
         /// different order. Both must stay unique for each field.
         /// </summary>
-        private EarlyBranchOut_Mode _Mode;
+        private global::Frostbite.RalteRenAttribulatorShared.EarlyBranchOut_Mode _Mode;
         [FieldIndex(2), FieldTypeInfo(0x810B, 52, null), NameHash(0xD3C437BE)]
-        public EarlyBranchOut_Mode Mode {
+        public global::Frostbite.RalteRenAttribulatorShared.EarlyBranchOut_Mode Mode {
             get => _Mode;
             set => _Mode = value;
         }

@@ -2,11 +2,9 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Ebx.GP;
 using Sdk.Reflection;
 using Frostbite.AttribulatorShared;
 using Frostbite.Core;
-using Frostbite.Tormetro;
 
 #pragma warning disable 1591
 

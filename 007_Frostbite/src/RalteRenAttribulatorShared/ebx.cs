@@ -382,7 +382,7 @@ namespace Frostbite.RalteRenAttribulatorShared
 		/// <summary>
 		/// This is the only field, so it takes index 0x00 and the first slot, 0x18.
 		/// </summary>
-		[FieldIndex(0x00), NameHash(0x404f5591), FieldTypeInfo(0x63, 0x18, typeof(AttribSchema_gp_twoplayerheader_twoplayerheader))]
+		[FieldIndex(0x00), NameHash(0x404f5591), FieldTypeInfo(0x63, 0x18, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_twoplayerheader_twoplayerheader))]
 		public PointerRef gp_twoplayerheader_twoplayerheader
 		{
 			// The accessors store and return the reference with no validation.
@@ -415,7 +415,7 @@ namespace Frostbite.RalteRenAttribulatorShared
 		/// <summary>
 		/// This is the sole field at index 0x00 and slot 0x18, typed by the scoring-system schema.
 		/// </summary>
-		[FieldIndex(0x00), NameHash(0xed0c6271), FieldTypeInfo(0x63, 0x18, typeof(AttribSchema_gp_volta_scoringsystem))]
+		[FieldIndex(0x00), NameHash(0xed0c6271), FieldTypeInfo(0x63, 0x18, typeof(global::Jallara.RalteRenAttribulatorShared.AttribSchema_gp_volta_scoringsystem))]
 		public PointerRef gp_volta_scoringsystem
 		{
 			// The reference is passed through unchanged in both directions.

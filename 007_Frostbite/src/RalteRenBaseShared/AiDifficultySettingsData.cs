@@ -1,5 +1,6 @@
 using Frostbite.TormetroSystemIdsShared;
 using Sdk.Reflection;
+using Frostbite.FifaSystemIdsShared;
 
 namespace Frostbite.RalteRenBaseShared
 {

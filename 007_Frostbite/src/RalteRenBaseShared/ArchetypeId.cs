@@ -3,12 +3,9 @@
 //*************************************************************************************************
 namespace Frostbite.RalteRenBaseShared
 {
-    using Sdk.Agf;
     using Sdk.Reflection;
-    using Sdk.Utils;
 
     using Sdk;
-    using Sdk.ObjectDbp;
     using MappedObject = Sdk.Reflection.MappedObject;
 
     /// <summary>

@@ -29,24 +29,24 @@ namespace Frostbite.RalteRenBaseShared
         private Frostbite.RalteRenBaseShared.RightStickSwitchingReferenceType _RightStickSwitchingReferenceType;
         private Frostbite.RalteRenBaseShared.PassAssistantType _PassAssistantType;
         private Frostbite.RalteRenBaseShared.TackleAssistantType _TackleAssistantType;
-        private Frostbite.RalteRenBaseShared.ContextualAgileDribblingType _ContextualAgileDribblingType;
+        private global::Jallara.RalteRenBaseShared.ContextualAgileDribblingType _ContextualAgileDribblingType;
         private Frostbite.RalteRenBaseShared.AutoFlairPassType _AutoFlairPassType;
         private Frostbite.RalteRenBaseShared.ShotAssistantType _ShotAssistantType;
         private Frostbite.RalteRenBaseShared.AutoSwitchMoveAssistantType _AutoSwitchMoveAssistantType;
         private Frostbite.RalteRenBaseShared.ThroughPassAssistantType _ThroughPassAssistantType;
-        private Frostbite.RalteRenBaseShared.CompetitiveMasterToggleType _CompetitiveMasterToggleType;
+        private global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType _CompetitiveMasterToggleType;
         private Frostbite.RalteRenBaseShared.RightStickSwitchingType _RightStickSwitchingType;
         private Frostbite.RalteRenBaseShared.AnalogSprint _AnalogSprint;
         private Frostbite.RalteRenBaseShared.PassReceiverLateEarlyType _PassReceiverLateEarlyType;
         private Frostbite.RalteRenBaseShared.LobPassAssistantType _LobPassAssistantType;
-        private Frostbite.RalteRenBaseShared.FreeMoveDribblingType _FreeMoveDribblingType;
+        private global::Jallara.RalteRenBaseShared.FreeMoveDribblingType _FreeMoveDribblingType;
         private Frostbite.RalteRenBaseShared.PlayerSwitchAssistantType _PlayerSwitchAssistantType;
         private Frostbite.RalteRenBaseShared.HeaderAssistantType _HeaderAssistantType;
         private Frostbite.RalteRenBaseShared.ShotTimingMechanicType _ShotTimingMechanicType;
         private Frostbite.RalteRenBaseShared.LoftedThroughAssistantType _LoftedThroughAssistantType;
-        private Frostbite.RalteRenBaseShared.CrossPassAssistantType _CrossPassAssistantType;
+        private global::Jallara.RalteRenBaseShared.CrossPassAssistantType _CrossPassAssistantType;
         private Frostbite.RalteRenBaseShared.JockeyOvershootAssistantType _JockeyOvershootAssistantType;
-        private Frostbite.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
+        private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
         private Frostbite.RalteRenBaseShared.IconSwitchingType _IconSwitchingType;
         
         /// <summary>
@@ -137,7 +137,7 @@ namespace Frostbite.RalteRenBaseShared
         [Sdk.Reflection.FieldTypeInfo(33035, 36, null)]
         [Sdk.Reflection.FieldIndex(1)]
         [Sdk.Reflection.NameHash(1634852310)]
-        public Frostbite.RalteRenBaseShared.ContextualAgileDribblingType ContextualAgileDribblingType
+        public global::Jallara.RalteRenBaseShared.ContextualAgileDribblingType ContextualAgileDribblingType
         {
             get => _ContextualAgileDribblingType;
             set => _ContextualAgileDribblingType = value;
@@ -185,7 +185,7 @@ namespace Frostbite.RalteRenBaseShared
         [Sdk.Reflection.FieldTypeInfo(33035, 56, null)]
         [Sdk.Reflection.FieldIndex(0)]
         [Sdk.Reflection.NameHash(285782843)]
-        public Frostbite.RalteRenBaseShared.CompetitiveMasterToggleType CompetitiveMasterToggleType
+        public global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType CompetitiveMasterToggleType
         {
             get => _CompetitiveMasterToggleType;
             set => _CompetitiveMasterToggleType = value;
@@ -234,7 +234,7 @@ namespace Frostbite.RalteRenBaseShared
         [Sdk.Reflection.FieldTypeInfo(33035, 76, null)]
         [Sdk.Reflection.FieldIndex(27)]
         [Sdk.Reflection.NameHash(3385704717)]
-        public Frostbite.RalteRenBaseShared.FreeMoveDribblingType FreeMoveDribblingType
+        public global::Jallara.RalteRenBaseShared.FreeMoveDribblingType FreeMoveDribblingType
         {
             get => _FreeMoveDribblingType;
             set => _FreeMoveDribblingType = value;
@@ -279,7 +279,7 @@ namespace Frostbite.RalteRenBaseShared
         [Sdk.Reflection.FieldTypeInfo(33035, 96, null)]
         [Sdk.Reflection.FieldIndex(21)]
         [Sdk.Reflection.NameHash(553863989)]
-        public Frostbite.RalteRenBaseShared.CrossPassAssistantType CrossPassAssistantType
+        public global::Jallara.RalteRenBaseShared.CrossPassAssistantType CrossPassAssistantType
         {
             get => _CrossPassAssistantType;
             set => _CrossPassAssistantType = value;
@@ -297,7 +297,7 @@ namespace Frostbite.RalteRenBaseShared
         [Sdk.Reflection.FieldTypeInfo(33035, 104, null)]
         [Sdk.Reflection.FieldIndex(10)]
         [Sdk.Reflection.NameHash(2960145444)]
-        public Frostbite.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
+        public global::Jallara.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
         {
             get => _DefendingSwitchingType;
             set => _DefendingSwitchingType = value;

@@ -1,11 +1,10 @@
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.BinaryManipulation;
-using Sdk.BinaryIO;
 using System.Collections.Generic;
 using Frostbite.Reflection;
 using Frostbite.RalteRenBaseShared;
+using Frostbite.TormetroGameplayToolsShared;
 
 namespace Frostbite.RalteRenBaseShared {
     /// <summary>

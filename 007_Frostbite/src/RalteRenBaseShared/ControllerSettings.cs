@@ -33,12 +33,12 @@ namespace Frostbite.RalteRenBaseShared
 		/// </summary>
 		private SaveAssistantType _SaveAssistantType = SaveAssistantType.SaveAssistantType_PartlyAssisted;
 		private LobPassAssistantType _LobPassAssistantType = LobPassAssistantType.LobPassAssistantType_Assisted;
-		private ContextualAgileDribblingType _ContextualAgileDribblingType;
+		private global::Jallara.RalteRenBaseShared.ContextualAgileDribblingType _ContextualAgileDribblingType;
 		private IconSwitchingType _IconSwitchingType;
 		private PassAssistantType _PassAssistantType = PassAssistantType.PassAssistantType_FullyAssisted;
 		private AutoFlairPassType _AutoFlairPassType;
-		private DefendingSwitchingType _DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_On;
-		private CompetitiveMasterToggleType _CompetitiveMasterToggleType = CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
+		private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_On;
+		private global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType _CompetitiveMasterToggleType = CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
 		private JockeyOvershootAssistantType _JockeyOvershootAssistantType;
 		private PassBlockAssistanceType _PassBlockAssistanceType;
 		private ClearanceAssistanceType _ClearanceAssistanceType = ClearanceAssistanceType.ClearanceAssistanceType_Semi;
@@ -51,11 +51,11 @@ namespace Frostbite.RalteRenBaseShared
 		private HeaderAssistantType _HeaderAssistantType = HeaderAssistantType.HeaderAssistantType_FullyAssisted;
 		private ShotTimingMechanicType _ShotTimingMechanicType = ShotTimingMechanicType.ShotTimingMechanicType_On;
 		private PlayerSwitchAssistantType _PlayerSwitchAssistantType = PlayerSwitchAssistantType.PlayerSwitchAssistantType_SwitchForLobcrossOrLooseball;
-		private FreeMoveDribblingType _FreeMoveDribblingType;
+		private global::Jallara.RalteRenBaseShared.FreeMoveDribblingType _FreeMoveDribblingType;
 		private AnalogSprint _AnalogSprint = AnalogSprint.AnalogSprint_On;
 		private PassReceiverLateEarlyType _PassReceiverLateEarlyType;
 		private LoftedThroughAssistantType _LoftedThroughAssistantType = LoftedThroughAssistantType.LoftedThroughAssistantType_Assisted;
-		private CrossPassAssistantType _CrossPassAssistantType = CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
+		private global::Jallara.RalteRenBaseShared.CrossPassAssistantType _CrossPassAssistantType = CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
 		private AutoShotsType _AutoShotsType;
 		private ThroughPassAssistantType _ThroughPassAssistantType = ThroughPassAssistantType.ThroughPassAssistantType_FullyAssisted;
 		private UserControlledRunsType _UserControlledRunsType;
@@ -138,7 +138,7 @@ namespace Frostbite.RalteRenBaseShared
 		[FieldIndex(3)]
 		[FieldTypeInfo(33035, 44, null)]
 		[NameHash(1634852310u)]
-		public ContextualAgileDribblingType ContextualAgileDribblingType
+		public global::Jallara.RalteRenBaseShared.ContextualAgileDribblingType ContextualAgileDribblingType
 		{
 			get
 			{
@@ -198,7 +198,7 @@ namespace Frostbite.RalteRenBaseShared
 		[FieldIndex(12)]
 		[FieldTypeInfo(33035, 60, null)]
 		[NameHash(2960145444u)]
-		public DefendingSwitchingType DefendingSwitchingType
+		public global::Jallara.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
 		{
 			get
 			{
@@ -216,7 +216,7 @@ namespace Frostbite.RalteRenBaseShared
 		[FieldIndex(2)]
 		[FieldTypeInfo(33035, 64, null)]
 		[NameHash(285782843u)]
-		public CompetitiveMasterToggleType CompetitiveMasterToggleType
+		public global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType CompetitiveMasterToggleType
 		{
 			get
 			{
@@ -400,7 +400,7 @@ namespace Frostbite.RalteRenBaseShared
 		[FieldIndex(29)]
 		[FieldTypeInfo(33035, 112, null)]
 		[NameHash(3385704717u)]
-		public FreeMoveDribblingType FreeMoveDribblingType
+		public global::Jallara.RalteRenBaseShared.FreeMoveDribblingType FreeMoveDribblingType
 		{
 			get
 			{
@@ -475,7 +475,7 @@ namespace Frostbite.RalteRenBaseShared
 		[FieldIndex(23)]
 		[FieldTypeInfo(33035, 132, null)]
 		[NameHash(553863989u)]
-		public CrossPassAssistantType CrossPassAssistantType
+		public global::Jallara.RalteRenBaseShared.CrossPassAssistantType CrossPassAssistantType
 		{
 			get
 			{

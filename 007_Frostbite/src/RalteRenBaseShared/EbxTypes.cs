@@ -25,7 +25,7 @@ namespace Frostbite.RalteRenBaseShared {
         public int FouledControllerId { get => _FouledControllerId; set => _FouledControllerId = value; }
 
         [FieldIndex(0), FieldTypeInfo((ushort)33035, 28u), NameHash(2515172891u)]
-        public FoulType FoulType { get => _FoulType; set => _FoulType = value; }
+        public global::Jallara.RalteRenBaseShared.FoulType FoulType { get => _FoulType; set => _FoulType = value; }
 
         [FieldIndex(5), FieldTypeInfo((ushort)33255, 32u), NameHash(3953513570u)]
         public int FouledUserId { get => _FouledUserId; set => _FouledUserId = value; }
@@ -42,7 +42,7 @@ namespace Frostbite.RalteRenBaseShared {
         ActorId _FoulPlayer;
         ActorId _FouledPlayer;
         int _FouledControllerId;
-        FoulType _FoulType;
+        global::Jallara.RalteRenBaseShared.FoulType _FoulType;
         int _FouledUserId;
         int _FoulControllerId;
         float _WindowPercent;
@@ -82,14 +82,14 @@ namespace Frostbite.RalteRenBaseShared {
         /// state.
         /// </summary>
         [FieldIndex(0), FieldTypeInfo((ushort)33035, 12u), NameHash(4135214422u)]
-        public FoulType CardType { get => _CardType; set => _CardType = value; }
+        public global::Jallara.RalteRenBaseShared.FoulType CardType { get => _CardType; set => _CardType = value; }
 
         ActorId _Player;
-        FoulType _CardType;
+        global::Jallara.RalteRenBaseShared.FoulType _CardType;
 
         public DelayedCardInfo() {
             _Player = new ActorId();
-            _CardType = FoulType.FoulType_None;
+            _CardType = global::Jallara.RalteRenBaseShared.FoulType.FoulType_None;
         }
     }
 
@@ -205,7 +205,7 @@ namespace Frostbite.RalteRenBaseShared {
         public TeamSide GameEndedForfeitTeamFirst { get => _GameEndedForfeitTeamFirst; set => _GameEndedForfeitTeamFirst = value; }
 
         [FieldIndex(7), FieldTypeInfo((ushort)33035, 228u), NameHash(2470803665u)]
-        public DrawModeType DrawMode { get => _DrawMode; set => _DrawMode = value; }
+        public global::Jallara.RalteRenBaseShared.DrawModeType DrawMode { get => _DrawMode; set => _DrawMode = value; }
 
         [FieldIndex(36), FieldTypeInfo((ushort)33287, 232u), NameHash(3647722914u)]
         public uint SixSecondRuleMaxTime { get => _SixSecondRuleMaxTime; set => _SixSecondRuleMaxTime = value; }
@@ -344,7 +344,7 @@ namespace Frostbite.RalteRenBaseShared {
         /// TeamSide_Invalid marks that no team has forfeited.
         /// </summary>
         TeamSide _GameEndedForfeitTeamFirst = TeamSide.TeamSide_Invalid;
-        DrawModeType _DrawMode;
+        global::Jallara.RalteRenBaseShared.DrawModeType _DrawMode;
         uint _SixSecondRuleMaxTime;
         float _FreeKickTakerChangeTimeout;
         int _SecondsInInjuryTime;

@@ -23,7 +23,7 @@ namespace Frostbite.RalteRenBaseShared
         /// The declaration order here follows the byte offsets in FieldTypeInfo. Keep the two in
         /// step if fields are reordered.
         /// </summary>
-        private Sdk.DatabaseId _DbId;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _DbId;
         
         /// <summary>
         /// The change-flag field is a single byte because this struct has only two reflected
@@ -34,7 +34,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(0)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 0)]
         [NameHash(0x8A631B6F)]
-        public Sdk.DatabaseId DbId {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId DbId {
             get {
                 return this._DbId;
             }

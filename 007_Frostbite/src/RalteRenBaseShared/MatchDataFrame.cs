@@ -1,8 +1,6 @@
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.BinaryManipulation;
-using Sdk.BinaryIO;
 using System.Collections.Generic;
 using Frostbite.Reflection;
 using Frostbite.RalteRenBaseShared;

@@ -33,7 +33,7 @@ namespace Frostbite.RalteRenBaseShared {
 
         private Int32 _MinutesRemainingAfterYellowCard;
 
-        private FoulType _LastBookingType;
+        private global::Jallara.RalteRenBaseShared.FoulType _LastBookingType;
 
         private float _ShortTermFatigue;
 
@@ -47,7 +47,7 @@ namespace Frostbite.RalteRenBaseShared {
 
         private float _TotalXA;
 
-        private Frostbite.TormetroSystemIdsShared.InjuryDetailedType _InitialInjuryDetailedType;
+        private global::Frostbite.FifaSystemIdsShared.InjuryDetailedType _InitialInjuryDetailedType;
 
         private System.UInt32 _BadgeData;
 
@@ -79,7 +79,7 @@ namespace Frostbite.RalteRenBaseShared {
 
         private Frostbite.TormetroSystemIdsShared.InjuryPart _InjuryPart;
 
-        private Frostbite.TormetroSystemIdsShared.InjuryDetailedType _InjuryDetailedType;
+        private global::Frostbite.FifaSystemIdsShared.InjuryDetailedType _InjuryDetailedType;
 
         private float _DistanceDribbled;
 
@@ -202,7 +202,7 @@ namespace Frostbite.RalteRenBaseShared {
         /// </summary>
         private FootPositionState _RightFoot = new FootPositionState();
 
-        private Frostbite.Reflection.Sqt _HipsTranform = new Frostbite.Reflection.Sqt();
+        private global::Frostbite.GameplayTimeline.Sqt _HipsTranform = new Frostbite.Reflection.Sqt();
 
         private FootPositionState _LeftFoot = new FootPositionState();
 
@@ -337,7 +337,7 @@ namespace Frostbite.RalteRenBaseShared {
         [Sdk.Reflection.FieldIndexAttribute(85)]
         [Sdk.Reflection.FieldTypeInfoAttribute(((ushort)(32837)), (80U), null)]
         [Sdk.Reflection.NameHashAttribute(2397934423U)]
-        public Frostbite.Reflection.Sqt HipsTranform {
+        public global::Frostbite.GameplayTimeline.Sqt HipsTranform {
             get {
                 return this._HipsTranform;
             }
@@ -829,7 +829,7 @@ namespace Frostbite.RalteRenBaseShared {
         [Sdk.Reflection.FieldIndexAttribute(49)]
         [Sdk.Reflection.FieldTypeInfoAttribute(((ushort)(33035)), (644U), null)]
         [Sdk.Reflection.NameHashAttribute(2750672870U)]
-        public FoulType LastBookingType {
+        public global::Jallara.RalteRenBaseShared.FoulType LastBookingType {
             get {
                 return this._LastBookingType;
             }
@@ -913,7 +913,7 @@ namespace Frostbite.RalteRenBaseShared {
         [Sdk.Reflection.FieldIndexAttribute(116)]
         [Sdk.Reflection.FieldTypeInfoAttribute(((ushort)(33035)), (672U), null)]
         [Sdk.Reflection.NameHashAttribute(907544603U)]
-        public Frostbite.TormetroSystemIdsShared.InjuryDetailedType InitialInjuryDetailedType {
+        public global::Frostbite.FifaSystemIdsShared.InjuryDetailedType InitialInjuryDetailedType {
             get {
                 return this._InitialInjuryDetailedType;
             }
@@ -1153,7 +1153,7 @@ namespace Frostbite.RalteRenBaseShared {
         [Sdk.Reflection.FieldIndexAttribute(113)]
         [Sdk.Reflection.FieldTypeInfoAttribute(((ushort)(33035)), (752U), null)]
         [Sdk.Reflection.NameHashAttribute(3547183051U)]
-        public Frostbite.TormetroSystemIdsShared.InjuryDetailedType InjuryDetailedType {
+        public global::Frostbite.FifaSystemIdsShared.InjuryDetailedType InjuryDetailedType {
             get {
                 return this._InjuryDetailedType;
             }

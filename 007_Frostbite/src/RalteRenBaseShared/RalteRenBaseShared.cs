@@ -1,4 +1,5 @@
 using Frostbite.Reflection;
+using Frostbite.TormetroGameplayToolsShared;
 
 namespace Frostbite.RalteRenBaseShared
 {
@@ -731,7 +732,7 @@ namespace Frostbite.RalteRenBaseShared
 
 		private Vec3 _Position;
 
-		private FootState _State;
+		private global::Jallara.RalteRenBaseShared.FootState _State;
 
 		[Sdk.Reflection.FieldIndex(2)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 0u, null)]
@@ -766,7 +767,7 @@ namespace Frostbite.RalteRenBaseShared
 		[Sdk.Reflection.FieldIndex(0)]
 		[Sdk.Reflection.FieldTypeInfo(33035, 32u, null)]
 		[Sdk.Reflection.NameHash(3593950881u)]
-		public FootState State
+		public global::Jallara.RalteRenBaseShared.FootState State
 		{
 			get
 			{

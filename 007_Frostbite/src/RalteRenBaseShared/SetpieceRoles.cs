@@ -30,43 +30,43 @@ namespace Frostbite.RalteRenBaseShared
         /// offset 0 in an 8-byte struct. Adding a slot shifts every later offset by 4 and changes
         /// the struct size.
         /// </summary>
-        private Sdk.DatabaseId _RightCorner;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _RightCorner;
         
         /// <summary>
         /// Declaration order follows byte offsets, not FieldIndex. For example, LeftCorner is index
         /// 0 but sits at offset 16, after RightCorner at 4.
         /// </summary>
-        private Sdk.DatabaseId _CornerSupportAttackStayBack;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _CornerSupportAttackStayBack;
         
-        private Sdk.DatabaseId _CornerSupportDefenseBeacon;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _CornerSupportDefenseBeacon;
         
-        private Sdk.DatabaseId _LeftCorner;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _LeftCorner;
         
-        private Sdk.DatabaseId _CornerSupportAttackOutsideBox;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _CornerSupportAttackOutsideBox;
         
-        private Sdk.DatabaseId _LeftFreeKick;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _LeftFreeKick;
         
-        private Sdk.DatabaseId _CornerSupportAttackBackPost;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _CornerSupportAttackBackPost;
         
-        private Sdk.DatabaseId _ThrowerLeft;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _ThrowerLeft;
         
-        private Sdk.DatabaseId _CornerSupportAttackNearPost;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _CornerSupportAttackNearPost;
         
-        private Sdk.DatabaseId _FreeKick2;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _FreeKick2;
         
-        private Sdk.DatabaseId _CornerSupportDefensePostWatcher;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _CornerSupportDefensePostWatcher;
         
-        private Sdk.DatabaseId _ThrowerRight;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _ThrowerRight;
         
-        private Sdk.DatabaseId _CornerSupportDefenseBackPost;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _CornerSupportDefenseBackPost;
         
-        private Sdk.DatabaseId _CornerSupportDefenseNearPost;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _CornerSupportDefenseNearPost;
         
-        private Sdk.DatabaseId _RightFreeKick;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _RightFreeKick;
         
-        private Sdk.DatabaseId _Penalty;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _Penalty;
         
-        private Sdk.DatabaseId _CornerSupportAttackTarget;
+        private global::Frostbite.RalteRenBaseShared.DatabaseId _CornerSupportAttackTarget;
         
         /// <summary>
         /// FieldIndex 17 is the highest index, yet the field is at offset 0. Reorder neither
@@ -91,7 +91,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(1)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 4)]
         [NameHash(0x2011C360)]
-        public Sdk.DatabaseId RightCorner {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId RightCorner {
             get {
                 return this._RightCorner;
             }
@@ -103,7 +103,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(12)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 8)]
         [NameHash(0x0CC36738)]
-        public Sdk.DatabaseId CornerSupportAttackStayBack {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId CornerSupportAttackStayBack {
             get {
                 return this._CornerSupportAttackStayBack;
             }
@@ -119,7 +119,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(16)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 12)]
         [NameHash(0xCCA1066C)]
-        public Sdk.DatabaseId CornerSupportDefenseBeacon {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId CornerSupportDefenseBeacon {
             get {
                 return this._CornerSupportDefenseBeacon;
             }
@@ -131,7 +131,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(0)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 16)]
         [NameHash(0xA99BF62E)]
-        public Sdk.DatabaseId LeftCorner {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId LeftCorner {
             get {
                 return this._LeftCorner;
             }
@@ -143,7 +143,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(11)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 20)]
         [NameHash(0xE8887117)]
-        public Sdk.DatabaseId CornerSupportAttackOutsideBox {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId CornerSupportAttackOutsideBox {
             get {
                 return this._CornerSupportAttackOutsideBox;
             }
@@ -155,7 +155,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(2)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 24)]
         [NameHash(0x262B3A6A)]
-        public Sdk.DatabaseId LeftFreeKick {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId LeftFreeKick {
             get {
                 return this._LeftFreeKick;
             }
@@ -167,7 +167,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(9)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 28)]
         [NameHash(0x769D74E0)]
-        public Sdk.DatabaseId CornerSupportAttackBackPost {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId CornerSupportAttackBackPost {
             get {
                 return this._CornerSupportAttackBackPost;
             }
@@ -179,7 +179,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(4)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 32)]
         [NameHash(0x98E33266)]
-        public Sdk.DatabaseId ThrowerLeft {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId ThrowerLeft {
             get {
                 return this._ThrowerLeft;
             }
@@ -191,7 +191,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(8)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 36)]
         [NameHash(0xCF0377E5)]
-        public Sdk.DatabaseId CornerSupportAttackNearPost {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId CornerSupportAttackNearPost {
             get {
                 return this._CornerSupportAttackNearPost;
             }
@@ -207,7 +207,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(7)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 40)]
         [NameHash(0x120E43D4)]
-        public Sdk.DatabaseId FreeKick2 {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId FreeKick2 {
             get {
                 return this._FreeKick2;
             }
@@ -219,7 +219,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(15)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 44)]
         [NameHash(0x2A348EF9)]
-        public Sdk.DatabaseId CornerSupportDefensePostWatcher {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId CornerSupportDefensePostWatcher {
             get {
                 return this._CornerSupportDefensePostWatcher;
             }
@@ -231,7 +231,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(5)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 48)]
         [NameHash(0x78E3D5DE)]
-        public Sdk.DatabaseId ThrowerRight {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId ThrowerRight {
             get {
                 return this._ThrowerRight;
             }
@@ -243,7 +243,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(14)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 52)]
         [NameHash(0x0931FAF4)]
-        public Sdk.DatabaseId CornerSupportDefenseBackPost {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId CornerSupportDefenseBackPost {
             get {
                 return this._CornerSupportDefenseBackPost;
             }
@@ -255,7 +255,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(13)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 56)]
         [NameHash(0xA900C67F)]
-        public Sdk.DatabaseId CornerSupportDefenseNearPost {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId CornerSupportDefenseNearPost {
             get {
                 return this._CornerSupportDefenseNearPost;
             }
@@ -267,7 +267,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(3)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 60)]
         [NameHash(0x91E87E9E)]
-        public Sdk.DatabaseId RightFreeKick {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId RightFreeKick {
             get {
                 return this._RightFreeKick;
             }
@@ -282,7 +282,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(6)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 64)]
         [NameHash(0xCF5CE752)]
-        public Sdk.DatabaseId Penalty {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId Penalty {
             get {
                 return this._Penalty;
             }
@@ -294,7 +294,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(10)]
         [FieldTypeInfo(ushort.MaxValue - 32698, 68)]
         [NameHash(0x13EB7725)]
-        public Sdk.DatabaseId CornerSupportAttackTarget {
+        public global::Frostbite.RalteRenBaseShared.DatabaseId CornerSupportAttackTarget {
             get {
                 return this._CornerSupportAttackTarget;
             }

@@ -25,13 +25,13 @@ namespace Frostbite.RalteRenBaseShared
         /// Serialization goes by the attributes, so changing one without the other breaks layout or
         /// lookup.
         /// </summary>
-        private Frostbite.TormetroSystemIdsShared.Playstyle _Att;
+        private global::Frostbite.FifaSystemIdsShared.Playstyle _Att;
         
-        private Frostbite.TormetroSystemIdsShared.Playstyle _Gk;
+        private global::Frostbite.FifaSystemIdsShared.Playstyle _Gk;
         
-        private Frostbite.TormetroSystemIdsShared.Playstyle _Def;
+        private global::Frostbite.FifaSystemIdsShared.Playstyle _Def;
         
-        private Frostbite.TormetroSystemIdsShared.Playstyle _Mid;
+        private global::Frostbite.FifaSystemIdsShared.Playstyle _Mid;
         
         private byte _FieldFlagChange0;
         
@@ -42,7 +42,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(3)]
         [FieldTypeInfo(ushort.MaxValue - 32500, 0)]
         [NameHash(0x680CE3B9)]
-        public Frostbite.TormetroSystemIdsShared.Playstyle Att {
+        public global::Frostbite.FifaSystemIdsShared.Playstyle Att {
             get {
                 return this._Att;
             }
@@ -54,7 +54,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(0)]
         [FieldTypeInfo(ushort.MaxValue - 32500, 4)]
         [NameHash(0xBBE34776)]
-        public Frostbite.TormetroSystemIdsShared.Playstyle Gk {
+        public global::Frostbite.FifaSystemIdsShared.Playstyle Gk {
             get {
                 return this._Gk;
             }
@@ -66,7 +66,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(1)]
         [FieldTypeInfo(ushort.MaxValue - 32500, 8)]
         [NameHash(0x30A84301)]
-        public Frostbite.TormetroSystemIdsShared.Playstyle Def {
+        public global::Frostbite.FifaSystemIdsShared.Playstyle Def {
             get {
                 return this._Def;
             }
@@ -78,7 +78,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(2)]
         [FieldTypeInfo(ushort.MaxValue - 32500, 12)]
         [NameHash(0x2A420547)]
-        public Frostbite.TormetroSystemIdsShared.Playstyle Mid {
+        public global::Frostbite.FifaSystemIdsShared.Playstyle Mid {
             get {
                 return this._Mid;
             }
@@ -112,10 +112,10 @@ namespace Frostbite.RalteRenBaseShared
             this._FieldFlagChange0 = 0;
             // All four lines start as Playstyle_Custom. TeamTacticsData depends on this
             // constructor running, because it calls it explicitly.
-            this._Att = Frostbite.TormetroSystemIdsShared.Playstyle.Playstyle_Custom;
-            this._Gk = Frostbite.TormetroSystemIdsShared.Playstyle.Playstyle_Custom;
-            this._Def = Frostbite.TormetroSystemIdsShared.Playstyle.Playstyle_Custom;
-            this._Mid = Frostbite.TormetroSystemIdsShared.Playstyle.Playstyle_Custom;
+            this._Att = global::Frostbite.FifaSystemIdsShared.Playstyle.Playstyle_Custom;
+            this._Gk = global::Frostbite.FifaSystemIdsShared.Playstyle.Playstyle_Custom;
+            this._Def = global::Frostbite.FifaSystemIdsShared.Playstyle.Playstyle_Custom;
+            this._Mid = global::Frostbite.FifaSystemIdsShared.Playstyle.Playstyle_Custom;
         }
     }
 }

@@ -59,7 +59,7 @@ namespace Frostbite.RalteRenBaseShared
         
         private Frostbite.RalteRenBaseShared.OffensiveStyle _OffensiveStyle;
         
-        private Frostbite.RalteRenBaseShared.DefensiveStyle _DefensiveStyle;
+        private global::Frostbite.TormetroDatabaseShared.DefensiveStyle _DefensiveStyle;
         
         /// <summary>
         /// This is a ushort rather than a byte because the struct has 15 reflected fields (indices
@@ -230,7 +230,7 @@ namespace Frostbite.RalteRenBaseShared
         [FieldIndex(8)]
         [FieldTypeInfo(ushort.MaxValue - 32500, 84)]
         [NameHash(0xACFA929D)]
-        public Frostbite.RalteRenBaseShared.DefensiveStyle DefensiveStyle {
+        public global::Frostbite.TormetroDatabaseShared.DefensiveStyle DefensiveStyle {
             get {
                 return this._DefensiveStyle;
             }
@@ -286,7 +286,7 @@ namespace Frostbite.RalteRenBaseShared
             this._DefensiveWidth = 51;
             // All four style enums start at their Balanced member.
             this._OffensiveStyle = Frostbite.RalteRenBaseShared.OffensiveStyle.OffensiveStyle_Balanced;
-            this._DefensiveStyle = Frostbite.RalteRenBaseShared.DefensiveStyle.DefensiveStyle_Balanced;
+            this._DefensiveStyle = global::Frostbite.TormetroDatabaseShared.DefensiveStyle.DefensiveStyle_Balanced;
         }
     }
 }

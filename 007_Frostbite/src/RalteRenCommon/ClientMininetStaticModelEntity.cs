@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Frostbite.Ebx;
 using Frostbite.RalteRenCommon;
 using Frostbite.MeshBase;
 using Frostbite.Reflection;

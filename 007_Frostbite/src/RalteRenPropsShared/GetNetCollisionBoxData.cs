@@ -1,6 +1,5 @@
 using System;
 using Sdk.Ebx;
-using Sdk.ReflectionData;
 using Sdk.Reflection;
 
 namespace Frostbite.RalteRenPropsShared;

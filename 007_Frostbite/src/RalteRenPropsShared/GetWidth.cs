@@ -13,7 +13,7 @@ namespace Frostbite.RalteRenPropsShared
     [Sdk.Reflection.ArraySignatureAttribute((uint)3601175780)]
     [Sdk.Reflection.ArrayNameAttribute("GetWidth[]")]
     [Sdk.Reflection.CallableInfoAttribute(true, (Sdk.Reflection.FunctionModifier)0, null)]
-    [Sdk.Reflection.ParameterInfoAttribute(1, "ReturnValue", typeof(Frostbite.Reflection.Float32), (Sdk.Reflection.ParameterQualifier)1, false, null)]
+    [Sdk.Reflection.ParameterInfoAttribute(1, "ReturnValue", typeof(float), (Sdk.Reflection.ParameterQualifier)1, false, null)]
     public struct GetWidth : Sdk.Ebx.IDelegate, System.IEquatable<GetWidth>
     {
         public Sdk.Reflection.ITypeInfo FunctionType { get; set; }

@@ -15,6 +15,10 @@ namespace Frostbite.RalteRenPropsShared
     [Sdk.Reflection.ArrayNameAttribute("PropBasicData[]")]
     public struct PropBasicData
     {
+        public PropBasicData()
+        {
+        }
+
         /// <summary>
         /// Starts as an all-default Vec4, not an identity tint.
         /// </summary>

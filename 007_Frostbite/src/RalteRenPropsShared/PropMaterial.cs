@@ -1,5 +1,4 @@
 using Sdk.Ebx;
-using Sdk.ReflectionData;
 using Sdk.Reflection;
 
 namespace Frostbite.RalteRenPropsShared;

@@ -18,7 +18,7 @@ public class PropPartPhysicsPolicyAsset : Frostbite.Reflection.Asset
 	/// <summary>
 	/// Set by the field initializer, so MapToRenderable is populated on every construction.
 	/// </summary>
-	private Frostbite.Reflection.Sqt _MapToRenderable = new Frostbite.Reflection.Sqt();
+	private global::Frostbite.GameplayTimeline.Sqt _MapToRenderable = new global::Frostbite.GameplayTimeline.Sqt();
 	public PropPartPhysicsPolicyAsset()
 	{
 	}
@@ -26,7 +26,7 @@ public class PropPartPhysicsPolicyAsset : Frostbite.Reflection.Asset
 	[Sdk.Reflection.NameHashAttribute(3329461357u)]
 	[Sdk.Reflection.FieldIndexAttribute(1)]
 	[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32, null)]
-	public Frostbite.Reflection.Sqt MapToRenderable
+	public global::Frostbite.GameplayTimeline.Sqt MapToRenderable
 	{
 		get
 		{

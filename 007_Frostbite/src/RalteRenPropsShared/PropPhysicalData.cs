@@ -14,11 +14,15 @@ namespace Frostbite.RalteRenPropsShared
     [Sdk.Reflection.ArrayNameAttribute("PropPhysicalData[]")]
     public struct PropPhysicalData
     {
-        private Frostbite.Reflection.Sqt _Transform = new Frostbite.Reflection.Sqt();
+        public PropPhysicalData()
+        {
+        }
+
+        private global::Frostbite.GameplayTimeline.Sqt _Transform = new global::Frostbite.GameplayTimeline.Sqt();
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, (uint)0)]
         [Sdk.Reflection.NameHashAttribute((uint)4260651134)]
-        public Frostbite.Reflection.Sqt Transform
+        public global::Frostbite.GameplayTimeline.Sqt Transform
         {
             get
             {

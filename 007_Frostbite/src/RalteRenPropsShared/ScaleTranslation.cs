@@ -13,6 +13,10 @@ namespace Frostbite.RalteRenPropsShared
     [Sdk.Reflection.ArrayNameAttribute("ScaleTranslation[]")]
     public struct ScaleTranslation
     {
+        public ScaleTranslation()
+        {
+        }
+
         /// <summary>
         /// Scale starts at one on every axis so an unset value leaves size unchanged; a zero
         /// default would collapse the prop.

@@ -19,7 +19,7 @@ namespace Frostbite.Reflection
     [ArrayGuid("a2c34b54-3b10-1545-4c5a-b237e8916509")]
     [ArraySignature(648387315)]
     [ArrayName("NativeTypeInfoAttribute[]")]
-    public class NativeTypeInfoAttribute : TypeInfoAttribute
+    public class NativeTypeInfoAttribute : TypeInfoAttribute_
     {
         [FieldTypeInfo(231, 24, null)]
         [FieldIndex(0)]
@@ -42,7 +42,7 @@ namespace Frostbite.Reflection
         [FieldTypeInfo(137, 32, null)]
         [FieldIndex(1)]
         [NameHash(2899801930)]
-        public List<NativeTypeInfoAttributeArgument> Arguments
+        public List<global::Jallara.Reflection.NativeTypeInfoAttributeArgument> Arguments
         {
             get
             {
@@ -56,7 +56,7 @@ namespace Frostbite.Reflection
         /// <summary>
         /// Name stays null until assigned. Arguments starts out empty.
         /// </summary>
-        private List<NativeTypeInfoAttributeArgument> _Arguments = new List<NativeTypeInfoAttributeArgument>();
+        private List<global::Jallara.Reflection.NativeTypeInfoAttributeArgument> _Arguments = new List<global::Jallara.Reflection.NativeTypeInfoAttributeArgument>();
         private string _Name;
     }
 

@@ -9,7 +9,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuidAttribute("fe836513-3110-3083-d623-6bd28b6c0964")]
 	[Sdk.Reflection.ArrayNameAttribute("AtlasTexture[]")]
 	[Sdk.Reflection.IsAbstractAttribute]
-	public class AtlasTexture : Frostbite.Reflection.IResourceObject
+	public class AtlasTexture : global::Jallara.Reflection.IResourceObject
 	{
 		#region Fields
 

@@ -9,7 +9,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuidAttribute("8087f66a-c36f-c496-160d-ba38d24493bd")]
 	[Sdk.Reflection.ArrayNameAttribute("ExpressionShaderDatabase[]")]
 	[Sdk.Reflection.IsAbstractAttribute]
-	public class ExpressionShaderDatabase : Frostbite.Reflection.IResourceObject
+	public class ExpressionShaderDatabase : global::Jallara.Reflection.IResourceObject
 	{
 		#region Fields
 

@@ -1,4 +1,3 @@
-using BaseTypes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

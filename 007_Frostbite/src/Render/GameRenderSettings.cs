@@ -124,7 +124,7 @@ namespace Frostbite.Render
         /// DynamicResolutionScaleTargetTime uses 16.6 instead.
         /// </summary>
         private float _DynamicResolutionScaleTargetTime60fps = 16f;
-        private ScaleResampleMode _RenderScaleResampleMode = ScaleResampleMode.ScaleResampleMode_Lanczos;
+        private global::Jallara.Render.ScaleResampleMode _RenderScaleResampleMode = global::Jallara.Render.ScaleResampleMode.ScaleResampleMode_Lanczos;
         private float _DynamicResolutionScaleTargetTime = 16.6f;
         private DisplayMappingVersion _DisplayMappingVersion = DisplayMappingVersion.DisplayMappingVersion_ACESnextHuePreserving_V1;
         /// <summary>
@@ -143,7 +143,7 @@ namespace Frostbite.Render
         private float _ViewportZoomOffsetY = 0.5f;
         private float _ViewDistance = 20000f;
         private uint _PreferredBackBufferHeight = 2160U;
-        private ResolutionRegulator _ResolutionRegulator;
+        private global::Jallara.Render.ResolutionRegulator _ResolutionRegulator;
         private float _FrameGraphMedPriorityDuration;
         private float _ForceOrthoViewSize = 10f;
         private float _EnabledLetterboxScale = 0.75f;
@@ -159,7 +159,7 @@ namespace Frostbite.Render
         private int _DisplayOutputDitherStrength;
         private float _HdrOverlayPlaneNits = 200f;
         private float _ColorBlindContrastFactor;
-        private ResolutionSetGenerator _ResolutionSetGenerator = ResolutionSetGenerator.ResolutionSetGenerator_Diagonal;
+        private global::Jallara.Render.ResolutionSetGenerator _ResolutionSetGenerator = ResolutionSetGenerator.ResolutionSetGenerator_Diagonal;
         private float _ColorBlindBrightnessFactor;
         private float _StereoCrosshairMaxHitDepth = 100f;
         private uint _BufferDescriptorsReserveSize = 64U;
@@ -455,7 +455,7 @@ namespace Frostbite.Render
         [FieldIndex(149)]
         [FieldTypeInfo(33035, 256)]
         [NameHash(1936400654U)]
-        public ScaleResampleMode RenderScaleResampleMode { get { return _RenderScaleResampleMode; } set { _RenderScaleResampleMode = value; } }
+        public global::Jallara.Render.ScaleResampleMode RenderScaleResampleMode { get { return _RenderScaleResampleMode; } set { _RenderScaleResampleMode = value; } }
         [FieldIndex(38)]
         [FieldTypeInfo(33383, 260)]
         [NameHash(331994464U)]
@@ -594,7 +594,7 @@ namespace Frostbite.Render
         [FieldIndex(41)]
         [FieldTypeInfo(33035, 392)]
         [NameHash(77228866U)]
-        public ResolutionRegulator ResolutionRegulator { get { return _ResolutionRegulator; } set { _ResolutionRegulator = value; } }
+        public global::Jallara.Render.ResolutionRegulator ResolutionRegulator { get { return _ResolutionRegulator; } set { _ResolutionRegulator = value; } }
         [FieldIndex(21)]
         [FieldTypeInfo(33383, 396)]
         [NameHash(3526671296U)]
@@ -645,7 +645,7 @@ namespace Frostbite.Render
         [FieldIndex(42)]
         [FieldTypeInfo(33035, 440)]
         [NameHash(2692189851U)]
-        public ResolutionSetGenerator ResolutionSetGenerator { get { return _ResolutionSetGenerator; } set { _ResolutionSetGenerator = value; } }
+        public global::Jallara.Render.ResolutionSetGenerator ResolutionSetGenerator { get { return _ResolutionSetGenerator; } set { _ResolutionSetGenerator = value; } }
         [FieldIndex(144)]
         [FieldTypeInfo(33383, 444)]
         [NameHash(115826103U)]

@@ -1,4 +1,3 @@
-using BaseTypes;
 using Frostbite.RenderBase;
 using Sdk.Reflection;
 

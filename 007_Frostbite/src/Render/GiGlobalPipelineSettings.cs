@@ -1,5 +1,4 @@
 using System;
-using BaseTypes;
 using Frostbite.Core;
 using Frostbite.RenderBase;
 using Sdk.Reflection;

@@ -1,6 +1,5 @@
 using System.Numerics;
 using Sdk;
-using Sdk.Utils;
 using Sdk.Reflection;
 
 namespace Frostbite.Render {
@@ -281,7 +280,7 @@ public class GlobalPostProcessSettings : Frostbite.Core.SystemSettings {
 	/// removing the flag changes the metadata tools read, not this class's behaviour.
 	/// </summary>
 	[FieldIndex(144), FieldTypeInfo(33035, 492u, null), NameHash(3217083882u), FieldFlags(MemberInfoFlags.ModifierFlags.Descriptor)]
-	public RtReflectionsDenoiser RaytraceReflectionsDenoiser {
+	public global::Jallara.Render.RtReflectionsDenoiser RaytraceReflectionsDenoiser {
 		get { return _RaytraceReflectionsDenoiser; }
 		set { _RaytraceReflectionsDenoiser = value; }
 	}
@@ -478,7 +477,7 @@ public class GlobalPostProcessSettings : Frostbite.Core.SystemSettings {
 	}
 
 	[FieldIndex(142), FieldTypeInfo(33035, 612u, null), NameHash(3278417353u), FieldFlags(MemberInfoFlags.ModifierFlags.Descriptor)]
-	public RtReflectionsRayAllocMode RaytraceReflectionsRayAllocMode {
+	public global::Jallara.Render.RtReflectionsRayAllocMode RaytraceReflectionsRayAllocMode {
 		get { return _RaytraceReflectionsRayAllocMode; }
 		set { _RaytraceReflectionsRayAllocMode = value; }
 	}
@@ -1311,7 +1310,7 @@ public class GlobalPostProcessSettings : Frostbite.Core.SystemSettings {
 	private float _IronsightsNearBlurScale = 0.075f;
 	private float _ForceSpriteDofFarStart = -1f;
 	private float _ForceDofFocusDistance = -1f;
-	private RtReflectionsDenoiser _RaytraceReflectionsDenoiser = RtReflectionsDenoiser.RtReflectionsDenoiser_FbSvgfHalfRes; // QualityLevel(None) (COMPLETE.)
+	private global::Jallara.Render.RtReflectionsDenoiser _RaytraceReflectionsDenoiser = RtReflectionsDenoiser.RtReflectionsDenoiser_FbSvgfHalfRes; // QualityLevel(None) (COMPLETE.)
 	private DofMethod _DofMethod = DofMethod.DofMethod_Gaussian; // QualityLevel(None) (COMPLETE.)
 	private uint _SpriteDofMultilayerForegroundCount = 8u;
 	private float _ForceSimpleDofNearEnd = -1f;
@@ -1347,7 +1346,7 @@ public class GlobalPostProcessSettings : Frostbite.Core.SystemSettings {
 	private uint _SpriteDofActiveLayer = 63u;
 	private float _LensScopeColorScale = 1f;
 	private float _OverrideIronsightsHipFade = 1f;
-	private RtReflectionsRayAllocMode _RaytraceReflectionsRayAllocMode = RtReflectionsRayAllocMode.RtReflectionsRayAllocMode_VariableRate; // QualityLevel(None) (COMPLETE.)
+	private global::Jallara.Render.RtReflectionsRayAllocMode _RaytraceReflectionsRayAllocMode = RtReflectionsRayAllocMode.RtReflectionsRayAllocMode_VariableRate; // QualityLevel(None) (COMPLETE.)
 	private float _ForceFarBlurExponentialAdjust = -1f;
 	private float _IronsightsFarBlurScale = 0.075f;
 	private float _RaytraceAoSSGeoThickness = 0.02f;

@@ -9,7 +9,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuidAttribute("0624fb21-9f3e-80e0-94c4-6d8cbf7f7ef5")]
 	[Sdk.Reflection.ArrayNameAttribute("IRenderResource[]")]
 	[Sdk.Reflection.IsAbstractAttribute]
-	public class IRenderResource : Frostbite.Reflection.IResourceObject
+	public class IRenderResource : global::Jallara.Reflection.IResourceObject
 	{
 		#region Fields
 

@@ -36,7 +36,7 @@ namespace Frostbite.Render
         /// ResolutionOverrides is a class, the property starts as null and readers must allow for
         /// that.
         /// </summary>
-        private ResolutionOverrides _ResolutionOverrideNX;
+        private global::Jallara.Render.ResolutionOverrides _ResolutionOverrideNX;
         /// <summary>
         /// The threshold (5) and the frequency (10) are separate settings and both are plain ints.
         /// </summary>
@@ -127,7 +127,7 @@ namespace Frostbite.Render
         [Sdk.Reflection.FieldIndexAttribute(11)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 52u, null)]
         [Sdk.Reflection.NameHashAttribute(3230189436u)]
-        public ResolutionOverrides ResolutionOverrideNX
+        public global::Jallara.Render.ResolutionOverrides ResolutionOverrideNX
         {
             get => _ResolutionOverrideNX;
             set => _ResolutionOverrideNX = value;

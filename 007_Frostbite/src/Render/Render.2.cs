@@ -1,7 +1,5 @@
 using Sdk;
-using Sdk.Enumerable;
 using Sdk.Reflection;
-using Sdk.Value;
 using System;
 
 

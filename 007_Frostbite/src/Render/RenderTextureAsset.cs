@@ -19,20 +19,20 @@ namespace Frostbite.Render
     [ArrayName("RenderTextureAsset[]")]
     public class RenderTextureAsset : RenderTextureBaseAsset
     {
-        private RenderTargetAttachmentUsage _RenderTargetAttachmentUsage;
+        private global::Jallara.Render.RenderTargetAttachmentUsage _RenderTargetAttachmentUsage;
 
         /// <summary>
         /// Default is BeforeOverlay rather than the enum's zero value, so a new instance is not
         /// all-zero.
         /// </summary>
-        private RenderTargetPass _RenderTargetPass = RenderTargetPass.RenderTargetPass_BeforeOverlay;
+        private global::Jallara.Render.RenderTargetPass _RenderTargetPass = RenderTargetPass.RenderTargetPass_BeforeOverlay;
 
         private uint _RenderTargetGeneration;
 
         [FieldIndex(4)]
         [FieldTypeInfo(33035, 40u)]
         [NameHash(903892674u)]
-        public RenderTargetAttachmentUsage RenderTargetAttachmentUsage
+        public global::Jallara.Render.RenderTargetAttachmentUsage RenderTargetAttachmentUsage
         {
             get
             {
@@ -51,7 +51,7 @@ namespace Frostbite.Render
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 44u)]
         [NameHash(3533751626u)]
-        public RenderTargetPass RenderTargetPass
+        public global::Jallara.Render.RenderTargetPass RenderTargetPass
         {
             get
             {

@@ -30,7 +30,7 @@ public struct ShaderBufferDefinition
     /// </summary>
     private uint _RawComponentCount = 1;
 
-    private ShaderBufferType _BufferType = ShaderBufferType.ShaderBufferType_Invalid;
+    private global::Jallara.Render.ShaderBufferType _BufferType = global::Jallara.Render.ShaderBufferType.ShaderBufferType_Invalid;
 
     private bool _IsRaw;
 
@@ -52,7 +52,7 @@ public struct ShaderBufferDefinition
     /// declaration order matters.
     /// </summary>
     [FieldIndex(0), FieldTypeInfo(33035, 16), NameHash((uint)1263149411)]
-    public ShaderBufferType BufferType { readonly get => _BufferType; set => _BufferType = value; }
+    public global::Jallara.Render.ShaderBufferType BufferType { readonly get => _BufferType; set => _BufferType = value; }
 
     [FieldIndex(2), FieldTypeInfo(33095, 20), NameHash((uint)3298092132)]
     public bool IsRaw { readonly get => _IsRaw; set => _IsRaw = value; }

@@ -1,4 +1,3 @@
-using BaseTypes;
 using Frostbite.Shaders;
 using Sdk.Reflection;
 
@@ -11,7 +10,7 @@ namespace Frostbite.Render
 	[NameHash(((uint)1401660058))]
 	[ArrayName("ShaderDatabase[]")]
 	[IsAbstract]
-	public class ShaderDatabase: Frostbite.Shaders.IShaderDatabase
+	public class ShaderDatabase: global::Frostbite.Render.IShaderDatabase
 	{
 	}
 }

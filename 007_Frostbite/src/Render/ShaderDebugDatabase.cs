@@ -1,4 +1,3 @@
-using BaseTypes;
 using Frostbite.Shaders;
 using Sdk.Reflection;
 
@@ -11,7 +10,7 @@ namespace Frostbite.Render
 	[NameHash(((uint)1266240677))]
 	[ArrayName("ShaderDebugDatabase[]")]
 	[IsAbstract]
-	public class ShaderDebugDatabase: Frostbite.Shaders.IShaderDebugDatabase
+	public class ShaderDebugDatabase: global::Frostbite.Render.IShaderDebugDatabase
 	{
 	}
 }

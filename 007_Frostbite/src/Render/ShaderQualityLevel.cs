@@ -1,4 +1,3 @@
-using BaseTypes;
 using Frostbite.Shaders;
 using Sdk.Reflection;
 

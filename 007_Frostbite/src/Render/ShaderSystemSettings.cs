@@ -167,7 +167,7 @@ namespace Frostbite.Render
 		/// Indices here run from 7 to 123 in scattered order, so moving a property changes nothing,
 		/// but editing an Index does.
 		/// </summary>
-		[FieldIndex(Index=65), FieldTypeInfo(Flags=231, Alignment=56)]
+		[FieldIndex(Index=65), FieldTypeInfo(Flags: 231, Alignment=56)]
 		[NameHash(Value=2463518606)]
 		public string SingleFrameBlockLogFileName
 		{
@@ -185,7 +185,7 @@ namespace Frostbite.Render
 		/// step of 44. That equals eleven 4-byte ints, one for each platform entry in the
 		/// initializer, and the next field follows at 284 + 44 = 328.
 		/// </summary>
-		[FieldIndex(Index=12), FieldTypeInfo(Flags=32837, Alignment=64)]
+		[FieldIndex(Index=12), FieldTypeInfo(Flags: 32837, Alignment=64)]
 		[NameHash(Value=2217381844)]
 		public PlatformScalableInt PrimitiveWarningLimit
 		{
@@ -200,7 +200,7 @@ namespace Frostbite.Render
 				_PrimitiveWarningLimit = value;
 			}
 		}
-		[FieldIndex(Index=14), FieldTypeInfo(Flags=32837, Alignment=108)]
+		[FieldIndex(Index=14), FieldTypeInfo(Flags: 32837, Alignment=108)]
 		[NameHash(Value=3957235392)]
 		public PlatformScalableInt DrawCallWarningLimit
 		{
@@ -213,7 +213,7 @@ namespace Frostbite.Render
 				_DrawCallWarningLimit = value;
 			}
 		}
-		[FieldIndex(Index=17), FieldTypeInfo(Flags=32837, Alignment=152)]
+		[FieldIndex(Index=17), FieldTypeInfo(Flags: 32837, Alignment=152)]
 		[NameHash(Value=632783994)]
 		public PlatformScalableInt InstanceErrorLimit
 		{
@@ -226,7 +226,7 @@ namespace Frostbite.Render
 				_InstanceErrorLimit = value;
 			}
 		}
-		[FieldIndex(Index=15), FieldTypeInfo(Flags=32837, Alignment=196)]
+		[FieldIndex(Index=15), FieldTypeInfo(Flags: 32837, Alignment=196)]
 		[NameHash(Value=1809734631)]
 		public PlatformScalableInt DrawCallErrorLimit
 		{
@@ -239,7 +239,7 @@ namespace Frostbite.Render
 				_DrawCallErrorLimit = value;
 			}
 		}
-		[FieldIndex(Index=16), FieldTypeInfo(Flags=32837, Alignment=240)]
+		[FieldIndex(Index=16), FieldTypeInfo(Flags: 32837, Alignment=240)]
 		[NameHash(Value=559399702)]
 		public PlatformScalableInt InstanceWarningLimit
 		{
@@ -252,7 +252,7 @@ namespace Frostbite.Render
 				_InstanceWarningLimit = value;
 			}
 		}
-		[FieldIndex(Index=13), FieldTypeInfo(Flags=32837, Alignment=284)]
+		[FieldIndex(Index=13), FieldTypeInfo(Flags: 32837, Alignment=284)]
 		[NameHash(Value=758363908)]
 		public PlatformScalableInt PrimitiveErrorLimit
 		{
@@ -269,7 +269,7 @@ namespace Frostbite.Render
 		/// From here the uint, int and float properties advance Alignment by 4 each, from 328 up to
 		/// 452, matching a 4-byte value. The bool properties then start at 456 and step by 1.
 		/// </summary>
-		[FieldIndex(Index=57), FieldTypeInfo(Flags=33287, Alignment=328)]
+		[FieldIndex(Index=57), FieldTypeInfo(Flags: 33287, Alignment=328)]
 		[NameHash(Value=1738062578)]
 		public uint DrawCallMultiplier
 		{
@@ -282,7 +282,7 @@ namespace Frostbite.Render
 				_DrawCallMultiplier = value;
 			}
 		}
-		[FieldIndex(Index=98), FieldTypeInfo(Flags=33287, Alignment=332)]
+		[FieldIndex(Index=98), FieldTypeInfo(Flags: 33287, Alignment=332)]
 		[NameHash(Value=1728867626)]
 		public uint DxConstantBufferMethod
 		{
@@ -295,7 +295,7 @@ namespace Frostbite.Render
 				_DxConstantBufferMethod = value;
 			}
 		}
-		[FieldIndex(Index=91), FieldTypeInfo(Flags=33287, Alignment=336)]
+		[FieldIndex(Index=91), FieldTypeInfo(Flags: 33287, Alignment=336)]
 		[NameHash(Value=1082716086)]
 		public uint DxPsFunctionConstantBufferSize
 		{
@@ -308,7 +308,7 @@ namespace Frostbite.Render
 				_DxPsFunctionConstantBufferSize = value;
 			}
 		}
-		[FieldIndex(Index=93), FieldTypeInfo(Flags=33287, Alignment=340)]
+		[FieldIndex(Index=93), FieldTypeInfo(Flags: 33287, Alignment=340)]
 		[NameHash(Value=2358924984)]
 		public uint DxPsExternalConstantBufferSize
 		{
@@ -321,7 +321,7 @@ namespace Frostbite.Render
 				_DxPsExternalConstantBufferSize = value;
 			}
 		}
-		[FieldIndex(Index=90), FieldTypeInfo(Flags=33287, Alignment=344)]
+		[FieldIndex(Index=90), FieldTypeInfo(Flags: 33287, Alignment=344)]
 		[NameHash(Value=3630256629)]
 		public uint DxVsFunctionConstantBufferSize
 		{
@@ -334,7 +334,7 @@ namespace Frostbite.Render
 				_DxVsFunctionConstantBufferSize = value;
 			}
 		}
-		[FieldIndex(Index=88), FieldTypeInfo(Flags=33287, Alignment=348)]
+		[FieldIndex(Index=88), FieldTypeInfo(Flags: 33287, Alignment=348)]
 		[NameHash(Value=2535183090)]
 		public uint InstanceBufferBlockSize
 		{
@@ -347,7 +347,7 @@ namespace Frostbite.Render
 				_InstanceBufferBlockSize = value;
 			}
 		}
-		[FieldIndex(Index=54), FieldTypeInfo(Flags=33287, Alignment=352)]
+		[FieldIndex(Index=54), FieldTypeInfo(Flags: 33287, Alignment=352)]
 		[NameHash(Value=930676644)]
 		public uint Gen4PerformanceZ
 		{
@@ -360,7 +360,7 @@ namespace Frostbite.Render
 				_Gen4PerformanceZ = value;
 			}
 		}
-		[FieldIndex(Index=73), FieldTypeInfo(Flags=33287, Alignment=356)]
+		[FieldIndex(Index=73), FieldTypeInfo(Flags: 33287, Alignment=356)]
 		[NameHash(Value=2684926865)]
 		public uint FastParameterLookupThreshold
 		{
@@ -373,7 +373,7 @@ namespace Frostbite.Render
 				_FastParameterLookupThreshold = value;
 			}
 		}
-		[FieldIndex(Index=122), FieldTypeInfo(Flags=33287, Alignment=360)]
+		[FieldIndex(Index=122), FieldTypeInfo(Flags: 33287, Alignment=360)]
 		[NameHash(Value=3095674761)]
 		public uint RaytraceMaxBlasDispatchPerBlock
 		{
@@ -386,7 +386,7 @@ namespace Frostbite.Render
 				_RaytraceMaxBlasDispatchPerBlock = value;
 			}
 		}
-		[FieldIndex(Index=75), FieldTypeInfo(Flags=33287, Alignment=364)]
+		[FieldIndex(Index=75), FieldTypeInfo(Flags: 33287, Alignment=364)]
 		[NameHash(Value=3272975505)]
 		public uint Ps4MaxInstructionCount
 		{
@@ -399,7 +399,7 @@ namespace Frostbite.Render
 				_Ps4MaxInstructionCount = value;
 			}
 		}
-		[FieldIndex(Index=100), FieldTypeInfo(Flags=33287, Alignment=368)]
+		[FieldIndex(Index=100), FieldTypeInfo(Flags: 33287, Alignment=368)]
 		[NameHash(Value=384003870)]
 		public uint Ps4DesiredPatchCount
 		{
@@ -412,7 +412,7 @@ namespace Frostbite.Render
 				_Ps4DesiredPatchCount = value;
 			}
 		}
-		[FieldIndex(Index=115), FieldTypeInfo(Flags=33287, Alignment=372)]
+		[FieldIndex(Index=115), FieldTypeInfo(Flags: 33287, Alignment=372)]
 		[NameHash(Value=3158730858)]
 		public uint Dx12PipelineCacheVersion
 		{
@@ -429,7 +429,7 @@ namespace Frostbite.Render
 		/// The QualityLevel property uses Flags=33035, which no other property shares. It still
 		/// occupies a 4-byte slot, 376 to 380.
 		/// </summary>
-		[FieldIndex(Index=9), FieldTypeInfo(Flags=33035, Alignment=376)]
+		[FieldIndex(Index=9), FieldTypeInfo(Flags: 33035, Alignment=376)]
 		[NameHash(Value=315596260)]
 		public QualityLevel ShaderQualityLevel
 		{
@@ -442,7 +442,7 @@ namespace Frostbite.Render
 				_ShaderQualityLevel = value;
 			}
 		}
-		[FieldIndex(Index=112), FieldTypeInfo(Flags=33287, Alignment=380)]
+		[FieldIndex(Index=112), FieldTypeInfo(Flags: 33287, Alignment=380)]
 		[NameHash(Value=2872306132)]
 		public uint Dx12MinPipelinesPerPreloadWorker
 		{
@@ -455,7 +455,7 @@ namespace Frostbite.Render
 				_Dx12MinPipelinesPerPreloadWorker = value;
 			}
 		}
-		[FieldIndex(Index=78), FieldTypeInfo(Flags=33287, Alignment=384)]
+		[FieldIndex(Index=78), FieldTypeInfo(Flags: 33287, Alignment=384)]
 		[NameHash(Value=3191689625)]
 		public uint DxMaxInstructionCount
 		{
@@ -468,7 +468,7 @@ namespace Frostbite.Render
 				_DxMaxInstructionCount = value;
 			}
 		}
-		[FieldIndex(Index=52), FieldTypeInfo(Flags=33287, Alignment=388)]
+		[FieldIndex(Index=52), FieldTypeInfo(Flags: 33287, Alignment=388)]
 		[NameHash(Value=1916695954)]
 		public uint Gen4PerformanceAnisotropyThreshold
 		{
@@ -481,7 +481,7 @@ namespace Frostbite.Render
 				_Gen4PerformanceAnisotropyThreshold = value;
 			}
 		}
-		[FieldIndex(Index=82), FieldTypeInfo(Flags=33383, Alignment=392)]
+		[FieldIndex(Index=82), FieldTypeInfo(Flags: 33383, Alignment=392)]
 		[NameHash(Value=1058550256)]
 		public float SubSurfaceScatteringMaxWidth
 		{
@@ -494,7 +494,7 @@ namespace Frostbite.Render
 				_SubSurfaceScatteringMaxWidth = value;
 			}
 		}
-		[FieldIndex(Index=51), FieldTypeInfo(Flags=33383, Alignment=396)]
+		[FieldIndex(Index=51), FieldTypeInfo(Flags: 33383, Alignment=396)]
 		[NameHash(Value=3356641725)]
 		public float MaxMipmap
 		{
@@ -507,7 +507,7 @@ namespace Frostbite.Render
 				_MaxMipmap = value;
 			}
 		}
-		[FieldIndex(Index=89), FieldTypeInfo(Flags=33287, Alignment=400)]
+		[FieldIndex(Index=89), FieldTypeInfo(Flags: 33287, Alignment=400)]
 		[NameHash(Value=3872509213)]
 		public uint InlineVertexBufferBlockSize
 		{
@@ -520,7 +520,7 @@ namespace Frostbite.Render
 				_InlineVertexBufferBlockSize = value;
 			}
 		}
-		[FieldIndex(Index=101), FieldTypeInfo(Flags=33287, Alignment=404)]
+		[FieldIndex(Index=101), FieldTypeInfo(Flags: 33287, Alignment=404)]
 		[NameHash(Value=767977289)]
 		public uint Ps5DesiredPatchCount
 		{
@@ -533,7 +533,7 @@ namespace Frostbite.Render
 				_Ps5DesiredPatchCount = value;
 			}
 		}
-		[FieldIndex(Index=87), FieldTypeInfo(Flags=33287, Alignment=408)]
+		[FieldIndex(Index=87), FieldTypeInfo(Flags: 33287, Alignment=408)]
 		[NameHash(Value=2182766303)]
 		public uint MaxInstanceCount
 		{
@@ -546,7 +546,7 @@ namespace Frostbite.Render
 				_MaxInstanceCount = value;
 			}
 		}
-		[FieldIndex(Index=97), FieldTypeInfo(Flags=33287, Alignment=412)]
+		[FieldIndex(Index=97), FieldTypeInfo(Flags: 33287, Alignment=412)]
 		[NameHash(Value=876787426)]
 		public uint DxInstancingBufferMethod
 		{
@@ -562,7 +562,7 @@ namespace Frostbite.Render
 		/// <summary>
 		/// The int properties use Flags=33255, which differs from the uint value 33287.
 		/// </summary>
-		[FieldIndex(Index=96), FieldTypeInfo(Flags=33255, Alignment=416)]
+		[FieldIndex(Index=96), FieldTypeInfo(Flags: 33255, Alignment=416)]
 		[NameHash(Value=4060964086)]
 		public int DxDispatchJobPriority
 		{
@@ -575,7 +575,7 @@ namespace Frostbite.Render
 				_DxDispatchJobPriority = value;
 			}
 		}
-		[FieldIndex(Index=85), FieldTypeInfo(Flags=33255, Alignment=420)]
+		[FieldIndex(Index=85), FieldTypeInfo(Flags: 33255, Alignment=420)]
 		[NameHash(Value=3959503751)]
 		public int DispatchPrepareJobCount
 		{
@@ -588,7 +588,7 @@ namespace Frostbite.Render
 				_DispatchPrepareJobCount = value;
 			}
 		}
-		[FieldIndex(Index=77), FieldTypeInfo(Flags=33287, Alignment=424)]
+		[FieldIndex(Index=77), FieldTypeInfo(Flags: 33287, Alignment=424)]
 		[NameHash(Value=4148132710)]
 		public uint Gen4aMaxInstructionCount
 		{
@@ -601,7 +601,7 @@ namespace Frostbite.Render
 				_Gen4aMaxInstructionCount = value;
 			}
 		}
-		[FieldIndex(Index=92), FieldTypeInfo(Flags=33287, Alignment=428)]
+		[FieldIndex(Index=92), FieldTypeInfo(Flags: 33287, Alignment=428)]
 		[NameHash(Value=2843758110)]
 		public uint DxVsExternalConstantBufferSize
 		{
@@ -614,7 +614,7 @@ namespace Frostbite.Render
 				_DxVsExternalConstantBufferSize = value;
 			}
 		}
-		[FieldIndex(Index=74), FieldTypeInfo(Flags=33383, Alignment=432)]
+		[FieldIndex(Index=74), FieldTypeInfo(Flags: 33383, Alignment=432)]
 		[NameHash(Value=2492778432)]
 		public float InstructionCountScale
 		{
@@ -627,7 +627,7 @@ namespace Frostbite.Render
 				_InstructionCountScale = value;
 			}
 		}
-		[FieldIndex(Index=49), FieldTypeInfo(Flags=33383, Alignment=436)]
+		[FieldIndex(Index=49), FieldTypeInfo(Flags: 33383, Alignment=436)]
 		[NameHash(Value=3732559311)]
 		public float MipmapBias
 		{
@@ -640,7 +640,7 @@ namespace Frostbite.Render
 				_MipmapBias = value;
 			}
 		}
-		[FieldIndex(Index=95), FieldTypeInfo(Flags=33287, Alignment=440)]
+		[FieldIndex(Index=95), FieldTypeInfo(Flags: 33287, Alignment=440)]
 		[NameHash(Value=145966783)]
 		public uint DxDispatchJobBlocksPerCommandList
 		{
@@ -653,7 +653,7 @@ namespace Frostbite.Render
 				_DxDispatchJobBlocksPerCommandList = value;
 			}
 		}
-		[FieldIndex(Index=53), FieldTypeInfo(Flags=33287, Alignment=444)]
+		[FieldIndex(Index=53), FieldTypeInfo(Flags: 33287, Alignment=444)]
 		[NameHash(Value=2770051900)]
 		public uint Gen4PerformanceMips
 		{
@@ -666,7 +666,7 @@ namespace Frostbite.Render
 				_Gen4PerformanceMips = value;
 			}
 		}
-		[FieldIndex(Index=50), FieldTypeInfo(Flags=33383, Alignment=448)]
+		[FieldIndex(Index=50), FieldTypeInfo(Flags: 33383, Alignment=448)]
 		[NameHash(Value=816924647)]
 		public float MinMipmap
 		{
@@ -679,7 +679,7 @@ namespace Frostbite.Render
 				_MinMipmap = value;
 			}
 		}
-		[FieldIndex(Index=76), FieldTypeInfo(Flags=33287, Alignment=452)]
+		[FieldIndex(Index=76), FieldTypeInfo(Flags: 33287, Alignment=452)]
 		[NameHash(Value=995157468)]
 		public uint Ps5MaxInstructionCount
 		{
@@ -696,7 +696,7 @@ namespace Frostbite.Render
 		/// The bool properties use Flags=33095 and one byte each. Most run consecutively from 456
 		/// to 533, and 533 + 1 = 534 feeds the Size of 536 in the type header.
 		/// </summary>
-		[FieldIndex(Index=37), FieldTypeInfo(Flags=33095, Alignment=456)]
+		[FieldIndex(Index=37), FieldTypeInfo(Flags: 33095, Alignment=456)]
 		[NameHash(Value=1221637626)]
 		public bool OnDemandMonitoringEnable
 		{
@@ -709,7 +709,7 @@ namespace Frostbite.Render
 				_OnDemandMonitoringEnable = value;
 			}
 		}
-		[FieldIndex(Index=120), FieldTypeInfo(Flags=33095, Alignment=457)]
+		[FieldIndex(Index=120), FieldTypeInfo(Flags: 33095, Alignment=457)]
 		[NameHash(Value=2180873296)]
 		public bool Dx12PipelineCache2Collect
 		{
@@ -722,7 +722,7 @@ namespace Frostbite.Render
 				_Dx12PipelineCache2Collect = value;
 			}
 		}
-		[FieldIndex(Index=64), FieldTypeInfo(Flags=33095, Alignment=458)]
+		[FieldIndex(Index=64), FieldTypeInfo(Flags: 33095, Alignment=458)]
 		[NameHash(Value=1223229514)]
 		public bool SingleFrameBlockLogEnable
 		{
@@ -735,7 +735,7 @@ namespace Frostbite.Render
 				_SingleFrameBlockLogEnable = value;
 			}
 		}
-		[FieldIndex(Index=7), FieldTypeInfo(Flags=33095, Alignment=459)]
+		[FieldIndex(Index=7), FieldTypeInfo(Flags: 33095, Alignment=459)]
 		[NameHash(Value=2212520129)]
 		public bool FlushEnable
 		{
@@ -748,7 +748,7 @@ namespace Frostbite.Render
 				_FlushEnable = value;
 			}
 		}
-		[FieldIndex(Index=47), FieldTypeInfo(Flags=33095, Alignment=460)]
+		[FieldIndex(Index=47), FieldTypeInfo(Flags: 33095, Alignment=460)]
 		[NameHash(Value=3697547116)]
 		public bool PsExclusionMaskEnable
 		{
@@ -761,7 +761,7 @@ namespace Frostbite.Render
 				_PsExclusionMaskEnable = value;
 			}
 		}
-		[FieldIndex(Index=26), FieldTypeInfo(Flags=33095, Alignment=461)]
+		[FieldIndex(Index=26), FieldTypeInfo(Flags: 33095, Alignment=461)]
 		[NameHash(Value=95269141)]
 		public bool DrawTransparentDepthPrepass
 		{
@@ -774,7 +774,7 @@ namespace Frostbite.Render
 				_DrawTransparentDepthPrepass = value;
 			}
 		}
-		[FieldIndex(Index=61), FieldTypeInfo(Flags=33095, Alignment=462)]
+		[FieldIndex(Index=61), FieldTypeInfo(Flags: 33095, Alignment=462)]
 		[NameHash(Value=4094171743)]
 		public bool LogEnable
 		{
@@ -787,7 +787,7 @@ namespace Frostbite.Render
 				_LogEnable = value;
 			}
 		}
-		[FieldIndex(Index=38), FieldTypeInfo(Flags=33095, Alignment=463)]
+		[FieldIndex(Index=38), FieldTypeInfo(Flags: 33095, Alignment=463)]
 		[NameHash(Value=1691055790)]
 		public bool DatabaseLoadingEnable
 		{
@@ -800,7 +800,7 @@ namespace Frostbite.Render
 				_DatabaseLoadingEnable = value;
 			}
 		}
-		[FieldIndex(Index=10), FieldTypeInfo(Flags=33095, Alignment=464)]
+		[FieldIndex(Index=10), FieldTypeInfo(Flags: 33095, Alignment=464)]
 		[NameHash(Value=3764689339)]
 		public bool DrawStats
 		{
@@ -813,7 +813,7 @@ namespace Frostbite.Render
 				_DrawStats = value;
 			}
 		}
-		[FieldIndex(Index=46), FieldTypeInfo(Flags=33095, Alignment=465)]
+		[FieldIndex(Index=46), FieldTypeInfo(Flags: 33095, Alignment=465)]
 		[NameHash(Value=2818843131)]
 		public bool StencilEnable
 		{
@@ -826,7 +826,7 @@ namespace Frostbite.Render
 				_StencilEnable = value;
 			}
 		}
-		[FieldIndex(Index=30), FieldTypeInfo(Flags=33095, Alignment=466)]
+		[FieldIndex(Index=30), FieldTypeInfo(Flags: 33095, Alignment=466)]
 		[NameHash(Value=731701269)]
 		public bool DrawNonStreamedTextureBlocks
 		{
@@ -843,7 +843,7 @@ namespace Frostbite.Render
 		/// This bool's Alignment, 470, is listed after 466 and before 467. Its position in the file
 		/// and its Alignment do not follow the same order.
 		/// </summary>
-		[FieldIndex(Index=116), FieldTypeInfo(Flags=33095, Alignment=470)]
+		[FieldIndex(Index=116), FieldTypeInfo(Flags: 33095, Alignment=470)]
 		[NameHash(Value=4247546893)]
 		public bool UseShaderDatabaseArenaForLoads
 		{
@@ -856,7 +856,7 @@ namespace Frostbite.Render
 				_UseShaderDatabaseArenaForLoads = value;
 			}
 		}
-		[FieldIndex(Index=84), FieldTypeInfo(Flags=33095, Alignment=467)]
+		[FieldIndex(Index=84), FieldTypeInfo(Flags: 33095, Alignment=467)]
 		[NameHash(Value=3880140063)]
 		public bool DispatchSetupJobEnable
 		{
@@ -869,7 +869,7 @@ namespace Frostbite.Render
 				_DispatchSetupJobEnable = value;
 			}
 		}
-		[FieldIndex(Index=24), FieldTypeInfo(Flags=33095, Alignment=468)]
+		[FieldIndex(Index=24), FieldTypeInfo(Flags: 33095, Alignment=468)]
 		[NameHash(Value=971246970)]
 		public bool DrawTransparentDecal
 		{
@@ -882,7 +882,7 @@ namespace Frostbite.Render
 				_DrawTransparentDecal = value;
 			}
 		}
-		[FieldIndex(Index=40), FieldTypeInfo(Flags=33095, Alignment=469)]
+		[FieldIndex(Index=40), FieldTypeInfo(Flags: 33095, Alignment=469)]
 		[NameHash(Value=676327716)]
 		public bool AlphaBlendEnable
 		{
@@ -895,7 +895,7 @@ namespace Frostbite.Render
 				_AlphaBlendEnable = value;
 			}
 		}
-		[FieldIndex(Index=18), FieldTypeInfo(Flags=33095, Alignment=471)]
+		[FieldIndex(Index=18), FieldTypeInfo(Flags: 33095, Alignment=471)]
 		[NameHash(Value=4024285505)]
 		public bool DrawZOnly
 		{
@@ -908,7 +908,7 @@ namespace Frostbite.Render
 				_DrawZOnly = value;
 			}
 		}
-		[FieldIndex(Index=118), FieldTypeInfo(Flags=33095, Alignment=472)]
+		[FieldIndex(Index=118), FieldTypeInfo(Flags: 33095, Alignment=472)]
 		[NameHash(Value=3585581292)]
 		public bool VelocityPassDepthCompareGE
 		{
@@ -921,7 +921,7 @@ namespace Frostbite.Render
 				_VelocityPassDepthCompareGE = value;
 			}
 		}
-		[FieldIndex(Index=67), FieldTypeInfo(Flags=33095, Alignment=473)]
+		[FieldIndex(Index=67), FieldTypeInfo(Flags: 33095, Alignment=473)]
 		[NameHash(Value=1745546335)]
 		public bool DrawBlockSummaryTraceOnly
 		{
@@ -934,7 +934,7 @@ namespace Frostbite.Render
 				_DrawBlockSummaryTraceOnly = value;
 			}
 		}
-		[FieldIndex(Index=80), FieldTypeInfo(Flags=33095, Alignment=474)]
+		[FieldIndex(Index=80), FieldTypeInfo(Flags: 33095, Alignment=474)]
 		[NameHash(Value=1789686966)]
 		public bool SimpleVertexShaderEnable
 		{
@@ -947,7 +947,7 @@ namespace Frostbite.Render
 				_SimpleVertexShaderEnable = value;
 			}
 		}
-		[FieldIndex(Index=62), FieldTypeInfo(Flags=33095, Alignment=475)]
+		[FieldIndex(Index=62), FieldTypeInfo(Flags: 33095, Alignment=475)]
 		[NameHash(Value=2936454798)]
 		public bool ShowSolutionErrors
 		{
@@ -960,7 +960,7 @@ namespace Frostbite.Render
 				_ShowSolutionErrors = value;
 			}
 		}
-		[FieldIndex(Index=22), FieldTypeInfo(Flags=33095, Alignment=476)]
+		[FieldIndex(Index=22), FieldTypeInfo(Flags: 33095, Alignment=476)]
 		[NameHash(Value=2324323005)]
 		public bool DrawTransparent
 		{
@@ -973,7 +973,7 @@ namespace Frostbite.Render
 				_DrawTransparent = value;
 			}
 		}
-		[FieldIndex(Index=110), FieldTypeInfo(Flags=33095, Alignment=477)]
+		[FieldIndex(Index=110), FieldTypeInfo(Flags: 33095, Alignment=477)]
 		[NameHash(Value=2604330533)]
 		public bool Dx12ShaderProgramDatabaseProviderKeysEnable
 		{
@@ -986,7 +986,7 @@ namespace Frostbite.Render
 				_Dx12ShaderProgramDatabaseProviderKeysEnable = value;
 			}
 		}
-		[FieldIndex(Index=59), FieldTypeInfo(Flags=33095, Alignment=478)]
+		[FieldIndex(Index=59), FieldTypeInfo(Flags: 33095, Alignment=478)]
 		[NameHash(Value=3713521937)]
 		public bool InsertShaderPermMarkersEnable
 		{
@@ -999,7 +999,7 @@ namespace Frostbite.Render
 				_InsertShaderPermMarkersEnable = value;
 			}
 		}
-		[FieldIndex(Index=83), FieldTypeInfo(Flags=33095, Alignment=479)]
+		[FieldIndex(Index=83), FieldTypeInfo(Flags: 33095, Alignment=479)]
 		[NameHash(Value=2284711406)]
 		public bool DispatchExecuteEnable
 		{
@@ -1012,7 +1012,7 @@ namespace Frostbite.Render
 				_DispatchExecuteEnable = value;
 			}
 		}
-		[FieldIndex(Index=55), FieldTypeInfo(Flags=33095, Alignment=480)]
+		[FieldIndex(Index=55), FieldTypeInfo(Flags: 33095, Alignment=480)]
 		[NameHash(Value=1136618715)]
 		public bool SinglePrimitiveEnable
 		{
@@ -1025,7 +1025,7 @@ namespace Frostbite.Render
 				_SinglePrimitiveEnable = value;
 			}
 		}
-		[FieldIndex(Index=121), FieldTypeInfo(Flags=33095, Alignment=481)]
+		[FieldIndex(Index=121), FieldTypeInfo(Flags: 33095, Alignment=481)]
 		[NameHash(Value=1366351069)]
 		public bool RaytraceBlasDispatchBlocksEnable
 		{
@@ -1038,7 +1038,7 @@ namespace Frostbite.Render
 				_RaytraceBlasDispatchBlocksEnable = value;
 			}
 		}
-		[FieldIndex(Index=20), FieldTypeInfo(Flags=33095, Alignment=482)]
+		[FieldIndex(Index=20), FieldTypeInfo(Flags: 33095, Alignment=482)]
 		[NameHash(Value=244006370)]
 		public bool DrawOpaqueAlphaTest
 		{
@@ -1051,7 +1051,7 @@ namespace Frostbite.Render
 				_DrawOpaqueAlphaTest = value;
 			}
 		}
-		[FieldIndex(Index=60), FieldTypeInfo(Flags=33095, Alignment=483)]
+		[FieldIndex(Index=60), FieldTypeInfo(Flags: 33095, Alignment=483)]
 		[NameHash(Value=2750691222)]
 		public bool SimpleTexturesEnable
 		{
@@ -1064,7 +1064,7 @@ namespace Frostbite.Render
 				_SimpleTexturesEnable = value;
 			}
 		}
-		[FieldIndex(Index=113), FieldTypeInfo(Flags=33095, Alignment=484)]
+		[FieldIndex(Index=113), FieldTypeInfo(Flags: 33095, Alignment=484)]
 		[NameHash(Value=3651423057)]
 		public bool Dx12AllowBundleLoadingWhilePriming
 		{
@@ -1077,7 +1077,7 @@ namespace Frostbite.Render
 				_Dx12AllowBundleLoadingWhilePriming = value;
 			}
 		}
-		[FieldIndex(Index=19), FieldTypeInfo(Flags=33095, Alignment=485)]
+		[FieldIndex(Index=19), FieldTypeInfo(Flags: 33095, Alignment=485)]
 		[NameHash(Value=2115852152)]
 		public bool DrawOpaque
 		{
@@ -1094,7 +1094,7 @@ namespace Frostbite.Render
 		/// This bool carries Alignment 515 although it appears among properties near 486. Alignment
 		/// values are independent of the order of declaration in this file.
 		/// </summary>
-		[FieldIndex(Index=94), FieldTypeInfo(Flags=33095, Alignment=515)]
+		[FieldIndex(Index=94), FieldTypeInfo(Flags: 33095, Alignment=515)]
 		[NameHash(Value=1530381718)]
 		public bool DxDispatchJobEnable
 		{
@@ -1107,7 +1107,7 @@ namespace Frostbite.Render
 				_DxDispatchJobEnable = value;
 			}
 		}
-		[FieldIndex(Index=106), FieldTypeInfo(Flags=33095, Alignment=486)]
+		[FieldIndex(Index=106), FieldTypeInfo(Flags: 33095, Alignment=486)]
 		[NameHash(Value=1308934690)]
 		public bool Dx12PreloadCachedPipelines
 		{
@@ -1120,7 +1120,7 @@ namespace Frostbite.Render
 				_Dx12PreloadCachedPipelines = value;
 			}
 		}
-		[FieldIndex(Index=68), FieldTypeInfo(Flags=33095, Alignment=487)]
+		[FieldIndex(Index=68), FieldTypeInfo(Flags: 33095, Alignment=487)]
 		[NameHash(Value=2514349886)]
 		public bool ComputeBlockMarkersEnable
 		{
@@ -1133,7 +1133,7 @@ namespace Frostbite.Render
 				_ComputeBlockMarkersEnable = value;
 			}
 		}
-		[FieldIndex(Index=123), FieldTypeInfo(Flags=33095, Alignment=488)]
+		[FieldIndex(Index=123), FieldTypeInfo(Flags: 33095, Alignment=488)]
 		[NameHash(Value=3424518691)]
 		public bool Rc2InlineValidation
 		{
@@ -1146,7 +1146,7 @@ namespace Frostbite.Render
 				_Rc2InlineValidation = value;
 			}
 		}
-		[FieldIndex(Index=99), FieldTypeInfo(Flags=33095, Alignment=489)]
+		[FieldIndex(Index=99), FieldTypeInfo(Flags: 33095, Alignment=489)]
 		[NameHash(Value=1897470616)]
 		public bool DxNullContextEnable
 		{
@@ -1159,7 +1159,7 @@ namespace Frostbite.Render
 				_DxNullContextEnable = value;
 			}
 		}
-		[FieldIndex(Index=8), FieldTypeInfo(Flags=33095, Alignment=490)]
+		[FieldIndex(Index=8), FieldTypeInfo(Flags: 33095, Alignment=490)]
 		[NameHash(Value=707200697)]
 		public bool DispatchDirectEnable
 		{
@@ -1172,7 +1172,7 @@ namespace Frostbite.Render
 				_DispatchDirectEnable = value;
 			}
 		}
-		[FieldIndex(Index=41), FieldTypeInfo(Flags=33095, Alignment=491)]
+		[FieldIndex(Index=41), FieldTypeInfo(Flags: 33095, Alignment=491)]
 		[NameHash(Value=2501127918)]
 		public bool ForceDoubleSided
 		{
@@ -1185,7 +1185,7 @@ namespace Frostbite.Render
 				_ForceDoubleSided = value;
 			}
 		}
-		[FieldIndex(Index=71), FieldTypeInfo(Flags=33095, Alignment=492)]
+		[FieldIndex(Index=71), FieldTypeInfo(Flags: 33095, Alignment=492)]
 		[NameHash(Value=2868769477)]
 		public bool FastVectorParameterLookupEnable
 		{
@@ -1198,7 +1198,7 @@ namespace Frostbite.Render
 				_FastVectorParameterLookupEnable = value;
 			}
 		}
-		[FieldIndex(Index=104), FieldTypeInfo(Flags=33095, Alignment=493)]
+		[FieldIndex(Index=104), FieldTypeInfo(Flags: 33095, Alignment=493)]
 		[NameHash(Value=1981900177)]
 		public bool Dx12PrimeCachedPipelinesEnable
 		{
@@ -1211,7 +1211,7 @@ namespace Frostbite.Render
 				_Dx12PrimeCachedPipelinesEnable = value;
 			}
 		}
-		[FieldIndex(Index=102), FieldTypeInfo(Flags=33095, Alignment=494)]
+		[FieldIndex(Index=102), FieldTypeInfo(Flags: 33095, Alignment=494)]
 		[NameHash(Value=3216300085)]
 		public bool Dx12PipelineCachingEnable
 		{
@@ -1224,7 +1224,7 @@ namespace Frostbite.Render
 				_Dx12PipelineCachingEnable = value;
 			}
 		}
-		[FieldIndex(Index=36), FieldTypeInfo(Flags=33095, Alignment=495)]
+		[FieldIndex(Index=36), FieldTypeInfo(Flags: 33095, Alignment=495)]
 		[NameHash(Value=2943797385)]
 		public bool OnDemandPrimingEnable
 		{
@@ -1237,7 +1237,7 @@ namespace Frostbite.Render
 				_OnDemandPrimingEnable = value;
 			}
 		}
-		[FieldIndex(Index=114), FieldTypeInfo(Flags=33095, Alignment=496)]
+		[FieldIndex(Index=114), FieldTypeInfo(Flags: 33095, Alignment=496)]
 		[NameHash(Value=497197605)]
 		public bool Dx12PipelineCachingWipeEnable
 		{
@@ -1250,7 +1250,7 @@ namespace Frostbite.Render
 				_Dx12PipelineCachingWipeEnable = value;
 			}
 		}
-		[FieldIndex(Index=43), FieldTypeInfo(Flags=33095, Alignment=497)]
+		[FieldIndex(Index=43), FieldTypeInfo(Flags: 33095, Alignment=497)]
 		[NameHash(Value=2212399166)]
 		public bool DepthEnable
 		{
@@ -1263,7 +1263,7 @@ namespace Frostbite.Render
 				_DepthEnable = value;
 			}
 		}
-		[FieldIndex(Index=48), FieldTypeInfo(Flags=33095, Alignment=498)]
+		[FieldIndex(Index=48), FieldTypeInfo(Flags: 33095, Alignment=498)]
 		[NameHash(Value=3522550910)]
 		public bool AddPrimitiveIdEnable
 		{
@@ -1276,7 +1276,7 @@ namespace Frostbite.Render
 				_AddPrimitiveIdEnable = value;
 			}
 		}
-		[FieldIndex(Index=81), FieldTypeInfo(Flags=33095, Alignment=499)]
+		[FieldIndex(Index=81), FieldTypeInfo(Flags: 33095, Alignment=499)]
 		[NameHash(Value=4245121562)]
 		public bool StatesEnable
 		{
@@ -1289,7 +1289,7 @@ namespace Frostbite.Render
 				_StatesEnable = value;
 			}
 		}
-		[FieldIndex(Index=25), FieldTypeInfo(Flags=33095, Alignment=500)]
+		[FieldIndex(Index=25), FieldTypeInfo(Flags: 33095, Alignment=500)]
 		[NameHash(Value=454770750)]
 		public bool DrawTransparentDepth
 		{
@@ -1302,7 +1302,7 @@ namespace Frostbite.Render
 				_DrawTransparentDepth = value;
 			}
 		}
-		[FieldIndex(Index=39), FieldTypeInfo(Flags=33095, Alignment=501)]
+		[FieldIndex(Index=39), FieldTypeInfo(Flags: 33095, Alignment=501)]
 		[NameHash(Value=20887468)]
 		public bool AllowMissingShaders
 		{
@@ -1315,7 +1315,7 @@ namespace Frostbite.Render
 				_AllowMissingShaders = value;
 			}
 		}
-		[FieldIndex(Index=69), FieldTypeInfo(Flags=33095, Alignment=502)]
+		[FieldIndex(Index=69), FieldTypeInfo(Flags: 33095, Alignment=502)]
 		[NameHash(Value=433536189)]
 		public bool ExternalConstantsEnable
 		{
@@ -1328,7 +1328,7 @@ namespace Frostbite.Render
 				_ExternalConstantsEnable = value;
 			}
 		}
-		[FieldIndex(Index=44), FieldTypeInfo(Flags=33095, Alignment=503)]
+		[FieldIndex(Index=44), FieldTypeInfo(Flags: 33095, Alignment=503)]
 		[NameHash(Value=2686396818)]
 		public bool DepthWriteEnable
 		{
@@ -1341,7 +1341,7 @@ namespace Frostbite.Render
 				_DepthWriteEnable = value;
 			}
 		}
-		[FieldIndex(Index=63), FieldTypeInfo(Flags=33095, Alignment=504)]
+		[FieldIndex(Index=63), FieldTypeInfo(Flags: 33095, Alignment=504)]
 		[NameHash(Value=4142282273)]
 		public bool LogSolutionErrorsOnce
 		{
@@ -1354,7 +1354,7 @@ namespace Frostbite.Render
 				_LogSolutionErrorsOnce = value;
 			}
 		}
-		[FieldIndex(Index=33), FieldTypeInfo(Flags=33095, Alignment=505)]
+		[FieldIndex(Index=33), FieldTypeInfo(Flags: 33095, Alignment=505)]
 		[NameHash(Value=3325272445)]
 		public bool DrawTileClassifiedBlocks
 		{
@@ -1367,7 +1367,7 @@ namespace Frostbite.Render
 				_DrawTileClassifiedBlocks = value;
 			}
 		}
-		[FieldIndex(Index=28), FieldTypeInfo(Flags=33095, Alignment=506)]
+		[FieldIndex(Index=28), FieldTypeInfo(Flags: 33095, Alignment=506)]
 		[NameHash(Value=1547272365)]
 		public bool DrawStochasticTransparency
 		{
@@ -1380,7 +1380,7 @@ namespace Frostbite.Render
 				_DrawStochasticTransparency = value;
 			}
 		}
-		[FieldIndex(Index=103), FieldTypeInfo(Flags=33095, Alignment=507)]
+		[FieldIndex(Index=103), FieldTypeInfo(Flags: 33095, Alignment=507)]
 		[NameHash(Value=357883926)]
 		public bool Dx12PipelineCachingUseGlobal
 		{
@@ -1393,7 +1393,7 @@ namespace Frostbite.Render
 				_Dx12PipelineCachingUseGlobal = value;
 			}
 		}
-		[FieldIndex(Index=27), FieldTypeInfo(Flags=33095, Alignment=508)]
+		[FieldIndex(Index=27), FieldTypeInfo(Flags: 33095, Alignment=508)]
 		[NameHash(Value=3178754840)]
 		public bool DrawOcean
 		{
@@ -1406,7 +1406,7 @@ namespace Frostbite.Render
 				_DrawOcean = value;
 			}
 		}
-		[FieldIndex(Index=56), FieldTypeInfo(Flags=33095, Alignment=509)]
+		[FieldIndex(Index=56), FieldTypeInfo(Flags: 33095, Alignment=509)]
 		[NameHash(Value=684589726)]
 		public bool DrawCallEnable
 		{
@@ -1419,7 +1419,7 @@ namespace Frostbite.Render
 				_DrawCallEnable = value;
 			}
 		}
-		[FieldIndex(Index=11), FieldTypeInfo(Flags=33095, Alignment=510)]
+		[FieldIndex(Index=11), FieldTypeInfo(Flags: 33095, Alignment=510)]
 		[NameHash(Value=253149747)]
 		public bool DrawAdvancedStats
 		{
@@ -1432,7 +1432,7 @@ namespace Frostbite.Render
 				_DrawAdvancedStats = value;
 			}
 		}
-		[FieldIndex(Index=32), FieldTypeInfo(Flags=33095, Alignment=511)]
+		[FieldIndex(Index=32), FieldTypeInfo(Flags: 33095, Alignment=511)]
 		[NameHash(Value=3819140349)]
 		public bool DrawNonInstancedBlocks
 		{
@@ -1445,7 +1445,7 @@ namespace Frostbite.Render
 				_DrawNonInstancedBlocks = value;
 			}
 		}
-		[FieldIndex(Index=117), FieldTypeInfo(Flags=33095, Alignment=512)]
+		[FieldIndex(Index=117), FieldTypeInfo(Flags: 33095, Alignment=512)]
 		[NameHash(Value=2547813995)]
 		public bool SortBySystemOrderUserSlotEnable
 		{
@@ -1458,7 +1458,7 @@ namespace Frostbite.Render
 				_SortBySystemOrderUserSlotEnable = value;
 			}
 		}
-		[FieldIndex(Index=23), FieldTypeInfo(Flags=33095, Alignment=513)]
+		[FieldIndex(Index=23), FieldTypeInfo(Flags: 33095, Alignment=513)]
 		[NameHash(Value=668696834)]
 		public bool DrawPostDofTransparent
 		{
@@ -1471,7 +1471,7 @@ namespace Frostbite.Render
 				_DrawPostDofTransparent = value;
 			}
 		}
-		[FieldIndex(Index=111), FieldTypeInfo(Flags=33095, Alignment=514)]
+		[FieldIndex(Index=111), FieldTypeInfo(Flags: 33095, Alignment=514)]
 		[NameHash(Value=952368117)]
 		public bool Dx12ShaderProgramDatabaseBlockOnLibraryPreload
 		{
@@ -1484,7 +1484,7 @@ namespace Frostbite.Render
 				_Dx12ShaderProgramDatabaseBlockOnLibraryPreload = value;
 			}
 		}
-		[FieldIndex(Index=45), FieldTypeInfo(Flags=33095, Alignment=516)]
+		[FieldIndex(Index=45), FieldTypeInfo(Flags: 33095, Alignment=516)]
 		[NameHash(Value=2332487135)]
 		public bool DepthTestEnable
 		{
@@ -1497,7 +1497,7 @@ namespace Frostbite.Render
 				_DepthTestEnable = value;
 			}
 		}
-		[FieldIndex(Index=108), FieldTypeInfo(Flags=33095, Alignment=517)]
+		[FieldIndex(Index=108), FieldTypeInfo(Flags: 33095, Alignment=517)]
 		[NameHash(Value=1646954821)]
 		public bool Dx12PreloadingShaderDataProvider
 		{
@@ -1510,7 +1510,7 @@ namespace Frostbite.Render
 				_Dx12PreloadingShaderDataProvider = value;
 			}
 		}
-		[FieldIndex(Index=29), FieldTypeInfo(Flags=33095, Alignment=518)]
+		[FieldIndex(Index=29), FieldTypeInfo(Flags: 33095, Alignment=518)]
 		[NameHash(Value=1678953145)]
 		public bool DrawStreamedTextureBlocks
 		{
@@ -1523,7 +1523,7 @@ namespace Frostbite.Render
 				_DrawStreamedTextureBlocks = value;
 			}
 		}
-		[FieldIndex(Index=109), FieldTypeInfo(Flags=33095, Alignment=519)]
+		[FieldIndex(Index=109), FieldTypeInfo(Flags: 33095, Alignment=519)]
 		[NameHash(Value=3276340794)]
 		public bool Dx12PreloadingShaderDataProviderKeysEnable
 		{
@@ -1536,7 +1536,7 @@ namespace Frostbite.Render
 				_Dx12PreloadingShaderDataProviderKeysEnable = value;
 			}
 		}
-		[FieldIndex(Index=31), FieldTypeInfo(Flags=33095, Alignment=520)]
+		[FieldIndex(Index=31), FieldTypeInfo(Flags: 33095, Alignment=520)]
 		[NameHash(Value=756108786)]
 		public bool DrawInstancedBlocks
 		{
@@ -1549,7 +1549,7 @@ namespace Frostbite.Render
 				_DrawInstancedBlocks = value;
 			}
 		}
-		[FieldIndex(Index=86), FieldTypeInfo(Flags=33095, Alignment=521)]
+		[FieldIndex(Index=86), FieldTypeInfo(Flags: 33095, Alignment=521)]
 		[NameHash(Value=3057726037)]
 		public bool MultisampleEnable
 		{
@@ -1562,7 +1562,7 @@ namespace Frostbite.Render
 				_MultisampleEnable = value;
 			}
 		}
-		[FieldIndex(Index=21), FieldTypeInfo(Flags=33095, Alignment=522)]
+		[FieldIndex(Index=21), FieldTypeInfo(Flags: 33095, Alignment=522)]
 		[NameHash(Value=4128847927)]
 		public bool DrawOpaqueExtended
 		{
@@ -1575,7 +1575,7 @@ namespace Frostbite.Render
 				_DrawOpaqueExtended = value;
 			}
 		}
-		[FieldIndex(Index=42), FieldTypeInfo(Flags=33095, Alignment=523)]
+		[FieldIndex(Index=42), FieldTypeInfo(Flags: 33095, Alignment=523)]
 		[NameHash(Value=3370000831)]
 		public bool ZeroViewportEnable
 		{
@@ -1588,7 +1588,7 @@ namespace Frostbite.Render
 				_ZeroViewportEnable = value;
 			}
 		}
-		[FieldIndex(Index=105), FieldTypeInfo(Flags=33095, Alignment=524)]
+		[FieldIndex(Index=105), FieldTypeInfo(Flags: 33095, Alignment=524)]
 		[NameHash(Value=1265646017)]
 		public bool Dx12PrimeCachedPipelinesUseJobs
 		{
@@ -1601,7 +1601,7 @@ namespace Frostbite.Render
 				_Dx12PrimeCachedPipelinesUseJobs = value;
 			}
 		}
-		[FieldIndex(Index=66), FieldTypeInfo(Flags=33095, Alignment=525)]
+		[FieldIndex(Index=66), FieldTypeInfo(Flags: 33095, Alignment=525)]
 		[NameHash(Value=2615312013)]
 		public bool DrawBlockSummaryEnable
 		{
@@ -1614,7 +1614,7 @@ namespace Frostbite.Render
 				_DrawBlockSummaryEnable = value;
 			}
 		}
-		[FieldIndex(Index=72), FieldTypeInfo(Flags=33095, Alignment=526)]
+		[FieldIndex(Index=72), FieldTypeInfo(Flags: 33095, Alignment=526)]
 		[NameHash(Value=3325383736)]
 		public bool FastTextureParameterLookupEnable
 		{
@@ -1627,7 +1627,7 @@ namespace Frostbite.Render
 				_FastTextureParameterLookupEnable = value;
 			}
 		}
-		[FieldIndex(Index=70), FieldTypeInfo(Flags=33095, Alignment=527)]
+		[FieldIndex(Index=70), FieldTypeInfo(Flags: 33095, Alignment=527)]
 		[NameHash(Value=2267105328)]
 		public bool FastParameterLookupEnable
 		{
@@ -1640,7 +1640,7 @@ namespace Frostbite.Render
 				_FastParameterLookupEnable = value;
 			}
 		}
-		[FieldIndex(Index=58), FieldTypeInfo(Flags=33095, Alignment=528)]
+		[FieldIndex(Index=58), FieldTypeInfo(Flags: 33095, Alignment=528)]
 		[NameHash(Value=493737107)]
 		public bool PixBlockEventsEnable
 		{
@@ -1653,7 +1653,7 @@ namespace Frostbite.Render
 				_PixBlockEventsEnable = value;
 			}
 		}
-		[FieldIndex(Index=79), FieldTypeInfo(Flags=33095, Alignment=529)]
+		[FieldIndex(Index=79), FieldTypeInfo(Flags: 33095, Alignment=529)]
 		[NameHash(Value=1067747922)]
 		public bool SimplePixelShaderEnable
 		{
@@ -1666,7 +1666,7 @@ namespace Frostbite.Render
 				_SimplePixelShaderEnable = value;
 			}
 		}
-		[FieldIndex(Index=35), FieldTypeInfo(Flags=33095, Alignment=530)]
+		[FieldIndex(Index=35), FieldTypeInfo(Flags: 33095, Alignment=530)]
 		[NameHash(Value=2938173531)]
 		public bool OnDemandBuildingEnable
 		{
@@ -1679,7 +1679,7 @@ namespace Frostbite.Render
 				_OnDemandBuildingEnable = value;
 			}
 		}
-		[FieldIndex(Index=119), FieldTypeInfo(Flags=33095, Alignment=531)]
+		[FieldIndex(Index=119), FieldTypeInfo(Flags: 33095, Alignment=531)]
 		[NameHash(Value=627841558)]
 		public bool Dx12PipelineCache2Preload
 		{
@@ -1691,7 +1691,7 @@ namespace Frostbite.Render
 				_Dx12PipelineCache2Preload = value;
 			}
 		}
-		[FieldIndex(Index=107), FieldTypeInfo(Flags=33095, Alignment=532)]
+		[FieldIndex(Index=107), FieldTypeInfo(Flags: 33095, Alignment=532)]
 		[NameHash(Value=725444000)]
 		public bool Dx12AllowPipelineCreationFailureWhenPreloading
 		{
@@ -1704,7 +1704,7 @@ namespace Frostbite.Render
 				_Dx12AllowPipelineCreationFailureWhenPreloading = value;
 			}
 		}
-		[FieldIndex(Index=34), FieldTypeInfo(Flags=33095, Alignment=533)]
+		[FieldIndex(Index=34), FieldTypeInfo(Flags: 33095, Alignment=533)]
 		[NameHash(Value=505416871)]
 		public bool TileClassificationEnable
 		{

@@ -378,7 +378,7 @@ public class BaseTexture : ITexture
 [ArrayGuid("facc780b-365c-8017-00fa-58c44690b8eb")]
 [ArrayName("BaseShaderProgramDatabase[]")]
 [IsAbstract]
-public class BaseShaderProgramDatabase : IResourceObject
+public class BaseShaderProgramDatabase : global::Jallara.Reflection.IResourceObject
 {
 }
 

@@ -9,7 +9,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuidAttribute("4a27ab4b-8a10-09f2-7074-4da90fd7f952")]
 	[Sdk.Reflection.ArrayNameAttribute("StreamableSet[]")]
 	[Sdk.Reflection.IsAbstractAttribute]
-	public class StreamableSet : Frostbite.Reflection.IResourceObject
+	public class StreamableSet : global::Jallara.Reflection.IResourceObject
 	{
 		#region Fields
 

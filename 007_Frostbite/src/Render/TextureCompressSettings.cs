@@ -1,5 +1,4 @@
 using System;
-using BaseTypes;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;

@@ -340,140 +340,140 @@ namespace Frostbite.Render
         /// through object initialisers at the end of the class.
         /// </summary>
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(52), FieldTypeInfoAttribute(32837, 160u, null), NameHashAttribute(3874890937u)]
-        public Color32 SnoopColor
+        public global::Jallara.Reflection.Color32 SnoopColor
         {
             get { return _SnoopColor; }
             set { _SnoopColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(58), FieldTypeInfoAttribute(32837, 164u, null), NameHashAttribute(4156680486u)]
-        public Color32 WaitOnGpuColor
+        public global::Jallara.Reflection.Color32 WaitOnGpuColor
         {
             get { return _WaitOnGpuColor; }
             set { _WaitOnGpuColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(60), FieldTypeInfoAttribute(32837, 168u, null), NameHashAttribute(1042790362u)]
-        public Color32 SimLegendColor
+        public global::Jallara.Reflection.Color32 SimLegendColor
         {
             get { return _SimLegendColor; }
             set { _SimLegendColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(49), FieldTypeInfoAttribute(32837, 172u, null), NameHashAttribute(251122827u)]
-        public Color32 SimColor
+        public global::Jallara.Reflection.Color32 SimColor
         {
             get { return _SimColor; }
             set { _SimColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(46), FieldTypeInfoAttribute(32837, 176u, null), NameHashAttribute(3756342768u)]
-        public Color32 LineColor
+        public global::Jallara.Reflection.Color32 LineColor
         {
             get { return _LineColor; }
             set { _LineColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(56), FieldTypeInfoAttribute(32837, 180u, null), NameHashAttribute(3753695140u)]
-        public Color32 VRamColor
+        public global::Jallara.Reflection.Color32 VRamColor
         {
             get { return _VRamColor; }
             set { _VRamColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(57), FieldTypeInfoAttribute(32837, 184u, null), NameHashAttribute(1118113220u)]
-        public Color32 VRamBudgetColor
+        public global::Jallara.Reflection.Color32 VRamBudgetColor
         {
             get { return _VRamBudgetColor; }
             set { _VRamBudgetColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(51), FieldTypeInfoAttribute(32837, 188u, null), NameHashAttribute(2590716396u)]
-        public Color32 FrameColor
+        public global::Jallara.Reflection.Color32 FrameColor
         {
             get { return _FrameColor; }
             set { _FrameColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(65), FieldTypeInfoAttribute(32837, 192u, null), NameHashAttribute(1354238237u)]
-        public Color32 GpuPowerColor
+        public global::Jallara.Reflection.Color32 GpuPowerColor
         {
             get { return _GpuPowerColor; }
             set { _GpuPowerColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(62), FieldTypeInfoAttribute(32837, 196u, null), NameHashAttribute(1549030486u)]
-        public Color32 GpuThermalColor
+        public global::Jallara.Reflection.Color32 GpuThermalColor
         {
             get { return _GpuThermalColor; }
             set { _GpuThermalColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(55), FieldTypeInfoAttribute(32837, 200u, null), NameHashAttribute(2871956342u)]
-        public Color32 InputLatencyColor
+        public global::Jallara.Reflection.Color32 InputLatencyColor
         {
             get { return _InputLatencyColor; }
             set { _InputLatencyColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(53), FieldTypeInfoAttribute(32837, 204u, null), NameHashAttribute(1960586020u)]
-        public Color32 StepColor
+        public global::Jallara.Reflection.Color32 StepColor
         {
             get { return _StepColor; }
             set { _StepColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(61), FieldTypeInfoAttribute(32837, 208u, null), NameHashAttribute(4129429814u)]
-        public Color32 GpuLegendColor
+        public global::Jallara.Reflection.Color32 GpuLegendColor
         {
             get { return _GpuLegendColor; }
             set { _GpuLegendColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(47), FieldTypeInfoAttribute(32837, 212u, null), NameHashAttribute(2400281549u)]
-        public Color32 LineDarkColor
+        public global::Jallara.Reflection.Color32 LineDarkColor
         {
             get { return _LineDarkColor; }
             set { _LineDarkColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(64), FieldTypeInfoAttribute(32837, 216u, null), NameHashAttribute(3992691291u)]
-        public Color32 GpuVoltageColor
+        public global::Jallara.Reflection.Color32 GpuVoltageColor
         {
             get { return _GpuVoltageColor; }
             set { _GpuVoltageColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(50), FieldTypeInfoAttribute(32837, 220u, null), NameHashAttribute(4105604531u)]
-        public Color32 GpuColor
+        public global::Jallara.Reflection.Color32 GpuColor
         {
             get { return _GpuColor; }
             set { _GpuColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(54), FieldTypeInfoAttribute(32837, 224u, null), NameHashAttribute(872418493u)]
-        public Color32 LatencyColor
+        public global::Jallara.Reflection.Color32 LatencyColor
         {
             get { return _LatencyColor; }
             set { _LatencyColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(63), FieldTypeInfoAttribute(32837, 228u, null), NameHashAttribute(3234241351u)]
-        public Color32 GpuClockColor
+        public global::Jallara.Reflection.Color32 GpuClockColor
         {
             get { return _GpuClockColor; }
             set { _GpuClockColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(59), FieldTypeInfoAttribute(32837, 232u, null), NameHashAttribute(1216854458u)]
-        public Color32 CpuLegendColor
+        public global::Jallara.Reflection.Color32 CpuLegendColor
         {
             get { return _CpuLegendColor; }
             set { _CpuLegendColor = value; }
         }
 
         [FieldFlagsAttribute(FieldModifiers), FieldIndexAttribute(48), FieldTypeInfoAttribute(32837, 236u, null), NameHashAttribute(2496309635u)]
-        public Color32 CpuColor
+        public global::Jallara.Reflection.Color32 CpuColor
         {
             get { return _CpuColor; }
             set { _CpuColor = value; }
@@ -757,41 +757,41 @@ namespace Frostbite.Render
         /// whatever a newly constructed Color32 holds. For example, SnoopColor sets only red = 67
         /// and green = 127.
         /// </summary>
-        private Color32 _SnoopColor = new Color32() { red = 67, green = 127 };
-        private Color32 _WaitOnGpuColor = new Color32() { green = 144, blue = 144 };
+        private global::Jallara.Reflection.Color32 _SnoopColor = new global::Jallara.Reflection.Color32() { red = 67, green = 127 };
+        private global::Jallara.Reflection.Color32 _WaitOnGpuColor = new global::Jallara.Reflection.Color32() { green = 144, blue = 144 };
         /// <summary>
         /// Explicitly zero red, green and blue. This is shared with GpuLegendColor and
         /// CpuLegendColor.
         /// </summary>
-        private Color32 _SimLegendColor = new Color32() { red = 0, green = 0, blue = 0 };
-        private Color32 _SimColor = new Color32() { green = 128, blue = 0 };
-        private Color32 _LineColor = new Color32() { red = 127, green = 0, blue = 0 };
+        private global::Jallara.Reflection.Color32 _SimLegendColor = new global::Jallara.Reflection.Color32() { red = 0, green = 0, blue = 0 };
+        private global::Jallara.Reflection.Color32 _SimColor = new global::Jallara.Reflection.Color32() { green = 128, blue = 0 };
+        private global::Jallara.Reflection.Color32 _LineColor = new global::Jallara.Reflection.Color32() { red = 127, green = 0, blue = 0 };
         /// <summary>
         /// 254 rather than 255 is used for red here and in VRamBudgetColor and InputLatencyColor.
         /// Keep the exact value when matching these colours.
         /// </summary>
-        private Color32 _VRamColor = new Color32() { red = 254, green = 250, blue = 210 };
-        private Color32 _VRamBudgetColor = new Color32() { red = 254, green = 120, blue = 120 };
-        private Color32 _FrameColor = new Color32() { green = 160, blue = 0 };
-        private Color32 _GpuPowerColor = new Color32() { red = 0, green = 128, blue = 192 };
-        private Color32 _GpuThermalColor = new Color32() { red = 128, blue = 64 };
-        private Color32 _InputLatencyColor = new Color32() { red = 254, green = 80, blue = 0 };
+        private global::Jallara.Reflection.Color32 _VRamColor = new global::Jallara.Reflection.Color32() { red = 254, green = 250, blue = 210 };
+        private global::Jallara.Reflection.Color32 _VRamBudgetColor = new global::Jallara.Reflection.Color32() { red = 254, green = 120, blue = 120 };
+        private global::Jallara.Reflection.Color32 _FrameColor = new global::Jallara.Reflection.Color32() { green = 160, blue = 0 };
+        private global::Jallara.Reflection.Color32 _GpuPowerColor = new global::Jallara.Reflection.Color32() { red = 0, green = 128, blue = 192 };
+        private global::Jallara.Reflection.Color32 _GpuThermalColor = new global::Jallara.Reflection.Color32() { red = 128, blue = 64 };
+        private global::Jallara.Reflection.Color32 _InputLatencyColor = new global::Jallara.Reflection.Color32() { red = 254, green = 80, blue = 0 };
         /// <summary>
         /// Only red is named, and it is set to 0, so all other channels come from Color32's own
         /// construction.
         /// </summary>
-        private Color32 _StepColor = new Color32() { red = 0 };
-        private Color32 _GpuLegendColor = new Color32() { red = 0, green = 0, blue = 0 };
+        private global::Jallara.Reflection.Color32 _StepColor = new global::Jallara.Reflection.Color32() { red = 0 };
+        private global::Jallara.Reflection.Color32 _GpuLegendColor = new global::Jallara.Reflection.Color32() { red = 0, green = 0, blue = 0 };
         /// <summary>
         /// Half of LineColor's red (127 versus 63), with green and blue at 0.
         /// </summary>
-        private Color32 _LineDarkColor = new Color32() { red = 63, green = 0, blue = 0 };
-        private Color32 _GpuVoltageColor = new Color32() { red = 64, green = 0, blue = 192 };
-        private Color32 _GpuColor = new Color32() { red = 0, blue = 0 };
-        private Color32 _LatencyColor = new Color32() { green = 0 };
-        private Color32 _GpuClockColor = new Color32() { red = 128, blue = 192 };
-        private Color32 _CpuLegendColor = new Color32() { red = 0, green = 0, blue = 0 };
-        private Color32 _CpuColor = new Color32() { blue = 0 };
+        private global::Jallara.Reflection.Color32 _LineDarkColor = new global::Jallara.Reflection.Color32() { red = 63, green = 0, blue = 0 };
+        private global::Jallara.Reflection.Color32 _GpuVoltageColor = new global::Jallara.Reflection.Color32() { red = 64, green = 0, blue = 192 };
+        private global::Jallara.Reflection.Color32 _GpuColor = new global::Jallara.Reflection.Color32() { red = 0, blue = 0 };
+        private global::Jallara.Reflection.Color32 _LatencyColor = new global::Jallara.Reflection.Color32() { green = 0 };
+        private global::Jallara.Reflection.Color32 _GpuClockColor = new global::Jallara.Reflection.Color32() { red = 128, blue = 192 };
+        private global::Jallara.Reflection.Color32 _CpuLegendColor = new global::Jallara.Reflection.Color32() { red = 0, green = 0, blue = 0 };
+        private global::Jallara.Reflection.Color32 _CpuColor = new global::Jallara.Reflection.Color32() { blue = 0 };
         /// <summary>
         /// All true by default, so a fresh record turns on the overlay and most of its graphs. The
         /// exceptions are the flags defaulting to false above.

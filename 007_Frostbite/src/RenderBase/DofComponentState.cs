@@ -1,6 +1,5 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.Textures;
 
 namespace Frostbite.RenderBase
 {

@@ -2,13 +2,8 @@ namespace Frostbite.RenderBase
 {
     using System;
     using Frostbite.Core;
-    using Frostbite.Database;
-    using Frostbite.Distribution;
-    using Frostbite.Materials;
     using Frostbite.Reflection;
     using Frostbite.RenderBase;
-    using Frostbite.RenderEngine;
-    using Frostbite.Resources;
     using Sdk.Reflection;
 
     /// <summary>

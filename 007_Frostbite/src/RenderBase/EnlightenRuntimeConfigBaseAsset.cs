@@ -1,8 +1,5 @@
 namespace Frostbite.RenderBase
 {
-    using Frostbite.Geom;
-    using Frostbite.RenderEngine;
-    using Frostbite.Resources;
     using Sdk.Reflection;
 
     /// <summary>

@@ -1,10 +1,6 @@
 namespace Frostbite.RenderBase
 {
-    using Frostbite.Database;
-    using Frostbite.Distribution;
     using Frostbite.Reflection;
-    using Frostbite.RenderEngine;
-    using Frostbite.Resources;
     using Sdk.Reflection;
 
     /// <summary>

@@ -6,8 +6,6 @@ using Frostbite.Core;
 using Frostbite.Render;
 using Sdk;
 using Sdk.Reflection;
-using EbxReflection;
-using EbxReflection.EbxTypes;
 
 using DbObject = Sdk.DbObject;
 using Collection = Sdk.Collection;

@@ -4,8 +4,6 @@ using System.Numerics;
 using Frostbite;
 using Sdk;
 using Sdk.Reflection;
-using EbxReflection;
-using EbxReflection.EbxTypes;
 
 using DbObject = Sdk.DbObject;
 using Collection = Sdk.Collection;

@@ -1,11 +1,7 @@
 namespace Frostbite.RenderBase
 {
     using Frostbite.Core;
-    using Frostbite.Database;
-    using Frostbite.Materials;
     using Frostbite.Reflection;
-    using Frostbite.RenderEngine;
-    using Frostbite.Resources;
     using Sdk.Reflection;
 
     /// <summary>

@@ -1,8 +1,6 @@
 namespace Frostbite.RenderBase
 {
     using Frostbite.Core;
-    using Frostbite.RenderEngine;
-    using Frostbite.Resources;
     using Sdk.Reflection;
 
     /// <summary>

@@ -1,15 +1,7 @@
 namespace Frostbite.RenderBase
 {
     using Frostbite.Core;
-    using Frostbite.CoreMesh;
-    using Frostbite.Database;
-    using Frostbite.Distribution;
-    using Frostbite.Editor;
-    using Frostbite.Geom;
-    using Frostbite.Materials;
     using Frostbite.Reflection;
-    using Frostbite.RenderEngine;
-    using Frostbite.Resources;
     using Sdk.Reflection;
 
     /// <summary>

@@ -1,13 +1,6 @@
 namespace Frostbite.RenderBase
 {
-    using Frostbite.CoreMesh;
-    using Frostbite.Database;
-    using Frostbite.Distribution;
-    using Frostbite.Geom;
-    using Frostbite.Materials;
     using Frostbite.Reflection;
-    using Frostbite.RenderEngine;
-    using Frostbite.Resources;
     using Sdk.Reflection;
 
     /// <summary>

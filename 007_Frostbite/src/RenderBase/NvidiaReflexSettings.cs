@@ -5,8 +5,6 @@ using Frostbite;
 using Frostbite.Core;
 using Sdk;
 using Sdk.Reflection;
-using EbxReflection;
-using EbxReflection.EbxTypes;
 
 using DbObject = Sdk.DbObject;
 using Collection = Sdk.Collection;

@@ -4,10 +4,7 @@ namespace Frostbite.RenderBase
     using System.Collections.Generic;
     using Frostbite.Audio;
     using Frostbite.CameraCoreBase;
-    using Frostbite.Database;
-    using Frostbite.Geom;
     using Frostbite.Reflection;
-    using Frostbite.RenderEngine;
     using Frostbite.StateStream;
     using Sdk.Reflection;
 

@@ -1,7 +1,6 @@
 namespace Frostbite.RenderBase
 {
     using System;
-    using Frostbite.RenderEngine;
     using Sdk.Reflection;
 
     /// <summary>

@@ -1,10 +1,6 @@
 namespace Frostbite.RenderBase
 {
     using Frostbite.Core;
-    using Frostbite.Geom;
-    using Frostbite.Materials;
-    using Frostbite.RenderEngine;
-    using Frostbite.Resources;
     using Sdk.Reflection;
 
     /// <summary>

@@ -1,8 +1,6 @@
 using Sdk.Ebx;
-using Sdk.EbxTypes;
 using Sdk.Reflection;
 using System;
-using Sdk.Interface;
 using System.Runtime.CompilerServices;
 using Frostbite.Reflection;
 namespace Frostbite.RenderBase

@@ -1,6 +1,5 @@
 namespace Frostbite.RenderBase
 {
-    using Frostbite.Geom;
     using Sdk.Reflection;
 
     /// <summary>

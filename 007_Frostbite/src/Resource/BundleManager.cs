@@ -8,9 +8,7 @@ using System.Reflection;
 using Frostbite.Core;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Gen;
 using Sdk.Reflection;
-using Sdk.Utils;
 
 public struct BundleManager
 {

@@ -176,7 +176,7 @@ namespace Frostbite.Rigging
      ArrayName("PoseState[]")]
     public struct PoseState
     {
-        private List<Frostbite.Reflection.Sqt> _Transforms;
+        private List<global::Frostbite.GameplayTimeline.Sqt> _Transforms;
         private List<int> _JointIndices;
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace Frostbite.Rigging
         /// the same length; any pairing by index is up to the code that fills them.
         /// </summary>
         [FieldIndex(0), FieldTypeInfo((ushort)137), NameHash(0x5C7213E1)]
-        public List<Frostbite.Reflection.Sqt> Transforms
+        public List<global::Frostbite.GameplayTimeline.Sqt> Transforms
         {
             get
             {
@@ -305,13 +305,13 @@ namespace Frostbite.Rigging
      ArrayName("BlendPoseState[]")]
     public struct BlendPoseState
     {
-        private List<Frostbite.Reflection.Sqt> _Transforms;
+        private List<global::Frostbite.GameplayTimeline.Sqt> _Transforms;
         private List<int> _JointIndices;
         private Frostbite.RiggingShared.RigamateScaleAccumulationMode _ScaleAccumulationMode;
         private Frostbite.RiggingShared.RigamateRotationalAccumulationMode _RotationalAccumulationMode;
 
         [FieldIndex(0), FieldTypeInfo((ushort)137), NameHash(0x5C7213E1)]
-        public List<Frostbite.Reflection.Sqt> Transforms
+        public List<global::Frostbite.GameplayTimeline.Sqt> Transforms
         {
             get
             {

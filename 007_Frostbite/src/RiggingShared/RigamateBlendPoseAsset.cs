@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Frostbite.Reflection;
 using System.Collections.Generic;
+using Frostbite.GameplayTimeline;
 
 namespace Frostbite.RiggingShared
 {

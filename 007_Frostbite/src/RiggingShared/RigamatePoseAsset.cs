@@ -2,6 +2,7 @@ using Sdk.Reflection;
 using Frostbite.Core;
 using Frostbite.Reflection;
 using System.Collections.Generic;
+using Frostbite.GameplayTimeline;
 
 namespace Frostbite.RiggingShared
 {

@@ -7,7 +7,6 @@ using Sdk.Reflection;
 using Frostbite.SvgRasterizerShared;
 using Frostbite.RenderBase;
 using Frostbite.RimeShared;
-using Sdk.Fb.SparseArray;
 
 /// <summary>
 /// Reflection-described struct; the metadata attributes and the field offsets below must stay in

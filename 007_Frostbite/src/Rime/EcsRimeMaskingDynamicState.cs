@@ -84,7 +84,7 @@ namespace Frostbite.Rime
 		[FieldIndex(12)]
 		[FieldTypeInfo(32837, 104u, null)]
 		[NameHash(1434635811u)]
-		public EcsRimeCornerSizes CornerSizes
+		public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
 		{
 			get
 			{
@@ -336,7 +336,7 @@ namespace Frostbite.Rime
 
 		private PointerRef _Texture;
 
-		private EcsRimeCornerSizes _CornerSizes;
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes;
 
 		private uint _FieldFlagChanged0;
 

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using Frostbite.SvgRasterizerShared;
 using Frostbite.RenderBase;
 using Frostbite.RimeShared;
-using Sdk.Fb.SparseArray;
 
 namespace Frostbite.Rime;
 

@@ -7,7 +7,6 @@ using Sdk.Reflection;
 using Frostbite.SvgRasterizerShared;
 using Frostbite.RenderBase;
 using Frostbite.RimeShared;
-using Sdk.Fb.SparseArray;
 
 /// <summary>
 /// Handle type with no exposed fields, used as the element type of the Children lists below.

@@ -7,7 +7,6 @@ using Sdk.Reflection;
 using Frostbite.SvgRasterizerShared;
 using Frostbite.RenderBase;
 using Frostbite.RimeShared;
-using Sdk.Fb.SparseArray;
 
 /// <summary>
 /// Reflected handle with no exposed fields; the reflected size is 4 bytes though nothing here

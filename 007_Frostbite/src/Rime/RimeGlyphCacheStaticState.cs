@@ -7,7 +7,6 @@ using Sdk.Reflection;
 using Frostbite.SvgRasterizerShared;
 using Frostbite.RenderBase;
 using Frostbite.RimeShared;
-using Sdk.Fb.SparseArray;
 
 /// <summary>
 /// Empty reflected state type kept so the state can be named in data even though it holds nothing.

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using Frostbite.SvgRasterizerShared;
 using Frostbite.RenderBase;
 using Frostbite.RimeShared;
-using Sdk.Fb.SparseArray;
 
 /// <summary>
 /// Layer counterpart of the widget dynamic state, with only children, a changed flag and

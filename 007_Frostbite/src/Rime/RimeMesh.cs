@@ -2,7 +2,6 @@ namespace Frostbite.Rime
 {
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Reflection.Net;
 
     /// <summary>
     /// This abstract base carries only the instance id. That id is transient, hidden and has

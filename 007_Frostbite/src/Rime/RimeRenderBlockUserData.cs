@@ -2,7 +2,6 @@ namespace Frostbite.Rime
 {
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Reflection.Net;
 
     /// <summary>
     /// This abstract base has no serialized fields; InstanceId is transient and hidden, with index

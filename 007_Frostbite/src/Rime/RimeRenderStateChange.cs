@@ -2,7 +2,6 @@ namespace Frostbite.Rime
 {
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Reflection.Net;
 
     /// <summary>
     /// This abstract base declares a 240-byte size but no serialized fields here. InstanceId is

@@ -8,7 +8,6 @@ using Sdk.Reflection;
 using Frostbite.SvgRasterizerShared;
 using Frostbite.RenderBase;
 using Frostbite.RimeShared;
-using Sdk.Fb.SparseArray;
 
 /// <summary>
 /// The changed-flag byte is at offset 0 and the handle at 4, even though the handle has the lower

@@ -12,6 +12,6 @@ namespace Frostbite.Rime;
 [ArrayGuid("5ba056f5-a463-68de-85aa-45f7724570b0")]
 [IsAbstract]
 [ArrayName("RimeTtfFontFile[]")]
-public class RimeTtfFontFile : IResourceObject
+public class RimeTtfFontFile : global::Jallara.Reflection.IResourceObject
 {
 }

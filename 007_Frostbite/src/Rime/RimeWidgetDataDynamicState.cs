@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using Frostbite.SvgRasterizerShared;
 using Frostbite.RenderBase;
 using Frostbite.RimeShared;
-using Sdk.Fb.SparseArray;
 
 /// <summary>
 /// Per-widget state; unlike a default struct, new() gives an empty, non-null Children list.

@@ -8,7 +8,6 @@ using Sdk.Reflection;
 using Frostbite.SvgRasterizerShared;
 using Frostbite.RenderBase;
 using Frostbite.RimeShared;
-using Sdk.Fb.SparseArray;
 
 /// <summary>
 /// Same layout as RimeReverseHandleDataStaticState; the two must stay in step if either changes.

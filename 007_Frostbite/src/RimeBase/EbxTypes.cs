@@ -1,3 +1,5 @@
+using Frostbite.SyvaNiaCoreShared;
+
 #pragma warning disable CS0169,CS0414,CS0649,CS1591
 namespace Frostbite.RimeBase
 {
@@ -560,7 +562,7 @@ public class CraniumMaterialRecipeCategory : Frostbite.Core.DataContainerPolicyA
     [Sdk.Reflection.FieldIndexAttribute(3)]
     [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 56u, null)]
     [Sdk.Reflection.NameHashAttribute(976120094u)]
-    public Frostbite.SportsATGCoreShared.CraniumAdjustmentLevels Levels
+    public global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentLevels Levels
     {
       get
       {
@@ -592,8 +594,8 @@ public class CraniumMaterialRecipeCategory : Frostbite.Core.DataContainerPolicyA
     private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _Decals = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
     private Sdk.Ebx.PointerRef _DecalCategoryId;
     private string _CategoryName;
-    private Frostbite.SportsATGCoreShared.CraniumAdjustmentLevels _Levels = new Frostbite.SportsATGCoreShared.CraniumAdjustmentLevels();
-    private Frostbite.SportsATGCoreShared.CraniumAdjustmentHSL _HSL = new Frostbite.SportsATGCoreShared.CraniumAdjustmentHSL();
+    private global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentLevels _Levels = new Frostbite.SportsATGCoreShared.CraniumAdjustmentLevels();
+    private global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentHSL _HSL = new Frostbite.SportsATGCoreShared.CraniumAdjustmentHSL();
   }
 [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)64)]
 [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]

@@ -9,7 +9,7 @@ namespace Frostbite.RimeBase
     [Sdk.Reflection.ArrayGuid("aca4f9ad-94c1-2d35-1ded-0c0c19f6c53c")]
     [Sdk.Reflection.ArrayName("RimeTtfFontFile[]")]
     [Sdk.Reflection.IsAbstract]
-    public class RimeTtfFontFile : Frostbite.Reflection.IResourceObject
+    public class RimeTtfFontFile : global::Jallara.Reflection.IResourceObject
     {
 
     }

@@ -36,8 +36,8 @@ namespace Frostbite.RimeElements
 		/// </summary>
 		private Frostbite.Reflection.Vec2 _MaxOverscroll;
 		private Frostbite.Reflection.Vec2 _DesiredScrollPosition;
-		private Frostbite.RimeCoreShared.RimeOrientation _Orientation;
-		private Frostbite.RimeCoreShared.RimeStackSizeDistribution _SizeDistribution;
+		private global::Frostbite.RimeElementsShared.RimeOrientation _Orientation;
+		private global::Frostbite.RimeElementsShared.RimeStackSizeDistribution _SizeDistribution;
 		private Int32 _FocusedIndex;
 		private Single _ItemSpacing;
 		private UInt32 _FieldFlagChanged0;
@@ -48,7 +48,7 @@ namespace Frostbite.RimeElements
 		private Frostbite.RimeElementsShared.RimeListItemRenderOrder _ItemRenderOrder;
 		private Int32 _OldFocusedIndex;
 		private Frostbite.RimeElementsShared.RimeScrollGotoAction _ScrollGotoAction;
-		private Frostbite.RimeCoreShared.RimeFlowDirection _FlowDirection;
+		private global::Frostbite.RimeElementsShared.RimeFlowDirection _FlowDirection;
 		private Boolean _ShouldDesiredScrollPositionLerp;
 		private Byte _FieldFlagTeleported0;
 
@@ -165,7 +165,7 @@ namespace Frostbite.RimeElements
 	 	[FieldTypeInfo(33035, 328u, null)]
 		[FieldIndex(3)]
 		[NameHash(1695452643u)]
-		public Frostbite.RimeCoreShared.RimeOrientation Orientation
+		public global::Frostbite.RimeElementsShared.RimeOrientation Orientation
 		{
 			get
 			{
@@ -179,7 +179,7 @@ namespace Frostbite.RimeElements
 	 	[FieldTypeInfo(33035, 332u, null)]
 		[FieldIndex(2)]
 		[NameHash(31960446u)]
-		public Frostbite.RimeCoreShared.RimeStackSizeDistribution SizeDistribution
+		public global::Frostbite.RimeElementsShared.RimeStackSizeDistribution SizeDistribution
 		{
 			get
 			{
@@ -341,7 +341,7 @@ namespace Frostbite.RimeElements
 	 	[FieldTypeInfo(33035, 376u, null)]
 		[FieldIndex(4)]
 		[NameHash(4173833406u)]
-		public Frostbite.RimeCoreShared.RimeFlowDirection FlowDirection
+		public global::Frostbite.RimeElementsShared.RimeFlowDirection FlowDirection
 		{
 			get
 			{

@@ -17,7 +17,7 @@ namespace Frostbite.RimeElements
 	{
 		private Frostbite.Reflection.Vec4 _UvRect;
 		private Sdk.Ebx.PointerRef _Texture;
-		private Frostbite.RimeShared.EcsRimeCornerSizes _CornerSizes;
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes;
 		private Frostbite.RimeShared.RimeTextureResizeMode _ResizeMode;
 		private Frostbite.RenderBase.TextureAddress _AddressV;
 		private Frostbite.RimeShared.RimeVerticalContentAlignment _VerticalAlignment;
@@ -55,7 +55,7 @@ namespace Frostbite.RimeElements
 		[Sdk.Reflection.FieldIndex(2)]
 		[Sdk.Reflection.NameHash(1434635811)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 24, default)]
-		public Frostbite.RimeShared.EcsRimeCornerSizes CornerSizes
+		public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
 		{
 			readonly get => _CornerSizes;
 			set => _CornerSizes = value;

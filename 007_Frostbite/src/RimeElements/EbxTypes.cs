@@ -28,7 +28,7 @@ namespace Frostbite.RimeElements
     public struct EcsRimeFlipbookDynamicState
     {
         private Sdk.Ebx.PointerRef _Texture;
-        private Frostbite.RimeShared.EcsRimeCornerSizes _CornerSizes;
+        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes;
         private Frostbite.RimeShared.FlipbookPlaybackState _State;
         private float _Progress;
         private Frostbite.RimeShared.RimeHorizontalContentAlignment _HorizontalAlignment;
@@ -68,7 +68,7 @@ namespace Frostbite.RimeElements
         [EbxReflection.NameHash(1434635811)]
         [EbxReflection.FieldIndex(14)]
         [EbxReflection.FieldTypeInfo(32837, 8, null)]
-        public Frostbite.RimeShared.EcsRimeCornerSizes CornerSizes
+        public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
         {
             get
             {
@@ -377,7 +377,7 @@ namespace Frostbite.RimeElements
         private String _Text;
         private Sdk.Ebx.PointerRef _TextOverflowSettingsAsset;
         private Vec2 _ScreenPosition;
-        private Frostbite.RimeBase.RimeVerticalTextAlignment _VerticalAlignment;
+        private global::Frostbite.RimeShared.RimeVerticalTextAlignment _VerticalAlignment;
         private float _PointSize;
         private Frostbite.RimeBase.RimeHorizontalTextAlignment _HorizontalAlignment;
         private Frostbite.RimeBase.RimeTextDecoration _Decoration;
@@ -489,7 +489,7 @@ namespace Frostbite.RimeElements
         [EbxReflection.NameHash(249839168)]
         [EbxReflection.FieldIndex(3)]
         [EbxReflection.FieldTypeInfo(33035, 40, null)]
-        public Frostbite.RimeBase.RimeVerticalTextAlignment VerticalAlignment
+        public global::Frostbite.RimeShared.RimeVerticalTextAlignment VerticalAlignment
         {
             get
             {

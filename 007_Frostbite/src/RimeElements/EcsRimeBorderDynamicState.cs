@@ -18,7 +18,7 @@ namespace Frostbite.RimeElements
 
 		private Frostbite.Reflection.Vec4 _StartColor; // 0x10
 
-		private Frostbite.RimeShared.EcsRimeCornerSizes _CornerSizes; // 0x20
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes; // 0x20
 
 		/// <summary>
 		/// Offset 0x34 follows CornerSizes at 0x20, so that struct occupies 20 bytes; resizing it
@@ -72,7 +72,7 @@ namespace Frostbite.RimeElements
 		[Sdk.Reflection.NameHash(1434635811u)]
 		[Sdk.Reflection.FieldIndex(6)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 32u, null)]
-		public Frostbite.RimeShared.EcsRimeCornerSizes CornerSizes
+		public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
 		{
 			get { return _CornerSizes; }
 			set { _CornerSizes = value; }

@@ -1,3 +1,5 @@
+using Frostbite.RimeShared;
+
 namespace Frostbite.RimeElements;
 
 using System;

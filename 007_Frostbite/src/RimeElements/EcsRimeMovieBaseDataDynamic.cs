@@ -28,7 +28,7 @@ namespace Frostbite.RimeElements
 		[FieldIndex(1)]
 		[FieldTypeInfo(32837, 16u, null)]
 		[NameHash(1434635811u)]
-		public Frostbite.RimeShared.EcsRimeCornerSizes CornerSizes { get; set; }
+		public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes { get; set; }
 
 		/// <summary>
 		/// AddressU starts at byte 36, so CornerSizes takes 20 bytes (36 - 16).

@@ -23,7 +23,7 @@ namespace Frostbite.RimeElements
 		[FieldIndex(4)]
 		[FieldTypeInfo(32837, 16u, null)]
 		[NameHash(1434635811u)]
-		public Frostbite.RimeShared.EcsRimeCornerSizes CornerSizes { get; set; }
+		public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes { get; set; }
 
 		[FieldIndex(1)]
 		[FieldTypeInfo(33035, 36u, null)]

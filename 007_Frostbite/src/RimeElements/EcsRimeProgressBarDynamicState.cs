@@ -19,10 +19,10 @@ namespace Frostbite.RimeElements {
     /// carries an explicit byte offset, and these fields are declared in offset order.
     /// </summary>
     private Frostbite.RimeElementsShared.EcsRimeProgressBarEndCaps _EndCaps;
-    private Frostbite.RimeCoreShared.RimeOrientation _Orientation;
+    private global::Frostbite.RimeElementsShared.RimeOrientation _Orientation;
     private float _ProgressStart;
     private float _ProgressEnd;
-    private Frostbite.RimeCoreShared.RimeFlowDirection _FillDirection;
+    private global::Frostbite.RimeElementsShared.RimeFlowDirection _FillDirection;
     private float _SegmentGap;
     private float _Glow;
     private int _SegmentCount;
@@ -53,7 +53,7 @@ namespace Frostbite.RimeElements {
     [Sdk.Reflection.FieldIndex(0)]
     [Sdk.Reflection.FieldTypeInfo((ushort)33035, (uint)4, (System.Type)null)]
     [Sdk.Reflection.NameHash(1695452643)]
-    public Frostbite.RimeCoreShared.RimeOrientation Orientation {
+    public global::Frostbite.RimeElementsShared.RimeOrientation Orientation {
       get {
         return _Orientation;
       }
@@ -86,7 +86,7 @@ namespace Frostbite.RimeElements {
     [Sdk.Reflection.FieldIndex(1)]
     [Sdk.Reflection.FieldTypeInfo((ushort)33035, (uint)16, (System.Type)null)]
     [Sdk.Reflection.NameHash(3661631169)]
-    public Frostbite.RimeCoreShared.RimeFlowDirection FillDirection {
+    public global::Frostbite.RimeElementsShared.RimeFlowDirection FillDirection {
       get {
         return _FillDirection;
       }

@@ -24,7 +24,7 @@ namespace Frostbite.RimeElements
 		[FieldIndex(2)]
 		[FieldTypeInfo(32837, 16u, null)]
 		[NameHash(1434635811u)]
-		public Frostbite.RimeShared.EcsRimeCornerSizes CornerSizes { get; set; }
+		public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes { get; set; }
 
 		/// <summary>
 		/// The change mask here sits at byte 36, directly after CornerSizes. FieldIndex goes up to

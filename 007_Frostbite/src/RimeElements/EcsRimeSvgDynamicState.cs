@@ -31,7 +31,7 @@ namespace Frostbite.RimeElements
         [NameHash(1434635811u)]
         [FieldIndex(index:(ushort)1)]
         [FieldTypeInfo(index:(ushort)32837, address:8u)]
-        public EcsRimeCornerSizes CornerSizes { get; set; }
+        public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes { get; set; }
 
         /// <summary>
         /// RasterScale and RasterizeSize both default to 0 and need no other value to be read or

@@ -6,6 +6,7 @@ using Frostbite.Rime;
 using Frostbite.RimeBase;
 using System;
 using System.Collections.Generic;
+using Frostbite.RimeShared;
 
 namespace Frostbite.RimeElements
 {

@@ -426,7 +426,7 @@ namespace Frostbite.RimeElements
 		/// so MaskTexture follows at 280.
 		/// </summary>
 		[Sdk.Reflection.FieldIndexAttribute(4)]
-		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 272u, typeof(RimeBlurSettings))]
+		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 272u, typeof(global::Jallara.RimeShared.RimeBlurSettings))]
 		[Sdk.Reflection.NameHashAttribute(2625062101u)]
 		public PointerRef BlurSettings
 		{
@@ -635,7 +635,7 @@ namespace Frostbite.RimeElements
 			}
 		}
 		[Sdk.Reflection.FieldIndexAttribute(8)]
-		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 264u, typeof(RimeBlurSettings))]
+		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 264u, typeof(global::Jallara.RimeShared.RimeBlurSettings))]
 		[Sdk.Reflection.NameHashAttribute(2625062101u)]
 		public PointerRef BlurSettings
 		{

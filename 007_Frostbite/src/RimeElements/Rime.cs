@@ -324,7 +324,7 @@ namespace Frostbite.RimeElements
 
 		private float _PointSize;
 
-		private global::Frostbite.RimeBase.RimeVerticalTextAlignment _VerticalAlignment;
+		private global::Frostbite.RimeShared.RimeVerticalTextAlignment _VerticalAlignment;
 
 		private global::Frostbite.RimeBase.RimeHorizontalTextAlignment _HorizontalAlignment;
 
@@ -397,7 +397,7 @@ namespace Frostbite.RimeElements
 		[global::Sdk.Reflection.FieldIndex( 3 )]
 		[global::Sdk.Reflection.FieldTypeInfo( 33035, 24, null )]
 		[global::Sdk.Reflection.NameHash( 249839168 )]
-		public global::Frostbite.RimeBase.RimeVerticalTextAlignment VerticalAlignment
+		public global::Frostbite.RimeShared.RimeVerticalTextAlignment VerticalAlignment
 		{
 			get
 			{
@@ -575,7 +575,7 @@ namespace Frostbite.RimeElements
 
 		private float _ScrollSpeed;
 
-		private global::Frostbite.RimeBase.RimeVerticalTextAlignment _VerticalAlignment;
+		private global::Frostbite.RimeShared.RimeVerticalTextAlignment _VerticalAlignment;
 
 		private float _ScrollPosition;
 
@@ -691,7 +691,7 @@ namespace Frostbite.RimeElements
 		[global::Sdk.Reflection.FieldIndex( 6 )]
 		[global::Sdk.Reflection.FieldTypeInfo( 33035, 288, null )]
 		[global::Sdk.Reflection.NameHash( 249839168 )]
-		public global::Frostbite.RimeBase.RimeVerticalTextAlignment VerticalAlignment
+		public global::Frostbite.RimeShared.RimeVerticalTextAlignment VerticalAlignment
 		{
 			get
 			{

@@ -18,7 +18,7 @@ namespace Frostbite.RimeElements
     {
         private Frostbite.Rime.RimeBaseLayoutData _BaseLayoutData;
         private System.Collections.Generic.List<Frostbite.Rime.RimeDataHandle> _Children;
-        private Frostbite.RimeCoreShared.RimeFlowDirection _FlowDirection;
+        private global::Frostbite.RimeElementsShared.RimeFlowDirection _FlowDirection;
         /// <summary>
         /// Declared before the bool, yet stored at 0x10C, one byte ahead of IsRightToLeftLanguage
         /// at 0x10D.
@@ -59,7 +59,7 @@ namespace Frostbite.RimeElements
         [Sdk.Reflection.FieldIndexAttribute(2)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 0x108u, null)]
         [Sdk.Reflection.NameHashAttribute(4173833406u)]
-        public Frostbite.RimeCoreShared.RimeFlowDirection FlowDirection
+        public global::Frostbite.RimeElementsShared.RimeFlowDirection FlowDirection
         {
             get
             {
@@ -115,7 +115,7 @@ namespace Frostbite.RimeElements
             _IsRightToLeftLanguage = false;
             _BaseLayoutData = new Frostbite.Rime.RimeBaseLayoutData();
             _Children = new System.Collections.Generic.List<Frostbite.Rime.RimeDataHandle>();
-            _FlowDirection = Frostbite.RimeCoreShared.RimeFlowDirection.RimeFlowDirection_Default;
+            _FlowDirection = global::Frostbite.RimeElementsShared.RimeFlowDirection.RimeFlowDirection_Default;
         }
     }
 }

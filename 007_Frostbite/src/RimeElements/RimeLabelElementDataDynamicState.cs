@@ -75,7 +75,7 @@ public struct RimeLabelElementDataDynamicState
     public System.Single PointSize { get; set; }
 
     [FieldIndex(12), NameHash(249839168), FieldTypeInfo(33035, 348, null)]
-    public Frostbite.RimeBase.RimeVerticalTextAlignment VerticalAlignment { get; set; }
+    public global::Frostbite.RimeShared.RimeVerticalTextAlignment VerticalAlignment { get; set; }
 
     [FieldIndex(23), NameHash(3159189625), FieldTypeInfo(33383, 352, null)]
     public System.Single LetterSpacing { get; set; }

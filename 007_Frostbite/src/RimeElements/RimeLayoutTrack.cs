@@ -7,7 +7,6 @@ using Frostbite.Entity;
 using Frostbite.Timeline;
 using Frostbite.Render;
 using Frostbite.Physics;
-using Frostbite.Generative;
 
 namespace Frostbite.RimeElements
 {

@@ -1,3 +1,5 @@
+using Frostbite.RimeElementsShared;
+
 namespace Frostbite.RimeElements;
 
 using System;

@@ -1,5 +1,4 @@
 using Frostbite.Rime;
-using Frostbite.Serialization;
 using Sdk.IO;
 using Sdk.Reflection;
 

@@ -90,7 +90,7 @@ namespace Frostbite.RimeElements
 		[FieldIndex(1)]
 		[FieldTypeInfo((ushort)33035/*Category*/, 268/*Offset*/, null/*TargetType*/)]
 		[NameHash(1695452643/*Hash*/)]
-		public global::Frostbite.RimeCoreShared.RimeOrientation Orientation
+		public global::Frostbite.RimeElementsShared.RimeOrientation Orientation
 		{
 			get
 			{
@@ -101,7 +101,7 @@ namespace Frostbite.RimeElements
 				this._Orientation = value;
 			}
 		}
-		private global::Frostbite.RimeCoreShared.RimeOrientation _Orientation;
+		private global::Frostbite.RimeElementsShared.RimeOrientation _Orientation;
 
 		[FieldIndex(12)]
 		[FieldTypeInfo((ushort)33383/*Category*/, 272/*Offset*/, null/*TargetType*/)]
@@ -142,7 +142,7 @@ namespace Frostbite.RimeElements
 		[FieldIndex(2)]
 		[FieldTypeInfo((ushort)33035/*Category*/, 280/*Offset*/, null/*TargetType*/)]
 		[NameHash(3661631169/*Hash*/)]
-		public global::Frostbite.RimeCoreShared.RimeFlowDirection FillDirection
+		public global::Frostbite.RimeElementsShared.RimeFlowDirection FillDirection
 		{
 			get
 			{
@@ -153,7 +153,7 @@ namespace Frostbite.RimeElements
 				this._FillDirection = value;
 			}
 		}
-		private global::Frostbite.RimeCoreShared.RimeFlowDirection _FillDirection;
+		private global::Frostbite.RimeElementsShared.RimeFlowDirection _FillDirection;
 
 		[FieldIndex(4)]
 		[FieldTypeInfo((ushort)33035/*Category*/, 284/*Offset*/, null/*TargetType*/)]

@@ -27,7 +27,7 @@ namespace Frostbite.RimeElements
 
 		private Frostbite.RimeCoreShared.RimeSafeAreaEdgeBehavior _LeftEdgeBehavior; // 0x110
 
-		private Frostbite.RimeCoreShared.RimeFlowDirection _FlowDirection; // 0x114
+		private global::Frostbite.RimeElementsShared.RimeFlowDirection _FlowDirection; // 0x114
 
 		private Frostbite.RimeCoreShared.RimeSafeAreaEdgeBehavior _RightEdgeBehavior; // 0x118
 
@@ -84,7 +84,7 @@ namespace Frostbite.RimeElements
 		[Sdk.Reflection.NameHash(4173833406u)]
 		[Sdk.Reflection.FieldIndex(2)]
 		[Sdk.Reflection.FieldTypeInfo(33035, 276u, null)]
-		public Frostbite.RimeCoreShared.RimeFlowDirection FlowDirection
+		public global::Frostbite.RimeElementsShared.RimeFlowDirection FlowDirection
 		{
 			get { return _FlowDirection; }
 			set { _FlowDirection = value; }

@@ -4,6 +4,7 @@ using Frostbite.Rime;
 using Frostbite.RimeCoreShared;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.RimeElementsShared;
 
 namespace Frostbite.RimeElements;
 

@@ -64,7 +64,7 @@ public struct RimeTextBaseDataDynamic
     public System.Single PointSize { get; set; }
 
     [FieldIndex(5), NameHash(249839168), FieldTypeInfo(33035, 316, null)]
-    public Frostbite.RimeBase.RimeVerticalTextAlignment VerticalAlignment { get; set; }
+    public global::Frostbite.RimeShared.RimeVerticalTextAlignment VerticalAlignment { get; set; }
 
     [FieldIndex(6), NameHash(823231596), FieldTypeInfo(33035, 320, null)]
     public Frostbite.RimeBase.RimeVerticalTextTrim VerticalTrim { get; set; }

@@ -2,6 +2,7 @@ using Sdk.Reflection;
 using System.Collections.Generic;
 using Frostbite.Rime;
 using Frostbite.RimeCoreShared;
+using Frostbite.RimeElementsShared;
 
 namespace Frostbite.RimeElements
 {

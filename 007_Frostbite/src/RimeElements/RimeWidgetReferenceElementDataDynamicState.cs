@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Frostbite.Rime;
 using Frostbite.RimeCoreShared;
+using Frostbite.RimeElementsShared;
 
 namespace Frostbite.RimeElements
 {

@@ -1,9 +1,5 @@
 using System.Runtime.CompilerServices;
-using Frostbite.FWE;
-using Frostbite.FWE.CustomReflection;
-using Frostbite.FWE.CustomReflection.Proxies;
 using Frostbite.Reflection;
-using Frostbite.Reflection.Plugins;
 using Frostbite.Rime;
 using Frostbite.RimeCoreShared;
 using Frostbite.RimeShared;

@@ -41,7 +41,7 @@ namespace Frostbite.RimeElementsShared {
 	[ArrayName(nameof(ConditionalRimeLayoutEntityData) + "[]")]
 	[ArrayTypeInfo(137)]
 	[IsAbstract]
-    public class ConditionalRimeLayoutEntityData : Frostbite.Entity.ConditionalStateEntityData {
+    public class ConditionalRimeLayoutEntityData : global::Jallara.Entity.ConditionalStateEntityData {
         /// <summary>
         /// The true and false layouts are each 24 bytes, at 40 and 64, ending at 88, which is the
         /// size declared for this type and both subclasses.

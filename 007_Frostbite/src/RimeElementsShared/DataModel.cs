@@ -6,20 +6,7 @@ using Frostbite.Core;
 using Frostbite.GameplaySim;
 using Frostbite.RimeCoreShared;
 using Frostbite.RimeShared;
-using Frostbite.RimeShared.RimeElementsShared;
-using Frostbite.RimeShared.RimeShared;
 using Frostbite.Entity;
-using Frostbite.Entity.EntityHelperSharedMembers;
-using Frostbite.Entity.UIMasking;
-using Frostbite.Entity.UIMasking.Effects.OpenTransitionEffects;
-using Frostbite.Propulsion;
-using Frostbite.Propulsion.Effects.StateEffects;
-using Frostbite.Propulsion.Effects.FocusEffects;
-using Frostbite.Propulsion.Effects.OpenEffects;
-using Frostbite.Scaleform;
-using Frostbite.Scaleform.AnchorSharedMembers;
-using Frostbite.Scaleform.FontSharedMembers;
-using Frostbite.Scaleform.HitTesting;
 
 namespace Frostbite.RimeElementsShared
 {

@@ -32,7 +32,7 @@ public class EcsRimeBaseMovieComponent : EcsComponent
     [FieldIndex(15)]
     [FieldTypeInfo(32837, 32u, null)]
     [NameHash(1434635811u)]
-    public EcsRimeCornerSizes CornerSizes
+    public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
     {
         get
         {
@@ -299,7 +299,7 @@ public class EcsRimeBaseMovieComponent : EcsComponent
     /// Struct-typed fields are created up front so a fresh component never reads or writes a
     /// default-less value through CornerSizes or UvRect.
     /// </summary>
-    private EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
 
     private Vec4 _UvRect = new Vec4();
 

@@ -31,7 +31,7 @@ public class EcsRimeBorderComponent : EcsComponent
     [FieldIndex(12)]
     [FieldTypeInfo(32837, 28u, null)]
     [NameHash(1434635811u)]
-    public EcsRimeCornerSizes CornerSizes
+    public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
     {
         get
         {
@@ -226,7 +226,7 @@ public class EcsRimeBorderComponent : EcsComponent
         }
     }
 
-    private EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
 
     /// <summary>
     /// Both gradient colors default to white with alpha 1, so a new border draws opaque white until

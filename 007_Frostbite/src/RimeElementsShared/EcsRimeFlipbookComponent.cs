@@ -18,7 +18,7 @@ namespace Frostbite.RimeElementsShared
 		/// Created eagerly so CornerSizes is never null on a new instance. The setter still accepts
 		/// null.
 		/// </summary>
-		private Frostbite.RimeShared.EcsRimeCornerSizes _CornerSizes = new Frostbite.RimeShared.EcsRimeCornerSizes();
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new Frostbite.RimeShared.EcsRimeCornerSizes();
 		/// <summary>
 		/// Holds a reference to another asset rather than the asset itself. The type info names the
 		/// expected target type, so tools can restrict what may be assigned here.
@@ -67,7 +67,7 @@ namespace Frostbite.RimeElementsShared
 		[Sdk.Reflection.FieldIndexAttribute((System.UInt16)13)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((System.UInt16)32837, (System.UInt32)40)]
 		[Sdk.Reflection.NameHashAttribute((System.UInt32)1434635811)]
-		public Frostbite.RimeShared.EcsRimeCornerSizes CornerSizes
+		public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
 		{
 			get
 			{

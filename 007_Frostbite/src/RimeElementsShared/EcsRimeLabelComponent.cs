@@ -35,7 +35,7 @@ namespace Frostbite.RimeElementsShared
 		/// therefore not the enum's zero member.
 		/// </summary>
 		private Frostbite.RimeBase.RimeHorizontalTextAlignment _HorizontalAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment.RimeHorizontalTextAlignment_Center;
-		private Frostbite.RimeBase.RimeVerticalTextAlignment _VerticalAlignment = Frostbite.RimeBase.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Center;
+		private global::Frostbite.RimeShared.RimeVerticalTextAlignment _VerticalAlignment = Frostbite.RimeBase.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Center;
 		private Frostbite.RimeBase.RimeVerticalTextTrim _VerticalTrim;
 		private System.Boolean _UseLocaleDirection;
 		private System.Boolean _WordWrap;
@@ -216,7 +216,7 @@ namespace Frostbite.RimeElementsShared
 		[Sdk.Reflection.FieldIndexAttribute((System.UInt16)12)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((System.UInt16)33035, (System.UInt32)100)]
 		[Sdk.Reflection.NameHashAttribute((System.UInt32)249839168)]
-		public Frostbite.RimeBase.RimeVerticalTextAlignment VerticalAlignment
+		public global::Frostbite.RimeShared.RimeVerticalTextAlignment VerticalAlignment
 		{
 			get
 			{

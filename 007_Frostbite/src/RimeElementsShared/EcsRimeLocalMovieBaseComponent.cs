@@ -26,7 +26,7 @@ namespace Frostbite.RimeElementsShared
         [FieldIndex(15)]
         [FieldTypeInfo(0x8045, 32, null)]
         [NameHash(1434635811u)]
-        public EcsRimeCornerSizes CornerSizes
+        public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
         {
             get
             {
@@ -210,7 +210,7 @@ namespace Frostbite.RimeElementsShared
         /// CornerSizes and UvRect are created up front so the two struct-backed fields hold
         /// constructed values rather than the bare defaults.
         /// </summary>
-        private EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
 
         private Vec4 _UvRect = new Vec4();
     }

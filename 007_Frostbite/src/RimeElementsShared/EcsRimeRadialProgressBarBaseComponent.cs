@@ -1,13 +1,9 @@
-using Frostbite.FWE.CustomReflection.Proxies;
-using Frostbite.FWE.CustomReflection;
-using Frostbite.FWE;
 using Frostbite.Ecs;
 using Frostbite.Rime;
 using Frostbite.RimeCoreShared;
 using Frostbite.RimeShared;
 using Sdk.Reflection;
 using Frostbite.Reflection;
-using Frostbite.Reflection.Plugins;
 using System.Runtime.CompilerServices;
 using System.Reflection;
 using Frostbite;

@@ -22,7 +22,7 @@ namespace Frostbite.RimeElementsShared
         /// These defaults are set by field initialisers rather than a constructor, so every
         /// instance starts with its own CornerSizes, colours and offset.
         /// </summary>
-        private EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
 
         private RimeColorFillMode _ColorFillMode;
 
@@ -67,7 +67,7 @@ namespace Frostbite.RimeElementsShared
         /// fill 88 to 104.
         /// </summary>
         [FieldIndex(10), NameHash(1434635811u), FieldTypeInfo(32837, 28u, null)]
-        public EcsRimeCornerSizes CornerSizes
+        public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
         {
             get
             {

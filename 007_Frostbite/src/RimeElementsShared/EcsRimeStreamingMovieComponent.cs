@@ -27,7 +27,7 @@ namespace Frostbite.RimeElementsShared {
 		/// hash, so renumbering breaks reading of existing asset data.
 		/// </summary>
 		[FieldIndex(15), FieldTypeInfo(32837, 32u, null), NameHash(1434635811u)]
-		public EcsRimeCornerSizes CornerSizes {
+		public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes {
 			get {
 				
 				return _CornerSizes;
@@ -332,7 +332,7 @@ namespace Frostbite.RimeElementsShared {
 		private RimeVerticalContentAlignment _VerticalAlignment = RimeVerticalContentAlignment.RimeVerticalContentAlignment_Center;
 		private RimeTextureResizeMode _ResizeMode;
 		private RimeHorizontalContentAlignment _HorizontalAlignment = RimeHorizontalContentAlignment.RimeHorizontalContentAlignment_Center;
-		private EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
 		private TextureAddress _AddressU = TextureAddress.TaClamp;
 		private RenderBorderColor _UvBorderColor;
 		private TextureAddress _AddressV = TextureAddress.TaClamp;

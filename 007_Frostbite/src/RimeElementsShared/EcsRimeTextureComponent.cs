@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using Sdk.DataTypes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.RenderBase;
@@ -72,7 +71,7 @@ namespace Frostbite.RimeElementsShared
 		[FieldIndex(13)]
 		[FieldTypeInfo(32837, 64)]
 		[NameHash(1434635811)]
-		public EcsRimeCornerSizes CornerSizes
+		public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
 		{
 			get
 			{
@@ -285,7 +284,7 @@ namespace Frostbite.RimeElementsShared
 		/// </summary>
 		private Vec4 _UvRect = new Vec4{ z = (Single)(1), w = (Single)(1) };
 
-		private EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
 
 		private TextureAddress _AddressV = TextureAddress.TaClamp;
 

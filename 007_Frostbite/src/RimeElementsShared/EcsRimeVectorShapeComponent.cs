@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using Sdk.DataTypes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Reflection;

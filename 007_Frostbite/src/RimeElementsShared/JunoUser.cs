@@ -7,13 +7,10 @@ using Sdk.Reflection;
 using Frostbite.Reflection;
 using Frostbite.Core;
 using Frostbite.RenderBase;
-using Frostbite.Serialization;
 using Frostbite.GameplaySim;
 using Frostbite.Render;
-using Frostbite.Movie;
 using Frostbite.MovieBase;
 using Frostbite.Entity;
-using Frostbite.Animation;
 using Frostbite.Rime;
 using Frostbite.RimeShared;
 

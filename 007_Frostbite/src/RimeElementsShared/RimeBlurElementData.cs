@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using Sdk.DataTypes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.RenderBase;
@@ -50,7 +49,7 @@ namespace Frostbite.RimeElementsShared
 		/// references in this class start at the default PointerRef.
 		/// </summary>
 		[FieldIndex(21)]
-		[FieldTypeInfo(99, 320, typeof(Frostbite.RimeShared.RimeBlurSettings))]
+		[FieldTypeInfo(99, 320, typeof(global::Jallara.RimeShared.RimeBlurSettings))]
 		[NameHash(2625062101)]
 		public PointerRef BlurSettings
 		{

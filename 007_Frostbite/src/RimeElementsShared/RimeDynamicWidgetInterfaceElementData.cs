@@ -37,7 +37,7 @@ namespace Frostbite.RimeElementsShared
         /// Offset 512 directly follows the base class data. The two bools after it are packed one
         /// byte apart at 520 and 521.
         /// </summary>
-        [FieldTypeInfo(99, 512, typeof(RimeWidgetBlueprint))]
+        [FieldTypeInfo(99, 512, typeof(global::Jallara.RimeShared.RimeWidgetBlueprint))]
         [FieldIndex(41)]
         [NameHash(3232808409)]
         public PointerRef DynamicBlueprint { get { return _DynamicBlueprint; } set { _DynamicBlueprint = value; } }

@@ -356,7 +356,7 @@ namespace Frostbite.RimeElementsShared
 		[global::Sdk.Reflection.FieldIndex(18)]
 		[global::Sdk.Reflection.FieldTypeInfo(33035, 312)]
 		[global::Sdk.Reflection.NameHash(1695452643)]
-		public global::Frostbite.RimeCoreShared.RimeOrientation Orientation
+		public global::Frostbite.RimeElementsShared.RimeOrientation Orientation
 		{
 			get { return _Orientation; }
 			set { _Orientation = value; }
@@ -396,7 +396,7 @@ namespace Frostbite.RimeElementsShared
 		[global::Sdk.Reflection.FieldIndex(19)]
 		[global::Sdk.Reflection.FieldTypeInfo(33035, 328)]
 		[global::Sdk.Reflection.NameHash(3661631169)]
-		public global::Frostbite.RimeCoreShared.RimeFlowDirection FillDirection
+		public global::Frostbite.RimeElementsShared.RimeFlowDirection FillDirection
 		{
 			get { return _FillDirection; }
 			set { _FillDirection = value; }
@@ -470,7 +470,7 @@ namespace Frostbite.RimeElementsShared
 			set { _SmoothEdges = value; }
 		}
 		private global::Sdk.Ebx.PointerRef _FillStyle;
-		private global::Frostbite.RimeCoreShared.RimeOrientation _Orientation;
+		private global::Frostbite.RimeElementsShared.RimeOrientation _Orientation;
 		private float _Progress;
 		private float _MinimumFillSize;
 		private float _MinimumSegmentSize = 1F;
@@ -485,7 +485,7 @@ namespace Frostbite.RimeElementsShared
 		/// </summary>
 		private bool _OutputPinnedToEnd = true;
 		private global::Frostbite.RimeElementsShared.RimeProgressBarSegmentBehavior _SegmentBehavior;
-		private global::Frostbite.RimeCoreShared.RimeFlowDirection _FillDirection;
+		private global::Frostbite.RimeElementsShared.RimeFlowDirection _FillDirection;
 		private global::Frostbite.RimeElementsShared.RimeProgressBarFillBehavior _FillBehavior;
 		private bool _WholeSegmentsOnly;
 		private bool _SmoothEdges;

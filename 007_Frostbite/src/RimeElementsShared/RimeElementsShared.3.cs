@@ -40,7 +40,7 @@ namespace Frostbite.RimeElementsShared
 		[Sdk.Reflection.FieldIndex((ushort)0x14)]
 		[Sdk.Reflection.FieldTypeInfo((ushort)0x810b,0x144u, null)]
 		[Sdk.Reflection.NameHash((uint)0x650e8de3)]
-		public Frostbite.RimeCoreShared.RimeOrientation Orientation
+		public global::Frostbite.RimeElementsShared.RimeOrientation Orientation
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace Frostbite.RimeElementsShared
 		[Sdk.Reflection.FieldIndex((ushort)0x17)]
 		[Sdk.Reflection.FieldTypeInfo((ushort)0x810b,0x14cu, null)]
 		[Sdk.Reflection.NameHash((uint)0x1754754a)]
-		public Frostbite.RimeCoreShared.RimeStackSpaceDistribution SpaceDistribution
+		public global::Frostbite.RimeElementsShared.RimeStackSpaceDistribution SpaceDistribution
 		{
 			get
 			{
@@ -89,7 +89,7 @@ namespace Frostbite.RimeElementsShared
 		[Sdk.Reflection.FieldIndex((ushort)0x15)]
 		[Sdk.Reflection.FieldTypeInfo((ushort)0x810b,0x150u, null)]
 		[Sdk.Reflection.NameHash((uint)0x1e7ad7e)]
-		public Frostbite.RimeCoreShared.RimeStackSizeDistribution SizeDistribution
+		public global::Frostbite.RimeElementsShared.RimeStackSizeDistribution SizeDistribution
 		{
 			get
 			{
@@ -105,7 +105,7 @@ namespace Frostbite.RimeElementsShared
 		[Sdk.Reflection.FieldIndex((ushort)0x18)]
 		[Sdk.Reflection.FieldTypeInfo((ushort)0x810b,0x154u, null)]
 		[Sdk.Reflection.NameHash((uint)0x57c7360d)]
-		public Frostbite.RimeCoreShared.RimeStackOverflowMode OverflowMode
+		public global::Frostbite.RimeElementsShared.RimeStackOverflowMode OverflowMode
 		{
 			get
 			{
@@ -140,11 +140,11 @@ namespace Frostbite.RimeElementsShared
 		/// Orientation is the only field here given an explicit default, Vertical; every other
 		/// field starts at its type's zero value.
 		/// </summary>
-		private Frostbite.RimeCoreShared.RimeOrientation _Orientation=Frostbite.RimeCoreShared.RimeOrientation.RimeOrientation_Vertical;
+		private global::Frostbite.RimeElementsShared.RimeOrientation _Orientation=Frostbite.RimeCoreShared.RimeOrientation.RimeOrientation_Vertical;
 		private float _ItemSpacing;
-		private Frostbite.RimeCoreShared.RimeStackSpaceDistribution _SpaceDistribution;
-		private Frostbite.RimeCoreShared.RimeStackSizeDistribution _SizeDistribution;
-		private Frostbite.RimeCoreShared.RimeStackOverflowMode _OverflowMode;
+		private global::Frostbite.RimeElementsShared.RimeStackSpaceDistribution _SpaceDistribution;
+		private global::Frostbite.RimeElementsShared.RimeStackSizeDistribution _SizeDistribution;
+		private global::Frostbite.RimeElementsShared.RimeStackOverflowMode _OverflowMode;
 		private bool _PreserveFitContent;
 	}
 }

@@ -39,7 +39,7 @@ namespace Frostbite.RimeElementsShared
 		/// 31. Reordering the properties in source does not change it, but editing an index does.
 		/// </summary>
 		[global::Sdk.Reflection.FieldIndex(27)]
-		[global::Sdk.Reflection.FieldTypeInfo((ushort)99, 336u, typeof(RimeBlurSettings))]
+		[global::Sdk.Reflection.FieldTypeInfo((ushort)99, 336u, typeof(global::Jallara.RimeShared.RimeBlurSettings))]
 		[global::Sdk.Reflection.NameHash(2625062101u)]
 		public global::Sdk.Ebx.PointerRef BlurSettings
 		{
@@ -824,7 +824,7 @@ namespace Frostbite.RimeElementsShared
 		}
 
 		[global::Sdk.Reflection.FieldIndex(19)]
-		[global::Sdk.Reflection.FieldTypeInfo((ushort)99, 328u, typeof(RimeWidgetBlueprint))]
+		[global::Sdk.Reflection.FieldTypeInfo((ushort)99, 328u, typeof(global::Jallara.RimeShared.RimeWidgetBlueprint))]
 		[global::Sdk.Reflection.NameHash(2923868913u)]
 		public global::Sdk.Ebx.PointerRef ItemTemplate
 		{

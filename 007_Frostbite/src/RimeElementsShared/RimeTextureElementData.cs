@@ -324,7 +324,7 @@ namespace Frostbite.RimeElementsShared
         [NonSerialized]
         private global::Sdk.Ebx.PointerRef _FillerTemplate;
         [NonSerialized]
-        private global::Frostbite.RimeCoreShared.RimeOrientation _Orientation;
+        private global::Frostbite.RimeElementsShared.RimeOrientation _Orientation;
         /// <summary>
         /// New grids default to DynamicCount. StaticSegmentItemCount is only explicitly set, to 5,
         /// so that a switch to a static count mode has a non-zero starting value.
@@ -334,7 +334,7 @@ namespace Frostbite.RimeElementsShared
         [NonSerialized]
         private float _ColumnSpacing;
         [NonSerialized]
-        private global::Frostbite.RimeCoreShared.RimeFlowDirection _ColumnFlowDirection;
+        private global::Frostbite.RimeElementsShared.RimeFlowDirection _ColumnFlowDirection;
         /// <summary>
         /// The default is 5 items per segment. A zero or negative value is not rejected by this
         /// setter.
@@ -348,7 +348,7 @@ namespace Frostbite.RimeElementsShared
         [NonSerialized]
         private float _RowSize = 64f;
         [NonSerialized]
-        private global::Frostbite.RimeCoreShared.RimeFlowDirection _RowFlowDirection;
+        private global::Frostbite.RimeElementsShared.RimeFlowDirection _RowFlowDirection;
         [NonSerialized]
         private global::Frostbite.RimeCoreShared.RimeUniformGridSegmentDistribution _SegmentDistribution;
         [NonSerialized]
@@ -371,7 +371,7 @@ namespace Frostbite.RimeElementsShared
         /// requires. Its offset of 416 makes it the first field of this class's own block.
         /// </summary>
         [Sdk.Reflection.NameHashAttribute(112219426)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((UInt16)99, 416u, typeof(Frostbite.RimeShared.RimeWidgetBlueprint))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((UInt16)99, 416u, typeof(global::Jallara.RimeShared.RimeWidgetBlueprint))]
         [Sdk.Reflection.FieldIndexAttribute(58)]
         public Sdk.Ebx.PointerRef FillerTemplate
         {
@@ -387,7 +387,7 @@ namespace Frostbite.RimeElementsShared
         [Sdk.Reflection.NameHashAttribute(1695452643)]
         [Sdk.Reflection.FieldTypeInfoAttribute((UInt16)33035, 424u, null)]
         [Sdk.Reflection.FieldIndexAttribute(44)]
-        public Frostbite.RimeCoreShared.RimeOrientation Orientation
+        public global::Frostbite.RimeElementsShared.RimeOrientation Orientation
         {
             get
             {
@@ -433,7 +433,7 @@ namespace Frostbite.RimeElementsShared
         [Sdk.Reflection.NameHashAttribute(2084461602)]
         [Sdk.Reflection.FieldTypeInfoAttribute((UInt16)33035, 436u, null)]
         [Sdk.Reflection.FieldIndexAttribute(51)]
-        public Frostbite.RimeCoreShared.RimeFlowDirection ColumnFlowDirection
+        public global::Frostbite.RimeElementsShared.RimeFlowDirection ColumnFlowDirection
         {
             get
             {
@@ -479,7 +479,7 @@ namespace Frostbite.RimeElementsShared
         [Sdk.Reflection.NameHashAttribute(3195882125)]
         [Sdk.Reflection.FieldTypeInfoAttribute((UInt16)33035, 448u, null)]
         [Sdk.Reflection.FieldIndexAttribute(48)]
-        public Frostbite.RimeCoreShared.RimeFlowDirection RowFlowDirection
+        public global::Frostbite.RimeElementsShared.RimeFlowDirection RowFlowDirection
         {
             get
             {

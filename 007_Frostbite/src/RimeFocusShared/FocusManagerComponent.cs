@@ -6,10 +6,7 @@ using Frostbite;
 using Iscl = Frostbite.Iscl;
 using Math = Frostbite.Math;
 using Sdk.Reflection;
-using Frostbite.Ecs.Annotations;
 using Frostbite.InputShared;
-using Frostbite.InputShared.AnnotationsShared;
-using Frostbite.UiResources;
 
 namespace Frostbite.RimeFocusShared
 {

@@ -46,11 +46,11 @@ public class GridFocusManagerComponent : EcsComponent
     /// Rows and Columns both default to 1, giving a one-by-one grid until set.
     /// </summary>
     uint _Rows = 1;
-    Frostbite.RimeCoreShared.RimeFlowDirection _RowDirection;
-    Frostbite.RimeCoreShared.RimeFlowDirection _ColumnDirection;
+    global::Frostbite.RimeElementsShared.RimeFlowDirection _RowDirection;
+    global::Frostbite.RimeElementsShared.RimeFlowDirection _ColumnDirection;
     uint _Columns = 1;
     EdgeBehavior2 _HorizontalWrap;
-    Frostbite.RimeCoreShared.EcsRimeUniformGridFillMode _FillOrder;
+    global::Frostbite.RimeShared.EcsRimeUniformGridFillMode _FillOrder;
     EdgeBehavior2 _VerticalWrap;
 
     /// <summary>
@@ -198,7 +198,7 @@ public class GridFocusManagerComponent : EcsComponent
     [FieldIndex(16)]
     [FieldTypeInfo(33035, 188u, null)]
     [NameHash(0x3d5d502b)]
-    public Frostbite.RimeCoreShared.RimeFlowDirection RowDirection
+    public global::Frostbite.RimeElementsShared.RimeFlowDirection RowDirection
     {
         get => _RowDirection;
         set => _RowDirection = value;
@@ -207,7 +207,7 @@ public class GridFocusManagerComponent : EcsComponent
     [FieldIndex(17)]
     [FieldTypeInfo(33035, 192u, null)]
     [NameHash(0x43d6c708)]
-    public Frostbite.RimeCoreShared.RimeFlowDirection ColumnDirection
+    public global::Frostbite.RimeElementsShared.RimeFlowDirection ColumnDirection
     {
         get => _ColumnDirection;
         set => _ColumnDirection = value;
@@ -238,7 +238,7 @@ public class GridFocusManagerComponent : EcsComponent
     [FieldIndex(15)]
     [FieldTypeInfo(33035, 204u, null)]
     [NameHash(0x6d177767)]
-    public Frostbite.RimeCoreShared.EcsRimeUniformGridFillMode FillOrder
+    public global::Frostbite.RimeShared.EcsRimeUniformGridFillMode FillOrder
     {
         get => _FillOrder;
         set => _FillOrder = value;

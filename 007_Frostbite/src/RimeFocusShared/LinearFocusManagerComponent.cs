@@ -6,12 +6,9 @@ using Frostbite;
 using Iscl = Frostbite.Iscl;
 using Math = Frostbite.Math;
 using Sdk.Reflection;
-using Frostbite.Ecs.Annotations;
 using Frostbite.InputShared;
-using Frostbite.InputShared.AnnotationsShared;
-using Frostbite.UiResources;
-using RimeFlowDirection = Frostbite.RimeCoreShared.RimeFlowDirection;
-using RimeOrientation = Frostbite.RimeCoreShared.RimeOrientation;
+using RimeFlowDirection = global::Frostbite.RimeElementsShared.RimeFlowDirection;
+using RimeOrientation = global::Frostbite.RimeElementsShared.RimeOrientation;
 
 namespace Frostbite.RimeFocusShared
 {

@@ -41,7 +41,7 @@ public class RadialFocusManagerComponent : EcsComponent
     /// </summary>
     float _ArcDistance = 360f;
     float _StartAngle;
-    Frostbite.RimeCoreShared.RimeFlowDirection _FlowDirection;
+    global::Frostbite.RimeElementsShared.RimeFlowDirection _FlowDirection;
     FocusItemAlignment2 _ItemAlignment;
     bool _Wrap;
 
@@ -202,7 +202,7 @@ public class RadialFocusManagerComponent : EcsComponent
     [FieldIndex(15)]
     [FieldTypeInfo(33035, 196u, null)]
     [NameHash(0xf8c7a4be)]
-    public Frostbite.RimeCoreShared.RimeFlowDirection FlowDirection
+    public global::Frostbite.RimeElementsShared.RimeFlowDirection FlowDirection
     {
         get => _FlowDirection;
         set => _FlowDirection = value;

@@ -18,7 +18,7 @@ namespace Frostbite.RimeShared
     [ArrayGuid("b518373b-4937-1f52-6e52-899f35e3f7ae")]
     [ArraySignature(4228708430u)]
     [ArrayName("ConditionalRimeLayoutEntityData[]")]
-    public class ConditionalRimeLayoutEntityData : ConditionalStateEntityData
+    public class ConditionalRimeLayoutEntityData : global::Jallara.Entity.ConditionalStateEntityData
     {
 
 

@@ -1,7 +1,6 @@
 using System;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.EbxClasses;
 
 namespace Frostbite.RimeShared
 {

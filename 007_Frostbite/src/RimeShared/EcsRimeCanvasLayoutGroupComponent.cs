@@ -1,4 +1,5 @@
 using Frostbite.RimeCoreShared;
+using Frostbite.RimeElementsShared;
 namespace Frostbite.RimeShared
 {
   /// <summary>

@@ -1,6 +1,5 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.EbxClasses;
 
 namespace Frostbite.RimeShared
 {
@@ -29,7 +28,7 @@ namespace Frostbite.RimeShared
         [FieldIndex(3)]
         [FieldTypeInfo(32837, 36u, null)]
         [NameHash(1434635811u)]
-        public EcsRimeCornerSizes CornerSizes { get => _CornerSizes; set => _CornerSizes = value; }
+        public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes { get => _CornerSizes; set => _CornerSizes = value; }
 
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 64u, null)]
@@ -45,7 +44,7 @@ namespace Frostbite.RimeShared
         public Frostbite.Reflection.Vec3 TransformPivot { get => _TransformPivot; set => _TransformPivot = value; }
 
         private bool _Enabled = true;
-        private EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
         private Frostbite.Reflection.LinearTransform _Transform = new Frostbite.Reflection.LinearTransform();
         /// <summary>
         /// The pivot defaults to x 0.5 and y 0.5 with z left at zero, centering it in the

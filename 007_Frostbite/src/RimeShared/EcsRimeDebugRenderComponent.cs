@@ -3,7 +3,6 @@ namespace Frostbite.RimeShared
     using System;
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Reflection.Net;
     using Frostbite.Core;
 
     /// <summary>

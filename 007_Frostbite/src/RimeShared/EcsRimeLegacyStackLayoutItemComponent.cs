@@ -1,9 +1,7 @@
 namespace Frostbite.RimeShared;
 
-using EBX;
 using Frostbite.Ecs;
 using Frostbite.RimeCoreShared;
-using Frostbite.RimeGfxShared;
 using Sdk.Reflection;
 
 /// <summary>

@@ -1,9 +1,9 @@
+using Frostbite.RimeElementsShared;
+
 namespace Frostbite.RimeShared;
 
-using EBX;
 using Frostbite.Ecs;
 using Frostbite.RimeCoreShared;
-using Frostbite.RimeGfxShared;
 using Sdk.Reflection;
 
 /// <summary>

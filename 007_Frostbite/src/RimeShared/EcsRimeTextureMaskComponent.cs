@@ -1,6 +1,5 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.EbxClasses;
 
 namespace Frostbite.RimeShared
 {

@@ -1,9 +1,10 @@
+using Frostbite.RimeElementsShared;
+
 namespace Frostbite.RimeShared
 {
     using System;
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Reflection.Net;
     using Frostbite.RimeCoreShared;
 
     /// <summary>

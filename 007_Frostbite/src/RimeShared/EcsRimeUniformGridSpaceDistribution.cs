@@ -1,8 +1,9 @@
+using Frostbite.RimeElementsShared;
+
 namespace Frostbite.RimeShared
 {
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Reflection.Net;
     using Frostbite.RimeCoreShared;
 
     /// <summary>

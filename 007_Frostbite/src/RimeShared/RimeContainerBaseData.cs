@@ -18,7 +18,7 @@ namespace Frostbite.RimeShared
     [Sdk.Reflection.IsAbstractAttribute]
     public class RimeContainerBaseData : Frostbite.RimeShared.RimeElementBaseData
     {
-        private Frostbite.RimeCoreShared.RimeFlowDirection _FlowDirection;
+        private global::Frostbite.RimeElementsShared.RimeFlowDirection _FlowDirection;
         /// <summary>
         /// The list starts empty; its entries are expected to point to GameObjectData.
         /// </summary>
@@ -45,7 +45,7 @@ namespace Frostbite.RimeShared
         [Sdk.Reflection.FieldIndexAttribute(18)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 312u, null)]
         [Sdk.Reflection.NameHashAttribute(4173833406u)]
-        public Frostbite.RimeCoreShared.RimeFlowDirection FlowDirection
+        public global::Frostbite.RimeElementsShared.RimeFlowDirection FlowDirection
         {
             get { return _FlowDirection; }
             set { _FlowDirection = value; }

@@ -143,7 +143,7 @@ public class RimeFlipbookTextureAsset : DataContainerPolicyAsset
 [ArrayGuid("d022960a-5ee2-5ce8-b1c3-e7105522d714")]
 [ArraySignature(3187428371u)]
 [ArrayName("RimeFontConfiguration[]")]
-public class RimeFontConfiguration : UIFontConfigurationAssetBase
+public class RimeFontConfiguration : global::Jallara.GameplaySim.UIFontConfigurationAssetBase
 {
 	private List<int> _GlyphCacheColumnWidths = new List<int>();
 

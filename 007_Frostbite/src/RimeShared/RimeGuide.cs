@@ -1,6 +1,7 @@
 using Frostbite.Reflection;
 using Frostbite.RimeCoreShared;
 using Sdk.Reflection;
+using Frostbite.RimeElementsShared;
 
 namespace Frostbite.RimeShared
 {

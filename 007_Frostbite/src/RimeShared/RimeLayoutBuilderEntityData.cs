@@ -2,6 +2,7 @@ using Sdk.Reflection;
 using Frostbite.Entity;
 
 using Frostbite.RimeCoreShared;
+using Frostbite.RimeElementsShared;
 
 namespace Frostbite.RimeShared
 {

@@ -2,7 +2,6 @@ namespace Frostbite.RimeShared;
 
 using global::System.Runtime.CompilerServices;
 using global::System.Runtime.InteropServices;
-using global::Sdk.Util;
 using global::Sdk.Reflection;
 
 /// <summary>

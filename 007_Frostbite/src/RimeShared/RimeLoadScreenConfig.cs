@@ -16,7 +16,7 @@ namespace Frostbite.RimeShared
     [ArrayGuid("6d64ab48-6012-0340-11a6-4c18ef27222c")]
     [ArraySignature(3785804303u)]
     [ArrayName("RimeLoadScreenConfig[]")]
-    public class RimeLoadScreenConfig : UILoadScreenConfigBase
+    public class RimeLoadScreenConfig : global::Jallara.GameplaySim.UILoadScreenConfigBase
     {
         private PointerRef _BootLoadScreen;
         private PointerRef _LevelLoadScreen;

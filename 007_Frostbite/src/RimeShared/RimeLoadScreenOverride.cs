@@ -20,7 +20,7 @@ namespace Frostbite.RimeShared
         /// <summary>
         /// Conditions sits at offset 0 although its field index is 1.
         /// </summary>
-        private RimeLayerInclusionSettings _Conditions;
+        private global::Jallara.RimeShared.RimeLayerInclusionSettings _Conditions;
         private PointerRef _LoadScreen;
         private string _LevelName;
         private bool _OverrideBootLoadingScreen;
@@ -28,7 +28,7 @@ namespace Frostbite.RimeShared
         [FieldIndex(1)]
         [NameHash(3525870704u)]
         [FieldTypeInfo(69, 0u, null)]
-        public RimeLayerInclusionSettings Conditions
+        public global::Jallara.RimeShared.RimeLayerInclusionSettings Conditions
         {
             get => _Conditions;
             set => _Conditions = value;

@@ -86,7 +86,7 @@ namespace Frostbite.RimeShared
         }
         [FieldIndex(12)]
         [NameHash(3852661988u)]
-        [FieldTypeInfo(99, 56u, typeof(UIFontConfigurationAssetBase))]
+        [FieldTypeInfo(99, 56u, typeof(global::Jallara.GameplaySim.UIFontConfigurationAssetBase))]
         public PointerRef FontConfiguration
         {
             get => _FontConfiguration;

@@ -32,11 +32,11 @@ namespace Frostbite.RimeShared
         /// where the field sits in the binary record, so moving or resizing a field changes the
         /// layout that readers expect.
         /// </summary>
-        private RimeLayerInclusionSettings _InclusionSettings = new RimeLayerInclusionSettings();
+        private global::Jallara.RimeShared.RimeLayerInclusionSettings _InclusionSettings = new RimeLayerInclusionSettings();
 		[FieldIndex(2)]
         [NameHash(792608734u)]
         [FieldTypeInfo(69, 32u, null)]
-		public RimeLayerInclusionSettings InclusionSettings
+		public global::Jallara.RimeShared.RimeLayerInclusionSettings InclusionSettings
 		{
 			
 			get { return _InclusionSettings; }
@@ -514,11 +514,11 @@ namespace Frostbite.RimeShared
         /// This pass applies to the generated target. It is separate from RenderPass, which the
         /// constructor sets.
         /// </summary>
-        private RenderTargetPass _GeneratedRenderTargetPass = RenderTargetPass.RenderTargetPass_BeforeOverlay;
+        private global::Jallara.Render.RenderTargetPass _GeneratedRenderTargetPass = RenderTargetPass.RenderTargetPass_BeforeOverlay;
 		[FieldIndex(39)]
         [NameHash(2072962544u)]
         [FieldTypeInfo(33035, 296u, null)]
-		public RenderTargetPass GeneratedRenderTargetPass
+		public global::Jallara.Render.RenderTargetPass GeneratedRenderTargetPass
 		{
 			
 			get { return _GeneratedRenderTargetPass; }

@@ -26,7 +26,7 @@ namespace Frostbite.RimeShared
 
         [FieldIndex(1)]
         [NameHash(4113507610u)]
-        [FieldTypeInfo(137, 32u, typeof(ConfigListAsset))]
+        [FieldTypeInfo(137, 32u, typeof(global::Jallara.GameplaySim.ConfigListAsset))]
         public List<PointerRef> ConfigLists
         {
             get => _ConfigLists;

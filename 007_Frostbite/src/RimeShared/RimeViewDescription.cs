@@ -24,7 +24,7 @@ namespace Frostbite.RimeShared
 		/// <summary>
 		/// Must reference a RimeWidgetBlueprint.
 		/// </summary>
-		[FieldIndex(1), FieldTypeInfo((ushort)99u, 32u, typeof(RimeWidgetBlueprint)), NameHash(3310973677u)]
+		[FieldIndex(1), FieldTypeInfo((ushort)99u, 32u, typeof(global::Jallara.RimeShared.RimeWidgetBlueprint)), NameHash(3310973677u)]
 		public PointerRef Blueprint
 		{
 			get

@@ -4,6 +4,7 @@ using Frostbite.GameplaySim;
 using Frostbite.Reflection;
 using Frostbite.RimeCoreShared;
 using Sdk.Reflection;
+using Frostbite.RimeElementsShared;
 
 namespace Frostbite.RimeShared
 {
@@ -44,7 +45,7 @@ namespace Frostbite.RimeShared
 			y = 0.5f
 		};
 
-		private RimeLayerInclusionSettings _InclusionSettings = new RimeLayerInclusionSettings();
+		private global::Jallara.RimeShared.RimeLayerInclusionSettings _InclusionSettings = new RimeLayerInclusionSettings();
 
 		private RimeAxisLayoutData _VerticalLayout = new RimeAxisLayoutData();
 
@@ -145,7 +146,7 @@ namespace Frostbite.RimeShared
 		}
 
 		[FieldIndex(39), FieldTypeInfo((ushort)69u, 352u, null), NameHash(792608734u)]
-		public RimeLayerInclusionSettings InclusionSettings
+		public global::Jallara.RimeShared.RimeLayerInclusionSettings InclusionSettings
 		{
 			get
 			{

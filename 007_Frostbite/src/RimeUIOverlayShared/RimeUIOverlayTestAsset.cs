@@ -1,6 +1,4 @@
 using Frostbite.Reflection;
-using Sdk.Browser;
-using Sdk.DataClasses;
 using Sdk.Ebx;
 using Sdk.Reflection;
 namespace Frostbite.RimeUIOverlayShared

@@ -1,8 +1,6 @@
 using Frostbite.Core;
 using Frostbite.Ecs;
 using Frostbite.Reflection;
-using Sdk.Browser;
-using Sdk.DataClasses;
 using Sdk.Ebx;
 using Sdk.Reflection;
 namespace Frostbite.RtFramework

@@ -1,6 +1,4 @@
 using Frostbite.Entity;
-using Sdk.Browser;
-using Sdk.DataClasses;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;

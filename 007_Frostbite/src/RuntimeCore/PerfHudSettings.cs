@@ -4,15 +4,8 @@ using Sdk.Reflection;
 using System.Runtime.CompilerServices;
 using Frostbite;
 using Frostbite.Reflection;
-using Frostbite.Resources;
 using Frostbite.Core;
-using Frostbite.Animation;
-using Frostbite.Collision;
-using Frostbite.Components;
-using Frostbite.GameDataBase;
 using Frostbite.EmitterBase;
-using Frostbite.Audio.Handles;
-using Frostbite.GameObject;
 
 namespace Frostbite.RuntimeCore
 {

@@ -4,6 +4,7 @@ using Sdk.Ebx;
 using Sdk.Ebx.Flags;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace Frostbite.RuntimeCore
 {

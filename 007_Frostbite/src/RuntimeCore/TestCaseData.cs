@@ -6,15 +6,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Frostbite;
 using Frostbite.Reflection;
-using Frostbite.Resources;
 using Frostbite.Core;
-using Frostbite.Animation;
-using Frostbite.Collision;
-using Frostbite.Components;
-using Frostbite.GameDataBase;
 using Frostbite.EmitterBase;
-using Frostbite.Audio.Handles;
-using Frostbite.GameObject;
 
 namespace Frostbite.RuntimeCore
 {

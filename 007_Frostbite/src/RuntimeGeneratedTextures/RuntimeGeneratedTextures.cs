@@ -4,7 +4,6 @@ namespace Frostbite.RuntimeGeneratedTextures {
 	using Sdk.Resources;
 	using Sdk.Ebx;
 	using Sdk.Reflection;
-	using Frostbite.Mathematics;
 	using Frostbite.Reflection;
 	using Frostbite.RenderBase;
 

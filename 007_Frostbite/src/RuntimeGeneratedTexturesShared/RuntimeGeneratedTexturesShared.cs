@@ -4,7 +4,6 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 	using Sdk.Resources;
 	using Sdk.Ebx;
 	using Sdk.Reflection;
-	using Frostbite.Mathematics;
 	using Frostbite.Reflection;
 	using Frostbite.RenderBase;
 
@@ -101,9 +100,9 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 			z = 1,
 			w = 1
 		};
-		private Vec3 _RecolorSecondary = new Vec3();
-		private Vec3 _RecolorPrimary = new Vec3();
-		private Vec3 _RecolorTertiary = new Vec3();
+		private global::Frostbite.Reflection.Vec3 _RecolorSecondary = new Vec3();
+		private global::Frostbite.Reflection.Vec3 _RecolorPrimary = new Vec3();
+		private global::Frostbite.Reflection.Vec3 _RecolorTertiary = new Vec3();
 		private AlphaMode _AlphaMode;
 		private RuntimeGeneratedTexturesBlendMode _BlendMode;
 		private RecolorInputColorSpace _InputColorSpace;
@@ -135,7 +134,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 		[FieldIndex(9)]
 		[FieldTypeInfo(32837, 48u)]
 		[NameHash(1478327455u)]
-		public Vec3 RecolorSecondary {
+		public global::Frostbite.Reflection.Vec3 RecolorSecondary {
 			get => _RecolorSecondary;
 			set => _RecolorSecondary = value;
 		}
@@ -144,7 +143,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 		[FieldIndex(8)]
 		[FieldTypeInfo(32837, 64u)]
 		[NameHash(779744878u)]
-		public Vec3 RecolorPrimary {
+		public global::Frostbite.Reflection.Vec3 RecolorPrimary {
 			get => _RecolorPrimary;
 			set => _RecolorPrimary = value;
 		}
@@ -153,7 +152,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 		[FieldIndex(10)]
 		[FieldTypeInfo(32837, 80u)]
 		[NameHash(3164578700u)]
-		public Vec3 RecolorTertiary {
+		public global::Frostbite.Reflection.Vec3 RecolorTertiary {
 			get => _RecolorTertiary;
 			set => _RecolorTertiary = value;
 		}
@@ -227,9 +226,9 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 	[ArraySignature(3393157083u)]
 	[ArrayName("TextureCompositeInputParameter[]")]
 	public struct TextureCompositeInputParameter {
-		private Vec3 _RecolorPrimary;
-		private Vec3 _RecolorSecondary;
-		private Vec3 _RecolorTertiary;
+		private global::Frostbite.Reflection.Vec3 _RecolorPrimary;
+		private global::Frostbite.Reflection.Vec3 _RecolorSecondary;
+		private global::Frostbite.Reflection.Vec3 _RecolorTertiary;
 		private Vec4 _HotSpot;
 		private String _InputName;
 		private PointerRef _DebugTextureInputOverride;
@@ -248,7 +247,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 		[FieldIndex(10)]
 		[FieldTypeInfo(32837, 0u)]
 		[NameHash(779744878u)]
-		public Vec3 RecolorPrimary {
+		public global::Frostbite.Reflection.Vec3 RecolorPrimary {
 			get => _RecolorPrimary;
 			set => _RecolorPrimary = value;
 		}
@@ -257,7 +256,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 		[FieldIndex(11)]
 		[FieldTypeInfo(32837, 16u)]
 		[NameHash(1478327455u)]
-		public Vec3 RecolorSecondary {
+		public global::Frostbite.Reflection.Vec3 RecolorSecondary {
 			get => _RecolorSecondary;
 			set => _RecolorSecondary = value;
 		}
@@ -266,7 +265,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 		[FieldIndex(12)]
 		[FieldTypeInfo(32837, 32u)]
 		[NameHash(3164578700u)]
-		public Vec3 RecolorTertiary {
+		public global::Frostbite.Reflection.Vec3 RecolorTertiary {
 			get => _RecolorTertiary;
 			set => _RecolorTertiary = value;
 		}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Sdk.Ebx;
 using Sdk.Reflection;
 #if WITH_GENERATED_MANAGED_TYPES
-using Sdk.Ebx.ManagedTypes;
 #endif
 using Frostbite.Reflection;
 using Frostbite.RenderBase;

@@ -130,7 +130,7 @@ namespace Frostbite.SchematicsEcs
 	[ArrayGuid("96bce60a-1f15-47b5-e26e-fc7165c136ad")]
 	[ArraySignature(3165452309)]
 	[ArrayName("EcsSchematicsSystemAsset[]")]
-	public class EcsSchematicsSystemAsset : Frostbite.Ecs.EcsSystemAsset
+	public class EcsSchematicsSystemAsset : global::Jallara.Ecs.EcsSystemAsset
 	{
 	}
 

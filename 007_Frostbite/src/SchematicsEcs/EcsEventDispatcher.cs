@@ -1,8 +1,6 @@
 using Frostbite.Reflection;
 using Frostbite.Entity;
-using Sdk.Common.Utils;
 using Sdk.Ebx;
-using Sdk.Generated;
 using Sdk.Reflection;
 using Frostbite.Ecs;
 namespace Frostbite.SchematicsEcs
@@ -16,7 +14,7 @@ namespace Frostbite.SchematicsEcs
     [ArrayGuid("1f7e4018-5b9e-74b8-05f5-2e659f07434e")]
     [ArrayName("EcsEventDispatcher[]")]
     [IsAbstract]
-    public class EcsEventDispatcher : EventDispatcher
+    public class EcsEventDispatcher : global::Jallara.Reflection.EventDispatcher
     {
     }
 }

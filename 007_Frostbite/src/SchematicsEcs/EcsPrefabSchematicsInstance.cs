@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Frostbite.Ecs;
 using Frostbite.Reflection;
-using Sdk.Common.Utils;
 using Sdk.Ebx;
-using Sdk.Generated;
 using Sdk.Reflection;
 namespace Frostbite.SchematicsEcs
 {

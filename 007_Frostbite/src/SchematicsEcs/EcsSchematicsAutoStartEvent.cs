@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using Sdk.Common.Utils;
 using Sdk.Ebx;
-using Sdk.Generated;
 using Sdk.Reflection;
 using Frostbite.Reflection;
 namespace Frostbite.SchematicsEcs

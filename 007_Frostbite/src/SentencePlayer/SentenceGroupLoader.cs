@@ -1,8 +1,6 @@
 using Frostbite.Network;
 using Frostbite.Reflection;
-using Sdk.Common.Utils;
 using Sdk.Ebx;
-using Sdk.Generated;
 using Sdk.Reflection;
 using Frostbite.Entity;
 namespace Frostbite.SentencePlayer

@@ -1,6 +1,4 @@
-using Sdk.Common.Utils;
 using Sdk.Ebx;
-using Sdk.Generated;
 using Sdk.Reflection;
 namespace Frostbite.SentencePlayerShared
 {

@@ -1,8 +1,6 @@
 using Frostbite.Entity;
 using Frostbite.SentencePlayer;
-using Sdk.Common.Utils;
 using Sdk.Ebx;
-using Sdk.Generated;
 using Sdk.Reflection;
 namespace Frostbite.SentencePlayerShared
 {

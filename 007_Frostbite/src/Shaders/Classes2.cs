@@ -16,7 +16,7 @@ namespace Frostbite.Shaders
 	{
 		private global::Frostbite.Reflection.TypeInfoRef _ParamType;
 		private string _Name;
-		private global::Frostbite.Expression.ExpressionPortDirection _Direction;
+		private global::Jallara.Expression.ExpressionPortDirection _Direction;
 
 		[global::Sdk.Reflection.FieldIndex((ushort)1)]
 		[global::Sdk.Reflection.NameHash((uint)754479136u)]
@@ -49,7 +49,7 @@ namespace Frostbite.Shaders
 		[global::Sdk.Reflection.FieldIndex((ushort)2)]
 		[global::Sdk.Reflection.NameHash((uint)3286433038u)]
 		[global::Sdk.Reflection.FieldTypeInfo((ushort)49419, (uint)24u)]
-		public global::Frostbite.Expression.ExpressionPortDirection Direction
+		public global::Jallara.Expression.ExpressionPortDirection Direction
 		{
 			get
 			{

@@ -911,7 +911,7 @@ namespace Frostbite.Shaders
 	[ArrayGuid("4564c6a1-d761-6ef4-f525-b41471e2bbc6")]
 	[ArrayName("ExpressionShaderBindingSet[]")]
 	[IsAbstract]
-	public class ExpressionShaderBindingSet : IResourceObject
+	public class ExpressionShaderBindingSet : global::Jallara.Reflection.IResourceObject
 	{
 	}
 	#endregion

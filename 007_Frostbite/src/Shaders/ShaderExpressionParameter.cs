@@ -142,10 +142,10 @@ namespace Frostbite.Shaders
             }
         }
 
-        private ExpressionPortDirection _Direction;
+        private global::Jallara.Expression.ExpressionPortDirection _Direction;
 
         [Sdk.Reflection.FieldIndexAttribute(2), Sdk.Reflection.FieldTypeInfoAttribute(49419, 24u, null), Sdk.Reflection.NameHashAttribute(3286433038u)]
-        public ExpressionPortDirection Direction
+        public global::Jallara.Expression.ExpressionPortDirection Direction
         {
             get
             {
@@ -165,7 +165,7 @@ namespace Frostbite.Shaders
         {
             this._Name = null;
             this._ParamType = new TypeInfoRef();
-            this._Direction = ExpressionPortDirection.ExpressionPortDirection_In;
+            this._Direction = global::Jallara.Expression.ExpressionPortDirection.ExpressionPortDirection_In;
         }
     }
 }

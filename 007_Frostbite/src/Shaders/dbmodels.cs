@@ -13,7 +13,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ExpressionShaderBindingSignature :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -132,7 +132,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ExpressionShaderStreamableTextureSet :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -149,7 +149,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ExpressionShaderStreamableTextureSetLookupTable :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -213,7 +213,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ExpressionShaderInputLayout :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -230,7 +230,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ExpressionShaderPermutationSharedData :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -264,7 +264,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ExpressionShaderRootSlotInitData :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -281,7 +281,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ShaderBlockDepotResource :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -298,7 +298,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ShaderParameterCollectionTable :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -459,7 +459,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ExpressionShaderPassBinding :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -476,7 +476,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ExpressionShaderPermutation :
-		Frostbite.Reflection.IResourceObject
+		global::Jallara.Reflection.IResourceObject
 	{
 	}
 

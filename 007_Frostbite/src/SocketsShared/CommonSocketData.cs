@@ -1,10 +1,8 @@
 namespace Frostbite.SocketsShared {
 	using Frostbite.Entity;
 	using Frostbite.AnimationBase;
-	using Frostbite.ConstantAnimationBase;
 	using Frostbite.Core;
 	using Frostbite.DataProviders;
-	using Frostbite.Engine;
 	using Frostbite.Reflection;
 	using Frostbite.Skeleton;
 	using Frostbite.Template;

@@ -1,12 +1,11 @@
-using Frostbite.Ebx;
 using Frostbite.RalteRenCommon;
 using Frostbite.SolneFen;
 using Frostbite.GameplaySim;
 using Frostbite.MeshBase;
 using Frostbite.Reflection;
-using Frostbite.Textures;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Entity;
 namespace Frostbite.SolneFen
 {
     /// <summary>

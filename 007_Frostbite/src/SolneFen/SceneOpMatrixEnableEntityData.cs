@@ -1,7 +1,5 @@
 using Frostbite.AnimationBase;
-using Frostbite.AnimationWrapping;
 using Frostbite.Entity;
-using Sdk.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

@@ -1,3 +1,5 @@
+using Frostbite.SyvaNiaCoreShared;
+
 namespace Frostbite.SportsATGCoreShared
 {
     /// <summary>
@@ -118,7 +120,7 @@ namespace Frostbite.SportsATGCoreShared
         /// the attribute value if the property is moved.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(12)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(137, 56, typeof(global::Frostbite.BundleLoadingShared.BundleRefTable))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(137, 56, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [Sdk.Reflection.NameHashAttribute(3606743188)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> BundleRefTables
         {

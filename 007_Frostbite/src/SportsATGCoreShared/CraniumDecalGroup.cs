@@ -1,3 +1,5 @@
+using Frostbite.SyvaNiaCoreShared;
+
 namespace Frostbite.SportsATGCoreShared
 {
     /// <summary>
@@ -47,7 +49,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(3)]
         [Sdk.Reflection.FieldTypeInfoAttribute(32837, 184, null)]
         [Sdk.Reflection.NameHashAttribute(4260651134)]
-        public global::Frostbite.SportsATGCoreShared.CraniumTransform2D Transform
+        public global::Frostbite.SyvaNiaCoreShared.CraniumTransform2D Transform
         {
             get
             {
@@ -154,7 +156,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute(32837, 144, null)]
         [Sdk.Reflection.NameHashAttribute(4260651134)]
-        public global::Frostbite.SportsATGCoreShared.CraniumTransform2D Transform
+        public global::Frostbite.SyvaNiaCoreShared.CraniumTransform2D Transform
         {
             get
             {
@@ -223,12 +225,12 @@ namespace Frostbite.SportsATGCoreShared
         /// Each map family has its own tiling instance, so changing CoeffTile leaves AlbedoTile and
         /// NormalHeightTile unchanged.
         /// </summary>
-        private global::Frostbite.SportsATGCoreShared.CraniumTilingParameters _CoeffTile = new global::Frostbite.SportsATGCoreShared.CraniumTilingParameters();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters _CoeffTile = new global::Frostbite.SportsATGCoreShared.CraniumTilingParameters();
         /// <summary>
         /// Normal and height maps share this one tiling setting.
         /// </summary>
-        private global::Frostbite.SportsATGCoreShared.CraniumTilingParameters _NormalHeightTile = new global::Frostbite.SportsATGCoreShared.CraniumTilingParameters();
-        private global::Frostbite.SportsATGCoreShared.CraniumTilingParameters _AlbedoTile = new global::Frostbite.SportsATGCoreShared.CraniumTilingParameters();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters _NormalHeightTile = new global::Frostbite.SportsATGCoreShared.CraniumTilingParameters();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters _AlbedoTile = new global::Frostbite.SportsATGCoreShared.CraniumTilingParameters();
         /// <summary>
         /// The mask channel and mask mode fields have no initializer and start at their enum zero
         /// values.
@@ -416,7 +418,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(14)]
         [Sdk.Reflection.FieldTypeInfoAttribute(32837, 368, null)]
         [Sdk.Reflection.NameHashAttribute(3305697104)]
-        public global::Frostbite.SportsATGCoreShared.CraniumTilingParameters CoeffTile
+        public global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters CoeffTile
         {
             get
             {
@@ -431,7 +433,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(12)]
         [Sdk.Reflection.FieldTypeInfoAttribute(32837, 388, null)]
         [Sdk.Reflection.NameHashAttribute(3917948460)]
-        public global::Frostbite.SportsATGCoreShared.CraniumTilingParameters NormalHeightTile
+        public global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters NormalHeightTile
         {
             get
             {
@@ -446,7 +448,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(9)]
         [Sdk.Reflection.FieldTypeInfoAttribute(32837, 408, null)]
         [Sdk.Reflection.NameHashAttribute(1908681907)]
-        public global::Frostbite.SportsATGCoreShared.CraniumTilingParameters AlbedoTile
+        public global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters AlbedoTile
         {
             get
             {
@@ -583,7 +585,7 @@ namespace Frostbite.SportsATGCoreShared
     [Sdk.Reflection.ArrayNameAttribute("AtgProjectionParams[]")]
     public struct AtgProjectionParams
     {
-        private global::Frostbite.SportsATGCoreShared.CraniumProjectionDecalTransform _Transform = new global::Frostbite.SportsATGCoreShared.CraniumProjectionDecalTransform();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumProjectionDecalTransform _Transform = new global::Frostbite.SportsATGCoreShared.CraniumProjectionDecalTransform();
         /// <summary>
         /// Starts at 0 because it has no initializer.
         /// </summary>
@@ -592,7 +594,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute(32837, 0, null)]
         [Sdk.Reflection.NameHashAttribute(4260651134)]
-        public global::Frostbite.SportsATGCoreShared.CraniumProjectionDecalTransform Transform
+        public global::Frostbite.SyvaNiaCoreShared.CraniumProjectionDecalTransform Transform
         {
             get
             {
@@ -638,7 +640,7 @@ namespace Frostbite.SportsATGCoreShared
     public struct AtgQuadParams
     {
         private Sdk.Ebx.PointerRef _UvRegionId;
-        private global::Frostbite.SportsATGCoreShared.CraniumTransform2D _Transform = new global::Frostbite.SportsATGCoreShared.CraniumTransform2D();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumTransform2D _Transform = new global::Frostbite.SportsATGCoreShared.CraniumTransform2D();
         /// <summary>
         /// The scale is (1, 1) only when built with `new AtgQuadParams()`. A
         /// `default(AtgQuadParams)` leaves it at (0, 0), which collapses the quad if the scale is
@@ -672,7 +674,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute(32837, 8, null)]
         [Sdk.Reflection.NameHashAttribute(4260651134)]
-        public global::Frostbite.SportsATGCoreShared.CraniumTransform2D Transform
+        public global::Frostbite.SyvaNiaCoreShared.CraniumTransform2D Transform
         {
             get
             {

@@ -25,7 +25,7 @@ namespace Frostbite.SportsATGCoreShared
         /// Index 3, the last serialized field, although declared first.
         /// </summary>
         [FieldIndexAttribute(3)]
-        [FieldTypeInfoAttribute(137, 32u, typeof(Frostbite.BundleLoadingShared.BundleRefTable))]
+        [FieldTypeInfoAttribute(137, 32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [NameHashAttribute(3910467122u)]
         public List<PointerRef> RecipeBRTs
         {

@@ -26,7 +26,7 @@ namespace Frostbite.SportsATGCoreShared
         /// Index 5 though declared first; the last serialized field despite its position here.
         /// </summary>
         [FieldIndexAttribute(5)]
-        [FieldTypeInfoAttribute(137, 32u, typeof(Frostbite.BundleLoadingShared.BundleRefTable))]
+        [FieldTypeInfoAttribute(137, 32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [NameHashAttribute(3910467122u)]
         public List<PointerRef> RecipeBRTs
         {

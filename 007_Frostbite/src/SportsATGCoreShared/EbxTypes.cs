@@ -422,7 +422,7 @@ public class CraniumPatternColorPreset : global::Frostbite.SportsATGCoreShared.C
     private global::Sdk.Ebx.PointerRef _PatternTexture;
 
     [global::Sdk.Reflection.FieldIndexAttribute(5)]
-    [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 64u, typeof(global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureAsset))]
+    [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 64u, typeof(global::Frostbite.SportsATGCoreShared.AtgTextureAsset))]
     [global::Sdk.Reflection.NameHashAttribute(2919520275u)]
     public global::Sdk.Ebx.PointerRef PatternTexture {
         get {
@@ -485,7 +485,7 @@ public class DecalToRecipeEntityData : global::Frostbite.Entity.EntityData
     }
 
     [global::Sdk.Reflection.FieldIndexAttribute(2)]
-    [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Frostbite.BundleLoadingShared.BundleRefTable))]
+    [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 40u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
     [global::Sdk.Reflection.NameHashAttribute(669374269u)]
     public global::Sdk.Ebx.PointerRef DecalBrt {
         get {

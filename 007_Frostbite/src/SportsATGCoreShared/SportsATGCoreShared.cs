@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Core;
+using Frostbite.SyvaNiaCoreShared;
 
 namespace Frostbite.SportsATGCoreShared
 {

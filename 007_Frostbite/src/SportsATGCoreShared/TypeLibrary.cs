@@ -2,6 +2,7 @@ using Frostbite;
 using Frostbite.Reflection;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.SyvaNiaCoreShared;
 namespace Frostbite.SportsATGCoreShared
 {
     /// <summary>

@@ -1,7 +1,8 @@
+using Frostbite.SyvaNiaCoreTypes;
+
 namespace Frostbite.SportsATGCoreShared
 {
     using Frostbite.SportsATGMaterialRecipeShared;
-    using Frostbite.SportsATGCoreTypes;
     using Frostbite.RenderBase;
     using Frostbite.Reflection;
     using Frostbite.Core;
@@ -58,7 +59,7 @@ namespace Frostbite.SportsATGCoreShared
         /// The swizzle mask sits at offset 8, after the 8-byte texture pointer at 0, and the two
         /// ints follow at 24 and 28 inside the 32-byte struct, which leaves 16 bytes for the mask.
         /// </summary>
-        private AtgTextureSwizzleMask _ZoneTextureTextureSwizzle;
+        private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _ZoneTextureTextureSwizzle;
         private int _NumZonesPerChannel;
         private int _NumTextureChannels;
         [FieldIndex(0),
@@ -68,7 +69,7 @@ namespace Frostbite.SportsATGCoreShared
         [FieldIndex(1),
          FieldTypeInfo(32837, 8u, null),
          NameHash(2597879370u)]
-        public AtgTextureSwizzleMask ZoneTextureTextureSwizzle { get { return _ZoneTextureTextureSwizzle; } set { _ZoneTextureTextureSwizzle = value; } }
+        public global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask ZoneTextureTextureSwizzle { get { return _ZoneTextureTextureSwizzle; } set { _ZoneTextureTextureSwizzle = value; } }
         /// <summary>
         /// FieldIndex is 3 here and 2 on NumTextureChannels, while the offsets run 24 then 28, so
         /// declaration order is not serialization order and neither attribute should be renumbered

@@ -1,8 +1,8 @@
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.TypeSystem;
 using System;
+using Frostbite.SyvaNiaCoreUIShared;
 
 namespace Frostbite.SportsATGCoreUIShared
 {

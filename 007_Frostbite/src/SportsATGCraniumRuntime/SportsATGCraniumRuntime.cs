@@ -1,8 +1,7 @@
 using Frostbite.Entity;
 using Sdk.Ebx;
-using Sdk.Mathematics;
 using Sdk.Reflection;
-using Sdk.TypeSystem;
+using Frostbite.SyvaNiaCraniumRuntime;
 
 namespace Frostbite.SportsATGCraniumRuntime
 {

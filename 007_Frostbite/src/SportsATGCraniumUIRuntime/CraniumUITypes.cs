@@ -2,14 +2,14 @@ using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.SportsATGCraniumRuntime;
 using System.Collections.Generic;
-using Frostbite.SportsATGCoreUIRuntime;
 using Frostbite.Entity;
 using Frostbite.Core;
 using Frostbite.RenderBase;
 
 using Sdk.Resources;
 using System;
-using Sdk.CrossCuttingLogic;
+using Frostbite.SyvaNiaCoreUIRuntime;
+using Frostbite.SyvaNiaCraniumRuntime;
 namespace Frostbite.SportsATGCraniumUIRuntime
 {
     /// <summary>

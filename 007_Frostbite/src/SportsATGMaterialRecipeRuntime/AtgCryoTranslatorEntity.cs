@@ -4,7 +4,6 @@ using Frostbite.Entity;
 using Frostbite.Core;
 
 using Sdk.Resources;
-using Sdk.CrossCuttingLogic;
 namespace Frostbite.SportsATGMaterialRecipeRuntime
 {
     /// <summary>

@@ -2,6 +2,7 @@
 
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.SportsATGCoreShared;
 
 namespace Frostbite.SportsATGMaterialRecipeShared
 {
@@ -41,8 +42,8 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         private AtgTilingParameters _AlbedoTile = new AtgTilingParameters();
         private AtgTilingParameters _CoeffTile = new AtgTilingParameters();
         private AtgTilingParameters _NormalHeightTile = new AtgTilingParameters();
-        private AtgTextureSwizzleMask _CoeffSwizzle = new AtgTextureSwizzleMask();
-        private AtgTextureSwizzleMask _AlbedoSwizzle = new AtgTextureSwizzleMask();
+        private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _CoeffSwizzle = new AtgTextureSwizzleMask();
+        private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _AlbedoSwizzle = new AtgTextureSwizzleMask();
         private AtgDecalTransformType _TransformType;
         private float _AlphaCutout;
         private CraniumTextureRGBAChannel _SecondaryMaskChannel;
@@ -281,7 +282,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         [FieldIndex(20)]
         [FieldTypeInfo(32837, 488u, null)]
         [NameHash(652708705u)]
-        public AtgTextureSwizzleMask CoeffSwizzle
+        public global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask CoeffSwizzle
         {
             get
             {
@@ -296,7 +297,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         [FieldIndex(13)]
         [FieldTypeInfo(32837, 504u, null)]
         [NameHash(236857775u)]
-        public AtgTextureSwizzleMask AlbedoSwizzle
+        public global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask AlbedoSwizzle
         {
             get
             {

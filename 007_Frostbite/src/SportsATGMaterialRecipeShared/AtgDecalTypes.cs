@@ -34,7 +34,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 		/// </summary>
 		private global::Sdk.Ebx.PointerRef _DecalConstraints;
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 3)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(40), type: typeof(Frostbite.SportsATGMaterialRecipeShared.AtgDecalConstraints))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(40), type: typeof(global::Jallara.SportsATGMaterialRecipeShared.AtgDecalConstraints))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 384573227U)]
 		public global::Sdk.Ebx.PointerRef DecalConstraints {
 			get { return this._DecalConstraints; }
@@ -84,20 +84,20 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 		/// The two swizzle overrides are indices 19 and 20, the highest in the class. New fields
 		/// added after them should continue from 21.
 		/// </summary>
-		private global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _AlbedoSwizzleOverride = new global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
+		private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _AlbedoSwizzleOverride = new global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 19)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(32837), size: (uint)(104), type: (global::System.Type)(null))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 152930287U)]
-		public global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask AlbedoSwizzleOverride {
+		public global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask AlbedoSwizzleOverride {
 			get { return this._AlbedoSwizzleOverride; }
 			set { this._AlbedoSwizzleOverride = value; }
 		}
 	
-		private global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _CoeffSwizzleOverride = new global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
+		private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _CoeffSwizzleOverride = new global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 20)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(32837), size: (uint)(120), type: (global::System.Type)(null))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 3331733335U)]
-		public global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask CoeffSwizzleOverride {
+		public global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask CoeffSwizzleOverride {
 			get { return this._CoeffSwizzleOverride; }
 			set { this._CoeffSwizzleOverride = value; }
 		}
@@ -298,7 +298,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 	
 		private global::Sdk.Ebx.PointerRef _Texture;
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 2)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(16), type: typeof(Frostbite.SportsATGMaterialRecipeShared.AtgTextureAsset))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(16), type: typeof(global::Frostbite.SportsATGCoreShared.AtgTextureAsset))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 2352474184U)]
 		public global::Sdk.Ebx.PointerRef Texture {
 			get { return this._Texture; }
@@ -352,7 +352,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 	
 		private global::Sdk.Ebx.PointerRef _Texture;
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 2)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(16), type: typeof(Frostbite.SportsATGMaterialRecipeShared.AtgTextureAsset))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(16), type: typeof(global::Frostbite.SportsATGCoreShared.AtgTextureAsset))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 2352474184U)]
 		public global::Sdk.Ebx.PointerRef Texture {
 			get { return this._Texture; }
@@ -404,7 +404,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 	
 		private global::Sdk.Ebx.PointerRef _Texture;
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 2)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(16), type: typeof(Frostbite.SportsATGMaterialRecipeShared.AtgTextureAsset))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(16), type: typeof(global::Frostbite.SportsATGCoreShared.AtgTextureAsset))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 2352474184U)]
 		public global::Sdk.Ebx.PointerRef Texture {
 			get { return this._Texture; }
@@ -523,7 +523,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 		/// </summary>
 		private global::Sdk.Ebx.PointerRef _SurfaceTypePreset;
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 5)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(128), type: typeof(Frostbite.SportsATGMaterialRecipeShared.AtgSurfaceTypePreset))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(128), type: typeof(global::Frostbite.SportsATGCoreShared.AtgSurfaceTypePreset))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 4272065928U)]
 		public global::Sdk.Ebx.PointerRef SurfaceTypePreset {
 			get { return this._SurfaceTypePreset; }
@@ -574,18 +574,18 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 		
 		private global::Sdk.Ebx.PointerRef _TextureAsset;
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 0)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(0), type: typeof(Frostbite.SportsATGMaterialRecipeShared.AtgTextureAsset))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(99), size: (uint)(0), type: typeof(global::Frostbite.SportsATGCoreShared.AtgTextureAsset))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 1933733612U)]
 		public global::Sdk.Ebx.PointerRef TextureAsset {
 			get { return this._TextureAsset; }
 			set { this._TextureAsset = value; }
 		}
 	
-		private global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _TextureAssetSwizzle;
+		private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _TextureAssetSwizzle;
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 1)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(32837), size: (uint)(8), type: (global::System.Type)(null))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 2974571818U)]
-		public global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask TextureAssetSwizzle {
+		public global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask TextureAssetSwizzle {
 			get { return this._TextureAssetSwizzle; }
 			set { this._TextureAssetSwizzle = value; }
 		}
@@ -642,11 +642,11 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 		/// This list and SurfaceTypes are separate collections. Nothing in this class keeps the
 		/// number or order of pairs aligned with SurfaceTypes.
 		/// </summary>
-		private global::System.Collections.Generic.List<global::Frostbite.SportsATGMaterialRecipeShared.AtgSurfaceTypeIdEncodingPair> _IdsToEncodings = new global::System.Collections.Generic.List<global::Frostbite.SportsATGMaterialRecipeShared.AtgSurfaceTypeIdEncodingPair>();
+		private global::System.Collections.Generic.List<global::Frostbite.SportsATGCoreShared.AtgSurfaceTypeIdEncodingPair> _IdsToEncodings = new global::System.Collections.Generic.List<global::Frostbite.SportsATGMaterialRecipeShared.AtgSurfaceTypeIdEncodingPair>();
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 6)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(137), size: (uint)(48), type: (global::System.Type)(null))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 3183278300U)]
-		public global::System.Collections.Generic.List<global::Frostbite.SportsATGMaterialRecipeShared.AtgSurfaceTypeIdEncodingPair> IdsToEncodings {
+		public global::System.Collections.Generic.List<global::Frostbite.SportsATGCoreShared.AtgSurfaceTypeIdEncodingPair> IdsToEncodings {
 			get { return this._IdsToEncodings; }
 			set { this._IdsToEncodings = value; }
 		}
@@ -670,7 +670,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 		/// </summary>
 		private global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> _BundleRefTables = new global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef>();
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 8)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(137), size: (uint)(64), type: typeof(Frostbite.BundleLoadingShared.BundleRefTable))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(137), size: (uint)(64), type: typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 3606743188U)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> BundleRefTables {
 			get { return this._BundleRefTables; }
@@ -708,7 +708,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 		/// </summary>
 		private global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> _SurfaceTypes = new global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef>();
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 5)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(137), size: (uint)(88), type: typeof(Frostbite.SportsATGMaterialRecipeShared.AtgSurfaceTypePreset))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(137), size: (uint)(88), type: typeof(global::Frostbite.SportsATGCoreShared.AtgSurfaceTypePreset))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 2305266147U)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> SurfaceTypes {
 			get { return this._SurfaceTypes; }

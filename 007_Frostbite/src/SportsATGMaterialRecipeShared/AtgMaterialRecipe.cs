@@ -5,7 +5,7 @@ using Frostbite.Core;
 
 using Sdk.Resources;
 using System;
-using Sdk.CrossCuttingLogic;
+using Frostbite.SportsATGCoreShared;
 namespace Frostbite.SportsATGMaterialRecipeShared
 {
     /// <summary>

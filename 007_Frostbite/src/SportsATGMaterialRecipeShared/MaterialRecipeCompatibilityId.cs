@@ -1,9 +1,9 @@
 #pragma warning disable CS1591
 
 using Frostbite.Reflection;
-using Frostbite.SportsATGCoreTypes;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.SyvaNiaCoreTypes;
 
 namespace Frostbite.SportsATGMaterialRecipeShared
 {

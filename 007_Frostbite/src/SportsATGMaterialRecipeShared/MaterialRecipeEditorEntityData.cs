@@ -95,7 +95,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		/// These entries are typed by the attribute as BundleRefTable references. The list starts
 		/// empty per instance.
 		/// </summary>
-		[global::Sdk.Reflection.FieldTypeInfo((ushort)137, 32u, typeof(global::Frostbite.BundleLoadingShared.BundleRefTable))]
+		[global::Sdk.Reflection.FieldTypeInfo((ushort)137, 32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
 		[global::Sdk.Reflection.FieldIndex(3)]
 		[global::Sdk.Reflection.NameHash(3910467122u)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> RecipeBRTs
@@ -201,7 +201,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		/// This shares its NameHash with the same-named field on AtgGeneratedAlaskaRecipe but has a
 		/// different FieldIndex.
 		/// </summary>
-		[global::Sdk.Reflection.FieldTypeInfo((ushort)137, 32u, typeof(global::Frostbite.BundleLoadingShared.BundleRefTable))]
+		[global::Sdk.Reflection.FieldTypeInfo((ushort)137, 32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
 		[global::Sdk.Reflection.FieldIndex(5)]
 		[global::Sdk.Reflection.NameHash(3910467122u)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> RecipeBRTs

@@ -1,4 +1,3 @@
-using Frostbite.Serialization;
 using Sdk.IO;
 using Sdk.Reflection;
 

@@ -1,4 +1,3 @@
-using Sdk.Core;
 using Sdk.Reflection;
 using Frostbite.Reflection;
 

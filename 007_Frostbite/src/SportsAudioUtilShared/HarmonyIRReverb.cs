@@ -1,4 +1,3 @@
-using Sdk.Core;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Reflection;

@@ -1,3 +1,5 @@
+using Sdk.Resources;
+
 namespace Frostbite.SportsCrowdShared {
     using System.Collections.Generic;
     using Frostbite.Reflection;
@@ -17,7 +19,7 @@ namespace Frostbite.SportsCrowdShared {
     [TypeGuid("568adc3e-148e-dceb-f1f4-fc436372966c")]
     public struct ClusterData {
         
-        private AxisAlignedBox _BoundingBox;
+        private global::Jallara.Reflection.AxisAlignedBox _BoundingBox;
         
         private Vec3 _Center;
         
@@ -42,7 +44,7 @@ namespace Frostbite.SportsCrowdShared {
         [FieldIndex(0)]
         [NameHash(2979503413u)]
         [FieldTypeInfo(32837, 0)]
-        public AxisAlignedBox BoundingBox {
+        public global::Jallara.Reflection.AxisAlignedBox BoundingBox {
             get {
                 return this._BoundingBox;
             }

@@ -1,7 +1,6 @@
 namespace Frostbite.SportsCrowdShared
 {
     using Frostbite.Entity;
-    using Frostbite.Rendering;
     using Frostbite.Swarm;
     using Sdk.Ebx;
     using Sdk.Reflection;

@@ -1,8 +1,6 @@
 namespace Frostbite.SportsCrowdShared
 {
-    using Frostbite.Components;
     using Frostbite.Entity;
-    using Frostbite.Rendering;
     using Sdk.Ebx;
     using Sdk.Reflection;
     using System;

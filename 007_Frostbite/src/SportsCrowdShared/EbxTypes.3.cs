@@ -1,12 +1,8 @@
 using Frostbite.Core;
-using Frostbite.Player;
 using Frostbite.Reflection;
 using Frostbite.Swarm;
 using Frostbite.Entity;
-using Frostbite.Sensors;
 using Frostbite.Timeline;
-using Frostbite.Components;
-using Frostbite.Kismet;
 
 using Sdk.Reflection;
 

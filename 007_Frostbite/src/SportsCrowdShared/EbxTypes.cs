@@ -434,7 +434,7 @@ namespace Frostbite.SportsCrowdShared
         /// The element type of these references is given only by the typeof argument of
         /// FieldTypeInfo, because PointerRef itself carries no target type.
         /// </summary>
-        [FieldIndex(1), FieldTypeInfo(137, 32u, typeof(Frostbite.BundleLoadingShared.BundleRefTable)), NameHash(3606743188u)]
+        [FieldIndex(1), FieldTypeInfo(137, 32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable)), NameHash(3606743188u)]
         public List<PointerRef> BundleRefTables
         {
             get { return _BundleRefTables; }

@@ -573,14 +573,14 @@ namespace Frostbite.SportsCrowdShared
     [ArrayName("Cluster[]")]
     public struct Cluster
     {
-        private AxisAlignedBox _aabb;
+        private global::Jallara.Reflection.AxisAlignedBox _aabb;
 
         private int _population;
 
         [FieldIndex(0)]
         [NameHash(2428168329u)]
         [FieldTypeInfo(32837, 0u, null)]
-        public AxisAlignedBox aabb
+        public global::Jallara.Reflection.AxisAlignedBox aabb
         {
             get
             {

@@ -10,6 +10,8 @@ using Frostbite.SportsZALLENIXCoreShared;
 using Frostbite.GarlaRel;
 using SdkAsset = Frostbite.Reflection.Asset;
 using Vec3 = Frostbite.Reflection.Vec3;
+using Frostbite.SportsATGCoreShared;
+using Frostbite.SyvaNiaCoreShared;
 
 namespace Frostbite.SportsZALLENIXCoreShared
 {

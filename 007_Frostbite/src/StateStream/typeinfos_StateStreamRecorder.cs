@@ -96,12 +96,12 @@ namespace Frostbite.StateStream
         [global::Sdk.Reflection.NameHashAttribute(85019070U)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute(((global::System.UInt16)(33035)), ((global::System.UInt32)(0)))]
         [global::Sdk.Reflection.FieldIndexAttribute(((global::System.Byte)(0)))]
-        public global::Frostbite.Core.TimeDeltaType TimeDilationType
+        public global::Frostbite.Entity.TimeDeltaType TimeDilationType
         {
             get { return this._TimeDilationType; }
             set { this._TimeDilationType = value; }
         }
-        private global::Frostbite.Core.TimeDeltaType _TimeDilationType;
+        private global::Frostbite.Entity.TimeDeltaType _TimeDilationType;
         
         /// <summary>
         /// Runs only on explicit new. default(TimeDilationStaticState) leaves TimeDilationType at
@@ -110,7 +110,7 @@ namespace Frostbite.StateStream
         public TimeDilationStaticState()
         {
             this._FieldFlagChanged0 = 0;
-            this._TimeDilationType = Frostbite.Core.TimeDeltaType.TimeDeltaType_None;
+            this._TimeDilationType = global::Frostbite.Entity.TimeDeltaType.TimeDeltaType_None;
         }
     }
     

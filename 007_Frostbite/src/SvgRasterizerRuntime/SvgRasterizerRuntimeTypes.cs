@@ -16,7 +16,7 @@ namespace Frostbite.SvgRasterizerRuntime
     /// to edit in it.
     /// </summary>
     [TypeInfo(99, 0, 24), NameHash(0x7A7A7506), TypeGuid("a07c2012-a9c9-efe5-cd89-e7d38af6d679"), ArrayGuid("a07c2012-a9c9-efe5-cd89-e7d38af6d67a"), ArrayName("SvgImageData[]"), IsAbstract]
-    public class SvgImageData : IResourceObject
+    public class SvgImageData : global::Jallara.Reflection.IResourceObject
     {
 
     }

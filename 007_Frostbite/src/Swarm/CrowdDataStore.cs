@@ -481,11 +481,11 @@ namespace Frostbite.Swarm
 	[Sdk.Reflection.ArrayNameAttribute("SubregionBoundsState[]")]
 	public struct SubregionBoundsState
 	{ 
-		private Frostbite.Reflection.AxisAlignedBox _SubregionAABB;
+		private global::Jallara.Reflection.AxisAlignedBox _SubregionAABB;
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 0u, null)]
 		[Sdk.Reflection.NameHashAttribute(1307510239u)]
-		public Frostbite.Reflection.AxisAlignedBox SubregionAABB { get { return _SubregionAABB; } set { _SubregionAABB = value; } }
+		public global::Jallara.Reflection.AxisAlignedBox SubregionAABB { get { return _SubregionAABB; } set { _SubregionAABB = value; } }
 		public SubregionBoundsState()
 		{
 			// A constructed instance holds a default box. Whether that counts as empty or as a

@@ -9,6 +9,7 @@ using Frostbite.Skeleton;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.Entity;
 
 namespace Frostbite.Swarm
 {

@@ -863,7 +863,7 @@ namespace Frostbite.Swarm
         /// though the list itself allows any PointerRef.
         /// </summary>
         [FieldIndex(1)]
-        [FieldTypeInfo(137, 32u, typeof(BundleRefTable))]
+        [FieldTypeInfo(137, 32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [NameHash(3606743188u)]
         public List<PointerRef> BundleRefTables
         {

@@ -1,4 +1,3 @@
-using Frostbite.Base;
 using Frostbite.Ecs;
 using Frostbite.Reflection;
 using Sdk;

@@ -15,7 +15,7 @@ namespace Frostbite.Swarm
     [Sdk.Reflection.ArrayGuidAttribute("03c3eba4-c8b9-de6a-38ce-462b603a6129")]
     [Sdk.Reflection.ArrayNameAttribute("SwarmEntityData[]")]
     [Sdk.Reflection.ArraySignatureAttribute(1722038307U)]
-    public class SwarmEntityData : Frostbite.GameplaySim.GameComponentEntityData
+    public class SwarmEntityData : global::Frostbite.Entity.GameComponentEntityData
     {
         #region Fields
         /// <summary>

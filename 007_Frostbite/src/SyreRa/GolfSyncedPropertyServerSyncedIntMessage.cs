@@ -1,17 +1,8 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.AnimationSystem;
-using Frostbite.Scene.Communication;
 using Frostbite.Entity;
-using Frostbite.Entity.EntityView;
 using Frostbite.Reflection;
-using Frostbite.ImpactModelSystem;
-using Frostbite.PathEffectSystem;
-using Frostbite.PhantomSystem;
 using Frostbite.RenderBase;
-using Frostbite.Scene;
-using Frostbite.ShadowSystem;
-using Frostbite.DartForceSystem;
 
 
 namespace Frostbite.SyreRa

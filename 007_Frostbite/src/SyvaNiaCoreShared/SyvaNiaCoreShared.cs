@@ -365,10 +365,10 @@ namespace Frostbite.SyvaNiaCoreShared {
     [Sdk.Reflection.ArrayNameAttribute("CraniumAdjustmentLevelsRange[]")]
     public struct CraniumAdjustmentLevelsRange {
         private Frostbite.SyvaNiaCoreShared.CraniumOutWhitePointRange _OutWhitePoint;
-        private Frostbite.SyvaNiaCoreShared.CraniumOutBlackPointRange _OutBlackPoint;
-        private Frostbite.SyvaNiaCoreShared.CraniumInBlackPointRange _InBlackPoint;
-        private Frostbite.SyvaNiaCoreShared.CraniumInWhitePointRange _InWhitePoint;
-        private Frostbite.SyvaNiaCoreShared.CraniumInMidToneRange _InMidTone;
+        private global::Frostbite.SportsATGCoreShared.CraniumOutBlackPointRange _OutBlackPoint;
+        private global::Frostbite.SportsATGCoreShared.CraniumInBlackPointRange _InBlackPoint;
+        private global::Frostbite.SportsATGCoreShared.CraniumInWhitePointRange _InWhitePoint;
+        private global::Frostbite.SportsATGCoreShared.CraniumInMidToneRange _InMidTone;
         [Sdk.Reflection.FieldIndexAttribute(4)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 0u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(2531505361u)]
@@ -383,7 +383,7 @@ namespace Frostbite.SyvaNiaCoreShared {
         [Sdk.Reflection.FieldIndexAttribute(3)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 8u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(572944011u)]
-        public Frostbite.SyvaNiaCoreShared.CraniumOutBlackPointRange OutBlackPoint {
+        public global::Frostbite.SportsATGCoreShared.CraniumOutBlackPointRange OutBlackPoint {
             get {
                 return _OutBlackPoint;
             }
@@ -394,7 +394,7 @@ namespace Frostbite.SyvaNiaCoreShared {
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 16u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(3466371384u)]
-        public Frostbite.SyvaNiaCoreShared.CraniumInBlackPointRange InBlackPoint {
+        public global::Frostbite.SportsATGCoreShared.CraniumInBlackPointRange InBlackPoint {
             get {
                 return _InBlackPoint;
             }
@@ -405,7 +405,7 @@ namespace Frostbite.SyvaNiaCoreShared {
         [Sdk.Reflection.FieldIndexAttribute(1)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 24u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(192159137u)]
-        public Frostbite.SyvaNiaCoreShared.CraniumInWhitePointRange InWhitePoint {
+        public global::Frostbite.SportsATGCoreShared.CraniumInWhitePointRange InWhitePoint {
             get {
                 return _InWhitePoint;
             }
@@ -416,7 +416,7 @@ namespace Frostbite.SyvaNiaCoreShared {
         [Sdk.Reflection.FieldIndexAttribute(2)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 32u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(1339519975u)]
-        public Frostbite.SyvaNiaCoreShared.CraniumInMidToneRange InMidTone {
+        public global::Frostbite.SportsATGCoreShared.CraniumInMidToneRange InMidTone {
             get {
                 return _InMidTone;
             }
@@ -430,10 +430,10 @@ namespace Frostbite.SyvaNiaCoreShared {
         /// </summary>
         public CraniumAdjustmentLevelsRange() {
             _OutWhitePoint = new Frostbite.SyvaNiaCoreShared.CraniumOutWhitePointRange();
-            _OutBlackPoint = new Frostbite.SyvaNiaCoreShared.CraniumOutBlackPointRange();
-            _InBlackPoint = new Frostbite.SyvaNiaCoreShared.CraniumInBlackPointRange();
-            _InWhitePoint = new Frostbite.SyvaNiaCoreShared.CraniumInWhitePointRange();
-            _InMidTone = new Frostbite.SyvaNiaCoreShared.CraniumInMidToneRange();
+            _OutBlackPoint = new global::Frostbite.SportsATGCoreShared.CraniumOutBlackPointRange();
+            _InBlackPoint = new global::Frostbite.SportsATGCoreShared.CraniumInBlackPointRange();
+            _InWhitePoint = new global::Frostbite.SportsATGCoreShared.CraniumInWhitePointRange();
+            _InMidTone = new global::Frostbite.SportsATGCoreShared.CraniumInMidToneRange();
         }
     }
     /// <summary>

@@ -1,6 +1,7 @@
 using Frostbite.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.SportsATGCoreUIShared;
 
 namespace Frostbite.SyvaNiaCoreUIShared
 {

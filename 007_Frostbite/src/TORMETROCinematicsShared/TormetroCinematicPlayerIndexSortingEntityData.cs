@@ -38,7 +38,7 @@ namespace Frostbite.TORMETROCinematicsShared
 		/// PlayerList is field 1 at offset 40 and refers to a PlayerDataWrapper.
 		/// </summary>
 		private PointerRef _PlayerList;
-		[FieldTypeInfo(99, 40u, typeof(Frostbite.TORMETROGameModesShared.PlayerDataWrapper))]
+		[FieldTypeInfo(99, 40u, typeof(global::Frostbite.FIFAGameModesShared.PlayerDataWrapper))]
 		[FieldIndex(1)]
 		[NameHash(169217093u)]
 		public PointerRef PlayerList

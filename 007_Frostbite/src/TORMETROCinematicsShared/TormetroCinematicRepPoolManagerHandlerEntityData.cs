@@ -19,11 +19,11 @@ namespace Frostbite.TORMETROCinematicsShared
         /// The enum is defined in the game-modes namespace; with no initializer its default is the
         /// zero value.
         /// </summary>
-        private Frostbite.TORMETROGameModesShared.CinematicRepPoolCoolDownGroup _CoolDownGroup;
+        private global::Frostbite.FIFAGameModesShared.CinematicRepPoolCoolDownGroup _CoolDownGroup;
         [FieldTypeInfo(33035, 32u, null)]
         [FieldIndex(1)]
         [NameHash(2667500614u)]
-        public Frostbite.TORMETROGameModesShared.CinematicRepPoolCoolDownGroup CoolDownGroup
+        public global::Frostbite.FIFAGameModesShared.CinematicRepPoolCoolDownGroup CoolDownGroup
 		{
 			get
 			{

@@ -1,5 +1,4 @@
 using Frostbite.AudioLegacy;
-using Frostbite.FileManagement;
 using Sdk.Reflection;
 
 namespace Frostbite.TORMETROGame

@@ -1,9 +1,7 @@
 using System;
 using Frostbite.Core;
 using Frostbite.Ecs;
-using Frostbite.TORMETROGameShared.GameState;
 using Frostbite.InputShared;
-using Frostbite.UserProfileShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {

@@ -48,7 +48,7 @@ namespace Frostbite.TORMETROGameModesShared
         [FieldIndex(0)]
         [FieldTypeInfo(0x810B,0x0048)]
         [NameHash(0x029E0FEF)]
-        public Frostbite.TORMETROGameModesShared.CMPAP_GameResult GameResult {get;set;}
+        public global::Frostbite.FIFAGameModesShared.CMPAP_GameResult GameResult {get;set;}
 
         [FieldIndex(9)]
         [FieldTypeInfo(0x81E7,0x004C)]

@@ -1,3 +1,5 @@
+using Frostbite.FIFAGameModesShared;
+
 namespace Frostbite.TORMETROGameModesShared {
     /// <summary>
     /// Message sent through the message center with a single murmur kind; the base class occupies

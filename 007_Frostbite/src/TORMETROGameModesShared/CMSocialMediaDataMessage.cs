@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared {
     /// <summary>
@@ -54,7 +55,7 @@ namespace Frostbite.TORMETROGameModesShared {
         /// another type breaks the reflection contract.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(22)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 0x00000028, typeof(Frostbite.TORMETROGameModesShared.CMSocialMediaHighResFanData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 0x00000028, typeof(global::Frostbite.FIFAGameModesShared.CMSocialMediaHighResFanData))]
         [Sdk.Reflection.NameHashAttribute(2014904414u)]
         public List<Sdk.Ebx.PointerRef> HighResFanData {
             get { return _HighResFanData; }
@@ -72,14 +73,14 @@ namespace Frostbite.TORMETROGameModesShared {
         /// their target types, for scenes that show two sides.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(15)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0x00000038, typeof(Frostbite.TORMETROGameModesShared.CMNewsTeamData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0x00000038, typeof(global::Frostbite.FIFAGameModesShared.CMNewsTeamData))]
         [Sdk.Reflection.NameHashAttribute(1450691489u)]
         public Sdk.Ebx.PointerRef Team2Data {
             get { return _Team2Data; }
             set { _Team2Data = value; }
         }
         [Sdk.Reflection.FieldIndexAttribute(20)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 0x00000040, typeof(Frostbite.TORMETROGameModesShared.CMSocialMediaTrophyData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 0x00000040, typeof(global::Frostbite.FIFAGameModesShared.CMSocialMediaTrophyData))]
         [Sdk.Reflection.NameHashAttribute(1441982779u)]
         public List<Sdk.Ebx.PointerRef> TrophyData {
             get { return _TrophyData; }
@@ -121,14 +122,14 @@ namespace Frostbite.TORMETROGameModesShared {
             set { _AwardData = value; }
         }
         [Sdk.Reflection.FieldIndexAttribute(17)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0x00000070, typeof(Frostbite.TORMETROGameModesShared.CMNewsCompetitionData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0x00000070, typeof(global::Frostbite.FIFAGameModesShared.CMNewsCompetitionData))]
         [Sdk.Reflection.NameHashAttribute(3620432413u)]
         public Sdk.Ebx.PointerRef CompetitionData {
             get { return _CompetitionData; }
             set { _CompetitionData = value; }
         }
         [Sdk.Reflection.FieldIndexAttribute(14)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0x00000078, typeof(Frostbite.TORMETROGameModesShared.CMNewsTeamData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0x00000078, typeof(global::Frostbite.FIFAGameModesShared.CMNewsTeamData))]
         [Sdk.Reflection.NameHashAttribute(1926851203u)]
         public Sdk.Ebx.PointerRef TeamData {
             get { return _TeamData; }

@@ -25,7 +25,7 @@ public class CinematicSequenceEntityData : global::Frostbite.Entity.EntityData
 	/// -1 is the default override length and stands apart from any real positive length.
 	/// </summary>
 	private float _OverrideEstimateSequenceLength = -1F;
-	private global::Frostbite.GameplaySim.ObjectLayer _ObjectLayerForShotDsubLoading = global::Frostbite.GameplaySim.ObjectLayer.ObjectLayer_Default;
+	private global::Jallara.GameplaySim.ObjectLayer _ObjectLayerForShotDsubLoading = global::Frostbite.GameplaySim.ObjectLayer.ObjectLayer_Default;
 	private bool _PickRandomStartPointInLoops;
 	private bool _IsOnline;
 	/// <summary>
@@ -50,7 +50,7 @@ public class CinematicSequenceEntityData : global::Frostbite.Entity.EntityData
 	[FieldIndex(12), FieldTypeInfo((ushort)33383, (ushort)56), NameHash(3413046606)]
 	public float OverrideEstimateSequenceLength { get => _OverrideEstimateSequenceLength; set => _OverrideEstimateSequenceLength = value; }
 	[FieldIndex(3), FieldTypeInfo((ushort)33035, (ushort)60), NameHash(1578514418)]
-	public global::Frostbite.GameplaySim.ObjectLayer ObjectLayerForShotDsubLoading { get => _ObjectLayerForShotDsubLoading; set => _ObjectLayerForShotDsubLoading = value; }
+	public global::Jallara.GameplaySim.ObjectLayer ObjectLayerForShotDsubLoading { get => _ObjectLayerForShotDsubLoading; set => _ObjectLayerForShotDsubLoading = value; }
 	[FieldIndex(7), FieldTypeInfo((ushort)33095, (ushort)64), NameHash(123494660)]
 	public bool PickRandomStartPointInLoops { get => _PickRandomStartPointInLoops; set => _PickRandomStartPointInLoops = value; }
 	[FieldIndex(6), FieldTypeInfo((ushort)33095, (ushort)65), NameHash(2684694460)]

@@ -1,3 +1,5 @@
+using Frostbite.FIFAGameModesShared;
+
 namespace Frostbite.TORMETROGameModesShared;
 
 using global::System;

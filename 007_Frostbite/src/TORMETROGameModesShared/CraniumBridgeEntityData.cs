@@ -19,7 +19,7 @@ namespace Frostbite.TORMETROGameModesShared
         /// reference: 32, 40, 48, 56. The TypeInfo size of 64 covers the last slot, because 56 + 8
         /// = 64.
         /// </summary>
-        [FieldIndex(4), FieldTypeInfo(99, 32u, typeof(Frostbite.BundleLoadingShared.BundleRefTable)), NameHash(2055358756U)]
+        [FieldIndex(4), FieldTypeInfo(99, 32u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable)), NameHash(2055358756U)]
         public PointerRef HotspotBrt
         {
             get

@@ -1,7 +1,7 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Core;
 using Frostbite.Reflection;
+using Frostbite.FIFAGameModesShared;
 namespace Frostbite.TORMETROGameModesShared
 {
 	/// <summary>

@@ -1,7 +1,5 @@
 using Frostbite.Entity;
 using Frostbite.Reflection;
-using Frostbite.Ui;
-using Frostbite.CareerModeEntities.PressConferenceEntity;
 using Sdk.Reflection;
 namespace Frostbite.TORMETROGameModesShared
 {

@@ -1,7 +1,5 @@
 using Frostbite.Entity;
 using Frostbite.Reflection;
-using Frostbite.Ui;
-using Frostbite.CareerModeEntities.SocialMediaMessageEntity;
 using Sdk.Reflection;
 namespace Frostbite.TORMETROGameModesShared
 {

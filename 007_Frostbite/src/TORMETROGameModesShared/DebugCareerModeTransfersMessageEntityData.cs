@@ -1,8 +1,5 @@
 using Frostbite.Entity;
 using Frostbite.Reflection;
-using Frostbite.TransferMarketArchive;
-using Frostbite.Ui;
-using Frostbite.CareerModeEntities.TransferMessageEntity;
 using Sdk.Reflection;
 namespace Frostbite.TORMETROGameModesShared
 {

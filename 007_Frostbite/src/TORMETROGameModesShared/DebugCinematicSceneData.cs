@@ -1,7 +1,4 @@
 using Frostbite.Reflection;
-using Frostbite.Reflection.DataContainerSchema;
-using Frostbite.Reflection.LegacyDataContainerSchema;
-using Frostbite.TypeLibrary.LegacyDataContainerSchema;
 using Sdk.Reflection;
 using System.Collections.Generic;
 namespace Frostbite.TORMETROGameModesShared

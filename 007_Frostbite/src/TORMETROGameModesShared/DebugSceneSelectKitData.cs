@@ -1,6 +1,5 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Core;
 using Frostbite.Reflection;
 namespace Frostbite.TORMETROGameModesShared
 {

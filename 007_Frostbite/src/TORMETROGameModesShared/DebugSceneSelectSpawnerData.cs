@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Sdk.Core;
 using Frostbite.Reflection;
 namespace Frostbite.TORMETROGameModesShared
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using View.ViewModelBus;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.BundleLoadingShared;
@@ -26,7 +25,7 @@ public class EcsAssetResolveComponent : EcsComponent
     /// Each entry must point to a BundleRefTable; the list starts empty, not null.
     /// </summary>
     [FieldIndex(0)]
-    [FieldTypeInfo(0x89, 24u, typeof(BundleRefTable))]
+    [FieldTypeInfo(0x89, 24u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
     [NameHash(0x98CC1648)]
     public List<PointerRef> RefTables { get => _RefTables; set => _RefTables = value; }
 

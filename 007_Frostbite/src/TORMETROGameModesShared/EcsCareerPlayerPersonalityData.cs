@@ -4,10 +4,9 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite;
 using Frostbite.Entity;
-using Frostbite.Controller.Reflection;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared {
     /// <summary>
@@ -15,7 +14,7 @@ namespace Frostbite.TORMETROGameModesShared {
     /// on the fields give each native offset, and the Offset values in the property attributes must
     /// agree with them.
     /// </summary>
-    [TypeInfo(ArrayName = "EcsCareerPlayerPersonalityData[]", NameHash = 3924357420U, TypeGUID = "d6ce37e5-aa9b-4053-a9d7-551b69f509c3", Size = 168, Flags = 64, TypeSignature = 1510878293U, ArrayGuid = "d6ce37e5-aa9b-4053-a9d7-551b69f509c4", ArraySignature = 1510878293U)]
+    [TypeInfo(Flags: 64, ArrayName = "EcsCareerPlayerPersonalityData[]", NameHash = 3924357420U, TypeGUID = "d6ce37e5-aa9b-4053-a9d7-551b69f509c3", Size = 168, TypeSignature = 1510878293U, ArrayGuid = "d6ce37e5-aa9b-4053-a9d7-551b69f509c4", ArraySignature = 1510878293U)]
     public class EcsCareerPlayerPersonalityData : EcsBaseData {
         /// <summary>
         /// Sits at 0x20, right after the base data, and takes 16 bytes up to the title at 0x50. It

@@ -5,17 +5,16 @@
 using System.Collections.Generic;
 using System.Reflection;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite;
 using Frostbite.Entity;
-using Frostbite.Controller.Reflection;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared {
     /// <summary>
     /// Class type of 128 bytes that backs a grid of players with filter cyclers for gender,
     /// country, league and team.
     /// </summary>
-    [TypeInfo(ArrayName = "EcsCareerRealPlayerData[]", NameHash = 1872907703U, TypeGUID = "91a63cfe-a37d-43f0-bb2d-1679b696c568", Size = 128, Flags = 64, TypeSignature = 85302323U, ArrayGuid = "91a63cfe-a37d-43f0-bb2d-1679b696c569", ArraySignature = 85302323U)]
+    [TypeInfo(Flags: 64, ArrayName = "EcsCareerRealPlayerData[]", NameHash = 1872907703U, TypeGUID = "91a63cfe-a37d-43f0-bb2d-1679b696c568", Size = 128, TypeSignature = 85302323U, ArrayGuid = "91a63cfe-a37d-43f0-bb2d-1679b696c569", ArraySignature = 85302323U)]
     public class EcsCareerRealPlayerData : EcsBaseData {
         /// <summary>
         /// Each list starts out empty. RealPlayerGridItem is a struct, so reading an item from

@@ -4,16 +4,14 @@
 
 using System.Reflection;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite;
-using Frostbite.Controller.Reflection;
 
 namespace Frostbite.TORMETROGameModesShared {
     /// <summary>
     /// Value type of 24 bytes holding three strings at offsets 0, 8 and 16. Its Title and
     /// Description carry the same name hashes as the other types' Title and Description.
     /// </summary>
-    [TypeInfo(ArrayName = "EcsCareerTypeOptionData[]", NameHash = 268525597U, TypeGUID = "02961d22-3077-4742-b1c8-0b813690237b", Size = 24, Flags = 32, TypeSignature = 200288311U, ArrayGuid = "02961d22-3077-4742-b1c8-0b813690237c", ArraySignature = 200288311U)]
+    [TypeInfo(Flags: 32, ArrayName = "EcsCareerTypeOptionData[]", NameHash = 268525597U, TypeGUID = "02961d22-3077-4742-b1c8-0b813690237b", Size = 24, TypeSignature = 200288311U, ArrayGuid = "02961d22-3077-4742-b1c8-0b813690237c", ArraySignature = 200288311U)]
     public struct EcsCareerTypeOptionData {
         private string _NavigationEvent; // 0x00
         private string _Title; // 0x08

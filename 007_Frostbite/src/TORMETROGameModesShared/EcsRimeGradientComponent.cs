@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using View.ViewModelBus;
 using Sdk.Reflection;
 using Frostbite.Core;
 using Frostbite.Ecs;
@@ -37,7 +36,7 @@ public class EcsRimeGradientComponent : EcsComponent
     [FieldIndex(9)]
     [FieldTypeInfo(0x8045, 40u, null)]
     [NameHash(0x5582CE23)]
-    public EcsRimeCornerSizes CornerSizes { get => _CornerSizes; set => _CornerSizes = value; }
+    public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes { get => _CornerSizes; set => _CornerSizes = value; }
 
     /// <summary>
     /// Offsets run in memory order, but the field indices follow a separate order; changing either
@@ -95,7 +94,7 @@ public class EcsRimeGradientComponent : EcsComponent
 
     private List<RimeGradientColorStop> _ColorStops = new List<RimeGradientColorStop>();
 
-    private EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
 
     private RimeGradientType _GradientType;
 

@@ -1,4 +1,3 @@
-using View.ViewModelBus;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Core;

@@ -1,8 +1,6 @@
-using View.ViewModelBus;
 using Sdk.Reflection;
 using Frostbite.BundleLoadingShared;
 using Frostbite.Ecs;
-using Frostbite.TORMETROCoreShared;
 using Frostbite.Reflection;
 using Frostbite.RenderBase;
 

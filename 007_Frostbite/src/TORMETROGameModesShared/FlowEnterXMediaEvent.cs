@@ -1,5 +1,3 @@
-using Sdk.Utils;
-using Sdk.Enums;
 using Sdk.Reflection;
 
 namespace Frostbite.TORMETROGameModesShared

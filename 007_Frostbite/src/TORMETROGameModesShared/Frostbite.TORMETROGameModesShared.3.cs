@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Reflection;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {

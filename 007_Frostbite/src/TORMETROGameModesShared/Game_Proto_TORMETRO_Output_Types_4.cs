@@ -4,17 +4,16 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite;
 using Frostbite.Entity;
-using Frostbite.Controller.Reflection;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared {
     /// <summary>
     /// Class type of 64 bytes. It holds the option structs and also three parallel string lists.
     /// Nothing here keeps the string lists in step with ListOptionData or with each other's Count.
     /// </summary>
-    [TypeInfo(ArrayName = "EcsCareerTypeData[]", NameHash = 3279664500U, TypeGUID = "75549db1-786d-43e7-8099-869c98eb30d0", Size = 64, Flags = 96, TypeSignature = 2841637875U, ArrayGuid = "75549db1-786d-43e7-8099-869c98eb30d1", ArraySignature = 2841637875U)]
+    [TypeInfo(Flags: 96, ArrayName = "EcsCareerTypeData[]", NameHash = 3279664500U, TypeGUID = "75549db1-786d-43e7-8099-869c98eb30d0", Size = 64, TypeSignature = 2841637875U, ArrayGuid = "75549db1-786d-43e7-8099-869c98eb30d1", ArraySignature = 2841637875U)]
     public class EcsCareerTypeData : EcsBaseData {
         /// <summary>
         /// Each list starts out empty. Items are structs, so changes must be written back by index
@@ -41,31 +40,31 @@ namespace Frostbite.TORMETROGameModes {
     /// Abstract entity types that have no members of their own. Their attributes record only a
     /// native size: 64, 64, 72, 152 and 64 bytes.
     /// </summary>
-    [TypeInfo(ArrayName = "StoryModeCharacterEntity[]", NameHash = 964612015U, TypeGUID = "c415a473-fbe0-53eb-b256-3b6e06baed17", Size = 64, Flags = 0, ArrayGuid = "c415a473-fbe0-53eb-b256-3b6e06baed18"), IsAbstract]
+    [TypeInfo(Flags: 0, ArrayName = "StoryModeCharacterEntity[]", NameHash = 964612015U, TypeGUID = "c415a473-fbe0-53eb-b256-3b6e06baed17", Size = 64, ArrayGuid = "c415a473-fbe0-53eb-b256-3b6e06baed18"), IsAbstract]
     public class StoryModeCharacterEntity : Frostbite.Entity.Entity {
     }
 }
 
 namespace Frostbite.TORMETROGameModes {
-    [TypeInfo(ArrayName = "StorySceneSourceEntity[]", NameHash = 2621521343U, TypeGUID = "bcfe539b-6b32-d4ea-13e4-d2b114522c0a", Size = 64, Flags = 0, ArrayGuid = "bcfe539b-6b32-d4ea-13e4-d2b114522c0b"), IsAbstract]
+    [TypeInfo(Flags: 0, ArrayName = "StorySceneSourceEntity[]", NameHash = 2621521343U, TypeGUID = "bcfe539b-6b32-d4ea-13e4-d2b114522c0a", Size = 64, ArrayGuid = "bcfe539b-6b32-d4ea-13e4-d2b114522c0b"), IsAbstract]
     public class StorySceneSourceEntity : Frostbite.Entity.Entity {
     }
 }
 
 namespace Frostbite.TORMETROGameModes {
-    [TypeInfo(ArrayName = "SubtitleNotificationEntity[]", NameHash = 145595540U, TypeGUID = "8fdebf6a-cc34-1d15-d0fe-07d8ceae9e75", Size = 72, Flags = 0, ArrayGuid = "8fdebf6a-cc34-1d15-d0fe-07d8ceae9e76"), IsAbstract]
+    [TypeInfo(Flags: 0, ArrayName = "SubtitleNotificationEntity[]", NameHash = 145595540U, TypeGUID = "8fdebf6a-cc34-1d15-d0fe-07d8ceae9e75", Size = 72, ArrayGuid = "8fdebf6a-cc34-1d15-d0fe-07d8ceae9e76"), IsAbstract]
     public class SubtitleNotificationEntity : Frostbite.Entity.Entity {
     }
 }
 
 namespace Frostbite.TORMETROGameModes {
-    [TypeInfo(ArrayName = "SupportingTextNotificationEntity[]", NameHash = 3175825232U, TypeGUID = "b4c99ec2-61aa-b50a-47fc-24d497c4fa2b", Size = 152, Flags = 0, ArrayGuid = "b4c99ec2-61aa-b50a-47fc-24d497c4fa2c"), IsAbstract]
+    [TypeInfo(Flags: 0, ArrayName = "SupportingTextNotificationEntity[]", NameHash = 3175825232U, TypeGUID = "b4c99ec2-61aa-b50a-47fc-24d497c4fa2b", Size = 152, ArrayGuid = "b4c99ec2-61aa-b50a-47fc-24d497c4fa2c"), IsAbstract]
     public class SupportingTextNotificationEntity : Frostbite.Entity.Entity {
     }
 }
 
 namespace Frostbite.TORMETROGameModes {
-    [TypeInfo(ArrayName = "TeamSheetEntity[]", NameHash = 1398267059U, TypeGUID = "41e0cecb-0cb0-6aeb-2478-9c69493a9fd7", Size = 64, Flags = 0, ArrayGuid = "41e0cecb-0cb0-6aeb-2478-9c69493a9fd8"), IsAbstract]
+    [TypeInfo(Flags: 0, ArrayName = "TeamSheetEntity[]", NameHash = 1398267059U, TypeGUID = "41e0cecb-0cb0-6aeb-2478-9c69493a9fd7", Size = 64, ArrayGuid = "41e0cecb-0cb0-6aeb-2478-9c69493a9fd8"), IsAbstract]
     public class TeamSheetEntity : Frostbite.Entity.Entity {
     }
 }

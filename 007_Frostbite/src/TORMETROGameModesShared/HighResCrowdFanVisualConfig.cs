@@ -3,6 +3,7 @@ using Sdk;
 using Sdk.Reflection;
 using System;
 using System.Collections.Generic;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {
@@ -443,24 +444,5 @@ namespace Frostbite.TORMETROGameModesShared
             get => _AdboardDataArray;
             set => _AdboardDataArray = value;
         }
-    }
-
-    /// <summary>
-    /// Invalid (-1) marks an unset prop. Count (9) is the number of real types from Mock to Torch,
-    /// so a new type goes before Count and Count moves up by one.
-    /// </summary>
-    public enum HighResCrowdPropType
-    {
-        HighResCrowdPropType_Invalid = -1,
-        HighResCrowdPropType_Mock = 0,
-        HighResCrowdPropType_Eagle = 1,
-        HighResCrowdPropType_Crest = 2,
-        HighResCrowdPropType_Shield = 3,
-        HighResCrowdPropType_TricolorTransparent = 4,
-        HighResCrowdPropType_Ram = 5,
-        HighResCrowdPropType_Tshirt = 6,
-        HighResCrowdPropType_SelfieStick = 7,
-        HighResCrowdPropType_Torch = 8,
-        HighResCrowdPropType_Count = 9,
     }
 }

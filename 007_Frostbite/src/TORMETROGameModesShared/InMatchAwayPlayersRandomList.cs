@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Frostbite.Reflection;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {

@@ -3,6 +3,7 @@ using Frostbite.Entity;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {

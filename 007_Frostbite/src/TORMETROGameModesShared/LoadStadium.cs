@@ -1,3 +1,5 @@
+using Frostbite.FIFAGameModesShared;
+
 #pragma warning disable 1591
 
 namespace Frostbite.TORMETROGameModesShared {

@@ -1,9 +1,7 @@
 using Frostbite.Reflection;
-using Frostbite.Reflection.DataContainerSchema;
-using Frostbite.Reflection.LegacyDataContainerSchema;
-using Frostbite.TypeLibrary.LegacyDataContainerSchema;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.FIFAGameModesShared;
 namespace Frostbite.TORMETROGameModesShared
 {
     /// <summary>

@@ -4,16 +4,14 @@
 
 using System.Reflection;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite;
-using Frostbite.Controller.Reflection;
 
 namespace Frostbite.TORMETROGameModesShared {
     /// <summary>
     /// Value type of 16 bytes that holds one name/value pair: the name at offset 0 and the int at
     /// offset 8.
     /// </summary>
-    [TypeInfo(ArrayName = "RealPlayerAttribute[]", NameHash = 2813813512U, TypeGUID = "93301fe6-75f9-42fd-ac2c-823d84dd2ce9", Size = 16, Flags = 32, TypeSignature = 443536266U, ArrayGuid = "93301fe6-75f9-42fd-ac2c-823d84dd2cea", ArraySignature = 443536266U)]
+    [TypeInfo(Flags: 32, ArrayName = "RealPlayerAttribute[]", NameHash = 2813813512U, TypeGUID = "93301fe6-75f9-42fd-ac2c-823d84dd2ce9", Size = 16, TypeSignature = 443536266U, ArrayGuid = "93301fe6-75f9-42fd-ac2c-823d84dd2cea", ArraySignature = 443536266U)]
     public struct RealPlayerAttribute {
         private string _AttributeName; // 0x00
         private int _AttributeValue; // 0x08

@@ -5,16 +5,14 @@
 using System.Collections.Generic;
 using System.Reflection;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite;
-using Frostbite.Controller.Reflection;
 
 namespace Frostbite.TORMETROGameModesShared {
     /// <summary>
     /// Value type of 56 bytes: two 8-byte lists, three strings spaced 8 apart, three ints at 0x28
     /// to 0x30, and a bool at 0x34. The remainder from 53 to 56 is padding.
     /// </summary>
-    [TypeInfo(ArrayName = "RealPlayerGridItem[]", NameHash = 580609225U, TypeGUID = "8dbd82b8-6207-4a67-bb58-f0432ba52b4b", Size = 56, Flags = 32, TypeSignature = 3417471752U, ArrayGuid = "8dbd82b8-6207-4a67-bb58-f0432ba52b4c", ArraySignature = 3417471752U)]
+    [TypeInfo(Flags: 32, ArrayName = "RealPlayerGridItem[]", NameHash = 580609225U, TypeGUID = "8dbd82b8-6207-4a67-bb58-f0432ba52b4b", Size = 56, TypeSignature = 3417471752U, ArrayGuid = "8dbd82b8-6207-4a67-bb58-f0432ba52b4c", ArraySignature = 3417471752U)]
     public struct RealPlayerGridItem {
         /// <summary>
         /// Copying this struct copies the list references, not the lists. Two copies therefore

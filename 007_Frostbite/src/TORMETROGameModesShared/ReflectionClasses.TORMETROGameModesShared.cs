@@ -234,7 +234,7 @@ _CompetitionPrimaryColor = value;
 /// class. Changing that class argument changes what the reflection data describes for this field.
 /// </summary>
 [Sdk.Reflection.FieldIndexAttribute(1)]
-[Sdk.Reflection.FieldTypeInfoAttribute(99, 192, typeof(Frostbite.TORMETROGameModesShared.PlayerDataWrapper))]
+[Sdk.Reflection.FieldTypeInfoAttribute(99, 192, typeof(global::Frostbite.FIFAGameModesShared.PlayerDataWrapper))]
 [Sdk.Reflection.NameHashAttribute(2259273300u)]
 public Sdk.Ebx.PointerRef PlayerDataHome {
 get {
@@ -260,7 +260,7 @@ _StadiumName = value;
 }
 }
 [Sdk.Reflection.FieldIndexAttribute(2)]
-[Sdk.Reflection.FieldTypeInfoAttribute(99, 208, typeof(Frostbite.TORMETROGameModesShared.PlayerDataWrapper))]
+[Sdk.Reflection.FieldTypeInfoAttribute(99, 208, typeof(global::Frostbite.FIFAGameModesShared.PlayerDataWrapper))]
 [Sdk.Reflection.NameHashAttribute(3573667938u)]
 public Sdk.Ebx.PointerRef PlayerDataAway {
 get {

@@ -1,4 +1,3 @@
-using View.ViewModelBus;
 using Sdk.Reflection;
 using Frostbite.Core;
 using Frostbite.RimeShared;

@@ -5,6 +5,7 @@ using Frostbite.Core;
 using Frostbite.Entity;
 using Frostbite.MessageCenterShared;
 using Sdk;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {

@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Entity;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {

@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Frostbite.Reflection;
 using Frostbite.Entity;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {

@@ -7,6 +7,7 @@ using Frostbite.Reflection;
 using Frostbite.TormetroSystemIdsShared;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.FifaSystemIdsShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {

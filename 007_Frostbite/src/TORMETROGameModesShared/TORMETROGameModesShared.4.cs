@@ -1,3 +1,5 @@
+using Frostbite.FIFAGameModesShared;
+
 namespace Frostbite.TORMETROGameModesShared {
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)480)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)64)]

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Frostbite.TORMETROGameModesShared;
 using Sdk.Reflection;
 using Frostbite.TormetroSystemIdsShared;
+using Frostbite.FifaSystemIdsShared;
 
 namespace Frostbite.TORMETROGameModesShared {
     #region Structs/enums

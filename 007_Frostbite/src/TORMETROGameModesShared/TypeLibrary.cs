@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.FIFAGameModesShared;
 
 namespace Frostbite.TORMETROGameModesShared
 {

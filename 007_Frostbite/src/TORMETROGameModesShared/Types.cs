@@ -7,7 +7,7 @@ namespace Frostbite.TORMETROGameModesShared {
     [Sdk.Reflection.ArrayGuidAttribute("29c0b7fe-c3c9-4ef3-82be-ddd15066111d")]
     [Sdk.Reflection.ArraySignatureAttribute(1956449745)]
     [Sdk.Reflection.ArrayNameAttribute("EcsPapPersonalityData[]")]
-    public class EcsPapPersonalityData : Frostbite.TORMETROGameModesShared.EcsBaseData {
+    public class EcsPapPersonalityData : global::Frostbite.FIFAGameModesShared.EcsBaseData {
         /// <summary>
         /// Holds one active flag per trait slot. The setter stores the caller's list reference, so
         /// later changes the caller makes to that list show up here, and the reverse is also true.
@@ -602,11 +602,11 @@ namespace Frostbite.TORMETROGameModesShared {
         /// <summary>
         /// Starts as a new wrapper in the constructor and is replaced wholesale by the setter.
         /// </summary>
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _boostButtonPressed;
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _boostButtonPressed;
         [Sdk.Reflection.FieldIndexAttribute(50)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 312)]
         [Sdk.Reflection.NameHashAttribute(96462513)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper boostButtonPressed {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper boostButtonPressed {
             get {
                 return this._boostButtonPressed;
             }
@@ -614,11 +614,11 @@ namespace Frostbite.TORMETROGameModesShared {
                 this._boostButtonPressed = value;
             }
         }
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _traitListItemHighlighted;
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _traitListItemHighlighted;
         [Sdk.Reflection.FieldIndexAttribute(45)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 344)]
         [Sdk.Reflection.NameHashAttribute(3216856996)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper traitListItemHighlighted {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper traitListItemHighlighted {
             get {
                 return this._traitListItemHighlighted;
             }
@@ -626,11 +626,11 @@ namespace Frostbite.TORMETROGameModesShared {
                 this._traitListItemHighlighted = value;
             }
         }
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _drawerItemHighlighted;
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _drawerItemHighlighted;
         [Sdk.Reflection.FieldIndexAttribute(47)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 376)]
         [Sdk.Reflection.NameHashAttribute(1808055063)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper drawerItemHighlighted {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper drawerItemHighlighted {
             get {
                 return this._drawerItemHighlighted;
             }
@@ -638,11 +638,11 @@ namespace Frostbite.TORMETROGameModesShared {
                 this._drawerItemHighlighted = value;
             }
         }
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _equipTraitAndCloseDrawer;
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _equipTraitAndCloseDrawer;
         [Sdk.Reflection.FieldIndexAttribute(44)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 408)]
         [Sdk.Reflection.NameHashAttribute(3254511598)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper equipTraitAndCloseDrawer {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper equipTraitAndCloseDrawer {
             get {
                 return this._equipTraitAndCloseDrawer;
             }
@@ -650,11 +650,11 @@ namespace Frostbite.TORMETROGameModesShared {
                 this._equipTraitAndCloseDrawer = value;
             }
         }
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _manuallyCloseTraitDrawer;
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _manuallyCloseTraitDrawer;
         [Sdk.Reflection.FieldIndexAttribute(49)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 440)]
         [Sdk.Reflection.NameHashAttribute(1073012494)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper manuallyCloseTraitDrawer {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper manuallyCloseTraitDrawer {
             get {
                 return this._manuallyCloseTraitDrawer;
             }
@@ -662,11 +662,11 @@ namespace Frostbite.TORMETROGameModesShared {
                 this._manuallyCloseTraitDrawer = value;
             }
         }
-        private Frostbite.TORMETROGameModesShared.CommandBindingWrapper _traitListItemSelected;
+        private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _traitListItemSelected;
         [Sdk.Reflection.FieldIndexAttribute(46)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 472)]
         [Sdk.Reflection.NameHashAttribute(998567453)]
-        public Frostbite.TORMETROGameModesShared.CommandBindingWrapper traitListItemSelected {
+        public global::Frostbite.FIFAGameModesShared.CommandBindingWrapper traitListItemSelected {
             get {
                 return this._traitListItemSelected;
             }
@@ -757,12 +757,12 @@ namespace Frostbite.TORMETROGameModesShared {
             this._numTiers = 7;
             // Each command gets its own wrapper instance, so the six commands never share one
             // object unless a caller assigns the same wrapper to more than one property.
-            this._boostButtonPressed = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
-            this._traitListItemHighlighted = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
-            this._drawerItemHighlighted = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
-            this._equipTraitAndCloseDrawer = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
-            this._manuallyCloseTraitDrawer = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
-            this._traitListItemSelected = new Frostbite.TORMETROGameModesShared.CommandBindingWrapper();
+            this._boostButtonPressed = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
+            this._traitListItemHighlighted = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
+            this._drawerItemHighlighted = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
+            this._equipTraitAndCloseDrawer = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
+            this._manuallyCloseTraitDrawer = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
+            this._traitListItemSelected = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
         }
     }
     [Sdk.Reflection.TypeInfoAttribute(69, 8, 8)]

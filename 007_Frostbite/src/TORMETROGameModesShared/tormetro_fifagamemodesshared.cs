@@ -5,6 +5,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
 using System.Collections.Generic;
+using Frostbite.FIFAGameModesShared;
 
 
 namespace Frostbite.TORMETROGameModesShared

@@ -1,4 +1,3 @@
-using Frostbite.FileManagement;
 using Frostbite.Reflection;
 using Frostbite.TelemetryShared;
 using Sdk.Reflection;

@@ -1,7 +1,6 @@
 namespace Frostbite.TORMETROGameShared;
 
 using Frostbite.TelemetryShared;
-using Sdk.Common;
 using Sdk.Reflection;
 
 /// <summary>

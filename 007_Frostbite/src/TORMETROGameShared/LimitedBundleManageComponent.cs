@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Frostbite.Entity;
-using Frostbite.FileManagement;
 using Frostbite.Reflection;
 using Sdk.Reflection;
 

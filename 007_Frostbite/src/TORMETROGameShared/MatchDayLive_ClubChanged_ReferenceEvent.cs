@@ -3,7 +3,6 @@ using Frostbite.TORMETROGameShared;
 using System;
 using System.Runtime.CompilerServices;
 using Sdk.Reflection;
-using Sdk.Core;
 
 namespace Frostbite.TORMETROGameShared
 {

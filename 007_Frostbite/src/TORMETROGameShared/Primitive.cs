@@ -1,9 +1,5 @@
 using Sdk.Reflection;
 using Frostbite.TelemetryShared;
-using Frostbite.Location;
-using Frostbite.PlayerProfile;
-using Frostbite.Scaleform;
-using Frostbite.Gameplay;
 
 namespace Frostbite.TORMETROGameShared
 {

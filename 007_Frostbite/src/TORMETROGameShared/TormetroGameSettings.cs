@@ -1,5 +1,4 @@
 using Frostbite.Entity;
-using Frostbite.FileManagement;
 using Frostbite.Reflection;
 using Sdk.Reflection;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Frostbite.FileManagement;
 using Frostbite.LegacyUIShared;
 using Frostbite.Reflection;
 using Sdk.Reflection;

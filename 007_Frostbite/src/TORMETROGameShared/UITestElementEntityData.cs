@@ -1,4 +1,3 @@
-using Frostbite.FileManagement;
 using Frostbite.LegacyUIShared;
 using Frostbite.Reflection;
 using Sdk.Reflection;

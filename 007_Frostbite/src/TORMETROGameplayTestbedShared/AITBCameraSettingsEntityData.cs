@@ -4,6 +4,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Entity;
 using System.Collections.Generic;
+using Frostbite.TORMETROGameplayGuiShared;
 
 namespace Frostbite.TORMETROGameplayTestbedShared
 {

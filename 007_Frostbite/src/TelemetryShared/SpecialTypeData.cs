@@ -1,24 +1,10 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Core;
-using Frostbite.Networking;
 using Frostbite;
-using Frostbite.Replication.Bundle;
-using Frostbite.Replication.Network;
-using Frostbite.Replication;
-using Frostbite.Replication.Task;
-using Frostbite.Replication.NAT;
-using Frostbite.Database;
 using Frostbite.Reflection;
-using Frostbite.Realization;
 using Frostbite.Render;
-using Frostbite.Model;
-using Frostbite.Maths;
 using Frostbite.Entity;
-using Frostbite.SceneComposition;
-using Frostbite.Scene;
-using Frostbite.Resources;
-using Frostbite.Streaming;
 using Frostbite.TelemetryShared;
 
 namespace Frostbite.TelemetryShared {

@@ -3,22 +3,9 @@ using Frostbite.Entity;
 using Sdk.Ebx;
 using Frostbite.TelemetryShared;
 using Frostbite;
-using Frostbite.Replication.Bundle;
-using Frostbite.Replication.Network;
-using Frostbite.Replication;
-using Frostbite.Replication.Task;
-using Frostbite.Replication.NAT;
-using Frostbite.Database;
 using Frostbite.Reflection;
-using Frostbite.Realization;
 using Frostbite.Render;
-using Frostbite.Model;
-using Frostbite.Maths;
 using Frostbite.Core;
-using Frostbite.SceneComposition;
-using Frostbite.Scene;
-using Frostbite.Resources;
-using Frostbite.Streaming;
 
 namespace Frostbite.TelemetryShared {
     /// <summary>

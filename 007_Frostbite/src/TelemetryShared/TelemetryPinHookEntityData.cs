@@ -3,21 +3,8 @@ using Frostbite.Entity;
 using Sdk.Ebx;
 using Frostbite.Core;
 using Frostbite;
-using Frostbite.Replication.Bundle;
-using Frostbite.Replication.Network;
-using Frostbite.Replication;
-using Frostbite.Replication.Task;
-using Frostbite.Replication.NAT;
-using Frostbite.Database;
 using Frostbite.Reflection;
-using Frostbite.Realization;
 using Frostbite.Render;
-using Frostbite.Model;
-using Frostbite.Maths;
-using Frostbite.SceneComposition;
-using Frostbite.Scene;
-using Frostbite.Resources;
-using Frostbite.Streaming;
 using Frostbite.TelemetryShared;
 
 namespace Frostbite.TelemetryShared {

@@ -543,7 +543,7 @@ namespace Frostbite.TelemetryShared {
 	[ArrayGuidAttribute("4241a7be-25b3-8eea-4698-e932fa69089d")]
 	[ArraySignatureAttribute(225930071u)]
 	[ArrayNameAttribute("PinQosErrorCustomEvent[]")]
-	public class PinQosErrorCustomEvent : TelemetrySdkPinCustomErrorEvent {
+	public class PinQosErrorCustomEvent : global::Jallara.TelemetryShared.TelemetrySdkPinCustomErrorEvent {
 		private string _type;
 		private string _status_code;
 		private string _status;

@@ -1,5 +1,3 @@
-using Frostbite.Sdk;
-using Frostbite.Sdk.Reflection;
 
 namespace Frostbite.TelemetryShared
 {

@@ -134,7 +134,7 @@ namespace Frostbite.TeltaRoAppearance {
         private PointerRef _ZOnlySlot;
         private PointerRef _DataMappingAsset;
         private PointerRef _HairCardSlot;
-        private Frostbite.TeltaRo.TeltaRoMultiStreamUsage _MultiStreamUsage;
+        private global::Jallara.TeltaRo.TeltaRoMultiStreamUsage _MultiStreamUsage;
         private List<UInt32> _AssetTypeHashes = new List<UInt32>();
         private List<PointerRef> _Slots = new List<PointerRef>();
         private List<String> _AssetTypes = new List<String>();
@@ -231,7 +231,7 @@ namespace Frostbite.TeltaRoAppearance {
         [Sdk.Reflection.FieldIndexAttribute(5)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 80, (Type)null)]
         [Sdk.Reflection.NameHashAttribute((UInt32)1159237599)]
-        public Frostbite.TeltaRo.TeltaRoMultiStreamUsage MultiStreamUsage {
+        public global::Jallara.TeltaRo.TeltaRoMultiStreamUsage MultiStreamUsage {
             get {
                 return this._MultiStreamUsage;
             }

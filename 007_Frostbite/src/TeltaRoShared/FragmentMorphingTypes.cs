@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using Frostbite.Reflection;
 using Frostbite.RenderBase;
-using Frostbite.Animation;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.AssetManagement;
 using Frostbite.Core;
-using Frostbite.Rtti;
 using Frostbite.MeshBase;
 using Frostbite.TeltaRoShared;
 
@@ -32,7 +29,7 @@ namespace Frostbite.TeltaRoShared
 	[ArrayGuid("b55e35c0-cffb-def4-f201-54f16e7640e6")]
 	[ArrayName("TeltaRoResource[]")]
 	[IsAbstract]
-	public class TeltaRoResource : IResourceObject
+	public class TeltaRoResource : global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -185,7 +182,7 @@ namespace Frostbite.TeltaRoShared
 	[ArrayGuid("a7d45feb-9ee2-adec-1dcc-5f404b81117c")]
 	[ArraySignature(2849171777)]
 	[ArrayName("TeltaRoEntityData[]")]
-	public class TeltaRoEntityData : Frostbite.GameplaySim.GameComponentEntityData
+	public class TeltaRoEntityData : global::Jallara.GameplaySim.GameComponentEntityData
 	{
 		/// <summary>
 		/// Both collections hold references whose target types are given in FieldTypeInfo

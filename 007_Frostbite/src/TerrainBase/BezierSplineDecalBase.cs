@@ -49,9 +49,9 @@ namespace Frostbite.TerrainBase
 
         private List<BezierSplineDecalControlPoint> _ControlPoints = new List<BezierSplineDecalControlPoint>();
 
-        private SplineDecalInterpolationMode _UserMaskXInterpolationMode;
+        private global::Jallara.TerrainBase.SplineDecalInterpolationMode _UserMaskXInterpolationMode;
 
-        private SplineDecalInterpolationMode _UserMaskWInterpolationMode;
+        private global::Jallara.TerrainBase.SplineDecalInterpolationMode _UserMaskWInterpolationMode;
 
         private float _ErrorTolerance;
 
@@ -62,9 +62,9 @@ namespace Frostbite.TerrainBase
         /// </summary>
         private float _RightWithExtrusion = -5f;
 
-        private SplineDecalInterpolationMode _UserMaskZInterpolationMode;
+        private global::Jallara.TerrainBase.SplineDecalInterpolationMode _UserMaskZInterpolationMode;
 
-        private SplineDecalInterpolationMode _UserMaskYInterpolationMode;
+        private global::Jallara.TerrainBase.SplineDecalInterpolationMode _UserMaskYInterpolationMode;
 
         private int _HorizontalSubdivisionCount;
 
@@ -77,7 +77,7 @@ namespace Frostbite.TerrainBase
         /// Of the enum fields, only UVMapMethod has an explicit default. The four interpolation
         /// modes start at the enum's zero value.
         /// </summary>
-        private SplineDecalUVMapMethod _UVMapMethod = SplineDecalUVMapMethod.UVMapMethod_UmmContinuous;
+        private global::Jallara.TerrainBase.SplineDecalUVMapMethod _UVMapMethod = global::Jallara.TerrainBase.SplineDecalUVMapMethod.UVMapMethod_UmmContinuous;
 
         private float _LeftWithExtrusion = 5f;
 
@@ -209,7 +209,7 @@ namespace Frostbite.TerrainBase
         [FieldIndex(30)]
         [FieldTypeInfo(33035, 152u, null)]
         [NameHash(4290123848u)]
-        public SplineDecalUVMapMethod UVMapMethod
+        public global::Jallara.TerrainBase.SplineDecalUVMapMethod UVMapMethod
         {
             get
             {
@@ -239,7 +239,7 @@ namespace Frostbite.TerrainBase
         [FieldIndex(25)]
         [FieldTypeInfo(33035, 160u, null)]
         [NameHash(3071933279u)]
-        public SplineDecalInterpolationMode UserMaskXInterpolationMode
+        public global::Jallara.TerrainBase.SplineDecalInterpolationMode UserMaskXInterpolationMode
         {
             get
             {
@@ -254,7 +254,7 @@ namespace Frostbite.TerrainBase
         [FieldIndex(28)]
         [FieldTypeInfo(33035, 164u, null)]
         [NameHash(1256367062u)]
-        public SplineDecalInterpolationMode UserMaskWInterpolationMode
+        public global::Jallara.TerrainBase.SplineDecalInterpolationMode UserMaskWInterpolationMode
         {
             get
             {
@@ -314,7 +314,7 @@ namespace Frostbite.TerrainBase
         [FieldIndex(27)]
         [FieldTypeInfo(33035, 180u, null)]
         [NameHash(3084114455u)]
-        public SplineDecalInterpolationMode UserMaskZInterpolationMode
+        public global::Jallara.TerrainBase.SplineDecalInterpolationMode UserMaskZInterpolationMode
         {
             get
             {
@@ -329,7 +329,7 @@ namespace Frostbite.TerrainBase
         [FieldIndex(26)]
         [FieldTypeInfo(33035, 184u, null)]
         [NameHash(1672019183u)]
-        public SplineDecalInterpolationMode UserMaskYInterpolationMode
+        public global::Jallara.TerrainBase.SplineDecalInterpolationMode UserMaskYInterpolationMode
         {
             get
             {

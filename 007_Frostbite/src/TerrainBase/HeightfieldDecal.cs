@@ -18,6 +18,6 @@ namespace Frostbite.TerrainBase
     [ArrayGuid("b150462b-085c-b9ae-dc8d-38142350a9b9")]
     [ArrayName("HeightfieldDecal[]")]
     [IsAbstract]
-    public class HeightfieldDecal : IResourceObject { }
+    public class HeightfieldDecal : global::Jallara.Reflection.IResourceObject { }
 
 }

@@ -1,36 +1,11 @@
-using Frostbite.Gameplay;
-using Frostbite.Texturing;
-using Frostbite.Animation;
-using Frostbite.Mesh;
 using Frostbite.Physics;
-using Frostbite.Editor;
-using Frostbite.Rendering;
-using Frostbite.FileSystem;
 using Frostbite.TerrainBase;
 using Frostbite.Input;
-using Frostbite.Snowbell;
-using Frostbite.Systems;
 using Frostbite.Network;
 using Frostbite.Core;
-using Frostbite.Profiler;
-using Frostbite.Components;
-using Frostbite.Hamada;
-using Frostbite.Player;
-using Frostbite.Data;
-using Frostbite.Objects;
-using Frostbite.VisualEnvironment;
-using Frostbite.Assets;
-using FMOD;
-using Frostbite.GameStateManager;
-using Frostbite.Exporters;
 using Sdk.Ebx;
-using Frostbite.Database;
-using Frostbite.TerrainBaseSdk.Assets;
 using Sdk.Reflection;
 using Frostbite.Reflection;
-using Sdk.Utils;
-using Frostbite.Settings;
-using Frostbite.Streaming;
 
 #nullable disable
 

@@ -1,36 +1,11 @@
-using Frostbite.Gameplay;
-using Frostbite.Texturing;
-using Frostbite.Animation;
-using Frostbite.Mesh;
 using Frostbite.Physics;
-using Frostbite.Editor;
-using Frostbite.Rendering;
-using Frostbite.FileSystem;
 using Frostbite.TerrainBase;
 using Frostbite.Input;
-using Frostbite.Snowbell;
-using Frostbite.Systems;
 using Frostbite.Network;
 using Frostbite.Core;
-using Frostbite.Profiler;
-using Frostbite.Components;
-using Frostbite.Hamada;
-using Frostbite.Player;
-using Frostbite.Data;
-using Frostbite.Objects;
-using Frostbite.VisualEnvironment;
-using Frostbite.Assets;
-using FMOD;
-using Frostbite.GameStateManager;
-using Frostbite.Exporters;
 using Sdk.Ebx;
-using Frostbite.Database;
-using Frostbite.TerrainBaseSdk.Assets;
 using Sdk.Reflection;
 using Frostbite.Reflection;
-using Sdk.Utils;
-using Frostbite.Settings;
-using Frostbite.Streaming;
 
 #nullable disable
 
@@ -88,7 +63,7 @@ namespace Frostbite.TerrainBase
             // FieldIndex is the serialized field order and is not the order of declaration:
             // BaseData is 0 and ScaleByMaskCurve is 8. Reorder the fields freely, but leave each
             // index and offset alone.
-            _SpawnMip = TerrainMipSize.TerrainMipSize_8;
+            _SpawnMip = global::Jallara.TerrainBase.TerrainMipSize.TerrainMipSize_8;
         }
         
         private MeshScatteringBaseData _BaseData;
@@ -109,7 +84,7 @@ namespace Frostbite.TerrainBase
 
         private float _Variation;
 
-        private TerrainMipSize _SpawnMip;
+        private global::Jallara.TerrainBase.TerrainMipSize _SpawnMip;
 
         [FieldIndex(0)]
         [FieldTypeInfo((ushort)32837, 0u, null)]
@@ -258,7 +233,7 @@ namespace Frostbite.TerrainBase
         [FieldIndex(5)]
         [FieldTypeInfo((ushort)33035, 112u, null)]
         [NameHash(989372658u)]
-        public TerrainMipSize SpawnMip
+        public global::Jallara.TerrainBase.TerrainMipSize SpawnMip
         {
             get
             {

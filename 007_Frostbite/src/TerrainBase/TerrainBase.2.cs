@@ -24,7 +24,7 @@ namespace Frostbite.TerrainBase
         /// still serializes as empty arrays.
         /// </summary>
         private List<Frostbite.Reflection.Vec3> _Vertices = new List<Frostbite.Reflection.Vec3>();
-        private Frostbite.Reflection.Sqt _Transform = new Frostbite.Reflection.Sqt();
+        private global::Frostbite.GameplayTimeline.Sqt _Transform = new Frostbite.Reflection.Sqt();
         private PointerRef _Shader3dZOnly;
         private List<Frostbite.Reflection.Vec2> _UVs = new List<Frostbite.Reflection.Vec2>();
         private PointerRef _Shader2dSingleLayerMask;
@@ -59,7 +59,7 @@ namespace Frostbite.TerrainBase
         [FieldIndexAttribute(16)]
         [FieldTypeInfoAttribute(32837, 96, null)]
         [NameHashAttribute(4260651134)]
-        public Frostbite.Reflection.Sqt Transform
+        public global::Frostbite.GameplayTimeline.Sqt Transform
         {
             get { return _Transform; }
             set { _Transform = value; }

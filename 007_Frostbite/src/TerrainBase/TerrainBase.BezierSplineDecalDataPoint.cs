@@ -26,9 +26,9 @@ public struct BezierSplineDecalDataPoint
      /// <summary>
      /// Both combine modes default to Dp_Combine_Replace.
      /// </summary>
-     private SplineDecalDataPointCombineMode _WidthCombine = SplineDecalDataPointCombineMode.Dp_Combine_Replace;
+     private global::Jallara.TerrainBase.SplineDecalDataPointCombineMode _WidthCombine = global::Jallara.TerrainBase.SplineDecalDataPointCombineMode.Dp_Combine_Replace;
      private float _Left = 0F;
-     private SplineDecalDataPointCombineMode _UserMaskCombine = SplineDecalDataPointCombineMode.Dp_Combine_Replace;
+     private global::Jallara.TerrainBase.SplineDecalDataPointCombineMode _UserMaskCombine = global::Jallara.TerrainBase.SplineDecalDataPointCombineMode.Dp_Combine_Replace;
 
      public BezierSplineDecalDataPoint()
      {
@@ -93,7 +93,7 @@ public struct BezierSplineDecalDataPoint
      [Sdk.Reflection.FieldIndexAttribute(1)]
      [Sdk.Reflection.FieldTypeInfoAttribute(33035, 40, null)]
      [Sdk.Reflection.NameHashAttribute(1821383717)]
-     public SplineDecalDataPointCombineMode WidthCombine
+     public global::Jallara.TerrainBase.SplineDecalDataPointCombineMode WidthCombine
      {
           get {
                return this._WidthCombine; 
@@ -119,7 +119,7 @@ public struct BezierSplineDecalDataPoint
      [Sdk.Reflection.FieldIndexAttribute(4)]
      [Sdk.Reflection.FieldTypeInfoAttribute(33035, 48, null)]
      [Sdk.Reflection.NameHashAttribute(793853033)]
-     public SplineDecalDataPointCombineMode UserMaskCombine
+     public global::Jallara.TerrainBase.SplineDecalDataPointCombineMode UserMaskCombine
      {
           get {
                return this._UserMaskCombine; 

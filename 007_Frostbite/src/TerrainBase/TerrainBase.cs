@@ -122,7 +122,7 @@ namespace Frostbite.TerrainBase
 		[FieldIndex(0x0000)]
 		[FieldTypeInfo(0x810B, 0x14, null)]
 		[NameHash(0xBEDD52EA)]
-		public TerrainEditingEvent EventType { get; set; }
+		public global::Jallara.TerrainBase.TerrainEditingEvent EventType { get; set; }
 
 		/// <summary>
 		/// Single byte at 0x18. Padding then rounds the struct up to the declared 0x20 at 8-byte

@@ -23,8 +23,8 @@ namespace Frostbite.TerrainBase
         /// Field defaults below are what a newly constructed instance carries before any asset data
         /// is read over them.
         /// </summary>
-        private TerrainDataTileSize _DataTileSize = TerrainDataTileSize.dts256;
-        private TerrainSize _TotalTerrainSize = TerrainSize.sws8192;
+        private global::Jallara.TerrainBase.TerrainDataTileSize _DataTileSize = global::Jallara.TerrainBase.TerrainDataTileSize.dts256;
+        private global::Jallara.TerrainBase.TerrainSize _TotalTerrainSize = global::Jallara.TerrainBase.TerrainSize.sws8192;
         private HighResTerrainSize _HighResAreaSize = HighResTerrainSize.pws2048;
         private Single _MaxHeight = 1024;
         private Single _DefaultHeight = 64;
@@ -37,7 +37,7 @@ namespace Frostbite.TerrainBase
         [FieldIndex(5)]
         [FieldTypeInfo(33035, 24u, null)]
         [NameHash(1167312254u)]
-        public TerrainDataTileSize DataTileSize
+        public global::Jallara.TerrainBase.TerrainDataTileSize DataTileSize
         {
             get { return _DataTileSize; }
             set { _DataTileSize = value; }
@@ -46,7 +46,7 @@ namespace Frostbite.TerrainBase
         [FieldIndex(4)]
         [FieldTypeInfo(33035, 28u, null)]
         [NameHash(1561918049u)]
-        public TerrainSize TotalTerrainSize
+        public global::Jallara.TerrainBase.TerrainSize TotalTerrainSize
         {
             get { return _TotalTerrainSize; }
             set { _TotalTerrainSize = value; }

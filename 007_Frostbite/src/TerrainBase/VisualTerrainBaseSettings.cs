@@ -6,7 +6,6 @@ using Frostbite.Core;
 using Frostbite.Reflection;
 using Frostbite.Timeline;
 using Frostbite.GameplayTimeline;
-using Frostbite.ConversationStateShared;
 
 namespace Frostbite.TerrainBase
 {

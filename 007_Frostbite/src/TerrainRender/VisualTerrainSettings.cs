@@ -102,7 +102,7 @@ namespace Frostbite.TerrainRender
         /// <summary>
         /// Enum with no initializer, so it starts at the zero value of TerrainRenderMode.
         /// </summary>
-        private TerrainRenderMode _RenderMode;
+        private global::Jallara.TerrainRender.TerrainRenderMode _RenderMode;
 
         private uint _TessellationPatchFacesPerSide = 8u;
 
@@ -285,7 +285,7 @@ namespace Frostbite.TerrainRender
 
         private uint _BuildJobCount = 5u;
 
-        private QuadtreeZoomIndex _DrawQuadtreeZoomIndex;
+        private global::Jallara.TerrainRender.QuadtreeZoomIndex _DrawQuadtreeZoomIndex;
 
         /// <summary>
         /// Same default (1000) as MaxDrawBlocksPerFrame, but a separate field at its own offset.
@@ -705,7 +705,7 @@ namespace Frostbite.TerrainRender
         /// FieldIndex 1, the lowest index in this class.
         /// </summary>
         [FieldIndex(1), FieldTypeInfo(0x810B, 120u, null), NameHash(915873590u)]
-        public TerrainRenderMode RenderMode
+        public global::Jallara.TerrainRender.TerrainRenderMode RenderMode
         {
             get => _RenderMode;
             set => _RenderMode = value;
@@ -1235,7 +1235,7 @@ namespace Frostbite.TerrainRender
         /// values.
         /// </summary>
         [FieldIndex(129), FieldTypeInfo(0x810B, 408u, null), NameHash(3531930516u)]
-        public QuadtreeZoomIndex DrawQuadtreeZoomIndex
+        public global::Jallara.TerrainRender.QuadtreeZoomIndex DrawQuadtreeZoomIndex
         {
             get => _DrawQuadtreeZoomIndex;
             set => _DrawQuadtreeZoomIndex = value;

@@ -71,7 +71,7 @@ namespace Frostbite.TextureCompositorBase
         [NameHash(600400175u)]
         [FieldTypeInfo(33035, 48u, null)]
         [FieldIndex(12)]
-        public TextureCompositorShaderType ShaderType { get; set; } = TextureCompositorShaderType.TextureCompositorShaderType_Decal;
+        public global::Jallara.TextureCompositorBase.TextureCompositorShaderType ShaderType { get; set; } = global::Jallara.TextureCompositorBase.TextureCompositorShaderType.TextureCompositorShaderType_Decal;
 
         [NameHash(3909559u)]
         [FieldTypeInfo(33095, 64u, null)]
@@ -152,7 +152,7 @@ namespace Frostbite.TextureCompositorBase
         [NameHash(1682058074u)]
         [FieldTypeInfo(33035, 40u, null)]
         [FieldIndex(3)]
-        public TextureCompositorChannelSwizzle RedChannelSwizzle { get; set; } = TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
+        public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle RedChannelSwizzle { get; set; } = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
 
         /// <summary>
         /// Parameter is field index 0, so it is serialized first even though it is declared second.
@@ -165,7 +165,7 @@ namespace Frostbite.TextureCompositorBase
         [NameHash(2798185887u)]
         [FieldTypeInfo(33035, 48u, null)]
         [FieldIndex(4)]
-        public TextureCompositorChannelSwizzle GreenChannelSwizzle { get; set; } = TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
+        public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle GreenChannelSwizzle { get; set; } = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
 
         /// <summary>
         /// Value defaults to an empty boxed reference, and nothing here ties its stored type to
@@ -179,7 +179,7 @@ namespace Frostbite.TextureCompositorBase
         [NameHash(1273692737u)]
         [FieldTypeInfo(33035, 32u, null)]
         [FieldIndex(6)]
-        public TextureCompositorChannelSwizzle AlphaChannelSwizzle { get; set; } = TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
+        public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle AlphaChannelSwizzle { get; set; } = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
 
         [NameHash(335489981u)]
         [FieldTypeInfo(33287, 44u, null)]
@@ -189,7 +189,7 @@ namespace Frostbite.TextureCompositorBase
         [NameHash(3038291353u)]
         [FieldTypeInfo(33035, 36u, null)]
         [FieldIndex(5)]
-        public TextureCompositorChannelSwizzle BlueChannelSwizzle { get; set; } = TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
+        public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle BlueChannelSwizzle { get; set; } = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
 
         /// <summary>
         /// Needed so the swizzle and Parameter initializers apply when the struct is created with
@@ -225,7 +225,7 @@ namespace Frostbite.TextureCompositorBase
         private Vec2 _AspectRatio = new Vec2 { x = 1.0f, y = 1.0f };
         private Vec2 _Scale = new Vec2 { x = 1.0f, y = 1.0f };
         private Vec2 _Translation = new Vec2 { x = 0.5f, y = 0.5f };
-        private TextureCompositorShaderType _ShaderType = TextureCompositorShaderType.TextureCompositorShaderType_Decal;
+        private global::Jallara.TextureCompositorBase.TextureCompositorShaderType _ShaderType = global::Jallara.TextureCompositorBase.TextureCompositorShaderType.TextureCompositorShaderType_Decal;
         private System.Guid _HoldingInstanceGuid;
         private uint _ShaderBlockHash;
         private float _Rotation;
@@ -292,7 +292,7 @@ namespace Frostbite.TextureCompositorBase
         [NameHash(600400175u)]
         [FieldTypeInfo(33035, 84u, null)]
         [FieldIndex(13)]
-        public TextureCompositorShaderType ShaderType
+        public global::Jallara.TextureCompositorBase.TextureCompositorShaderType ShaderType
         {
             get => _ShaderType;
             set => _ShaderType = value;

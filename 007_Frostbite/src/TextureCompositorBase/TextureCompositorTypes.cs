@@ -121,16 +121,16 @@ namespace Frostbite.TextureCompositorBase
     /// reorder members.
     /// </summary>
     [Sdk.Reflection.FieldIndexAttribute(3), Sdk.Reflection.FieldTypeInfoAttribute(33035, 4, null), Sdk.Reflection.NameHashAttribute(3038291353U)]
-    public TextureCompositorChannelSwizzle BlueChannelSwizzle { get { return _BlueChannelSwizzle; } set { _BlueChannelSwizzle = value; } }
+    public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle BlueChannelSwizzle { get { return _BlueChannelSwizzle; } set { _BlueChannelSwizzle = value; } }
     [Sdk.Reflection.FieldIndexAttribute(1), Sdk.Reflection.FieldTypeInfoAttribute(33035, 8, null), Sdk.Reflection.NameHashAttribute(1682058074U)]
-    public TextureCompositorChannelSwizzle RedChannelSwizzle { get { return _RedChannelSwizzle; } set { _RedChannelSwizzle = value; } }
+    public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle RedChannelSwizzle { get { return _RedChannelSwizzle; } set { _RedChannelSwizzle = value; } }
     [Sdk.Reflection.FieldIndexAttribute(2), Sdk.Reflection.FieldTypeInfoAttribute(33035, 12, null), Sdk.Reflection.NameHashAttribute(2798185887U)]
-    public TextureCompositorChannelSwizzle GreenChannelSwizzle { get { return _GreenChannelSwizzle; } set { _GreenChannelSwizzle = value; } }
+    public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle GreenChannelSwizzle { get { return _GreenChannelSwizzle; } set { _GreenChannelSwizzle = value; } }
     /// <summary>
     /// Alpha is at offset 0 even though its field index is the highest, 4.
     /// </summary>
     [Sdk.Reflection.FieldIndexAttribute(4), Sdk.Reflection.FieldTypeInfoAttribute(33035, 0, null), Sdk.Reflection.NameHashAttribute(1273692737U)]
-    public TextureCompositorChannelSwizzle AlphaChannelSwizzle { get { return _AlphaChannelSwizzle; } set { _AlphaChannelSwizzle = value; } }
+    public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle AlphaChannelSwizzle { get { return _AlphaChannelSwizzle; } set { _AlphaChannelSwizzle = value; } }
     /// <summary>
     /// This is a nested value type at offset 16, so it has a different type-info code, 32837, from
     /// the enum-like swizzle fields, which use 33035.
@@ -143,18 +143,18 @@ namespace Frostbite.TextureCompositorBase
     /// is left in its default state.
     /// </summary>
     public TextureCompositorTextureChannelSwizzle() {
-      _BlueChannelSwizzle = Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
-      _RedChannelSwizzle = Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
-      _GreenChannelSwizzle = Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
-      _AlphaChannelSwizzle = Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
+      _BlueChannelSwizzle = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
+      _RedChannelSwizzle = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
+      _GreenChannelSwizzle = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
+      _AlphaChannelSwizzle = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Default;
       _ParameterKey = new Frostbite.ParamDb.ParamDbKeyData();
     }
 
     private Frostbite.ParamDb.ParamDbKeyData _ParameterKey;
-    private Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle _AlphaChannelSwizzle;
-    private Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle _BlueChannelSwizzle;
-    private Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle _RedChannelSwizzle;
-    private Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle _GreenChannelSwizzle;
+    private global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle _AlphaChannelSwizzle;
+    private global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle _BlueChannelSwizzle;
+    private global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle _RedChannelSwizzle;
+    private global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle _GreenChannelSwizzle;
   } // TextureCompositorTextureChannelSwizzle
   /// <summary>
   /// Recursive value type: each decal state holds a list of further decal states. The constructor

@@ -18,14 +18,14 @@ namespace Frostbite.TextureCompositorSim
 		/// <summary>
 		/// Each channel holds a 4-byte enum value, which is why the offsets step by 4.
 		/// </summary>
-		private Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle _Alpha;
-		private Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle _Red;
-		private Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle _Green;
-		private Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle _Blue;
+		private global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle _Alpha;
+		private global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle _Red;
+		private global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle _Green;
+		private global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle _Blue;
 		[Sdk.Reflection.FieldIndexAttribute((int)0)]
 		[Sdk.Reflection.NameHashAttribute(4266082197u)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, (uint)4, (System.Type)null)]
-		public Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle Red
+		public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle Red
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace Frostbite.TextureCompositorSim
 		[Sdk.Reflection.FieldIndexAttribute((int)1)]
 		[Sdk.Reflection.NameHashAttribute(2929864135u)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, (uint)8, (System.Type)null)]
-		public Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle Green
+		public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle Green
 		{
 			get
 			{
@@ -53,7 +53,7 @@ namespace Frostbite.TextureCompositorSim
 		[Sdk.Reflection.FieldIndexAttribute((int)2)]
 		[Sdk.Reflection.NameHashAttribute(1724677533u)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, (uint)12, (System.Type)null)]
-		public Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle Blue
+		public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle Blue
 		{
 			get
 			{
@@ -67,7 +67,7 @@ namespace Frostbite.TextureCompositorSim
 		[Sdk.Reflection.FieldIndexAttribute((int)3)]
 		[Sdk.Reflection.NameHashAttribute(2516221959u)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, (uint)0, (System.Type)null)]
-		public Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle Alpha
+		public global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle Alpha
 		{
 			get
 			{
@@ -85,10 +85,10 @@ namespace Frostbite.TextureCompositorSim
 		/// </summary>
 		public TextureCompositorChannelsSwizzle()
 		{
-			this._Alpha = Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Alpha;
-			this._Red = Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Red;
-			this._Green = Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Green;
-			this._Blue = Frostbite.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Blue;
+			this._Alpha = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Alpha;
+			this._Red = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Red;
+			this._Green = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Green;
+			this._Blue = global::Jallara.TextureCompositorBase.TextureCompositorChannelSwizzle.TextureCompositorChannelSwizzle_Blue;
 		}
 	}
 }

@@ -177,7 +177,7 @@ namespace Frostbite.TextureCompositorSim
         /// <summary>
         /// A new instance is a decal shader unless data loaded from a file says otherwise.
         /// </summary>
-        private Frostbite.TextureCompositorBase.TextureCompositorShaderType _ShaderType = TextureCompositorShaderType.TextureCompositorShaderType_Decal;
+        private global::Jallara.TextureCompositorBase.TextureCompositorShaderType _ShaderType = global::Jallara.TextureCompositorBase.TextureCompositorShaderType.TextureCompositorShaderType_Decal;
         /// <summary>
         /// The six bools are packed one byte each at offsets 92 to 97. Their field indices (6, 8,
         /// 7, 11, 10, 9) do not follow this order, so reorder by offset, never by index.
@@ -309,7 +309,7 @@ namespace Frostbite.TextureCompositorSim
         [Sdk.Reflection.FieldIndexAttribute((int)5)]
         [Sdk.Reflection.NameHashAttribute(600400175u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, (uint)88, (System.Type)null)]
-        public Frostbite.TextureCompositorBase.TextureCompositorShaderType ShaderType
+        public global::Jallara.TextureCompositorBase.TextureCompositorShaderType ShaderType
         {
             get
             {

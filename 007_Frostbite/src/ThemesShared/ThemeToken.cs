@@ -51,12 +51,12 @@ namespace Frostbite.ThemesShared
             }
         }
 
-        private TokenMode _Mode;
+        private global::Jallara.ThemesShared.TokenMode _Mode;
         /// <summary>
         /// Index 1 at offset 44 follows the four-byte key hash at 40.
         /// </summary>
         [FieldIndex(1), FieldTypeInfo(0x810b, 44, null), NameHash(0xd3c437be)]
-        public TokenMode Mode
+        public global::Jallara.ThemesShared.TokenMode Mode
         {
             get
             {

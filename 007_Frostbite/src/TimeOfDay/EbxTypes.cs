@@ -187,7 +187,7 @@ namespace Frostbite.TweenShared
 	}
 
 	[TypeInfoAttribute(99, 8, 32), TypeInternalFlagsAttribute(96), NameHashAttribute(1607179484), TypeGuidAttribute("db760d90-574b-c6fa-4b11-a2362c5e6cd1"), TypeSignatureAttribute(2910558618), ArrayGuidAttribute("db760d90-574b-c6fa-4b11-a2362c5e6cd2"), ArraySignatureAttribute(2910558618), ArrayNameAttribute("TweenInputParameterDescriptionAttribute[]")]
-	public class TweenInputParameterDescriptionAttribute : Frostbite.Reflection.TypeInfoAttribute
+	public class TweenInputParameterDescriptionAttribute : Frostbite.Reflection.TypeInfoAttribute_
 	{
 		private string _Description;
 
@@ -552,7 +552,7 @@ namespace Frostbite.Tween
 namespace Frostbite.Tween
 {
 	[TypeInfoAttribute(99, 8, 64), TypeInternalFlagsAttribute(96), NameHashAttribute(2728070755), TypeGuidAttribute("ccab8b96-3060-7eae-baed-12c1ad0ab9d7"), TypeSignatureAttribute(2817844719), ArrayGuidAttribute("ccab8b96-3060-7eae-baed-12c1ad0ab9d8"), ArraySignatureAttribute(2817844719), ArrayNameAttribute("TweenSystemAsset[]")]
-	public class TweenSystemAsset : EcsSystemAsset
+	public class TweenSystemAsset : global::Jallara.Ecs.EcsSystemAsset
 	{
 		private PointerRef _AnimationTriggerSchedulableDescriptor;
 

@@ -1,5 +1,4 @@
 using Sdk.Ebx;
-using Sdk.Core;
 using System.Collections.Generic;
 using Sdk.Reflection;
 using Frostbite;
@@ -246,11 +245,11 @@ namespace Frostbite.TimeOfDay
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 40)]
         [NameHash(2508378875)]
-        public TimeOfDayIntervalBlendType FadeOutMode { get => _FadeOutMode; set => _FadeOutMode = value; }
+        public global::Jallara.TimeOfDay.TimeOfDayIntervalBlendType FadeOutMode { get => _FadeOutMode; set => _FadeOutMode = value; }
         /// <summary>
         /// Lerp is the default fade-out mode when none is set in data.
         /// </summary>
-        TimeOfDayIntervalBlendType _FadeOutMode = TimeOfDayIntervalBlendType.TimeOfDayIntervalBlendType_Lerp;
+        global::Jallara.TimeOfDay.TimeOfDayIntervalBlendType _FadeOutMode = global::Jallara.TimeOfDay.TimeOfDayIntervalBlendType.TimeOfDayIntervalBlendType_Lerp;
     }
     [TypeInfo(99, 8, 48)]
     [TypeInternalFlags(96)]

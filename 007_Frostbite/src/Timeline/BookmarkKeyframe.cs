@@ -22,7 +22,7 @@ namespace Frostbite.Timeline
     private int _OutputEventPinID;
     private int _PlayBehaviourBookmarkJumpNameID;
     private float _PlaybackRateUponJump;
-    private BookmarkJumpBehaviour _JumpBehaviour;
+    private global::Jallara.Timeline.BookmarkJumpBehaviour _JumpBehaviour;
     private int _NameID;
 
     [FieldTypeInfo(231, 0)]
@@ -98,7 +98,7 @@ namespace Frostbite.Timeline
     [FieldIndex(2)]
     [NameHash(639797373)]
     [FieldTypeInfo(33035, 32)]
-    public BookmarkJumpBehaviour JumpBehaviour
+    public global::Jallara.Timeline.BookmarkJumpBehaviour JumpBehaviour
     {
       get { return _JumpBehaviour; }
       set { _JumpBehaviour = value; }
@@ -128,7 +128,7 @@ namespace Frostbite.Timeline
       _PlayBehaviour = BookmarkPlayBehaviour.BookmarkPlayBehaviour_None;
       // A rate of 1 means a jump resumes at normal speed unless it is set otherwise.
       _PlaybackRateUponJump = 1f;
-      _JumpBehaviour = BookmarkJumpBehaviour.BookmarkJumpBehaviour_ApplyPropertiesIfStopped;
+      _JumpBehaviour = global::Jallara.Timeline.BookmarkJumpBehaviour.BookmarkJumpBehaviour_ApplyPropertiesIfStopped;
     }
   }
 }

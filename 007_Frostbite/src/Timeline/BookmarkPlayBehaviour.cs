@@ -1,7 +1,6 @@
 namespace Frostbite.Timeline;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// ArrayGuid is TypeGuid with the last byte raised by one (…64 to …65), and ArraySignature repeats

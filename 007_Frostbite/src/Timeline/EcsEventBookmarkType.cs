@@ -1,7 +1,6 @@
 namespace Frostbite.Timeline;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// Numbering differs from BookmarkPlayBehaviour: GoToStart is 1 here but ForceJumpToStartTime is 3

@@ -1,7 +1,6 @@
 namespace Frostbite.Timeline;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// Same names and numbers as OffsetType, so a cast between them keeps the meaning, though the GUIDs

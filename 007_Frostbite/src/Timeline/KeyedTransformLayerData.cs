@@ -97,7 +97,7 @@ namespace Frostbite.Timeline
         [FieldIndex(25)]
         [FieldTypeInfo(TypeCode.Pointer, 104u)]
         [NameHash(4110643278u)]
-        public List<QuatKeyframe> QuatKeyframes
+        public List<global::Jallara.Timeline.QuatKeyframe> QuatKeyframes
         {
             get
             {
@@ -278,7 +278,7 @@ namespace Frostbite.Timeline
         /// Starts as an empty list rather than null, so callers can add keyframes without a null
         /// check.
         /// </summary>
-        private List<QuatKeyframe> _QuatKeyframes = new List<QuatKeyframe>();
+        private List<global::Jallara.Timeline.QuatKeyframe> _QuatKeyframes = new List<QuatKeyframe>();
         private PointerRef _TranslationY;
         private PointerRef _ScaleZ;
         private PointerRef _ScaleY;

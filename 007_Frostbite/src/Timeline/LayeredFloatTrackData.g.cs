@@ -21,7 +21,7 @@ namespace Frostbite.Timeline
 	{
 		private System.Collections.Generic.List<PointerRef> _LayerTracks = new System.Collections.Generic.List<PointerRef>();
 		[FieldIndex((byte)14)]
-		[FieldTypeInfo((ushort)137, (uint)96, typeof(FloatLayerData))]
+		[FieldTypeInfo((ushort)137, (uint)96, typeof(global::Jallara.Timeline.FloatLayerData))]
 		[NameHash((uint)3420965527)]
 		public System.Collections.Generic.List<PointerRef> LayerTracks
 		{

@@ -1,7 +1,6 @@
 namespace Frostbite.Timeline;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 [TypeInfo(33035, 4, 4)] // 0x810B, 4, 4
 [TypeInternalFlags(16)] // 0x10

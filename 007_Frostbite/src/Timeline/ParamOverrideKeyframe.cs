@@ -1,7 +1,6 @@
 namespace Frostbite.Timeline;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// None is the zero value, so an unset field holds None, not TrackDefault.

@@ -1,7 +1,6 @@
 namespace Frostbite.Timeline;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// Members use the AutoPlay_ prefix rather than the type name; the zero value is AutoPlay_None.

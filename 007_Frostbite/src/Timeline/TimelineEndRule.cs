@@ -1,7 +1,6 @@
 namespace Frostbite.Timeline;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// A zero-initialized rule is Finish. Pause_NoEvents is its own value 4, not a flag combined with

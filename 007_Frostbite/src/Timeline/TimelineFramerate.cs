@@ -1,7 +1,6 @@
 namespace Frostbite.Timeline;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// Each value equals its frame rate, so (int)FPS_25 is 25 and one frame lasts 1/25 = 0.04 s.

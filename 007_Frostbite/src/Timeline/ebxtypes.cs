@@ -450,12 +450,12 @@ namespace Frostbite.Timeline {
     [ArraySignature(3828486256)]
     [ArrayName("EcsEventTrackKeyframeData[]")]
     public class EcsEventTrackKeyframeData : TimelineOverrideKeyframe {
-        private Frostbite.Reflection.EventDelay _Delay = new Frostbite.Reflection.EventDelay();
+        private global::Jallara.Reflection.EventDelay _Delay = new global::Jallara.Reflection.EventDelay();
         
         [FieldIndex(3)]
         [FieldTypeInfo((ushort)32837, 40, null)]
         [NameHash(1227787253)]
-        public Frostbite.Reflection.EventDelay Delay {
+        public global::Jallara.Reflection.EventDelay Delay {
             get {
                 return this._Delay;
             }

@@ -1,7 +1,6 @@
 namespace Frostbite.TimelineGameplay;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// Zero is None; HoldStartFrameFromStartOfTimeline must be set explicitly as 1.

@@ -1,7 +1,6 @@
 namespace Frostbite.TimelineGameplay;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// Override and Additive share LayeredFloat_BlendType's numbers 0 and 1; Subtractive at 2 has no

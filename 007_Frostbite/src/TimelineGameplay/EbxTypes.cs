@@ -6,6 +6,7 @@ using Frostbite.Core;
 using Frostbite.RenderBase;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.GameplayTimeline;
 
 namespace Frostbite.TimelineGameplay
 {

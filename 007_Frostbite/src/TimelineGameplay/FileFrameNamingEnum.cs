@@ -1,7 +1,6 @@
 namespace Frostbite.TimelineGameplay;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// A zero-initialized field is Sequential, not Absolute; Absolute must be set as 1.

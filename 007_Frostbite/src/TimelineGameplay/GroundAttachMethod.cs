@@ -1,7 +1,6 @@
 namespace Frostbite.TimelineGameplay;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// A zero-initialized field means SyncRaycast; AsyncRaycast has to be chosen explicitly as 1.

@@ -1,7 +1,6 @@
 namespace Frostbite.TimelineGameplay;
 
 using Sdk.Reflection;
-using Sdk.Generics;
 
 /// <summary>
 /// Zero is tga; values are explicit, so reordering members would not renumber them.

@@ -1,9 +1,6 @@
 using Frostbite;
-using Frostbite.Serialization;
-using Frostbite.Textures;
 using Frostbite.TimelineGameplay;
 using Sdk;
-using Sdk.CustomAttributes;
 using Sdk.Ebx;
 using Sdk.IO;
 using Sdk.Reflection;

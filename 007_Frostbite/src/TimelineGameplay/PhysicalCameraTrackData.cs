@@ -58,7 +58,7 @@ namespace Frostbite.TimelineGameplay
         [FieldIndex(12)]
         [FieldTypeInfo(33035, 100u, null)]
         [NameHash(3463369919u)]
-        public ExposureMode ExposureMode { get { return _ExposureMode; } set { _ExposureMode = value; } }
-        private ExposureMode _ExposureMode = ExposureMode.ExposureMode_UseVisualEnvironment;
+        public global::Jallara.GameplaySim.ExposureMode ExposureMode { get { return _ExposureMode; } set { _ExposureMode = value; } }
+        private global::Jallara.GameplaySim.ExposureMode _ExposureMode = ExposureMode.ExposureMode_UseVisualEnvironment;
     }
 }

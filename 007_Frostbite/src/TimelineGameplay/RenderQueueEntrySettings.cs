@@ -1,13 +1,11 @@
 using System.Collections.Generic;
 using Frostbite;
-using Frostbite.Serialization;
-using Frostbite.Textures;
 using Frostbite.TimelineGameplay;
 using Sdk;
-using Sdk.CustomAttributes;
 using Sdk.Ebx;
 using Sdk.IO;
 using Sdk.Reflection;
+using Frostbite.GameplayTimeline;
 namespace Frostbite.TimelineGameplay
 {
     /// <summary>

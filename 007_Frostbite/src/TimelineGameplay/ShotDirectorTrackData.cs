@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.GameplayTimeline;
 
 namespace Frostbite.TimelineGameplay;
 

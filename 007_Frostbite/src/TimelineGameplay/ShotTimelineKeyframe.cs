@@ -2,6 +2,7 @@ using System;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.GameplayTimeline;
 
 namespace Frostbite.TimelineGameplay;
 

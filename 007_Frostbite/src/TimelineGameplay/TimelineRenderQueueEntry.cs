@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Frostbite;
-using Frostbite.Serialization;
-using Frostbite.Textures;
 using Frostbite.TimelineGameplay;
 using Sdk;
-using Sdk.CustomAttributes;
 using Sdk.Ebx;
 using Sdk.IO;
 using Sdk.Reflection;

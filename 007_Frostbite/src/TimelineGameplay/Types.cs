@@ -42,7 +42,7 @@ namespace Frostbite.TimelineGameplay
 	[ArrayGuid("08718c7a-a321-084d-a87a-8473d718d6c7")]
 	[ArraySignature(0x8025d3a4)]
 	[ArrayName("ANTSlotFloatLayerData[]")]
-	public class ANTSlotFloatLayerData : Frostbite.Timeline.FloatLayerData
+	public class ANTSlotFloatLayerData : global::Jallara.Timeline.FloatLayerData
 	{
 		/// <summary>
 		/// SlotName is the only field this type adds; with no initializer it starts as null.

@@ -5,18 +5,7 @@ namespace Frostbite.TimelineTestableTypes
     using Sdk.Ebx;
     using Sdk.Reflection;
     using Frostbite;
-    using Frostbite.Texturing;
-    using Frostbite.Animation;
-    using Frostbite.Assets;
-    using Frostbite.Components;
-    using Frostbite.Globalization;
-    using Frostbite.Gameplay;
-    using Frostbite.Geometry;
-    using Frostbite.Gameplay.Sparks;
-    using Frostbite.Gameplay.Controllers;
-    using Frostbite.Utilities;
     using Frostbite.Physics;
-    using Frostbite.ScriptInterfaces; 
     using System.Collections.Generic;
 
     /// <summary>

@@ -1,5 +1,4 @@
 using Sdk.Ebx;
-using Sdk.Core;
 using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;

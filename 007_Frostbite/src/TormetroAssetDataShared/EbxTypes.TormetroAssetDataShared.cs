@@ -1008,7 +1008,7 @@ namespace Frostbite.TormetroAssetDataShared
 		/// Each entry is expected to reference a BundleRefTable.
 		/// </summary>
 		[FieldIndex(2)]
-		[FieldTypeInfo(137, 40u, typeof(BundleRefTable))]
+		[FieldTypeInfo(137, 40u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
 		[NameHash(3606743188u)]
 		public List<PointerRef> BundleRefTables
 		{

@@ -1,3 +1,5 @@
+using Frostbite.FifaAssetDataShared;
+
 namespace Frostbite.TormetroAssetDataShared {
     using System.Collections.Generic;
     using Frostbite.TormetroAssetDataShared;

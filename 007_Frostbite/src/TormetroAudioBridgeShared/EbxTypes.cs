@@ -1,3 +1,5 @@
+using Frostbite.FifaAudioBridgeShared;
+
 namespace Frostbite.TormetroAudioBridgeShared;
 
 using System;

@@ -134,7 +134,7 @@ public class MusicBridgeData : BridgeEntityData
 	/// offset 80, among the strings.
 	/// </summary>
 	[FieldIndex(23)]
-	[FieldTypeInfo((ushort)99, 80u, typeof(BundleRefTable))]
+	[FieldTypeInfo((ushort)99, 80u, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
 	[NameHash(4276493886u)]
 	public PointerRef EAMusicAlbumArtBRT
 	{

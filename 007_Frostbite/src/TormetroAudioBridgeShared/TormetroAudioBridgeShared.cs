@@ -23,7 +23,7 @@ namespace Frostbite.TormetroAudioBridgeShared
     {
         private string _ReactionName;
         private int _Duration;
-        private Frostbite.TormetroAudioBridgeShared.AudioCrowdAnimationType _ReactionAnimationType;
+        private global::Frostbite.FifaAudioBridgeShared.AudioCrowdAnimationType _ReactionAnimationType;
 
         /// <summary>
         /// C# 10 parameterless struct constructors run only on explicit `new
@@ -35,7 +35,7 @@ namespace Frostbite.TormetroAudioBridgeShared
             // A null name is the starting state, so readers must allow ReactionName to be null.
             _ReactionName = null;
             _Duration = 0;
-            _ReactionAnimationType = AudioCrowdAnimationType.CROWD_ANIM_INVALID;
+            _ReactionAnimationType = global::Frostbite.FifaAudioBridgeShared.AudioCrowdAnimationType.CROWD_ANIM_INVALID;
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace Frostbite.TormetroAudioBridgeShared
         public int Duration { get => _Duration; set => _Duration = value; }
         
         [FieldIndex(1), FieldTypeInfo(33035, 12, null), NameHash(3541199292u)]
-        public Frostbite.TormetroAudioBridgeShared.AudioCrowdAnimationType ReactionAnimationType { get => _ReactionAnimationType; set => _ReactionAnimationType = value; }
+        public global::Frostbite.FifaAudioBridgeShared.AudioCrowdAnimationType ReactionAnimationType { get => _ReactionAnimationType; set => _ReactionAnimationType = value; }
     }
 
 

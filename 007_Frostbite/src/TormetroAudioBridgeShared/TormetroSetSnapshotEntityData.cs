@@ -4,6 +4,7 @@ using System;
 using System.Reflection;
 using Sdk.Reflection;
 using EbxType = global::Sdk.Ebx;
+using Frostbite.FifaAudioBridgeShared;
 
 namespace Frostbite.TormetroAudioBridgeShared {
     /// <summary>

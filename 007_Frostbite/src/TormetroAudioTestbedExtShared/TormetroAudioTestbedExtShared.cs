@@ -21,7 +21,7 @@ namespace Frostbite.TormetroAudioTestbedExtShared
     [TypeSignature(1303244345u)]
     public class AudioTBEventEntityData : Entity.EntityData
     {
-        private Frostbite.RalteRenBaseShared.TORMETROGameplayGameType _GameType;
+        private global::Frostbite.TORMETROGameplayGuiShared.TORMETROGameplayGameType _GameType;
         private bool _IsPentaMode;
         private bool _IsSSFMode;
 
@@ -30,7 +30,7 @@ namespace Frostbite.TormetroAudioTestbedExtShared
         /// 2 and IsPentaMode is 3, so reordering properties does not reorder fields.
         /// </summary>
         [FieldIndex(1), FieldTypeInfo(33035, 32, null), NameHash(3582778172u)]
-        public Frostbite.RalteRenBaseShared.TORMETROGameplayGameType GameType { get => _GameType; set => _GameType = value; }
+        public global::Frostbite.TORMETROGameplayGuiShared.TORMETROGameplayGameType GameType { get => _GameType; set => _GameType = value; }
 
         /// <summary>
         /// IsPentaMode has FieldIndex 3 while IsSSFMode has 2, even though IsPentaMode is declared

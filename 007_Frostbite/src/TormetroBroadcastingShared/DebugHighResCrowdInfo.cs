@@ -1,10 +1,6 @@
 namespace Frostbite.TormetroBroadcastingShared
 {
-    using Frostbite.Datasets;
-    using Frostbite.Editor;
-    using Frostbite.Serialization.Frostbite.Ebx;
     using Frostbite.Reflection;
-    using Frostbite.Serialization;
     using Sdk.Reflection;
     
     [ArrayGuidAttribute("7b732839-ee7f-e1a4-5c36-c2d76b0180e1")]

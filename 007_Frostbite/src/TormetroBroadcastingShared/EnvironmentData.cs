@@ -1,3 +1,5 @@
+using Frostbite.FifaBroadcastingShared;
+
 namespace Frostbite.TormetroBroadcastingShared
 {
     using global::System;

@@ -2,6 +2,7 @@ using Sdk.Ebx;
 using System.Collections.Generic;
 using Sdk.Reflection;
 using Frostbite.Reflection;
+using Frostbite.FifaBroadcastingShared;
 
 namespace Frostbite.TormetroBroadcastingShared
 {

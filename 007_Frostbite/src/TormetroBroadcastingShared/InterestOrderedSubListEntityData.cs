@@ -23,7 +23,7 @@ namespace Frostbite.TormetroBroadcastingShared
 		/// Pointer typed as SubstitutionStart, at offset 32 after the EntityData base fields.
 		/// </summary>
 		[FieldIndex(1)]
-		[FieldTypeInfo(99, 32, typeof(Frostbite.TormetroGameplayToolsShared.SubstitutionStart))]
+		[FieldTypeInfo(99, 32, typeof(global::Frostbite.FifaGameplayToolsShared.SubstitutionStart))]
 		[NameHash(1248462241U)]
 		public PointerRef InMessageData
 		{

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Frostbite;
 using Frostbite.Entity;
-using Frostbite.Prefab;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Frostbite.BroadcastingShared;

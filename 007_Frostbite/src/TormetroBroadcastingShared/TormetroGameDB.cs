@@ -4,6 +4,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Reflection;
 using System.Collections.Generic;
+using Frostbite.FifaBroadcastingShared;
 
 #pragma warning disable 1591
 

@@ -1,10 +1,6 @@
 namespace Frostbite.TormetroBroadcastingShared
 {
-    using Frostbite.Datasets;
-    using Frostbite.Editor;
-    using Frostbite.Serialization.Frostbite.Ebx;
     using Frostbite.Reflection;
-    using Frostbite.Serialization;
     using Sdk.Reflection;
     
     /// <summary>

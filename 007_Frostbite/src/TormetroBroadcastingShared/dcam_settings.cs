@@ -1,4 +1,3 @@
-using Frostbite.Mapping;
 using Sdk.Reflection;
 
 namespace Frostbite.TormetroBroadcastingShared

@@ -4,8 +4,6 @@ using System.Reflection;
 using Sdk;
 using Sdk.Ebx;
 using System.Numerics;
-using Sdk.Ebx.Console;
-using Frostbite.TypeMetaData;
 
 namespace Frostbite.TormetroCameraSystemShared
 {

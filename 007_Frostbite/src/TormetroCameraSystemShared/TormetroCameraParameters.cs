@@ -3,6 +3,7 @@ using Frostbite.TormetroRenderingShared;
 using Frostbite.Reflection;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.FifaRenderingShared;
 
 namespace Frostbite.TormetroCameraSystemShared
 {

@@ -20,9 +20,9 @@ namespace Frostbite.TormetroCrowdShared {
     public struct GalmelinCrowdTintData {
         private string _Name;
         private float _Weight;
-        private Color32 _TertiaryColor;
-        private Color32 _PrimaryColor;
-        private Color32 _SecondaryColor;
+        private global::Jallara.Reflection.Color32 _TertiaryColor;
+        private global::Jallara.Reflection.Color32 _PrimaryColor;
+        private global::Jallara.Reflection.Color32 _SecondaryColor;
 
         [FieldIndex(0)]
         [FieldTypeInfo(231, 0, null)]
@@ -43,7 +43,7 @@ namespace Frostbite.TormetroCrowdShared {
         [FieldIndex(3)]
         [FieldTypeInfo(32837, 12, null)]
         [NameHash(2096412832)] 
-        public Color32 TertiaryColor {
+        public global::Jallara.Reflection.Color32 TertiaryColor {
     get { return _TertiaryColor; } 
             set { _TertiaryColor = value; }
         }
@@ -51,7 +51,7 @@ namespace Frostbite.TormetroCrowdShared {
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 16, null)]
         [NameHash(2645197368)] 
-        public Color32 PrimaryColor {
+        public global::Jallara.Reflection.Color32 PrimaryColor {
     get { return _PrimaryColor; } 
             set { _PrimaryColor = value; }
         }
@@ -59,7 +59,7 @@ namespace Frostbite.TormetroCrowdShared {
         [FieldIndex(2)]
         [FieldTypeInfo(32837, 20, null)]
         [NameHash(4278846886)] 
-        public Color32 SecondaryColor {
+        public global::Jallara.Reflection.Color32 SecondaryColor {
     get { return _SecondaryColor; } 
             set { _SecondaryColor = value; }
         }
@@ -72,9 +72,9 @@ namespace Frostbite.TormetroCrowdShared {
         public GalmelinCrowdTintData() {
             _Name = null;
             _Weight = 1f;
-            _TertiaryColor = new Color32();
-            _PrimaryColor = new Color32();
-            _SecondaryColor = new Color32();
+            _TertiaryColor = new global::Jallara.Reflection.Color32();
+            _PrimaryColor = new global::Jallara.Reflection.Color32();
+            _SecondaryColor = new global::Jallara.Reflection.Color32();
         }
     }
 

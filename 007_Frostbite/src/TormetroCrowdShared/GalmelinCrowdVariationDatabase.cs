@@ -281,7 +281,7 @@ namespace Frostbite.TormetroCrowdShared {
         }
 
         [FieldIndex(2)]
-        [FieldTypeInfo(137, 48, typeof(BundleRefTable))]
+        [FieldTypeInfo(137, 48, typeof(global::Jallara.BundleLoadingShared.BundleRefTable))]
         [NameHash(3606743188)] 
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> BundleRefTables {
     get { return _BundleRefTables; } 

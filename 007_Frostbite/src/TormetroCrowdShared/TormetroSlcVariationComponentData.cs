@@ -1,5 +1,4 @@
 using Frostbite.Reflection;
-using Sdk.ResourceManager;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using System.Collections.Generic;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.TormetroDatabaseTablesShared;
 
 namespace Frostbite.TormetroDatabaseShared;
 
@@ -279,7 +280,7 @@ public class DatabaseData : DataContainer
     }
     
     [FieldIndex(4)]
-    [FieldTypeInfo(99, 80U, typeof(PlayersTable))]
+    [FieldTypeInfo(99, 80U, typeof(global::Jallara.TormetroDatabaseTablesShared.PlayersTable))]
     [NameHash(402030487U)]
     public PointerRef Players
     {

@@ -90,7 +90,7 @@ namespace Frostbite.TormetroDatabaseTablesShared
 
 		private Sdk.Ebx.PointerRef _Players;
 		[Sdk.Reflection.FieldIndex(4)]
-		[Sdk.Reflection.FieldTypeInfo((ushort)99, 80u, typeof(Frostbite.TormetroDatabaseTablesShared.PlayersTable))]
+		[Sdk.Reflection.FieldTypeInfo((ushort)99, 80u, typeof(global::Jallara.TormetroDatabaseTablesShared.PlayersTable))]
 		[Sdk.Reflection.NameHash(402030487u)]
 		public Sdk.Ebx.PointerRef Players
 		{

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroDebugGuiShared
 	[Sdk.Reflection.ArraySignature(173148372u)]
 	[Sdk.Reflection.NameHash(4111605395u)]
 	[Sdk.Reflection.ArrayName("ImGuiMenuItemDesc[]")]
-	public class ImGuiMenuItemDesc : Frostbite.TormetroDebugGuiShared.MenuItemDesc
+	public class ImGuiMenuItemDesc : global::Frostbite.FifaDebugGuiShared.MenuItemDesc
 	{
 		/// <summary>
 		/// Has no fields of its own, so all state comes from MenuItemDesc.
@@ -33,7 +33,7 @@ namespace Frostbite.TormetroDebugGuiShared
 	[Sdk.Reflection.ArraySignature(2199583760u)]
 	[Sdk.Reflection.NameHash(773015339u)]
 	[Sdk.Reflection.ArrayName("CheckBoxMenuItemDesc[]")]
-	public class CheckBoxMenuItemDesc : Frostbite.TormetroDebugGuiShared.MenuItemDesc
+	public class CheckBoxMenuItemDesc : global::Frostbite.FifaDebugGuiShared.MenuItemDesc
 	{
 		/// <summary>
 		/// Has no fields of its own, so all state comes from MenuItemDesc.
@@ -54,7 +54,7 @@ namespace Frostbite.TormetroDebugGuiShared
 	[Sdk.Reflection.ArraySignature(3521778649u)]
 	[Sdk.Reflection.NameHash(4193261998u)]
 	[Sdk.Reflection.ArrayName("ActionMenuItemDesc[]")]
-	public class ActionMenuItemDesc : Frostbite.TormetroDebugGuiShared.MenuItemDesc
+	public class ActionMenuItemDesc : global::Frostbite.FifaDebugGuiShared.MenuItemDesc
 	{
 		/// <summary>
 		/// Has no fields of its own, so all state comes from MenuItemDesc.

@@ -43,7 +43,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         /// No initializer, so this starts at the enum's zero value; the same holds for every field
         /// below that has none.
         /// </summary>
-        private global::Frostbite.RalteRenBaseShared.ContextualAgileDribblingType _ContextualAgileDribblingType;
+        private global::Jallara.RalteRenBaseShared.ContextualAgileDribblingType _ContextualAgileDribblingType;
         
         private global::Frostbite.RalteRenBaseShared.IconSwitchingType _IconSwitchingType;
         
@@ -51,9 +51,9 @@ namespace Frostbite.TormetroDebugWpfShared {
         
         private global::Frostbite.RalteRenBaseShared.AutoFlairPassType _AutoFlairPassType;
         
-        private global::Frostbite.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_On;
+        private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_On;
         
-        private global::Frostbite.RalteRenBaseShared.CompetitiveMasterToggleType _CompetitiveMasterToggleType = CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
+        private global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType _CompetitiveMasterToggleType = CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
         
         private global::Frostbite.RalteRenBaseShared.JockeyOvershootAssistantType _JockeyOvershootAssistantType;
         
@@ -82,7 +82,7 @@ namespace Frostbite.TormetroDebugWpfShared {
 
         private global::Frostbite.RalteRenBaseShared.TackleAssistantType _TackleAssistantType;
         
-        private global::Frostbite.RalteRenBaseShared.FreeMoveDribblingType _FreeMoveDribblingType;
+        private global::Jallara.RalteRenBaseShared.FreeMoveDribblingType _FreeMoveDribblingType;
         
         private global::Frostbite.RalteRenBaseShared.AnalogSprint _AnalogSprint = AnalogSprint.AnalogSprint_On;
         
@@ -90,7 +90,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         
         private global::Frostbite.RalteRenBaseShared.LoftedThroughAssistantType _LoftedThroughAssistantType = LoftedThroughAssistantType.LoftedThroughAssistantType_Assisted;
         
-        private global::Frostbite.RalteRenBaseShared.CrossPassAssistantType _CrossPassAssistantType = CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
+        private global::Jallara.RalteRenBaseShared.CrossPassAssistantType _CrossPassAssistantType = CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
         
         private global::Frostbite.RalteRenBaseShared.AutoShotsType _AutoShotsType;
         
@@ -165,7 +165,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         [FieldIndexAttribute(3)]
         [FieldTypeInfoAttribute(((ushort)(33035)), 44u)]
         [NameHashAttribute(1634852310u)]
-        public global::Frostbite.RalteRenBaseShared.ContextualAgileDribblingType ContextualAgileDribblingType {
+        public global::Jallara.RalteRenBaseShared.ContextualAgileDribblingType ContextualAgileDribblingType {
             get {
                 return _ContextualAgileDribblingType;
             }
@@ -213,7 +213,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         [FieldIndexAttribute(12)]
         [FieldTypeInfoAttribute(((ushort)(33035)), 60u)]
         [NameHashAttribute(2960145444u)]
-        public global::Frostbite.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType {
+        public global::Jallara.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType {
             get {
                 return _DefendingSwitchingType;
             }
@@ -225,7 +225,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         [FieldIndexAttribute(2)]
         [FieldTypeInfoAttribute(((ushort)(33035)), 64u)]
         [NameHashAttribute(285782843u)]
-        public global::Frostbite.RalteRenBaseShared.CompetitiveMasterToggleType CompetitiveMasterToggleType {
+        public global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType CompetitiveMasterToggleType {
             get {
                 return _CompetitiveMasterToggleType;
             }
@@ -372,7 +372,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         [FieldIndexAttribute(29)]
         [FieldTypeInfoAttribute(((ushort)(33035)), 112u)]
         [NameHashAttribute(3385704717u)]
-        public global::Frostbite.RalteRenBaseShared.FreeMoveDribblingType FreeMoveDribblingType {
+        public global::Jallara.RalteRenBaseShared.FreeMoveDribblingType FreeMoveDribblingType {
             get {
                 return _FreeMoveDribblingType;
             }
@@ -432,7 +432,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         [FieldIndexAttribute(23)]
         [FieldTypeInfoAttribute(((ushort)(33035)), 132u)]
         [NameHashAttribute(553863989u)]
-        public global::Frostbite.RalteRenBaseShared.CrossPassAssistantType CrossPassAssistantType {
+        public global::Jallara.RalteRenBaseShared.CrossPassAssistantType CrossPassAssistantType {
             get {
                 return _CrossPassAssistantType;
             }

@@ -14,6 +14,6 @@ namespace Frostbite.TormetroDebugWpfShared {
     [ArrayGuidAttribute("cbb687fa-7338-6596-3fae-41660a71361c")]
     [ArraySignatureAttribute(3764578164u)]
     [ArrayNameAttribute("ControllerSettingsWindowSetup[]")]
-    public class ControllerSettingsWindowSetup : global::Frostbite.TormetroDebugWpfShared.WindowSetupBase {
+    public class ControllerSettingsWindowSetup : global::Frostbite.FifaDebugWpfShared.WindowSetupBase {
     }
 }

@@ -24,7 +24,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         /// attached.
         /// </summary>
         [FieldIndexAttribute(0)]
-        [FieldTypeInfoAttribute(((ushort)(99)), 0u, typeof(global::Frostbite.TormetroDebugWpfShared.UIEvent))]
+        [FieldTypeInfoAttribute(((ushort)(99)), 0u, typeof(global::Frostbite.FifaDebugWpfShared.UIEvent))]
         [NameHashAttribute(3321398811u)]
         public PointerRef Payload {
             get {

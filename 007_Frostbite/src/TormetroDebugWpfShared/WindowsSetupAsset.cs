@@ -29,7 +29,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         /// Field index 1 here, not 0, since index 0 is not declared in this class.
         /// </summary>
         [FieldIndexAttribute(1)]
-        [FieldTypeInfoAttribute(((ushort)(137)), 32u, typeof(global::Frostbite.TormetroDebugWpfShared.WindowSetupBase))]
+        [FieldTypeInfoAttribute(((ushort)(137)), 32u, typeof(global::Frostbite.FifaDebugWpfShared.WindowSetupBase))]
         [NameHashAttribute(2703294799u)]
         public System.Collections.Generic.List<PointerRef> Windows {
             get {

@@ -1,4 +1,5 @@
 using Frostbite.Reflection;
+using Frostbite.FifaGameplayToolsShared;
 
 namespace Frostbite.TormetroGameplayToolsShared;
 

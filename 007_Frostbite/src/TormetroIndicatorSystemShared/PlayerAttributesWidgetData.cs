@@ -3,6 +3,7 @@ using Frostbite.TormetroBroadcastingShared;
 using Frostbite.Reflection;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.FifaBroadcastingShared;
 
 
 namespace Frostbite.TormetroIndicatorSystemShared

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 /// lists take 8 bytes each at 0 to 32, CommonWidgetData spans 40 to 64, then four 4-byte values end
 /// at 80.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(Flags = 69, Alignment = 8, Size = 80)]
+[Sdk.Reflection.TypeInfoAttribute(Flags: 69, Alignment = 8, Size = 80)]
 [Sdk.Reflection.TypeInternalFlagsAttribute(Value = 32)]
 [Sdk.Reflection.NameHashAttribute(Value = 1086381142u)]
 [Sdk.Reflection.TypeGuidAttribute("3acca74c-92ea-9eac-cdfc-10c729e2bcaf")]
@@ -35,7 +35,7 @@ public struct PlayerMatchStatIndicatorData {
     private ARTextureType _TextureType;
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 4)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231)]
     [Sdk.Reflection.NameHashAttribute(Value = 3747595249u)]
     public string PlayerCommonName { 
         readonly get => _PlayerCommonName; 
@@ -43,7 +43,7 @@ public struct PlayerMatchStatIndicatorData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 2)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 8)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 8)]
     [Sdk.Reflection.NameHashAttribute(Value = 2963682385u)]
     public string PlayerFirstName { 
         readonly get => _PlayerFirstName; 
@@ -55,7 +55,7 @@ public struct PlayerMatchStatIndicatorData {
     /// together; consumers that pair them by position must handle a length mismatch.
     /// </summary>
     [Sdk.Reflection.FieldIndexAttribute(Index = 6)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 137, Offset = 16)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 137, Offset = 16)]
     [Sdk.Reflection.NameHashAttribute(Value = 657013112u)]
     public List<float> PlayerStatValues { 
         readonly get => _PlayerStatValues; 
@@ -63,7 +63,7 @@ public struct PlayerMatchStatIndicatorData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 3)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 24)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 24)]
     [Sdk.Reflection.NameHashAttribute(Value = 2357647988u)]
     public string PlayerLastName { 
         readonly get => _PlayerLastName; 
@@ -71,7 +71,7 @@ public struct PlayerMatchStatIndicatorData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 5)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 137, Offset = 32)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 137, Offset = 32)]
     [Sdk.Reflection.NameHashAttribute(Value = 1871165947u)]
     public List<string> PlayerStatStrings { 
         readonly get => _PlayerStatStrings; 
@@ -79,7 +79,7 @@ public struct PlayerMatchStatIndicatorData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 0)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 32837, Offset = 40)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 32837, Offset = 40)]
     [Sdk.Reflection.NameHashAttribute(Value = 3740516016u)]
     public CommonWidgetData CommonWidgetData { 
         readonly get => _CommonWidgetData; 
@@ -87,7 +87,7 @@ public struct PlayerMatchStatIndicatorData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 8)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33255, Offset = 64)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33255, Offset = 64)]
     [Sdk.Reflection.NameHashAttribute(Value = 701776748u)]
     public int PlayerDBID { 
         readonly get => _PlayerDBID; 
@@ -95,7 +95,7 @@ public struct PlayerMatchStatIndicatorData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 7)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33255, Offset = 68)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33255, Offset = 68)]
     [Sdk.Reflection.NameHashAttribute(Value = 2856728588u)]
     public int TeamCrestId { 
         readonly get => _TeamCrestId; 
@@ -103,7 +103,7 @@ public struct PlayerMatchStatIndicatorData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 9)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33035, Offset = 72)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33035, Offset = 72)]
     [Sdk.Reflection.NameHashAttribute(Value = 110051292u)]
     public TeamHomeAway Side { 
         readonly get => _Side; 
@@ -111,7 +111,7 @@ public struct PlayerMatchStatIndicatorData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 1)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33035, Offset = 76)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33035, Offset = 76)]
     [Sdk.Reflection.NameHashAttribute(Value = 3126525850u)]
     public ARTextureType TextureType { 
         readonly get => _TextureType; 

@@ -7,7 +7,7 @@ using Sdk.Reflection;
 /// Two 8-byte string slots followed by a 4-byte int make a 24-byte size once padded to the 8-byte
 /// alignment: 8 + 8 + 4 + 4 padding.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(Flags = 69, Alignment = 8, Size = 24)]
+[Sdk.Reflection.TypeInfoAttribute(Flags: 69, Alignment = 8, Size = 24)]
 [Sdk.Reflection.TypeInternalFlagsAttribute(Value = 32)]
 [Sdk.Reflection.NameHashAttribute(Value = 727770844u)]
 [Sdk.Reflection.TypeGuidAttribute("6b41b60e-816c-3ebc-5456-400cb473cd94")]
@@ -21,7 +21,7 @@ public struct PlayerStatInfoPanelData {
     private int _CrestID;
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 0)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231)]
     [Sdk.Reflection.NameHashAttribute(Value = 2062393825u)]
     public string StatName { 
         readonly get => _StatName; 
@@ -29,7 +29,7 @@ public struct PlayerStatInfoPanelData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 1)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 8)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 8)]
     [Sdk.Reflection.NameHashAttribute(Value = 3454077724u)]
     public string Title { 
         readonly get => _Title; 
@@ -37,7 +37,7 @@ public struct PlayerStatInfoPanelData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 2)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33255, Offset = 16)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33255, Offset = 16)]
     [Sdk.Reflection.NameHashAttribute(Value = 2229112619u)]
     public int CrestID { 
         readonly get => _CrestID; 

@@ -7,7 +7,7 @@ using Sdk.Reflection;
 /// The layout is four 8-byte strings at 0 to 24, two ints at 32 and 36, and a float at 40, padded
 /// to 48 for 8-byte alignment.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(Flags = 69, Alignment = 8, Size = 48)]
+[Sdk.Reflection.TypeInfoAttribute(Flags: 69, Alignment = 8, Size = 48)]
 [Sdk.Reflection.TypeInternalFlagsAttribute(Value = 32)]
 [Sdk.Reflection.NameHashAttribute(Value = 2896355563u)]
 [Sdk.Reflection.TypeGuidAttribute("b28b66a7-c06f-c842-314b-eae2848c6a3c")]
@@ -25,7 +25,7 @@ public struct PlayerStatPlayerInfoData {
     private float _PlayerStatValue;
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 6)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231)]
     [Sdk.Reflection.NameHashAttribute(Value = 175962042u)]
     public string PlayerRole { 
         readonly get => _PlayerRole; 
@@ -38,7 +38,7 @@ public struct PlayerStatPlayerInfoData {
     /// field name.
     /// </summary>
     [Sdk.Reflection.FieldIndexAttribute(Index = 3)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 8)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 8)]
     [Sdk.Reflection.NameHashAttribute(Value = 2357647988u)]
     public string PlayerLastName { 
         readonly get => _PlayerLastName; 
@@ -46,7 +46,7 @@ public struct PlayerStatPlayerInfoData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 2)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 16)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 16)]
     [Sdk.Reflection.NameHashAttribute(Value = 2963682385u)]
     public string PlayerFirstName { 
         readonly get => _PlayerFirstName; 
@@ -54,7 +54,7 @@ public struct PlayerStatPlayerInfoData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 4)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 24)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 24)]
     [Sdk.Reflection.NameHashAttribute(Value = 3747595249u)]
     public string PlayerCommonName { 
         readonly get => _PlayerCommonName; 
@@ -62,7 +62,7 @@ public struct PlayerStatPlayerInfoData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 0)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33255, Offset = 32)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33255, Offset = 32)]
     [Sdk.Reflection.NameHashAttribute(Value = 1646638844u)]
     public int PlayerId { 
         readonly get => _PlayerId; 
@@ -70,7 +70,7 @@ public struct PlayerStatPlayerInfoData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 5)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33255, Offset = 36)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33255, Offset = 36)]
     [Sdk.Reflection.NameHashAttribute(Value = 2955750063u)]
     public int PlayerRating { 
         readonly get => _PlayerRating; 
@@ -78,7 +78,7 @@ public struct PlayerStatPlayerInfoData {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 1)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33383, Offset = 40)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33383, Offset = 40)]
     [Sdk.Reflection.NameHashAttribute(Value = 527909133u)]
     public float PlayerStatValue { 
         readonly get => _PlayerStatValue; 

@@ -7,7 +7,7 @@ using Sdk.Reflection;
 /// Layout: two strings at 0 and 8, then three floats at 16, 20 and 24, padded to 32 for 8-byte
 /// alignment.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(Flags = 69, Alignment = 8, Size = 32)]
+[Sdk.Reflection.TypeInfoAttribute(Flags: 69, Alignment = 8, Size = 32)]
 [Sdk.Reflection.TypeInternalFlagsAttribute(Value = 32)]
 [Sdk.Reflection.NameHashAttribute(Value = 2869058997u)]
 [Sdk.Reflection.TypeGuidAttribute("4d377940-1927-4f70-3338-e78edc733ca6")]
@@ -27,7 +27,7 @@ public struct TeamVTeamValues {
     private float _HomeValue;
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 0)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231)]
     [Sdk.Reflection.NameHashAttribute(Value = 3454077724u)]
     public string Title { 
         readonly get => _Title; 
@@ -35,7 +35,7 @@ public struct TeamVTeamValues {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 1)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 231, Offset = 8)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 231, Offset = 8)]
     [Sdk.Reflection.NameHashAttribute(Value = 9990712u)]
     public string ContestedTitle { 
         readonly get => _ContestedTitle; 
@@ -43,7 +43,7 @@ public struct TeamVTeamValues {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 4)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33383, Offset = 16)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33383, Offset = 16)]
     [Sdk.Reflection.NameHashAttribute(Value = 4223140851u)]
     public float AwayValue { 
         readonly get => _AwayValue; 
@@ -51,7 +51,7 @@ public struct TeamVTeamValues {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 3)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33383, Offset = 20)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33383, Offset = 20)]
     [Sdk.Reflection.NameHashAttribute(Value = 2968715977u)]
     public float ContestedValue { 
         readonly get => _ContestedValue; 
@@ -59,7 +59,7 @@ public struct TeamVTeamValues {
     }
 
     [Sdk.Reflection.FieldIndexAttribute(Index = 2)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(Flags = 33383, Offset = 24)]
+    [Sdk.Reflection.FieldTypeInfoAttribute(Flags: 33383, Offset = 24)]
     [Sdk.Reflection.NameHashAttribute(Value = 3394200355u)]
     public float HomeValue { 
         readonly get => _HomeValue; 

@@ -5,8 +5,6 @@ namespace Frostbite.TormetroJuegoDataShared
     using global::Sdk;
     using global::Sdk.Ebx;
     using global::Sdk.Reflection;
-    using global::Sdk.Serializers;
-    using global::Sdk.Utils;
 
     /// <summary>
     /// Two four-byte words and a flag byte, padded to the declared size of 0x0c (12).

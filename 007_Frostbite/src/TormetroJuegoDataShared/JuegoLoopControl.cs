@@ -5,8 +5,6 @@ namespace Frostbite.TormetroJuegoDataShared
     using global::Sdk;
     using global::Sdk.Ebx;
     using global::Sdk.Reflection;
-    using global::Sdk.Serializers;
-    using global::Sdk.Utils;
 
     /// <summary>
     /// Size 0x0c (12). The flag byte and MaxRestarts share one four-byte slot at offsets 8 and 9.

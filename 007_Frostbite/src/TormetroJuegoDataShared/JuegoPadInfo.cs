@@ -1,11 +1,5 @@
-using Frostbite.TormetroUIShared;
-using Frostbite.TormetroJuegoSharedTypes;
 using Frostbite.RalteRenBaseShared;
-using Frostbite.TormetroGrX;
 using Frostbite.TormetroPhysicsShared;
-using Frostbite.TormetroGrSharedTypes;
-using Frostbite.TormetroUtilAIShared;
-using Frostbite.TormetroBio;
 using Frostbite.Reflection;
 using Sdk.Reflection;
 

@@ -5,8 +5,6 @@ namespace Frostbite.TormetroJuegoDataShared
     using global::Sdk;
     using global::Sdk.Ebx;
     using global::Sdk.Reflection;
-    using global::Sdk.Serializers;
-    using global::Sdk.Utils;
     using global::Frostbite.RalteRenBaseShared;
 
     /// <summary>

@@ -1,13 +1,6 @@
 using Frostbite.Reflection;
-using Frostbite.TormetroUIShared;
-using Frostbite.RalteRenShared;
-using Frostbite.TormetroGrX;
 using Frostbite.TormetroPhysicsShared;
-using Frostbite.TormetroGrSharedTypes;
 using Frostbite.RalteRenBaseShared;
-using Frostbite.TormetroJuegoSharedTypes;
-using Frostbite.TormetroUtilAIShared;
-using Frostbite.TormetroBio;
 using Sdk.Reflection;
 
 namespace Frostbite.TormetroJuegoDataShared

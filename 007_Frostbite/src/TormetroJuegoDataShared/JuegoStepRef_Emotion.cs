@@ -1,6 +1,5 @@
 using Sdk;
 using Sdk.Reflection;
-using Sdk.TypeLibrary;
 using Frostbite.RalteRenBaseShared;
 using Frostbite.TormetroSystemIdsShared;
 using Frostbite.TormetroJuegoDataShared;

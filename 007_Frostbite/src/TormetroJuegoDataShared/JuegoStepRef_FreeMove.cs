@@ -21,7 +21,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// Returns a copy of the struct; reassign the whole value after editing it.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 1)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 32837, TypeOffset = 32)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 32837, TypeOffset = 32)]
         [Sdk.Reflection.NameHashAttribute(0xD9533EF3)]
         public Frostbite.TormetroJuegoDataShared.JuegoStep_FreeMove Data
         {

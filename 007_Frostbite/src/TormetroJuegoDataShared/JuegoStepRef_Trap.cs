@@ -21,7 +21,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// Value-type property: modify a local copy, then assign it back for the change to stick.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 1)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 32837, TypeOffset = 32)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 32837, TypeOffset = 32)]
         [Sdk.Reflection.NameHashAttribute(0xD9533EF3)]
         public Frostbite.TormetroJuegoDataShared.JuegoStep_Trap Data
         {

@@ -22,7 +22,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// modify and assign the whole value back.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 1)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 69, TypeOffset = 32)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 69, TypeOffset = 32)]
         [Sdk.Reflection.NameHashAttribute(0xD9533EF3)]
         public Frostbite.TormetroJuegoDataShared.JuegoStep_UserPad Data
         {

@@ -1,9 +1,9 @@
 using Sdk;
 using Sdk.Reflection;
-using Sdk.TypeLibrary;
 using Frostbite.RalteRenBaseShared;
 using Frostbite.TormetroSystemIdsShared;
 using Frostbite.TormetroJuegoDataShared;
+using Frostbite.TormetroGameplayToolsShared;
 
 namespace Frostbite.TormetroJuegoDataShared
 {

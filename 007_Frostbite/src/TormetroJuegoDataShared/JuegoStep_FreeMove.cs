@@ -22,7 +22,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// Twelve-byte embedded id, which is why Urgency starts at offset 12.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 1)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 32837, TypeOffset = 0)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 32837, TypeOffset = 0)]
         [Sdk.Reflection.NameHash(0xAF29E20B)]
         public Frostbite.RalteRenBaseShared.ActorId ForceLookAtActorId
         {
@@ -37,7 +37,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 4)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33383, TypeOffset = 12)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33383, TypeOffset = 12)]
         [Sdk.Reflection.NameHash(0xC5F5C227)]
         public float Urgency
         {
@@ -52,7 +52,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 0)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 32837, TypeOffset = 16)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 32837, TypeOffset = 16)]
         [Sdk.Reflection.NameHash(0x492A1511)]
         public Frostbite.RalteRenBaseShared.GamePad_State GamePadState
         {
@@ -71,7 +71,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// bits are not interpreted anywhere in this type.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 5)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33159, TypeOffset = 28)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33159, TypeOffset = 28)]
         [Sdk.Reflection.NameHashAttribute(0x0135776B)]
         public System.Byte FieldFlagChanged0
         {
@@ -86,7 +86,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 2)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 29)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 29)]
         [Sdk.Reflection.NameHashAttribute(0xF062D7D2)]
         public System.Boolean IsNormalHintPriority
         {
@@ -101,7 +101,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 3)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 30)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 30)]
         [Sdk.Reflection.NameHashAttribute(0x013FE70B)]
         public System.Boolean ShouldOverrideUrgency
         {

@@ -23,7 +23,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// not the byte layout.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 4)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33383, TypeOffset = 0)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33383, TypeOffset = 0)]
         [Sdk.Reflection.NameHash(0xC5F5C227)]
         public float Urgency
         {
@@ -42,7 +42,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// layout.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 0)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 32837, TypeOffset = 4)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 32837, TypeOffset = 4)]
         [Sdk.Reflection.NameHash(0x492A1511)]
         public Frostbite.RalteRenBaseShared.GamePad_State GamePadState
         {
@@ -57,7 +57,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 3)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 16)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 16)]
         [Sdk.Reflection.NameHashAttribute(0x013FE70B)]
         public System.Boolean ShouldOverrideUrgency
         {
@@ -72,7 +72,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 1)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 17)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 17)]
         [Sdk.Reflection.NameHashAttribute(0xD0D34EA2)]
         public System.Boolean IsPressing
         {
@@ -87,7 +87,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 2)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 18)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 18)]
         [Sdk.Reflection.NameHashAttribute(0xF062D7D2)]
         public System.Boolean IsNormalHintPriority
         {

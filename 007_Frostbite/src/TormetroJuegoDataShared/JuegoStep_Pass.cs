@@ -23,7 +23,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// editing.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 2)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 32837, TypeOffset = 0)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 32837, TypeOffset = 0)]
         [Sdk.Reflection.NameHash(0xBDD11AEF)]
         public Frostbite.RalteRenBaseShared.ActorId ReceiverId
         {
@@ -38,7 +38,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 0)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 12)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 12)]
         [Sdk.Reflection.NameHash(0xE5ED0A8A)]
         public Frostbite.RalteRenBaseShared.PassType PassType
         {
@@ -57,7 +57,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// FullyManual. The two types are set separately.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 8)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 16)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 16)]
         [Sdk.Reflection.NameHashAttribute(0xBE0E060D)]
         public Frostbite.RalteRenBaseShared.ShotAssistantType ShotAssistantType
         {
@@ -75,7 +75,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// KickAngle and KickPower both default to 0.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 7)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33383, TypeOffset = 20)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33383, TypeOffset = 20)]
         [Sdk.Reflection.NameHashAttribute(0x3FD20D3E)]
         public float KickAngle
         {
@@ -90,7 +90,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 6)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33383, TypeOffset = 24)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33383, TypeOffset = 24)]
         [Sdk.Reflection.NameHashAttribute(0x3716ADB9)]
         public float KickPower
         {
@@ -105,7 +105,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 5)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33383, TypeOffset = 28)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33383, TypeOffset = 28)]
         [Sdk.Reflection.NameHash(0xC5F5C227)]
         public float Urgency
         {
@@ -124,7 +124,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// Widening it would move every later offset.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 9)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33223, TypeOffset = 32)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33223, TypeOffset = 32)]
         [Sdk.Reflection.NameHashAttribute(0x0135776B)]
         public UInt16 FieldFlagChanged0
         {
@@ -139,7 +139,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 4)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 34)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 34)]
         [Sdk.Reflection.NameHashAttribute(0x013FE70B)]
         public System.Boolean ShouldOverrideUrgency
         {
@@ -157,7 +157,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// Defaults to false; kept at offset 35, between the urgency flag and the hint flag.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 1)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 35)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 35)]
         [Sdk.Reflection.NameHashAttribute(0xD9097A1D)]
         public System.Boolean CreatePassReceiver
         {
@@ -172,7 +172,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 3)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 36)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 36)]
         [Sdk.Reflection.NameHashAttribute(0xF062D7D2)]
         public System.Boolean IsNormalHintPriority
         {

@@ -19,7 +19,7 @@ namespace Frostbite.TormetroJuegoDataShared
     public struct JuegoStep_Trap
     {
         [Sdk.Reflection.FieldIndex(Index = 4)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33383, TypeOffset = 0)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33383, TypeOffset = 0)]
         [Sdk.Reflection.NameHash(0xC5F5C227)]
         public float Urgency
         {
@@ -38,7 +38,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// relying on the zero enum value.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 1)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 4)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 4)]
         [Sdk.Reflection.NameHashAttribute(0x0F50FF14)]
         public Frostbite.RalteRenBaseShared.SkillMoveType SkillMoveType
         {
@@ -53,7 +53,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 0)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 32837, TypeOffset = 8)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 32837, TypeOffset = 8)]
         [Sdk.Reflection.NameHash(0x492A1511)]
         public Frostbite.RalteRenBaseShared.GamePad_State GamePadState
         {
@@ -68,7 +68,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 3)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 20)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 20)]
         [Sdk.Reflection.NameHashAttribute(0x013FE70B)]
         public System.Boolean ShouldOverrideUrgency
         {
@@ -83,7 +83,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 2)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 21)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 21)]
         [Sdk.Reflection.NameHashAttribute(0xF062D7D2)]
         public System.Boolean IsNormalHintPriority
         {

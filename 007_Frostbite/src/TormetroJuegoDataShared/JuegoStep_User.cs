@@ -25,7 +25,7 @@ public struct JuegoStep_User
 
 	private RightStickSwitchingType _RightStickSwitchingType;
 
-	private DefendingSwitchingType _DefendingSwitchingType;
+	private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
 
 	private JuegoPadConfigType _JuegoPadConfigType;
 
@@ -98,7 +98,7 @@ public struct JuegoStep_User
 	[FieldIndex(6)]
 	[FieldTypeInfo((ushort)33035, 12u)]
 	[NameHash(2960145444u)]
-	public DefendingSwitchingType DefendingSwitchingType
+	public global::Jallara.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
 	{
 		get
 		{

@@ -25,7 +25,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// index unique and unchanged, or data written earlier will map to the wrong member.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 0)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 137, TypeOffset = 0)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 137, TypeOffset = 0)]
         [Sdk.Reflection.NameHash(0xABDAA425)]
         public List<Frostbite.RalteRenBaseShared.GamePad_State> GamePadStates
         {
@@ -44,7 +44,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// 12, 16 ... 32), so a wider enum would shift every later offset.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 13)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 8)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 8)]
         [Sdk.Reflection.NameHashAttribute(0x6534A001)]
         public Frostbite.TormetroJuegoDataShared.JuegoPadConfigType JuegoPadConfigType
         {
@@ -59,7 +59,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 5)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 12)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 12)]
         [Sdk.Reflection.NameHashAttribute(0xBE0E060D)]
         public Frostbite.RalteRenBaseShared.ShotAssistantType ShotAssistantType
         {
@@ -74,9 +74,9 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 7)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 16)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 16)]
         [Sdk.Reflection.NameHashAttribute(0xB0703C24)]
-        public Frostbite.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
+        public global::Jallara.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
         {
             get
             {
@@ -89,7 +89,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 6)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 20)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 20)]
         [Sdk.Reflection.NameHashAttribute(0xCEB6B982)]
         public Frostbite.RalteRenBaseShared.PlayerSwitchAssistantType PlayerSwitchAssistantType
         {
@@ -104,7 +104,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 12)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 24)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 24)]
         [Sdk.Reflection.NameHashAttribute(0xD4E33A32)]
         public Frostbite.RalteRenBaseShared.SwitchingSidePreferenceType SwitchingSidePreferenceType
         {
@@ -119,7 +119,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 11)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 28)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 28)]
         [Sdk.Reflection.NameHashAttribute(0xD4CDF75F)]
         public Frostbite.RalteRenBaseShared.PlayerSwitchType PlayerSwitchType
         {
@@ -134,7 +134,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 10)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 32)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 32)]
         [Sdk.Reflection.NameHashAttribute(0xF9CF5DBD)]
         public Frostbite.TormetroJuegoDataShared.JuegoSwitchType JuegoSwitchType
         {
@@ -152,7 +152,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// Defaults to 1; ShouldOverrideUrgency is stored beside it at offset 46.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 4)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33383, TypeOffset = 36)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33383, TypeOffset = 36)]
         [Sdk.Reflection.NameHashAttribute(0xC5F5C227)]
         public float Urgency
         {
@@ -167,7 +167,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 8)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33035, TypeOffset = 40)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 40)]
         [Sdk.Reflection.NameHashAttribute(0x1A5F6AE1)]
         public Frostbite.RalteRenBaseShared.RightStickSwitchingType RightStickSwitchingType
         {
@@ -185,7 +185,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// Two-byte field at offset 44, followed directly by the one-byte flags at 46, 47 and 48.
         /// </summary>
         [Sdk.Reflection.FieldIndex(Index = 1)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33223, TypeOffset = 44)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33223, TypeOffset = 44)]
         [Sdk.Reflection.NameHashAttribute(0x8DEA2D14)]
         public System.UInt16 CameraHeading
         {
@@ -200,7 +200,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 3)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 46)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 46)]
         [Sdk.Reflection.NameHashAttribute(0x013FE70B)]
         public System.Boolean ShouldOverrideUrgency
         {
@@ -215,7 +215,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 9)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 47)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 47)]
         [Sdk.Reflection.NameHashAttribute(0x50BA4AC1)]
         public System.Boolean ShowIndicator
         {
@@ -230,7 +230,7 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         [Sdk.Reflection.FieldIndex(Index = 2)]
-        [Sdk.Reflection.FieldTypeInfo(Flags = 33095, TypeOffset = 48)]
+        [Sdk.Reflection.FieldTypeInfo(Flags: 33095, TypeOffset = 48)]
         [Sdk.Reflection.NameHashAttribute(0xF062D7D2)]
         public System.Boolean IsNormalHintPriority
         {
@@ -259,7 +259,7 @@ namespace Frostbite.TormetroJuegoDataShared
             this._GamePadStates = new List<Frostbite.RalteRenBaseShared.GamePad_State>();
             this._JuegoPadConfigType = Frostbite.TormetroJuegoDataShared.JuegoPadConfigType.JuegoPadConfigType_Classic;
             this._ShotAssistantType = Frostbite.RalteRenBaseShared.ShotAssistantType.ShotAssistantType_FullyManual;
-            this._DefendingSwitchingType = Frostbite.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_Off;
+            this._DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_Off;
             this._PlayerSwitchAssistantType = Frostbite.RalteRenBaseShared.PlayerSwitchAssistantType.PlayerSwitchAssistantType_NeverSwitch;
             this._SwitchingSidePreferenceType = Frostbite.RalteRenBaseShared.SwitchingSidePreferenceType.SwitchingSidePreferenceType_Auto;
             this._PlayerSwitchType = Frostbite.RalteRenBaseShared.PlayerSwitchType.PlayerSwitchType_Free;
@@ -274,7 +274,7 @@ namespace Frostbite.TormetroJuegoDataShared
         private List<Frostbite.RalteRenBaseShared.GamePad_State> _GamePadStates;
         private Frostbite.TormetroJuegoDataShared.JuegoPadConfigType _JuegoPadConfigType;
         private Frostbite.RalteRenBaseShared.ShotAssistantType _ShotAssistantType;
-        private Frostbite.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
+        private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
         private Frostbite.RalteRenBaseShared.PlayerSwitchAssistantType _PlayerSwitchAssistantType;
         private Frostbite.RalteRenBaseShared.SwitchingSidePreferenceType _SwitchingSidePreferenceType;
         private Frostbite.RalteRenBaseShared.PlayerSwitchType _PlayerSwitchType;

@@ -1,5 +1,3 @@
-using Frostbite.TormetroUIShared;
-using Frostbite.TormetroUtilAIShared;
 using Frostbite.RalteRenBaseShared;
 using Sdk.Reflection;
 using Frostbite.Reflection;
@@ -27,7 +25,7 @@ namespace Frostbite.TormetroJuegoDataShared
         private PlayerSwitchType _PlayerSwitchType;
         private JuegoPadConfigType _JuegoPadConfigType;
         private PlayerSwitchAssistantType _PlayerSwitchAssistantType;
-        private DefendingSwitchingType _DefendingSwitchingType;
+        private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
         private JuegoSwitchType _JuegoSwitchType;
         private bool _ShowIndicator;
         
@@ -149,7 +147,7 @@ namespace Frostbite.TormetroJuegoDataShared
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 24u, null)]
         [NameHash(2960145444u)]
-        public DefendingSwitchingType DefendingSwitchingType
+        public global::Jallara.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
         {
             get
             {

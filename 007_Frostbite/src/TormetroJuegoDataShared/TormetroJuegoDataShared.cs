@@ -611,7 +611,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// not inline data. Only 8 bytes are reserved here, at offset 224.
         /// </summary>
         [global::Sdk.Reflection.FieldIndexAttribute(18)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 224u, typeof(Frostbite.TormetroJuegoDataShared.JuegoAttribulatorOverrides))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 224u, typeof(global::Frostbite.FifaJuegoDataShared.JuegoAttribulatorOverrides))]
         [global::Sdk.Reflection.NameHashAttribute(2521849918u)]
         public Sdk.Ebx.PointerRef AttribulatorOverrides
         {

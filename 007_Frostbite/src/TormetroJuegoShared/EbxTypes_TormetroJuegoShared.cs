@@ -1,3 +1,5 @@
+using Frostbite.TormetroJuegoDataShared;
+
 namespace Frostbite.TormetroJuegoShared;
 
 /// <summary>

@@ -14,11 +14,11 @@ namespace Frostbite.TormetroJuegoShared {
   [ArraySignature(375234034u)]
   [ArrayName("FoulOptionsData[]")]
   public struct FoulOptionsData {
-    private List<FoulOption> _OptionsData;
+    private List<global::Jallara.RalteRenBaseShared.FoulOption> _OptionsData;
     [FieldIndex(0)]
     [FieldTypeInfo(137, 0u)]
     [NameHash(856637248u)]
-    public List<FoulOption> OptionsData {
+    public List<global::Jallara.RalteRenBaseShared.FoulOption> OptionsData {
       get {
         return this._OptionsData;
       }
@@ -32,7 +32,7 @@ namespace Frostbite.TormetroJuegoShared {
     /// still holds null.
     /// </summary>
     public FoulOptionsData() {
-      this._OptionsData = new List<FoulOption>();
+      this._OptionsData = new List<global::Jallara.RalteRenBaseShared.FoulOption>();
     }
   }
 }

@@ -1,6 +1,7 @@
 using Frostbite.Reflection;
 using Frostbite.RalteRenBaseShared;
 using Frostbite.TormetroSystemIdsShared;
+using Frostbite.FifaSystemIdsShared;
 
 namespace Frostbite.TormetroJuegoShared
 {

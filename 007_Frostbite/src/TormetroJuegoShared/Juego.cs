@@ -492,7 +492,7 @@ namespace Frostbite.TormetroJuegoShared
         private Frostbite.RalteRenBaseShared.TeamSide _TeamFirstHalfKickoff;
         private int _StartInputDelayTick;
         private uint _DisabledGoalTypeHomeData;
-        private Frostbite.RalteRenBaseShared.FieldLengthSide _HomeTeamStartingFieldLengthSide;
+        private global::Frostbite.TormetroGameplayToolsShared.FieldLengthSide _HomeTeamStartingFieldLengthSide;
         private uint _DisabledGoalTypeAwayData;
         private byte _FieldFlagChanged0;
         private bool _SwapSidesForEachHalf;
@@ -515,7 +515,7 @@ namespace Frostbite.TormetroJuegoShared
         [FieldTypeInfo(33035, 12, null)]
         [FieldIndex(1)]
         [NameHash(1345327944)]
-        public Frostbite.RalteRenBaseShared.FieldLengthSide HomeTeamStartingFieldLengthSide { get => _HomeTeamStartingFieldLengthSide; set => _HomeTeamStartingFieldLengthSide = value; }
+        public global::Frostbite.TormetroGameplayToolsShared.FieldLengthSide HomeTeamStartingFieldLengthSide { get => _HomeTeamStartingFieldLengthSide; set => _HomeTeamStartingFieldLengthSide = value; }
 
         [FieldTypeInfo(33287, 16, null)]
         [FieldIndex(4)]

@@ -25,7 +25,7 @@ namespace Frostbite.TormetroJuegoShared
 
 		private RightStickSwitchingType _RightStickSwitchingType;
 
-		private DefendingSwitchingType _DefendingSwitchingType;
+		private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
 
 		private JuegoPadConfigType _JuegoPadConfigType;
 
@@ -103,7 +103,7 @@ namespace Frostbite.TormetroJuegoShared
 		[FieldIndex(6)]
 		[FieldTypeInfo(0x810B, 12, null)]
 		[NameHash(2960145444u)]
-		public DefendingSwitchingType DefendingSwitchingType
+		public global::Jallara.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
 		{
 			get
 			{

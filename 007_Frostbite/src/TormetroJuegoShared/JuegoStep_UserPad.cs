@@ -24,7 +24,7 @@ namespace Frostbite.TormetroJuegoShared
 
 		private PlayerSwitchAssistantType _PlayerSwitchAssistantType;
 
-		private DefendingSwitchingType _DefendingSwitchingType;
+		private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
 
 		private SwitchingSidePreferenceType _SwitchingSidePreferenceType;
 
@@ -87,7 +87,7 @@ namespace Frostbite.TormetroJuegoShared
 		[FieldIndex(6)]
 		[FieldTypeInfo(0x810B, 8, null)]
 		[NameHash(2960145444u)]
-		public DefendingSwitchingType DefendingSwitchingType
+		public global::Jallara.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
 		{
 			get
 			{

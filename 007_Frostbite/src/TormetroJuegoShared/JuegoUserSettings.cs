@@ -23,7 +23,7 @@ public struct JuegoUserSettings
     private Frostbite.RalteRenBaseShared.PlayerSwitchType _PlayerSwitchType;
     private Frostbite.TormetroJuegoShared.JuegoPadConfigType _JuegoPadConfigType;
     private Frostbite.RalteRenBaseShared.PlayerSwitchAssistantType _PlayerSwitchAssistantType;
-    private Frostbite.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
+    private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
     private Frostbite.TormetroJuegoShared.JuegoSwitchType _JuegoSwitchType;
     private bool _ShowIndicator;
 
@@ -85,7 +85,7 @@ public struct JuegoUserSettings
     [Sdk.Reflection.FieldIndexAttribute(2)]
     [Sdk.Reflection.FieldTypeInfoAttribute(33035, 24)]
     [Sdk.Reflection.NameHashAttribute(2960145444u)]
-    public Frostbite.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
+    public global::Jallara.RalteRenBaseShared.DefendingSwitchingType DefendingSwitchingType
     {
         get => _DefendingSwitchingType;
         set => _DefendingSwitchingType = value;
@@ -123,7 +123,7 @@ public struct JuegoUserSettings
         _PlayerSwitchType = Frostbite.RalteRenBaseShared.PlayerSwitchType.PlayerSwitchType_Free;
         _JuegoPadConfigType = Frostbite.TormetroJuegoShared.JuegoPadConfigType.JuegoPadConfigType_Classic;
         _PlayerSwitchAssistantType = Frostbite.RalteRenBaseShared.PlayerSwitchAssistantType.PlayerSwitchAssistantType_NeverSwitch;
-        _DefendingSwitchingType = Frostbite.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_Off;
+        _DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_Off;
         _JuegoSwitchType = Frostbite.TormetroJuegoShared.JuegoSwitchType.JuegoSwitchType_Auto;
         // The indicator is on by default, so a zeroed instance that skips this constructor hides
         // it.

@@ -2,10 +2,10 @@ using Sdk.Reflection;
 using System.Runtime.CompilerServices;
 using Frostbite.WorldBase;
 using Frostbite.Reflection;
-using Frostbite.PhysicsBase;
 using Frostbite.ParamDb;
 using Frostbite.UI;
 using Frostbite.RenderBase;
+using Frostbite.FifaRendering;
 
 namespace Frostbite.TormetroRendering
 {

@@ -223,7 +223,7 @@ namespace Frostbite.TormetroRendering
         private uint _FrameDelay;
         private uint _TextureInputHandle;
         private uint _SaveWidth;
-        private Frostbite.TormetroRenderingShared.SaveTextureType _SaveType;
+        private global::Frostbite.FifaRenderingShared.SaveTextureType _SaveType;
         private ushort _FieldFlagChanged0;
         private bool _UseHandle;
 
@@ -309,7 +309,7 @@ namespace Frostbite.TormetroRendering
             FieldTypeInfo(33035, 40u, null),
             NameHash(2734374327u)
         ]
-        public Frostbite.TormetroRenderingShared.SaveTextureType SaveType
+        public global::Frostbite.FifaRenderingShared.SaveTextureType SaveType
         {
             get => _SaveType;
             set => _SaveType = value;
@@ -350,7 +350,7 @@ namespace Frostbite.TormetroRendering
             _SaveWidth = 0u;
             _FieldFlagChanged0 = 0;
             _UseHandle = false;
-            _SaveType = Frostbite.TormetroRenderingShared.SaveTextureType.SaveTextureType_PNG;
+            _SaveType = global::Frostbite.FifaRenderingShared.SaveTextureType.SaveTextureType_PNG;
         }
     }
 

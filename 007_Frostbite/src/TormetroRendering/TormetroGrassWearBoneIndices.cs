@@ -1,6 +1,5 @@
 using Frostbite.TormetroRendering;
 using Frostbite.ParamDb;
-using Frostbite.PhysicsBase;
 using Frostbite.RenderBase;
 using Frostbite.Reflection;
 using Frostbite.UI;

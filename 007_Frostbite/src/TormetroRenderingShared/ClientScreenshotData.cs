@@ -1,3 +1,5 @@
+using Frostbite.FifaRenderingShared;
+
 namespace Frostbite.TormetroRenderingShared;
 
 using Sdk.Reflection;

@@ -2,6 +2,7 @@ using Frostbite.Entity;
 using Frostbite.Reflection;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.FifaRenderingShared;
 
 namespace Frostbite.TormetroRenderingShared;
 /// <summary>

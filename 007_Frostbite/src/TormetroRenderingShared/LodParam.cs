@@ -1,3 +1,5 @@
+using Frostbite.FifaRenderingShared;
+
 namespace Frostbite.TormetroRenderingShared {
     /// <summary>
     /// Reflection metadata for this struct. The array GUID is the type GUID with its last hex digit

@@ -308,7 +308,7 @@ namespace Frostbite.TormetroRenderingShared
         /// The gender starts as SlcGender_DoNotCare instead of the enum's zero value, so leaving it
         /// unset does not pin a specific gender.
         /// </summary>
-        private Frostbite.TormetroRenderingShared.SlcGender _SlcGender = Frostbite.TormetroRenderingShared.SlcGender.SlcGender_DoNotCare;
+        private global::Frostbite.FifaRenderingShared.SlcGender _SlcGender = Frostbite.TormetroRenderingShared.SlcGender.SlcGender_DoNotCare;
         private Frostbite.TormetroAssetDataShared.TormetroSideLineCharacterType _SlcType;
         private bool _IsBroadcasterSLC;
         private bool _UseSeasonalOutfit;
@@ -336,7 +336,7 @@ namespace Frostbite.TormetroRenderingShared
         [Sdk.Reflection.FieldIndex(32)]
         [Sdk.Reflection.FieldTypeInfo(typeId: 33035, offset: 336, type: null)]
         [Sdk.Reflection.NameHash(2531867113)]
-        public Frostbite.TormetroRenderingShared.SlcGender SlcGender { get { return _SlcGender; } set { _SlcGender = value; } }
+        public global::Frostbite.FifaRenderingShared.SlcGender SlcGender { get { return _SlcGender; } set { _SlcGender = value; } }
 
         /// <summary>
         /// The two bools take bytes 340 and 341, right after the enum at 336.

@@ -1,3 +1,5 @@
+using Frostbite.FifaStadiumVanityShared;
+
 namespace Frostbite.TormetroStadiumVanityShared
 {
     /// <summary>
@@ -208,11 +210,11 @@ namespace Frostbite.TormetroStadiumVanityShared
         /// <summary>
         /// No initializer, so this starts as the enum type's default value until data sets it.
         /// </summary>
-        private global::Frostbite.TormetroStadiumVanityShared.VanityStateEntityContentLayer _ContentLayer;
+        private global::Frostbite.FifaStadiumVanityShared.VanityStateEntityContentLayer _ContentLayer;
         [global::Sdk.Reflection.FieldIndex(1)]
         [global::Sdk.Reflection.NameHash(1303406418u)]
         [global::Sdk.Reflection.FieldTypeInfo((ushort)33035, 32u, null)]
-        public global::Frostbite.TormetroStadiumVanityShared.VanityStateEntityContentLayer ContentLayer
+        public global::Frostbite.FifaStadiumVanityShared.VanityStateEntityContentLayer ContentLayer
         {
             get => _ContentLayer;
             set => _ContentLayer = value;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Frostbite.Timeline.Logic;
 using Sdk.Ebx;
 using Sdk.Reflection;
 namespace Frostbite.TweenShared

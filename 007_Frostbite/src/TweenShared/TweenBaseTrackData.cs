@@ -1,5 +1,4 @@
 using Frostbite.Ecs;
-using Frostbite.Timeline.Logic;
 using Frostbite.Timeline;
 using Sdk.Ebx;
 using Sdk.Reflection;

@@ -1,7 +1,6 @@
 using System;
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Ecs.Tween;
 using Frostbite.Reflection;
 using Frostbite.UpdateLoop;
 using Sdk.Ebx;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Frostbite.Timeline;
-using Frostbite.Timeline.Logic;
 using Sdk.Ebx;
 using Sdk.Reflection;
 namespace Frostbite.TweenShared

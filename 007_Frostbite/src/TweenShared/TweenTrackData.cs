@@ -1,9 +1,7 @@
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Ecs.Tween;
 using Frostbite.Reflection;
 using Frostbite.UpdateLoop;
-using Frostbite.Timeline.Logic;
 using Sdk.Ebx;
 using Sdk.Reflection;
 namespace Frostbite.TweenShared

@@ -1,6 +1,5 @@
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Ecs.Tween;
 using Frostbite.Reflection;
 using Frostbite.UpdateLoop;
 using Sdk.Ebx;

@@ -1,4 +1,3 @@
-using Frostbite.FontBase;
 using Frostbite.LegacyUIBase;
 using Frostbite.LegacyUIShared;
 using Sdk.Ebx;

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using Sdk.Utils;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite;

@@ -1,11 +1,6 @@
-using Frostbite.ClientEntity;
-using Frostbite.Debug;
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.GameLogic;
-using Frostbite.Ntt;
 using Frostbite.Physics;
-using Frostbite.Serialization;
 using Frostbite.WorldBase;
 using Sdk.Reflection;
 

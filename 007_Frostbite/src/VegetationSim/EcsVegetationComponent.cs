@@ -3,11 +3,11 @@ using Frostbite.Core;
 using Frostbite.Ecs;
 using Frostbite.Effect;
 using Frostbite.Entity;
-using Frostbite.GameLogic;
 using Frostbite.Physics;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Sdk.Resources;
 
 #pragma warning disable 1591
 
@@ -27,7 +27,7 @@ namespace Frostbite.VegetationSim
 
         SparseTransformArray _BasePoseTransforms = new SparseTransformArray();
 
-        AxisAlignedBox _BoundingBox = new AxisAlignedBox();
+        global::Jallara.Reflection.AxisAlignedBox _BoundingBox = new AxisAlignedBox();
 
         List<float> _BoneRadiusSpread = new List<float>();
 
@@ -95,7 +95,7 @@ namespace Frostbite.VegetationSim
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 64, null)]
         [NameHash(2979503413u)]
-        public AxisAlignedBox BoundingBox
+        public global::Jallara.Reflection.AxisAlignedBox BoundingBox
         {
             get
             {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Frostbite.Core;
-using Frostbite.Debug;
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Ntt;
 using Frostbite.Physics;
 using Frostbite.Reflection;
 using Sdk.Ebx;

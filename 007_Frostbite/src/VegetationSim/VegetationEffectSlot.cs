@@ -1,6 +1,5 @@
 using Frostbite.Ecs;
 using Frostbite.Entity;
-using Frostbite.Ntt;
 using Frostbite.Physics;
 using Frostbite.Reflection;
 using Sdk.Ebx;

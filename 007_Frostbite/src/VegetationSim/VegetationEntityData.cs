@@ -2,13 +2,12 @@ using System;
 using System.Collections.Generic;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.Texturing;
 using Frostbite.Reflection;
 using Frostbite.Entity;
 using Frostbite.Render;
 using Frostbite.EffectBase;
-using Frostbite.Animation;
 using Frostbite.Physics;
+using Sdk.Resources;
 
 namespace Frostbite.VegetationSim
 {
@@ -34,7 +33,7 @@ namespace Frostbite.VegetationSim
         [FieldIndex((sbyte)15)]
         [FieldTypeInfo(32837, (ushort)208, null)]
         [NameHash(0xB1979D35)]
-        public AxisAlignedBox BoundingBox 
+        public global::Jallara.Reflection.AxisAlignedBox BoundingBox 
         { 
             get { return _BoundingBox; } 
             set { _BoundingBox = value; } 
@@ -228,7 +227,7 @@ namespace Frostbite.VegetationSim
         /// These initializers are the defaults tools assume for a freshly created instance. The
         /// list fields start empty rather than null.
         /// </summary>
-        private AxisAlignedBox _BoundingBox = new AxisAlignedBox();
+        private global::Jallara.Reflection.AxisAlignedBox _BoundingBox = new AxisAlignedBox();
         /// <summary>
         /// Only y is set, so the default offset is (0, 5, 0).
         /// </summary>

@@ -1,12 +1,10 @@
 using System;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Frostbite.Texturing;
 using Frostbite.Reflection;
 using Frostbite.Entity;
 using Frostbite.Render;
 using Frostbite.EffectBase;
-using Frostbite.Animation;
 using Frostbite.Physics;
 
 namespace Frostbite.VegetationSim

@@ -417,7 +417,7 @@ namespace Frostbite.ViewPresenter
     [ArrayGuid("f3b46d2c-c842-9631-bf5d-ac6134b40408")]
     [ArrayName("ViewSlotInputDispatcherEntity[]")]
     [IsAbstract]
-    public class ViewSlotInputDispatcherEntity : InputHandlerEntity
+    public class ViewSlotInputDispatcherEntity : global::Jallara.Interact.InputHandlerEntity
     {
     }
 
@@ -500,7 +500,7 @@ namespace Frostbite.UpdateLoop
     [ArrayGuid("bf6702fa-294d-34cf-a9be-62e643d7d015")]
     [ArrayName("EventDispatcherWithObservers[]")]
     [IsAbstract]
-    public class EventDispatcherWithObservers : EventDispatcher
+    public class EventDispatcherWithObservers : global::Jallara.Reflection.EventDispatcher
     {
     }
 

@@ -6,7 +6,6 @@ using Frostbite.Ecs;
 using Frostbite.WorldBase;
 using Frostbite.Volumetric;
 using Frostbite.RenderBase;
-using Frostbite.Legacy;
 namespace Frostbite.Volumetric
 {
 	/// <summary>

@@ -19,7 +19,7 @@ namespace Frostbite.Volumetric
 	[ArrayName("ParticipatingMediaMaterialEntityData[]")]
 	public class ParticipatingMediaMaterialEntityData : EntityData
 	{
-		private ParticipatingMediaSpecificationMode _SpecificationMode = default;
+		private global::Jallara.WorldBase.ParticipatingMediaSpecificationMode _SpecificationMode = default;
 		private Vec3 _Emissive = new Vec3();
 		/// <summary>
 		/// The field name is kept as spelled, because tools match it by the NameHash value in the
@@ -77,7 +77,7 @@ namespace Frostbite.Volumetric
 		[FieldIndex(1)]
 		[FieldTypeInfo(33035, 84u)]
 		[NameHash(3987551493u)]
-		public ParticipatingMediaSpecificationMode SpecificationMode
+		public global::Jallara.WorldBase.ParticipatingMediaSpecificationMode SpecificationMode
 		{
 			get => _SpecificationMode;
 			set => _SpecificationMode = value;

@@ -4,16 +4,12 @@ using Sdk.Reflection;
 using Frostbite.RenderBase;
 using Frostbite.Shaders;
 using Frostbite.Entity;
-using Frostbite.MeshAsset;
-using Frostbite.Materials;
 using Frostbite.AnimationBase;
 using Frostbite.Render;
 using Frostbite.WorldBase;
 using Frostbite.Ecs;
 using Frostbite.Physics;
 using Frostbite.Localization;
-using Frostbite.PePackage;
-using Frostbite.TextureAssets;
 
 namespace Frostbite.Volumetric
 {

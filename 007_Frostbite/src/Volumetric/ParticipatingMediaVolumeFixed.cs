@@ -5,7 +5,6 @@ using Sdk.Ebx;
 using Frostbite.WorldBase;
 using Frostbite.Volumetric;
 using Frostbite.RenderBase;
-using Frostbite.Legacy;
 namespace Frostbite.Volumetric
 {
 	/// <summary>

@@ -9,5 +9,5 @@ namespace Frostbite.Volumetric
     [global::Sdk.Reflection.ArrayGuid("d2239554-4d51-9eba-e182-bcf4a68b872f")]
     [global::Sdk.Reflection.ArrayName("VolumetricResource[]")]
     [global::Sdk.Reflection.IsAbstract]
-    public class VolumetricResource : global::Frostbite.Reflection.IResourceObject { }
+    public class VolumetricResource : global::Jallara.Reflection.IResourceObject { }
 }

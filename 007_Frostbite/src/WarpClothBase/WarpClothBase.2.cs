@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Frostbite.Ebx;
-using Frostbite.GameLogic;
 using Sdk.Ebx;
 using Sdk.Reflection;
 

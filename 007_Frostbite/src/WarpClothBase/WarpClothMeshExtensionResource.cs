@@ -14,7 +14,7 @@ namespace Frostbite.WarpClothBase
     [ArrayGuidAttribute("a94a8041-bc82-cf44-caa0-12d1dbe2ab20")]
     [ArrayNameAttribute("WarpClothMeshExtensionResource[]")]
     [IsAbstractAttribute]
-    public class WarpClothMeshExtensionResource : IResourceObject
+    public class WarpClothMeshExtensionResource : global::Jallara.Reflection.IResourceObject
     {
     }
 }

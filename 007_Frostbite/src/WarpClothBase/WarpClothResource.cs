@@ -14,7 +14,7 @@ namespace Frostbite.WarpClothBase
     [ArrayGuidAttribute("2aa8bcf8-9a27-62a0-304c-e54fcb62cb68")]
     [ArrayNameAttribute("WarpClothResource[]")]
     [IsAbstractAttribute]
-    public class WarpClothResource : IResourceObject
+    public class WarpClothResource : global::Jallara.Reflection.IResourceObject
     {
     }
 }

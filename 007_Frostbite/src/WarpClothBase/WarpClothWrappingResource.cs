@@ -14,7 +14,7 @@ namespace Frostbite.WarpClothBase
     [ArrayGuidAttribute("0681de4a-71e7-aa28-0eba-a7b339ec9446")]
     [ArrayNameAttribute("WarpClothWrappingResource[]")]
     [IsAbstractAttribute]
-    public class WarpClothWrappingResource : IResourceObject
+    public class WarpClothWrappingResource : global::Jallara.Reflection.IResourceObject
     {
     }
 }

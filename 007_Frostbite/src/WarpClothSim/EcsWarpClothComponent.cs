@@ -1,10 +1,6 @@
 using Frostbite.Core;
-using Frostbite.Debug;
 using Frostbite.Ecs;
-using Frostbite.ExceptionRules;
-using Frostbite.GameLogic;
 using Frostbite.Render;
-using Frostbite.Streaming;
 using Frostbite.WarpClothBase;
 using Sdk.Ebx;
 using Sdk.Reflection;

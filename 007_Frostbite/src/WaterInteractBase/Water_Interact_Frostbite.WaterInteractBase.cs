@@ -3,7 +3,7 @@ namespace Frostbite.WaterInteractBase
     using VisibilityMaps = System.Collections.Generic.List<Frostbite.WaterInteractBase.WaterVisibilityMap>;
     using WaterDisturbParamss = System.Collections.Generic.List<Frostbite.WaterInteractBase.WaterDisturbParams>;
     using WaterAmbientFoamEffects = System.Collections.Generic.List<Frostbite.WaterInteractBase.WaterAmbientFoamEffect>;
-    using BoundingBoxes = System.Collections.Generic.List<Frostbite.Reflection.AxisAlignedBox>;
+    using BoundingBoxes = System.Collections.Generic.List<global::Jallara.Reflection.AxisAlignedBox>;
     using WaterSimulationHandles = System.Collections.Generic.List<Frostbite.WaterInteractBase.WaterSimulationHandle>;
     /// <summary>
     /// Fixed setup of one water surface, read and written through the engine's asset reflection.

@@ -13,7 +13,7 @@ namespace Frostbite.WaterInteractSim
     [Sdk.Reflection.ArrayGuidAttribute("ae0b69fc-2207-d874-8230-fcd467a592d0")]
     [Sdk.Reflection.ArraySignatureAttribute(3389023162u)]
     [Sdk.Reflection.ArrayNameAttribute("WaterSurfaceEntityData[]")]
-    public class WaterSurfaceEntityData : Frostbite.GameplaySim.WaterEntityData
+    public class WaterSurfaceEntityData : global::Jallara.GameplaySim.WaterEntityData
     {
         /// <summary>
         /// FieldIndex is not declaration order: this first field is index 41. Any read or write
@@ -211,7 +211,7 @@ namespace Frostbite.WaterInteractSim
         [Sdk.Reflection.FieldIndexAttribute(36)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, 344u, default)]
         [Sdk.Reflection.NameHashAttribute(1314859521u)]
-        public System.Collections.Generic.List<Frostbite.Reflection.AxisAlignedBox> CullingAabbs
+        public System.Collections.Generic.List<global::Jallara.Reflection.AxisAlignedBox> CullingAabbs
         {
             get
             {
@@ -223,7 +223,7 @@ namespace Frostbite.WaterInteractSim
             }
         }
 
-        private System.Collections.Generic.List<Frostbite.Reflection.AxisAlignedBox> _CullingAabbs = new System.Collections.Generic.List<Frostbite.Reflection.AxisAlignedBox>();
+        private System.Collections.Generic.List<global::Jallara.Reflection.AxisAlignedBox> _CullingAabbs = new System.Collections.Generic.List<Frostbite.Reflection.AxisAlignedBox>();
 
         [Sdk.Reflection.FieldIndexAttribute(27)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 352u, typeof(Frostbite.RenderBase.TextureBaseAsset))]

@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Sdk.Reflection;
-using Sdk.Reflection.Reflection;
 using Frostbite;
 using Frostbite.Core;
 using Frostbite.Entity;

@@ -5,6 +5,8 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Diagnostics.CodeAnalysis;
 using Frostbite.Core;
+using Frostbite.RimeElementsShared;
+using Frostbite.WidgetLibrary;
 
 namespace Frostbite.WidgetLibraryRuntime {
 	/// <summary>
@@ -13,7 +15,7 @@ namespace Frostbite.WidgetLibraryRuntime {
 	/// digit.
 	/// </summary>
 	[TypeInfo(913, 8, 8), NameHash(2307405709), TypeGuid("ee274e28-1999-786b-5e45-e5e276cae852"), TypeSignature(3706081574), ArrayGuid("ee274e28-1999-786b-5e45-e5e276cae853"), ArraySignature(3706081574), ArrayName("PrefabSelectorFunction[]"), CallableInfo(true, FunctionModifier.None, null)]
-	[ParameterInfo(0, "ListEntity", typeof(EcsEntityHandle), ParameterQualifier.NONE, false, null), ParameterInfo(1, "Index", typeof(Frostbite.Reflection.Int32), ParameterQualifier.NONE, false, null), ParameterInfo(2, "Data", typeof(BoxedValueRef), ParameterQualifier.NONE, false, null), ParameterInfo(3, "ReturnValue", typeof(EcsPrefabAssetBase), ParameterQualifier.POINTER, false, null)]
+	[ParameterInfo(0, "ListEntity", typeof(EcsEntityHandle), ParameterQualifier.NONE, false, null), ParameterInfo(1, "Index", typeof(int), ParameterQualifier.NONE, false, null), ParameterInfo(2, "Data", typeof(BoxedValueRef), ParameterQualifier.NONE, false, null), ParameterInfo(3, "ReturnValue", typeof(EcsPrefabAssetBase), ParameterQualifier.POINTER, false, null)]
 	public struct PrefabSelectorFunction : Sdk.Ebx.IDelegate, System.IEquatable<PrefabSelectorFunction> {
 	    public ITypeInfo FunctionType { get; set; }
 	    /// <summary>

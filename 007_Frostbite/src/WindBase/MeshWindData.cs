@@ -1,7 +1,6 @@
 using Frostbite.Reflection;
 using Frostbite.RenderBase;
 using Frostbite.WorldBase;
-using Sdk.Gen;
 using Sdk.Reflection;
 
 namespace Frostbite.WindBase

@@ -1,4 +1,3 @@
-using Sdk.Gen;
 using Sdk.Reflection;
 
 namespace Frostbite.WindBase

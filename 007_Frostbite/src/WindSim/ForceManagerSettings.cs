@@ -1,7 +1,6 @@
 using Frostbite.Core;
 using Frostbite.Entity;
 using Frostbite.WindBase;
-using Sdk.Gen;
 using Sdk.Reflection;
 
 namespace Frostbite.WindSim

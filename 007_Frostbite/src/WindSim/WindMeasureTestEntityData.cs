@@ -1,7 +1,6 @@
 using Frostbite.Entity;
 using Frostbite.Reflection;
 using Frostbite.WindBase;
-using Sdk.Gen;
 using Sdk.Reflection;
 
 namespace Frostbite.WindSim

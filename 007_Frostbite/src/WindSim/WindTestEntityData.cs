@@ -1,6 +1,5 @@
 using Frostbite.Entity;
 using Frostbite.Reflection;
-using Sdk.Gen;
 using Sdk.Reflection;
 
 namespace Frostbite.WindSim

@@ -1,28 +1,10 @@
 using WorldBase;
-using Frostbite.Authored.PerClientContent;
-using Frostbite.ComponentModel;
-using Frostbite.Architecture;
-using Frostbite.ExecutionControl;
 using Frostbite.Entity;
-using Frostbite.EntityBus.InternalEvents;
-using Frostbite.EntityBus.Timers;
-using Frostbite.GamePropertySystem;
 using Frostbite.Reflection;
-using Frostbite.Scheduling;
-using Frostbite.SingleObject;
-using Frostbite.Terrain;
 using Sdk.Reflection;
 using Frostbite.WorldBase;
-using Frostbite.Common;
-using Frostbite.PlatformCommon;
-using Frostbite.PlatformCommon.Asset;
 using Sdk.Ebx;
-using Frostbite.PlatformCommon.Spatial;
 using System.ComponentModel.DataAnnotations;
-using Frostbite.PlayerHandling;
-using Frostbite.Random;
-using Frostbite.ResourceManager;
-using Frostbite.EntityBus;
 
 namespace Frostbite.WorldBase
 {

@@ -284,10 +284,10 @@ namespace Frostbite.WorldBase
 			}
 		}
 
-		private GtaoDenoisePassesType _GtaoDenoisePasses;
+		private global::Jallara.WorldBase.GtaoDenoisePassesType _GtaoDenoisePasses;
 
 		[FieldIndex(51), FieldTypeInfo(33035, 76, null), NameHash(2127141540U)]
-		public GtaoDenoisePassesType GtaoDenoisePasses
+		public global::Jallara.WorldBase.GtaoDenoisePassesType GtaoDenoisePasses
 		{
 			get
 			{
@@ -1033,7 +1033,7 @@ namespace Frostbite.WorldBase
 			_HbaoPowerExponent = 1f;
 			_HbaoAttenuation = 0.7f;
 			_GtaoSlices = 3;
-			_GtaoDenoisePasses = GtaoDenoisePassesType.GtaoDenoisePassesType_Disabled;
+			_GtaoDenoisePasses = global::Jallara.WorldBase.GtaoDenoisePassesType.GtaoDenoisePassesType_Disabled;
 			// This resample count is unsigned and defaults to 8, while the RTAO ray length
 			// defaults to 1.5, the maximum distance to 800 and the ray bias to 0.0001. None of
 			// these is clamped or cross-checked here.

@@ -2,7 +2,6 @@ using System;
 
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite.RenderBase;
 using bool8 = System.Boolean;
 using int32 = System.Int32;

@@ -2,6 +2,7 @@ using Sdk;
 using Sdk.Reflection;
 using Frostbite.Ecs;
 using Frostbite.Reflection;
+using Sdk.Resources;
 
 namespace Frostbite.WorldBase {
 	/// <summary>
@@ -13,9 +14,9 @@ namespace Frostbite.WorldBase {
 		/// <summary>
 		/// Starts as a fresh box instance per component.
 		/// </summary>
-		private AxisAlignedBox _BoundingBox = new AxisAlignedBox();
+		private global::Jallara.Reflection.AxisAlignedBox _BoundingBox = new AxisAlignedBox();
 
 		[FieldIndex(0), FieldTypeInfo(32837, 32u), NameHash(2979503413u)]
-		public AxisAlignedBox BoundingBox { get => _BoundingBox; set => _BoundingBox = value; }
+		public global::Jallara.Reflection.AxisAlignedBox BoundingBox { get => _BoundingBox; set => _BoundingBox = value; }
 	}
 }

@@ -6,6 +6,7 @@ using Frostbite.Core;
 using Frostbite.Reflection;
 using Frostbite.MeshBase;
 using Frostbite.Entity;
+using Sdk.Resources;
 
 namespace Frostbite.WorldBase {
 	/// <summary>
@@ -14,7 +15,7 @@ namespace Frostbite.WorldBase {
 	/// </summary>
 	[TypeInfo(99, 8, 56), TypeInternalFlags(96), NameHash(812243565u), TypeGuid("7f9024d8-b0d9-43f5-19d5-867060eded5f"), TypeSignature(362061300u), ArrayGuid("7f9024d8-b0d9-43f5-19d5-867060eded60"), ArraySignature(362061300u), ArrayName("EcsMeshComponentAsset[]")]
 	public class EcsMeshComponentAsset : DataContainerPolicyAsset { // Frostbite.Core.DataContainerPolicyAsset
-		private List<AxisAlignedBox> _PartBoundingBoxes = new List<AxisAlignedBox>();
+		private List<global::Jallara.Reflection.AxisAlignedBox> _PartBoundingBoxes = new List<AxisAlignedBox>();
 
 		private PointerRef _MeshAsset;
 
@@ -25,7 +26,7 @@ namespace Frostbite.WorldBase {
 		/// unchecked here.
 		/// </summary>
 		[FieldIndex(3), FieldTypeInfo(137, 32u), NameHash(688725863u)]
-		public List<AxisAlignedBox> PartBoundingBoxes { get => _PartBoundingBoxes; set => _PartBoundingBoxes = value; }
+		public List<global::Jallara.Reflection.AxisAlignedBox> PartBoundingBoxes { get => _PartBoundingBoxes; set => _PartBoundingBoxes = value; }
 
 		/// <summary>
 		/// Typed references: MeshAsset expects MeshBaseAsset, ObjectVariation expects

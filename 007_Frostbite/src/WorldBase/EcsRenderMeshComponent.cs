@@ -40,9 +40,9 @@ public class EcsRenderMeshComponent : EcsComponent
 
 	private bool _DecalsEnable = true;
 
-	private EcsShadowRenderFlags _Shadow;
+	private global::Jallara.WorldBase.EcsShadowRenderFlags _Shadow;
 
-	private EcsRenderPass _RenderPass = EcsRenderPass.EcsRenderPass_Normal;
+	private global::Jallara.WorldBase.EcsRenderPass _RenderPass = EcsRenderPass.EcsRenderPass_Normal;
 
 	private float _StreamingPriority;
 
@@ -171,7 +171,7 @@ public class EcsRenderMeshComponent : EcsComponent
 	[FieldIndex(11)]
 	[FieldTypeInfo(33035, 48u)]
 	[NameHash(2145787933u)]
-	public EcsShadowRenderFlags Shadow
+	public global::Jallara.WorldBase.EcsShadowRenderFlags Shadow
 	{
 		get
 		{
@@ -186,7 +186,7 @@ public class EcsRenderMeshComponent : EcsComponent
 	[FieldIndex(9)]
 	[FieldTypeInfo(33035, 52u)]
 	[NameHash(3698353499u)]
-	public EcsRenderPass RenderPass
+	public global::Jallara.WorldBase.EcsRenderPass RenderPass
 	{
 		get
 		{

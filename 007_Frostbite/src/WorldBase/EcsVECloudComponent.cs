@@ -2,10 +2,7 @@ using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Core;
-using Frostbite.Core.Io;
 using Frostbite.Reflection;
-using Frostbite.ResourceManager;
-using Frostbite.Texture;
 using Frostbite.RenderBase;
 using Frostbite.Ecs;
 

@@ -80,7 +80,7 @@ namespace Frostbite.WorldBase
         private uint _RtaoResampleCount = 8u;
         private float _RtaoRayBias = 0.0001f;
         private float _AaoBlurDepthThreshold = 0.016f;
-        private GtaoDenoisePassesType _GtaoDenoisePasses;
+        private global::Jallara.WorldBase.GtaoDenoisePassesType _GtaoDenoisePasses;
         private float _RtaoMaxDistance = 800f;
         private float _SSGIAOThickness = 1f;
         private float _SsaoAngleBias;
@@ -922,7 +922,7 @@ namespace Frostbite.WorldBase
         [FieldIndex(51)]
         [FieldTypeInfo((ushort)33035u, 248u, null)]
         [NameHash(2127141540u)]
-        public GtaoDenoisePassesType GtaoDenoisePasses
+        public global::Jallara.WorldBase.GtaoDenoisePassesType GtaoDenoisePasses
         {
             get
             {

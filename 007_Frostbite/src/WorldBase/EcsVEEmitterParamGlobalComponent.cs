@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite.Ecs;
 using bool8 = System.Boolean;
 

@@ -84,7 +84,7 @@ public class EcsVEFogComponent : EcsComponent
 
 	private float _ForwardLightScatteringPhaseG;
 
-	private ForwardLightScatteringAttenuation _ForwardLightScatteringAttenuationType;
+	private global::Jallara.WorldBase.ForwardLightScatteringAttenuation _ForwardLightScatteringAttenuationType;
 
 	private float _TransparencyFadeStart;
 
@@ -143,7 +143,7 @@ public class EcsVEFogComponent : EcsComponent
 
 	private float _ParticipatingMediaTemporalFilterStrength = 0.05f;
 
-	private ParticipatingMediaTemporalMethod _ParticipatingMediaTemporalMethod;
+	private global::Jallara.WorldBase.ParticipatingMediaTemporalMethod _ParticipatingMediaTemporalMethod;
 
 	private bool _SunExponentialShadowMapEnable;
 
@@ -232,7 +232,7 @@ public class EcsVEFogComponent : EcsComponent
 	/// </summary>
 	private uint _ReflectionDepthSlices = 32u;
 
-	private ParticipatingMediaResolutionScale _ReflectionResolutionScale = ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
+	private global::Jallara.WorldBase.ParticipatingMediaResolutionScale _ReflectionResolutionScale = global::Jallara.WorldBase.ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
 
 	private float _GlobalVolumeReflectionViewDistance = 1000f;
 
@@ -682,7 +682,7 @@ public class EcsVEFogComponent : EcsComponent
 	[FieldIndex(26)]
 	[FieldTypeInfo(33035, 412, null)]
 	[NameHash(4192306260u)]
-	public ForwardLightScatteringAttenuation ForwardLightScatteringAttenuationType
+	public global::Jallara.WorldBase.ForwardLightScatteringAttenuation ForwardLightScatteringAttenuationType
 	{
 		get
 		{
@@ -1102,7 +1102,7 @@ public class EcsVEFogComponent : EcsComponent
 	[FieldIndex(54)]
 	[FieldTypeInfo(33035, 440, null)]
 	[NameHash(2379058264u)]
-	public ParticipatingMediaTemporalMethod ParticipatingMediaTemporalMethod
+	public global::Jallara.WorldBase.ParticipatingMediaTemporalMethod ParticipatingMediaTemporalMethod
 	{
 		get
 		{
@@ -1395,7 +1395,7 @@ public class EcsVEFogComponent : EcsComponent
 	[FieldIndex(73)]
 	[FieldTypeInfo(33035, 444, null)]
 	[NameHash(45562562u)]
-	public ParticipatingMediaResolutionScale ReflectionResolutionScale
+	public global::Jallara.WorldBase.ParticipatingMediaResolutionScale ReflectionResolutionScale
 	{
 		get
 		{

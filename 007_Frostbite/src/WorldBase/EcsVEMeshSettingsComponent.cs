@@ -1,5 +1,4 @@
 using Frostbite;
-using Frostbite.IO;
 using Frostbite.Ecs;
 using Frostbite.Reflection;
 using Sdk.Reflection;

@@ -154,7 +154,7 @@ namespace Frostbite.WorldBase
         /// model.
         /// </summary>
         [FieldIndex(14), FieldTypeInfo(33035, 120u, null), NameHash(2658198548u)]
-        public OceanMaterialModel MaterialModel
+        public global::Jallara.WorldBase.OceanMaterialModel MaterialModel
         {
             get
             {
@@ -305,7 +305,7 @@ namespace Frostbite.WorldBase
 
         private float _ShoreFadeDistance = 0.5f;
 
-        private OceanMaterialModel _MaterialModel = OceanMaterialModel.OceanMaterialModel_MixedWaters;
+        private global::Jallara.WorldBase.OceanMaterialModel _MaterialModel = global::Jallara.WorldBase.OceanMaterialModel.OceanMaterialModel_MixedWaters;
 
         private float _DiffuseScatteringAsymetry = 0.3f;
 

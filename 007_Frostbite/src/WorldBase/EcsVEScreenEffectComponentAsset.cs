@@ -2,11 +2,8 @@ using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Core;
-using Frostbite.Core.Io;
 using Frostbite.Reflection;
-using Frostbite.Texture;
 using Frostbite.RenderBase;
-using Frostbite.ResourceManager;
 using Frostbite.Ecs;
 
 namespace Frostbite.WorldBase

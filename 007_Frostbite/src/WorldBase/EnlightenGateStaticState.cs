@@ -11,6 +11,10 @@ namespace Frostbite.WorldBase
 	[ArrayName("EnlightenGateStaticState[]")]
 	public struct EnlightenGateStaticState
 	{
+		public EnlightenGateStaticState()
+		{
+		}
+
 		/// <summary>
 		/// Reflected index 2 although it sits at offset 0; keep both attributes as they are when
 		/// reordering.

@@ -71,7 +71,7 @@ namespace Frostbite.WorldBase {
         private Single _DepthSliceDistributionExponentGlobal;
         private Single _ForwardLightScatteringPresence;
         private Single _GlobalVolumeReflectionViewDistance;
-        private ForwardLightScatteringAttenuation _ForwardLightScatteringAttenuationType;
+        private global::Jallara.WorldBase.ForwardLightScatteringAttenuation _ForwardLightScatteringAttenuationType;
         private Single _TransparencyFadeClamp;
         private Single _LocalVolumeReflectionViewDistance;
         private Single _ParticipatingMediaTemporalFilterStrength;
@@ -90,9 +90,9 @@ namespace Frostbite.WorldBase {
         private Single _ParticipatingMediaDefaultPhase;
         private Single _LocalLightScatteringIntensity;
         private Single _TransparencyFadeEnd;
-        private ParticipatingMediaTemporalMethod _ParticipatingMediaTemporalMethod;
+        private global::Jallara.WorldBase.ParticipatingMediaTemporalMethod _ParticipatingMediaTemporalMethod;
         private Single _ForwardLightScatteringExtinction;
-        private ParticipatingMediaResolutionScale _ReflectionResolutionScale;
+        private global::Jallara.WorldBase.ParticipatingMediaResolutionScale _ReflectionResolutionScale;
         private UInt32 _SunVolumetricShadowSampleCount;
         private Single _End;
         private Single _HeightFogAltitude;
@@ -571,7 +571,7 @@ namespace Frostbite.WorldBase {
         [FieldIndex(26)]
         [NameHash(4192306260U)]
         [FieldTypeInfo(33035, 412U)]
-        public ForwardLightScatteringAttenuation ForwardLightScatteringAttenuationType {
+        public global::Jallara.WorldBase.ForwardLightScatteringAttenuation ForwardLightScatteringAttenuationType {
             get {
                 return this._ForwardLightScatteringAttenuationType;
             }
@@ -799,7 +799,7 @@ namespace Frostbite.WorldBase {
         [FieldIndex(54)]
         [NameHash(2379058264U)]
         [FieldTypeInfo(33035, 488U)]
-        public ParticipatingMediaTemporalMethod ParticipatingMediaTemporalMethod {
+        public global::Jallara.WorldBase.ParticipatingMediaTemporalMethod ParticipatingMediaTemporalMethod {
             get {
                 return this._ParticipatingMediaTemporalMethod;
             }
@@ -823,7 +823,7 @@ namespace Frostbite.WorldBase {
         [FieldIndex(73)]
         [NameHash(45562562U)]
         [FieldTypeInfo(33035, 496U)]
-        public ParticipatingMediaResolutionScale ReflectionResolutionScale {
+        public global::Jallara.WorldBase.ParticipatingMediaResolutionScale ReflectionResolutionScale {
             get {
                 return this._ReflectionResolutionScale;
             }
@@ -1254,7 +1254,7 @@ namespace Frostbite.WorldBase {
             this._DepthSliceDistributionExponentGlobal = 1f;
             this._ForwardLightScatteringPresence = 0f;
             this._GlobalVolumeReflectionViewDistance = 1000f;
-            this._ForwardLightScatteringAttenuationType = ForwardLightScatteringAttenuation.ForwardLightScatteringAttenuation_None;
+            this._ForwardLightScatteringAttenuationType = global::Jallara.WorldBase.ForwardLightScatteringAttenuation.ForwardLightScatteringAttenuation_None;
             this._TransparencyFadeClamp = 0f;
             // Local volume view distances (32) are well below the global volume view distances
             // (1000) set above.
@@ -1280,11 +1280,11 @@ namespace Frostbite.WorldBase {
             this._LocalLightScatteringIntensity = 1f;
             // The transparency fade range runs from TransparencyFadeStart 0 to 100.
             this._TransparencyFadeEnd = 100f;
-            this._ParticipatingMediaTemporalMethod = Frostbite.WorldBase.ParticipatingMediaTemporalMethod.TemporalMethod_Exponential;
+            this._ParticipatingMediaTemporalMethod = global::Jallara.WorldBase.ParticipatingMediaTemporalMethod.TemporalMethod_Exponential;
             this._ForwardLightScatteringExtinction = 14f;
             // The enum member name states the default reflection resolution. It is separate from
             // ResolutionScale, which starts from its own type's constructor.
-            this._ReflectionResolutionScale = ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
+            this._ReflectionResolutionScale = global::Jallara.WorldBase.ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
             this._SunVolumetricShadowSampleCount = 16U;
             this._End = 5000f;
             this._HeightFogAltitude = 0f;

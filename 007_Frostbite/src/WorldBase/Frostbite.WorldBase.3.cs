@@ -613,8 +613,8 @@ namespace Frostbite.WorldBase
 		private float _ManualExposure;
 		private float _GibsExposure;
 		private float _SurfelRayOffset;
-		private global::Frostbite.WorldBase.GibsTerrainRaytracing _GibsTerrainRaytracing;
-		private global::Frostbite.WorldBase.ProbeIrradianceExposureMethod _ProbeIrradianceExposureMethod;
+		private global::Jallara.WorldBase.GibsTerrainRaytracing _GibsTerrainRaytracing;
+		private global::Jallara.WorldBase.ProbeIrradianceExposureMethod _ProbeIrradianceExposureMethod;
 		private byte _FieldFlagOverride0;
 		private bool _FreezeSolution;
 		private byte _FieldFlagChanged0;
@@ -670,7 +670,7 @@ namespace Frostbite.WorldBase
 		[Sdk.Reflection.FieldIndex(2)]
 		[Sdk.Reflection.FieldTypeInfo(field_type: 33035, offset: 12u)]
 		[Sdk.Reflection.NameHash(3603772340u)]
-		public global::Frostbite.WorldBase.GibsTerrainRaytracing GibsTerrainRaytracing
+		public global::Jallara.WorldBase.GibsTerrainRaytracing GibsTerrainRaytracing
 		{
 			get
 			{
@@ -686,7 +686,7 @@ namespace Frostbite.WorldBase
 		[Sdk.Reflection.FieldIndex(4)]
 		[Sdk.Reflection.FieldTypeInfo(field_type: 33035, offset: 16u)]
 		[Sdk.Reflection.NameHash(2237999024u)]
-		public global::Frostbite.WorldBase.ProbeIrradianceExposureMethod ProbeIrradianceExposureMethod
+		public global::Jallara.WorldBase.ProbeIrradianceExposureMethod ProbeIrradianceExposureMethod
 		{
 			get
 			{
@@ -788,15 +788,15 @@ namespace Frostbite.WorldBase
 		/// The two masks are enums at offsets 0 and 4, and the two flag bytes at 8 and 9 complete
 		/// the 12-byte size given in TypeInfo.
 		/// </summary>
-		private global::Frostbite.WorldBase.EmitterVisibilityMask _VisibilityMask;
-		private global::Frostbite.WorldBase.EmitterSpawningMask _SpawningMask;
+		private global::Jallara.WorldBase.EmitterVisibilityMask _VisibilityMask;
+		private global::Jallara.WorldBase.EmitterSpawningMask _SpawningMask;
 		private byte _FieldFlagChanged0;
 		private byte _FieldFlagOverride0;
 
 		[Sdk.Reflection.FieldIndex(0)]
 		[Sdk.Reflection.FieldTypeInfo(field_type: 33035, offset: 0u)]
 		[Sdk.Reflection.NameHash(3718600475u)]
-		public global::Frostbite.WorldBase.EmitterVisibilityMask VisibilityMask
+		public global::Jallara.WorldBase.EmitterVisibilityMask VisibilityMask
 		{
 			get
 			{
@@ -812,7 +812,7 @@ namespace Frostbite.WorldBase
 		[Sdk.Reflection.FieldIndex(1)]
 		[Sdk.Reflection.FieldTypeInfo(field_type: 33035, offset: 4u)]
 		[Sdk.Reflection.NameHash(1911228580u)]
-		public global::Frostbite.WorldBase.EmitterSpawningMask SpawningMask
+		public global::Jallara.WorldBase.EmitterSpawningMask SpawningMask
 		{
 			get
 			{

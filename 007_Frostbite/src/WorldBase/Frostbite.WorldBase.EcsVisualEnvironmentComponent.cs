@@ -24,7 +24,7 @@ namespace Frostbite.WorldBase
         }
 
         [FieldIndex(4), FieldTypeInfo((ushort)33035, 40u, null), NameHash(3765833356u)]
-        public EcsVisualEnvironmentBlendMode BlendMode
+        public global::Jallara.WorldBase.EcsVisualEnvironmentBlendMode BlendMode
         {
             get
             {
@@ -97,7 +97,7 @@ namespace Frostbite.WorldBase
         /// off, and BlendMode at the enum's zero value.
         /// </summary>
         private EcsEntityHandle _TriggeringEntity = new EcsEntityHandle();
-        private EcsVisualEnvironmentBlendMode _BlendMode;
+        private global::Jallara.WorldBase.EcsVisualEnvironmentBlendMode _BlendMode;
         private int _Priority;
         /// <summary>
         /// Visibility is a plain float with no clamping here, so values outside 0 to 1 are stored

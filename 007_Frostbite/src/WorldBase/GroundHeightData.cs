@@ -17,6 +17,10 @@ namespace Frostbite.WorldBase
 	[ArrayName("GroundHeightData[]")]
 	public struct GroundHeightData
 	{
+		public GroundHeightData()
+		{
+		}
+
 		/// <summary>
 		/// Starts as an empty list; a count of zero means no height samples, not a missing list.
 		/// </summary>

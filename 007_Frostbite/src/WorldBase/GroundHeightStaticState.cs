@@ -16,6 +16,10 @@ namespace Frostbite.WorldBase
 	[ArrayName("GroundHeightStaticState[]")]
 	public struct GroundHeightStaticState
 	{
+		public GroundHeightStaticState()
+		{
+		}
+
 		[FieldIndex(0)]
 		[FieldTypeInfo((ushort)32837, 0, null)]
 		[NameHash(3119935830)]

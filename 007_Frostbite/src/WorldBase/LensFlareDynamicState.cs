@@ -17,7 +17,7 @@ namespace Frostbite.WorldBase
     public struct LensFlareDynamicState
     {
         private Vec4 _Color;
-        private FlareDirectionMode _FlareDirectionMode;
+        private global::Jallara.WorldBase.FlareDirectionMode _FlareDirectionMode;
         private float _Dimmer;
         /// <summary>
         /// This flag is a single byte, unlike the ushort in the static state, although both carry
@@ -49,7 +49,7 @@ namespace Frostbite.WorldBase
         [FieldIndex(0)]
         [FieldTypeInfo((ushort)33035, 16u, null)]
         [NameHash(3290650717u)]
-        public FlareDirectionMode FlareDirectionMode
+        public global::Jallara.WorldBase.FlareDirectionMode FlareDirectionMode
         {
             get
             {

@@ -25,7 +25,7 @@ namespace Frostbite.WorldBase {
 	public struct ModelStaticState {
 		private RenderingOverrides _RenderingOverrides;
 		private MeshType _MeshType;
-		private ModelHierarchyLevel _HierarchyLevel;
+		private global::Jallara.WorldBase.ModelHierarchyLevel _HierarchyLevel;
 		private GibsModeOverride _GibsAutoLogicOverride;
 		private RadiosityTypeOverride _RadiosityTypeOverride;
 		private GibsModeOverride _GibsInstanceOverride;
@@ -47,7 +47,7 @@ namespace Frostbite.WorldBase {
 		[FieldIndex(0), FieldTypeInfo(33035, 36, null), NameHash(1850495012)]
 		public MeshType MeshType { get { return _MeshType; } set { _MeshType = value; } }
 		[FieldIndex(6), FieldTypeInfo(33035, 40, null), NameHash(3481126326)]
-		public ModelHierarchyLevel HierarchyLevel { get { return _HierarchyLevel; } set { _HierarchyLevel = value; } }
+		public global::Jallara.WorldBase.ModelHierarchyLevel HierarchyLevel { get { return _HierarchyLevel; } set { _HierarchyLevel = value; } }
 		[FieldIndex(5), FieldTypeInfo(33035, 44, null), NameHash(938116690)]
 		public GibsModeOverride GibsAutoLogicOverride { get { return _GibsAutoLogicOverride; } set { _GibsAutoLogicOverride = value; } }
 		[FieldIndex(3), FieldTypeInfo(33035, 48, null), NameHash(2575787587)]

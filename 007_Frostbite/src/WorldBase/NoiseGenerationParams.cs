@@ -25,9 +25,9 @@ public class NoiseGenerationParams : DataContainer
 	/// Blue, red and green channels default to BlueNoise, but AlphaNoiseType has no initializer and
 	/// takes the enum's zero value.
 	/// </summary>
-	private NoiseType _BlueNoiseType = NoiseType.NoiseType_BlueNoise;
+	private global::Jallara.WorldBase.NoiseType _BlueNoiseType = global::Jallara.WorldBase.NoiseType.NoiseType_BlueNoise;
 
-	private NoiseType _RedNoiseType = NoiseType.NoiseType_BlueNoise;
+	private global::Jallara.WorldBase.NoiseType _RedNoiseType = global::Jallara.WorldBase.NoiseType.NoiseType_BlueNoise;
 
 	/// <summary>
 	/// Width and Height both default to 32, giving a 32 by 32 texture when left unset.
@@ -39,9 +39,9 @@ public class NoiseGenerationParams : DataContainer
 	/// </summary>
 	private uint _Seed = 868252280u;
 
-	private NoiseType _AlphaNoiseType;
+	private global::Jallara.WorldBase.NoiseType _AlphaNoiseType;
 
-	private NoiseType _GreenNoiseType = NoiseType.NoiseType_BlueNoise;
+	private global::Jallara.WorldBase.NoiseType _GreenNoiseType = global::Jallara.WorldBase.NoiseType.NoiseType_BlueNoise;
 
 	/// <summary>
 	/// AssetName has no initializer and is null until set.
@@ -64,7 +64,7 @@ public class NoiseGenerationParams : DataContainer
 	[FieldIndex(6)]
 	[FieldTypeInfo(33035, 32u, null)]
 	[NameHash(3349294105u)]
-	public NoiseType AlphaNoiseType
+	public global::Jallara.WorldBase.NoiseType AlphaNoiseType
 	{
 		get
 		{
@@ -94,7 +94,7 @@ public class NoiseGenerationParams : DataContainer
 	[FieldIndex(5)]
 	[FieldTypeInfo(33035, 40u, null)]
 	[NameHash(1684266148u)]
-	public NoiseType BlueNoiseType
+	public global::Jallara.WorldBase.NoiseType BlueNoiseType
 	{
 		get
 		{
@@ -109,7 +109,7 @@ public class NoiseGenerationParams : DataContainer
 	[FieldIndex(3)]
 	[FieldTypeInfo(33035, 44u, null)]
 	[NameHash(163490768u)]
-	public NoiseType RedNoiseType
+	public global::Jallara.WorldBase.NoiseType RedNoiseType
 	{
 		get
 		{
@@ -154,7 +154,7 @@ public class NoiseGenerationParams : DataContainer
 	[FieldIndex(4)]
 	[FieldTypeInfo(33035, 56u, null)]
 	[NameHash(2764129035u)]
-	public NoiseType GreenNoiseType
+	public global::Jallara.WorldBase.NoiseType GreenNoiseType
 	{
 		get
 		{

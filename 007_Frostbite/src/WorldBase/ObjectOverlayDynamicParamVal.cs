@@ -23,7 +23,7 @@ namespace Frostbite.WorldBase
         
         private PointerRef _TextureValue;
         
-        private ObjectOverlayDynamicInputSlot _InputSlot;
+        private global::Jallara.WorldBase.ObjectOverlayDynamicInputSlot _InputSlot;
         
         private bool _IsTexture;
         
@@ -67,7 +67,7 @@ namespace Frostbite.WorldBase
         [FieldIndexAttribute(0)]
         [FieldTypeInfoAttribute(((ushort)(33035)), 24u, null)]
         [NameHashAttribute(921557333u)]
-        public ObjectOverlayDynamicInputSlot InputSlot
+        public global::Jallara.WorldBase.ObjectOverlayDynamicInputSlot InputSlot
         {
             get
             {
@@ -103,7 +103,7 @@ namespace Frostbite.WorldBase
             this._TextureValue = default(PointerRef);
             this._IsTexture = false;
             this._VecValue = new Vec4();
-            this._InputSlot = ObjectOverlayDynamicInputSlot.ObjectOverlayDynamicInputSlot_A;
+            this._InputSlot = global::Jallara.WorldBase.ObjectOverlayDynamicInputSlot.ObjectOverlayDynamicInputSlot_A;
         }
     }
 }

@@ -29,14 +29,14 @@ namespace Frostbite.WorldBase
         /// Field declaration order follows the offsets (0, 64, 65), not the FieldIndex values,
         /// which are the reflected field order.
         /// </summary>
-        private LinearTransform _Transform;
+        private global::Frostbite.Reflection.LinearTransform _Transform;
         private byte _FieldFlagChanged0;
         private bool _Visible;
 
         [FieldIndex(0)]
         [NameHash(4260651134u)]
         [FieldTypeInfo(32837, 0u, null)]
-        public LinearTransform Transform
+        public global::Frostbite.Reflection.LinearTransform Transform
         {
             get
             {
@@ -89,7 +89,7 @@ namespace Frostbite.WorldBase
         public OccluderMeshDynamicState()
         {
             _FieldFlagChanged0 = 0;
-            _Transform = new LinearTransform();
+            _Transform = new global::Frostbite.Reflection.LinearTransform();
             _Visible = true;
         }
 

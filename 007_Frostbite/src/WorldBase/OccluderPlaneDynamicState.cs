@@ -29,14 +29,14 @@ namespace Frostbite.WorldBase
         /// Field order follows the offsets; the reflected order is Transform, Visible, then the
         /// flag byte.
         /// </summary>
-        private LinearTransform _Transform;
+        private global::Frostbite.Reflection.LinearTransform _Transform;
         private byte _FieldFlagChanged0;
         private bool _Visible;
 
         [FieldIndex(0)]
         [NameHash(4260651134u)]
         [FieldTypeInfo(32837, 0u, null)]
-        public LinearTransform Transform
+        public global::Frostbite.Reflection.LinearTransform Transform
         {
             get
             {
@@ -85,7 +85,7 @@ namespace Frostbite.WorldBase
         public OccluderPlaneDynamicState()
         {
             _FieldFlagChanged0 = 0;
-            _Transform = new LinearTransform();
+            _Transform = new global::Frostbite.Reflection.LinearTransform();
             _Visible = true;
         }
 

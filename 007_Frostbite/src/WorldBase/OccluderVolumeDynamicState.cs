@@ -28,14 +28,14 @@ namespace Frostbite.WorldBase
         /// <summary>
         /// Declared in offset order; FieldIndex gives Transform 0, Visible 1 and the flag byte 2.
         /// </summary>
-        private LinearTransform _Transform;
+        private global::Frostbite.Reflection.LinearTransform _Transform;
         private byte _FieldFlagChanged0;
         private bool _Visible;
 
         [FieldIndex(0)]
         [NameHash(4260651134u)]
         [FieldTypeInfo(32837, 0u, null)]
-        public LinearTransform Transform
+        public global::Frostbite.Reflection.LinearTransform Transform
         {
             get
             {
@@ -84,7 +84,7 @@ namespace Frostbite.WorldBase
         public OccluderVolumeDynamicState()
         {
             _FieldFlagChanged0 = 0;
-            _Transform = new LinearTransform();
+            _Transform = new global::Frostbite.Reflection.LinearTransform();
             _Visible = true;
         }
 

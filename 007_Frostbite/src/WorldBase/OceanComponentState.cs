@@ -37,7 +37,7 @@ namespace Frostbite.WorldBase
 		private float _SunShadowScale;
 		private float _DistortionSupressionScale;
 		private float _ShoreFadeDistance;
-		private OceanMaterialModel _MaterialModel;
+		private global::Jallara.WorldBase.OceanMaterialModel _MaterialModel;
 		private float _DiffuseScatteringAsymetry;
 		private bool _FoamEnable;
 		private bool _SimplifiedDistortion;
@@ -220,7 +220,7 @@ namespace Frostbite.WorldBase
 		[FieldIndex(14)]
 		[FieldTypeInfo((ushort)0x810B /* 33035 */, 0x54, null)]
 		[NameHash(0x9E70E414 /* 2658198548 */)]
-		public OceanMaterialModel MaterialModel
+		public global::Jallara.WorldBase.OceanMaterialModel MaterialModel
 		{
 			readonly get
 			{
@@ -351,7 +351,7 @@ namespace Frostbite.WorldBase
 			_ShoreFadeDistance = 0.5f;
 			// The material model starts at MixedWaters, not at the enum's zero value, so a zeroed
 			// struct and a constructed one differ here as well.
-			_MaterialModel = OceanMaterialModel.OceanMaterialModel_MixedWaters;
+			_MaterialModel = global::Jallara.WorldBase.OceanMaterialModel.OceanMaterialModel_MixedWaters;
 			_DiffuseScatteringAsymetry = 0.3f;
 			_SimplifiedDistortion = true;
 		}

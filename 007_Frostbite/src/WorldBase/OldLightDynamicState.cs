@@ -19,7 +19,7 @@ namespace Frostbite.WorldBase {
         private float _Intensity;
         private float _Radius;
         private Frostbite.RenderBase.ShaderShadowmapQualityOverride _ShadowQualityOverride;
-        private Frostbite.WorldBase.EnlightenColorMode _EnlightenColorMode;
+        private global::Jallara.WorldBase.EnlightenColorMode _EnlightenColorMode;
         private Frostbite.RenderBase.ResolvedMobility _Mobility;
         private float _ShadowUserSortPriority;
         private uint _ShadowCacheUpdateCounter;
@@ -114,7 +114,7 @@ namespace Frostbite.WorldBase {
         [Sdk.Reflection.FieldIndexAttribute(6)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, 64u, null)]
         [Sdk.Reflection.NameHashAttribute(473120946u)]
-        public Frostbite.WorldBase.EnlightenColorMode EnlightenColorMode {
+        public global::Jallara.WorldBase.EnlightenColorMode EnlightenColorMode {
             get {
                 return this._EnlightenColorMode;
             }
@@ -296,7 +296,7 @@ namespace Frostbite.WorldBase {
             this._Intensity = 5f;
             this._Radius = 10f;
             this._ShadowQualityOverride = Frostbite.RenderBase.ShaderShadowmapQualityOverride.ShaderShadowmapQualityOverride_Default;
-            this._EnlightenColorMode = Frostbite.WorldBase.EnlightenColorMode.EnlightenColorMode_Multiply;
+            this._EnlightenColorMode = global::Jallara.WorldBase.EnlightenColorMode.EnlightenColorMode_Multiply;
             this._Mobility = Frostbite.RenderBase.ResolvedMobility.ResolvedMobility_Dynamic;
             this._IntensityMultiplier = 1f;
             this._SpecularEnable = true;

@@ -85,7 +85,7 @@ namespace Frostbite.WorldBase
 		/// offsets rise by 4 per field.
 		/// </summary>
 		[FieldIndex(29), FieldTypeInfo(33035, 56u, null), NameHash(473120946u)]
-		public EnlightenColorMode EnlightenColorMode
+		public global::Jallara.WorldBase.EnlightenColorMode EnlightenColorMode
 		{
 			get
 			{
@@ -656,7 +656,7 @@ namespace Frostbite.WorldBase
 
 		private PointerRef _Texture;
 
-		private EnlightenColorMode _EnlightenColorMode;
+		private global::Jallara.WorldBase.EnlightenColorMode _EnlightenColorMode;
 
 		private float _ContactShadowLength;
 

@@ -15,6 +15,10 @@ namespace Frostbite.WorldBase
 	[ArrayName("ParameterBlockInfo[]")]
 	public struct ParameterBlockInfo
 	{
+		public ParameterBlockInfo()
+		{
+		}
+
 		/// <summary>
 		/// Starts as an empty list; callers can add tags without a null check.
 		/// </summary>

@@ -28,15 +28,15 @@ namespace Frostbite.WorldBase
         /// <summary>
         /// Each Vec3 takes a 16-byte slot (offsets 0, 16, 32), so the scalars begin at 48.
         /// </summary>
-        private Vec3 _Emissive;
-        private Vec3 _Scattering;
-        private Vec3 _Albedo;
+        private global::Frostbite.Reflection.Vec3 _Emissive;
+        private global::Frostbite.Reflection.Vec3 _Scattering;
+        private global::Frostbite.Reflection.Vec3 _Albedo;
         private float _BackgroundOcclusionScale;
         /// <summary>
         /// The enum sits at offset 52 between two floats and is reflected first (FieldIndex 0),
         /// ahead of every other field.
         /// </summary>
-        private ParticipatingMediaSpecificationMode _SpecificationMode;
+        private global::Jallara.WorldBase.ParticipatingMediaSpecificationMode _SpecificationMode;
         /// <summary>
         /// The spelling Exctinction is kept because the property name matches the reflected field.
         /// </summary>
@@ -47,7 +47,7 @@ namespace Frostbite.WorldBase
         [FieldIndex(5)]
         [NameHash(2505652696u)]
         [FieldTypeInfo(32837, 0u, null)]
-        public Vec3 Emissive
+        public global::Frostbite.Reflection.Vec3 Emissive
         {
             // Emissive is reflected sixth (index 5) though stored first.
             get
@@ -63,7 +63,7 @@ namespace Frostbite.WorldBase
         [FieldIndex(2)]
         [NameHash(23015478u)]
         [FieldTypeInfo(32837, 16u, null)]
-        public Vec3 Scattering
+        public global::Frostbite.Reflection.Vec3 Scattering
         {
             get
             {
@@ -78,7 +78,7 @@ namespace Frostbite.WorldBase
         [FieldIndex(4)]
         [NameHash(484678963u)]
         [FieldTypeInfo(32837, 32u, null)]
-        public Vec3 Albedo
+        public global::Frostbite.Reflection.Vec3 Albedo
         {
             get
             {
@@ -112,7 +112,7 @@ namespace Frostbite.WorldBase
         [FieldIndex(0)]
         [NameHash(3987551493u)]
         [FieldTypeInfo(33035, 52u, null)]
-        public ParticipatingMediaSpecificationMode SpecificationMode
+        public global::Jallara.WorldBase.ParticipatingMediaSpecificationMode SpecificationMode
         {
             get
             {
@@ -182,11 +182,11 @@ namespace Frostbite.WorldBase
             _Exctinction = 0f;
             _Phase = 0f;
             _Absorption = 0f;
-            _Emissive = new Vec3();
-            _Scattering = new Vec3();
-            _Albedo = new Vec3();
+            _Emissive = new global::Frostbite.Reflection.Vec3();
+            _Scattering = new global::Frostbite.Reflection.Vec3();
+            _Albedo = new global::Frostbite.Reflection.Vec3();
             _BackgroundOcclusionScale = 1f;
-            _SpecificationMode = ParticipatingMediaSpecificationMode.ParticipatingMediaSpecificationMode_AbsorptionScattering;
+            _SpecificationMode = global::Jallara.WorldBase.ParticipatingMediaSpecificationMode.ParticipatingMediaSpecificationMode_AbsorptionScattering;
         }
 
     }

@@ -19,14 +19,14 @@ namespace Frostbite.WorldBase
 		/// Backing fields are declared Ultra first, while FieldIndex runs Low, Medium, High, Ultra.
 		/// Keep each attribute paired with its own property.
 		/// </summary>
-		private ParticipatingMediaResolutionScale _Ultra;
-		private ParticipatingMediaResolutionScale _Low;
-		private ParticipatingMediaResolutionScale _Medium;
-		private ParticipatingMediaResolutionScale _High;
+		private global::Jallara.WorldBase.ParticipatingMediaResolutionScale _Ultra;
+		private global::Jallara.WorldBase.ParticipatingMediaResolutionScale _Low;
+		private global::Jallara.WorldBase.ParticipatingMediaResolutionScale _Medium;
+		private global::Jallara.WorldBase.ParticipatingMediaResolutionScale _High;
 		[FieldIndex(3)]
 		[FieldTypeInfo((ushort)0x810B /* 33035 */, 0, null)]
 		[NameHash(0x3AB2D343 /* 984798019 */)]
-		public ParticipatingMediaResolutionScale Ultra
+		public global::Jallara.WorldBase.ParticipatingMediaResolutionScale Ultra
 		{
 			readonly get
 			{
@@ -40,7 +40,7 @@ namespace Frostbite.WorldBase
 		[FieldIndex(0)]
 		[FieldTypeInfo((ushort)0x810B /* 33035 */, 4, null)]
 		[NameHash(0x11C4EC30 /* 298118192 */)]
-		public ParticipatingMediaResolutionScale Low
+		public global::Jallara.WorldBase.ParticipatingMediaResolutionScale Low
 		{
 			readonly get
 			{
@@ -54,7 +54,7 @@ namespace Frostbite.WorldBase
 		[FieldIndex(1)]
 		[FieldTypeInfo((ushort)0x810B /* 33035 */, 8, null)]
 		[NameHash(0x183B3CBD /* 406535357 */)]
-		public ParticipatingMediaResolutionScale Medium
+		public global::Jallara.WorldBase.ParticipatingMediaResolutionScale Medium
 		{
 			readonly get
 			{
@@ -68,7 +68,7 @@ namespace Frostbite.WorldBase
 		[FieldIndex(2)]
 		[FieldTypeInfo((ushort)0x810B /* 33035 */, 0xC, null)]
 		[NameHash(0x5355196B /* 1398085995 */)]
-		public ParticipatingMediaResolutionScale High
+		public global::Jallara.WorldBase.ParticipatingMediaResolutionScale High
 		{
 			readonly get
 			{
@@ -85,10 +85,10 @@ namespace Frostbite.WorldBase
 		/// </summary>
 		public ParticipatingMediaResolutionScaleQuality()
 		{
-			_Ultra = ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
-			_Low = ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
-			_Medium = ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
-			_High = ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
+			_Ultra = global::Jallara.WorldBase.ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
+			_Low = global::Jallara.WorldBase.ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
+			_Medium = global::Jallara.WorldBase.ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
+			_High = global::Jallara.WorldBase.ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
 		}
 	}
 }

@@ -2,7 +2,6 @@ using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Core;
-using Frostbite.Datacontainer;
 using Frostbite.RenderBase;
 using Frostbite.WorldBase;
 using Frostbite.Reflection;

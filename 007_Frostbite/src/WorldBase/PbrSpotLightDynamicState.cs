@@ -54,7 +54,7 @@ public struct PbrSpotLightDynamicState
     private float _FadeScreenArea;
     private Frostbite.Core.QualityLevel _ShadowResolution;
     private float _VolumetricScatteringIntensity;
-    private ExponentialShadowmapPrefilterKernel _HairHeroExponentialShadowPrefilterKernel;
+    private global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel _HairHeroExponentialShadowPrefilterKernel;
     private float _ShadowFarRadius;
     private Frostbite.Core.QualityScalableEnabled _CastRtVolumetric;
     private Frostbite.Core.QualityScalableEnabled _CastVolumetric;
@@ -273,7 +273,7 @@ public struct PbrSpotLightDynamicState
     [Sdk.Reflection.FieldIndexAttribute(11)]
     [Sdk.Reflection.FieldTypeInfoAttribute(33035, 144, null)]
     [Sdk.Reflection.NameHashAttribute(82205097)]
-    public ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel { get => _HairHeroExponentialShadowPrefilterKernel; set => _HairHeroExponentialShadowPrefilterKernel = value; }
+    public global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel { get => _HairHeroExponentialShadowPrefilterKernel; set => _HairHeroExponentialShadowPrefilterKernel = value; }
 
     [Sdk.Reflection.FieldIndexAttribute(36)]
     [Sdk.Reflection.FieldTypeInfoAttribute(33383, 148, null)]
@@ -603,7 +603,7 @@ public struct PbrSpotLightDynamicState
         // which is itself off by default (ShadowAutoResolution false).
         _ShadowResolution = Frostbite.Core.QualityLevel.QualityLevel_Medium;
         _VolumetricScatteringIntensity = 1.0f;
-        _HairHeroExponentialShadowPrefilterKernel = ExponentialShadowmapPrefilterKernel.ESM_GaussianFilter5;
+        _HairHeroExponentialShadowPrefilterKernel = global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel.ESM_GaussianFilter5;
         _CastRtVolumetric = Frostbite.Core.QualityScalableEnabled.QualityScalableEnabled_Disabled;
         _CastVolumetric = Frostbite.Core.QualityScalableEnabled.QualityScalableEnabled_Disabled;
         // OuterAngle 40 against InnerAngle 0 set earlier.

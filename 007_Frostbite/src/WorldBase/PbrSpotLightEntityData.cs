@@ -102,7 +102,7 @@ namespace Frostbite.WorldBase
         /// </summary>
         private QualityLevel _ShadowAutoResBoundMin;
         private ShaderShadowmapQualityOverride _ShadowQualityOverride = ShaderShadowmapQualityOverride.ShaderShadowmapQualityOverride_Default;
-        private ExponentialShadowmapPrefilterKernel _HairHeroExponentialShadowPrefilterKernel = ExponentialShadowmapPrefilterKernel.ESM_GaussianFilter5;
+        private global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel _HairHeroExponentialShadowPrefilterKernel = global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel.ESM_GaussianFilter5;
         private LightUnitType _LightUnit;
         private uint _ShadowMask;
         private float _ShadowDimmer = (float)(1.0);
@@ -451,7 +451,7 @@ namespace Frostbite.WorldBase
         [FieldIndex(14)]
         [FieldTypeInfo(0x810B, 0x0118, null)]
         [NameHash(82205097)]
-        public ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel
+        public global::Jallara.WorldBase.ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel
         {
             get => this._HairHeroExponentialShadowPrefilterKernel;
             set => this._HairHeroExponentialShadowPrefilterKernel = value;

@@ -1,6 +1,5 @@
 #nullable enable
 using Sdk.Reflection;
-using Sdk.EbxTypeSystem.Primitives;
 namespace Frostbite.WorldBase
 {
     /// <summary>

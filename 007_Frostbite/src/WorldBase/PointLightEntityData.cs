@@ -30,7 +30,7 @@ namespace Frostbite.WorldBase
 
 		private float _Width;
 
-		private EnlightenColorMode _EnlightenColorMode;
+		private global::Jallara.WorldBase.EnlightenColorMode _EnlightenColorMode;
 
 		private float _ShadowUserSortPriority;
 
@@ -110,7 +110,7 @@ namespace Frostbite.WorldBase
 		[FieldIndex((int)11)]
 		[FieldTypeInfo((ushort)33035, (uint)172u, (Type)null)]
 		[NameHash((uint)473120946u)]
-		public EnlightenColorMode EnlightenColorMode
+		public global::Jallara.WorldBase.EnlightenColorMode EnlightenColorMode
 		{
 			get => _EnlightenColorMode;
 			set => _EnlightenColorMode = value;

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite.RenderBase;
 using bool8 = System.Boolean;
 

@@ -29,7 +29,7 @@ namespace Frostbite.WorldBase
         /// not through the field's C# type.
         /// </summary>
         private PointerRef _SurfaceShader;
-        private RectLightEmissiveMaterialUsage _Usage;
+        private global::Jallara.WorldBase.RectLightEmissiveMaterialUsage _Usage;
         /// <summary>
         /// Width and height sit at offsets 44 and 48 and are reflected as indexes 2 and 3, while
         /// Usage at 40 is index 4.
@@ -55,7 +55,7 @@ namespace Frostbite.WorldBase
         [FieldIndex(4)]
         [NameHash(861148904u)]
         [FieldTypeInfo(33035, 40u, null)]
-        public RectLightEmissiveMaterialUsage Usage
+        public global::Jallara.WorldBase.RectLightEmissiveMaterialUsage Usage
         {
             get
             {

@@ -16,6 +16,10 @@ namespace Frostbite.WorldBase
 	[ArrayName("RenderVolumeDynamicState[]")]
 	public struct RenderVolumeDynamicState
 	{
+		public RenderVolumeDynamicState()
+		{
+		}
+
 		[FieldIndex(0)]
 		[FieldTypeInfo((ushort)32837, 0, null)]
 		[NameHash(4260651134)]

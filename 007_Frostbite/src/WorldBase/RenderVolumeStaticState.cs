@@ -16,6 +16,10 @@ namespace Frostbite.WorldBase
 	[ArrayName("RenderVolumeStaticState[]")]
 	public struct RenderVolumeStaticState
 	{
+		public RenderVolumeStaticState()
+		{
+		}
+
 		/// <summary>
 		/// Declaration order differs from FieldIndex order; the reflected index and the offset in
 		/// FieldTypeInfo, not source order, decide the layout.

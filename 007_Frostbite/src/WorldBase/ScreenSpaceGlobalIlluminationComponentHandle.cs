@@ -1,8 +1,5 @@
 using Frostbite;
-using Frostbite.IO;
-using Frostbite.Mapping;
 using Frostbite.Reflection;
-using Frostbite.Serialization;
 using Sdk.Reflection;
 using System.Runtime.CompilerServices;
 

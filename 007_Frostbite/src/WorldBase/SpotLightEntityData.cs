@@ -35,7 +35,7 @@ namespace Frostbite.WorldBase
 
 		private float _NearPlane;
 
-		private EnlightenColorMode _EnlightenColorMode;
+		private global::Jallara.WorldBase.EnlightenColorMode _EnlightenColorMode;
 
 		private float _ConeInnerAngle;
 
@@ -255,7 +255,7 @@ namespace Frostbite.WorldBase
 		[FieldIndex((int)32)]
 		[FieldTypeInfo((ushort)33035, (uint)232u, (Type)null)]
 		[NameHash((uint)473120946u)]
-		public EnlightenColorMode EnlightenColorMode
+		public global::Jallara.WorldBase.EnlightenColorMode EnlightenColorMode
 		{
 			get => _EnlightenColorMode;
 			set => _EnlightenColorMode = value;

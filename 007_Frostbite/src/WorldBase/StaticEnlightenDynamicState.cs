@@ -2,7 +2,6 @@ using System;
 
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Sdk.Utils;
 using Frostbite.WorldBase;
 using bool8 = System.Boolean;
 

@@ -65,10 +65,10 @@ namespace Frostbite.WorldBase
 		private float _SurfelGridScale;
 		private uint _SoftResetRequestVersion;
 		private uint _ResetRequestVersion;
-		private GibsVolumePositionMode _GridPositionMode;
+		private global::Jallara.WorldBase.GibsVolumePositionMode _GridPositionMode;
 		private uint _ResetConvergedUpdateThreshold;
-		private GibsExecutionState _SurfelGiState;
-		private GibsProbeVolumeSizeMode _ProbeGridSizeMode;
+		private global::Jallara.WorldBase.GibsExecutionState _SurfelGiState;
+		private global::Jallara.WorldBase.GibsProbeVolumeSizeMode _ProbeGridSizeMode;
 		private uint _ClipmapLevelCount;
 		/// <summary>
 		/// This flag field is a ushort here but a byte in the other state types in this file. It
@@ -193,7 +193,7 @@ namespace Frostbite.WorldBase
 		[FieldTypeInfo(33035, 96)]
 		[FieldIndex(4)]
 		[NameHash(44601733)]
-		public GibsVolumePositionMode GridPositionMode
+		public global::Jallara.WorldBase.GibsVolumePositionMode GridPositionMode
 		{
 			get { return _GridPositionMode; }
 			set { _GridPositionMode = value; }
@@ -217,7 +217,7 @@ namespace Frostbite.WorldBase
 		[FieldTypeInfo(33035, 104)]
 		[FieldIndex(13)]
 		[NameHash(3629157695)]
-		public GibsExecutionState SurfelGiState
+		public global::Jallara.WorldBase.GibsExecutionState SurfelGiState
 		{
 			get { return _SurfelGiState; }
 			set { _SurfelGiState = value; }
@@ -229,7 +229,7 @@ namespace Frostbite.WorldBase
 		[FieldTypeInfo(33035, 108)]
 		[FieldIndex(5)]
 		[NameHash(1157656481)]
-		public GibsProbeVolumeSizeMode ProbeGridSizeMode
+		public global::Jallara.WorldBase.GibsProbeVolumeSizeMode ProbeGridSizeMode
 		{
 			get { return _ProbeGridSizeMode; }
 			set { _ProbeGridSizeMode = value; }
@@ -335,7 +335,7 @@ namespace Frostbite.WorldBase
 		private Vec3 _UpdateRegionExtents;
 		private uint _UpdateThreshold;
 		private uint _RequestCount;
-		private GibsVolumeInstance _VolumeInstance;
+		private global::Jallara.WorldBase.GibsVolumeInstance _VolumeInstance;
 		private byte _FieldFlagChanged0;
 		private SimSignalHandle _ConvergedCallback;
 
@@ -393,7 +393,7 @@ namespace Frostbite.WorldBase
 		[FieldTypeInfo(33035, 40)]
 		[FieldIndex(2)]
 		[NameHash(606400069)]
-		public GibsVolumeInstance VolumeInstance
+		public global::Jallara.WorldBase.GibsVolumeInstance VolumeInstance
 		{
 			get { return _VolumeInstance; }
 			set { _VolumeInstance = value; }

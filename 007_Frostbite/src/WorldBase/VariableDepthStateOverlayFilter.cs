@@ -19,7 +19,7 @@ namespace Frostbite.WorldBase
     public class VariableDepthStateOverlayFilter : ObjectOverlayFilter
     {
         
-        private ObjectOverlayDepthState _DepthState;
+        private global::Jallara.WorldBase.ObjectOverlayDepthState _DepthState;
         
         /// <summary>
         /// Field index 1 continues after the base class's index 0. The field sits at offset 32.
@@ -27,7 +27,7 @@ namespace Frostbite.WorldBase
         [FieldIndexAttribute(1)]
         [FieldTypeInfoAttribute(((ushort)(33035)), 32u, null)]
         [NameHashAttribute(871875765u)]
-        public ObjectOverlayDepthState DepthState
+        public global::Jallara.WorldBase.ObjectOverlayDepthState DepthState
         {
             get
             {

@@ -16,6 +16,10 @@ namespace Frostbite.WorldBase
 	[ArrayName("VisibleAreaDynamicState[]")]
 	public struct VisibleAreaDynamicState
 	{
+		public VisibleAreaDynamicState()
+		{
+		}
+
 		[FieldIndex(0)]
 		[FieldTypeInfo((ushort)32837, 0, null)]
 		[NameHash(4260651134)]

@@ -11,6 +11,10 @@ namespace Frostbite.WorldBase
 	[ArrayName("VisibleAreaStaticState[]")]
 	public struct VisibleAreaStaticState
 	{
+		public VisibleAreaStaticState()
+		{
+		}
+
 		/// <summary>
 		/// Reflected index 0 at offset 0; its default comes from the field initializer below.
 		/// </summary>

@@ -3,7 +3,6 @@ using Sdk.Reflection;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Frostbite.WorldBase;
-using Frostbite.Legacy;
 namespace Frostbite.WorldBase
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using Sdk;
 using Sdk.Reflection;
 using Frostbite.Reflection;
 using Sdk.Ebx;
-using Frostbite.Legacy;
 namespace Frostbite.WorldBase
 {
 	/// <summary>

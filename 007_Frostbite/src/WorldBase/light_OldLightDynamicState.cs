@@ -136,11 +136,11 @@ namespace Frostbite.WorldBase
             get { return _AttenuationOffset; }
             set { _AttenuationOffset = value; }
         }
-        EnlightenColorMode _EnlightenColorMode;
+        global::Jallara.WorldBase.EnlightenColorMode _EnlightenColorMode;
         [FieldIndex((Byte)8)]
         [FieldTypeInfo((UInt16)33035, (UInt32)88, null)]
         [NameHash(473120946)]
-        public EnlightenColorMode EnlightenColorMode {
+        public global::Jallara.WorldBase.EnlightenColorMode EnlightenColorMode {
             get { return _EnlightenColorMode; }
             set { _EnlightenColorMode = value; }
         }
@@ -258,7 +258,7 @@ namespace Frostbite.WorldBase
             _ShadowUserSortPriority = (Single)0;
             // This is the only fractional default; it comes out as the float nearest 0.01.
             _AttenuationOffset = (Single)0.01;
-            _EnlightenColorMode = Frostbite.WorldBase.EnlightenColorMode.EnlightenColorMode_Multiply;
+            _EnlightenColorMode = global::Jallara.WorldBase.EnlightenColorMode.EnlightenColorMode_Multiply;
             _IsFirstPerson = false;
             _DirectLightmapEnable = false;
             _ShadowCacheEnable = false;

@@ -3,17 +3,9 @@ using Sdk.Reflection;
 using Frostbite;
 using Frostbite.Reflection;
 using Frostbite.Render;
-using Frostbite.Math;
 using Frostbite.Core;
 using Frostbite.Physics;
 using Frostbite.Audio;
-using Frostbite.Streaming;
-using Frostbite.Animation;
-using Frostbite.Animation.Tree;
-using Frostbite.Animation.Tree.State;
-using Frostbite.Animation.Tree.Guard;
-using Frostbite.Animation.Tree.BlendSpace;
-using Frostbite.Particle;
 namespace Frostbite.WorldBase
 {
     /// <summary>

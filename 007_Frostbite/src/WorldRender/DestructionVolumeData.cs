@@ -1,3 +1,5 @@
+using Sdk.Resources;
+
 namespace Frostbite.WorldRender;
 using Frostbite.Reflection;
 using System.Collections.Generic;using System; using Sdk.Reflection; using Sdk.Ebx; using Frostbite; using Frostbite.Reflection; using Frostbite.WorldBase;
@@ -17,7 +19,7 @@ public class DestructionVolumeData : DestructionVolumeBaseData
 {
 	private List<UInt32> _PartToImpactIndices = new List<UInt32>();
 	private PointerRef _Asset;
-	private AxisAlignedBox _BoundingBox = new AxisAlignedBox();
+	private global::Jallara.Reflection.AxisAlignedBox _BoundingBox = new AxisAlignedBox();
 	private List<Vec4> _Impacts = new List<Vec4>();
 
 	/// <summary>
@@ -36,7 +38,7 @@ public class DestructionVolumeData : DestructionVolumeBaseData
 	[FieldIndex(1)]
 	[FieldTypeInfo(32837, 32, null)]
 	[NameHash(2979503413u)]
-	public AxisAlignedBox BoundingBox
+	public global::Jallara.Reflection.AxisAlignedBox BoundingBox
 	{
 		get { return _BoundingBox; }
 		set { _BoundingBox = value; }

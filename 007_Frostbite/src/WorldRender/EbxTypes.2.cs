@@ -989,7 +989,7 @@ namespace Frostbite.WorldRender
     [Sdk.Reflection.ArrayGuidAttribute("e2589dea-6201-2e19-9e84-7fa2c0c8f97c")]
     [Sdk.Reflection.ArrayNameAttribute("IesResource[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class IesResource : Frostbite.Reflection.IResourceObject
+    public class IesResource : global::Jallara.Reflection.IResourceObject
     {
         public IesResource()
         {
@@ -1031,7 +1031,7 @@ namespace Frostbite.WorldRender
     [Sdk.Reflection.ArrayGuidAttribute("fd428e1e-3ad8-5eef-f342-2f8e67542478")]
     [Sdk.Reflection.ArrayNameAttribute("EnlightenDatabase[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class EnlightenDatabase : Frostbite.Reflection.IResourceObject
+    public class EnlightenDatabase : global::Jallara.Reflection.IResourceObject
     {
         public EnlightenDatabase()
         {

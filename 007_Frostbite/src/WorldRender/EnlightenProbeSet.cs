@@ -15,7 +15,7 @@ namespace Frostbite.WorldRender
 	[ArrayGuid("684c9599-dcfa-58b2-d3a2-4687d756fff4")]
 	[ArrayName("EnlightenProbeSet[]")]
 	[IsAbstract]
-	public class EnlightenProbeSet : IResourceObject
+	public class EnlightenProbeSet : global::Jallara.Reflection.IResourceObject
 	{
 	} // 0x00F0
 }

@@ -4,23 +4,8 @@ using Sdk.Reflection;
 using Frostbite.Reflection;
 using Frostbite.Core;
 using Frostbite;
-using Frostbite.Animation;
-using Frostbite.AnimationGraph;
 using Frostbite.Physics;
-using Frostbite.SurfaceShapes;
-using Frostbite.PropertyConnections;
-using Frostbite.EntryComponents;
-using Frostbite.ControlComponents;
-using Frostbite.EntityLogicComponents;
-using Frostbite.PathfindingComponents;
-using Frostbite.Texture;
-using Frostbite.DataAccess;
 using Frostbite.WorldRender;
-using Frostbite.Scaleform;
-using Frostbite.StaticModel;
-using Frostbite.Renderer;
-using Frostbite.Rendering;
-using Frostbite.Development;
 
 namespace Frostbite.WorldRender
 {

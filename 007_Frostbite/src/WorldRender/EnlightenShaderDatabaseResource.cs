@@ -15,7 +15,7 @@ namespace Frostbite.WorldRender
 	[ArrayGuid("8706ec39-f4e7-b49d-6c37-d5129dc6834b")]
 	[ArrayName("EnlightenShaderDatabaseResource[]")]
 	[IsAbstract]
-	public class EnlightenShaderDatabaseResource : IResourceObject
+	public class EnlightenShaderDatabaseResource : global::Jallara.Reflection.IResourceObject
 	{
 	} // 0x00B8
 }

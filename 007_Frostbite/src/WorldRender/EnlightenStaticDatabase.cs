@@ -16,7 +16,7 @@ namespace Frostbite.WorldRender
 	[ArrayGuid("76774b74-e3a4-9f39-54bc-43953e6b6de4")]
 	[ArrayName("EnlightenStaticDatabase[]")]
 	[IsAbstract]
-	public class EnlightenStaticDatabase : IResourceObject
+	public class EnlightenStaticDatabase : global::Jallara.Reflection.IResourceObject
 	{
 	} // 0x0030
 }

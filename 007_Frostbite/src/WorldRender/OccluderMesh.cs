@@ -16,7 +16,7 @@ namespace Frostbite.WorldRender
 	[ArrayName("OccluderMesh[]")]
 	[IsAbstract]
 
-	public class OccluderMesh : IResourceObject
+	public class OccluderMesh : global::Jallara.Reflection.IResourceObject
 	{
 	} // 0x0028
 }

@@ -9,7 +9,7 @@ namespace Frostbite.WorldRender;
 /// GUID: 51de5c99-ba88-0b13-cf97-63851104000e | Signature: 1764341224
 /// Array: 51de5c99-ba88-0b13-cf97-63851104000f | Signature: 1764341224
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(3511564382)]
 [TypeGuid("51de5c99-ba88-0b13-cf97-63851104000e")]

@@ -8,7 +8,7 @@ namespace Frostbite.WorldRender;
 /// GUID: c86ac3f6-249d-1f6e-c05c-cb1db7b2933b | Signature: 3245221731
 /// Array: c86ac3f6-249d-1f6e-c05c-cb1db7b2933c | Signature: 3245221731
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(4050952335)]
 [TypeGuid("c86ac3f6-249d-1f6e-c05c-cb1db7b2933b")]

@@ -8,7 +8,7 @@ namespace Frostbite.WorldRender;
 /// GUID: 8d1ff49e-422b-23e1-f510-b0af4940b1b8 | Signature: 3994875446
 /// Array: 8d1ff49e-422b-23e1-f510-b0af4940b1b9 | Signature: 3994875446
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(207321436)]
 [TypeGuid("8d1ff49e-422b-23e1-f510-b0af4940b1b8")]

@@ -8,7 +8,7 @@ namespace Frostbite.WorldRender;
 /// GUID: 9e7846a6-9ff9-c051-83e7-bd03e7f4830f | Signature: 669907362
 /// Array: 9e7846a6-9ff9-c051-83e7-bd03e7f48310 | Signature: 669907362
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(2310539227)]
 [TypeGuid("9e7846a6-9ff9-c051-83e7-bd03e7f4830f")]

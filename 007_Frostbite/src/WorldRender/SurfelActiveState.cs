@@ -9,7 +9,7 @@ namespace Frostbite.WorldRender;
 /// GUID: b40b2efe-717b-c60e-9625-4a9ce4a5ae31 | Signature: 4100545446
 /// Array: b40b2efe-717b-c60e-9625-4a9ce4a5ae32 | Signature: 4100545446
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(2664453722)]
 [TypeGuid("b40b2efe-717b-c60e-9625-4a9ce4a5ae31")]

@@ -8,7 +8,7 @@ namespace Frostbite.WorldRender;
 /// GUID: 996234fb-8092-b57b-71cf-f6684a0cedad | Signature: 3022931284
 /// Array: 996234fb-8092-b57b-71cf-f6684a0cedae | Signature: 3022931284
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(1835681339)]
 [TypeGuid("996234fb-8092-b57b-71cf-f6684a0cedad")]

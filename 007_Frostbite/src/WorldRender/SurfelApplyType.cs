@@ -9,7 +9,7 @@ namespace Frostbite.WorldRender;
 /// GUID: 80fcb62a-3424-77a0-a52e-ddc370a848b4 | Signature: 1212578420
 /// Array: 80fcb62a-3424-77a0-a52e-ddc370a848b5 | Signature: 1212578420
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(2021908520)]
 [TypeGuid("80fcb62a-3424-77a0-a52e-ddc370a848b4")]

@@ -9,7 +9,7 @@ namespace Frostbite.WorldRender;
 /// GUID: 9df47cb6-df2c-39be-2cea-a4730cccb882 | Signature: 2763032844
 /// Array: 9df47cb6-df2c-39be-2cea-a4730cccb883 | Signature: 2763032844
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(2496826423)]
 [TypeGuid("9df47cb6-df2c-39be-2cea-a4730cccb882")]

@@ -8,7 +8,7 @@ namespace Frostbite.WorldRender;
 /// GUID: 247cfc45-2d54-d6e9-2d43-c614cda169c0 | Signature: 958624020
 /// Array: 247cfc45-2d54-d6e9-2d43-c614cda169c1 | Signature: 958624020
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(2026358972)]
 [TypeGuid("247cfc45-2d54-d6e9-2d43-c614cda169c0")]

@@ -9,7 +9,7 @@ namespace Frostbite.WorldRender;
 /// GUID: ee6a5995-7f49-03aa-07c2-002f4f2490df | Signature: 2082010867
 /// Array: ee6a5995-7f49-03aa-07c2-002f4f2490e0 | Signature: 2082010867
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(1470271400)]
 [TypeGuid("ee6a5995-7f49-03aa-07c2-002f4f2490df")]

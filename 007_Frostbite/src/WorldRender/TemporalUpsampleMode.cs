@@ -9,7 +9,7 @@ namespace Frostbite.WorldRender;
 /// GUID: f597a716-6023-81f7-8991-3779dc66dd8c | Signature: 3684104366
 /// Array: f597a716-6023-81f7-8991-3779dc66dd8d | Signature: 3684104366
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(3342899453)]
 [TypeGuid("f597a716-6023-81f7-8991-3779dc66dd8c")]

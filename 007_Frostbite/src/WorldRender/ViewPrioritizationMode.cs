@@ -9,7 +9,7 @@ namespace Frostbite.WorldRender;
 /// GUID: 93dc91c2-4495-c511-1398-23734915875b | Signature: 2296843835
 /// Array: 93dc91c2-4495-c511-1398-23734915875c | Signature: 2296843835
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(3548596159)]
 [TypeGuid("93dc91c2-4495-c511-1398-23734915875b")]

@@ -316,7 +316,7 @@ namespace Frostbite.WorldRender
 		[FieldIndex(668)]
 		[FieldTypeInfo((ushort)33035, 1476u, (Type)null)]
 		[NameHash(1180656285u)]
-		public GibsExecutionState SurfelGiSystemState
+		public global::Jallara.WorldBase.GibsExecutionState SurfelGiSystemState
 		{
 			get
 			{

@@ -3,7 +3,6 @@ namespace Frostbite.WorldRender;
 using global::System;
 using global::System.Runtime.CompilerServices;
 using global::Sdk.Reflection;
-using global::Frostbite.Database;
 
 public partial class WorldRenderSettings : WorldRenderSettingsBase
 {

@@ -9,7 +9,7 @@ namespace Frostbite.WorldRender;
 /// GUID: 566535b8-a962-1f44-757c-692fd894be3b | Signature: 1717879309
 /// Array: 566535b8-a962-1f44-757c-692fd894be3c | Signature: 1717879309
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(2619789447)]
 [TypeGuid("566535b8-a962-1f44-757c-692fd894be3b")]

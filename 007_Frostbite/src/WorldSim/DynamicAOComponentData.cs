@@ -660,7 +660,7 @@ public class DynamicAOComponentData : global::Frostbite.WorldSim.VisualEnvironme
 	[global::Sdk.Reflection.FieldIndex((int)58)]
 	[global::Sdk.Reflection.FieldTypeInfo((ushort)33035, (uint)276U, (global::System.Type?)null)]
 	[global::Sdk.Reflection.NameHash((uint)2127141540)]
-	public global::Frostbite.WorldBase.GtaoDenoisePassesType GtaoDenoisePasses
+	public global::Jallara.WorldBase.GtaoDenoisePassesType GtaoDenoisePasses
 	{
 		get
 		{
@@ -675,7 +675,7 @@ public class DynamicAOComponentData : global::Frostbite.WorldSim.VisualEnvironme
 	/// <summary>
 	/// There is no initialiser, so this holds the enum's zero value, whichever member that is.
 	/// </summary>
-	private global::Frostbite.WorldBase.GtaoDenoisePassesType _GtaoDenoisePasses;
+	private global::Jallara.WorldBase.GtaoDenoisePassesType _GtaoDenoisePasses;
 
 	[global::Sdk.Reflection.FieldIndex((int)17)]
 	[global::Sdk.Reflection.FieldTypeInfo((ushort)33383, (uint)280U, (global::System.Type?)null)]

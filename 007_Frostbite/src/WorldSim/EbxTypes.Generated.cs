@@ -219,12 +219,12 @@ namespace Frostbite.WorldSim
         /// This default is explicit, so a new instance does not rely on whatever value the enum's
         /// zero happens to hold.
         /// </summary>
-        private Frostbite.WorldBase.OpaqueSortBySolutionMode _OpaqueSortBySolution = Frostbite.WorldBase.OpaqueSortBySolutionMode.OpaqueSortBySolutionMode_Default;
+        private global::Jallara.WorldBase.OpaqueSortBySolutionMode _OpaqueSortBySolution = Frostbite.WorldBase.OpaqueSortBySolutionMode.OpaqueSortBySolutionMode_Default;
 
         [Sdk.Reflection.FieldIndexAttribute(7)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, (uint)128, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(3755774406u)]
-        public Frostbite.WorldBase.OpaqueSortBySolutionMode OpaqueSortBySolution
+        public global::Jallara.WorldBase.OpaqueSortBySolutionMode OpaqueSortBySolution
         {
             get
             {
@@ -417,12 +417,12 @@ namespace Frostbite.WorldSim
     [Sdk.Reflection.ArrayNameAttribute("VisualEnvironmentBlueprint[]")]
     public class VisualEnvironmentBlueprint : Frostbite.Entity.ObjectBlueprint
     {
-        private Frostbite.Core.TimeDeltaType _TimeDeltaType;
+        private global::Frostbite.Entity.TimeDeltaType _TimeDeltaType;
 
         [Sdk.Reflection.FieldIndexAttribute(11)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, (uint)112, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(3651420781u)]
-        public Frostbite.Core.TimeDeltaType TimeDeltaType
+        public global::Frostbite.Entity.TimeDeltaType TimeDeltaType
         {
             get
             {

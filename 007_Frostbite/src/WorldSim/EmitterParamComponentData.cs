@@ -14,7 +14,7 @@ namespace Frostbite.WorldSim
     [Sdk.Reflection.ArrayName("EmitterParamComponentData[]")]
     public class EmitterParamComponentData : VisualEnvironmentComponentData
     {
-        private Frostbite.WorldBase.EmitterParamOverride _Parameter;
+        private global::Jallara.WorldBase.EmitterParamOverride _Parameter;
         /// <summary>
         /// Defaults to 1.0, which leaves the parameter unchanged if the value is applied as a
         /// multiplier.
@@ -24,7 +24,7 @@ namespace Frostbite.WorldSim
         [Sdk.Reflection.FieldIndex(7)]
         [Sdk.Reflection.FieldTypeInfo(33035, 128u, null)]
         [Sdk.Reflection.NameHash(769401695u)]
-        public Frostbite.WorldBase.EmitterParamOverride Parameter { get => _Parameter; set => _Parameter = value; }
+        public global::Jallara.WorldBase.EmitterParamOverride Parameter { get => _Parameter; set => _Parameter = value; }
         [Sdk.Reflection.FieldIndex(8)]
         [Sdk.Reflection.FieldTypeInfo(33383, 132u, null)]
         [Sdk.Reflection.NameHash(883009459u)]

@@ -19,8 +19,8 @@ namespace Frostbite.WorldSim
         /// Defaults to showing every emitter, so a new component hides nothing until the mask is
         /// changed.
         /// </summary>
-        private Frostbite.WorldBase.EmitterVisibilityMask _VisibilityMask = Frostbite.WorldBase.EmitterVisibilityMask.EmitterVisibilityMask_ShowAll;
-        private Frostbite.WorldBase.EmitterSpawningMask _SpawningMask = Frostbite.WorldBase.EmitterSpawningMask.EmitterSpawningMask_HighQuality;
+        private global::Jallara.WorldBase.EmitterVisibilityMask _VisibilityMask = global::Jallara.WorldBase.EmitterVisibilityMask.EmitterVisibilityMask_ShowAll;
+        private global::Jallara.WorldBase.EmitterSpawningMask _SpawningMask = global::Jallara.WorldBase.EmitterSpawningMask.EmitterSpawningMask_HighQuality;
         private byte _FieldFlagOverride0;
         /// <summary>
         /// Field indexes start at 7 here, which suggests the lower indexes belong to fields of the
@@ -29,11 +29,11 @@ namespace Frostbite.WorldSim
         [Sdk.Reflection.FieldIndex(7)]
         [Sdk.Reflection.FieldTypeInfo(33035, 128u, null)]
         [Sdk.Reflection.NameHash(3718600475u)]
-        public Frostbite.WorldBase.EmitterVisibilityMask VisibilityMask { get => _VisibilityMask; set => _VisibilityMask = value; }
+        public global::Jallara.WorldBase.EmitterVisibilityMask VisibilityMask { get => _VisibilityMask; set => _VisibilityMask = value; }
         [Sdk.Reflection.FieldIndex(8)]
         [Sdk.Reflection.FieldTypeInfo(33035, 132u, null)]
         [Sdk.Reflection.NameHash(1911228580u)]
-        public Frostbite.WorldBase.EmitterSpawningMask SpawningMask { get => _SpawningMask; set => _SpawningMask = value; }
+        public global::Jallara.WorldBase.EmitterSpawningMask SpawningMask { get => _SpawningMask; set => _SpawningMask = value; }
         /// <summary>
         /// One byte at offset 136, right after the two four-byte masks at 128 and 132.
         /// </summary>

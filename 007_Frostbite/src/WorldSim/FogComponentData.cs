@@ -28,11 +28,11 @@ namespace Frostbite.WorldSim {
 		/// Backing fields with no initializer start at the CLR default of zero, false, or the
 		/// enum's zero value. Fields with non-zero defaults are declared at the end of the class.
 		/// </summary>
-		private ForwardLightScatteringAttenuation _ForwardLightScatteringAttenuationType;
+		private global::Jallara.WorldBase.ForwardLightScatteringAttenuation _ForwardLightScatteringAttenuationType;
 		private float _HeightFogAltitude;
 		private float _Start;
 		private float _ForwardLightScatteringStrength;
-		private ParticipatingMediaTemporalMethod _ParticipatingMediaTemporalMethod;
+		private global::Jallara.WorldBase.ParticipatingMediaTemporalMethod _ParticipatingMediaTemporalMethod;
 		private float _ForwardLightScatteringPresence;
 		private float _ParticipatingMediaFadeStart;
 		/// <summary>
@@ -209,7 +209,7 @@ namespace Frostbite.WorldSim {
 		[FieldIndex(33)]
 		[FieldTypeInfo(33035, 460, null)]
 		[NameHash(4192306260)]
-		public ForwardLightScatteringAttenuation ForwardLightScatteringAttenuationType {
+		public global::Jallara.WorldBase.ForwardLightScatteringAttenuation ForwardLightScatteringAttenuationType {
 			get { return _ForwardLightScatteringAttenuationType; }
 			set { _ForwardLightScatteringAttenuationType = value; }
 		}
@@ -297,7 +297,7 @@ namespace Frostbite.WorldSim {
 		[FieldIndex(80)]
 		[FieldTypeInfo(33035, 500, null)]
 		[NameHash(45562562)]
-		public ParticipatingMediaResolutionScale ReflectionResolutionScale {
+		public global::Jallara.WorldBase.ParticipatingMediaResolutionScale ReflectionResolutionScale {
 			get { return _ReflectionResolutionScale; }
 			set { _ReflectionResolutionScale = value; }
 		}
@@ -313,7 +313,7 @@ namespace Frostbite.WorldSim {
 		[FieldIndex(61)]
 		[FieldTypeInfo(33035, 508, null)]
 		[NameHash(2379058264)]
-		public ParticipatingMediaTemporalMethod ParticipatingMediaTemporalMethod {
+		public global::Jallara.WorldBase.ParticipatingMediaTemporalMethod ParticipatingMediaTemporalMethod {
 			get { return _ParticipatingMediaTemporalMethod; }
 			set { _ParticipatingMediaTemporalMethod = value; }
 		}
@@ -841,7 +841,7 @@ namespace Frostbite.WorldSim {
 		/// Reflections default to the LowResolution_8 enum member, set separately from the main
 		/// ResolutionScale.
 		/// </summary>
-		private ParticipatingMediaResolutionScale _ReflectionResolutionScale = ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
+		private global::Jallara.WorldBase.ParticipatingMediaResolutionScale _ReflectionResolutionScale = global::Jallara.WorldBase.ParticipatingMediaResolutionScale.ParticipatingMediaResolutionScale_LowResolution_8;
 		private float _SunLightScatteringIntensity = 1f;
 		private float _SunVolumetricShadowSampleStrech = 2f;
 		private float _GlobalVolumeReflectionViewDistance = 1000f;

@@ -205,7 +205,7 @@ namespace Frostbite.WorldSim
         [Sdk.Reflection.FieldIndexAttribute(14)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 128)]
         [Sdk.Reflection.NameHashAttribute(3629157695)]
-        public Frostbite.WorldBase.GibsExecutionState SurfelGiState
+        public global::Jallara.WorldBase.GibsExecutionState SurfelGiState
         {
             get
             {
@@ -221,7 +221,7 @@ namespace Frostbite.WorldSim
         [Sdk.Reflection.FieldIndexAttribute(5)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 132)]
         [Sdk.Reflection.NameHashAttribute(44601733)]
-        public Frostbite.WorldBase.GibsVolumePositionMode GridPositionMode
+        public global::Jallara.WorldBase.GibsVolumePositionMode GridPositionMode
         {
             get
             {
@@ -276,7 +276,7 @@ namespace Frostbite.WorldSim
         [Sdk.Reflection.FieldIndexAttribute(6)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 144)]
         [Sdk.Reflection.NameHashAttribute(1157656481)]
-        public Frostbite.WorldBase.GibsProbeVolumeSizeMode ProbeGridSizeMode
+        public global::Jallara.WorldBase.GibsProbeVolumeSizeMode ProbeGridSizeMode
         {
             get
             {
@@ -307,8 +307,8 @@ namespace Frostbite.WorldSim
 
         private uint _ResetRequestVersion;
         private uint _SoftResetRequestVersion;
-        private Frostbite.WorldBase.GibsExecutionState _SurfelGiState;
-        private Frostbite.WorldBase.GibsVolumePositionMode _GridPositionMode;
+        private global::Jallara.WorldBase.GibsExecutionState _SurfelGiState;
+        private global::Jallara.WorldBase.GibsVolumePositionMode _GridPositionMode;
         private bool _SolveOffscreenSurfels;
         private Frostbite.Reflection.Vec3 _ExplicitGridPosition;
         private Frostbite.Reflection.Vec3 _GridResolution;
@@ -323,6 +323,6 @@ namespace Frostbite.WorldSim
         private uint _ResetConvergedUpdateThreshold = 10;
         private float _SurfelGridScale = 1;
         private uint _ClipmapLevelCount = 3;
-        private Frostbite.WorldBase.GibsProbeVolumeSizeMode _ProbeGridSizeMode = Frostbite.WorldBase.GibsProbeVolumeSizeMode.GibsProbeVolumeSizeMode_UseFixedSize;
+        private global::Jallara.WorldBase.GibsProbeVolumeSizeMode _ProbeGridSizeMode = global::Jallara.WorldBase.GibsProbeVolumeSizeMode.GibsProbeVolumeSizeMode_UseFixedSize;
     }
 }

@@ -95,7 +95,7 @@ namespace Frostbite.WorldSim
         [Sdk.Reflection.FieldIndexAttribute(3)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 72)]
         [Sdk.Reflection.NameHashAttribute(606400069)]
-        public Frostbite.WorldBase.GibsVolumeInstance VolumeInstance
+        public global::Jallara.WorldBase.GibsVolumeInstance VolumeInstance
         {
             get
             {
@@ -118,6 +118,6 @@ namespace Frostbite.WorldSim
         /// <summary>
         /// The instance defaults to the named LRV member rather than the enum's zero value.
         /// </summary>
-        private Frostbite.WorldBase.GibsVolumeInstance _VolumeInstance = Frostbite.WorldBase.GibsVolumeInstance.GibsVolumeInstance_LRV;
+        private global::Jallara.WorldBase.GibsVolumeInstance _VolumeInstance = global::Jallara.WorldBase.GibsVolumeInstance.GibsVolumeInstance_LRV;
     }
 }

@@ -110,7 +110,7 @@ namespace Frostbite.WorldSim {
 		[FieldIndex(21)]
 		[FieldTypeInfo((System.UInt16)33035, (System.UInt32)200U, (System.Type)null)]
 		[NameHashAttribute(2658198548U)]
-		public Frostbite.WorldBase.OceanMaterialModel MaterialModel {
+		public global::Jallara.WorldBase.OceanMaterialModel MaterialModel {
 			get { return _MaterialModel; }
 			set { _MaterialModel = value; }
 		}
@@ -221,7 +221,7 @@ namespace Frostbite.WorldSim {
 		/// <summary>
 		/// Mixed waters is the default material model.
 		/// </summary>
-		private Frostbite.WorldBase.OceanMaterialModel _MaterialModel = Frostbite.WorldBase.OceanMaterialModel.OceanMaterialModel_MixedWaters;
+		private global::Jallara.WorldBase.OceanMaterialModel _MaterialModel = global::Jallara.WorldBase.OceanMaterialModel.OceanMaterialModel_MixedWaters;
 		private System.Single _FoamShoreFadeDistance = 0.5000000F;
 		private System.Single _DistortionSupressionScale = 0.1000000F;
 		private System.Single _DiffuseScatteringAsymetry = 0.3000000F;

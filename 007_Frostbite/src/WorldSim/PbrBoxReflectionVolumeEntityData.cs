@@ -21,7 +21,7 @@ namespace Frostbite.WorldSim {
 	[ArrayGuid(ExportedGuid="5c138ea3-fe94-c2fd-bfe1-7649b5a63b48")]
 	[ArraySignature(ArraySignatureValue=2339281747)]
 	[ArrayName(Name="PbrBoxReflectionVolumeEntityData[]")]
-	public class PbrBoxReflectionVolumeEntityData : PbrGenericBoxReflectionVolumeEntityData {
+	public class PbrBoxReflectionVolumeEntityData : global::Jallara.WorldSim.PbrGenericBoxReflectionVolumeEntityData {
 		/// <summary>
 		/// FieldIndex is the field's position in the type's field list and is independent of
 		/// FieldOffset. Here index 2 sits at offset 96, while index 25 sits at offset 144. Keep

@@ -21,7 +21,7 @@ namespace Frostbite.WorldSim {
 	[ArrayGuid(ExportedGuid="5f7b9efe-3af2-690c-b1b1-8217c9a5b662")]
 	[ArraySignature(ArraySignatureValue=2832444948)]
 	[ArrayName(Name="PbrDistantReflectionVolumeEntityData[]")]
-	public class PbrDistantReflectionVolumeEntityData : PbrGenericBoxReflectionVolumeEntityData {
+	public class PbrDistantReflectionVolumeEntityData : global::Jallara.WorldSim.PbrGenericBoxReflectionVolumeEntityData {
 		/// <summary>
 		/// The offset and name hash match the box volume's LocalOffset. The other shared fields
 		/// keep their name hashes but get different offsets and FieldIndex values, so one type's

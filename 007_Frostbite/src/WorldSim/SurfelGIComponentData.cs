@@ -13,7 +13,7 @@ namespace Frostbite.WorldSim
     [Sdk.Reflection.ArrayName("SurfelGIComponentData[]")]
     public class SurfelGIComponentData : VisualEnvironmentComponentData
     {
-        private Frostbite.WorldBase.GibsTerrainRaytracing _GibsTerrainRaytracing;
+        private global::Jallara.WorldBase.GibsTerrainRaytracing _GibsTerrainRaytracing;
         private byte _FieldFlagOverride0;
         /// <summary>
         /// Both exposures default to 100, so switching between the methods does not change the
@@ -29,7 +29,7 @@ namespace Frostbite.WorldSim
         /// The default method derives exposure from outdoor light; ManualExposure and GibsExposure
         /// are kept even when they are not used.
         /// </summary>
-        private Frostbite.WorldBase.ProbeIrradianceExposureMethod _ProbeIrradianceExposureMethod = Frostbite.WorldBase.ProbeIrradianceExposureMethod.Probe_OutdoorLight_Derived_Exposure;
+        private global::Jallara.WorldBase.ProbeIrradianceExposureMethod _ProbeIrradianceExposureMethod = global::Jallara.WorldBase.ProbeIrradianceExposureMethod.Probe_OutdoorLight_Derived_Exposure;
         private bool _FreezeSolution;
         /// <summary>
         /// Offset 140 comes after the floats that start at 128; declaration order does not reflect
@@ -38,7 +38,7 @@ namespace Frostbite.WorldSim
         [Sdk.Reflection.FieldIndex(9)]
         [Sdk.Reflection.FieldTypeInfo(33035, 140u, null)]
         [Sdk.Reflection.NameHash(3603772340u)]
-        public Frostbite.WorldBase.GibsTerrainRaytracing GibsTerrainRaytracing { get => _GibsTerrainRaytracing; set => _GibsTerrainRaytracing = value; }
+        public global::Jallara.WorldBase.GibsTerrainRaytracing GibsTerrainRaytracing { get => _GibsTerrainRaytracing; set => _GibsTerrainRaytracing = value; }
         /// <summary>
         /// The override flag byte at 148 sits before the bool at 149, which is the last field.
         /// </summary>
@@ -61,7 +61,7 @@ namespace Frostbite.WorldSim
         [Sdk.Reflection.FieldIndex(11)]
         [Sdk.Reflection.FieldTypeInfo(33035, 144u, null)]
         [Sdk.Reflection.NameHash(2237999024u)]
-        public Frostbite.WorldBase.ProbeIrradianceExposureMethod ProbeIrradianceExposureMethod { get => _ProbeIrradianceExposureMethod; set => _ProbeIrradianceExposureMethod = value; }
+        public global::Jallara.WorldBase.ProbeIrradianceExposureMethod ProbeIrradianceExposureMethod { get => _ProbeIrradianceExposureMethod; set => _ProbeIrradianceExposureMethod = value; }
         [Sdk.Reflection.FieldIndex(7)]
         [Sdk.Reflection.FieldTypeInfo(33095, 149u, null)]
         [Sdk.Reflection.NameHash(2025508877u)]

@@ -9,7 +9,7 @@ namespace Frostbite.WorldSim;
 /// GUID: f2d990c6-645e-040c-b7d7-4e9b6f6911d1 | Signature: 1770370543
 /// Array: f2d990c6-645e-040c-b7d7-4e9b6f6911d2 | Signature: 1770370543
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(2365987004)]
 [TypeGuid("f2d990c6-645e-040c-b7d7-4e9b6f6911d1")]

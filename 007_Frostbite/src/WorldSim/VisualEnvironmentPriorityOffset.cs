@@ -9,7 +9,7 @@ namespace Frostbite.WorldSim;
 /// GUID: c63ff471-cbc0-eb9e-5a8a-5f0b1cd977b5 | Signature: 2577105558
 /// Array: c63ff471-cbc0-eb9e-5a8a-5f0b1cd977b6 | Signature: 2577105558
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(1569682429)]
 [TypeGuid("c63ff471-cbc0-eb9e-5a8a-5f0b1cd977b5")]

@@ -299,7 +299,7 @@ namespace Frostbite.WorldSim {
         /// defaults a new flare starts at full intensity.
         /// </summary>
         private float _Dimmer = 1.0f;
-        private Frostbite.WorldBase.FlareDirectionMode _FlareDirectionMode;
+        private global::Jallara.WorldBase.FlareDirectionMode _FlareDirectionMode;
         private float _OccluderSize = 1.0f;
         private float _OccluderDirectionalOffset;
         private bool _DebugDrawOccluder;
@@ -343,7 +343,7 @@ namespace Frostbite.WorldSim {
         [FieldIndex(10)]
         [FieldTypeInfo(33035, 136, null)]
         [NameHash(0xC423585D)]
-        public Frostbite.WorldBase.FlareDirectionMode FlareDirectionMode { get { return _FlareDirectionMode; } set { _FlareDirectionMode = value; } }
+        public global::Jallara.WorldBase.FlareDirectionMode FlareDirectionMode { get { return _FlareDirectionMode; } set { _FlareDirectionMode = value; } }
 
         [FieldIndex(4)]
         [FieldTypeInfo(33383, 140, null)]
@@ -389,7 +389,7 @@ namespace Frostbite.WorldSim {
     [ArrayName("LensFlareBlueprint[]")]
     [ArraySignature(0xD252C113)]
     public class LensFlareBlueprint : Frostbite.Entity.ObjectBlueprint {
-        private Frostbite.Core.TimeDeltaType _TimeDeltaType;
+        private global::Frostbite.Entity.TimeDeltaType _TimeDeltaType;
 
         /// <summary>
         /// FieldIndex 11 continues the numbering of the fields inherited from ObjectBlueprint, and
@@ -398,7 +398,7 @@ namespace Frostbite.WorldSim {
         [FieldIndex(11)]
         [FieldTypeInfo(33035, 112, null)]
         [NameHash(0xD9A4426D)]
-        public Frostbite.Core.TimeDeltaType TimeDeltaType { get { return _TimeDeltaType; } set { _TimeDeltaType = value; } }
+        public global::Frostbite.Entity.TimeDeltaType TimeDeltaType { get { return _TimeDeltaType; } set { _TimeDeltaType = value; } }
     }
 
     [TypeInfo(99, 16, 208)]

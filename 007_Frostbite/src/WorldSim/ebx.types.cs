@@ -1,6 +1,5 @@
 namespace Frostbite.WorldSim {
     using System;
-    using Sdk.Eventing.TypeNames;
     using Sdk.Reflection;
     using Frostbite.Entity;
 
@@ -332,7 +331,6 @@ namespace Frostbite.WorldSim {
 
 namespace Frostbite.Audio {
     using System;
-    using Sdk.Eventing.TypeNames;
     using Sdk.Reflection;
 
     /// <summary>
@@ -357,7 +355,6 @@ namespace Frostbite.Audio {
 
 namespace Frostbite.Ant {
     using System;
-    using Sdk.Eventing.TypeNames;
     using Sdk.Reflection;
 
     /// <summary>
@@ -385,7 +382,6 @@ namespace Frostbite.Ant {
 
 namespace Frostbite.Audio {
     using System;
-    using Sdk.Eventing.TypeNames;
     using Sdk.Reflection;
 
     /// <summary>

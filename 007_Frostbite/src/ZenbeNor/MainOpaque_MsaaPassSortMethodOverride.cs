@@ -1,4 +1,3 @@
-using EbxTypes;
 
 namespace Frostbite.ZenbeNor
 {

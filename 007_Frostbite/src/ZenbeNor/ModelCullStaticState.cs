@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using EbxTypes;
 
 namespace Frostbite.ZenbeNor
 {

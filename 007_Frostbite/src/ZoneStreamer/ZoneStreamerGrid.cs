@@ -14,7 +14,7 @@ namespace Frostbite.ZoneStreamer
 	[ArrayGuidAttribute("921ab2d2-4d7f-7340-addb-f24254876b04")]
 	[ArrayNameAttribute("ZoneStreamerGrid[]")]
 	[IsAbstractAttribute]
-	public class ZoneStreamerGrid : IResourceObject
+	public class ZoneStreamerGrid : global::Jallara.Reflection.IResourceObject
 	{
 		#region -- Properties --
 

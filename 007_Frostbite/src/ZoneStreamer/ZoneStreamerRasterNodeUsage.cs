@@ -9,7 +9,7 @@ namespace Frostbite.ZoneStreamer;
 /// GUID: a8dc8438-2fa1-42d8-a261-7f46a4a30389 | Signature: 3802602644
 /// Array: a8dc8438-2fa1-42d8-a261-7f46a4a3038a | Signature: 3802602644
 /// </summary>
-[TypeInfo(TypeCategory.DataContainer, 4, 4)]
+[TypeInfo(global::Sdk.Reflection.TypeCategory.DataContainer, 4, 4)]
 [TypeInternalFlags(InternalFlags.PublicData)]
 [NameHash(1757935104)]
 [TypeGuid("a8dc8438-2fa1-42d8-a261-7f46a4a30389")]

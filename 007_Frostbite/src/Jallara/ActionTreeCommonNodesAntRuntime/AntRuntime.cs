@@ -1,4 +1,5 @@
-using Jallara.ActionTree;
+using Frostbite.ActionTree;
+
 
 namespace Jallara.ActionTreeCommonNodesAntRuntime
 {

@@ -1,5 +1,4 @@
 using Jallara.ActionTreeShared;
-using Jallara.AnimationBase;
 using Sdk.Ebx;
 
 namespace Jallara.ActionTreeCommonNodesAntShared

@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using Jallara.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.ActionTreeShared;
+using Frostbite.Reflection;
 
 namespace Jallara.ActionTreeShared;
 
@@ -269,7 +271,7 @@ public class ATEntityCommandNode : ATCommandNode
 /// fields of their own.
 /// </summary>
 [TypeInfo(99, 8, 24), TypeInternalFlags(224), TypeGuid("867c371e-594d-bf61-7603-5ee6088fbd68"), NameHash(2189646965u), TypeSignatureAttribute(2738421108u), ArrayGuid("867c371e-594d-bf61-7603-5ee6088fbd69"), ArraySignatureAttribute(2738421108u), ArrayName("ATProperty[]")]
-public class ATProperty : DataContainer
+public class ATProperty : global::Jallara.Reflection.DataContainer
 {
 }
 

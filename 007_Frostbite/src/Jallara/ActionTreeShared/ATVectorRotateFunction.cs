@@ -1,5 +1,6 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.ActionTreeShared;
 
 namespace Jallara.ActionTreeShared
 {

@@ -1,5 +1,5 @@
-using Jallara.AnimationBase;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
 
 namespace Jallara.AnimationCharacterInteraction
 {

@@ -1,8 +1,9 @@
 using System.Collections.Generic;
-using Jallara.AnimationBase;
-using Jallara.AnimationCore;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationCore;
+using Frostbite.AnimationCharacterInteraction;
 
 namespace Jallara.AnimationCharacterInteraction
 {
@@ -25,7 +26,7 @@ namespace Jallara.AnimationCharacterInteraction
 		/// <summary>
 		/// A flags enum, so several registry fields can be set in one value.
 		/// </summary>
-		private ScenarioQryRegFieldFlags _IgnorableRegistryFields;
+		private global::Frostbite.AnimationCharacterInteraction.ScenarioQryRegFieldFlags _IgnorableRegistryFields;
 
 		[FieldIndex(1)]
 		[FieldTypeInfo(137, 40u, typeof(ValueAsset))]
@@ -45,7 +46,7 @@ namespace Jallara.AnimationCharacterInteraction
 		[FieldIndex(2)]
 		[FieldTypeInfo(33035, 48u)]
 		[NameHash(831483395u)]
-		public ScenarioQryRegFieldFlags IgnorableRegistryFields
+		public global::Frostbite.AnimationCharacterInteraction.ScenarioQryRegFieldFlags IgnorableRegistryFields
 		{
 			get
 			{

@@ -1,5 +1,6 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationCharacterInteraction;
 
 namespace Jallara.AnimationCharacterInteraction
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using Jallara.AnimationBase;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
 
 namespace Jallara.AnimationCharacterInteraction
 {

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using Jallara.AnimationBase;
-using Jallara.AnimationStateflow;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationStateflow;
 
 namespace Jallara.AnimationCharacterInteraction
 {

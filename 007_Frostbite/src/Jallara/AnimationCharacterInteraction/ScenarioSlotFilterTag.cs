@@ -1,9 +1,10 @@
 using System.Collections.Generic;
-using Jallara.AnimationBase;
 using Jallara.AnimationCommon;
-using Jallara.AnimationStateflow;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationCommon;
+using Frostbite.AnimationStateflow;
 
 namespace Jallara.AnimationCharacterInteraction
 {

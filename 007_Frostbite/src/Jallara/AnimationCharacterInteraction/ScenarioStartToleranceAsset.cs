@@ -1,6 +1,6 @@
-using Jallara.AnimationBase;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
 
 namespace Jallara.AnimationCharacterInteraction
 {

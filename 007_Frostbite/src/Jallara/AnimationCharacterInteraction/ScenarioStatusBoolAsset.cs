@@ -1,6 +1,6 @@
-using Jallara.AnimationCore;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationCore;
 
 namespace Jallara.AnimationCharacterInteraction
 {

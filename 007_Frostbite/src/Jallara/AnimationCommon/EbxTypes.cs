@@ -2,8 +2,9 @@ using System.Collections.Generic;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Jallara.AnimationBase;
-using Jallara.AnimationCore;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationCommon;
+using Frostbite.AnimationCore;
 
 namespace Jallara.AnimationCommon
 {

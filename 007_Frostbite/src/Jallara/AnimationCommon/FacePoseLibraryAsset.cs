@@ -1,9 +1,11 @@
 using System.Collections.Generic;
-using Jallara.AnimationBase;
 using Jallara.Reflection;
-using Jallara.Skeleton;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationCommon;
+using Frostbite.Reflection;
+using Frostbite.Skeleton;
 
 namespace Jallara.AnimationCommon;
 

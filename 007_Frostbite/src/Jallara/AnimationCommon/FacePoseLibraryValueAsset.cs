@@ -1,7 +1,7 @@
-using Jallara.AnimationBase;
-using Jallara.AnimationCore;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationCore;
 
 namespace Jallara.AnimationCommon;
 

@@ -1,7 +1,8 @@
 using System.Collections.Generic;
-using Jallara.AnimationBase;
 using Jallara.Reflection;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
+using Frostbite.Reflection;
 
 namespace Jallara.AnimationCommon;
 

@@ -1,7 +1,7 @@
-using Jallara.AnimationBase;
-using Jallara.Skeleton;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
+using Frostbite.Skeleton;
 
 namespace Jallara.AnimationCommon;
 

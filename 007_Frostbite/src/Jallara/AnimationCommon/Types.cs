@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.AnimationCommon;
 
 namespace Jallara.AnimationCommon
 {
@@ -24,12 +25,12 @@ namespace Jallara.AnimationCommon
         #endregion
         
         #region Fields
-        private Jallara.AnimationCommon.IKCage _IKCage = new Jallara.AnimationCommon.IKCage();
+        private global::Frostbite.AnimationCommon.IKCage _IKCage = new Jallara.AnimationCommon.IKCage();
         /// <summary>
         /// Unlike the other Vec3 defaults in this file, the touch velocity starts with y set to 1,
         /// so a fresh tag never carries a zero velocity unless one is assigned.
         /// </summary>
-        private Jallara.Reflection.Vec3 _TouchPartVelocity = new Jallara.Reflection.Vec3 { y = 1 };
+        private global::Frostbite.Reflection.Vec3 _TouchPartVelocity = new Jallara.Reflection.Vec3 { y = 1 };
         private float _TouchPlaneYaw;
         private float _TouchPlanePitch;
         private float _PlayerDistAtTouch;
@@ -54,7 +55,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(22)]
         [FieldTypeInfo(69,160)]
         [NameHash(1286873864)]
-        public Jallara.AnimationCommon.IKCage IKCage
+        public global::Frostbite.AnimationCommon.IKCage IKCage
         {
             get { return _IKCage; }
             set => _IKCage = value;
@@ -62,7 +63,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(23)]
         [FieldTypeInfo(32837,240)]
         [NameHash(2667479916)]
-        public Jallara.Reflection.Vec3 TouchPartVelocity
+        public global::Frostbite.Reflection.Vec3 TouchPartVelocity
         {
             get { return _TouchPartVelocity; }
             set => _TouchPartVelocity = value;
@@ -164,7 +165,7 @@ namespace Jallara.AnimationCommon
         #endregion
         
         #region Fields
-        private Jallara.Reflection.Vec3 _Offset = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _Offset = new Jallara.Reflection.Vec3();
         /// <summary>
         /// These PointerRef fields start as the struct default, meaning no asset is referenced
         /// until one is assigned. The type argument in each FieldTypeInfo names the asset kind the
@@ -191,7 +192,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(6)]
         [FieldTypeInfo(32837,64)]
         [NameHash(3213121531)]
-        public Jallara.Reflection.Vec3 Offset
+        public global::Frostbite.Reflection.Vec3 Offset
         {
             get { return _Offset; }
             set => _Offset = value;
@@ -542,7 +543,7 @@ namespace Jallara.AnimationCommon
         #endregion
         
         #region Fields
-        private Jallara.Reflection.Vec3 _IKControllerOffset = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _IKControllerOffset = new Jallara.Reflection.Vec3();
         /// <summary>
         /// Flags is stored as a plain int; these records attach no meaning to its bits.
         /// </summary>
@@ -555,7 +556,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(18)]
         [FieldTypeInfo(32837,128)]
         [NameHash(110533200)]
-        public Jallara.Reflection.Vec3 IKControllerOffset
+        public global::Frostbite.Reflection.Vec3 IKControllerOffset
         {
             get { return _IKControllerOffset; }
             set => _IKControllerOffset = value;
@@ -605,10 +606,10 @@ namespace Jallara.AnimationCommon
         #endregion
         
         #region Fields
-        private Jallara.Reflection.Vec3 _TolPos = new Jallara.Reflection.Vec3();
-        private Jallara.Reflection.Vec3 _TolNeg = new Jallara.Reflection.Vec3();
-        private Jallara.Reflection.Vec3 _TolPosInv = new Jallara.Reflection.Vec3();
-        private Jallara.Reflection.Vec3 _TolNegInv = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _TolPos = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _TolNeg = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _TolPosInv = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _TolNegInv = new Jallara.Reflection.Vec3();
         #endregion
         
         /// <summary>
@@ -624,7 +625,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(0)]
         [FieldTypeInfo(32837,0)]
         [NameHash(3860071537)]
-        public Jallara.Reflection.Vec3 TolPos
+        public global::Frostbite.Reflection.Vec3 TolPos
         {
             get { return _TolPos; }
             set => _TolPos = value;
@@ -632,7 +633,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(1)]
         [FieldTypeInfo(32837,16)]
         [NameHash(1492458406)]
-        public Jallara.Reflection.Vec3 TolNeg
+        public global::Frostbite.Reflection.Vec3 TolNeg
         {
             get { return _TolNeg; }
             set => _TolNeg = value;
@@ -640,7 +641,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(2)]
         [FieldTypeInfo(32837,32)]
         [NameHash(273146884)]
-        public Jallara.Reflection.Vec3 TolPosInv
+        public global::Frostbite.Reflection.Vec3 TolPosInv
         {
             get { return _TolPosInv; }
             set => _TolPosInv = value;
@@ -648,7 +649,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(3)]
         [FieldTypeInfo(32837,48)]
         [NameHash(4000370877)]
-        public Jallara.Reflection.Vec3 TolNegInv
+        public global::Frostbite.Reflection.Vec3 TolNegInv
         {
             get { return _TolNegInv; }
             set => _TolNegInv = value;
@@ -674,8 +675,8 @@ namespace Jallara.AnimationCommon
         #endregion
         
         #region Fields
-        private Jallara.Reflection.Vec3 _T = new Jallara.Reflection.Vec3();
-        private Jallara.Reflection.Quat _Q = new Jallara.Reflection.Quat();
+        private global::Frostbite.Reflection.Vec3 _T = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Quat _Q = new Jallara.Reflection.Quat();
         /// <summary>
         /// The explicit zero only repeats the int default; it sits here so every field has an
         /// initializer alongside the constructor.
@@ -695,7 +696,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(0)]
         [FieldTypeInfo(32837,0)]
         [NameHash(3388932006)]
-        public Jallara.Reflection.Vec3 T
+        public global::Frostbite.Reflection.Vec3 T
         {
             get { return _T; }
             set => _T = value;
@@ -703,7 +704,7 @@ namespace Jallara.AnimationCommon
         [FieldIndex(1)]
         [FieldTypeInfo(32837,16)]
         [NameHash(3758884149)]
-        public Jallara.Reflection.Quat Q
+        public global::Frostbite.Reflection.Quat Q
         {
             get { return _Q; }
             set => _Q = value;

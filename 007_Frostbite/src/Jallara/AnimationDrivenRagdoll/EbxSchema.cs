@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Jallara.AnimationBase;
-using Jallara.AnimationCore;
-using Jallara.Skeleton;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationCore;
+using Frostbite.Skeleton;
 
 namespace Jallara.AnimationDrivenRagdoll {
     /// <summary>
@@ -390,7 +390,7 @@ namespace Jallara.AnimationDrivenRagdoll {
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 48, null)]
         [NameHash(3865857648)]
-        public Jallara.Reflection.Vec3 PrincipalForceDirection {
+        public global::Frostbite.Reflection.Vec3 PrincipalForceDirection {
             get { return this._PrincipalForceDirection; }
             set { this._PrincipalForceDirection = value; }
         }
@@ -398,7 +398,7 @@ namespace Jallara.AnimationDrivenRagdoll {
         [FieldIndex(2)]
         [FieldTypeInfo(32837, 64, null)]
         [NameHash(3957122747)]
-        public Jallara.Reflection.Vec3 TwistAxis {
+        public global::Frostbite.Reflection.Vec3 TwistAxis {
             get { return this._TwistAxis; }
             set { this._TwistAxis = value; }
         }
@@ -545,8 +545,8 @@ namespace Jallara.AnimationDrivenRagdoll {
         /// along +X; changing one default without the other can leave a new constraint with
         /// parallel or non-unit axes.
         /// </summary>
-        private Jallara.Reflection.Vec3 _PrincipalForceDirection = new Jallara.Reflection.Vec3(){y = 1};
-        private Jallara.Reflection.Vec3 _TwistAxis = new Jallara.Reflection.Vec3(){x = 1};
+        private global::Frostbite.Reflection.Vec3 _PrincipalForceDirection = new Jallara.Reflection.Vec3(){y = 1};
+        private global::Frostbite.Reflection.Vec3 _TwistAxis = new Jallara.Reflection.Vec3(){x = 1};
         private PointerRef _UseCapsuleCulling;
         /// <summary>
         /// -1 is the default for every index and id below, so a freshly created constraint refers

@@ -1,8 +1,8 @@
-using Jallara.AnimationCore;
 using Jallara.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
+using Frostbite.AnimationCore;
 
 namespace Jallara.AnimationDrivenRagdoll
 {

@@ -1,7 +1,8 @@
-using Jallara.AnimationBase;
 using Jallara.Reflection;
 using Sdk.Reflection;
 using System;
+using Frostbite.AnimationBase;
+using Frostbite.Reflection;
 
 namespace Jallara.AnimationDrivenRagdoll
 {

@@ -1,8 +1,7 @@
-using Jallara.AnimationBase;
-using Jallara.AnimationCore;
 using Jallara.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
 
 namespace Jallara.AnimationDrivenRagdoll
 {

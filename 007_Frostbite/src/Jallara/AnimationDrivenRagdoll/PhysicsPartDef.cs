@@ -1,6 +1,8 @@
 using Jallara.Reflection;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using Frostbite.AnimationDrivenRagdoll;
+using Frostbite.Reflection;
 
 namespace Jallara.AnimationDrivenRagdoll
 {

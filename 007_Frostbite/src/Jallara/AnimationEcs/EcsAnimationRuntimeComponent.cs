@@ -2,6 +2,7 @@ using System.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.Ecs;
+using Frostbite.Ecs;
 
 namespace Jallara.AnimationEcs
 {

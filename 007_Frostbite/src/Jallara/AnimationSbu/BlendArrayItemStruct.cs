@@ -1,6 +1,7 @@
+using Frostbite.AnimationCore;
+
 namespace Jallara.AnimationSbu
 {
-    using Jallara.AnimationCore;
     using Sdk.Ebx;
     using Sdk.Reflection;
 

@@ -1,6 +1,8 @@
+using Frostbite.AnimationCore;
+using Frostbite.AnimationSbu;
+
 namespace Jallara.AnimationSbu
 {
-    using Jallara.AnimationCore;
     using Sdk.Reflection;
     using System;
 

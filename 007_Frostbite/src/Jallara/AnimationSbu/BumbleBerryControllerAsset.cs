@@ -1,7 +1,10 @@
+using Frostbite.AnimationCommon;
+using Frostbite.AnimationCore;
+using Frostbite.AnimationSbu;
+
 namespace Jallara.AnimationSbu
 {
     using Jallara.AnimationCommon;
-    using Jallara.AnimationCore;
     using Jallara.AnimationSbu;
     using Sdk.Ebx;
     using Sdk.Reflection;

@@ -1,3 +1,6 @@
+using Frostbite.AnimationSbu;
+using Frostbite.Reflection;
+
 namespace Jallara.AnimationSbu
 {
     using Jallara.Reflection;

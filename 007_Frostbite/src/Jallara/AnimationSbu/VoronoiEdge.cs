@@ -1,3 +1,5 @@
+using Frostbite.Reflection;
+
 namespace Jallara.AnimationSbu
 {
     using Jallara.Reflection;

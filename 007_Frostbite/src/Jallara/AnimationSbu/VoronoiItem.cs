@@ -1,6 +1,8 @@
+using Frostbite.AnimationBase;
+using Frostbite.Reflection;
+
 namespace Jallara.AnimationSbu
 {
-    using Jallara.AnimationBase;
     using Jallara.Reflection;
     using Sdk.Ebx;
     using Sdk.Reflection;

@@ -10,6 +10,6 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("4fe64f50-1756-3868-3b2b-18f8a06725cf")]
     [global::Sdk.Reflection.ArraySignature(0xFB96DFD9)]
     [global::Sdk.Reflection.ArrayName("AvoidTargetTag[]")]
-    public class AvoidTargetTag : global::Jallara.AnimationCommon.VectorTag {
+    public class AvoidTargetTag : global::Frostbite.AnimationCommon.VectorTag {
     }
 }

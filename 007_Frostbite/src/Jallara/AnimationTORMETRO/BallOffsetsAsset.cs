@@ -17,14 +17,14 @@ namespace Jallara.AnimationTORMETRO {
         [global::Sdk.Reflection.FieldIndex(0x0001)]
         [global::Sdk.Reflection.FieldTypeInfo(0x0089, 0x0028, null)]
         [global::Sdk.Reflection.NameHash(0xDDC561EE)]
-        public global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3> Rotations {
+        public global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3> Rotations {
             get { return _Rotations; }
             set { _Rotations = value; }
         }
         [global::Sdk.Reflection.FieldIndex(0x0002)]
         [global::Sdk.Reflection.FieldTypeInfo(0x0089, 0x0030, null)]
         [global::Sdk.Reflection.NameHash(0xF97F3D12)]
-        public global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3> Translations {
+        public global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3> Translations {
             get { return _Translations; }
             set { _Translations = value; }
         }
@@ -32,7 +32,7 @@ namespace Jallara.AnimationTORMETRO {
         /// Both lists start empty rather than null, so readers and editors can add to them straight
         /// away. The code does not keep their lengths equal.
         /// </summary>
-        private global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3> _Rotations = new global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3>();
-        private global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3> _Translations = new global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3>();
+        private global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3> _Rotations = new global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3>();
+        private global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3> _Translations = new global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3>();
     }
 }

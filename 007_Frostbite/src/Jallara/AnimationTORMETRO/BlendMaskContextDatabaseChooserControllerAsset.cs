@@ -28,7 +28,7 @@ namespace Jallara.AnimationTORMETRO {
         [global::Sdk.Reflection.FieldIndex(0x0002)]
         [global::Sdk.Reflection.FieldTypeInfo(0x810B, 0x0030, null)]
         [global::Sdk.Reflection.NameHash(0x3ACD2864)]
-        public global::Jallara.AnimationCommon.SeqCurveType BlendCurveType {
+        public global::Frostbite.AnimationCommon.SeqCurveType BlendCurveType {
             get { return _BlendCurveType; }
             set { _BlendCurveType = value; }
         }
@@ -43,7 +43,7 @@ namespace Jallara.AnimationTORMETRO {
         /// <summary>
         /// A new asset blends with EaseIn by default, not with the enum's zero value.
         /// </summary>
-        private global::Jallara.AnimationCommon.SeqCurveType _BlendCurveType = global::Jallara.AnimationCommon.SeqCurveType.SeqCurveType_EaseIn;
+        private global::Frostbite.AnimationCommon.SeqCurveType _BlendCurveType = global::Jallara.AnimationCommon.SeqCurveType.SeqCurveType_EaseIn;
         /// <summary>
         /// Defaults to 0, so a blend has no duration until it is set.
         /// </summary>

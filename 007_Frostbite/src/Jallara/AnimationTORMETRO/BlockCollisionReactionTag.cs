@@ -19,13 +19,13 @@ namespace Jallara.AnimationTORMETRO {
         [global::Sdk.Reflection.FieldIndex(0x0005)]
         [global::Sdk.Reflection.FieldTypeInfo(0x810B, 0x0038, null)]
         [global::Sdk.Reflection.NameHash(0x35089085)]
-        public global::Jallara.AnimationTORMETRO.BlockCollisionReactionType Type {
+        public global::Frostbite.AnimationTORMETRO.BlockCollisionReactionType Type {
             get { return _Type; }
             set { _Type = value; }
         }
         /// <summary>
         /// With no initializer this takes the enum's zero value.
         /// </summary>
-        private global::Jallara.AnimationTORMETRO.BlockCollisionReactionType _Type;
+        private global::Frostbite.AnimationTORMETRO.BlockCollisionReactionType _Type;
     }
 }

@@ -11,7 +11,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("a9c32a5d-3943-383a-f504-c58051ee4a24")]
     [global::Sdk.Reflection.ArraySignature(0x57011254)]
     [global::Sdk.Reflection.ArrayName("WaypointSelectCountProcessorAsset[]")]
-    public class WaypointSelectCountProcessorAsset : global::Jallara.AnimationInteractionToolKit.QueryProcessorAsset {
+    public class WaypointSelectCountProcessorAsset : global::Frostbite.AnimationInteractionToolKit.QueryProcessorAsset {
         /// <summary>
         /// The three AntAsset references sit 8 bytes apart, at 0x38, 0x40 and 0x48.
         /// </summary>
@@ -42,7 +42,7 @@ namespace Jallara.AnimationTORMETRO {
         [global::Sdk.Reflection.FieldIndex(0x0006)]
         [global::Sdk.Reflection.FieldTypeInfo(0x810B, 0x0050, null)]
         [global::Sdk.Reflection.NameHash(0x0C440A14)]
-        public global::Jallara.AnimationTORMETRO.OperationsMode OperationMode {
+        public global::Frostbite.AnimationTORMETRO.OperationsMode OperationMode {
             get { return _OperationMode; }
             set { _OperationMode = value; }
         }
@@ -63,7 +63,7 @@ namespace Jallara.AnimationTORMETRO {
         /// <summary>
         /// The default operation mode is OperationsMode_Operation_None.
         /// </summary>
-        private global::Jallara.AnimationTORMETRO.OperationsMode _OperationMode = global::Jallara.AnimationTORMETRO.OperationsMode.OperationsMode_Operation_None;
+        private global::Frostbite.AnimationTORMETRO.OperationsMode _OperationMode = global::Jallara.AnimationTORMETRO.OperationsMode.OperationsMode_Operation_None;
         /// <summary>
         /// Defaults to 3, not 0.
         /// </summary>

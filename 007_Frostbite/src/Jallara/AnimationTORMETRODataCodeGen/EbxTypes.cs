@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.AnimationFIFADataCodeGen;
 namespace Jallara.AnimationTORMETRODataCodeGen
 {
     /// <summary>

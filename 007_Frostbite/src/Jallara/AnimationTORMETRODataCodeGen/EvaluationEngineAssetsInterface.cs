@@ -1,11 +1,11 @@
 using Schema = Jallara.AnimationDNN.SDNNAssetList;
 using Schema1 = Jallara.AnimationDNN.SDNNAssetList;
 using Schema2 = Jallara.AnimationGDA.GDAModelListAsset;
-using Jallara.AnimationBase;
-using Jallara.AnimationGDA;
-using Jallara.AnimationDNN;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationDNN;
+using Frostbite.AnimationGDA;
 
 namespace Jallara.AnimationTORMETRODataCodeGen
 {

@@ -1,14 +1,14 @@
-using Schema = Jallara.AnimationCommon.AssetListAsset;
-using Schema1 = Jallara.AnimationCommon.AssetListAsset;
+using Schema = global::Frostbite.AnimationCommon.AssetListAsset;
+using Schema1 = global::Frostbite.AnimationCommon.AssetListAsset;
 using Schema2 = Jallara.AnimationBase.AntAsset;
-using Jallara.AnimationBase;
 using Jallara.AnimationCommon;
-using Jallara.AnimationStateflow;
 using Jallara.AnimationSbu;
-using Jallara.AnimationGDA;
-using Jallara.AnimationDNN;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationCommon;
+using Frostbite.AnimationFIFADataCodeGen;
+using Frostbite.AnimationTORMETRODataCodeGen;
 
 namespace Jallara.AnimationTORMETRODataCodeGen
 {

@@ -1,5 +1,5 @@
-using Jallara.AnimationCore;
 using Sdk.Reflection;
+using Frostbite.AnimationCore;
 
 namespace Jallara.AnimationTORMETRODataCodeGen
 {

@@ -1,10 +1,11 @@
 using Schema = Jallara.AnimationStateflow.ChooserControllerAsset;
-using Schema1 = Jallara.AnimationSbu.SequenceContainerAsset;
-using Jallara.AnimationBase;
-using Jallara.AnimationStateflow;
+using Schema1 = global::Frostbite.AnimationSbu.SequenceContainerAsset;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.AnimationSbu;
+using Jallara.AnimationStateflow;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationSbu;
 
 namespace Jallara.AnimationTORMETRODataCodeGen
 {
@@ -43,7 +44,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         /// from 40 (40, 48, ... 112), one pointer each, and they must follow FieldIndex order.
         /// </summary>
         [FieldIndex(1)]
-        [FieldTypeInfo((ushort)99, 40U, typeof(ChooserControllerAsset))]
+        [FieldTypeInfo((ushort)99, 40U, typeof(global::Jallara.AnimationStateflow.ChooserControllerAsset))]
         [NameHash(2804704882U)]
         public PointerRef KitSelectIdleHome
         {
@@ -52,7 +53,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         }
 
         [FieldIndex(2)]
-        [FieldTypeInfo((ushort)99, 48U, typeof(ChooserControllerAsset))]
+        [FieldTypeInfo((ushort)99, 48U, typeof(global::Jallara.AnimationStateflow.ChooserControllerAsset))]
         [NameHash(1084928899U)]
         public PointerRef KitSelectIdleAway
         {
@@ -61,7 +62,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         }
 
         [FieldIndex(3)]
-        [FieldTypeInfo((ushort)99, 56U, typeof(ChooserControllerAsset))]
+        [FieldTypeInfo((ushort)99, 56U, typeof(global::Jallara.AnimationStateflow.ChooserControllerAsset))]
         [NameHash(553100412U)]
         public PointerRef KitSelectMoveForwardHome
         {
@@ -70,7 +71,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         }
 
         [FieldIndex(4)]
-        [FieldTypeInfo((ushort)99, 64U, typeof(ChooserControllerAsset))]
+        [FieldTypeInfo((ushort)99, 64U, typeof(global::Jallara.AnimationStateflow.ChooserControllerAsset))]
         [NameHash(2384350535U)]
         public PointerRef KitSelectMoveForwardAway
         {
@@ -79,7 +80,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         }
 
         [FieldIndex(5)]
-        [FieldTypeInfo((ushort)99, 72U, typeof(ChooserControllerAsset))]
+        [FieldTypeInfo((ushort)99, 72U, typeof(global::Jallara.AnimationStateflow.ChooserControllerAsset))]
         [NameHash(475333406U)]
         public PointerRef KitSelectMoveBackwardHome
         {
@@ -88,7 +89,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         }
 
         [FieldIndex(6)]
-        [FieldTypeInfo((ushort)99, 80U, typeof(ChooserControllerAsset))]
+        [FieldTypeInfo((ushort)99, 80U, typeof(global::Jallara.AnimationStateflow.ChooserControllerAsset))]
         [NameHash(3720959456U)]
         public PointerRef KitSelectMoveBackwardAway
         {
@@ -97,7 +98,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         }
 
         [FieldIndex(7)]
-        [FieldTypeInfo((ushort)99, 88U, typeof(ChooserControllerAsset))]
+        [FieldTypeInfo((ushort)99, 88U, typeof(global::Jallara.AnimationStateflow.ChooserControllerAsset))]
         [NameHash(3632425051U)]
         public PointerRef KitSelectIdleBackHome
         {
@@ -106,7 +107,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         }
 
         [FieldIndex(8)]
-        [FieldTypeInfo((ushort)99, 96U, typeof(ChooserControllerAsset))]
+        [FieldTypeInfo((ushort)99, 96U, typeof(global::Jallara.AnimationStateflow.ChooserControllerAsset))]
         [NameHash(1250251014U)]
         public PointerRef KitSelectIdleBackAway
         {

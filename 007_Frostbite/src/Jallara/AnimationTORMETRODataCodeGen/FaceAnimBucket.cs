@@ -1,9 +1,10 @@
-using Schema = Jallara.AnimationCommon.AntEnumerationAsset;
+using Schema = global::Frostbite.AnimationCommon.AntEnumerationAsset;
 using System.Collections.Generic;
-using Jallara.AnimationBase;
 using Jallara.AnimationCommon;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
+using Frostbite.AnimationCommon;
 
 namespace Jallara.AnimationTORMETRODataCodeGen
 {

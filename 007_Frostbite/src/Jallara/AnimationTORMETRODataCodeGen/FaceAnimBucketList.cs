@@ -1,8 +1,8 @@
 using Schema = Jallara.AnimationTORMETRODataCodeGen.FaceAnimBucket;
 using System.Collections.Generic;
-using Jallara.AnimationBase;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
 
 namespace Jallara.AnimationTORMETRODataCodeGen
 {

@@ -1,7 +1,7 @@
 using Schema = Jallara.AnimationTORMETRODataCodeGen.FaceBucketGamestateDataGameStatesAsset;
-using Jallara.AnimationBase;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
 
 namespace Jallara.AnimationTORMETRODataCodeGen
 {

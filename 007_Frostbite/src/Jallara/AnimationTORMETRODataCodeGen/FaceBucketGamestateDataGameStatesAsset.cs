@@ -1,7 +1,7 @@
 using Schema = Jallara.AnimationTORMETRODataCodeGen.FaceBucketGamestateDataGameStates;
-using Jallara.AnimationCore;
 using Jallara.AnimationCommon;
 using Sdk.Reflection;
+using Frostbite.AnimationCore;
 
 namespace Jallara.AnimationTORMETRODataCodeGen
 {
@@ -17,7 +17,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
     [ArrayGuid("db06c70d-72be-2d93-cf62-29f1f49bd858")]
     [ArraySignature(2739974463U)]
     [ArrayName("FaceBucketGamestateDataGameStatesAsset[]")]
-    public class FaceBucketGamestateDataGameStatesAsset : TableValueAsset, IStructAccessible, ILayoutProvider
+    public class FaceBucketGamestateDataGameStatesAsset : TableValueAsset, global::Frostbite.AnimationTORMETRODataCodeGen.IStructAccessible, ILayoutProvider
     {
         /// <summary>
         /// The field starts as a new struct, so Bucket_Index reads 0 until it is set.

@@ -16,7 +16,7 @@ namespace Jallara.Ant
     [TypeSignature(3997953856u)]
     [NameHash(3335636775u)]
     [TypeInternalFlags(224)]
-    public class AntSettings : Jallara.Core.SystemSettings
+    public class AntSettings : global::Frostbite.Core.SystemSettings
     {
         /// <summary>
         /// The second FieldTypeInfo argument is the byte offset within the instance; offsets run

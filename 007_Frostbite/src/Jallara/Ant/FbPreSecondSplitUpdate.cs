@@ -1,7 +1,7 @@
 using System.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Jallara.AnimationCore;
+using Frostbite.AnimationCore;
 
 namespace Jallara.Ant
 {

@@ -1,7 +1,6 @@
 using System.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Jallara.AnimationBase;
 
 namespace Jallara.Ant
 {
@@ -16,7 +15,7 @@ namespace Jallara.Ant
     [TypeSignature(1286257020u)]
     [NameHash(343356914u)]
     [TypeInternalFlags(96)]
-    public class MainSceneOpMatrixComponent : Jallara.Entity.SubWorldDataComponent
+    public class MainSceneOpMatrixComponent : global::Frostbite.Entity.SubWorldDataComponent
     {
         [FieldIndex(0)]
         [FieldTypeInfo(69, 24u)]

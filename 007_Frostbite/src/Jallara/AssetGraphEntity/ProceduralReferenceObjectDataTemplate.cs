@@ -2,6 +2,7 @@ using Jallara.Reflection;
 using Sdk.Reflection;
 using Jallara.Entity;
 using Sdk.Ebx;
+using Frostbite.Entity;
 
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 

@@ -1,5 +1,6 @@
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.AudioCore;
 
 
 namespace Jallara.AudioCore

@@ -1,10 +1,10 @@
-using Jallara.AudioBase;
 using Jallara.Reflection;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
 using System.Collections.Generic;
+using Frostbite.AudioBase;
 
 namespace Jallara.AudioLegacy
 {

@@ -1,4 +1,3 @@
-using Jallara.AudioBase;
 using Jallara.Reflection;
 using Sdk;
 using Sdk.Ebx;

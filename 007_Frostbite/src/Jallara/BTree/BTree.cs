@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Sdk.Reflection;
+using Frostbite.BTree;
 
 namespace Jallara.BTree
 {

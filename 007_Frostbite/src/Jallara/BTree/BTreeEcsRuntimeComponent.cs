@@ -12,7 +12,7 @@ namespace Jallara.BTree
     [Sdk.Reflection.ArrayGuidAttribute("60b9c0b5-bf1a-cd2b-c8b4-affff1a032b1")]
     [Sdk.Reflection.ArraySignatureAttribute(4294967295u)]
     [Sdk.Reflection.ArrayNameAttribute("BTreeEcsRuntimeComponent[]")]
-    public class BTreeEcsRuntimeComponent : Jallara.Ecs.EcsComponent
+    public class BTreeEcsRuntimeComponent : global::Frostbite.Ecs.EcsComponent
     {
     }
 }

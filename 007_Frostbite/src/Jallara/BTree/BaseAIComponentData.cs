@@ -12,7 +12,7 @@ namespace Jallara.BTree
     [Sdk.Reflection.ArrayGuidAttribute("260a16fa-72af-a1cf-61b7-786a1b43317d")]
     [Sdk.Reflection.ArraySignatureAttribute(79270712u)]
     [Sdk.Reflection.ArrayNameAttribute("BaseAIComponentData[]")]
-    public class BaseAIComponentData : Jallara.Entity.GameComponentData
+    public class BaseAIComponentData : global::Frostbite.Entity.GameComponentData
     {
         /// <summary>
         /// Pointer to the BehaviorTreeData asset. It is unset until assigned.
@@ -24,8 +24,8 @@ namespace Jallara.BTree
         /// both AutoStart and AutoCreate default to true.
         /// </summary>
         private float _Frequency = 30f;
-        private Jallara.BTree.BTUpdatePass _UpdatePass = Jallara.BTree.BTUpdatePass.BTUpdatePass_PostSim;
-        private Jallara.BTree.BTUpdateMethod _UpdateMethod = Jallara.BTree.BTUpdateMethod.BTUpdateMethod_AUTO;
+        private global::Frostbite.BTree.BTUpdatePass _UpdatePass = global::Frostbite.BTree.BTUpdatePass.BTUpdatePass_PostSim;
+        private global::Frostbite.BTree.BTUpdateMethod _UpdateMethod = global::Frostbite.BTree.BTUpdateMethod.BTUpdateMethod_AUTO;
         private bool _AutoStart = true;
         private bool _AutoCreate = true;
 
@@ -34,7 +34,7 @@ namespace Jallara.BTree
         /// 12 but first in offset order after AgentName.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(6)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(( ushort )99, 112, typeof(Jallara.BTree.BehaviorTreeData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(( ushort )99, 112, typeof(global::Frostbite.BTree.BehaviorTreeData))]
         [Sdk.Reflection.NameHashAttribute(1517248210u)]
         public Sdk.Ebx.PointerRef BehaviorTree
         {
@@ -85,7 +85,7 @@ namespace Jallara.BTree
         [Sdk.Reflection.FieldIndexAttribute(11)]
         [Sdk.Reflection.FieldTypeInfoAttribute(( ushort )33035, 132, null)]
         [Sdk.Reflection.NameHashAttribute(3396420642u)]
-        public Jallara.BTree.BTUpdatePass UpdatePass
+        public global::Frostbite.BTree.BTUpdatePass UpdatePass
         {
             get
             {
@@ -100,7 +100,7 @@ namespace Jallara.BTree
         [Sdk.Reflection.FieldIndexAttribute(10)]
         [Sdk.Reflection.FieldTypeInfoAttribute(( ushort )33035, 136, null)]
         [Sdk.Reflection.NameHashAttribute(1862699326u)]
-        public Jallara.BTree.BTUpdateMethod UpdateMethod
+        public global::Frostbite.BTree.BTUpdateMethod UpdateMethod
         {
             get
             {

@@ -12,7 +12,7 @@ namespace Jallara.BTree
     [Sdk.Reflection.ArrayGuidAttribute("280c97fd-feae-4228-3beb-f875e95d54be")]
     [Sdk.Reflection.ArraySignatureAttribute(340970951u)]
     [Sdk.Reflection.ArrayNameAttribute("BaseAIComponentDataTemplate[]")]
-    public class BaseAIComponentDataTemplate : Jallara.Template.Template
+    public class BaseAIComponentDataTemplate : global::Frostbite.Template.Template.Template
     {
         /// <summary>
         /// The value fields repeat the component defaults, so an unset template value still matches
@@ -21,8 +21,8 @@ namespace Jallara.BTree
         private Sdk.Ebx.PointerRef _BehaviorTree;
         private string _AgentName;
         private float _Frequency = 30f;
-        private Jallara.BTree.BTUpdatePass _UpdatePass = Jallara.BTree.BTUpdatePass.BTUpdatePass_PostSim;
-        private Jallara.BTree.BTUpdateMethod _UpdateMethod = Jallara.BTree.BTUpdateMethod.BTUpdateMethod_AUTO;
+        private global::Frostbite.BTree.BTUpdatePass _UpdatePass = Jallara.BTree.BTUpdatePass.BTUpdatePass_PostSim;
+        private global::Frostbite.BTree.BTUpdateMethod _UpdateMethod = Jallara.BTree.BTUpdateMethod.BTUpdateMethod_AUTO;
         /// <summary>
         /// Each Has flag starts false, meaning by the naming that its matching value is not
         /// applied. Setting a value without setting its flag may therefore have no effect.
@@ -43,7 +43,7 @@ namespace Jallara.BTree
         /// match across both types.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(( ushort )99, 24, typeof(Jallara.BTree.BehaviorTreeData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(( ushort )99, 24, typeof(global::Frostbite.BTree.BehaviorTreeData))]
         [Sdk.Reflection.NameHashAttribute(1517248210u)]
         public Sdk.Ebx.PointerRef BehaviorTree
         {
@@ -94,7 +94,7 @@ namespace Jallara.BTree
         [Sdk.Reflection.FieldIndexAttribute(10)]
         [Sdk.Reflection.FieldTypeInfoAttribute(( ushort )33035, 44, null)]
         [Sdk.Reflection.NameHashAttribute(3396420642u)]
-        public Jallara.BTree.BTUpdatePass UpdatePass
+        public global::Frostbite.BTree.BTUpdatePass UpdatePass
         {
             get
             {
@@ -109,7 +109,7 @@ namespace Jallara.BTree
         [Sdk.Reflection.FieldIndexAttribute(8)]
         [Sdk.Reflection.FieldTypeInfoAttribute(( ushort )33035, 48, null)]
         [Sdk.Reflection.NameHashAttribute(1862699326u)]
-        public Jallara.BTree.BTUpdateMethod UpdateMethod
+        public global::Frostbite.BTree.BTUpdateMethod UpdateMethod
         {
             get
             {

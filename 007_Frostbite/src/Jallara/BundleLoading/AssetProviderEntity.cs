@@ -10,7 +10,7 @@ namespace Jallara.BundleLoading
     [Sdk.Reflection.TypeGuidAttribute("c0c8e2fa-9ce0-2e16-26fb-bf8c4a87e806")]
     [Sdk.Reflection.ArrayGuidAttribute("c0c8e2fa-9ce0-2e16-26fb-bf8c4a87e807")]
     [Sdk.Reflection.ArrayNameAttribute("AssetProviderEntity[]")]
-    public class AssetProviderEntity : Jallara.Entity.Entity
+    public class AssetProviderEntity : global::Frostbite.Entity.Entity
     {
     }
 }

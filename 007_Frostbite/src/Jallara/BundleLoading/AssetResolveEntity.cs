@@ -10,7 +10,7 @@ namespace Jallara.BundleLoading
     [Sdk.Reflection.TypeGuidAttribute("79febc58-3c2f-a55d-b0e7-7783437a324b")]
     [Sdk.Reflection.ArrayGuidAttribute("79febc58-3c2f-a55d-b0e7-7783437a324c")]
     [Sdk.Reflection.ArrayNameAttribute("AssetResolveEntity[]")]
-    public class AssetResolveEntity : Jallara.Entity.Entity
+    public class AssetResolveEntity : global::Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.BundleLoadingShared
     [Sdk.Reflection.ArrayNameAttribute("BlueprintRef[]")]
     public struct BlueprintRef
     {
-        private Jallara.Entity.BlueprintBundleReference _BundleRef;
+        private global::Frostbite.Entity.BlueprintBundleReference _BundleRef;
 
         /// <summary>
         /// Field index 0 is the only field in this struct.
@@ -22,7 +22,7 @@ namespace Jallara.BundleLoadingShared
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute(( ushort )69, 0, null)]
         [Sdk.Reflection.NameHashAttribute(1428101719u)]
-        public Jallara.Entity.BlueprintBundleReference BundleRef
+        public global::Frostbite.Entity.BlueprintBundleReference BundleRef
         {
             get
             {

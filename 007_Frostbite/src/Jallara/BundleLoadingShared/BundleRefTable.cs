@@ -12,7 +12,7 @@ namespace Jallara.BundleLoadingShared
     [Sdk.Reflection.ArrayGuidAttribute("de499f5b-ca29-24b9-4fd7-f37ef39dbf5a")]
     [Sdk.Reflection.ArraySignatureAttribute(3169983329u)]
     [Sdk.Reflection.ArrayNameAttribute("BundleRefTable[]")]
-    public class BundleRefTable : AssetGatherer
+    public class BundleRefTable : global::Frostbite.BundleLoadingShared.AssetGatherer
     {
         /// <summary>
         /// Starts as an empty list, not null, so callers can add parents without creating the list

@@ -11,7 +11,7 @@ namespace Jallara.BundleLoadingShared
     [Sdk.Reflection.ArrayGuidAttribute("e54752d5-6336-6176-141d-fb8218c07321")]
     [Sdk.Reflection.ArraySignatureAttribute(2585964604u)]
     [Sdk.Reflection.ArrayNameAttribute("BundleRefTableBlueprint[]")]
-    public class BundleRefTableBlueprint : Jallara.Entity.Blueprint
+    public class BundleRefTableBlueprint : global::Frostbite.Entity.Blueprint
     {
     }
 }

@@ -11,7 +11,7 @@ namespace Jallara.BundleLoadingShared
     [Sdk.Reflection.ArrayGuidAttribute("24939352-fdb7-7854-291d-23723c7a74f9")]
     [Sdk.Reflection.ArraySignatureAttribute(1869614205u)]
     [Sdk.Reflection.ArrayNameAttribute("BundleRefTableBlueprintBundle[]")]
-    public class BundleRefTableBlueprintBundle : Jallara.Entity.BlueprintBundle
+    public class BundleRefTableBlueprintBundle : global::Frostbite.Entity.BlueprintBundle
     {
     }
 }

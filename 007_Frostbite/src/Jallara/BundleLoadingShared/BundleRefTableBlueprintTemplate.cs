@@ -11,7 +11,7 @@ namespace Jallara.BundleLoadingShared
     [Sdk.Reflection.ArrayGuidAttribute("c2b94099-587c-c8b4-f3dc-e99a866376c7")]
     [Sdk.Reflection.ArraySignatureAttribute(1465069662u)]
     [Sdk.Reflection.ArrayNameAttribute("BundleRefTableBlueprintTemplate[]")]
-    public class BundleRefTableBlueprintTemplate : Jallara.Entity.BlueprintTemplate
+    public class BundleRefTableBlueprintTemplate : global::Frostbite.Entity.BlueprintTemplate
     {
     }
 }

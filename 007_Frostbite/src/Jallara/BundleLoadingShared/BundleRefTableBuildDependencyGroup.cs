@@ -11,7 +11,7 @@ namespace Jallara.BundleLoadingShared
     [Sdk.Reflection.ArrayGuidAttribute("97b6e1ba-48b4-5fdb-6974-364b6e8cb27e")]
     [Sdk.Reflection.ArraySignatureAttribute(847244515u)]
     [Sdk.Reflection.ArrayNameAttribute("BundleRefTableBuildDependencyGroup[]")]
-    public class BundleRefTableBuildDependencyGroup : Jallara.Core.DataContainerPolicyAsset
+    public class BundleRefTableBuildDependencyGroup : global::Frostbite.Core.DataContainerPolicyAsset
     {
         /// <summary>
         /// Starts as an empty list. Each entry points to an Asset, and duplicates are not filtered

@@ -1,5 +1,6 @@
 using Sdk.Reflection;
-using Jallara.ActionTree;
+using Frostbite.ActionTree;
+using Frostbite.Cameras;
 
 namespace Jallara.Cameras
 {

@@ -8,7 +8,7 @@ namespace Jallara.ClothAndHairCommon {
 	[global::Sdk.Reflection.TypeSignature(3773619072u)]
 	[global::Sdk.Reflection.TypeInfo(99, 8, 40)]
 	[global::Sdk.Reflection.TypeInternalFlags(224)]
-	public class EcsCharacterAccessoryColliderComponent : global::Jallara.Ecs.EcsComponent {
+	public class EcsCharacterAccessoryColliderComponent : global::Frostbite.Ecs.EcsComponent {
 		/// <summary>
 		/// Handle to the entity this collider attaches to; it starts as a fresh default handle
 		/// rather than null, so readers never see a missing value.
@@ -16,11 +16,11 @@ namespace Jallara.ClothAndHairCommon {
 		[global::Sdk.Reflection.FieldIndex(0)]
 		[global::Sdk.Reflection.NameHash(532542643u)]
 		[global::Sdk.Reflection.FieldTypeInfo(32837, 24u)]
-		public global::Jallara.Ecs.EcsEntityHandle TargetEntity {
+		public global::Frostbite.Ecs.EcsEntityHandle TargetEntity {
 			get { return _TargetEntity; }
 			set { _TargetEntity = value; }
 		}
-		private global::Jallara.Ecs.EcsEntityHandle _TargetEntity = new global::Jallara.Ecs.EcsEntityHandle();
+		private global::Frostbite.Ecs.EcsEntityHandle _TargetEntity = new global::Frostbite.Ecs.EcsEntityHandle();
 
 		[global::Sdk.Reflection.FieldIndex(1)]
 		[global::Sdk.Reflection.NameHash(1213572306u)]

@@ -12,7 +12,7 @@ namespace Jallara.ClothSim {
 	[global::Sdk.Reflection.TypeSignature(1124588187u)]
 	[global::Sdk.Reflection.TypeInfo(99, 8, 40)]
 	[global::Sdk.Reflection.TypeInternalFlags(224)]
-	public class ClothCharacterInteractionTestEntityData : global::Jallara.Entity.EntityData {
+	public class ClothCharacterInteractionTestEntityData : global::Frostbite.Entity.EntityData {
 		private uint _SourceClothIndexInComponent;
 		private uint _TargetClothIndexInComponent;
 

@@ -12,7 +12,7 @@ namespace Jallara.ClothSim {
 	[global::Sdk.Reflection.TypeSignature(1537136050u)]
 	[global::Sdk.Reflection.TypeInfo(99, 8, 40)]
 	[global::Sdk.Reflection.TypeInternalFlags(96)]
-	public class ClothColliderSetObserverEntityData : global::Jallara.Entity.EntityData {
+	public class ClothColliderSetObserverEntityData : global::Frostbite.Entity.EntityData {
 		private global::Sdk.Ebx.PointerRef _ColliderSetAssetIn;
 
 		[global::Sdk.Reflection.FieldIndex(1)]

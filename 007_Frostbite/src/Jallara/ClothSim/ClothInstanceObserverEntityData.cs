@@ -12,7 +12,7 @@ namespace Jallara.ClothSim {
 	[global::Sdk.Reflection.TypeSignature(1461845820u)]
 	[global::Sdk.Reflection.TypeInfo(99, 8, 56)]
 	[global::Sdk.Reflection.TypeInternalFlags(96)]
-	public class ClothInstanceObserverEntityData : global::Jallara.Entity.EntityData {
+	public class ClothInstanceObserverEntityData : global::Frostbite.Entity.EntityData {
 		private global::Sdk.Ebx.PointerRef _RenderMeshForWrapping;
 		private uint _ClothIndexInComponent;
 		private global::Jallara.Core.TimeDeltaType _ForcedTimeDeltaType;

@@ -12,6 +12,6 @@ namespace Jallara.ClothSim {
 	[global::Sdk.Reflection.TypeSignature(370867133u)]
 	[global::Sdk.Reflection.TypeInfo(99, 8, 32)]
 	[global::Sdk.Reflection.TypeInternalFlags(224)]
-	public class ClothManagerObserverEntityData : global::Jallara.Entity.EntityData {
+	public class ClothManagerObserverEntityData : global::Frostbite.Entity.EntityData {
 	};
 }

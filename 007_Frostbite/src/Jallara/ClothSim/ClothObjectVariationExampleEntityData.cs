@@ -8,14 +8,14 @@ namespace Jallara.ClothSim {
 	[global::Sdk.Reflection.TypeSignature(4265976380u)]
 	[global::Sdk.Reflection.TypeInfo(99, 8, 40)]
 	[global::Sdk.Reflection.TypeInternalFlags(96)]
-	public class ClothObjectVariationExampleEntityData : global::Jallara.Entity.EntityData {
+	public class ClothObjectVariationExampleEntityData : global::Frostbite.Entity.EntityData {
 		/// <summary>
 		/// A list of pointer references, each typed by the metadata as an ObjectVariation; it
 		/// starts as an empty list rather than null.
 		/// </summary>
 		[global::Sdk.Reflection.FieldIndex(1)]
 		[global::Sdk.Reflection.NameHash(2652112383u)]
-		[global::Sdk.Reflection.FieldTypeInfo(137, 32u, typeof(global::Jallara.Entity.ObjectVariation))]
+		[global::Sdk.Reflection.FieldTypeInfo(137, 32u, typeof(global::Frostbite.Entity.ObjectVariation))]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> Variations {
 			get { return _Variations; }
 			set { _Variations = value; }

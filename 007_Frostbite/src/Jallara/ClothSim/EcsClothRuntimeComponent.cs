@@ -12,6 +12,6 @@ namespace Jallara.ClothSim {
 	[global::Sdk.Reflection.TypeSignature(3588350932u)]
 	[global::Sdk.Reflection.TypeInfo(99, 8, 72)]
 	[global::Sdk.Reflection.TypeInternalFlags(64)]
-	public class EcsClothRuntimeComponent : global::Jallara.Ecs.EcsComponent {
+	public class EcsClothRuntimeComponent : global::Frostbite.Ecs.EcsComponent {
 	};
 }

@@ -3,6 +3,7 @@ using System;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.Entity;
+using Frostbite.Conversations_FlowDev;
 
 namespace Jallara.Conversations_FlowDev
 {
@@ -308,7 +309,7 @@ namespace Jallara.Conversations_FlowDev
     [Sdk.Reflection.ArrayGuidAttribute("7b6daa58-820f-41cb-cb76-8bad1ea7e28a")]
     [Sdk.Reflection.ArrayNameAttribute("ClientGlobalFallbackStageCameraEntity[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class ClientGlobalFallbackStageCameraEntity : global::Jallara.Entity.Entity { public ClientGlobalFallbackStageCameraEntity() {} }
+    public class ClientGlobalFallbackStageCameraEntity : global::Frostbite.Entity.Entity { public ClientGlobalFallbackStageCameraEntity() {} }
 
     /// <summary>
     /// ConversationStageProxyEntity is the only stage type here built on
@@ -328,7 +329,7 @@ namespace Jallara.Conversations_FlowDev
     [Sdk.Reflection.ArrayGuidAttribute("d8885202-740a-30ae-b980-bd94a35250b3")]
     [Sdk.Reflection.ArrayNameAttribute("ConvStageBlueprintInterfaceBridgeEntity[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class ConvStageBlueprintInterfaceBridgeEntity : global::Jallara.Entity.Entity { public ConvStageBlueprintInterfaceBridgeEntity() {} }
+    public class ConvStageBlueprintInterfaceBridgeEntity : global::Frostbite.Entity.Entity { public ConvStageBlueprintInterfaceBridgeEntity() {} }
 
     [Sdk.Reflection.TypeInfoAttribute(99, 0, 168)]
     [Sdk.Reflection.NameHashAttribute(345147018u)]
@@ -336,7 +337,7 @@ namespace Jallara.Conversations_FlowDev
     [Sdk.Reflection.ArrayGuidAttribute("33994605-0af6-c75f-7d1b-70ad0cd6e501")]
     [Sdk.Reflection.ArrayNameAttribute("ConvStageManagerEntity[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class ConvStageManagerEntity : global::Jallara.Entity.Entity { public ConvStageManagerEntity() {} }
+    public class ConvStageManagerEntity : global::Frostbite.Entity.Entity { public ConvStageManagerEntity() {} }
 
     [Sdk.Reflection.TypeInfoAttribute(99, 0, 64)]
     [Sdk.Reflection.NameHashAttribute(848871919u)]
@@ -344,7 +345,7 @@ namespace Jallara.Conversations_FlowDev
     [Sdk.Reflection.ArrayGuidAttribute("e1024989-b7b9-43da-7cf8-71d00950a1be")]
     [Sdk.Reflection.ArrayNameAttribute("StageEntity[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class StageEntity : global::Jallara.Entity.Entity { public StageEntity() {} }
+    public class StageEntity : global::Frostbite.Entity.Entity { public StageEntity() {} }
 
     /// <summary>
     /// TestAspect is the smallest type here at 24. It derives from ConversationAspect, not from any

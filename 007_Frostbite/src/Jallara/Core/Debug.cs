@@ -1,3 +1,5 @@
+using Frostbite.Core;
+
 namespace Jallara.Core
 {
     /// <summary>

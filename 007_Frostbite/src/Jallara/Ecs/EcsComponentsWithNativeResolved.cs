@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Jallara.Reflection;
+using Frostbite.Reflection;
 
 namespace Jallara.Ecs
 {

@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Jallara.Core;
+using Frostbite.Core;
 
 namespace Jallara.Ecs
 {
@@ -20,7 +21,7 @@ namespace Jallara.Ecs
         /// Every listed platform and the default start enabled, so a new tag restricts nothing
         /// until an entry is cleared.
         /// </summary>
-        private PlatformScalableBool _Platforms = new Jallara.Core.PlatformScalableBool {
+        private PlatformScalableBool _Platforms = new global::Frostbite.Core.PlatformScalableBool {
             Ios = true,
             Default = true,
             Xbsx = true,

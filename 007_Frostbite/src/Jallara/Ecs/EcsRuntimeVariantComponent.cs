@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.Ecs;
 
 namespace Jallara.Ecs
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Sdk.Reflection;
-using Jallara.UpdateLoop;
+using Frostbite.UpdateLoop;
 
 namespace Jallara.Ecs
 {

@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Jallara.Core;
+using Frostbite.Core;
 
 namespace Jallara.Ecs
 {

@@ -1,5 +1,5 @@
 using Sdk.Reflection;
-using Jallara.UpdateLoop;
+using Frostbite.UpdateLoop;
 
 namespace Jallara.Ecs
 {

@@ -2,6 +2,7 @@ using Sdk.Reflection;
 using Jallara.Core;
 using Sdk.Ebx;
 using Jallara.Reflection;
+using Frostbite.Reflection;
 
 namespace Jallara.Ecs
 {

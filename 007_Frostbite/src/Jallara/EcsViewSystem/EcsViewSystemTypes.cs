@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.EcsViewSystem;
 
 namespace Jallara.EcsViewSystem;
 
@@ -46,8 +47,8 @@ public struct EcsViewSystemViewData
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 40u, null)]
         [NameHash(2984195453u)]
-        public global::Jallara.Ecs.EcsEntityHandle ViewHandle { get => _ViewHandle; set => _ViewHandle = value; }
-        private global::Jallara.Ecs.EcsEntityHandle _ViewHandle; // struct @40
+        public global::Frostbite.Ecs.EcsEntityHandle ViewHandle { get => _ViewHandle; set => _ViewHandle = value; }
+        private global::Frostbite.Ecs.EcsEntityHandle _ViewHandle; // struct @40
 
         /// <summary>Current transition state.</summary>
         [FieldIndex(3)]
@@ -82,7 +83,7 @@ public struct EcsViewSystemViewData
             // These are value types, so each view data owns its own copy of the prefab and the
             // handle.
             _ViewPrefab = new EcsViewSystemViewPrefab();
-            _ViewHandle = new global::Jallara.Ecs.EcsEntityHandle();
+            _ViewHandle = new global::Frostbite.Ecs.EcsEntityHandle();
             // A new view starts as not started, transitioning in, with no direction. Code that
             // reads these fields should treat that combination as "nothing has happened yet".
             _TransitionState = EcsViewTransitionState.TransitionState_NotStarted;
@@ -122,19 +123,19 @@ public struct EcsViewSystemViewRecordData
         [FieldIndex(3)]
         [FieldTypeInfo(32837, 8u, null)]
         [NameHash(4103289431u)]
-        public global::Jallara.Ecs.EcsEntityHandle SlotEntityHandle { get => _SlotEntityHandle; set => _SlotEntityHandle = value; }
+        public global::Frostbite.Ecs.EcsEntityHandle SlotEntityHandle { get => _SlotEntityHandle; set => _SlotEntityHandle = value; }
         /// <summary>
         /// This field shares its NameHash with the SlotEntityHandle fields in the load and unload
         /// params. ViewEntityHandle, unlike ViewHandle in the other structs, has its own hash.
         /// </summary>
-        private global::Jallara.Ecs.EcsEntityHandle _SlotEntityHandle; // struct @8
+        private global::Frostbite.Ecs.EcsEntityHandle _SlotEntityHandle; // struct @8
 
         /// <summary>View component instance reference.</summary>
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 16u, null)]
         [NameHash(2303096484u)]
-        public global::Jallara.Ecs.EcsEntityHandle ViewEntityHandle { get => _ViewEntityHandle; set => _ViewEntityHandle = value; }
-        private global::Jallara.Ecs.EcsEntityHandle _ViewEntityHandle; // struct @16
+        public global::Frostbite.Ecs.EcsEntityHandle ViewEntityHandle { get => _ViewEntityHandle; set => _ViewEntityHandle = value; }
+        private global::Frostbite.Ecs.EcsEntityHandle _ViewEntityHandle; // struct @16
 
         /// <summary>Name of the view.</summary>
         [FieldIndex(2)]
@@ -180,8 +181,8 @@ public struct EcsViewSystemViewRecordData
             _ViewRecord = 0;
             _ViewName = null;
             _SlotUniqueId = null;
-            _SlotEntityHandle = new global::Jallara.Ecs.EcsEntityHandle();
-            _ViewEntityHandle = new global::Jallara.Ecs.EcsEntityHandle();
+            _SlotEntityHandle = new global::Frostbite.Ecs.EcsEntityHandle();
+            _ViewEntityHandle = new global::Frostbite.Ecs.EcsEntityHandle();
             _TransitionState = EcsViewTransitionState.TransitionState_NotStarted;
             _TransitionType = EcsViewTransitionType.EcsViewTransitionType_TransitionIn;
             _TransitionDirection = EcsViewTransitionDirection.EcsViewTransitionDirection_None;
@@ -277,8 +278,8 @@ public struct LoadSlotByEntityParams
         [FieldIndex(0)]
         [FieldTypeInfo(32837, 0u, null)]
         [NameHash(4103289431u)]
-        public global::Jallara.Ecs.EcsEntityHandle SlotEntityHandle { get => _SlotEntityHandle; set => _SlotEntityHandle = value; }
-        private global::Jallara.Ecs.EcsEntityHandle _SlotEntityHandle; // struct @0
+        public global::Frostbite.Ecs.EcsEntityHandle SlotEntityHandle { get => _SlotEntityHandle; set => _SlotEntityHandle = value; }
+        private global::Frostbite.Ecs.EcsEntityHandle _SlotEntityHandle; // struct @0
 
         /// <summary>View prefab name (path).</summary>
         [FieldIndex(1)]
@@ -313,7 +314,7 @@ public struct LoadSlotByEntityParams
             _View = null;
             _Db = null;
             _SkipTransition = false;
-            _SlotEntityHandle = new global::Jallara.Ecs.EcsEntityHandle();
+            _SlotEntityHandle = new global::Frostbite.Ecs.EcsEntityHandle();
             _Direction = EcsViewTransitionDirection.EcsViewTransitionDirection_None;
         }
 }
@@ -393,8 +394,8 @@ public struct UnloadSlotByEntityParams
         [FieldIndex(0)]
         [FieldTypeInfo(32837, 0u, null)]
         [NameHash(4103289431u)]
-        public global::Jallara.Ecs.EcsEntityHandle SlotEntityHandle { get => _SlotEntityHandle; set => _SlotEntityHandle = value; }
-        private global::Jallara.Ecs.EcsEntityHandle _SlotEntityHandle; // struct @0
+        public global::Frostbite.Ecs.EcsEntityHandle SlotEntityHandle { get => _SlotEntityHandle; set => _SlotEntityHandle = value; }
+        private global::Frostbite.Ecs.EcsEntityHandle _SlotEntityHandle; // struct @0
 
         /// <summary>View prefab name (path).</summary>
         [FieldIndex(1)]
@@ -421,7 +422,7 @@ public struct UnloadSlotByEntityParams
         {
             _View = null;
             _SkipTransition = false;
-            _SlotEntityHandle = new global::Jallara.Ecs.EcsEntityHandle();
+            _SlotEntityHandle = new global::Frostbite.Ecs.EcsEntityHandle();
             _Direction = EcsViewTransitionDirection.EcsViewTransitionDirection_None;
         }
 }
@@ -589,8 +590,8 @@ public struct EcsViewTransitionInStart
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 8u, null)]
         [NameHash(2984195453u)]
-        public global::Jallara.Ecs.EcsEntityHandle ViewHandle { get => _ViewHandle; set => _ViewHandle = value; }
-        private global::Jallara.Ecs.EcsEntityHandle _ViewHandle; // struct @8
+        public global::Frostbite.Ecs.EcsEntityHandle ViewHandle { get => _ViewHandle; set => _ViewHandle = value; }
+        private global::Frostbite.Ecs.EcsEntityHandle _ViewHandle; // struct @8
 
         /// <summary>Transition direction we are currently performing.</summary>
         [FieldIndex(2)]
@@ -606,7 +607,7 @@ public struct EcsViewTransitionInStart
         public EcsViewTransitionInStart()
         {
             _ViewRecord = 0;
-            _ViewHandle = new global::Jallara.Ecs.EcsEntityHandle();
+            _ViewHandle = new global::Frostbite.Ecs.EcsEntityHandle();
             _TransitionDirection = EcsViewTransitionDirection.EcsViewTransitionDirection_None;
         }
 }
@@ -636,12 +637,12 @@ public struct EcsViewTransitionInEnd
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 8u, null)]
         [NameHash(2984195453u)]
-        public global::Jallara.Ecs.EcsEntityHandle ViewHandle { get => _ViewHandle; set => _ViewHandle = value; }
-        private global::Jallara.Ecs.EcsEntityHandle _ViewHandle; // struct @8
+        public global::Frostbite.Ecs.EcsEntityHandle ViewHandle { get => _ViewHandle; set => _ViewHandle = value; }
+        private global::Frostbite.Ecs.EcsEntityHandle _ViewHandle; // struct @8
 
         public EcsViewTransitionInEnd()
         {
             _ViewRecord = 0;
-            _ViewHandle = new global::Jallara.Ecs.EcsEntityHandle();
+            _ViewHandle = new global::Frostbite.Ecs.EcsEntityHandle();
         }
 }

@@ -1,9 +1,9 @@
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.Reflection;
 using Jallara.Render;
-using Jallara.Textures;
+using Frostbite.Emitter;
+using Frostbite.Reflection;
 namespace Jallara.Emitter
 {
 	/// <summary>

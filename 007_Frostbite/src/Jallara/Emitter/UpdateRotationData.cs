@@ -1,8 +1,7 @@
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.Render;
-using Jallara.Textures;
+using Frostbite.Emitter;
 namespace Jallara.Emitter
 {
 	/// <summary>

@@ -1,9 +1,8 @@
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.Reflection;
 using Jallara.Render;
-using Jallara.Textures;
+using Frostbite.Emitter;
 namespace Jallara.Emitter
 {
 	/// <summary>

@@ -1,8 +1,8 @@
-using Sdk.Attributes;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.Render;
-using Jallara.Textures;
+using Frostbite.Emitter;
+using Frostbite.Render;
 namespace Jallara.Emitter
 {
 	/// <summary>

@@ -1,6 +1,9 @@
 using Sdk.Reflection;
 using Jallara.Reflection;
 using Jallara.Core;
+using Frostbite.Core;
+using Frostbite.Entity;
+using Frostbite.Reflection;
 
 namespace Jallara.Entity
 {
@@ -48,12 +51,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0024, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm;
+		private global::Frostbite.Core.Realm _Realm;
 
 		[
 			FieldIndex(0x0002),
@@ -127,12 +130,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0028, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm;
+		private global::Frostbite.Core.Realm _Realm;
 
 		[
 			FieldIndex(0x0002),
@@ -206,12 +209,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0028, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm;
+		private global::Frostbite.Core.Realm _Realm;
 
 		[
 			FieldIndex(0x0002),
@@ -322,12 +325,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0060, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm;
+		private global::Frostbite.Core.Realm _Realm;
 
 		[
 			FieldIndex(0x0002),
@@ -389,12 +392,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0030, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm;
+		private global::Frostbite.Core.Realm _Realm;
 	}
 
 	[TypeInfo(0x0063, 0x10, 0x0040)]
@@ -428,12 +431,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0030, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm;
+		private global::Frostbite.Core.Realm _Realm;
 
 		[
 			FieldIndex(0x0003),
@@ -487,12 +490,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0060, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm;
+		private global::Frostbite.Core.Realm _Realm;
 
 		[
 			FieldIndex(0x0005),
@@ -634,12 +637,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0060, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm;
+		private global::Frostbite.Core.Realm _Realm;
 
 		[
 			FieldIndex(0x0003),
@@ -689,12 +692,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0060, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm;
+		private global::Frostbite.Core.Realm _Realm;
 	}
 
 	[TypeInfo(0x0063, 0x08, 0x0030)]
@@ -728,7 +731,7 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0024, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
@@ -738,7 +741,7 @@ namespace Jallara.Entity
 		/// leave Realm at the enum's zero value; tools comparing against defaults must respect that
 		/// difference.
 		/// </summary>
-		private Realm _Realm = Realm.Realm_Server;
+		private global::Frostbite.Core.Realm _Realm = Realm.Realm_Server;
 
 		[
 			FieldIndex(0x0002),
@@ -792,12 +795,12 @@ namespace Jallara.Entity
 			FieldTypeInfo(0x810B, 0x0020, null),
 			NameHash(0x3BFCAC8A)
 		]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get { return _Realm; }
 			set { _Realm = value; }
 		}
-		private Realm _Realm = Realm.Realm_Server;
+		private global::Frostbite.Core.Realm _Realm = Realm.Realm_Server;
 
 		[
 			FieldIndex(0x0003),

@@ -1,11 +1,10 @@
-using Jallara.AssetEntry;
 using Jallara.Core;
 using Jallara.Entity;
-using Jallara.Extensions;
-using Jallara.Memory;
 using Jallara.Reflection;
-using Jallara.Security;
 using Sdk.Reflection;
+using Frostbite.Core;
+using Frostbite.Entity;
+using Frostbite.Reflection;
 namespace Jallara.Entity
 {
     /// <summary>
@@ -28,7 +27,7 @@ namespace Jallara.Entity
         /// </summary>
         private LinearTransform _A = new LinearTransform();
         private LinearTransform _B = new LinearTransform();
-        private Realm _Realm;
+        private global::Frostbite.Core.Realm _Realm;
         private bool _TriggerOnStart;
         private bool _TriggerOnPropertyChange;
         /// <summary>
@@ -75,7 +74,7 @@ namespace Jallara.Entity
         [FieldTypeInfo(33035, 160)]
         [NameHash(1006414986)]
         [FieldIndex(1)]
-        public Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {

@@ -1,11 +1,9 @@
-using Jallara.AssetEntry;
 using Jallara.Core;
 using Jallara.Entity;
-using Jallara.Extensions;
-using Jallara.Memory;
 using Jallara.Reflection;
-using Jallara.Security;
 using Sdk.Reflection;
+using Frostbite.Core;
+using Frostbite.Entity;
 namespace Jallara.Entity
 {
     /// <summary>
@@ -23,7 +21,7 @@ namespace Jallara.Entity
     [IsAbstract]
     public class ConditionalStateEntityData : EntityData
     {
-        private Realm _Realm;
+        private global::Frostbite.Core.Realm _Realm;
         private bool _Condition;
         /// <summary>
         /// Same NameHash and field index as Realm in CompareTransformEntityData; only the offset
@@ -32,7 +30,7 @@ namespace Jallara.Entity
         [FieldTypeInfo(33035, 32)]
         [NameHash(1006414986)]
         [FieldIndex(1)]
-        public Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {

@@ -1,3 +1,7 @@
+using Frostbite.Core;
+using Frostbite.Entity;
+using Frostbite.Reflection;
+
 namespace Jallara.Entity
 {
 	using Jallara.Core;
@@ -151,8 +155,8 @@ namespace Jallara.Entity
 		[FieldIndex(8)]
 		[FieldTypeInfo(33035, 64, null)]
 		[NameHash(1006414986u)]
-		public Realm Realm { get { return _Realm; } set { _Realm = value; } }
-		private Realm _Realm;
+		public global::Frostbite.Core.Realm Realm { get { return _Realm; } set { _Realm = value; } }
+		private global::Frostbite.Core.Realm _Realm;
 
 		[FieldIndex(13)]
 		[FieldTypeInfo(33383, 68, null)]

@@ -1,12 +1,9 @@
-using Jallara.AssetEntry;
 using Jallara.Core;
 using Jallara.Entity;
-using Jallara.Extensions;
-using Jallara.Memory;
 using Jallara.Reflection;
-using Jallara.Security;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.Entity;
 namespace Jallara.Entity
 {
     /// <summary>

@@ -1,9 +1,6 @@
 using Jallara.Core;
 using Jallara.Entity;
-using Jallara.Extensions;
-using Jallara.Memory;
 using Jallara.Reflection;
-using Jallara.Security;
 using Sdk.Reflection;
 namespace Jallara.Entity
 {

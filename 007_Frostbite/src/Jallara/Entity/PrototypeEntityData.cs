@@ -16,7 +16,7 @@ namespace Jallara.Entity
     [Sdk.Reflection.TypeInternalFlags((ushort)96)]
 
     #endregion
-    public class PrototypeEntityData : Jallara.Entity.EntityData
+    public class PrototypeEntityData : global::Frostbite.Entity.EntityData
     {
         #region -- Fields --
 
@@ -147,7 +147,7 @@ namespace Jallara.Entity
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, (uint)80)]
         [Sdk.Reflection.NameHash(1006414986u)]
         [Sdk.Reflection.FieldIndex(1)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {
@@ -158,7 +158,7 @@ namespace Jallara.Entity
                 _Realm = value;
             }
         }
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_ClientAndServer;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_ClientAndServer;
 
         #endregion
     }

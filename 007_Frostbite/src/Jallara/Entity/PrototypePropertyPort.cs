@@ -62,7 +62,7 @@ namespace Jallara.Entity
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, (uint)16)]
         [Sdk.Reflection.NameHash(1006414986u)]
         [Sdk.Reflection.FieldIndex(2)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {
@@ -73,7 +73,7 @@ namespace Jallara.Entity
                 _Realm = value;
             }
         }
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Client;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Client;
         #endregion
 
         /// <summary>

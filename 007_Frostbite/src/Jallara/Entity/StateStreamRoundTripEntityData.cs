@@ -15,7 +15,7 @@ namespace Jallara.Entity
     [Sdk.Reflection.TypeInternalFlags((ushort)224)]
 
     #endregion
-    public class StateStreamRoundTripEntityData : Jallara.Entity.EntityData
+    public class StateStreamRoundTripEntityData : global::Frostbite.Entity.EntityData
     {
         #region -- Fields --
 
@@ -26,7 +26,7 @@ namespace Jallara.Entity
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, (uint)32)]
         [Sdk.Reflection.NameHash(1006414986u)]
         [Sdk.Reflection.FieldIndex(1)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {
@@ -37,7 +37,7 @@ namespace Jallara.Entity
                 _Realm = value;
             }
         }
-        private Jallara.Core.Realm _Realm;
+        private global::Frostbite.Core.Realm _Realm;
 
         /// <summary>
         /// Defaults to 1. Nothing here stops a value of 0 from being assigned.

@@ -16,7 +16,7 @@ namespace Jallara.Entity
     [Sdk.Reflection.ArrayName("TestCaseEntityData[]")]
     [Sdk.Reflection.TypeInternalFlags((ushort)96)]
     #endregion
-    public class TestCaseEntityData : Jallara.Entity.EntityData
+    public class TestCaseEntityData : global::Frostbite.Entity.EntityData
     {
         #region -- Fields --
 
@@ -46,7 +46,7 @@ namespace Jallara.Entity
         [Sdk.Reflection.FieldTypeInfo((ushort)137, (uint)40u)]
         [Sdk.Reflection.NameHash(4279391853u)]
         [Sdk.Reflection.FieldIndex(10)]
-        public List<Jallara.Core.GamePlatform> EnabledPlatforms
+        public List<global::Frostbite.Core.GamePlatform> EnabledPlatforms
         {
             get
             {
@@ -57,7 +57,7 @@ namespace Jallara.Entity
                 _EnabledPlatforms = value;
             }
         }
-        private List<Jallara.Core.GamePlatform> _EnabledPlatforms = new List<Jallara.Core.GamePlatform>();
+        private List<global::Frostbite.Core.GamePlatform> _EnabledPlatforms = new List<global::Frostbite.Core.GamePlatform>();
 
         /// <summary>
         /// Null by default, like the other string fields. Readers should treat null and an empty
@@ -144,7 +144,7 @@ namespace Jallara.Entity
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, (uint)80u)]
         [Sdk.Reflection.NameHash(1006414986u)]
         [Sdk.Reflection.FieldIndex(1)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {
@@ -155,7 +155,7 @@ namespace Jallara.Entity
                 _Realm = value;
             }
         }
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
 
         /// <summary>
         /// Defaults to 20. Nothing here enforces that it is positive.

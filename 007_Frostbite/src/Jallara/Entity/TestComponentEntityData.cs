@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [Sdk.Reflection.TypeInternalFlags((ushort)224)]
 
     #endregion
-    public class TestComponentEntityData : Jallara.Entity.EntityData
+    public class TestComponentEntityData : global::Frostbite.Entity.EntityData
     {
         #region -- Fields --
 
@@ -25,7 +25,7 @@ namespace Jallara.Entity
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, (uint)32)]
         [Sdk.Reflection.NameHash(1006414986u)]
         [Sdk.Reflection.FieldIndex(1)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {
@@ -36,7 +36,7 @@ namespace Jallara.Entity
                 _Realm = value;
             }
         }
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_ClientAndServer;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_ClientAndServer;
 
         /// <summary>
         /// Defaults to 1. The setter does not check the sign or range.

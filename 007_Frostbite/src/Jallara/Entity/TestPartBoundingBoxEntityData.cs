@@ -17,7 +17,7 @@ namespace Jallara.Entity
     [Sdk.Reflection.TypeInternalFlags((ushort)96)]
 
     #endregion
-    public class TestPartBoundingBoxEntityData : Jallara.Entity.EntityData
+    public class TestPartBoundingBoxEntityData : global::Frostbite.Entity.EntityData
     {
         #region -- Fields --
 
@@ -48,7 +48,7 @@ namespace Jallara.Entity
         [Sdk.Reflection.FieldTypeInfo((ushort)137, (uint)40)]
         [Sdk.Reflection.NameHash(4277784801u)]
         [Sdk.Reflection.FieldIndex(2)]
-        public List<Jallara.Reflection.Vec3> VertexPositions
+        public List<global::Frostbite.Reflection.Vec3> VertexPositions
         {
             get
             {
@@ -59,7 +59,7 @@ namespace Jallara.Entity
                 _VertexPositions = value;
             }
         }
-        private List<Jallara.Reflection.Vec3> _VertexPositions = new List<Jallara.Reflection.Vec3>();
+        private List<global::Frostbite.Reflection.Vec3> _VertexPositions = new List<Jallara.Reflection.Vec3>();
 
         #endregion
     }

@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Jallara.Entity;
+using Frostbite.Entity;
 
 namespace Jallara.ExampleGameplayShared {
     /// <summary>

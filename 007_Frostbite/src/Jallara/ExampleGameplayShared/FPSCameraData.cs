@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Jallara.GameplaySim;
+using Frostbite.GameplaySim;
 
 namespace Jallara.ExampleGameplayShared {
     /// <summary>

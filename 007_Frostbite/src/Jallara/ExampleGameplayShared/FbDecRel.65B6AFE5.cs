@@ -3,6 +3,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.AudioLegacy;
 using Jallara.Entity;
+using Frostbite.Entity;
 
 namespace Jallara.ExampleGameplayShared
 {

@@ -3,6 +3,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.Core;
 using Jallara.GameplaySim;
+using Frostbite.Core;
 
 namespace Jallara.ExampleGameplayShared
 {
@@ -23,7 +24,7 @@ namespace Jallara.ExampleGameplayShared
 		[FieldIndex(8)]
 		[FieldTypeInfo((ushort)33035, 128u, (Type)null)]
 		[NameHash(1006414986u)]
-		public Realm Realm
+		public global::Frostbite.Core.Realm Realm
 		{
 			get
 			{
@@ -35,6 +36,6 @@ namespace Jallara.ExampleGameplayShared
 			}
 		}
 
-		private Realm _Realm = Realm.Realm_Server;
+		private global::Frostbite.Core.Realm _Realm = Realm.Realm_Server;
 	}
 }

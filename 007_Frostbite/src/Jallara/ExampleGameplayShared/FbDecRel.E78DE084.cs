@@ -3,6 +3,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Jallara.Entity;
 using Jallara.ExampleGameplayShared;
+using Frostbite.Entity;
 
 namespace Jallara.ExampleGameplayShared
 {

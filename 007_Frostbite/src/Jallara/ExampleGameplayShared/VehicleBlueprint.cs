@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Jallara.Entity;
 using Jallara.Core;
+using Frostbite.Entity;
 
 namespace Jallara.ExampleGameplayShared {
     /// <summary>
@@ -15,7 +16,7 @@ namespace Jallara.ExampleGameplayShared {
         /// VehicleBlueprint and CharacterBlueprint also share index 11 and offset 112.
         /// </summary>
         [FieldIndexAttribute(index = 11), FieldTypeInfoAttribute(fieldFlags = (ushort)33035, offset = (uint)112), NameHashAttribute(nameHash = (uint)3651420781)]
-        public TimeDeltaType TimeDeltaType {
+        public global::Jallara.Core.TimeDeltaType TimeDeltaType {
             get {
                 return _TimeDeltaType;
             }
@@ -23,13 +24,13 @@ namespace Jallara.ExampleGameplayShared {
                 _TimeDeltaType = value;
             }
         }
-        private TimeDeltaType _TimeDeltaType;
+        private global::Jallara.Core.TimeDeltaType _TimeDeltaType;
     }
 
     [TypeInfoAttribute(typeCategory = (ushort)99, alignment = (byte)8, size = (ushort)120), TypeInternalFlagsAttribute(typeFlags = (ushort)608), NameHashAttribute(nameHash = 1849261290u), TypeGuidAttribute("f935243e-7716-728e-e26e-08aae7ea7dca"), TypeSignatureAttribute(signature = 2737929681u), ArrayGuidAttribute("f935243e-7716-728e-e26e-08aae7ea7dcb"), ArraySignatureAttribute(signature = 1982065798u), ArrayNameAttribute(typeName = "CharacterBlueprint[]")]
     public class CharacterBlueprint : ObjectBlueprint {
         [FieldIndexAttribute(index = 11), FieldTypeInfoAttribute(fieldFlags = (ushort)33035, offset = (uint)112), NameHashAttribute(nameHash = (uint)3651420781)]
-        public TimeDeltaType TimeDeltaType {
+        public global::Jallara.Core.TimeDeltaType TimeDeltaType {
             get {
                 return _TimeDeltaType;
             }
@@ -37,7 +38,7 @@ namespace Jallara.ExampleGameplayShared {
                 _TimeDeltaType = value;
             }
         }
-        private TimeDeltaType _TimeDeltaType;
+        private global::Jallara.Core.TimeDeltaType _TimeDeltaType;
     }
 
     /// <summary>
@@ -62,7 +63,7 @@ namespace Jallara.ExampleGameplayShared {
     [TypeInfoAttribute(typeCategory = (ushort)99, alignment = (byte)8, size = (ushort)56), TypeInternalFlagsAttribute(typeFlags = (ushort)608), NameHashAttribute(nameHash = 2598522427u), TypeGuidAttribute("afe65c46-d13e-7d20-d4bf-a65bb13138c1"), TypeSignatureAttribute(signature = 3416939827u), ArrayGuidAttribute("afe65c46-d13e-7d20-d4bf-a65bb13138c2"), ArraySignatureAttribute(signature = 4256685715u), ArrayNameAttribute(typeName = "CharacterBlueprintTemplate[]")]
     public class CharacterBlueprintTemplate : ObjectBlueprintTemplate {
         [FieldIndexAttribute(index = 4), FieldTypeInfoAttribute(fieldFlags = (ushort)33035, offset = (uint)48), NameHashAttribute(nameHash = (uint)3651420781)]
-        public TimeDeltaType TimeDeltaType {
+        public global::Jallara.Core.TimeDeltaType TimeDeltaType {
             get {
                 return _TimeDeltaType;
             }
@@ -70,7 +71,7 @@ namespace Jallara.ExampleGameplayShared {
                 _TimeDeltaType = value;
             }
         }
-        private TimeDeltaType _TimeDeltaType;
+        private global::Jallara.Core.TimeDeltaType _TimeDeltaType;
 
         /// <summary>
         /// HasTimeDeltaType sits right after TimeDeltaType at offset 52, so moving either one

@@ -1,8 +1,9 @@
 using Jallara.Ecs;
 using Jallara.InputShared;
-using Jallara.UI;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Ecs;
+using Frostbite.FocusItemEcsShared;
 
 #pragma warning disable CS0169, CS0649
 

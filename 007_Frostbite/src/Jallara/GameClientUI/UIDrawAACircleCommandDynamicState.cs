@@ -2,6 +2,7 @@ using Sdk;
 using Sdk.Reflection;
 using Jallara.Reflection;
 using Jallara.RenderBase;
+using Frostbite.Reflection;
 
 
 namespace Jallara.GameClientUI

@@ -1,7 +1,7 @@
 using Sdk;
 using Sdk.Reflection;
 using Jallara.Reflection;
-using Jallara.GameBase;
+using Frostbite.Reflection;
 
 
 namespace Jallara.GameClientUI

@@ -1,7 +1,6 @@
 using Sdk;
 using Sdk.Reflection;
 using Jallara.Reflection;
-using Jallara.GameBase;
 
 
 namespace Jallara.GameClientUI

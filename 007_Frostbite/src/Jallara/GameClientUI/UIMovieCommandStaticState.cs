@@ -1,7 +1,7 @@
 using Sdk;
 using Sdk.Reflection;
 using Jallara.Reflection;
-using Jallara.MovieBase;
+using Frostbite.MovieBase;
 
 
 namespace Jallara.GameClientUI

@@ -13,7 +13,7 @@ namespace Jallara.GameShared {
     [Sdk.Reflection.ArraySignatureAttribute(712996461u)]
     [Sdk.Reflection.ArrayNameAttribute("LicenseeGameSettings[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137)]
-    public class LicenseeGameSettings : Jallara.Core.SystemSettings {
+    public class LicenseeGameSettings : global::Frostbite.Core.SystemSettings {
 
         /// <summary>
         /// This field is typed as a plain PointerRef. Its expected target, DifficultyDatas, is
@@ -46,7 +46,7 @@ namespace Jallara.GameShared {
         /// <summary>
         /// The default is Team1, not the enum's zero value.
         /// </summary>
-        private Jallara.GameplaySim.TeamId _DefaultTeamId = Jallara.GameplaySim.TeamId.Team1;
+        private global::Frostbite.GameplaySim.TeamId _DefaultTeamId = Jallara.GameplaySim.TeamId.Team1;
 
         private float _LevelWarmUpTime = 10f;
 
@@ -155,7 +155,7 @@ namespace Jallara.GameShared {
         [Sdk.Reflection.FieldIndexAttribute(23)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)49419, 52u, null)]
         [Sdk.Reflection.NameHashAttribute(3872172963u)]
-        public Jallara.GameplaySim.TeamId DefaultTeamId {
+        public global::Frostbite.GameplaySim.TeamId DefaultTeamId {
             get {
                 return this._DefaultTeamId;
             }
@@ -396,7 +396,7 @@ namespace Jallara.GameShared {
     [Sdk.Reflection.ArrayNameAttribute("InteractionEntityData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137)]
     [Sdk.Reflection.IsAbstractAttribute()]
-    public class InteractionEntityData : Jallara.Entity.SpatialEntityData {
+    public class InteractionEntityData : global::Frostbite.Entity.SpatialEntityData {
 
         /// <summary>
         /// No field in this class has an initializer. MaxUses therefore starts at 0, the three
@@ -560,7 +560,7 @@ namespace Jallara.GameShared {
     [Sdk.Reflection.ArraySignatureAttribute(3686773406u)]
     [Sdk.Reflection.ArrayNameAttribute("PredestructionEntityData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137)]
-    public class PredestructionEntityData : Jallara.Entity.SpatialEntityData {
+    public class PredestructionEntityData : global::Frostbite.Entity.SpatialEntityData {
 
         /// <summary>
         /// Radius defaults to 3 and Enabled to true, so a new instance has both values without any

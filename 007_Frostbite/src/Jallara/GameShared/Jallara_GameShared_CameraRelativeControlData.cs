@@ -2,20 +2,16 @@
 #pragma warning disable
 
 using Jallara.Entity;
-using Jallara.EntryComponent;
-using Jallara.Gameplay;
 using Jallara.InputShared;
-using Jallara.Medal;
-using Jallara.Messaging;
-using Jallara.Messaging.Event;
-using Jallara.NetworkShared;
 using Jallara.Physics;
 using Jallara.Reflection;
-using Jallara.Scripting;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System.Collections.Generic;
 using System.Reflection;
+using Frostbite.ExampleGameplayShared;
+using Frostbite.InputShared;
+using Frostbite.Reflection;
 
 namespace Jallara.GameShared
 {
@@ -392,7 +388,7 @@ namespace Jallara.GameShared
     [ArraySignature(0x01F8D23A)]
     [ArrayName("VehicleExitPointComponentData[]")]
     [ArrayTypeInfo(0x0089)]
-    public class VehicleExitPointComponentData : Jallara.Entity.GameComponentData
+    public class VehicleExitPointComponentData : global::Frostbite.Entity.GameComponentData
     {
         [FieldIndex(0x000A)]
         [FieldTypeInfo(0xD045, 0x0070)]

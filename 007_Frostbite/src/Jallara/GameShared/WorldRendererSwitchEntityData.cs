@@ -4,6 +4,9 @@ using Jallara.WorldBase;
 using Jallara.WorldSim;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.Entity;
+using Frostbite.WorldBase;
+using Frostbite.WorldSim;
 
 #pragma warning disable CS1591 // Missing XML comment for publicly visible type or member
 

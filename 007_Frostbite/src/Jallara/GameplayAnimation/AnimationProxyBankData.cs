@@ -1,5 +1,7 @@
+using Frostbite.Core;
+using Frostbite.Entity;
+
 namespace Jallara.GameplayAnimation {
-    using Jallara.AnimationBase;
     using Jallara.Core;
     using Jallara.Entity;
     using Sdk.Reflection;
@@ -27,7 +29,7 @@ namespace Jallara.GameplayAnimation {
         
         private AntRef _ProxyBank = new AntRef();
         
-        private Realm _Realm;
+        private global::Frostbite.Core.Realm _Realm;
         
         /// <summary>
         /// Field indices do not follow the offsets: index 3 sits at offset 32, below ProxyBank,
@@ -64,7 +66,7 @@ namespace Jallara.GameplayAnimation {
         [FieldIndexAttribute(1)]
         [FieldTypeInfoAttribute(((ushort)(33035)), 48)]
         [NameHashAttribute(1006414986)]
-        public Realm Realm {
+        public global::Frostbite.Core.Realm Realm {
             get {
                 return this._Realm;
             }

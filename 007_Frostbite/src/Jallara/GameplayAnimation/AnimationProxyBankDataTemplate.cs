@@ -1,6 +1,6 @@
+using Frostbite.Template;
+
 namespace Jallara.GameplayAnimation {
-    using Jallara.AnimationBase;
-    using Jallara.Template;
     using Sdk.Reflection;
         
     

@@ -1,3 +1,5 @@
+using Frostbite.Entity;
+
 namespace Jallara.GameplayAnimation {
     using Jallara.Entity;
     using Sdk.Reflection;

@@ -1,3 +1,5 @@
+using Frostbite.Entity;
+
 namespace Jallara.GameplayAnimation {
     using System.Collections.Generic;
     using Jallara.Entity;

@@ -1,3 +1,5 @@
+using Frostbite.GameplaySim;
+
 namespace Jallara.GameplayAnimation {
     using Jallara.GameplaySim;
     using Jallara.WorldBase;
@@ -14,6 +16,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("86b4b158-f178-08cd-91e3-23986ad7b8d5")]
     [ArrayNameAttribute("ClientAntAnimatableEntity[]")]
     [IsAbstractAttribute()]
-    public class ClientAntAnimatableEntity : AntAnimatableEntity, PoseProvider {
+    public class ClientAntAnimatableEntity : AntAnimatableEntity, global::Frostbite.ExampleGameplayClient.PoseProvider {
     }
 }

@@ -1,5 +1,4 @@
 namespace Jallara.GameplayAnimation {
-    using Jallara.AnimationBase;
     using Sdk.Reflection;
         
     

@@ -1,3 +1,5 @@
+using Frostbite.GameplaySim;
+
 namespace Jallara.GameplayAnimation {
     using Jallara.GameplaySim;
     using Sdk.Reflection;

@@ -1,3 +1,5 @@
+using Frostbite.Core;
+
 namespace Jallara.GameplayClientServer {
     using Jallara.Core;
     using Sdk.Reflection;

@@ -1,5 +1,6 @@
 using Jallara.Core;
 using Sdk.Reflection;
+using Frostbite.Core;
 
 namespace Jallara.GameplayClientServer
 {

@@ -1,6 +1,8 @@
 using Jallara.Entity;
 using Jallara.Reflection;
 using Sdk.Reflection;
+using Frostbite.Entity;
+using Frostbite.Reflection;
 
 namespace Jallara.GameplaySim;
 

@@ -1,5 +1,6 @@
 using Jallara.Entity;
 using Sdk.Reflection;
+using Frostbite.Entity;
 
 namespace Jallara.GameplaySim;
 

@@ -1,6 +1,7 @@
 using Jallara.Entity;
 using Jallara.Reflection;
 using Sdk.Reflection;
+using Frostbite.GameplaySim;
 
 namespace Jallara.GameplaySim;
 

@@ -16,18 +16,18 @@ namespace Jallara.GameplaySim
     [ArrayGuid("055fcad4-1812-98de-b098-7e8242f9bc67")]
     [ArraySignature(967838876)]
     [ArrayName("DynamicDestructionDepthEntityData[]")]
-    public class DynamicDestructionDepthEntityData : Jallara.Entity.SpatialEntityData
+    public class DynamicDestructionDepthEntityData : global::Frostbite.Entity.SpatialEntityData
     {
         /// <summary>
         /// The box and material are created up front so neither is null on a new instance.
         /// </summary>
         private Jallara.Reflection.AxisAlignedBox _BoundingBox = new Jallara.Reflection.AxisAlignedBox();
-        private Jallara.Entity.MaterialDecl _MaterialOverride = new Jallara.Entity.MaterialDecl();
+        private global::Frostbite.Entity.MaterialDecl _MaterialOverride = new global::Frostbite.Entity.MaterialDecl();
         /// <summary>
         /// Unlike the event types, this defaults to client and server, so an unset realm covers
         /// both sides.
         /// </summary>
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_ClientAndServer;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_ClientAndServer;
         /// <summary>
         /// Starts enabled; an asset has to set this to false to turn the entity off.
         /// </summary>
@@ -60,7 +60,7 @@ namespace Jallara.GameplaySim
         [FieldIndex(6)]
         [FieldTypeInfo(32837, 128, null)]
         [NameHash(1283159845)]
-        public Jallara.Entity.MaterialDecl MaterialOverride
+        public global::Frostbite.Entity.MaterialDecl MaterialOverride
         {
             get
             {
@@ -90,7 +90,7 @@ namespace Jallara.GameplaySim
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 136, null)]
         [NameHash(1006414986)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {

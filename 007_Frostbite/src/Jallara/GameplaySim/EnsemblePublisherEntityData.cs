@@ -15,7 +15,7 @@ namespace Jallara.GameplaySim
     [ArrayGuid("7c6f5500-80a7-e0da-908d-b4cf810cdfdd")]
     [ArraySignature(3514340293)]
     [ArrayName("EnsemblePublisherEntityData[]")]
-    public class EnsemblePublisherEntityData : Jallara.Entity.EntityData
+    public class EnsemblePublisherEntityData : global::Frostbite.Entity.EntityData
     {
         /// <summary>
         /// Both strings default to null, not empty.

@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.GameShared;
 
 namespace Jallara.GameplaySim
 {
@@ -16,15 +17,15 @@ namespace Jallara.GameplaySim
     [ArrayGuid("d912ff1e-ff5b-2888-af45-973b61152688")]
     [ArraySignature(1797002947)]
     [ArrayName("EventCompareGateEntityData[]")]
-    public class EventCompareGateEntityData : Jallara.Entity.EntityData
+    public class EventCompareGateEntityData : global::Frostbite.Entity.EntityData
     {
         /// <summary>
         /// Defaults to the server realm, so an asset that omits this field reads back as
         /// server-only.
         /// </summary>
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
         private int _Value;
-        private EventCompareGateType _CompareType;
+        private global::Frostbite.GameShared.EventCompareGateType _CompareType;
 
         /// <summary>
         /// FieldIndex differs from declaration order here; serialization follows FieldIndex and the
@@ -33,7 +34,7 @@ namespace Jallara.GameplaySim
         [FieldIndex(3)]
         [FieldTypeInfo(33035, 32, null)]
         [NameHash(1006414986)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {
@@ -63,7 +64,7 @@ namespace Jallara.GameplaySim
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 40, null)]
         [NameHash(4095418261)]
-        public EventCompareGateType CompareType
+        public global::Frostbite.GameShared.EventCompareGateType CompareType
         {
             get
             {

@@ -16,17 +16,17 @@ namespace Jallara.GameplaySim
     [ArrayGuid("d96c5cd9-54db-a03a-b1b7-5bd6ae5c316f")]
     [ArraySignature(977190066)]
     [ArrayName("EventMemoryEntityData[]")]
-    public class EventMemoryEntityData : Jallara.Entity.EntityData
+    public class EventMemoryEntityData : global::Frostbite.Entity.EntityData
     {
         /// <summary>
         /// A server default applies whenever the asset leaves the realm unset.
         /// </summary>
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
 
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 32, null)]
         [NameHash(1006414986)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {

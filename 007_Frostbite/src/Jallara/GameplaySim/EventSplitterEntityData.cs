@@ -15,9 +15,9 @@ namespace Jallara.GameplaySim
     [ArrayGuid("cd781bf9-6207-8036-976d-c7ba8446b4fa")]
     [ArraySignature(2692441027)]
     [ArrayName("EventSplitterEntityData[]")]
-    public class EventSplitterEntityData : Jallara.Entity.EntityData
+    public class EventSplitterEntityData : global::Frostbite.Entity.EntityData
     {
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
         private bool _RunOnce;
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace Jallara.GameplaySim
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 32, null)]
         [NameHash(1006414986)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {

@@ -17,7 +17,7 @@ namespace Jallara.GameplaySim
     [ArraySignature(3776302637)]
     [ArrayName("GameComponentEntityData[]")]
     [IsAbstract]
-    public class GameComponentEntityData : Jallara.Entity.ComponentEntityData
+    public class GameComponentEntityData : global::Frostbite.Entity.ComponentEntityData
     {
         /// <summary>
         /// Defaults to false, which is the reverse of the destruction depth entity, where Enabled

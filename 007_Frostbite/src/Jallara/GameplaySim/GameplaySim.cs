@@ -1,5 +1,6 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.GameplaySim;
 
 
 namespace Jallara.GameplaySim
@@ -29,7 +30,7 @@ namespace Jallara.GameplaySim
 	using _SHA1 = Sdk.Ebx.SHA1;
 
 	using _Vec2 = Sdk.Vector2;
-	using _LinearTransform = Sdk.LinearTransform;
+	using _LinearTransform = global::Frostbite.Reflection.LinearTransform;
 	using _UInt128 = System.UInt64;
 	using _UInt256 = System.UInt64;
 	using _Decimal128 = Sdk.Decimal128;
@@ -179,13 +180,13 @@ namespace Jallara.GameplaySim
 	[ArrayName("SubLevelStatusEntityData[]")]
 	public class SubLevelStatusEntityData
 		:
-		Jallara.Entity.EntityData
+		global::Frostbite.Entity.EntityData
 	{
 		private _String _SubLevelName;
 		/// <summary>
 		/// A new status entity defaults to the server realm, not the enum's zero value.
 		/// </summary>
-		private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+		private global::Frostbite.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
 
 		[FieldIndex(2)]
 		[FieldTypeInfo(231, 32, null)]
@@ -198,7 +199,7 @@ namespace Jallara.GameplaySim
 		[FieldIndex(1)]
 		[FieldTypeInfo(33035, 40, null)]
 		[NameHash(1006414986)]
-		public Jallara.Core.Realm Realm { get { return _Realm; } set { _Realm = value; } }
+		public global::Frostbite.Core.Realm Realm { get { return _Realm; } set { _Realm = value; } }
 	}
 
 	[TypeInfo(99, 16, 192)]
@@ -215,23 +216,23 @@ namespace Jallara.GameplaySim
 	{
 		private PointerRef _TerrainDecals;
 		private PointerRef _TerrainAsset;
-		private Jallara.Core.ProbeTargetDensity _RoadProbeTargetDensity;
-		private Jallara.Core.ProbeTargetDensity _LakeProbeTargetDensity;
-		private Jallara.Core.ProbeTargetDensity _RiverProbeTargetDensity;
+		private global::Frostbite.Core.ProbeTargetDensity _RoadProbeTargetDensity;
+		private global::Frostbite.Core.ProbeTargetDensity _LakeProbeTargetDensity;
+		private global::Frostbite.Core.ProbeTargetDensity _RiverProbeTargetDensity;
 		/// <summary>
 		/// WaterMaterial is created eagerly so it is never null on a new instance. The three probe
 		/// densities are left at their enum's zero value.
 		/// </summary>
-		private Jallara.Entity.MaterialDecl _WaterMaterial = new Jallara.Entity.MaterialDecl();
+		private global::Frostbite.Entity.MaterialDecl _WaterMaterial = new Jallara.Entity.MaterialDecl();
 		private _Bool _Visible = true;
 
 		[FieldIndex(16)]
-		[FieldTypeInfo(99, 144, typeof(Jallara.TerrainBase.TerrainDecalsData))]
+		[FieldTypeInfo(99, 144, typeof(global::Frostbite.TerrainBase.TerrainDecalsData))]
 		[NameHash(3578576304)]
 		public PointerRef TerrainDecals { get { return _TerrainDecals; } set { _TerrainDecals = value; } }
 		
 		[FieldIndex(10)]
-		[FieldTypeInfo(99, 152, typeof(Jallara.TerrainBase.TerrainBaseAsset))]
+		[FieldTypeInfo(99, 152, typeof(global::Frostbite.TerrainBase.TerrainBaseAsset))]
 		[NameHash(41647068)]
 		public PointerRef TerrainAsset { get { return _TerrainAsset; } set { _TerrainAsset = value; } }
 		
@@ -242,22 +243,22 @@ namespace Jallara.GameplaySim
 		[FieldIndex(13)]
 		[FieldTypeInfo(33035, 160, null)]
 		[NameHash(2460412617)]
-		public Jallara.Core.ProbeTargetDensity RoadProbeTargetDensity { get { return _RoadProbeTargetDensity; } set { _RoadProbeTargetDensity = value; } }
+		public global::Frostbite.Core.ProbeTargetDensity RoadProbeTargetDensity { get { return _RoadProbeTargetDensity; } set { _RoadProbeTargetDensity = value; } }
 		
 		[FieldIndex(11)]
 		[FieldTypeInfo(33035, 164, null)]
 		[NameHash(3786773109)]
-		public Jallara.Core.ProbeTargetDensity LakeProbeTargetDensity { get { return _LakeProbeTargetDensity; } set { _LakeProbeTargetDensity = value; } }
+		public global::Frostbite.Core.ProbeTargetDensity LakeProbeTargetDensity { get { return _LakeProbeTargetDensity; } set { _LakeProbeTargetDensity = value; } }
 		
 		[FieldIndex(12)]
 		[FieldTypeInfo(33035, 168, null)]
 		[NameHash(3523762058)]
-		public Jallara.Core.ProbeTargetDensity RiverProbeTargetDensity { get { return _RiverProbeTargetDensity; } set { _RiverProbeTargetDensity = value; } }
+		public global::Frostbite.Core.ProbeTargetDensity RiverProbeTargetDensity { get { return _RiverProbeTargetDensity; } set { _RiverProbeTargetDensity = value; } }
 		
 		[FieldIndex(14)]
 		[FieldTypeInfo(32837, 172, null)]
 		[NameHash(2375883230)]
-		public Jallara.Entity.MaterialDecl WaterMaterial { get { return _WaterMaterial; } set { _WaterMaterial = value; } }
+		public global::Frostbite.Entity.MaterialDecl WaterMaterial { get { return _WaterMaterial; } set { _WaterMaterial = value; } }
 		
 		/// <summary>
 		/// Visible defaults to true, so new terrain is shown unless it is turned off.
@@ -347,7 +348,7 @@ namespace Jallara.GameplaySim
 	[IsAbstract]
 	public class TriggerEntityData
 		:
-		Jallara.Entity.SpatialEntityData
+		global::Frostbite.Entity.SpatialEntityData
 	{
 		/// <summary>
 		/// Delay, Enabled and RunOnce start at 0, false and false, so a new trigger is disabled and
@@ -387,15 +388,15 @@ namespace Jallara.GameplaySim
 	[ArrayName("CameraEnterAreaTriggerEntityData[]")]
 	public class CameraEnterAreaTriggerEntityData
 		:
-		Jallara.Entity.EntityData
+		global::Frostbite.Entity.EntityData
 	{
 		/// <summary>
 		/// The threshold defaults to 2, and the player id defaults to the invalid value, so no
 		/// single local player is chosen until one is set.
 		/// </summary>
 		private _Float _TimeTreshold = 2f;
-		private Jallara.Entity.UpdatePass _UpdatePass = Jallara.Entity.UpdatePass.UpdatePass_PostFrame;
-		private Jallara.Core.LocalPlayerId _LocalPlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_Invalid;
+		private global::Frostbite.Entity.UpdatePass _UpdatePass = Jallara.Entity.UpdatePass.UpdatePass_PostFrame;
+		private global::Frostbite.Core.LocalPlayerId _LocalPlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_Invalid;
 		private _Bool _TriggerForAllPlayers;
 		private _Bool _AutoStart = true;
 
@@ -407,12 +408,12 @@ namespace Jallara.GameplaySim
 		[FieldIndex(4)]
 		[FieldTypeInfo(33035, 36, null)]
 		[NameHash(3396420642)]
-		public Jallara.Entity.UpdatePass UpdatePass { get { return _UpdatePass; } set { _UpdatePass = value; } }
+		public global::Frostbite.Entity.UpdatePass UpdatePass { get { return _UpdatePass; } set { _UpdatePass = value; } }
 		
 		[FieldIndex(1)]
 		[FieldTypeInfo(33035, 40, null)]
 		[NameHash(2563448235)]
-		public Jallara.Core.LocalPlayerId LocalPlayerId { get { return _LocalPlayerId; } set { _LocalPlayerId = value; } }
+		public global::Frostbite.Core.LocalPlayerId LocalPlayerId { get { return _LocalPlayerId; } set { _LocalPlayerId = value; } }
 		
 		/// <summary>
 		/// TriggerForAllPlayers starts false while AutoStart starts true; together with the invalid
@@ -455,7 +456,7 @@ namespace Jallara.GameplaySim
 	[IsAbstract]
 	public class UILoadScreenConfigBase
 		:
-		Jallara.Core.DataContainerPolicyAsset
+		global::Frostbite.Core.DataContainerPolicyAsset
 	{
 	}
 
@@ -469,7 +470,7 @@ namespace Jallara.GameplaySim
 	[ArrayName("UISettings[]")]
 	public class UISettings
 		:
-		Jallara.Core.SystemSettings
+		global::Frostbite.Core.SystemSettings
 	{
 		/// <summary>
 		/// The four references occupy offsets 32 to 56 in 8-byte steps, and the field type names

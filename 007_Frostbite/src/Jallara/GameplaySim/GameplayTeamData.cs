@@ -17,7 +17,7 @@ namespace Jallara.GameplaySim
     [ArraySignature(2920702130)]
     [ArrayName("GameplayTeamData[]")]
     [IsAbstract]
-    public class GameplayTeamData : Jallara.Core.DataContainerPolicyAsset
+    public class GameplayTeamData : global::Frostbite.Core.DataContainerPolicyAsset
     {
     }
 }

@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.GameplaySim;
 
 namespace Jallara.GameplaySim
 {
@@ -16,7 +17,7 @@ namespace Jallara.GameplaySim
     [ArraySignature(3452724980)]
     [ArrayName("GameplayTeamEntityData[]")]
     [IsAbstract]
-    public class GameplayTeamEntityData : Jallara.Entity.EntityData
+    public class GameplayTeamEntityData : global::Frostbite.Entity.EntityData
     {
         private PointerRef _Team;
         private TeamId _Id;

@@ -15,13 +15,13 @@ namespace Jallara.GameplaySim
     [ArrayGuid("cafdf61a-89eb-a377-610e-57711a0a986c")]
     [ArraySignature(3773135828)]
     [ArrayName("ObjectAreaQueryEntityData[]")]
-    public class ObjectAreaQueryEntityData : Jallara.Entity.EntityData
+    public class ObjectAreaQueryEntityData : global::Frostbite.Entity.EntityData
     {
         /// <summary>
         /// Created up front so the transform is never null on a freshly built instance.
         /// </summary>
-        private Jallara.Reflection.LinearTransform _GeometryTransform = new Jallara.Reflection.LinearTransform();
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+        private global::Frostbite.Reflection.LinearTransform _GeometryTransform = new Jallara.Reflection.LinearTransform();
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
         private float _Radius;
         private bool _CheckRenderTransform;
 
@@ -31,7 +31,7 @@ namespace Jallara.GameplaySim
         [FieldIndex(2)]
         [FieldTypeInfo(32837, 32, null)]
         [NameHash(3280864295)]
-        public Jallara.Reflection.LinearTransform GeometryTransform
+        public global::Frostbite.Reflection.LinearTransform GeometryTransform
         {
             get
             {
@@ -46,7 +46,7 @@ namespace Jallara.GameplaySim
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 96, null)]
         [NameHash(1006414986)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {

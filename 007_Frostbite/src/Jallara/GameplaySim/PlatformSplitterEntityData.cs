@@ -16,15 +16,15 @@ namespace Jallara.GameplaySim
     [ArrayGuid("6e67befa-80db-63a3-f50c-543bdaf52326")]
     [ArraySignature(3111629418)]
     [ArrayName("PlatformSplitterEntityData[]")]
-    public class PlatformSplitterEntityData : Jallara.Entity.EntityData
+    public class PlatformSplitterEntityData : global::Frostbite.Entity.EntityData
     {
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
         private bool _RunOnce;
 
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 32, null)]
         [NameHash(1006414986)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {

@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.GameplaySim;
 
 namespace Jallara.GameplaySim
 {
@@ -16,9 +17,9 @@ namespace Jallara.GameplaySim
     [ArrayGuid("94b8a816-cd46-c393-e052-72669e8ad081")]
     [ArraySignature(48863852)]
     [ArrayName("PlayerIteratorEntityData[]")]
-    public class PlayerIteratorEntityData : Jallara.Entity.EntityData
+    public class PlayerIteratorEntityData : global::Frostbite.Entity.EntityData
     {
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
         private TeamId _Team;
         /// <summary>
         /// Defaults to true; an asset that omits this flag keeps it true rather than false.
@@ -33,7 +34,7 @@ namespace Jallara.GameplaySim
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 32, null)]
         [NameHash(1006414986)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {

@@ -15,14 +15,14 @@ namespace Jallara.GameplaySim
     [ArrayGuid("fd35eac6-2ad3-030e-e4ac-1a9f82212424")]
     [ArraySignature(2741943053)]
     [ArrayName("PulseEventEntityData[]")]
-    public class PulseEventEntityData : Jallara.Entity.EntityData
+    public class PulseEventEntityData : global::Frostbite.Entity.EntityData
     {
-        private Jallara.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+        private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
 
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 32, null)]
         [NameHash(1006414986)]
-        public Jallara.Core.Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {

@@ -17,7 +17,7 @@ namespace Jallara.GameplaySim
     [ArrayGuid("8f0a462f-96f9-8a60-0453-43c274690d49")]
     [ArraySignature(4155024118)]
     [ArrayName("SelectColorEntityData[]")]
-    public class SelectColorEntityData : Jallara.Entity.EntityData
+    public class SelectColorEntityData : global::Frostbite.Entity.EntityData
     {
         private SelectColorInputType _InputType;
         /// <summary>

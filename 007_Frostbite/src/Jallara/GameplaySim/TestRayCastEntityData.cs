@@ -2,6 +2,9 @@ using Jallara.Core;
 using Jallara.Entity;
 using Jallara.Reflection;
 using Sdk.Reflection;
+using Frostbite.Core;
+using Frostbite.Entity;
+using Frostbite.Reflection;
 
 namespace Jallara.GameplaySim;
 
@@ -33,7 +36,7 @@ public class TestRayCastEntityData : EntityData
 
 	private uint _ExpectedPartIndex;
 
-	private Realm _Realm;
+	private global::Frostbite.Core.Realm _Realm;
 
 	/// <summary>
 	/// Tolerance is the allowed deviation when comparing hit results. It defaults to 0.01 and is
@@ -181,7 +184,7 @@ public class TestRayCastEntityData : EntityData
 	[FieldIndex(1)]
 	[FieldTypeInfo(33035, 100u)]
 	[NameHash(1006414986u)]
-	public Realm Realm
+	public global::Frostbite.Core.Realm Realm
 	{
 		get
 		{

@@ -2,6 +2,8 @@ using Jallara.Core;
 using Jallara.Entity;
 using Jallara.Reflection;
 using Sdk.Reflection;
+using Frostbite.Core;
+using Frostbite.Entity;
 
 namespace Jallara.GameplaySim;
 
@@ -23,7 +25,7 @@ public class TestStaticModelGroupEntityData : SpatialEntityData
 	/// Unlike the ray-cast test, Realm defaults to Realm_ClientAndServer rather than the enum's
 	/// zero value.
 	/// </summary>
-	private Realm _Realm = Realm.Realm_ClientAndServer;
+	private global::Frostbite.Core.Realm _Realm = Realm.Realm_ClientAndServer;
 
 	private MaterialDecl _ExpectedMaterial = new MaterialDecl();
 
@@ -34,7 +36,7 @@ public class TestStaticModelGroupEntityData : SpatialEntityData
 	[FieldIndex(2)]
 	[FieldTypeInfo(33035, 96u)]
 	[NameHash(1006414986u)]
-	public Realm Realm
+	public global::Frostbite.Core.Realm Realm
 	{
 		get
 		{

@@ -6,6 +6,12 @@ using Jallara.Reflection;
 using Jallara.Core;
 using Jallara.Entity;
 using Jallara.RenderBase;
+using Frostbite.Core;
+using Frostbite.Core;
+using Frostbite.Entity;
+using Frostbite.GameplaySim;
+using Frostbite.Reflection;
+using Frostbite.RenderBase;
 namespace Jallara.GameplaySim
 {
 	/// <summary>
@@ -772,7 +778,7 @@ namespace Jallara.GameplaySim
 	[ArraySignature(198633915u)]
 	[ArrayName("ConfigListAsset[]")]
 	[IsAbstract]
-	public class ConfigListAsset : Asset
+	public class ConfigListAsset : global::Jallara.Reflection.Asset
 	{
 	}
 	[TypeInfo(99, 8, 40)]

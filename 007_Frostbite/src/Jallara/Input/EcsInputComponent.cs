@@ -15,10 +15,10 @@ namespace Jallara.Input
     [TypeInternalFlags((ushort)96)]
     [NameHash(624294803u)]
     [ArrayName("EcsInputComponent[]")]
-    public class EcsInputComponent : Jallara.Ecs.EcsComponent
+    public class EcsInputComponent : global::Frostbite.Ecs.EcsComponent
     {
         [FieldIndex(0)]
-        [FieldTypeInfo(137, 24u, typeof(Jallara.InputShared.PlayerInputAction))]
+        [FieldTypeInfo(137, 24u, typeof(global::Frostbite.InputShared.PlayerInputAction))]
         [NameHash(940959321u)]
         public List<PointerRef> Actions
         {
@@ -38,7 +38,7 @@ namespace Jallara.Input
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 32u, (Type)null)]
         [NameHash(2563448235u)]
-        public Jallara.Core.LocalPlayerId LocalPlayerId
+        public global::Frostbite.Core.LocalPlayerId LocalPlayerId
         {
             get
             {
@@ -53,7 +53,7 @@ namespace Jallara.Input
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 36u, (Type)null)]
         [NameHash(492464231u)]
-        public Jallara.InputShared.InputLayer InputLayer
+        public global::Frostbite.InputShared.InputLayer InputLayer
         {
             get
             {
@@ -121,9 +121,9 @@ namespace Jallara.Input
         /// Unlike the event structs, which start at LocalPlayerId_0, this component starts at the
         /// invalid id, so it is tied to no player until one is set.
         /// </summary>
-        private Jallara.Core.LocalPlayerId _LocalPlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_Invalid;
+        private global::Frostbite.Core.LocalPlayerId _LocalPlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_Invalid;
 
-        private Jallara.InputShared.InputLayer _InputLayer = Jallara.InputShared.InputLayer.InputLayer_Undefined;
+        private global::Frostbite.InputShared.InputLayer _InputLayer = Jallara.InputShared.InputLayer.InputLayer_Undefined;
 
         private bool _HandleUntrackedPIAsAsDefaults;
 

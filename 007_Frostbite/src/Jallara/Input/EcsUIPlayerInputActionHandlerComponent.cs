@@ -15,14 +15,14 @@ namespace Jallara.Input
     [TypeInternalFlags((ushort)96)]
     [NameHash(3669623244u)]
     [ArrayName("EcsUIPlayerInputActionHandlerComponent[]")]
-    public class EcsUIPlayerInputActionHandlerComponent : Jallara.Ecs.EcsComponent
+    public class EcsUIPlayerInputActionHandlerComponent : global::Frostbite.Ecs.EcsComponent
     {
         /// <summary>
         /// References typed as PlayerInputAction; the list starts empty rather than null, so
         /// readers can add to it directly.
         /// </summary>
         [FieldIndex(0)]
-        [FieldTypeInfo(137, 24u, typeof(Jallara.InputShared.PlayerInputAction))]
+        [FieldTypeInfo(137, 24u, typeof(global::Frostbite.InputShared.PlayerInputAction))]
         [NameHash(940959321u)]
         public List<PointerRef> Actions
         {

@@ -1,5 +1,6 @@
 using System;
 using Sdk.Reflection;
+using Frostbite.Input;
 namespace Jallara.Input
 {
     /// <summary>
@@ -13,7 +14,7 @@ namespace Jallara.Input
     [TypeInternalFlags((ushort)224)]
     [NameHash(44871052u)]
     [ArrayName("EcsUIPlayerInputSwitchComponent[]")]
-    public class EcsUIPlayerInputSwitchComponent : Jallara.Ecs.EcsComponent
+    public class EcsUIPlayerInputSwitchComponent : global::Frostbite.Ecs.EcsComponent
     {
         [FieldIndex(0)]
         [FieldTypeInfo(33095, 28u, (Type)null)]

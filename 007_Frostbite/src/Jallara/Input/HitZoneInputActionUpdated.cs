@@ -40,7 +40,7 @@ namespace Jallara.Input
         [FieldIndex(0)]
         [FieldTypeInfo(32837, 16u, (Type)null)]
         [NameHash(4029585378u)]
-        public Jallara.Ecs.EcsEntityHandle SourceEntity
+        public global::Frostbite.Ecs.EcsEntityHandle SourceEntity
         {
             get
             {
@@ -57,7 +57,7 @@ namespace Jallara.Input
         /// the reference.
         /// </summary>
         [FieldIndex(2)]
-        [FieldTypeInfo(99, 24u, typeof(Jallara.InputShared.PlayerInputAction))]
+        [FieldTypeInfo(99, 24u, typeof(global::Frostbite.InputShared.PlayerInputAction))]
         [NameHash(654672423u)]
         public PointerRef Action
         {
@@ -89,7 +89,7 @@ namespace Jallara.Input
         [FieldIndex(3)]
         [FieldTypeInfo(33035, 36u, (Type)null)]
         [NameHash(2354038728u)]
-        public Jallara.InputShared.GestureMatchResult MatchResult
+        public global::Frostbite.InputShared.GestureMatchResult MatchResult
         {
             get
             {
@@ -108,7 +108,7 @@ namespace Jallara.Input
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 40u, (Type)null)]
         [NameHash(1646638844u)]
-        public Jallara.Core.LocalPlayerId PlayerId
+        public global::Frostbite.Core.LocalPlayerId PlayerId
         {
             get
             {
@@ -137,15 +137,15 @@ namespace Jallara.Input
 
         private BoxedValueRef _OutputValue;
 
-        private Jallara.Ecs.EcsEntityHandle _SourceEntity;
+        private global::Frostbite.Ecs.EcsEntityHandle _SourceEntity;
 
         private PointerRef _Action;
 
         private float _MatchTime;
 
-        private Jallara.InputShared.GestureMatchResult _MatchResult;
+        private global::Frostbite.InputShared.GestureMatchResult _MatchResult;
 
-        private Jallara.Core.LocalPlayerId _PlayerId;
+        private global::Frostbite.Core.LocalPlayerId _PlayerId;
 
         private bool _Hovered;
 

@@ -18,7 +18,7 @@ namespace Jallara.Input
     public struct OnInputCanceled
     {
         [FieldIndex(0)]
-        [FieldTypeInfo(99, 0u, typeof(Jallara.InputShared.PlayerInputAction))]
+        [FieldTypeInfo(99, 0u, typeof(global::Frostbite.InputShared.PlayerInputAction))]
         [NameHash(654672423u)]
         public PointerRef Action
         {
@@ -35,7 +35,7 @@ namespace Jallara.Input
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 8u, (Type)null)]
         [NameHash(1646638844u)]
-        public Jallara.Core.LocalPlayerId PlayerId
+        public global::Frostbite.Core.LocalPlayerId PlayerId
         {
             get
             {
@@ -49,7 +49,7 @@ namespace Jallara.Input
 
         private PointerRef _Action;
 
-        private Jallara.Core.LocalPlayerId _PlayerId;
+        private global::Frostbite.Core.LocalPlayerId _PlayerId;
 
         /// <summary>
         /// Skipped by default(OnInputCanceled), which leaves PlayerId at its zero value.

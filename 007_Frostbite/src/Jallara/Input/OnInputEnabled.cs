@@ -19,7 +19,7 @@ namespace Jallara.Input
         [FieldIndex(0)]
         [FieldTypeInfo(33035, 0u, (Type)null)]
         [NameHash(1646638844u)]
-        public Jallara.Core.LocalPlayerId PlayerId
+        public global::Frostbite.Core.LocalPlayerId PlayerId
         {
             get
             {
@@ -31,14 +31,14 @@ namespace Jallara.Input
             }
         }
 
-        private Jallara.Core.LocalPlayerId _PlayerId;
+        private global::Frostbite.Core.LocalPlayerId _PlayerId;
 
         /// <summary>
         /// Skipped by default(OnInputEnabled), which leaves PlayerId at its zero value.
         /// </summary>
         public OnInputEnabled()
         {
-            _PlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_0;
+            _PlayerId = global::Frostbite.Core.LocalPlayerId.LocalPlayerId_0;
         }
     }
 }

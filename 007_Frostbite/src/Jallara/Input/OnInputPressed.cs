@@ -21,7 +21,7 @@ namespace Jallara.Input
         /// FieldIndex 2 at offset 0, whereas in OnInputReleased the entity handle comes first.
         /// </summary>
         [FieldIndex(2)]
-        [FieldTypeInfo(99, 0u, typeof(Jallara.InputShared.PlayerInputAction))]
+        [FieldTypeInfo(99, 0u, typeof(global::Frostbite.InputShared.PlayerInputAction))]
         [NameHash(654672423u)]
         public PointerRef Action
         {
@@ -38,7 +38,7 @@ namespace Jallara.Input
         [FieldIndex(0)]
         [FieldTypeInfo(32837, 8u, (Type)null)]
         [NameHash(4029585378u)]
-        public Jallara.Ecs.EcsEntityHandle SourceEntity
+        public global::Frostbite.Ecs.EcsEntityHandle SourceEntity
         {
             get
             {
@@ -53,7 +53,7 @@ namespace Jallara.Input
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 16u, (Type)null)]
         [NameHash(1646638844u)]
-        public Jallara.Core.LocalPlayerId PlayerId
+        public global::Frostbite.Core.LocalPlayerId PlayerId
         {
             get
             {
@@ -67,9 +67,9 @@ namespace Jallara.Input
 
         private PointerRef _Action;
 
-        private Jallara.Ecs.EcsEntityHandle _SourceEntity;
+        private global::Frostbite.Ecs.EcsEntityHandle _SourceEntity;
 
-        private Jallara.Core.LocalPlayerId _PlayerId;
+        private global::Frostbite.Core.LocalPlayerId _PlayerId;
 
         /// <summary>
         /// Skipped by default(OnInputPressed), which leaves PlayerId at its zero value.

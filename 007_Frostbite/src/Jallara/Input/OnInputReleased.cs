@@ -20,7 +20,7 @@ namespace Jallara.Input
         [FieldIndex(0)]
         [FieldTypeInfo(32837, 0u, (Type)null)]
         [NameHash(4029585378u)]
-        public Jallara.Ecs.EcsEntityHandle SourceEntity
+        public global::Frostbite.Ecs.EcsEntityHandle SourceEntity
         {
             get
             {
@@ -33,7 +33,7 @@ namespace Jallara.Input
         }
 
         [FieldIndex(2)]
-        [FieldTypeInfo(99, 8u, typeof(Jallara.InputShared.PlayerInputAction))]
+        [FieldTypeInfo(99, 8u, typeof(global::Frostbite.InputShared.PlayerInputAction))]
         [NameHash(654672423u)]
         public PointerRef Action
         {
@@ -66,7 +66,7 @@ namespace Jallara.Input
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 20u, (Type)null)]
         [NameHash(1646638844u)]
-        public Jallara.Core.LocalPlayerId PlayerId
+        public global::Frostbite.Core.LocalPlayerId PlayerId
         {
             get
             {
@@ -77,13 +77,13 @@ namespace Jallara.Input
             }
         }
 
-        private Jallara.Ecs.EcsEntityHandle _SourceEntity;
+        private global::Frostbite.Ecs.EcsEntityHandle _SourceEntity;
 
         private PointerRef _Action;
 
         private float _DownTime;
         
-        private Jallara.Core.LocalPlayerId _PlayerId;
+        private global::Frostbite.Core.LocalPlayerId _PlayerId;
 
         /// <summary>
         /// Skipped by default(OnInputReleased); DownTime starts at 0 here.

@@ -22,7 +22,7 @@ namespace Jallara.Input
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 0u, (Type)null)]
         [NameHash(3682695889u)]
-        public Jallara.Reflection.Vec2 Position
+        public global::Frostbite.Reflection.Vec2 Position
         {
             get
             {
@@ -88,7 +88,7 @@ namespace Jallara.Input
 
         private float _Duration;
 
-        private Jallara.Reflection.Vec2 _Position;
+        private global::Frostbite.Reflection.Vec2 _Position;
 
         /// <summary>
         /// Every field starts at zero.
@@ -98,7 +98,7 @@ namespace Jallara.Input
             _Delay = 0f;
             _TouchId = 0;
             _Duration = 0f;
-            _Position = new Jallara.Reflection.Vec2();
+            _Position = new global::Frostbite.Reflection.Vec2();
         }
     }
 }

@@ -12,7 +12,7 @@ namespace Jallara.InputShared
     [Sdk.Reflection.ArrayGuidAttribute("af73c85a-76dc-e861-f055-7ba220ac9f5b")]
     [Sdk.Reflection.ArraySignatureAttribute(0xd7ef0da3)]
     [Sdk.Reflection.ArrayNameAttribute("AnalogStickGesture[]")]
-    public class AnalogStickGesture : Jallara.InputShared.GestureProcessor
+    public class AnalogStickGesture : global::Frostbite.InputShared.GestureProcessor
     {
         /// <summary>
         /// YAxis has index 3 but offset 0x28, XAxis index 2 but offset 0x30; keep both attributes
@@ -25,8 +25,8 @@ namespace Jallara.InputShared
         /// constant, 0.05 s minimum interval.
         /// </summary>
         private float _RepeatDelay = 0.5f;
-        private Jallara.InputShared.GestureHoldParam _HoldParam;
-        private Jallara.InputShared.AnalogStickMatchType _MatchType = Jallara.InputShared.AnalogStickMatchType.AnalogStickMatchType_Enter;
+        private global::Frostbite.InputShared.GestureHoldParam _HoldParam;
+        private global::Frostbite.InputShared.AnalogStickMatchType _MatchType = Jallara.InputShared.AnalogStickMatchType.AnalogStickMatchType_Enter;
         private float _AngularVelocity;
         private float _OffsetAngle;
         /// <summary>
@@ -43,7 +43,7 @@ namespace Jallara.InputShared
         /// <summary>
         /// MatchType and OutputType default to their named members rather than the zero member.
         /// </summary>
-        private Jallara.InputShared.AnalogStickOutputType _OutputType = Jallara.InputShared.AnalogStickOutputType.AnalogStickOutputType_Match;
+        private global::Frostbite.InputShared.AnalogStickOutputType _OutputType = Jallara.InputShared.AnalogStickOutputType.AnalogStickOutputType_Match;
         private float _MinMagnitude;
         private float _RepeatMinimumInterval = 0.05f;
         private float _MinAngle;
@@ -58,7 +58,7 @@ namespace Jallara.InputShared
         private bool _RepeatUseAcceleration;
 
         [Sdk.Reflection.FieldIndexAttribute(3)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x28, typeof(Jallara.InputShared.InputActionData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x28, typeof(global::Frostbite.InputShared.InputActionData))]
         [Sdk.Reflection.NameHashAttribute(0x2b97cf88)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> YAxis
         {
@@ -67,7 +67,7 @@ namespace Jallara.InputShared
         }
 
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x30, typeof(Jallara.InputShared.InputActionData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x30, typeof(global::Frostbite.InputShared.InputActionData))]
         [Sdk.Reflection.NameHashAttribute(0xe6aecb65)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> XAxis
         {
@@ -87,7 +87,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(5)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x3c, null)]
         [Sdk.Reflection.NameHashAttribute(0xfcf19971)]
-        public Jallara.InputShared.GestureHoldParam HoldParam
+        public global::Frostbite.InputShared.GestureHoldParam HoldParam
         {
             get => this._HoldParam;
             set => this._HoldParam = value;
@@ -105,7 +105,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(4)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x44, null)]
         [Sdk.Reflection.NameHashAttribute(0x7e14ea49)]
-        public Jallara.InputShared.AnalogStickMatchType MatchType
+        public global::Frostbite.InputShared.AnalogStickMatchType MatchType
         {
             get => this._MatchType;
             set => this._MatchType = value;
@@ -190,7 +190,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(6)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x68, null)]
         [Sdk.Reflection.NameHashAttribute(0x7c7ea956)]
-        public Jallara.InputShared.AnalogStickOutputType OutputType
+        public global::Frostbite.InputShared.AnalogStickOutputType OutputType
         {
             get => this._OutputType;
             set => this._OutputType = value;

@@ -14,7 +14,7 @@ namespace Jallara.InputShared
     [Sdk.Reflection.ArrayNameAttribute("GamepadMovementGesture[]")]
     public class GamepadMovementGesture : Jallara.InputShared.MovementGesture
     {
-        private Jallara.InputShared.GamepadAxis _Axis;
+        private global::Frostbite.InputShared.GamepadAxis _Axis;
         private bool _InvertYAxis;
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(18)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x60, null)]
         [Sdk.Reflection.NameHashAttribute(0x7907b4f4)]
-        public Jallara.InputShared.GamepadAxis Axis
+        public global::Frostbite.InputShared.GamepadAxis Axis
         {
             get => this._Axis;
             set => this._Axis = value;

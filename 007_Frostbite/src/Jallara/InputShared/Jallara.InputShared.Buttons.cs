@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Jallara;
-using Jallara.Configuration;
 using Jallara.Input;
 using Jallara.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.InputShared;
 
 namespace Jallara.InputShared;
 

@@ -12,7 +12,7 @@ namespace Jallara.InputShared
     [Sdk.Reflection.ArrayGuidAttribute("c3077cfb-bd30-7fa4-cfdc-9a8170d7ac45")]
     [Sdk.Reflection.ArraySignatureAttribute(0x8c57c33a)]
     [Sdk.Reflection.ArrayNameAttribute("MouseAxisGesture[]")]
-    public class MouseAxisGesture : Jallara.InputShared.GestureProcessor
+    public class MouseAxisGesture : global::Frostbite.InputShared.GestureProcessor
     {
         /// <summary>
         /// All three lists start empty, not null, so enumeration needs no null check before data is
@@ -30,17 +30,17 @@ namespace Jallara.InputShared
         /// OutputType defaults to its named Value member; MatchType and AngleType fall back to
         /// their first member.
         /// </summary>
-        private Jallara.InputShared.MouseGestureOutputType _OutputType = Jallara.InputShared.MouseGestureOutputType.MouseGestureOutputType_Value;
-        private Jallara.InputShared.MouseGestureMatchType _MatchType;
+        private global::Frostbite.InputShared.MouseGestureOutputType _OutputType = Jallara.InputShared.MouseGestureOutputType.MouseGestureOutputType_Value;
+        private global::Frostbite.InputShared.MouseGestureMatchType _MatchType;
         private float _Sensitivity = 1f;
-        private Jallara.InputShared.MouseGestureAngleType _AngleType;
+        private global::Frostbite.InputShared.MouseGestureAngleType _AngleType;
         private float _MaxClampValue = 1f;
         private bool _AccumulateMotion;
         private bool _ClampSignal;
         private bool _InvertSignal;
 
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x28, typeof(Jallara.InputShared.InputActionData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x28, typeof(global::Frostbite.InputShared.InputActionData))]
         [Sdk.Reflection.NameHashAttribute(0xe6aecb65)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> XAxis
         {
@@ -49,7 +49,7 @@ namespace Jallara.InputShared
         }
 
         [Sdk.Reflection.FieldIndexAttribute(3)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x30, typeof(Jallara.InputShared.InputActionData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x30, typeof(global::Frostbite.InputShared.InputActionData))]
         [Sdk.Reflection.NameHashAttribute(0x2b97cf88)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> YAxis
         {
@@ -62,7 +62,7 @@ namespace Jallara.InputShared
         /// pointer-list stride used above.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(4)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x38, typeof(Jallara.InputShared.InputActionData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x38, typeof(global::Frostbite.InputShared.InputActionData))]
         [Sdk.Reflection.NameHashAttribute(0x012ecd0b)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> Wheel
         {
@@ -82,7 +82,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(7)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x44, null)]
         [Sdk.Reflection.NameHashAttribute(0x7c7ea956)]
-        public Jallara.InputShared.MouseGestureOutputType OutputType
+        public global::Frostbite.InputShared.MouseGestureOutputType OutputType
         {
             get => this._OutputType;
             set => this._OutputType = value;
@@ -91,7 +91,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(5)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x48, null)]
         [Sdk.Reflection.NameHashAttribute(0x7e14ea49)]
-        public Jallara.InputShared.MouseGestureMatchType MatchType
+        public global::Frostbite.InputShared.MouseGestureMatchType MatchType
         {
             get => this._MatchType;
             set => this._MatchType = value;
@@ -109,7 +109,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(6)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x50, null)]
         [Sdk.Reflection.NameHashAttribute(0x14ad0b24)]
-        public Jallara.InputShared.MouseGestureAngleType AngleType
+        public global::Frostbite.InputShared.MouseGestureAngleType AngleType
         {
             get => this._AngleType;
             set => this._AngleType = value;

@@ -13,7 +13,7 @@ namespace Jallara.InputShared
     [Sdk.Reflection.ArrayGuidAttribute("ed807a80-dded-60dd-11f5-6c40e523e5d1")]
     [Sdk.Reflection.ArraySignatureAttribute(0x5cf14850)]
     [Sdk.Reflection.ArrayNameAttribute("MovementGesture[]")]
-    public class MovementGesture : Jallara.InputShared.GestureProcessor
+    public class MovementGesture : global::Frostbite.InputShared.GestureProcessor
     {
         /// <summary>
         /// Both axis lists start empty rather than null, so code that enumerates them works before
@@ -32,15 +32,15 @@ namespace Jallara.InputShared
         /// may shorten that gap but only down to 0.05 s.
         /// </summary>
         private float _RepeatMinimumInterval = 0.05f;
-        private Jallara.InputShared.SignalType _SignalType;
+        private global::Frostbite.InputShared.SignalType _SignalType;
         private float _RepeatInterval = 0.1f;
         private float _RepeatDelay = 0.5f;
-        private Jallara.InputShared.ComboBehaviorType _ComboBehavior;
+        private global::Frostbite.InputShared.ComboBehaviorType _ComboBehavior;
         /// <summary>
         /// The only enum here with a non-zero default; SignalType and ComboBehavior fall back to
         /// their first member.
         /// </summary>
-        private Jallara.InputShared.MoveDir _MoveDir = Jallara.InputShared.MoveDir.MoveDir_Eight;
+        private global::Frostbite.InputShared.MoveDir _MoveDir = Jallara.InputShared.MoveDir.MoveDir_Eight;
         private float _ClampToAxisThreshold;
         private bool _IsRepeat;
         private bool _RepeatUseAcceleration;
@@ -52,7 +52,7 @@ namespace Jallara.InputShared
         /// action objects themselves.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x28, typeof(Jallara.InputShared.InputActionData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x28, typeof(global::Frostbite.InputShared.InputActionData))]
         [Sdk.Reflection.NameHashAttribute(0x53518052)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> FirstAxis
         {
@@ -61,7 +61,7 @@ namespace Jallara.InputShared
         }
 
         [Sdk.Reflection.FieldIndexAttribute(3)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x30, typeof(Jallara.InputShared.InputActionData))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(0x89, 0x30, typeof(global::Frostbite.InputShared.InputActionData))]
         [Sdk.Reflection.NameHashAttribute(0x49015e86)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> SecondAxis
         {
@@ -104,7 +104,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(4)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x44, null)]
         [Sdk.Reflection.NameHashAttribute(0xc3a07e9d)]
-        public Jallara.InputShared.SignalType SignalType
+        public global::Frostbite.InputShared.SignalType SignalType
         {
             get => this._SignalType;
             set => this._SignalType = value;
@@ -131,7 +131,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(5)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x50, null)]
         [Sdk.Reflection.NameHashAttribute(0x61ed3f69)]
-        public Jallara.InputShared.ComboBehaviorType ComboBehavior
+        public global::Frostbite.InputShared.ComboBehaviorType ComboBehavior
         {
             get => this._ComboBehavior;
             set => this._ComboBehavior = value;
@@ -140,7 +140,7 @@ namespace Jallara.InputShared
         [Sdk.Reflection.FieldIndexAttribute(7)]
         [Sdk.Reflection.FieldTypeInfoAttribute(0x810b, 0x54, null)]
         [Sdk.Reflection.NameHashAttribute(0x59ae3308)]
-        public Jallara.InputShared.MoveDir MoveDir
+        public global::Frostbite.InputShared.MoveDir MoveDir
         {
             get => this._MoveDir;
             set => this._MoveDir = value;

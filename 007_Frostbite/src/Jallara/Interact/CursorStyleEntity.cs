@@ -9,7 +9,7 @@ namespace Jallara.Interact
     [Sdk.Reflection.ArrayGuid("4fdcdb8a-f865-b4ce-e178-32b7aa7adfba")]
     [Sdk.Reflection.ArrayName("CursorStyleEntity[]")]
     [Sdk.Reflection.IsAbstract]
-    public class CursorStyleEntity : Jallara.Entity.Entity
+    public class CursorStyleEntity : global::Frostbite.Entity.Entity
     {
     }
 }

@@ -9,7 +9,7 @@ namespace Jallara.Interact
     [Sdk.Reflection.ArrayGuid("6266d22d-9772-7b5a-1a41-e2dbe16022ca")]
     [Sdk.Reflection.ArrayName("EnableCursorEntity[]")]
     [Sdk.Reflection.IsAbstract]
-    public class EnableCursorEntity : Jallara.Entity.Entity
+    public class EnableCursorEntity : global::Frostbite.Entity.Entity
     {
     }
 }

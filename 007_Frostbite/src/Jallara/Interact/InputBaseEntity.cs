@@ -9,7 +9,7 @@ namespace Jallara.Interact
     [Sdk.Reflection.ArrayGuid("fb8a18bc-0837-0b43-7fdb-b5bd423aacbd")]
     [Sdk.Reflection.ArrayName("InputBaseEntity[]")]
     [Sdk.Reflection.IsAbstract]
-    public class InputBaseEntity : Jallara.Entity.Entity
+    public class InputBaseEntity : global::Frostbite.Entity.Entity
     {
     }
 }

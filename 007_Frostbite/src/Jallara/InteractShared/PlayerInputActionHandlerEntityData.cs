@@ -1,4 +1,5 @@
 using Sdk.Ebx;
+using Frostbite.InteractShared;
 
 namespace Jallara.InteractShared
 {
@@ -25,9 +26,9 @@ namespace Jallara.InteractShared
         /// Signal type, layer and player all start at their Undefined or Invalid values until the
         /// asset sets them.
         /// </summary>
-        private Jallara.InputShared.InputSignalType _SignalType = Jallara.InputShared.InputSignalType.InputSignalType_Undefined;
-        private Jallara.InputShared.InputLayer _InputLayer = Jallara.InputShared.InputLayer.InputLayer_Undefined;
-        private Jallara.Core.LocalPlayerId _LocalPlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_Invalid;
+        private global::Frostbite.InputShared.InputSignalType _SignalType = Jallara.InputShared.InputSignalType.InputSignalType_Undefined;
+        private global::Frostbite.InputShared.InputLayer _InputLayer = Jallara.InputShared.InputLayer.InputLayer_Undefined;
+        private global::Frostbite.Core.LocalPlayerId _LocalPlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_Invalid;
         private bool _ReadPressedWhenEnabled;
         private bool _ConvertAllSignalTypes;
         /// <summary>
@@ -38,7 +39,7 @@ namespace Jallara.InteractShared
         private bool _RepeatInput;
 
         [Sdk.Reflection.FieldIndex(3)]
-        [Sdk.Reflection.FieldTypeInfo((ushort)99, 48u, typeof(Jallara.InputShared.PlayerInputAction))]
+        [Sdk.Reflection.FieldTypeInfo((ushort)99, 48u, typeof(global::Frostbite.InputShared.PlayerInputAction))]
         [Sdk.Reflection.NameHash(83067614u)]
         public PointerRef PlayerInputAction
         {
@@ -53,7 +54,7 @@ namespace Jallara.InteractShared
         [Sdk.Reflection.FieldIndex(9)]
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, 56u)]
         [Sdk.Reflection.NameHash(3282075293u)]
-        public Jallara.InputShared.InputSignalType SignalType
+        public global::Frostbite.InputShared.InputSignalType SignalType
         {
             get => this._SignalType;
             set => this._SignalType = value;
@@ -62,7 +63,7 @@ namespace Jallara.InteractShared
         [Sdk.Reflection.FieldIndex(8)]
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, 60u)]
         [Sdk.Reflection.NameHash(492464231u)]
-        public Jallara.InputShared.InputLayer InputLayer
+        public global::Frostbite.InputShared.InputLayer InputLayer
         {
             get => this._InputLayer;
             set => this._InputLayer = value;
@@ -71,7 +72,7 @@ namespace Jallara.InteractShared
         [Sdk.Reflection.FieldIndex(7)]
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, 64u)]
         [Sdk.Reflection.NameHash(2563448235u)]
-        public Jallara.Core.LocalPlayerId LocalPlayerId
+        public global::Frostbite.Core.LocalPlayerId LocalPlayerId
         {
             get => this._LocalPlayerId;
             set => this._LocalPlayerId = value;

@@ -1,3 +1,5 @@
+using Frostbite.InteractShared;
+
 namespace Jallara.InteractShared
 {
     /// <summary>
@@ -18,7 +20,7 @@ namespace Jallara.InteractShared
         /// Left at the enum's zero value, unlike the action handler below, which starts at
         /// LocalPlayerId_Invalid.
         /// </summary>
-        private Jallara.Core.LocalPlayerId _PlayerId;
+        private global::Frostbite.Core.LocalPlayerId _PlayerId;
         private bool _ListenForScrollWheel;
         private bool _ListenForX2Button;
         private bool _ListenForMiddleButton;
@@ -37,7 +39,7 @@ namespace Jallara.InteractShared
         [Sdk.Reflection.FieldIndex(3)]
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, 48u)]
         [Sdk.Reflection.NameHash(1646638844u)]
-        public Jallara.Core.LocalPlayerId PlayerId
+        public global::Frostbite.Core.LocalPlayerId PlayerId
         {
             get => this._PlayerId;
             set => this._PlayerId = value;
@@ -116,12 +118,12 @@ namespace Jallara.InteractShared
     [Sdk.Reflection.ArrayName("UIMouseInputHandlerEntityData[]")]
     public class UIMouseInputHandlerEntityData : InputHandlerEntityData
     {
-        private Jallara.Core.LocalPlayerId _PlayerId;
+        private global::Frostbite.Core.LocalPlayerId _PlayerId;
         /// <summary>
         /// CursorStyle_Current is the start value, so the cursor style is left as it is unless this
         /// is changed.
         /// </summary>
-        private Jallara.InputShared.CursorStyle _CursorStyle = Jallara.InputShared.CursorStyle.CursorStyle_Current;
+        private global::Frostbite.InputShared.CursorStyle _CursorStyle = Jallara.InputShared.CursorStyle.CursorStyle_Current;
         private bool _ListenForScrollWheel;
         private bool _ListenForX2Button;
         /// <summary>
@@ -143,7 +145,7 @@ namespace Jallara.InteractShared
         [Sdk.Reflection.FieldIndex(3)]
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, 48u)]
         [Sdk.Reflection.NameHash(1646638844u)]
-        public Jallara.Core.LocalPlayerId PlayerId
+        public global::Frostbite.Core.LocalPlayerId PlayerId
         {
             get => this._PlayerId;
             set => this._PlayerId = value;
@@ -155,7 +157,7 @@ namespace Jallara.InteractShared
         [Sdk.Reflection.FieldIndex(14)]
         [Sdk.Reflection.FieldTypeInfo((ushort)33035, 52u)]
         [Sdk.Reflection.NameHash(3505771448u)]
-        public Jallara.InputShared.CursorStyle CursorStyle
+        public global::Frostbite.InputShared.CursorStyle CursorStyle
         {
             get => this._CursorStyle;
             set => this._CursorStyle = value;

@@ -1,4 +1,5 @@
 using Sdk.Ebx;
+using Frostbite.InteractShared;
 
 namespace Jallara.InteractShared
 {
@@ -115,7 +116,7 @@ namespace Jallara.InteractShared
         /// Starts as a newly constructed Vec2 and not a shared instance, so each object gets its
         /// own origin value.
         /// </summary>
-        private Jallara.Reflection.Vec2 _LocalSpaceOrigin = new Jallara.Reflection.Vec2();
+        private global::Frostbite.Reflection.Vec2 _LocalSpaceOrigin = new global::Frostbite.Reflection.Vec2();
         private bool _RememberTransforms = true;
         private bool _EnablePanning = true;
         private bool _EnableRotation = true;
@@ -127,7 +128,7 @@ namespace Jallara.InteractShared
         [Sdk.Reflection.FieldIndex(7)]
         [Sdk.Reflection.FieldTypeInfo((ushort)32837, 48u)]
         [Sdk.Reflection.NameHash(305311970u)]
-        public Jallara.Reflection.Vec2 LocalSpaceOrigin
+        public global::Frostbite.Reflection.Vec2 LocalSpaceOrigin
         {
             get => this._LocalSpaceOrigin;
             set => this._LocalSpaceOrigin = value;
@@ -187,7 +188,7 @@ namespace Jallara.InteractShared
         /// A fresh Vec2 per instance, so editing one asset's custom direction leaves other
         /// instances unchanged.
         /// </summary>
-        private Jallara.Reflection.Vec2 _CustomSwipeDirection = new Jallara.Reflection.Vec2();
+        private global::Frostbite.Reflection.Vec2 _CustomSwipeDirection = new global::Frostbite.Reflection.Vec2();
         /// <summary>
         /// Starts at zero, and stays so unless an asset sets a length.
         /// </summary>
@@ -201,7 +202,7 @@ namespace Jallara.InteractShared
         [Sdk.Reflection.FieldIndex(4)]
         [Sdk.Reflection.FieldTypeInfo((ushort)32837, 48u)]
         [Sdk.Reflection.NameHash(2190136191u)]
-        public Jallara.Reflection.Vec2 CustomSwipeDirection
+        public global::Frostbite.Reflection.Vec2 CustomSwipeDirection
         {
             get => this._CustomSwipeDirection;
             set => this._CustomSwipeDirection = value;

@@ -2,10 +2,10 @@ using Jallara.Core;
 using Jallara.Entity;
 using Jallara.Reflection;
 using Jallara.Physics;
-using Jallara.StateStream;
 using Jallara.LiveReverbMetricsShared;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.Core;
 
 
 
@@ -20,7 +20,7 @@ namespace Jallara.LiveReverbMetricsRuntime {
 	[ArrayGuid("74898db7-2c6e-f605-b0e7-217ef14a2260")]
 	[ArrayName("LiveReverbMetricsSourceSpatialEntity[]")]
 	[IsAbstract]
-	public class LiveReverbMetricsSourceSpatialEntity : SpatialEntity {
+	public class LiveReverbMetricsSourceSpatialEntity : global::Frostbite.Entity.SpatialEntity {
 	}
 
 	[TypeInfo(99, 0, 152)]
@@ -29,7 +29,7 @@ namespace Jallara.LiveReverbMetricsRuntime {
 	[ArrayGuid("0048dae3-9880-e2a6-2e8f-50245c976f53")]
 	[ArrayName("ReverbMetricsOverrideAreaEntity[]")]
 	[IsAbstract]
-	public class ReverbMetricsOverrideAreaEntity : Jallara.Entity.Entity {
+	public class ReverbMetricsOverrideAreaEntity : global::Frostbite.Entity.Entity {
 	}
 
 	/// <summary>
@@ -44,7 +44,7 @@ namespace Jallara.LiveReverbMetricsRuntime {
 	[ArraySignature(0x5e9044cc)]
 	[ArrayName("LiveReverbMetricsSourceStaticState[]")]
 	public struct LiveReverbMetricsSourceStaticState {
-		private Jallara.Reflection.Vec3 _PositionOffset;
+		private global::Frostbite.Reflection.Vec3 _PositionOffset;
 		/// <summary>
 		/// Per-field change bits for this state; the constructor sets it to zero so a new state
 		/// reports no changed fields.
@@ -61,7 +61,7 @@ namespace Jallara.LiveReverbMetricsRuntime {
 			_TransformSpaceHandle = new TransformSpaceHandle();
 		}
 		[FieldIndex(1), NameHash(0xf98c5ed2), FieldTypeInfo(32837, 0, null)]
-		public Jallara.Reflection.Vec3 PositionOffset { get { return _PositionOffset; } set { _PositionOffset = value; } }
+		public global::Frostbite.Reflection.Vec3 PositionOffset { get { return _PositionOffset; } set { _PositionOffset = value; } }
 		[FieldIndex(2), NameHash(0x0135776b), FieldTypeInfo(33159, 16, null)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		[FieldIndex(0), NameHash(0xc7caf123), FieldTypeInfo(69, 20, null)]
@@ -96,7 +96,7 @@ namespace Jallara.LiveReverbMetricsRuntime {
 		[ArrayGuid("0eac240c-52fd-edd3-32dc-56395227c08a")]
 		[ArraySignature(0xffffffff)]
 		[ArrayName("LiveReverbMetricsSystemImpl::SystemComponent[]")]
-		public class SystemComponent : Jallara.Ecs.EcsComponent {
+		public class SystemComponent : global::Frostbite.Ecs.EcsComponent {
 		}
 	}
 }

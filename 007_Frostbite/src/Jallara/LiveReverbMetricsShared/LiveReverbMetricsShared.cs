@@ -6,6 +6,9 @@ using Jallara.Entity;
 using Jallara.Physics;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.Core;
+using Frostbite.Entity;
+using Frostbite.Physics;
 
 
 
@@ -37,7 +40,7 @@ namespace Jallara.LiveReverbMetricsShared {
 		/// </summary>
 		private float _Gain = -12.0f;
 		private bool _OverrideGain = false;
-		private Jallara.AudioLegacy.FadeCurveType _FadeCurve;
+		private global::Frostbite.Audio.FadeCurveType _FadeCurve;
 		/// <summary>
 		/// Offset 32 is the first slot after the base EntityData fields; the following fields run
 		/// up to offset 56, all inside the declared size of 64.
@@ -49,7 +52,7 @@ namespace Jallara.LiveReverbMetricsShared {
 		/// offsets must be edited as pairs and never renumbered to match each other.
 		/// </summary>
 		[FieldIndex(6), NameHash(0x7ba00371), FieldTypeInfo(33035, 40, null)]
-		public Jallara.AudioLegacy.FadeCurveType FadeCurve { get { return _FadeCurve; } set { _FadeCurve = value; } }
+		public global::Frostbite.Audio.FadeCurveType FadeCurve { get { return _FadeCurve; } set { _FadeCurve = value; } }
 		[FieldIndex(5), NameHash(0xf750f27b), FieldTypeInfo(33383, 44, null)]
 		public float Volume { get { return _Volume; } set { _Volume = value; } }
 		[FieldIndex(2), NameHash(0x17f36ac8), FieldTypeInfo(33255, 48, null)]
@@ -72,7 +75,7 @@ namespace Jallara.LiveReverbMetricsShared {
 	[ArrayGuid("fae9b3b5-1eac-7846-0a13-421797bff397")]
 	[ArraySignature(0x5ab2d0c2)]
 	[ArrayName("LiveReverbMetricsIrEntityDataTemplate[]")]
-	public class LiveReverbMetricsIrEntityDataTemplate : Jallara.Template.Template {
+	public class LiveReverbMetricsIrEntityDataTemplate : global::Frostbite.Template.Template.Template {
 		private Sdk.Ebx.PointerRef _ImpulseResponse;
 		/// <summary>
 		/// Starts false, so a template that never assigns an impulse response reports none even
@@ -232,9 +235,9 @@ namespace Jallara.LiveReverbMetricsShared {
 		/// <summary>
 		/// Initialized with new so the value does not start as an all-zero default.
 		/// </summary>
-		private Jallara.Reflection.LinearTransform _Position = new LinearTransform();
+		private global::Frostbite.Reflection.LinearTransform _Position = new LinearTransform();
 		[FieldIndex(1), NameHash(0xdb817ad1), FieldTypeInfo(32837, 32, null)]
-		public Jallara.Reflection.LinearTransform Position { get { return _Position; } set { _Position = value; } }
+		public global::Frostbite.Reflection.LinearTransform Position { get { return _Position; } set { _Position = value; } }
 	}
 
 	[TypeInfo(99, 16, 96)]

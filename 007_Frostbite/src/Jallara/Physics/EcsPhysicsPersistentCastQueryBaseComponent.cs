@@ -1,10 +1,13 @@
+using Frostbite.Ecs;
+using Frostbite.Physics;
+using Frostbite.Reflection;
+
 namespace Jallara.Physics
 {
     using System.Runtime;
     using Jallara.Core;
     using Jallara.Reflection;
     using Jallara.Ecs;
-    using Sdk.Memory;
     using Sdk.Reflection;
 
     /// <summary>

@@ -1,12 +1,13 @@
 using System.Numerics;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Jallara.Deploy;
 using Jallara.Ecs;
 using Jallara.Entity;
-using Jallara.GameData;
 using Jallara.Physics;
 using Jallara.Reflection;
+using Frostbite.Ecs;
+using Frostbite.Physics;
+using Frostbite.Reflection;
 
 namespace Jallara.Physics
 {

@@ -1,3 +1,5 @@
+using Frostbite.Physics;
+
 namespace Jallara.Physics
 {
 	/// <summary>

@@ -1,10 +1,12 @@
+using Frostbite.Core;
+using Frostbite.Ecs;
+
 namespace Jallara.Physics
 {
     using System.Runtime;
     using Jallara.Core;
     using Jallara.Ecs;
     using Jallara.Reflection;
-    using Sdk.Memory;
     using Sdk.Reflection;
 
     /// <summary>
@@ -48,7 +50,7 @@ namespace Jallara.Physics
         [FieldIndex(0)]
         [FieldTypeInfo(33035, 32, null)]
         [NameHash(1006414986)]
-        public Realm Realm
+        public global::Frostbite.Core.Realm Realm
         {
             get
             {
@@ -311,7 +313,7 @@ namespace Jallara.Physics
         /// fixed shapes, queries, solid rendering and motion-type coloring are on; joints, drives,
         /// velocity, center of mass and inertia are off.
         /// </summary>
-        private Realm _Realm;
+        private global::Frostbite.Core.Realm _Realm;
 
         private float _DriveScale = 0.3f;
 

@@ -1,12 +1,12 @@
 using System.Numerics;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Jallara.Deploy;
 using Jallara.Ecs;
 using Jallara.Entity;
-using Jallara.GameData;
 using Jallara.Physics;
 using Jallara.Reflection;
+using Frostbite.Physics;
+using Frostbite.Reflection;
 
 namespace Jallara.Physics
 {
@@ -22,7 +22,7 @@ namespace Jallara.Physics
     [ArrayGuid("f55a405f-697b-774c-92ad-60a87d416eb2")]
     [ArraySignature(0xAB03FD1E)]
     [ArrayName("FBPhysicsBodyData[]")]
-    public class FBPhysicsBodyData : DataContainer
+    public class FBPhysicsBodyData : global::Jallara.Reflection.DataContainer
     {
         private RigidBodyMotionType _MotionType;
         /// <summary>

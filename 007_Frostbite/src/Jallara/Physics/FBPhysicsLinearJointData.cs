@@ -1,12 +1,11 @@
 using System.Numerics;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Jallara.Deploy;
 using Jallara.Ecs;
 using Jallara.Entity;
-using Jallara.GameData;
 using Jallara.Physics;
 using Jallara.Reflection;
+using Frostbite.Reflection;
 
 namespace Jallara.Physics
 {
@@ -18,7 +17,7 @@ namespace Jallara.Physics
     [ArrayGuid("2593f952-9041-eff4-507e-07b1b10bc213")]
     [ArraySignature(0x9C234637)]
     [ArrayName("FBPhysicsLinearJointData[]")]
-    public class FBPhysicsLinearJointData : DataContainer
+    public class FBPhysicsLinearJointData : global::Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Both body indices default to 2147483647, the largest signed 32-bit value, rather than

@@ -1,12 +1,11 @@
 using System.Numerics;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using Jallara.Deploy;
 using Jallara.Ecs;
 using Jallara.Entity;
-using Jallara.GameData;
 using Jallara.Physics;
 using Jallara.Reflection;
+using Frostbite.Entity;
 
 namespace Jallara.Physics
 {

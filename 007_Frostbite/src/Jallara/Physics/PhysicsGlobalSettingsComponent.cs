@@ -1,10 +1,12 @@
+using Frostbite.Ecs;
+using Frostbite.Reflection;
+
 namespace Jallara.Physics
 {
     using System.Runtime;
     using Jallara.Core;
     using Jallara.Ecs;
     using Jallara.Reflection;
-    using Sdk.Memory;
     using Sdk.Reflection;
 
     /// <summary>

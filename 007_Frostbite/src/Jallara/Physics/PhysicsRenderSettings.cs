@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.Physics;
 
 namespace Jallara.Physics
 {
@@ -8,7 +9,7 @@ namespace Jallara.Physics
     /// has its own GUID and name, so renaming the class means updating both sets of identifiers.
     /// </summary>
     [TypeInfo(99, 8, 112), TypeInternalFlags(224), NameHash(807653106u), TypeGuid("f1bc26b6-c4af-e90a-5f72-d21d1ac3b83a"), TypeSignature(3013411745u), ArrayGuid("f1bc26b6-c4af-e90a-5f72-d21d1ac3b83b"), ArraySignature(3013411745u), ArrayName("PhysicsRenderSettings[]")]
-    public class PhysicsRenderSettings : Jallara.Core.SystemSettings
+    public class PhysicsRenderSettings : global::Frostbite.Core.SystemSettings
     {
         /// <summary>
         /// Created at construction, so a new instance never returns null here. The setter does not

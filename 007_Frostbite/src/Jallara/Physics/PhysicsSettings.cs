@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.Physics;
 
 namespace Jallara.Physics
 {
@@ -7,7 +8,7 @@ namespace Jallara.Physics
     /// space after it pads the type to 448 bytes.
     /// </summary>
     [TypeInfo(99, 8, 448), TypeInternalFlags(224), NameHash(3947496104u), TypeGuid("27e9eb9d-8814-393b-6983-174ea69b48b5"), TypeSignature(1755925189u), ArrayGuid("27e9eb9d-8814-393b-6983-174ea69b48b6"), ArraySignature(1755925189u), ArrayName("PhysicsSettings[]")]
-    public class PhysicsSettings : Jallara.Core.SystemSettings
+    public class PhysicsSettings : global::Frostbite.Core.SystemSettings
     {
         /// <summary>
         /// Each world-capacity object takes 172 bytes: client at offset 32, server at 204, and the

@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.PoseSpaceDeformerShared;
 
 namespace Jallara.PoseSpaceDeformerShared
 {

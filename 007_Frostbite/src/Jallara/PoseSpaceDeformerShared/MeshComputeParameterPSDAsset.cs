@@ -2,6 +2,8 @@ using Jallara.Render;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.PoseSpaceDeformerShared;
+using Frostbite.Render;
 
 namespace Jallara.PoseSpaceDeformerShared
 {

@@ -2,6 +2,7 @@ using Jallara.Core;
 using Jallara.WorldRender;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.WorldRender;
 
 namespace Jallara.PoseSpaceDeformerShared
 {

@@ -1,6 +1,7 @@
 using Jallara.Entity;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.Entity;
 
 namespace Jallara.RalteRenAiPositioningShared;
 
@@ -26,7 +27,7 @@ public class AiPositioningEntityData : EntityData
 	/// </summary>
 	[FieldIndex(1)]
 	[NameHash(2415030187u)]
-	[FieldTypeInfo(99, 32u, typeof(Jallara.RalteRenAiPositioningShared.BlueLockData))]
+	[FieldTypeInfo(99, 32u, typeof(global::Frostbite.RalteRenAiPositioningShared.BlueLockData))]
 	public PointerRef BlueLockData
 	{
 		get

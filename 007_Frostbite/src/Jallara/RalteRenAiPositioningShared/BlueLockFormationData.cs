@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Jallara.Reflection;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.RalteRenAiPositioningShared;
 
 namespace Jallara.RalteRenAiPositioningShared;
 
@@ -29,7 +30,7 @@ public class BlueLockFormationData : Asset
 	/// The default is SQUAD_TYPE_INVALID, not the enum's zero member, so an unset squad type stays
 	/// recognisable.
 	/// </summary>
-	private BlueLockSquadType _SquadType = BlueLockSquadType.SQUAD_TYPE_INVALID;
+	private global::Frostbite.RalteRenAiPositioningShared.BlueLockSquadType _SquadType = BlueLockSquadType.SQUAD_TYPE_INVALID;
 
 	/// <summary>
 	/// RuntimeEnum keeps the default value of its enum, with no explicit initial value.
@@ -58,7 +59,7 @@ public class BlueLockFormationData : Asset
 	[FieldIndex(3)]
 	[NameHash(1036802722u)]
 	[FieldTypeInfo(33035, 40u)]
-	public BlueLockSquadType SquadType
+	public global::Frostbite.RalteRenAiPositioningShared.BlueLockSquadType SquadType
 	{
 		get
 		{

@@ -1,3 +1,5 @@
+using Frostbite.RalteRenAttribulatorShared;
+
 namespace Jallara.RalteRenAttribulatorShared
 {
     /// <summary>

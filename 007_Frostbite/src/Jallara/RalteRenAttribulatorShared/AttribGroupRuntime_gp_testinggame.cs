@@ -20,7 +20,7 @@ public class AttribGroupRuntime_gp_testinggame : Jallara.AttribulatorShared.Attr
     /// reference is expected to point at.
     /// </summary>
     [Sdk.Reflection.FieldIndexAttribute(0)]
-    [Sdk.Reflection.FieldTypeInfoAttribute(99, 24u, typeof(Jallara.RalteRenAttribulatorShared.AttribSchema_gp_testinggame_tutorial))]
+    [Sdk.Reflection.FieldTypeInfoAttribute(99, 24u, typeof(global::Frostbite.RalteRenAttribulatorShared.AttribSchema_gp_testinggame_tutorial))]
     [Sdk.Reflection.NameHashAttribute(1761743144u)]
     public Sdk.Ebx.PointerRef gp_testinggame_tutorial {
         get => this._gp_testinggame_tutorial;

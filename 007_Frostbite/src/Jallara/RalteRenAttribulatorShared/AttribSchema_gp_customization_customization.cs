@@ -1,8 +1,9 @@
 using System.Collections.Generic;
-using Jallara.AttribulatorShared;
 using Jallara.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AttribulatorShared;
+using Frostbite.Core;
 
 namespace Jallara.RalteRenAttribulatorShared
 {

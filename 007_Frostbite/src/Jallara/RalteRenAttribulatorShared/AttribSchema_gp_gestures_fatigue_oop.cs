@@ -1,5 +1,5 @@
-using Jallara.AttribulatorShared;
 using Sdk.Reflection;
+using Frostbite.AttribulatorShared;
 
 namespace Jallara.RalteRenAttribulatorShared;
 

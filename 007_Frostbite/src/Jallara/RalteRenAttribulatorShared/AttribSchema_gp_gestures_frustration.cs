@@ -1,7 +1,8 @@
-using Jallara.AttribulatorShared;
 using Jallara.Core;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Frostbite.AttribulatorShared;
+using Frostbite.Core;
 
 namespace Jallara.RalteRenAttribulatorShared;
 

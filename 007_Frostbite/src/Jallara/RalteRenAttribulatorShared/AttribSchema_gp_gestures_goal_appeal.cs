@@ -1,8 +1,7 @@
-using Jallara.AttribulatorShared;
-using Jallara.TypeSystem;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AttribulatorShared;
 
 namespace Jallara.RalteRenAttribulatorShared;
 

@@ -1,9 +1,9 @@
-using Jallara.AttribulatorShared;
 using Jallara.Core;
-using Jallara.TypeSystem;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AttribulatorShared;
+using Frostbite.Core;
 
 namespace Jallara.RalteRenAttribulatorShared;
 

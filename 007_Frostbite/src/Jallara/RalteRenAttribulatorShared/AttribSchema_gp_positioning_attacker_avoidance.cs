@@ -1,7 +1,7 @@
 using Jallara;
-using Jallara.AttribulatorShared;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.AttribulatorShared;
 namespace Jallara.RalteRenAttribulatorShared
 {
 	/// <summary>

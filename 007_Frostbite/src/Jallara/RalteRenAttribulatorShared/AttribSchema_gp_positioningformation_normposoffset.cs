@@ -2,7 +2,6 @@ namespace Jallara.RalteRenAttribulatorShared
 {
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Sdk.Utils;
     /// <summary>
     /// The third TypeInfo value is 248. The last field sits at offset 240 and is 8 bytes wide, so
     /// it ends at byte 248. Adding or widening a field without updating this value breaks the
@@ -56,7 +55,7 @@ namespace Jallara.RalteRenAttribulatorShared
         /// field when reordering declarations.
         /// </summary>
         [FieldIndex(19)]
-        [FieldTypeInfo(99, 0x28u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 0x28u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(795746116u)]
         public PointerRef NormPosOffsetMFLineStyle3
         {
@@ -69,7 +68,7 @@ namespace Jallara.RalteRenAttribulatorShared
         /// without changing the hash, or the reverse, leaves the two out of step.
         /// </summary>
         [FieldIndex(20)]
-        [FieldTypeInfo(99, 0x30u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 0x30u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(2932008171u)]
         public PointerRef NormPosOffsetAMFLineStyle3
         {
@@ -83,7 +82,7 @@ namespace Jallara.RalteRenAttribulatorShared
         /// effect.
         /// </summary>
         [FieldIndex(15)]
-        [FieldTypeInfoAttribute(99, 0x38u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 0x38u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(2948597059u)]
         public PointerRef NormPosOffsetAMFLineStyle2
         {
@@ -92,7 +91,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndex(4)]
-        [FieldTypeInfo(99, 0x40u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 0x40u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(1844609217u)]
         public PointerRef NormPosOffsetMFLineStyle0
         {
@@ -101,7 +100,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndex(9)]
-        [FieldTypeInfo(99, 0x48u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 0x48u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(2748414022u)]
         public PointerRef NormPosOffsetMFLineStyle1
         {
@@ -110,7 +109,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndex(6)]
-        [FieldTypeInfo(99, 0x50u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 0x50u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(3479414995u)]
         public PointerRef NormPosOffsetFWLineStyle0
         {
@@ -123,7 +122,7 @@ namespace Jallara.RalteRenAttribulatorShared
         /// the record. Its index and offset are not tied to the LineStyle groups around it.
         /// </summary>
         [FieldIndex(27)]
-        [FieldTypeInfo(99, 0x58u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 0x58u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(1431385220u)]
         public PointerRef NormPosOffsetBallSideDMFLinePushUp
         {
@@ -136,7 +135,7 @@ namespace Jallara.RalteRenAttribulatorShared
         /// continues unbroken.
         /// </summary>
         [FieldIndex(3)]
-        [FieldTypeInfo(99, 0x60u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 0x60u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(651694631u)]
         public PointerRef NormPosOffsetDMFLineStyle0
         {
@@ -147,7 +146,7 @@ namespace Jallara.RalteRenAttribulatorShared
         /// Offset 104 equals 0x68 and follows 0x60 directly.
         /// </summary>
         [FieldIndex(5)]
-        [FieldTypeInfo(99, 104u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 104u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(85562024u)]
         public PointerRef NormPosOffsetAMFLineStyle0
         {
@@ -156,7 +155,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndex(13)]
-        [FieldTypeInfo(99, 112u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 112u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(3575706252u)]
         public PointerRef NormPosOffsetDMFLineStyle2
         {
@@ -165,7 +164,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndex(12)]
-        [FieldTypeInfo(99, 120u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 120u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(1001821610u)]
         public PointerRef NormPosOffsetDFLineStyle2
         {
@@ -174,7 +173,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndex(8)]
-        [FieldTypeInfo(99, 128u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 128u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(1151443866u)]
         public PointerRef NormPosOffsetDMFLineStyle1
         {
@@ -183,7 +182,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndex(2)]
-        [FieldTypeInfo(99, 136u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfo(99, 136u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHash(3568712757u)]
         public PointerRef NormPosOffsetDFLineStyle0
         {
@@ -196,7 +195,7 @@ namespace Jallara.RalteRenAttribulatorShared
         /// the short forms above.
         /// </summary>
         [FieldIndexAttribute(18)]
-        [FieldTypeInfoAttribute(99, 144u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 144u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(2975793691u)]
         public PointerRef NormPosOffsetDMFLineStyle3
         {
@@ -204,7 +203,7 @@ namespace Jallara.RalteRenAttribulatorShared
             set => _NormPosOffsetDMFLineStyle3 = value;
         }
         [FieldIndexAttribute(21)]
-        [FieldTypeInfoAttribute(99, 152u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 152u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(1364876965u)]
         public PointerRef NormPosOffsetFWLineStyle3
         {
@@ -213,7 +212,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndexAttribute(26)]
-        [FieldTypeInfoAttribute(99, 160u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 160u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(1850471449u)]
         public PointerRef NormPosOffsetFWLineStyle4
         {
@@ -222,7 +221,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndexAttribute(24)]
-        [FieldTypeInfoAttribute(99, 168u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 168u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(1387903263u)]
         public PointerRef NormPosOffsetMFLineStyle4
         {
@@ -231,7 +230,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndexAttribute(16)]
-        [FieldTypeInfoAttribute(99, 176u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 176u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(3586301686u)]
         public PointerRef NormPosOffsetFWLineStyle2
         {
@@ -240,7 +239,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndexAttribute(14)]
-        [FieldTypeInfoAttribute(99, 184u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 184u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(2085273397u)]
         public PointerRef NormPosOffsetMFLineStyle2
         {
@@ -249,7 +248,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndexAttribute(25)]
-        [FieldTypeInfoAttribute(99, 192u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 192u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(3695726229u)]
         public PointerRef NormPosOffsetAMFLineStyle4
         {
@@ -257,7 +256,7 @@ namespace Jallara.RalteRenAttribulatorShared
             set => _NormPosOffsetAMFLineStyle4 = value;
         }
         [FieldIndexAttribute(10)]
-        [FieldTypeInfoAttribute(99, 200u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 200u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(793662313u)]
         public PointerRef NormPosOffsetAMFLineStyle1
         {
@@ -266,7 +265,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndexAttribute(23)]
-        [FieldTypeInfoAttribute(99, 208u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 208u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(3877225159u)]
         public PointerRef NormPosOffsetDMFLineStyle4
         {
@@ -275,7 +274,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndexAttribute(22)]
-        [FieldTypeInfoAttribute(99, 216u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 216u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(2998381180u)]
         public PointerRef NormPosOffsetDFLineStyle4
         {
@@ -284,7 +283,7 @@ namespace Jallara.RalteRenAttribulatorShared
         }
 
         [FieldIndexAttribute(7)]
-        [FieldTypeInfoAttribute(99, 224u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 224u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(2175676625u)]
         public PointerRef NormPosOffsetDFLineStyle1
         {
@@ -292,7 +291,7 @@ namespace Jallara.RalteRenAttribulatorShared
             set => _NormPosOffsetDFLineStyle1 = value;
         }
         [FieldIndexAttribute(11)]
-        [FieldTypeInfoAttribute(99, 232u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 232u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(1163023713u)]
         public PointerRef NormPosOffsetFWLineStyle1
         {
@@ -300,7 +299,7 @@ namespace Jallara.RalteRenAttribulatorShared
             set => _NormPosOffsetFWLineStyle1 = value;
         }
         [FieldIndexAttribute(17)]
-        [FieldTypeInfoAttribute(99, 240u, typeof(Jallara.Core.FloatCurve))]
+        [FieldTypeInfoAttribute(99, 240u, typeof(global::Frostbite.Core.FloatCurve))]
         [NameHashAttribute(1823901084u)]
         public PointerRef NormPosOffsetDFLineStyle3
         {

@@ -1,7 +1,7 @@
 using Sdk.Reflection;
-using Jallara.AttribulatorShared;
 using System.Collections.Generic;
 using Jallara.RalteRenAttribulatorShared;
+using Frostbite.AttribulatorShared;
 
 
 namespace Jallara.RalteRenAttribulatorShared {

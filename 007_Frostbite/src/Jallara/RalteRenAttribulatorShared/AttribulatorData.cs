@@ -1,7 +1,8 @@
-using Jallara.AttribulatorShared;
 using Jallara.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AttribulatorShared;
+using Frostbite.Core;
 
 namespace Jallara.RalteRenAttribulatorShared
 {

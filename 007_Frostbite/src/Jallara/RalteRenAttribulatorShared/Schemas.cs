@@ -1,6 +1,8 @@
+using Frostbite.AttribulatorShared;
+using Frostbite.Core;
+
 namespace Jallara.RalteRenAttribulatorShared {
   using Jallara;
-  using Jallara.AttribulatorShared;
   using Jallara.Core;
   using Sdk;
   using Sdk.Ebx;

@@ -1,8 +1,10 @@
+using Frostbite.AttribulatorShared;
+using Frostbite.Core;
+
 #pragma warning disable 1591
 
 namespace Jallara.RalteRenAttribulatorShared {
     using Jallara;
-    using Jallara.AttribulatorShared;
     using Jallara.Core;
     using Sdk;
     using Sdk.Ebx;

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.Res;
 using Sdk.Reflection;
+using Frostbite.Reflection;
 namespace Jallara.Reflection
 {
 	/// <summary>
@@ -341,7 +341,7 @@ namespace Jallara.Reflection
 		[FieldIndex(0)]
 		[FieldTypeInfo( 69, 0 )]
 		[NameHash(326499829)]
-		public Jallara.Reflection.TypeInfoRef TypeRef { get { return _TypeRef; } set { _TypeRef = value; } }
+		public global::Frostbite.Reflection.TypeInfoRef TypeRef { get { return _TypeRef; } set { _TypeRef = value; } }
 		/// <summary>
 		/// The element type named here, EnumTypeEnumeratorData, is what each PointerRef in Values
 		/// is expected to point at.
@@ -449,7 +449,7 @@ namespace Jallara.Reflection
 		[FieldIndex(0)]
 		[FieldTypeInfo( 69, 0 )]
 		[NameHash(326499829)]
-		public Jallara.Reflection.TypeInfoRef TypeRef { get { return _TypeRef; } set { _TypeRef = value; } }
+		public global::Frostbite.Reflection.TypeInfoRef TypeRef { get { return _TypeRef; } set { _TypeRef = value; } }
 		[FieldIndex(1)]
 		[FieldTypeInfo(  137, 16 )]
 		[NameHash(2120621391)]
@@ -504,7 +504,7 @@ namespace Jallara.Reflection
 		[FieldIndex(0)]
 		[FieldTypeInfo( 33035, 4 )]
 		[NameHash(1586967998)]
-		public Jallara.Reflection.EventDelayType DelayType { get { return _DelayType; } set { _DelayType = value; } }
+		public global::Frostbite.Reflection.EventDelayType DelayType { get { return _DelayType; } set { _DelayType = value; } }
 		[FieldIndex(1)]
 		[FieldTypeInfo( 33383, 8 )]
 		[NameHash(333352594)]
@@ -579,7 +579,8 @@ namespace Jallara.Reflection
 	[ArraySignature(3710523135)]
 	[ArrayName("TypeInfoAttribute[]")]
 	[IsAbstract]
-	public class TypeInfoAttribute : DataContainer
+	[OriginalName("TypeInfoAttribute")]
+	public class TypeInfoAttribute_ : DataContainer
 	{
 	}
 }

@@ -3,6 +3,8 @@ using Jallara.RenderBase;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Core;
+using Frostbite.RenderBase;
 
 namespace Jallara.Render
 {

@@ -1,6 +1,8 @@
 using Sdk;
 using Sdk.Reflection;
 using Jallara.Core;
+using Frostbite.Core;
+using Frostbite.Core;
 
 namespace Jallara.Render
 {

@@ -1,5 +1,7 @@
 using Sdk.Reflection;
 using Jallara.Core;
+using Frostbite.Core;
+using Frostbite.Core;
 
 namespace Jallara.Render
 {

@@ -1,6 +1,7 @@
 using System;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.Render;
 
 namespace Jallara.Render
 {

@@ -1,5 +1,6 @@
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.Render;
 
 namespace Jallara.Render
 {

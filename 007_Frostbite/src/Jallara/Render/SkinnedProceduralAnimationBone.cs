@@ -1,6 +1,7 @@
 using Jallara.Reflection;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.Reflection;
 
 namespace Jallara.Render
 {

@@ -1,6 +1,7 @@
 using Jallara.Expression;
 using Sdk;
 using Sdk.Reflection;
+using Frostbite.Expression;
 
 namespace Jallara.Render
 {

@@ -1,5 +1,6 @@
 using Sdk.Reflection;
 using Jallara.RimeShared;
+using Frostbite.RimeShared;
 
 namespace Jallara.RimeElements;
 

@@ -1,6 +1,8 @@
 using Sdk.Reflection;
 using Jallara.Reflection;
 using Jallara.RimeShared;
+using Frostbite.Reflection;
+using Frostbite.RimeShared;
 
 namespace Jallara.RimeElements;
 

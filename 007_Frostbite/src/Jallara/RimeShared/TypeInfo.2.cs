@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 using System.Collections.Generic;
+using Frostbite.RimeShared;
 namespace Jallara.RimeShared {
     /// <summary>
     /// Name-to-effect pair: the string at offset 0 and the pointer reference at offset 8 make 16

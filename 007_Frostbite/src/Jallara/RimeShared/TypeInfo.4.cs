@@ -51,15 +51,15 @@ namespace Jallara.RimeShared {
     [ArrayGuidAttribute("27cb02e6-f2b4-da2c-a523-3d22c07bf63b")]
     [ArrayNameAttribute("RimeWidgetBlueprint[]")]
     [ArraySignatureAttribute(4196821775u)]
-    public class RimeWidgetBlueprint : global::Jallara.Entity.ObjectBlueprint
+    public class RimeWidgetBlueprint : global::Frostbite.Entity.ObjectBlueprint
     {
         /// <summary>
         /// Only added field; it sits at offset 112 with index 11, following the inherited
         /// ObjectBlueprint fields.
         /// </summary>
-        global::Jallara.Core.ProbeTargetDensity _ProbeTargetDensity;
+        global::Frostbite.Core.ProbeTargetDensity _ProbeTargetDensity;
         [FieldIndex(11), FieldTypeInfo(33035, 112u, null), NameHashAttribute(725602603u)]
-        public global::Jallara.Core.ProbeTargetDensity ProbeTargetDensity { get { return _ProbeTargetDensity; } set { _ProbeTargetDensity = value; } }
+        public global::Frostbite.Core.ProbeTargetDensity ProbeTargetDensity { get { return _ProbeTargetDensity; } set { _ProbeTargetDensity = value; } }
     }
     /// <summary>
     /// Rules for when a layer is included; every flag defaults to true, so a new record includes
@@ -85,9 +85,9 @@ namespace Jallara.RimeShared {
         /// Every listed platform and the fallback Default start as true so nothing is excluded
         /// until set otherwise.
         /// </summary>
-        global::Jallara.Core.PlatformScalableBool _IncludeOnPlatform = new global::Jallara.Core.PlatformScalableBool{Ios = true, Default = true, Xbsx = true, Osx = true, Xb1 = true, Ps5 = true, Sprout = true, Nx = true, Ps4 = true, Android = true, Linux = true};
+        global::Frostbite.Core.PlatformScalableBool _IncludeOnPlatform = new global::Jallara.Core.PlatformScalableBool{Ios = true, Default = true, Xbsx = true, Osx = true, Xb1 = true, Ps5 = true, Sprout = true, Nx = true, Ps4 = true, Android = true, Linux = true};
         [FieldIndex(5), FieldTypeInfo(32837, 8u, null), NameHashAttribute(4163501957u)]
-        public global::Jallara.Core.PlatformScalableBool IncludeOnPlatform { get { return _IncludeOnPlatform; } set { _IncludeOnPlatform = value; } }
+        public global::Frostbite.Core.PlatformScalableBool IncludeOnPlatform { get { return _IncludeOnPlatform; } set { _IncludeOnPlatform = value; } }
         /// <summary>
         /// The four mode flags are one byte each at offsets 19 to 22; FieldIndex order differs from
         /// storage order.

@@ -93,7 +93,7 @@ namespace Jallara.RimeShared {
     [ArrayGuidAttribute("3e45ab7a-946b-b7e7-648a-14abedd105b3")]
     [ArrayNameAttribute("RimeBlurKernelSettings[]")]
     [ArraySignatureAttribute(4094276413u)]
-    public class RimeBlurKernelSettings : Jallara.Core.SystemSettings
+    public class RimeBlurKernelSettings : global::Frostbite.Core.SystemSettings
     {
         /// <summary>
         /// Initialised empty so a fresh object never exposes a null list; the setter still accepts

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Sdk.Reflection;
 using Jallara.Reflection;
-using Jallara.HapticsShared;
-using Jallara.MessageCenterShared;
+using Frostbite.HapticsShared;
+using Frostbite.MessageCenterShared;
 
 namespace Jallara.SolneFen
 {

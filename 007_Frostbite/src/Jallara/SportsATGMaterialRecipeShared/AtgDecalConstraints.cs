@@ -1,5 +1,6 @@
 using System;
 using Sdk.Reflection;
+using Frostbite.SportsATGMaterialRecipeShared;
 
 namespace Jallara.SportsATGMaterialRecipeShared {
 	/// <summary>
@@ -14,7 +15,7 @@ namespace Jallara.SportsATGMaterialRecipeShared {
 	[ArrayGuid("d65440a8-75db-b152-a2d8-b78c24a07101")]
 	[ArraySignature(1426166025)]
 	[ArrayName("AtgDecalConstraints[]")]
-	public class AtgDecalConstraints : Jallara.Core.DataContainerPolicyAsset {
+	public class AtgDecalConstraints : global::Frostbite.Core.DataContainerPolicyAsset {
 		#region Fields
 
 		/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.SportsATGMaterialRecipeShared;
 
 namespace Jallara.SportsATGMaterialRecipeShared {
 	/// <summary>
@@ -15,7 +16,7 @@ namespace Jallara.SportsATGMaterialRecipeShared {
 	[ArrayGuid("ccf37b20-aeef-c2e2-cc93-21973b18d825")]
 	[ArraySignature(4156947618)]
 	[ArrayName("AtgSurfaceTypePreset[]")]
-	public class AtgSurfaceTypePreset : Jallara.Core.DataContainerPolicyAsset {
+	public class AtgSurfaceTypePreset : global::Frostbite.Core.DataContainerPolicyAsset {
 		#region Fields
 
 		/// <summary>

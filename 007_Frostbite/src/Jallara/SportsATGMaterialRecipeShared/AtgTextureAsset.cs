@@ -14,7 +14,7 @@ namespace Jallara.SportsATGMaterialRecipeShared {
 	[ArrayGuid("aa797533-1ae6-66c7-03f6-8078f87a0afd")]
 	[ArraySignature(3553844316)]
 	[ArrayName("AtgTextureAsset[]")]
-	public class AtgTextureAsset : Jallara.Core.DataContainerPolicyAsset {
+	public class AtgTextureAsset : global::Frostbite.Core.DataContainerPolicyAsset {
 		#region Fields
 
 		private PointerRef _RuntimeTextureAsset;
@@ -46,7 +46,7 @@ namespace Jallara.SportsATGMaterialRecipeShared {
 		/// texture is linked.
 		/// </summary>
 		[FieldIndex(2)]
-		[FieldTypeInfo(99, 48, typeof(Jallara.RenderBase.TextureBaseAsset))]
+		[FieldTypeInfo(99, 48, typeof(global::Frostbite.RenderBase.TextureBaseAsset))]
 		[NameHash(2825367555)]
 		public PointerRef RuntimeTextureAsset {
 			get { return _RuntimeTextureAsset; }

@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.SportsATGMaterialRecipeShared;
 
 namespace Jallara.SportsATGMaterialRecipeShared {
 	/// <summary>

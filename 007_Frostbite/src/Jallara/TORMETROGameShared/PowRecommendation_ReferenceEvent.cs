@@ -1,3 +1,5 @@
+using Frostbite.TelemetryShared;
+
 namespace Jallara.TORMETROGameShared;
 
 using Jallara.TelemetryShared;

@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.TelemetryShared;
 
 namespace Jallara.TelemetryShared;
 

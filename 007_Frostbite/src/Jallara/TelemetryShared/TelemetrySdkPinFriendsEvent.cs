@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Sdk.Reflection;
+using Frostbite.TelemetryShared;
 
 namespace Jallara.TelemetryShared;
 

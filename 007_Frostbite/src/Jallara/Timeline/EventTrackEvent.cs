@@ -4,6 +4,9 @@ using Sdk.Reflection;
 
 using Jallara.Ecs;
 using Jallara.Reflection;
+using Frostbite.Ecs;
+using Frostbite.Reflection;
+using Frostbite.Timeline;
 
 namespace Jallara.Timeline
 {

@@ -2,6 +2,7 @@
 
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Timeline;
 
 namespace Jallara.Timeline
 {

@@ -3,6 +3,7 @@
 using Sdk.Reflection;
 
 using Jallara.Ecs;
+using Frostbite.Ecs;
 
 namespace Jallara.Timeline
 {

@@ -3,6 +3,7 @@
 using Sdk.Reflection;
 
 using Jallara.Reflection;
+using Frostbite.Reflection;
 
 namespace Jallara.Timeline
 {

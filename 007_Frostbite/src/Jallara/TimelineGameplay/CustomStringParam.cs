@@ -1,14 +1,9 @@
 namespace Jallara.TimelineGameplay
 {
     using Sdk.Reflection;
-    using Jallara.Splines;
-    using Jallara.Geometry;
     using System.Runtime.CompilerServices;
-    using Jallara.Textures;
     using Sdk.Utilities;
     using Jallara.Timeline;
-    using Jallara.ClientGameContext;
-    using Jallara.Vault;
     using Sdk.Resources;
 
 

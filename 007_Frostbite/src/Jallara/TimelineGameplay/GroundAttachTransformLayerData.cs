@@ -1,15 +1,12 @@
+using Frostbite.Timeline;
+
 namespace Jallara.TimelineGameplay
 {
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Jallara.Splines;
-    using Jallara.Geometry;
     using System.Runtime.CompilerServices;
-    using Jallara.Textures;
     using Sdk.Utilities;
     using Jallara.Timeline;
-    using Jallara.ClientGameContext;
-    using Jallara.Vault;
     using Sdk.Resources;
 
 

@@ -1,16 +1,13 @@
+using Frostbite.Timeline;
+
 namespace Jallara.TimelineGameplay
 {
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Jallara.Splines;
     using System.Collections.Generic;
-    using Jallara.Geometry;
     using System.Runtime.CompilerServices;
-    using Jallara.Textures;
     using Sdk.Utilities;
     using Jallara.Timeline;
-    using Jallara.ClientGameContext;
-    using Jallara.Vault;
     using Sdk.Resources;
 
 

@@ -1,16 +1,14 @@
+using Frostbite.Timeline;
+using Frostbite.TimelineGameplay;
+
 namespace Jallara.TimelineGameplay
 {
     using Sdk.Ebx;
     using Sdk.Reflection;
-    using Jallara.Splines;
     using System.Collections.Generic;
-    using Jallara.Geometry;
     using System.Runtime.CompilerServices;
-    using Jallara.Textures;
     using Sdk.Utilities;
     using Jallara.Timeline;
-    using Jallara.ClientGameContext;
-    using Jallara.Vault;
     using Sdk.Resources;
 
 

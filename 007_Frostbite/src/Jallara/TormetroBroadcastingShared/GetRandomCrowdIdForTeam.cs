@@ -1,6 +1,5 @@
-using Jallara.BroadcastingShared;
-using Sdk.CommonSerializerPlugin;
 using Sdk.Reflection;
+using Frostbite.BroadcastingShared;
 
 namespace Jallara.TormetroBroadcastingShared;
 

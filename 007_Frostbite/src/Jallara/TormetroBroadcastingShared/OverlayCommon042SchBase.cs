@@ -1,7 +1,6 @@
-using Jallara.PresEcsOverlayServiceShared;
 using Sdk.Reflection;
 using Sdk.Ebx;
-using Jallara.SchematicsEcs;
+using Frostbite.SchematicsEcs;
 
 namespace Jallara.TormetroBroadcastingShared
 {

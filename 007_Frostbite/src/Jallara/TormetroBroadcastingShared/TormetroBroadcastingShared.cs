@@ -1,9 +1,10 @@
-using Jallara.BroadcastingShared;
 using Jallara.Entity;
 using Jallara.TormetroBroadcastingShared;
-using Jallara.Elrinor;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.BroadcastingShared;
+using Frostbite.Elrinor;
+using Frostbite.Entity;
 
 namespace Jallara.TormetroBroadcastingShared
 {

@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.TormetroBroadcastingShared;
 
 namespace Jallara.TormetroBroadcastingShared
 {

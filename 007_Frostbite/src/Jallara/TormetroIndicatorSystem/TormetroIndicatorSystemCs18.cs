@@ -1,4 +1,5 @@
 using Jallara.Reflection;
+using Frostbite.Reflection;
 
 namespace Jallara.TormetroIndicatorSystem;
 
@@ -495,7 +496,7 @@ public struct TrainerShotTimingIndicatorStaticState
 	private byte _FieldFlagChanged0;
 
 	[Sdk.Reflection.FieldIndexAttribute(0)]
-	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0u, typeof(Jallara.RenderBase.TextureBaseAsset))]
+	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0u, typeof(global::Frostbite.RenderBase.TextureBaseAsset))]
 	[Sdk.Reflection.NameHashAttribute(3707832649u)]
 	public Sdk.Ebx.PointerRef ShotTimingBarTexture
 	{
@@ -510,7 +511,7 @@ public struct TrainerShotTimingIndicatorStaticState
 	}
 
 	[Sdk.Reflection.FieldIndexAttribute(1)]
-	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 8u, typeof(Jallara.RenderBase.TextureBaseAsset))]
+	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 8u, typeof(global::Frostbite.RenderBase.TextureBaseAsset))]
 	[Sdk.Reflection.NameHashAttribute(2463768664u)]
 	public Sdk.Ebx.PointerRef ShotTimingCursorTexture
 	{
@@ -727,7 +728,7 @@ public struct TrainerShotIndicatorStaticState
 	private byte _FieldFlagChanged0;
 
 	[Sdk.Reflection.FieldIndexAttribute(0)]
-	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0u, typeof(Jallara.RenderBase.TextureBaseAsset))]
+	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 0u, typeof(global::Frostbite.RenderBase.TextureBaseAsset))]
 	[Sdk.Reflection.NameHashAttribute(100587497u)]
 	public Sdk.Ebx.PointerRef ShootingArrowTexture
 	{
@@ -742,7 +743,7 @@ public struct TrainerShotIndicatorStaticState
 	}
 
 	[Sdk.Reflection.FieldIndexAttribute(1)]
-	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 8u, typeof(Jallara.RenderBase.TextureBaseAsset))]
+	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 8u, typeof(global::Frostbite.RenderBase.TextureBaseAsset))]
 	[Sdk.Reflection.NameHashAttribute(3354235991u)]
 	public Sdk.Ebx.PointerRef ShootingArrowShadowTexture
 	{

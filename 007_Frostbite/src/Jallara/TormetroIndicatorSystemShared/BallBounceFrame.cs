@@ -18,7 +18,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     public struct BallBounceFrame
     {
     	[FieldIndex(1), FieldTypeInfo(0x8045, 0x0), NameHash(0xFC4A1923)]// PositionBallBouncePointMarker
-    	public Jallara.Reflection.Vec3 PositionBallBouncePointMarker
+    	public global::Frostbite.Reflection.Vec3 PositionBallBouncePointMarker
     	{
     		get { return _PositionBallBouncePointMarker; }
     		set { _PositionBallBouncePointMarker = value; }
@@ -40,7 +40,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     		_PositionBallBouncePointMarker = new Jallara.Reflection.Vec3();
     	}
 
-    	private Jallara.Reflection.Vec3 _PositionBallBouncePointMarker;
+    	private global::Frostbite.Reflection.Vec3 _PositionBallBouncePointMarker;
     	private bool _IsBallBounceMarkerOn;
     }
 }

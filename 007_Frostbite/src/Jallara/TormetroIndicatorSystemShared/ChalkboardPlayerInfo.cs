@@ -18,21 +18,21 @@ namespace Jallara.TormetroIndicatorSystemShared
     public struct ChalkboardPlayerInfo
     {
     	[FieldIndex(0), FieldTypeInfo(0x8045, 0x0), NameHash(0x545CF15E)]// AbsAnimationPos
-    	public Jallara.Reflection.Vec3 AbsAnimationPos
+    	public global::Frostbite.Reflection.Vec3 AbsAnimationPos
     	{
     		get { return _AbsAnimationPos; }
     		set { _AbsAnimationPos = value; }
     	}
 
     	[FieldIndex(1), FieldTypeInfo(0x8045, 0x10), NameHash(0xEFA0DD18)]// Color
-    	public Jallara.Reflection.Vec3 Color
+    	public global::Frostbite.Reflection.Vec3 Color
     	{
     		get { return _Color; }
     		set { _Color = value; }
     	}
 
     	[FieldIndex(2), FieldTypeInfo(0x8045, 0x20), NameHash(0x164E7A94)]// OutlineColor
-    	public Jallara.Reflection.Vec3 OutlineColor
+    	public global::Frostbite.Reflection.Vec3 OutlineColor
     	{
     		get { return _OutlineColor; }
     		set { _OutlineColor = value; }
@@ -43,7 +43,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     	/// paired as written when reordering members.
     	/// </summary>
     	[FieldIndex(4), FieldTypeInfo(0x810B, 0x30), NameHash(0x31360A55)]// TacticsFamiliarity
-    	public Jallara.TormetroIndicatorSystemShared.ChalkboardTacticsFamiliarity TacticsFamiliarity
+    	public global::Frostbite.TormetroIndicatorSystemShared.ChalkboardTacticsFamiliarity TacticsFamiliarity
     	{
     		get { return _TacticsFamiliarity; }
     		set { _TacticsFamiliarity = value; }
@@ -66,13 +66,13 @@ namespace Jallara.TormetroIndicatorSystemShared
     		_AbsAnimationPos = new Jallara.Reflection.Vec3();
     		_Color = new Jallara.Reflection.Vec3();
     		_OutlineColor = new Jallara.Reflection.Vec3();
-    		_TacticsFamiliarity = Jallara.TormetroIndicatorSystemShared.ChalkboardTacticsFamiliarity.ChalkboardTacticsFamiliarity_Invalid;
+    		_TacticsFamiliarity = global::Frostbite.TormetroIndicatorSystemShared.ChalkboardTacticsFamiliarity.ChalkboardTacticsFamiliarity_Invalid;
     	}
 
-    	private Jallara.Reflection.Vec3 _AbsAnimationPos;
-    	private Jallara.Reflection.Vec3 _Color;
-    	private Jallara.Reflection.Vec3 _OutlineColor;
-    	private Jallara.TormetroIndicatorSystemShared.ChalkboardTacticsFamiliarity _TacticsFamiliarity;
+    	private global::Frostbite.Reflection.Vec3 _AbsAnimationPos;
+    	private global::Frostbite.Reflection.Vec3 _Color;
+    	private global::Frostbite.Reflection.Vec3 _OutlineColor;
+    	private global::Frostbite.TormetroIndicatorSystemShared.ChalkboardTacticsFamiliarity _TacticsFamiliarity;
     	private bool _IsHighlight;
     }
 }

@@ -19,7 +19,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     public struct CommonTransformIndicatorFrame
     {
     	[FieldIndex(2), FieldTypeInfo(0x8045, 0x0), NameHash(0xF4DAA0AB)]// IndicatorWorldTransform
-    	public Jallara.Reflection.LinearTransform IndicatorWorldTransform
+    	public global::Frostbite.Reflection.LinearTransform IndicatorWorldTransform
     	{
     		get { return _IndicatorWorldTransform; }
     		set { _IndicatorWorldTransform = value; }
@@ -49,7 +49,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     		_PlayerId = -1;
     	}
 
-    	private Jallara.Reflection.LinearTransform _IndicatorWorldTransform;
+    	private global::Frostbite.Reflection.LinearTransform _IndicatorWorldTransform;
     	private System.Int32 _PlayerId;
     	private bool _EnableAll;
     }

@@ -29,13 +29,13 @@ namespace Jallara.TormetroIndicatorSystemShared
     	}
 
     	[FieldIndex(1), FieldTypeInfo(0x810B, 0x1C), NameHash(0x713A0E89)]// CommandType
-    	public Jallara.TormetroIndicatorSystemShared.DynamicIndicatorCommandType CommandType
+    	public global::Frostbite.TormetroIndicatorSystemShared.DynamicIndicatorCommandType CommandType
     	{
     		get { return _CommandType; }
     		set { _CommandType = value; }
     	}
 
     	private System.Int32 _Handle;
-    	private Jallara.TormetroIndicatorSystemShared.DynamicIndicatorCommandType _CommandType;
+    	private global::Frostbite.TormetroIndicatorSystemShared.DynamicIndicatorCommandType _CommandType;
     }
 }

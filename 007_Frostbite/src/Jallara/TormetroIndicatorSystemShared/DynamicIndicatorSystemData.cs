@@ -17,13 +17,13 @@ namespace Jallara.TormetroIndicatorSystemShared
     [ArrayGuid("eb7e40be-7283-7c5c-be73-0373f42e0558")]
     [ArraySignature(0x907214A4)]
     [ArrayName("DynamicIndicatorSystemData[]")]
-    public class DynamicIndicatorSystemData : Jallara.Entity.EntityData
+    public class DynamicIndicatorSystemData : global::Frostbite.Entity.EntityData
     {
     	/// <summary>
     	/// Each entry is a reference whose target type is declared on the attribute as
     	/// PrefabBlueprint.
     	/// </summary>
-    	[FieldIndex(1), FieldTypeInfo(0x89, 0x20, typeof(Jallara.Entity.PrefabBlueprint)), NameHash(0x3DAAA55E)]// IndicatorBlueprints
+    	[FieldIndex(1), FieldTypeInfo(0x89, 0x20, typeof(global::Frostbite.Entity.PrefabBlueprint)), NameHash(0x3DAAA55E)]// IndicatorBlueprints
     	public List<Sdk.Ebx.PointerRef> IndicatorBlueprints
     	{
     		get { return _IndicatorBlueprints; }

@@ -12,7 +12,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     [ArrayGuid("63631316-6b07-b424-c5b7-01c812f96bdb")]
     [ArraySignature(0x4B861968)]
     [ArrayName("DynamicIndicatorSystemInterfaceData[]")]
-    public class DynamicIndicatorSystemInterfaceData : Jallara.Entity.EntityData
+    public class DynamicIndicatorSystemInterfaceData : global::Frostbite.Entity.EntityData
     {
     	/// <summary>
     	/// A single reference at 0x20, typed by the attribute as a DynamicIndicatorCommandList. It

@@ -38,7 +38,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     	}
 
     	[FieldIndex(9), FieldTypeInfo(0x89, 0x28), NameHash(0x222B6B7F)]// ChalkboardMentalityStates
-    	public List<Jallara.TormetroIndicatorSystemShared.ChalkboardMentalityState> ChalkboardMentalityStates
+    	public List<global::Frostbite.TormetroIndicatorSystemShared.ChalkboardMentalityState> ChalkboardMentalityStates
     	{
     		get { return _ChalkboardMentalityStates; }
     		set { _ChalkboardMentalityStates = value; }
@@ -107,7 +107,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     	/// </summary>
     	private List<Jallara.TormetroIndicatorSystemShared.ChalkboardHighlightedPlayerInfo> _HighlightedPlayers = new List<Jallara.TormetroIndicatorSystemShared.ChalkboardHighlightedPlayerInfo>();
     	private List<Jallara.TormetroIndicatorSystemShared.ChalkboardPlayerInfo> _ChalkboardPlayers = new List<Jallara.TormetroIndicatorSystemShared.ChalkboardPlayerInfo>();
-    	private List<Jallara.TormetroIndicatorSystemShared.ChalkboardMentalityState> _ChalkboardMentalityStates = new List<Jallara.TormetroIndicatorSystemShared.ChalkboardMentalityState>();
+    	private List<global::Frostbite.TormetroIndicatorSystemShared.ChalkboardMentalityState> _ChalkboardMentalityStates = new List<global::Frostbite.TormetroIndicatorSystemShared.ChalkboardMentalityState>();
     	private System.Single _ScreenResX;
     	private System.Single _ChalkboardAlpha;
     	private System.Int32 _FrameCount;

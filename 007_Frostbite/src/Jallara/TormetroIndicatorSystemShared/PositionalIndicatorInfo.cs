@@ -39,21 +39,21 @@ namespace Jallara.TormetroIndicatorSystemShared
     	}
 
     	[FieldIndex(3), FieldTypeInfo(0x8045, 0x20), NameHash(0x5C1CFFE5)]// screenPosition
-    	public Jallara.Reflection.LinearTransform screenPosition
+    	public global::Frostbite.Reflection.LinearTransform screenPosition
     	{
     		get { return _screenPosition; }
     		set { _screenPosition = value; }
     	}
 
     	[FieldIndex(1), FieldTypeInfo(0x8045, 0x60), NameHash(0xF5193FBF)]// worldPosition
-    	public Jallara.Reflection.LinearTransform worldPosition
+    	public global::Frostbite.Reflection.LinearTransform worldPosition
     	{
     		get { return _worldPosition; }
     		set { _worldPosition = value; }
     	}
 
     	[FieldIndex(2), FieldTypeInfo(0x8045, 0xA0), NameHash(0x4FE81EFA)]// groundPosition
-    	public Jallara.Reflection.LinearTransform groundPosition
+    	public global::Frostbite.Reflection.LinearTransform groundPosition
     	{
     		get { return _groundPosition; }
     		set { _groundPosition = value; }
@@ -63,7 +63,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     	/// The Vec3 at 0xE0 takes 16 bytes, which places the two flags at 0xF0 and 0xF1.
     	/// </summary>
     	[FieldIndex(7), FieldTypeInfo(0x8045, 0xE0), NameHash(0xCB5E736D)]// deviceColor
-    	public Jallara.Reflection.Vec3 deviceColor
+    	public global::Frostbite.Reflection.Vec3 deviceColor
     	{
     		get { return _deviceColor; }
     		set { _deviceColor = value; }
@@ -87,10 +87,10 @@ namespace Jallara.TormetroIndicatorSystemShared
     	/// The transforms and the colour start as default-constructed values, and the scale starts
     	/// at 0. A zero scale is left unchanged here.
     	/// </summary>
-    	private Jallara.Reflection.LinearTransform _screenPosition = new Jallara.Reflection.LinearTransform();
-    	private Jallara.Reflection.LinearTransform _worldPosition = new Jallara.Reflection.LinearTransform();
-    	private Jallara.Reflection.LinearTransform _groundPosition = new Jallara.Reflection.LinearTransform();
-    	private Jallara.Reflection.Vec3 _deviceColor = new Jallara.Reflection.Vec3();
+    	private global::Frostbite.Reflection.LinearTransform _screenPosition = new Jallara.Reflection.LinearTransform();
+    	private global::Frostbite.Reflection.LinearTransform _worldPosition = new Jallara.Reflection.LinearTransform();
+    	private global::Frostbite.Reflection.LinearTransform _groundPosition = new Jallara.Reflection.LinearTransform();
+    	private global::Frostbite.Reflection.Vec3 _deviceColor = new Jallara.Reflection.Vec3();
     	private System.Single _indicatorScale;
     	private System.Int32 _playerId;
     	private bool _enabled;

@@ -15,7 +15,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     [ArrayGuid("a0ecec05-faea-addf-ecd2-26946bb606b5")]
     [ArraySignature(0x43607879)]
     [ArrayName("SpawnedDynamicIndicatorEntityData[]")]
-    public class SpawnedDynamicIndicatorEntityData : Jallara.Entity.EntityData
+    public class SpawnedDynamicIndicatorEntityData : global::Frostbite.Entity.EntityData
     {
     }
 }

@@ -1,9 +1,13 @@
+using Frostbite.Ecs;
+using Frostbite.RimeShared;
+using Frostbite.WidgetLibraryRuntime;
+using RimeCoreShared;
+
 namespace Jallara.WidgetLibraryRuntime
 {
   using System.Collections.Generic;
   using Jallara.Ecs;
   using Jallara.Reflection;
-  using Jallara.RimeCoreShared;
   using Jallara.RimeShared;
   using Sdk.Ebx;
   using Sdk.Reflection;
@@ -249,7 +253,7 @@ namespace Jallara.WidgetLibraryRuntime
     [FieldIndex(38)]
     [FieldTypeInfo(32837, 344)]
     [NameHash(2734588729)]
-    public RimeEdgeSizes ScrollViewEdgeInsets { get; set; } = new RimeEdgeSizes();
+    public global::RimeCoreShared.RimeEdgeSizes ScrollViewEdgeInsets { get; set; } = new RimeEdgeSizes();
     
     /// <summary>
     /// The header height of 60 and the row height of 50 are defaults. A row of 10 at the default

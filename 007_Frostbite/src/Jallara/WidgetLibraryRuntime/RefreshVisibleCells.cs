@@ -1,7 +1,6 @@
 using System.Numerics;
 using System.Reflection;
 using Sdk.Reflection;
-using Sdk.Core;
 using Jallara;
 
 namespace Jallara.WidgetLibraryRuntime

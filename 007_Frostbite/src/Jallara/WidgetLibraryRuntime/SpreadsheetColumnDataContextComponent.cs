@@ -1,9 +1,9 @@
 using System.Numerics;
 using System.Reflection;
 using Sdk.Reflection;
-using Sdk.Core;
 using Jallara.Ecs;
 using Jallara;
+using Frostbite.Ecs;
 
 namespace Jallara.WidgetLibraryRuntime
 {

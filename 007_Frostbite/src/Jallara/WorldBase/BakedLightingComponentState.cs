@@ -24,10 +24,10 @@ namespace Jallara.WorldBase {
     /// indices. The attributes on the public properties, not this declaration order, tie each value
     /// to its serialized slot.
     /// </summary>
-    private Jallara.Reflection.Vec3 _GridExtentsMax;
-    private Jallara.Reflection.Vec3 _BakedShadowExtentsMax;
-    private Jallara.Reflection.Vec3 _BakedShadowExtentsMin;
-    private Jallara.Reflection.Vec3 _GridExtentsMin;
+    private global::Frostbite.Reflection.Vec3 _GridExtentsMax;
+    private global::Frostbite.Reflection.Vec3 _BakedShadowExtentsMax;
+    private global::Frostbite.Reflection.Vec3 _BakedShadowExtentsMin;
+    private global::Frostbite.Reflection.Vec3 _GridExtentsMin;
     private int _BlurPasses3;
     private float _PenumbraExponent;
     private int _tier4;
@@ -86,7 +86,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(33)]
     [FieldTypeInfoAttribute((ushort)32837u , 0 , null)]
     [NameHashAttribute(2925031266u)]
-    public Jallara.Reflection.Vec3 GridExtentsMax
+    public global::Frostbite.Reflection.Vec3 GridExtentsMax
     {
       get
       {
@@ -105,7 +105,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(35)]
     [FieldTypeInfoAttribute((ushort)32837u , 16 , null)]
     [NameHashAttribute(3840699539u)]
-    public Jallara.Reflection.Vec3 BakedShadowExtentsMax
+    public global::Frostbite.Reflection.Vec3 BakedShadowExtentsMax
     {
       get
       {
@@ -119,7 +119,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(34)]
     [FieldTypeInfoAttribute((ushort)32837u , 32 , null)]
     [NameHashAttribute(2228713450u)]
-    public Jallara.Reflection.Vec3 BakedShadowExtentsMin
+    public global::Frostbite.Reflection.Vec3 BakedShadowExtentsMin
     {
       get
       {
@@ -133,7 +133,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(32)]
     [FieldTypeInfoAttribute((ushort)32837u , 48 , null)]
     [NameHashAttribute(843840906u)]
-    public Jallara.Reflection.Vec3 GridExtentsMin
+    public global::Frostbite.Reflection.Vec3 GridExtentsMin
     {
       get
       {

@@ -1,5 +1,6 @@
 using Jallara.RenderBase;
 using Sdk.Reflection;
+using Frostbite.RenderBase;
 
 #pragma warning disable 1591
 

@@ -1,6 +1,7 @@
-using Jallara.MeshBase;
 using Sdk.Reflection;
 using System;
+using Frostbite.MeshBase;
+using Frostbite.WorldBase;
 
 namespace Jallara.WorldBase
 {

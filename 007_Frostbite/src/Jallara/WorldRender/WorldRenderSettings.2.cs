@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.WorldRender;
 
 #region auto-generated
 namespace Jallara.WorldRender

@@ -1,5 +1,6 @@
 using Jallara.WorldRender;
 using Sdk.Reflection;
+using Frostbite.WorldRender;
 
 namespace Jallara.WorldRender
 {

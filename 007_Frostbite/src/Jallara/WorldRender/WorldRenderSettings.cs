@@ -2,6 +2,10 @@ using Jallara.Reflection;
 using Jallara.Core;
 using Jallara.WorldBase;
 using Sdk.Reflection;
+using Frostbite.Core;
+using Frostbite.Core;
+using Frostbite.Reflection;
+using Frostbite.WorldRender;
 
 namespace Jallara.WorldRender
 {

@@ -3,6 +3,10 @@ using Jallara.RenderBase;
 using Jallara.WorldBase;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.Reflection;
+using Frostbite.RenderBase;
+using Frostbite.WorldBase;
+using Frostbite.WorldSim;
 
 namespace Jallara.WorldSim {
 	/// <summary>

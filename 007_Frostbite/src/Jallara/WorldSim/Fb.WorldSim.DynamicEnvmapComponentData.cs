@@ -1,5 +1,7 @@
 using Sdk.Reflection;
 using Jallara.Reflection;
+using Frostbite.Reflection;
+using Frostbite.WorldSim;
 
 namespace Jallara.WorldSim
 {

@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.WorldSim;
 
 namespace Jallara.WorldSim
 {
