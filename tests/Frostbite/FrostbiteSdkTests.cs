@@ -86,7 +86,8 @@ public sealed class FrostbiteSdkTests
             read = reader.ReadPartition<EbxPartition>();
 
         Assert.Equal(partition.PartitionGuid, read.PartitionGuid);
-        object readAsset = Assert.IsType(type, read.PrimaryInstance);
+        Assert.IsType(type, read.PrimaryInstance);
+        object readAsset = read.PrimaryInstance!;
         Assert.Equal(partition.PrimaryInstanceGuid, read.PrimaryInstanceGuid);
         Assert.Equal("juego/levels/level_3", type.GetProperty("Name")!.GetValue(readAsset));
         Assert.Equal("Level 3", type.GetProperty("LevelName")!.GetValue(readAsset));

@@ -1,0 +1,1246 @@
+// Interfaces and base classes that generated types list in their base lists but that no
+// generated file defines. The interfaces are empty: no generated file uses a member of them.
+// The classes are stand-ins with no engine identity (no TypeInfo/TypeGuid, so TypeRegistry
+// does not register them) that only let their subclasses build; regenerating the SDK from
+// the game gives the real types.
+// The enums type fields whose FieldTypeInfo marks them as enums; no generated file names one of
+// their members, so they are declared without members and stored values pass through as numbers.
+// The other classes and structs type fields, lists or pointer targets (as their FieldTypeInfo
+// says) and are likewise stand-ins without fields: their layout is not in any generated file.
+
+namespace Frostbite.AnimationBase
+{
+	public interface IAnimationRuntimeModule
+	{
+	}
+
+	public interface IInvalidatableAsset
+	{
+	}
+
+	public interface IRttiObject
+	{
+	}
+
+	public interface ITweak
+	{
+	}
+}
+
+namespace Frostbite.AnimationCharacterInteraction
+{
+	public interface ILocatorParamsAsset
+	{
+	}
+
+	public interface IScenarioCandidateBasicFilter
+	{
+	}
+
+	public interface IScenarioControllerProxyConfig
+	{
+	}
+
+	public interface IScenarioExtension
+	{
+	}
+
+	public interface IScenarioExtensionSlotData
+	{
+	}
+
+	public interface IScenarioPersistentStateFactory
+	{
+	}
+
+	public interface IScenarioProvider
+	{
+	}
+
+	public interface IScenarioRoleRelativeFilter
+	{
+	}
+
+	public interface IScenarioSlotRelativeFilter
+	{
+	}
+
+	public enum ScenarioQryRegFieldFlags
+	{
+	}
+
+	public enum ScenarioRequeryTiming
+	{
+	}
+
+	public enum ScenarioRootMode
+	{
+	}
+
+	public enum ScenarioValueCompareOp
+	{
+	}
+
+	public enum ScenarioValueCompareType
+	{
+	}
+}
+
+namespace Frostbite.AnimationCommon
+{
+	public interface IBufferedBranchTag
+	{
+	}
+
+	public interface IControllerUpdateSceneOpAsset
+	{
+	}
+
+	public interface IEvalBranchInTag
+	{
+	}
+
+	public interface IEvalBranchOutTag
+	{
+	}
+
+	public interface IJointState
+	{
+	}
+
+	public interface IMultiActorBranchParamsAsset
+	{
+	}
+
+	public interface IMultiActorControllerAsset
+	{
+	}
+
+	public interface ITrajectoryState
+	{
+	}
+}
+
+namespace Frostbite.AnimationContextDB
+{
+	public interface IRemapBoolValue
+	{
+	}
+
+	public interface IRemapFloatValue
+	{
+	}
+
+	public interface IRemapIntegerValue
+	{
+	}
+}
+
+namespace Frostbite.AnimationCore
+{
+	public interface IActorAsset
+	{
+	}
+
+	public interface IAssetChoiceCommitter
+	{
+	}
+
+	public interface IAssetChooser
+	{
+	}
+
+	public interface IAssetRefValueAsset
+	{
+	}
+
+	public interface IBlendValueAsset
+	{
+	}
+
+	public interface IBoolValueAsset
+	{
+	}
+
+	public interface IBufferedValueAsset
+	{
+	}
+
+	public interface IControlPoseSolver
+	{
+	}
+
+	public interface IControlRig
+	{
+	}
+
+	public interface IControlRigAsset
+	{
+	}
+
+	public interface IControllerCreator
+	{
+	}
+
+	public interface ICurveSampler
+	{
+	}
+
+	public interface IDeactivateValueAsset
+	{
+	}
+
+	public interface IEnumValueAsset
+	{
+	}
+
+	public interface IFloatValueAsset
+	{
+	}
+
+	public interface IGamestateCarrierAsset
+	{
+	}
+
+	public interface IInitialState
+	{
+	}
+
+	public interface IIntegerValueAsset
+	{
+	}
+
+	public interface ILocator
+	{
+	}
+
+	public interface IMatrixValueAsset
+	{
+	}
+
+	public interface IPoseSolver
+	{
+	}
+
+	public interface IPreUpdateValueAsset
+	{
+	}
+
+	public interface IProxyableAsset
+	{
+	}
+
+	public interface IQuaternionValueAsset
+	{
+	}
+
+	public interface IRigSolver
+	{
+	}
+
+	public interface IRigSolverAsset
+	{
+	}
+
+	public interface ISavedInputCustomSerialize
+	{
+	}
+
+	public interface ISignalAsset
+	{
+	}
+
+	public interface IUpdateValueAsset
+	{
+	}
+
+	public interface IVector2ValueAsset
+	{
+	}
+
+	public interface IVector3ValueAsset
+	{
+	}
+
+	public interface IVector4ValueAsset
+	{
+	}
+
+	public class EntityAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class RigOpAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class IsFrostbiteGameAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class MatrixAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class QuaternionAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class RandomValueAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class RigOpListAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public struct RigOpListParam
+	{
+	}
+}
+
+namespace Frostbite.AnimationExpressions
+{
+	public interface IHotswapNeedsFactoryBuild
+	{
+	}
+}
+
+namespace Frostbite.AnimationFIFA
+{
+	public interface IGateNodeDistillPolicy
+	{
+	}
+
+	public class MBWarpFIFAGenericContactCommonData : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class MBWarpFIFAGenericContactCoverageConfigData : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public struct MBWarpFIFAContactInfo
+	{
+	}
+
+	public struct MBWarpFIFAHoldBallExtentInfo
+	{
+	}
+}
+
+namespace Frostbite.AnimationInteractionToolKit
+{
+	public interface ISceneDriverAsset
+	{
+	}
+
+	public interface ISceneDriverTagCallback
+	{
+	}
+}
+
+namespace Frostbite.AnimationLocomotion
+{
+	public interface IMoveGroupAsset
+	{
+	}
+
+	public interface IWarpInitializer
+	{
+	}
+}
+
+namespace Frostbite.AnimationMotionSynthesis
+{
+	public interface IDistanceMetric
+	{
+	}
+
+	public interface IFeatureSchemaAsset
+	{
+	}
+
+	public interface IFeatureSchemaFilterAsset
+	{
+	}
+
+	public interface IGraphMotionData
+	{
+	}
+
+	public interface IMDPTask
+	{
+	}
+
+	public interface IMetaDataReconstructedFeatureSchemaAsset
+	{
+	}
+
+	public interface IMotionData
+	{
+	}
+
+	public interface IMotionDataConverter
+	{
+	}
+
+	public interface IPreDbSelectFilterAsset
+	{
+	}
+
+	public interface ISuperLayersEntryProvider
+	{
+	}
+}
+
+namespace Frostbite.AnimationMusculature
+{
+	public interface IEMGVoltageModel
+	{
+	}
+}
+
+namespace Frostbite.AnimationPhysics
+{
+	public interface IPhysicsWorldAsset
+	{
+	}
+}
+
+namespace Frostbite.AnimationSbu
+{
+	public interface IParamsNDRT
+	{
+	}
+
+	public interface ITagUpdate
+	{
+	}
+
+	public class JointState : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class ProxyBankAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.AnimationStateflow
+{
+	public interface IMoveGroupAsset
+	{
+	}
+
+	public interface ISuperLayersEntryProvider
+	{
+	}
+
+	public interface IUsesGateNode
+	{
+	}
+
+	public class StateFlowNodeControllerAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.AnimationTORMETRO
+{
+	public interface IGateNodeDistillPolicy
+	{
+	}
+
+	public class SignalAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.AnimationTORMETRODataCodeGen
+{
+	public interface IStructAccessible
+	{
+	}
+}
+
+namespace Frostbite.AnimationTORMETROPhysicsBase
+{
+	public class TORMETROPhysicsCallbacksAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.AssetGraphEntityShared
+{
+	public struct PropertyConnection
+	{
+	}
+}
+
+namespace Frostbite.Audio
+{
+	public class DataContainerMetadata : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.AudioCore
+{
+	public enum NewWaveSelectionScoringMode
+	{
+	}
+
+	public enum StreamStarveMode
+	{
+	}
+}
+
+namespace Frostbite.AudioLegacy
+{
+	public enum MusicPlayerNodeVersion
+	{
+	}
+}
+
+namespace Frostbite.BundleLoadingShared
+{
+	public class AssetGatherer : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.Cameras
+{
+	public interface IHasBlendFactor
+	{
+	}
+
+	public class AimAssistTargetService : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.CharacterPhysicsActionTree
+{
+	public interface CharacterSimulationComponentBase
+	{
+	}
+}
+
+namespace Frostbite.Controllable
+{
+	public interface IWantsOnUpdateTransformFromSimulation
+	{
+	}
+}
+
+namespace Frostbite.Conversations_FlowDev
+{
+	public interface ConvCameraTrackSupportsInheritedCamera
+	{
+	}
+
+	public interface ConversationEntity
+	{
+	}
+
+	public interface IFragmentWithTimeline
+	{
+	}
+}
+
+namespace Frostbite.Core
+{
+	public class GameDataContainer : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public struct FloatCurvePoint
+	{
+	}
+
+	public struct PropertyConnection
+	{
+	}
+}
+
+namespace Frostbite.Destruction
+{
+	public interface DestructionSchematicsInterface
+	{
+	}
+
+	public interface HealthComponent
+	{
+	}
+
+	public interface IDynamicSpawnCallback
+	{
+	}
+}
+
+namespace Frostbite.Elrinor
+{
+	public class ElrinorGameHighlightData : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.Emitter
+{
+	public enum EmittableAlignment
+	{
+	}
+
+	public enum EmitterCollisionEffectOrientation
+	{
+	}
+
+	public enum EmitterDrawOrder
+	{
+	}
+
+	public enum EmitterGraphSortMode
+	{
+	}
+
+	public enum EmitterGraphSpawnMode
+	{
+	}
+
+	public enum EmitterStencilMask
+	{
+	}
+}
+
+namespace Frostbite.Entity
+{
+	public class Part : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class SpatialEntity : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public enum VectorMathOp
+	{
+	}
+}
+
+namespace Frostbite.ExampleGameplayClient
+{
+	public interface CharacterEntity
+	{
+	}
+
+	public interface IHasPersonView
+	{
+	}
+
+	public interface PoseProvider
+	{
+	}
+}
+
+namespace Frostbite.ExampleGameplayCommon
+{
+	public interface VehicleEntity
+	{
+	}
+
+	public class ExplosionEntity : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.ExampleGameplayShared
+{
+	public class RotorParameters : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public enum AntEntryIdEnum
+	{
+	}
+
+	public enum FactionId
+	{
+	}
+
+	public enum FadeTrackKeyframeType
+	{
+	}
+
+	public enum MapMarkerType
+	{
+	}
+
+	public enum PlayerSpawnType
+	{
+	}
+}
+
+namespace Frostbite.Expression
+{
+	public interface IExpressionSubgraph
+	{
+	}
+
+	public interface IHasLocals
+	{
+	}
+}
+
+namespace Frostbite.FIFAGame
+{
+	public interface ICrowdAudio
+	{
+	}
+}
+
+namespace Frostbite.FIFAGameModesShared
+{
+	public class FIFALoadDataEntityData : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public struct FIFAPlayer
+	{
+	}
+}
+
+namespace Frostbite.FIFAGameplayTestbedShared
+{
+	public enum FIFAGameplayGameType
+	{
+	}
+}
+
+namespace Frostbite.FifaAssetDataShared
+{
+	public class FifaAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class FifaPlayerInitData : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.FifaBroadcastingShared
+{
+	public class FifaBeAGoalkeeperFrame : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public struct FifaSlcTypeList
+	{
+	}
+}
+
+namespace Frostbite.FifaIndicatorSystemShared
+{
+	public class FifaRadarFrame : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class NetworkLatencyIconsStateFrame : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public struct BallShadowFrame
+	{
+	}
+}
+
+namespace Frostbite.FocusItemCore
+{
+	public interface IFocusItemDataProvider
+	{
+	}
+}
+
+namespace Frostbite.FocusItemEntities
+{
+	public interface IFocusItemEntity
+	{
+	}
+}
+
+namespace Frostbite.GameCommon
+{
+	public interface CharacterEntity
+	{
+	}
+
+	public class ExplosionEntity : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.GameShared
+{
+	public enum AntEntryIdEnum
+	{
+	}
+
+	public enum EventCompareGateType
+	{
+	}
+
+	public enum FadeTrackKeyframeType
+	{
+	}
+}
+
+namespace Frostbite.GameSharedUI
+{
+	public struct UIAutoScrollTextSettings
+	{
+	}
+}
+
+namespace Frostbite.GameplayClientServer
+{
+	public interface IClientCorrectedComponent
+	{
+	}
+
+	public interface IClientCorrectedControllable
+	{
+	}
+
+	public interface IServerCorrectedComponent
+	{
+	}
+
+	public interface IServerCorrectedControllable
+	{
+	}
+}
+
+namespace Frostbite.GameplaySim
+{
+	public interface ContactFilterOwner
+	{
+	}
+
+	public interface EntryComponent
+	{
+	}
+
+	public interface HealthComponent
+	{
+	}
+
+	public interface ICameraOcclusion
+	{
+	}
+
+	public interface IDestructionCallback
+	{
+	}
+
+	public interface IHasAnimationEntity
+	{
+	}
+
+	public interface IHasPlayer
+	{
+	}
+
+	public interface IIsAnimated
+	{
+	}
+
+	public interface IStateStreamModule
+	{
+	}
+}
+
+namespace Frostbite.GameplayTimeline
+{
+	public interface IAnimatableProvider
+	{
+	}
+}
+
+namespace Frostbite.GameplayWorldSim
+{
+	public interface BangerEntity
+	{
+	}
+
+	public interface PublicPartModifier
+	{
+	}
+}
+
+namespace Frostbite.Interact
+{
+	public interface IHitZoneElement
+	{
+	}
+}
+
+namespace Frostbite.LegacyUIShared
+{
+	public struct UIAutoScrollTextSettings
+	{
+	}
+}
+
+namespace Frostbite.LiveStream
+{
+	public interface IQueryableStreamNode
+	{
+	}
+
+	public interface IReadValueStreamNodeData
+	{
+	}
+}
+
+namespace Frostbite.Physics
+{
+	public enum CharacterStateType
+	{
+	}
+}
+
+namespace Frostbite.Render
+{
+	public enum PostProcessDebugMode
+	{
+	}
+
+	public enum ShaderTessellationType
+	{
+	}
+}
+
+namespace Frostbite.RimeElements
+{
+	public interface IRimeScrollableElement
+	{
+	}
+}
+
+namespace Frostbite.RimeElementsShared
+{
+	public enum InventoryItemRarity
+	{
+	}
+
+	public enum JunoUserStatus
+	{
+	}
+
+	public enum RimeExampleInventoryItemType
+	{
+	}
+}
+
+namespace Frostbite.RimeShared
+{
+	public enum RimeTextureLoadOptions
+	{
+	}
+
+	public enum RimeWidgetCreationTime
+	{
+	}
+
+	public enum SlicedTextureRepeatMode
+	{
+	}
+}
+
+namespace Frostbite.RubberDispatchersShared
+{
+	public enum RubberOptions
+	{
+	}
+}
+
+namespace Frostbite.RuntimeCore
+{
+	public enum PerfhudDisplayMode
+	{
+	}
+}
+
+namespace Frostbite.RuntimeGeneratedTexturesShared
+{
+	public enum CryoAdjustmentMode
+	{
+	}
+
+	public enum CryoLayerTransformType
+	{
+	}
+
+	public enum CryoRecolorInputColorSpace
+	{
+	}
+
+	public enum CryoRecolorMode
+	{
+	}
+
+	public enum CryoSdfFillMode
+	{
+	}
+}
+
+namespace Frostbite.ShadersBase
+{
+	public interface IShaderExpressionParameter
+	{
+	}
+}
+
+namespace Frostbite.Skeleton
+{
+	public interface IBaseMappingTemplate
+	{
+	}
+}
+
+namespace Frostbite.Sockets
+{
+	public interface AttachableComponent
+	{
+	}
+}
+
+namespace Frostbite.SolneFen
+{
+	public enum FifaChoreoDefaultControllerList
+	{
+	}
+
+	public enum FifaChoreoRoleList
+	{
+	}
+
+	public enum FifaChoreoSlcIdleTypeList
+	{
+	}
+
+	public enum FifaChoreoSlcTypeList
+	{
+	}
+}
+
+namespace Frostbite.SportsATGCoreShared
+{
+	public class AtgItemCategoryId : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.SportsCrowdShared
+{
+	public interface ICrowdChant
+	{
+	}
+}
+
+namespace Frostbite.SportsZALLENIXCoreShared
+{
+	public class ZallenixTextureAsset : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class ZallenixUvRegionId : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.Swarm
+{
+	public class CrowdVariationComponent : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class SwarmEntity : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.TelemetryShared
+{
+	public class FixedEventStreamFormat : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class FixedTransactionalStreamFormat : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class VariableEventStreamFormat : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.Timeline
+{
+	public interface IEntityTrack
+	{
+	}
+
+	public interface IEntityTrackData
+	{
+	}
+
+	public interface IHasEcsEntityReference
+	{
+	}
+
+	public interface IStreamingTargetData
+	{
+	}
+
+	public interface ITimelineHost
+	{
+	}
+
+	public interface ITimelineService
+	{
+	}
+}
+
+namespace Frostbite.TimelineGameplay
+{
+	public interface IANTPoseDependentTrack
+	{
+	}
+
+	public interface IAnimatableProvider
+	{
+	}
+
+	public interface IHasStreamingTargetData
+	{
+	}
+
+	public enum VideoBitrateEnum
+	{
+	}
+
+	public enum VideoOutputLocationEnum
+	{
+	}
+}
+
+namespace Frostbite.TimelineRelativeIKShared
+{
+	public enum RelativeIKEntryVerticalBias
+	{
+	}
+}
+
+namespace Frostbite.TormetroBroadcastingShared
+{
+	public class TormetroFixedPlayerFrameArrayWrapper : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class TormetroManagerData : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class TormetroMatchEvent : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class TormetroModuleLoadingData : Frostbite.Reflection.DataContainer
+	{
+	}
+}
+
+namespace Frostbite.TormetroIndicatorSystemShared
+{
+	public struct BallContactHighlightWidgetData
+	{
+	}
+
+	public struct NoiseTextWidgetData
+	{
+	}
+
+	public struct PlayerHighlightWidgetData
+	{
+	}
+
+	public struct PlayerInfoWidgetData
+	{
+	}
+}
+
+namespace Frostbite.TormetroRenderingShared
+{
+	public class TormetroBaseSpawnerBaseData : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class TormetroPlayerBaseSpawnerBaseData : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class TormetroPlayerSpawnerData : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public class TormetroPlayerSpawnerDataTemplate : Frostbite.Reflection.DataContainer
+	{
+	}
+
+	public enum TormetroTransformSpaceRigamateSetting
+	{
+	}
+}
+
+namespace Frostbite.TweenShared
+{
+	public enum TweenAnimationTargetMethod
+	{
+	}
+
+	public enum TweenRepeatType
+	{
+	}
+
+	public enum TweenSequenceTargetMethod
+	{
+	}
+}
+
+namespace Frostbite.WorldBase
+{
+	public interface IHasMeshBlueprint
+	{
+	}
+
+	public interface IHasMeshes
+	{
+	}
+
+	public interface IHasModelHandle
+	{
+	}
+
+	public struct LensFlareElement
+	{
+	}
+}
+
+namespace Frostbite.WorldSim
+{
+	public struct LensFlareElement
+	{
+	}
+}
