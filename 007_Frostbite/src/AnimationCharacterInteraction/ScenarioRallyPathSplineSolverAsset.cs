@@ -2,6 +2,7 @@ using Frostbite.AnimationBase;
 using Frostbite.AnimationCommon;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using Type = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.AnimationCharacterInteraction {
     /// <summary>

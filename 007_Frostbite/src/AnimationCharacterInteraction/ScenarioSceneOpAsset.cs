@@ -2,6 +2,7 @@ using Sdk.Reflection;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
 using Sdk.Ebx;
+using Type = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.AnimationCharacterInteraction {
     /// <summary>

@@ -3,6 +3,7 @@ using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
+using Type = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.AudioClient
 {

@@ -2,6 +2,7 @@ using Frostbite.Core;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Type = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.AudioClient
 {

@@ -1,6 +1,7 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
+using Type = Sdk.Reflection.MemberInfoFlags.TypeCode;
 namespace Frostbite.AudioCore
 {
     /// <summary>

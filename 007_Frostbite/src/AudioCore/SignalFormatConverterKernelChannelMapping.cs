@@ -6,6 +6,7 @@ using Sdk.Reflection;
 using System;
 using System.Reflection;
 using System.Runtime.ConstrainedExecution;
+using Type = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.AudioCore
 {

@@ -1244,3 +1244,34 @@ namespace Frostbite.WorldSim
 	{
 	}
 }
+
+// Function types that schematics instances name in their MethodInfo attributes (dispatcher and
+// function type) and that no generated file defines; stand-ins without identity, as above.
+namespace Frostbite.Entity
+{
+	public class BlueprintSchematicsInstance_OnInit
+	{
+	}
+
+	public class BlueprintSchematicsInstance_OnDeinit
+	{
+	}
+}
+
+namespace Frostbite.GameplaySim
+{
+	public class GameComponentEntitySchematicsInstance_OnSpawn
+	{
+	}
+
+	public class GameComponentEntitySchematicsInstance_OnUnspawn
+	{
+	}
+}
+
+namespace Frostbite.GameplayWorldSim
+{
+	public class BangerEntitySchematicsInstance_OnNetInit
+	{
+	}
+}

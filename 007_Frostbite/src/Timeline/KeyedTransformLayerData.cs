@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using TypeCode = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.Timeline
 {

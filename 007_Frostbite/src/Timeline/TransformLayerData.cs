@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using TypeCode = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.Timeline
 {
