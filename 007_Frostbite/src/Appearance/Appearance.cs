@@ -142,7 +142,7 @@ namespace Frostbite.Appearance
     [Sdk.Reflection.ArrayGuidAttribute("53e8dad0-df7a-afd8-baef-5648c4953791")]
     [Sdk.Reflection.ArrayNameAttribute("BlueprintItem[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class BlueprintItem : global::Frostbite.Items.Item
+    public class BlueprintItem : global::Frostbite.Appearance.Item
     {
     }
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)0, (ushort)216)]
@@ -160,7 +160,7 @@ namespace Frostbite.Appearance
     [Sdk.Reflection.ArrayGuidAttribute("36cbe5f9-d50a-4c51-5906-8f5207f60b6c")]
     [Sdk.Reflection.ArrayNameAttribute("SimpleItem[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class SimpleItem : global::Frostbite.Items.Item
+    public class SimpleItem : global::Frostbite.Appearance.Item
     {
     }
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)0, (ushort)216)]
@@ -243,7 +243,7 @@ namespace Frostbite.Appearance
         /// fields. It is also marked transient and hidden, so editing tools keep it apart from the
         /// authored data.
         /// </summary>
-        [global::Sdk.Ebx.IsTransientAttribute]
+        [global::Sdk.Reflection.IsTransientAttribute]
         [global::Sdk.Reflection.IsHiddenAttribute]
         [Sdk.Reflection.FieldIndexAttribute(-1)]
         public global::Sdk.Ebx.EbxInstanceId InstanceId

@@ -29,7 +29,7 @@ namespace Frostbite.AudioLegacy
         /// Collections start empty instead of null, so code reading a freshly constructed instance
         /// can enumerate them without a null check. A setter can still store null.
         /// </summary>
-        private List<global::Jallara.AudioLegacy.SoundEntityTrackGainMode> _CurveGains = new List<SoundEntityTrackGainMode>();
+        private List<global::Jallara.AudioLegacy.SoundEntityTrackGainMode> _CurveGains = new List<global::Jallara.AudioLegacy.SoundEntityTrackGainMode>();
         private Sdk.Ebx.PointerRef _BufferEvent;
         private Sdk.Ebx.PointerRef _SkippedEvent;
         private List<string> _CurveParameters = new List<string>();

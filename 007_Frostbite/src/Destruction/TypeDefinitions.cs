@@ -735,7 +735,7 @@ namespace Frostbite.Destruction
             _MaxImpulse = 1E-1f;
             // The culling mode starts as None, so no collision culling applies until one is
             // chosen.
-            _CollisionCullingMode = MacroSimCollisionCullingMode.MacroSimCollisionCullingMode_None;
+            _CollisionCullingMode = global::Jallara.Destruction.MacroSimCollisionCullingMode.MacroSimCollisionCullingMode_None;
             _MaxAngularImpulse = 1E-1f;
         }
     }

@@ -166,7 +166,7 @@ namespace Frostbite.GameplaySim
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(49419, 12, null)]
 		[Sdk.Reflection.NameHashAttribute(2744356407u)]
-		public Frostbite.GameplaySim.TerrainShaderParameterDataType ParameterType { get => _ParameterType; set => _ParameterType = value; }
+		public Jallara.GameplaySim.TerrainShaderParameterDataType ParameterType { get => _ParameterType; set => _ParameterType = value; }
 
 		/// <summary>
 		/// A null name is the default. Code reading the name must handle null.
@@ -177,7 +177,7 @@ namespace Frostbite.GameplaySim
 		/// Defaults to the Bool data type, so a new parameter with no type chosen is treated as
 		/// Bool.
 		/// </summary>
-		private Frostbite.GameplaySim.TerrainShaderParameterDataType _ParameterType = Frostbite.GameplaySim.TerrainShaderParameterDataType.TerrainShaderParameterDataType_Bool;
+		private Jallara.GameplaySim.TerrainShaderParameterDataType _ParameterType = Jallara.GameplaySim.TerrainShaderParameterDataType.TerrainShaderParameterDataType_Bool;
 
 		/// <summary>
 		/// Required because the struct has field initialisers. default(TerrainShaderParameter)

@@ -701,7 +701,7 @@ namespace Frostbite.InputShared
         /// This is a struct value, so assigning it to a variable copies it. Changes made through
         /// that copy do not reach this configuration until it is assigned back.
         /// </summary>
-        private global::Jallara.InputShared.SupportedDevicesAssetBundle _AssetBundle = new SupportedDevicesAssetBundle();
+        private global::Jallara.InputShared.SupportedDevicesAssetBundle _AssetBundle = new global::Jallara.InputShared.SupportedDevicesAssetBundle();
         
         private List<PointerRef> _DeviceSets = new List<PointerRef>();
         

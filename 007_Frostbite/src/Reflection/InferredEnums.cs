@@ -89,3 +89,11 @@ namespace Frostbite.Timeline
 	{
 	}
 }
+
+namespace Frostbite.Physics
+{
+	public enum RigidBodyCollisionLayer
+	{
+		RigidBodyCollisionLayer_StaticLayer,
+	}
+}

@@ -268,7 +268,7 @@ namespace Frostbite.Swarm
         [NameHash(3467017591)]
         public List<CrowdPropData> PropDataArray { get { return _PropDataArray; } set { _PropDataArray = value; } }
         [FieldIndex(8)]
-        [FieldTypeInfo(99, 120u, typeof(SkeletonAsset))]
+        [FieldTypeInfo(99, 120u, typeof(Frostbite.Skeleton.SkeletonAsset))]
         [NameHash(58325620)]
         public PointerRef PropSkeleton { get { return _PropSkeleton; } set { _PropSkeleton = value; } }
         [FieldIndex(6)]
