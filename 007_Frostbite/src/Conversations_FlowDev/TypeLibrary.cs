@@ -355,7 +355,7 @@ namespace Frostbite.Conversations_FlowDev {
         [FieldIndex(2), FieldTypeInfo(99, 64u, typeof(ConvCharacterActor)), NameHash(606202714u)]
         public PointerRef RuntimeSpeaker { get => _RuntimeSpeaker; set => _RuntimeSpeaker = value; }
 
-        private global::Jallara.Conversations_FlowDev.ConvStringReference _TextReference = new ConvStringReference();
+        private global::Jallara.Conversations_FlowDev.ConvStringReference _TextReference = new global::Jallara.Conversations_FlowDev.ConvStringReference();
         private PointerRef _Listener;
         private PointerRef _RuntimeSpeaker;
     }

@@ -350,7 +350,7 @@ namespace Frostbite.Decal
 	{
 		private LinearTransform _Transform = new LinearTransform();
 		private PointerRef _Asset = default(PointerRef);
-		private global::Jallara.Decal.DecalLifeTime _LifeTime = DecalLifeTime.DecalLifeTime_RingBuffer;
+		private global::Jallara.Decal.DecalLifeTime _LifeTime = global::Jallara.Decal.DecalLifeTime.DecalLifeTime_RingBuffer;
 		private ushort _FieldFlagChanged0 = 0;
 		/// <summary>
 		/// Starts with all bits set (uint.MaxValue), not zero. Code comparing against zero will not

@@ -650,7 +650,7 @@ namespace Frostbite.Ecs
 	{
 		private List<EcsVariantMetadataEdit> _MetadataEdits = new List<EcsVariantMetadataEdit>();
 
-		private List<global::Jallara.Ecs.EcsRuntimeComponentEdit> _RuntimeEdits = new List<EcsRuntimeComponentEdit>();
+		private List<global::Jallara.Ecs.EcsRuntimeComponentEdit> _RuntimeEdits = new List<global::Jallara.Ecs.EcsRuntimeComponentEdit>();
 
 		private List<EcsVariantAddEntityEdit> _AddedEntities = new List<EcsVariantAddEntityEdit>();
 

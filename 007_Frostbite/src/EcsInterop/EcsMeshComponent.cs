@@ -113,7 +113,7 @@ namespace Frostbite.EcsInterop
         /// Starts empty rather than null, so an editor can add boxes without creating the list
         /// first.
         /// </summary>
-        private List<global::Jallara.Reflection.AxisAlignedBox> _PartBoundingBoxes = new List<AxisAlignedBox>();
+        private List<global::Jallara.Reflection.AxisAlignedBox> _PartBoundingBoxes = new List<global::Jallara.Reflection.AxisAlignedBox>();
         private MeshHandle _Mesh = new MeshHandle();
         private ModelHandle _Model = new ModelHandle();
     }

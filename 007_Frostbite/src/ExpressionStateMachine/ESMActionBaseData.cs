@@ -36,7 +36,7 @@ namespace Frostbite.ExpressionStateMachine
     public class QueueActionData : ActionData
     {
         private PointerRef _Branch;
-        private global::Jallara.ExpressionStateMachine.ESMQueuePriority _Priority = ESMQueuePriority.ESMQueuePriority_Queue_Normal;
+        private global::Jallara.ExpressionStateMachine.ESMQueuePriority _Priority = global::Jallara.ExpressionStateMachine.ESMQueuePriority.ESMQueuePriority_Queue_Normal;
 
         /// <summary>
         /// Branch is stored as a PointerRef, and FieldTypeInfo records its target type as

@@ -24,7 +24,7 @@ namespace Frostbite.FocusItemEcsShared
         private FocusGroup_MultiData _FocusData_Multi = new FocusGroup_MultiData();
         private Sdk.Ebx.PointerRef _MoveFocusAction;
         private Frostbite.Ecs.EcsEntityHandle _FocusedEntity = new Frostbite.Ecs.EcsEntityHandle();
-        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
+        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment();
         private int _FocusedIndex;
         private uint _PlayerIdMask;
         /// <summary>
@@ -196,7 +196,7 @@ namespace Frostbite.FocusItemEcsShared
         private FocusGroup_MultiData _FocusData_Multi = new FocusGroup_MultiData();
         private Sdk.Ebx.PointerRef _MoveFocusAction;
         private Frostbite.Ecs.EcsEntityHandle _FocusedEntity = new Frostbite.Ecs.EcsEntityHandle();
-        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
+        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment();
         private int _FocusedIndex;
         private uint _PlayerIdMask;
         private EcsFocusGroupConsumeInputBehavior _ConsumeInputBehavior = EcsFocusGroupConsumeInputBehavior.EcsFocusGroupConsumeInputBehavior_OnFocusChange;
@@ -406,7 +406,7 @@ namespace Frostbite.FocusItemEcsShared
         private FocusGroup_MultiData _FocusData_Multi = new FocusGroup_MultiData();
         private Sdk.Ebx.PointerRef _MoveFocusAction;
         private Frostbite.Ecs.EcsEntityHandle _FocusedEntity = new Frostbite.Ecs.EcsEntityHandle();
-        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
+        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment();
         private int _FocusedIndex;
         private uint _PlayerIdMask;
         private EcsFocusGroupConsumeInputBehavior _ConsumeInputBehavior = EcsFocusGroupConsumeInputBehavior.EcsFocusGroupConsumeInputBehavior_OnFocusChange;
@@ -563,7 +563,7 @@ namespace Frostbite.FocusItemEcsShared
         private FocusGroup_MultiData _FocusData_Multi = new FocusGroup_MultiData();
         private Sdk.Ebx.PointerRef _MoveFocusAction;
         private Frostbite.Ecs.EcsEntityHandle _FocusedEntity = new Frostbite.Ecs.EcsEntityHandle();
-        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
+        private global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment _GroupAssignment = new global::Jallara.FocusItemEcsShared.FocusGroup_GroupAssignment();
         private int _FocusedIndex;
         private uint _PlayerIdMask;
         private EcsFocusGroupConsumeInputBehavior _ConsumeInputBehavior = EcsFocusGroupConsumeInputBehavior.EcsFocusGroupConsumeInputBehavior_OnFocusChange;

@@ -37,7 +37,7 @@ namespace Frostbite.GameplaySim {
 		/// The list is created up front so that a freshly built asset has an empty list and not
 		/// null. Assigning through the setter can still put null here.
 		/// </summary>
-		private List<global::Jallara.GameplaySim.FloatData> _FloatTypes = new List<FloatData>();
+		private List<global::Jallara.GameplaySim.FloatData> _FloatTypes = new List<global::Jallara.GameplaySim.FloatData>();
 
 		/// <summary>
 		/// The list header sits at offset 32 inside the 40-byte object. Moving it would break the

@@ -37,7 +37,7 @@ namespace Frostbite.GameplaySim {
 		/// This starts out as an empty list, so callers can add entries without a null check. A
 		/// null set through the setter is kept as it is.
 		/// </summary>
-		private List<global::Jallara.GameplaySim.IntData> _IntTypes = new List<IntData>();
+		private List<global::Jallara.GameplaySim.IntData> _IntTypes = new List<global::Jallara.GameplaySim.IntData>();
 
 		/// <summary>
 		/// FieldIndex 1 follows the base class field at index 0. The hash identifies the field by

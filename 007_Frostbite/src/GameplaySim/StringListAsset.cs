@@ -37,7 +37,7 @@ namespace Frostbite.GameplaySim {
 		/// The list is initialised empty, so a new asset serialises with zero entries and not a
 		/// null list.
 		/// </summary>
-		private List<global::Jallara.GameplaySim.StringData> _StringTypes = new List<StringData>();
+		private List<global::Jallara.GameplaySim.StringData> _StringTypes = new List<global::Jallara.GameplaySim.StringData>();
 
 		/// <summary>
 		/// The offset of 32 must match TypeInfo size 40. FieldIndex 1 comes after the base class

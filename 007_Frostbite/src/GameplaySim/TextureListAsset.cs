@@ -36,7 +36,7 @@ namespace Frostbite.GameplaySim {
 		/// <summary>
 		/// The list starts out empty, not null. The setter accepts any list, including null.
 		/// </summary>
-		private List<global::Jallara.GameplaySim.TextureData> _Textures = new List<TextureData>();
+		private List<global::Jallara.GameplaySim.TextureData> _Textures = new List<global::Jallara.GameplaySim.TextureData>();
 
 		/// <summary>
 		/// FieldIndex 1 follows the base ConfigListAsset field. The name hash ties this member to

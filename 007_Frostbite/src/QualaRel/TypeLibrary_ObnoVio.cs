@@ -63,7 +63,7 @@ namespace Frostbite.QualaRel
         /// Unlike the other enums here, this one does not start at its zero member. It starts at
         /// GridSize_32m.
         /// </summary>
-        private global::Jallara.QualaRel.GridSizeEnum _GridSize = GridSizeEnum.GridSize_32m;
+        private global::Jallara.QualaRel.GridSizeEnum _GridSize = global::Jallara.QualaRel.GridSizeEnum.GridSize_32m;
         private float _MinSize1 = 2f;
         private RainLightingType _Lighting;
         /// <summary>

@@ -37,8 +37,8 @@ namespace Frostbite.RalteRenBaseShared
 		private IconSwitchingType _IconSwitchingType;
 		private PassAssistantType _PassAssistantType = PassAssistantType.PassAssistantType_FullyAssisted;
 		private AutoFlairPassType _AutoFlairPassType;
-		private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_On;
-		private global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType _CompetitiveMasterToggleType = CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
+		private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_On;
+		private global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType _CompetitiveMasterToggleType = global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
 		private JockeyOvershootAssistantType _JockeyOvershootAssistantType;
 		private PassBlockAssistanceType _PassBlockAssistanceType;
 		private ClearanceAssistanceType _ClearanceAssistanceType = ClearanceAssistanceType.ClearanceAssistanceType_Semi;
@@ -55,7 +55,7 @@ namespace Frostbite.RalteRenBaseShared
 		private AnalogSprint _AnalogSprint = AnalogSprint.AnalogSprint_On;
 		private PassReceiverLateEarlyType _PassReceiverLateEarlyType;
 		private LoftedThroughAssistantType _LoftedThroughAssistantType = LoftedThroughAssistantType.LoftedThroughAssistantType_Assisted;
-		private global::Jallara.RalteRenBaseShared.CrossPassAssistantType _CrossPassAssistantType = CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
+		private global::Jallara.RalteRenBaseShared.CrossPassAssistantType _CrossPassAssistantType = global::Jallara.RalteRenBaseShared.CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
 		private AutoShotsType _AutoShotsType;
 		private ThroughPassAssistantType _ThroughPassAssistantType = ThroughPassAssistantType.ThroughPassAssistantType_FullyAssisted;
 		private UserControlledRunsType _UserControlledRunsType;

@@ -226,7 +226,7 @@ public class EcsRimeBorderComponent : EcsComponent
         }
     }
 
-    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 
     /// <summary>
     /// Both gradient colors default to white with alpha 1, so a new border draws opaque white until

@@ -22,7 +22,7 @@ namespace Frostbite.RimeElementsShared
         /// These defaults are set by field initialisers rather than a constructor, so every
         /// instance starts with its own CornerSizes, colours and offset.
         /// </summary>
-        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 
         private RimeColorFillMode _ColorFillMode;
 

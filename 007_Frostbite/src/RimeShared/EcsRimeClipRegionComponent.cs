@@ -44,7 +44,7 @@ namespace Frostbite.RimeShared
         public Frostbite.Reflection.Vec3 TransformPivot { get => _TransformPivot; set => _TransformPivot = value; }
 
         private bool _Enabled = true;
-        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
         private Frostbite.Reflection.LinearTransform _Transform = new Frostbite.Reflection.LinearTransform();
         /// <summary>
         /// The pivot defaults to x 0.5 and y 0.5 with z left at zero, centering it in the

@@ -32,7 +32,7 @@ namespace Frostbite.RimeShared
         /// where the field sits in the binary record, so moving or resizing a field changes the
         /// layout that readers expect.
         /// </summary>
-        private global::Jallara.RimeShared.RimeLayerInclusionSettings _InclusionSettings = new RimeLayerInclusionSettings();
+        private global::Jallara.RimeShared.RimeLayerInclusionSettings _InclusionSettings = new global::Jallara.RimeShared.RimeLayerInclusionSettings();
 		[FieldIndex(2)]
         [NameHash(792608734u)]
         [FieldTypeInfo(69, 32u, null)]
@@ -514,7 +514,7 @@ namespace Frostbite.RimeShared
         /// This pass applies to the generated target. It is separate from RenderPass, which the
         /// constructor sets.
         /// </summary>
-        private global::Jallara.Render.RenderTargetPass _GeneratedRenderTargetPass = RenderTargetPass.RenderTargetPass_BeforeOverlay;
+        private global::Jallara.Render.RenderTargetPass _GeneratedRenderTargetPass = global::Jallara.Render.RenderTargetPass.RenderTargetPass_BeforeOverlay;
 		[FieldIndex(39)]
         [NameHash(2072962544u)]
         [FieldTypeInfo(33035, 296u, null)]

@@ -42,8 +42,8 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         private AtgTilingParameters _AlbedoTile = new AtgTilingParameters();
         private AtgTilingParameters _CoeffTile = new AtgTilingParameters();
         private AtgTilingParameters _NormalHeightTile = new AtgTilingParameters();
-        private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _CoeffSwizzle = new AtgTextureSwizzleMask();
-        private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _AlbedoSwizzle = new AtgTextureSwizzleMask();
+        private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _CoeffSwizzle = new global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
+        private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _AlbedoSwizzle = new global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
         private AtgDecalTransformType _TransformType;
         private float _AlphaCutout;
         private CraniumTextureRGBAChannel _SecondaryMaskChannel;

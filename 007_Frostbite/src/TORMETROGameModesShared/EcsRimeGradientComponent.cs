@@ -94,7 +94,7 @@ public class EcsRimeGradientComponent : EcsComponent
 
     private List<RimeGradientColorStop> _ColorStops = new List<RimeGradientColorStop>();
 
-    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 
     private RimeGradientType _GradientType;
 

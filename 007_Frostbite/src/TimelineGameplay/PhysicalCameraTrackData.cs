@@ -59,6 +59,6 @@ namespace Frostbite.TimelineGameplay
         [FieldTypeInfo(33035, 100u, null)]
         [NameHash(3463369919u)]
         public global::Jallara.GameplaySim.ExposureMode ExposureMode { get { return _ExposureMode; } set { _ExposureMode = value; } }
-        private global::Jallara.GameplaySim.ExposureMode _ExposureMode = ExposureMode.ExposureMode_UseVisualEnvironment;
+        private global::Jallara.GameplaySim.ExposureMode _ExposureMode = global::Jallara.GameplaySim.ExposureMode.ExposureMode_UseVisualEnvironment;
     }
 }

@@ -51,9 +51,9 @@ namespace Frostbite.TormetroDebugWpfShared {
         
         private global::Frostbite.RalteRenBaseShared.AutoFlairPassType _AutoFlairPassType;
         
-        private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_On;
+        private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_On;
         
-        private global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType _CompetitiveMasterToggleType = CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
+        private global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType _CompetitiveMasterToggleType = global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
         
         private global::Frostbite.RalteRenBaseShared.JockeyOvershootAssistantType _JockeyOvershootAssistantType;
         
@@ -90,7 +90,7 @@ namespace Frostbite.TormetroDebugWpfShared {
         
         private global::Frostbite.RalteRenBaseShared.LoftedThroughAssistantType _LoftedThroughAssistantType = LoftedThroughAssistantType.LoftedThroughAssistantType_Assisted;
         
-        private global::Jallara.RalteRenBaseShared.CrossPassAssistantType _CrossPassAssistantType = CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
+        private global::Jallara.RalteRenBaseShared.CrossPassAssistantType _CrossPassAssistantType = global::Jallara.RalteRenBaseShared.CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
         
         private global::Frostbite.RalteRenBaseShared.AutoShotsType _AutoShotsType;
         
