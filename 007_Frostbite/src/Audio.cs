@@ -28,7 +28,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)3)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 40U, null)]
 			[Sdk.Reflection.NameHashAttribute(819489031U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Out
+			public Frostbite.Audio.AudioGraphNodePort Out
 			{
 				get
 				{
@@ -59,7 +59,7 @@ namespace Frostbite
 			/// Ports start as fresh instances rather than null, so a new node has usable Out and
 			/// VuPlugin values before any data is loaded into it.
 			/// </summary>
-			private Frostbite.AudioBase.AudioGraphNodePort _Out = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Out = new Frostbite.Audio.AudioGraphNodePort();
 			private Frostbite.Audio.SoundGraphPluginRef _VuPlugin = new Frostbite.Audio.SoundGraphPluginRef();
 			#endregion
 		}
@@ -76,7 +76,7 @@ namespace Frostbite
 		[Sdk.Reflection.ArrayGuidAttribute("e7ebbb29-6444-e3c8-f4ed-f1ebb81d7481")]
 		[Sdk.Reflection.ArraySignatureAttribute(614306546U)]
 		[Sdk.Reflection.ArrayNameAttribute("BandPassIir2NodeData[]")]
-		public class BandPassIir2NodeData : Frostbite.AudioBase.AudioGraphNodeData
+		public class BandPassIir2NodeData : Frostbite.Audio.AudioGraphNodeData
 		{
 			#region Fields
 			/// <summary>
@@ -86,7 +86,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)3)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 24U, null)]
 			[Sdk.Reflection.NameHashAttribute(819489031U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Out
+			public Frostbite.Audio.AudioGraphNodePort Out
 			{
 				get
 				{
@@ -101,7 +101,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)0)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 32U, null)]
 			[Sdk.Reflection.NameHashAttribute(3357993347U)]
-			public Frostbite.AudioBase.AudioGraphNodePort In
+			public Frostbite.Audio.AudioGraphNodePort In
 			{
 				get
 				{
@@ -116,7 +116,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)1)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 40U, null)]
 			[Sdk.Reflection.NameHashAttribute(289633748U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Frequency
+			public Frostbite.Audio.AudioGraphNodePort Frequency
 			{
 				get
 				{
@@ -131,7 +131,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)2)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 48U, null)]
 			[Sdk.Reflection.NameHashAttribute(1977756419U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Bandwidth
+			public Frostbite.Audio.AudioGraphNodePort Bandwidth
 			{
 				get
 				{
@@ -158,15 +158,15 @@ namespace Frostbite
 				}
 			}
 
-			private Frostbite.AudioBase.AudioGraphNodePort _Out = new Frostbite.AudioBase.AudioGraphNodePort();
-			private Frostbite.AudioBase.AudioGraphNodePort _In = new Frostbite.AudioBase.AudioGraphNodePort();
-			private Frostbite.AudioBase.AudioGraphNodePort _Frequency = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Out = new Frostbite.Audio.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _In = new Frostbite.Audio.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Frequency = new Frostbite.Audio.AudioGraphNodePort();
 
 			/// <summary>
 			/// When nothing is wired to this port, Bandwidth takes 192000. That is the only port in
 			/// this class with a non-zero unconnected default.
 			/// </summary>
-			private Frostbite.AudioBase.AudioGraphNodePort _Bandwidth = new Frostbite.AudioBase.AudioGraphNodePort()
+			private Frostbite.Audio.AudioGraphNodePort _Bandwidth = new Frostbite.Audio.AudioGraphNodePort()
 			{
 				UnconnectedValue = 192000.00000000f
 			};
@@ -187,13 +187,13 @@ namespace Frostbite
 		[Sdk.Reflection.ArrayGuidAttribute("1e23904e-a346-967f-7545-4c214c029845")]
 		[Sdk.Reflection.ArraySignatureAttribute(1750938069U)]
 		[Sdk.Reflection.ArrayNameAttribute("BandPassFir64NodeData[]")]
-		public class BandPassFir64NodeData : Frostbite.AudioBase.AudioGraphNodeData
+		public class BandPassFir64NodeData : Frostbite.Audio.AudioGraphNodeData
 		{
 			#region Fields
 			[Sdk.Reflection.FieldIndexAttribute((ushort)3)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 24U, null)]
 			[Sdk.Reflection.NameHashAttribute(819489031U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Out
+			public Frostbite.Audio.AudioGraphNodePort Out
 			{
 				get
 				{
@@ -208,7 +208,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)0)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 32U, null)]
 			[Sdk.Reflection.NameHashAttribute(3357993347U)]
-			public Frostbite.AudioBase.AudioGraphNodePort In
+			public Frostbite.Audio.AudioGraphNodePort In
 			{
 				get
 				{
@@ -223,7 +223,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)1)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 40U, null)]
 			[Sdk.Reflection.NameHashAttribute(289633748U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Frequency
+			public Frostbite.Audio.AudioGraphNodePort Frequency
 			{
 				get
 				{
@@ -238,7 +238,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)2)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 48U, null)]
 			[Sdk.Reflection.NameHashAttribute(1977756419U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Bandwidth
+			public Frostbite.Audio.AudioGraphNodePort Bandwidth
 			{
 				get
 				{
@@ -265,15 +265,15 @@ namespace Frostbite
 				}
 			}
 
-			private Frostbite.AudioBase.AudioGraphNodePort _Out = new Frostbite.AudioBase.AudioGraphNodePort();
-			private Frostbite.AudioBase.AudioGraphNodePort _In = new Frostbite.AudioBase.AudioGraphNodePort();
-			private Frostbite.AudioBase.AudioGraphNodePort _Frequency = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Out = new Frostbite.Audio.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _In = new Frostbite.Audio.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Frequency = new Frostbite.Audio.AudioGraphNodePort();
 
 			/// <summary>
 			/// This carries the same 192000 unconnected Bandwidth default as the IIR variant, so
 			/// the two types read the same when left unwired.
 			/// </summary>
-			private Frostbite.AudioBase.AudioGraphNodePort _Bandwidth = new Frostbite.AudioBase.AudioGraphNodePort()
+			private Frostbite.Audio.AudioGraphNodePort _Bandwidth = new Frostbite.Audio.AudioGraphNodePort()
 			{
 				UnconnectedValue = 192000.00000000f
 			};
@@ -293,7 +293,7 @@ namespace Frostbite
 		[Sdk.Reflection.ArrayGuidAttribute("e513916f-84b9-dd93-1fa5-22f68f1fa3d3")]
 		[Sdk.Reflection.ArraySignatureAttribute(3519102537U)]
 		[Sdk.Reflection.ArrayNameAttribute("AllPassNodeData[]")]
-		public class AllPassNodeData : Frostbite.AudioBase.AudioGraphNodeData
+		public class AllPassNodeData : Frostbite.Audio.AudioGraphNodeData
 		{
 			#region Fields
 			/// <summary>
@@ -303,7 +303,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)2)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 24U, null)]
 			[Sdk.Reflection.NameHashAttribute(1693704427U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Amplitude
+			public Frostbite.Audio.AudioGraphNodePort Amplitude
 			{
 				get
 				{
@@ -318,7 +318,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)0)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 32U, null)]
 			[Sdk.Reflection.NameHashAttribute(3357993347U)]
-			public Frostbite.AudioBase.AudioGraphNodePort In
+			public Frostbite.Audio.AudioGraphNodePort In
 			{
 				get
 				{
@@ -333,7 +333,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)1)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 40U, null)]
 			[Sdk.Reflection.NameHashAttribute(1103172410U)]
-			public Frostbite.AudioBase.AudioGraphNodePort DelayTime
+			public Frostbite.Audio.AudioGraphNodePort DelayTime
 			{
 				get
 				{
@@ -348,7 +348,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)3)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 48U, null)]
 			[Sdk.Reflection.NameHashAttribute(819489031U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Out
+			public Frostbite.Audio.AudioGraphNodePort Out
 			{
 				get
 				{
@@ -398,23 +398,23 @@ namespace Frostbite
 			/// Amplitude uses 0.7 when unconnected. The literal is stored as the nearest float,
 			/// written here as 0.69999999.
 			/// </summary>
-			private Frostbite.AudioBase.AudioGraphNodePort _Amplitude = new Frostbite.AudioBase.AudioGraphNodePort()
+			private Frostbite.Audio.AudioGraphNodePort _Amplitude = new Frostbite.Audio.AudioGraphNodePort()
 			{
 				UnconnectedValue = 0.69999999f
 			};
 
-			private Frostbite.AudioBase.AudioGraphNodePort _In = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _In = new Frostbite.Audio.AudioGraphNodePort();
 
 			/// <summary>
 			/// The unconnected DelayTime and the default MaxDelayTime are both 0.1. A default node
 			/// therefore starts with its delay at its maximum.
 			/// </summary>
-			private Frostbite.AudioBase.AudioGraphNodePort _DelayTime = new Frostbite.AudioBase.AudioGraphNodePort()
+			private Frostbite.Audio.AudioGraphNodePort _DelayTime = new Frostbite.Audio.AudioGraphNodePort()
 			{
 				UnconnectedValue = 0.10000000f
 			};
 
-			private Frostbite.AudioBase.AudioGraphNodePort _Out = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Out = new Frostbite.Audio.AudioGraphNodePort();
 			/// <summary>
 			/// The default is set on the backing field, so it applies to every new instance before
 			/// any data is read.
@@ -435,7 +435,7 @@ namespace Frostbite
 		[Sdk.Reflection.ArrayGuidAttribute("275b951f-e242-3ac4-c92a-9cf7bc2f70fc")]
 		[Sdk.Reflection.ArraySignatureAttribute(2482931534U)]
 		[Sdk.Reflection.ArrayNameAttribute("AiffWriterNodeData[]")]
-		public class AiffWriterNodeData : Frostbite.AudioBase.AudioGraphNodeData
+		public class AiffWriterNodeData : Frostbite.Audio.AudioGraphNodeData
 		{
 			#region Fields
 			/// <summary>
@@ -459,7 +459,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)0)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 32U, null)]
 			[Sdk.Reflection.NameHashAttribute(3357993347U)]
-			public Frostbite.AudioBase.AudioGraphNodePort In
+			public Frostbite.Audio.AudioGraphNodePort In
 			{
 				get
 				{
@@ -474,7 +474,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)1)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 40U, null)]
 			[Sdk.Reflection.NameHashAttribute(169988962U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Start
+			public Frostbite.Audio.AudioGraphNodePort Start
 			{
 				get
 				{
@@ -489,7 +489,7 @@ namespace Frostbite
 			[Sdk.Reflection.FieldIndexAttribute((ushort)2)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 48U, null)]
 			[Sdk.Reflection.NameHashAttribute(1294153495U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Stop
+			public Frostbite.Audio.AudioGraphNodePort Stop
 			{
 				get
 				{
@@ -520,9 +520,9 @@ namespace Frostbite
 			/// With no data loaded, the name is "output".
 			/// </summary>
 			private string _FileName = "output";
-			private Frostbite.AudioBase.AudioGraphNodePort _In = new Frostbite.AudioBase.AudioGraphNodePort();
-			private Frostbite.AudioBase.AudioGraphNodePort _Start = new Frostbite.AudioBase.AudioGraphNodePort();
-			private Frostbite.AudioBase.AudioGraphNodePort _Stop = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _In = new Frostbite.Audio.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Start = new Frostbite.Audio.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Stop = new Frostbite.Audio.AudioGraphNodePort();
 			private Frostbite.Audio.SoundGraphPluginRef _Plugin = new Frostbite.Audio.SoundGraphPluginRef();
 			#endregion
 		}
@@ -539,13 +539,13 @@ namespace Frostbite
 		[Sdk.Reflection.ArrayGuidAttribute("6873f8cf-386d-f048-a874-f1b3b3bd6ba1")]
 		[Sdk.Reflection.ArraySignatureAttribute(3777059566U)]
 		[Sdk.Reflection.ArrayNameAttribute("SoundSubGraphSignalReceiveNodeData[]")]
-		public class SoundSubGraphSignalReceiveNodeData : Frostbite.AudioBase.AudioGraphNodeData
+		public class SoundSubGraphSignalReceiveNodeData : Frostbite.Audio.AudioGraphNodeData
 		{
 			#region Fields
 			[Sdk.Reflection.FieldIndexAttribute((ushort)0)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 24U, null)]
 			[Sdk.Reflection.NameHashAttribute(819489031U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Out
+			public Frostbite.Audio.AudioGraphNodePort Out
 			{
 				get
 				{
@@ -557,7 +557,7 @@ namespace Frostbite
 				}
 			}
 
-			private Frostbite.AudioBase.AudioGraphNodePort _Out = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Out = new Frostbite.Audio.AudioGraphNodePort();
 			#endregion
 		}
 
@@ -573,13 +573,13 @@ namespace Frostbite
 		[Sdk.Reflection.ArrayGuidAttribute("cb0b9b37-7075-5203-b12a-9530f5399e2e")]
 		[Sdk.Reflection.ArraySignatureAttribute(2677098311U)]
 		[Sdk.Reflection.ArrayNameAttribute("SoundSubGraphSignalSendNodeData[]")]
-		public class SoundSubGraphSignalSendNodeData : Frostbite.AudioBase.AudioGraphNodeData
+		public class SoundSubGraphSignalSendNodeData : Frostbite.Audio.AudioGraphNodeData
 		{
 			#region Fields
 			[Sdk.Reflection.FieldIndexAttribute((ushort)0)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 24U, null)]
 			[Sdk.Reflection.NameHashAttribute(3357993347U)]
-			public Frostbite.AudioBase.AudioGraphNodePort In
+			public Frostbite.Audio.AudioGraphNodePort In
 			{
 				get
 				{
@@ -591,7 +591,7 @@ namespace Frostbite
 				}
 			}
 
-			private Frostbite.AudioBase.AudioGraphNodePort _In = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _In = new Frostbite.Audio.AudioGraphNodePort();
 			#endregion
 		}
 
@@ -607,13 +607,13 @@ namespace Frostbite
 		[Sdk.Reflection.ArrayGuidAttribute("e9f59a27-a6e9-409a-845a-ed470577d803")]
 		[Sdk.Reflection.ArraySignatureAttribute(1534907475U)]
 		[Sdk.Reflection.ArrayNameAttribute("SoundSubGraphNodeOutputEntry[]")]
-		public class SoundSubGraphNodeOutputEntry : Frostbite.AudioBase.AudioGraphNodePortGroup
+		public class SoundSubGraphNodeOutputEntry : Frostbite.Audio.AudioGraphNodePortGroup
 		{
 			#region Fields
 			[Sdk.Reflection.FieldIndexAttribute((ushort)0)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 24U, null)]
 			[Sdk.Reflection.NameHashAttribute(3283996516U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Port
+			public Frostbite.Audio.AudioGraphNodePort Port
 			{
 				get
 				{
@@ -625,7 +625,7 @@ namespace Frostbite
 				}
 			}
 
-			private Frostbite.AudioBase.AudioGraphNodePort _Port = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Port = new Frostbite.Audio.AudioGraphNodePort();
 			#endregion
 		}
 
@@ -641,13 +641,13 @@ namespace Frostbite
 		[Sdk.Reflection.ArrayGuidAttribute("f4c41e0a-100b-6d6b-60e1-b12c18fd0a67")]
 		[Sdk.Reflection.ArraySignatureAttribute(1554264585U)]
 		[Sdk.Reflection.ArrayNameAttribute("SoundSubGraphNodeInputEntry[]")]
-		public class SoundSubGraphNodeInputEntry : Frostbite.AudioBase.AudioGraphNodePortGroup
+		public class SoundSubGraphNodeInputEntry : Frostbite.Audio.AudioGraphNodePortGroup
 		{
 			#region Fields
 			[Sdk.Reflection.FieldIndexAttribute((ushort)0)]
 			[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 24U, null)]
 			[Sdk.Reflection.NameHashAttribute(3283996516U)]
-			public Frostbite.AudioBase.AudioGraphNodePort Port
+			public Frostbite.Audio.AudioGraphNodePort Port
 			{
 				get
 				{
@@ -659,7 +659,7 @@ namespace Frostbite
 				}
 			}
 
-			private Frostbite.AudioBase.AudioGraphNodePort _Port = new Frostbite.AudioBase.AudioGraphNodePort();
+			private Frostbite.Audio.AudioGraphNodePort _Port = new Frostbite.Audio.AudioGraphNodePort();
 			#endregion
 		}
 		#endregion

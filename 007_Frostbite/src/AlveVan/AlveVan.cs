@@ -437,11 +437,11 @@ public class FUTSummaryScreenData : global::Frostbite.FIFAGameModesShared.EcsBas
     private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _CollectionsTelemetryHighlightChanged
          = new global::Frostbite.FIFAGameModesShared.CommandBindingWrapper();
 
-    private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _GoToSubset = new Frostbite.TORMETROGameModesShared.
+    private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _GoToSubset = new Frostbite.FIFAGameModesShared.
         CommandBindingWrapper();
 
     private global::Frostbite.FIFAGameModesShared.CommandBindingWrapper _ToggleFavouriteSubset = new Frostbite.
-        TORMETROGameModesShared.CommandBindingWrapper();
+        FIFAGameModesShared.CommandBindingWrapper();
 }
 
 /// <summary>

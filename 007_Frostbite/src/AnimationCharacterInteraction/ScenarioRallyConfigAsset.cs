@@ -3,6 +3,7 @@ using Frostbite.AnimationBase;
 using Frostbite.AnimationCommon;
 using Frostbite.AnimationCore;
 using Sdk.Ebx;
+using Type = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.AnimationCharacterInteraction {
     /// <summary>
@@ -336,7 +337,7 @@ namespace Frostbite.AnimationCharacterInteraction {
         /// be assigned without an explicit cast.
         /// </summary>
         [FieldIndex(35)]
-        [FieldTypeInfo(Type.UInt8, 248)]
+        [FieldTypeInfo(Type.Uint8, 248)]
         [NameHash(0x71AF9825)]
         public byte RallyRequeryTransitionScorePenalty {
             get => _RallyRequeryTransitionScorePenalty;
@@ -347,7 +348,7 @@ namespace Frostbite.AnimationCharacterInteraction {
         /// Byte range 0 to 255. It defaults to 0 because it has no initializer.
         /// </summary>
         [FieldIndex(36)]
-        [FieldTypeInfo(Type.UInt8, 249)]
+        [FieldTypeInfo(Type.Uint8, 249)]
         [NameHash(0x0720E966)]
         public byte MinFinalizeSelectionScore {
             get => _MinFinalizeSelectionScore;

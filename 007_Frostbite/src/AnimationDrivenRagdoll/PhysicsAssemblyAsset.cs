@@ -23,7 +23,7 @@ namespace Frostbite.AnimationDrivenRagdoll
     [Sdk.Reflection.ArrayNameAttribute("PhysicsAssemblyAsset[]")]
     public class PhysicsAssemblyAsset : AntAsset
     {
-        private List<global::Jallara.AnimationDrivenRagdoll.PhysicsPartDef> _PartDefList = new List<PhysicsPartDef>();
+        private List<global::Jallara.AnimationDrivenRagdoll.PhysicsPartDef> _PartDefList = new List<global::Jallara.AnimationDrivenRagdoll.PhysicsPartDef>();
         private List<PointerRef> _DriveList = new List<PointerRef>();
         private List<PointerRef> _JointList = new List<PointerRef>();
         private PointerRef _PartCullingTable;

@@ -42,7 +42,7 @@ public class LayeredAnimTag : MonitoredTag
     [FieldIndex(0x7)]
     [FieldTypeInfo(33035, 0x48u, null)]
     [NameHash(2528378021u)]
-    public AnimationFIFADataCodeGen.enumasset_facial_expression_type FacialExpressionType
+    public AnimationTORMETRODataCodeGen.enumasset_facial_expression_type FacialExpressionType
     {
         get
         {
@@ -104,7 +104,7 @@ public class LayeredAnimTag : MonitoredTag
     }
 
     private PointerRef _FacialExpressionGameState;
-    private AnimationFIFADataCodeGen.enumasset_facial_expression_type _FacialExpressionType;
+    private AnimationTORMETRODataCodeGen.enumasset_facial_expression_type _FacialExpressionType;
     private LayeredBlendType _BlendType;
     /// <summary>
     /// Both blend times default to 8 instead of zero, so a freshly created tag already blends in

@@ -4,31 +4,9 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 
 using SdkReflectionProxy = Sdk.Reflection;
-using FrostbiteAnimationInstanceProxy = Frostbite.AnimationInstance;
-using FrostbiteAnimationRigBlenderProxy = Frostbite.AnimationRigBlender;
-using FrostbiteAnimationRigUtilsProxy = Frostbite.AnimationRigUtils;
-using FrostbiteAnimationActionProxy = Frostbite.AnimationAction;
-using FrostbiteAnimationInstanceActionProxy = Frostbite.AnimationInstanceAction;
-using FrostbiteAnimationInstanceCommandProxy = Frostbite.AnimationInstanceCommand;
-using FrostbiteMathRuntimeProxy = Frostbite.MathRuntime;
-using FrostbiteMathPodProxy = Frostbite.MathPod;
-using FrostbiteAnimationProxy = Frostbite.Animation;
-using FrostbiteMathVmRuntimeProxy = Frostbite.MathVmRuntime;
-using FrostbiteBaseProxy = Frostbite.Base;
 using FrostbiteAnimationBaseProxy = Frostbite.AnimationBase;
-using FrostbiteFileManagerProxy = Frostbite.FileManager;
-using FrostbiteAnimationGraphPodProxy = Frostbite.AnimationGraphPod;
-using FrostbiteAnimationPodProxy = Frostbite.AnimationPod;
-using FrostbiteAnimationRuntimeProxy = Frostbite.AnimationRuntime;
-using FrostbiteAnimationGraphRuntimeProxy = Frostbite.AnimationGraphRuntime;
-using FrostbiteComponentsCommonProxy = Frostbite.ComponentsCommon;
-using FrostbiteAnimationRigEbxProxy = Frostbite.AnimationRigEbx;
 using FrostbiteAnimationCoreProxy = Frostbite.AnimationCore;
-using FrostbiteAnimationPlatformCommonModelProxy = Frostbite.AnimationPlatformCommonModel;
-using FrostbiteMathProxy = Frostbite.Math;
 using FrostbiteAnimationCommonProxy = Frostbite.AnimationCommon;
-using FrostbiteAnimationPlayerInterfaceProxy = Frostbite.AnimationPlayerInterface;
-using FrostbiteAnimationPhysicsDriveCurveDataProxy = Frostbite.AnimationPhysicsDriveCurveData;
 namespace Frostbite.AnimationFIFADataCodeGen
 {
     /// <summary>

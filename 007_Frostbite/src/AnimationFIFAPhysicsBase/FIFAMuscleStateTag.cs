@@ -32,7 +32,7 @@ namespace Frostbite.AnimationFIFAPhysicsBase
 
         //--------------------------------------------------
 
-        [FieldIndex(7), NameHash(3098691776u), FieldTypeInfo(99, 72u, typeof(RootDriveStateControllerAsset))]
+        [FieldIndex(7), NameHash(3098691776u), FieldTypeInfo(99, 72u, typeof(AnimationDrivenRagdoll.RootDriveStateControllerAsset))]
         public PointerRef RootDriveState { get => _RootDriveState; set => _RootDriveState = value; }
         private PointerRef _RootDriveState;
 

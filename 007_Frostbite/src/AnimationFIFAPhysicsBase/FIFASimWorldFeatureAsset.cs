@@ -37,7 +37,7 @@ namespace Frostbite.AnimationFIFAPhysicsBase
 
         //--------------------------------------------------
 
-        [FieldIndex(3), NameHash(2501005702u), FieldTypeInfo(99, 56u, typeof(AnimationDrivenRagdoll.MuscleStateControllerAsset))]
+        [FieldIndex(3), NameHash(2501005702u), FieldTypeInfo(99, 56u, typeof(AnimationPhysics.MuscleStateControllerAsset))]
         public PointerRef MuscleState { get => _MuscleState; set => _MuscleState = value; }
         private PointerRef _MuscleState;
 

@@ -1,11 +1,6 @@
 namespace Frostbite.AnimationTORMETRODataCodeGen
 {
 	using System;
-	using EbxClassMetaFlags = global::Frostbite.Ebx.EbxClassMetaFlags;
-	using CrossReferenceFlags = global::Frostbite.Ebx.PointerRefType;
-	using EbxFieldFlags = global::Frostbite.Ebx.EbxFieldFlags;
-	using EbxCategory = global::Frostbite.Ebx.EbxCategory;
-	using SimpleDynEbxReader = global::Frostbite.Ebx.SimpleDynReader;
 	using global::Sdk.Reflection;
 
 	#region -- Typedefs and Enums --

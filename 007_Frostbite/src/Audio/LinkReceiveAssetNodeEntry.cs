@@ -27,7 +27,7 @@ namespace Frostbite.Audio
             get => _Output;
             set
             {
-                if (_Output != value)
+                if (!_Output.Equals(value))
                 {
                     _Output = value;
                 }

@@ -31,7 +31,7 @@ namespace Frostbite.Audio
             get => _Input;
             set
             {
-                if (_Input != value)
+                if (!_Input.Equals(value))
                 {
                     _Input = value;
                 }

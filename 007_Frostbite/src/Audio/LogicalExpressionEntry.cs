@@ -26,7 +26,7 @@ namespace Frostbite.Audio
             get => _Trigger;
             set
             {
-                if (_Trigger != value)
+                if (!_Trigger.Equals(value))
                 {
                     _Trigger = value;
                 }

@@ -57,7 +57,7 @@ namespace Frostbite.Audio
             get => _Reset;
             set
             {
-                if (_Reset != value)
+                if (!_Reset.Equals(value))
                 {
                     _Reset = value;
                 }
@@ -70,7 +70,7 @@ namespace Frostbite.Audio
             get => _Trigger;
             set
             {
-                if (_Trigger != value)
+                if (!_Trigger.Equals(value))
                 {
                     _Trigger = value;
                 }

@@ -35,7 +35,7 @@ namespace Frostbite.Audio
             get => _Min;
             set
             {
-                if (_Min != value)
+                if (!_Min.Equals(value))
                 {
                     _Min = value;
                 }
@@ -52,7 +52,7 @@ namespace Frostbite.Audio
             get => _X;
             set
             {
-                if (_X != value)
+                if (!_X.Equals(value))
                 {
                     _X = value;
                 }
@@ -65,7 +65,7 @@ namespace Frostbite.Audio
             get => _Y;
             set
             {
-                if (_Y != value)
+                if (!_Y.Equals(value))
                 {
                     _Y = value;
                 }
@@ -78,7 +78,7 @@ namespace Frostbite.Audio
             get => _Max;
             set
             {
-                if (_Max != value)
+                if (!_Max.Equals(value))
                 {
                     _Max = value;
                 }

@@ -61,7 +61,7 @@ namespace Frostbite.Audio
             get => _MinIndex;
             set
             {
-                if (_MinIndex != value)
+                if (!_MinIndex.Equals(value))
                 {
                     _MinIndex = value;
                 }
@@ -74,7 +74,7 @@ namespace Frostbite.Audio
             get => _MinValue;
             set
             {
-                if (_MinValue != value)
+                if (!_MinValue.Equals(value))
                 {
                     _MinValue = value;
                 }
@@ -87,7 +87,7 @@ namespace Frostbite.Audio
             get => _MaxValue;
             set
             {
-                if (_MaxValue != value)
+                if (!_MaxValue.Equals(value))
                 {
                     _MaxValue = value;
                 }
@@ -100,7 +100,7 @@ namespace Frostbite.Audio
             get => _MaxIndex;
             set
             {
-                if (_MaxIndex != value)
+                if (!_MaxIndex.Equals(value))
                 {
                     _MaxIndex = value;
                 }

@@ -56,7 +56,7 @@ namespace Frostbite.Audio
             {
                 // For reference types this compares identity. A different port object with the
                 // same contents still replaces the stored one.
-                if (_Amplitude != value)
+                if (!_Amplitude.Equals(value))
                 {
                     _Amplitude = value;
                 }
@@ -69,7 +69,7 @@ namespace Frostbite.Audio
             get => _Start;
             set
             {
-                if (_Start != value)
+                if (!_Start.Equals(value))
                 {
                     _Start = value;
                 }
@@ -82,7 +82,7 @@ namespace Frostbite.Audio
             get => _Stop;
             set
             {
-                if (_Stop != value)
+                if (!_Stop.Equals(value))
                 {
                     _Stop = value;
                 }

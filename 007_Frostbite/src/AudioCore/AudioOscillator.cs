@@ -13,7 +13,7 @@ namespace Frostbite.AudioCore
     /// Oscillator settings laid out in 20 bytes: the waveform enum holds offset 8 and the four
     /// floats fill the rest, so the declared offsets do not follow field or index order.
     /// </summary>
-    [TypeInfo(type = Type.Struct, alignment = 4, size = 20)]
+    [TypeInfo(type = MemberInfoFlags.TypeCode.Struct, alignment = 4, size = 20)]
     [TypeInternalFlags(flags = 32)]
     [NameHash(hash = 2909980191u)]
     [TypeGuid("9c1f064d-171b-86f5-7092-827003eca445")]

@@ -816,7 +816,7 @@ namespace Frostbite.AudioLegacy
 
 		private List<float> _CurveBlendInTimes = new List<float>();
 
-		private List<global::Jallara.AudioLegacy.SoundEntityTrackAssetKeyframeBlendModes> _CurveBlendModes = new List<SoundEntityTrackAssetKeyframeBlendModes>();
+		private List<global::Jallara.AudioLegacy.SoundEntityTrackAssetKeyframeBlendModes> _CurveBlendModes = new List<global::Jallara.AudioLegacy.SoundEntityTrackAssetKeyframeBlendModes>();
 
 		private float _MaxLength;
 

@@ -23,7 +23,7 @@ namespace Frostbite.AudioLegacy
         /// assigned.
         /// </summary>
         [Sdk.Reflection.FieldIndex(1)]
-        [Sdk.Reflection.FieldTypeInfo(99, 32, typeof(Frostbite.AudioBase.AudioGraphParameter))]
+        [Sdk.Reflection.FieldTypeInfo(99, 32, typeof(Frostbite.AudioLegacy.AudioGraphParameter))]
         [Sdk.Reflection.NameHash(1544437354)]
         public PointerRef GraphParameter { get => _GraphParameter; set => _GraphParameter = value; }
 

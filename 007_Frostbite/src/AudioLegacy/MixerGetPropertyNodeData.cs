@@ -12,7 +12,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuid("ce24d2f8-d111-cd6a-2ff2-6bb63ceb9162")]
     [Sdk.Reflection.ArraySignature(3179034453)]
     [Sdk.Reflection.ArrayName("MixerGetPropertyNodeData[]")]
-    public class MixerGetPropertyNodeData : Frostbite.AudioBase.AudioGraphNodeData
+    public class MixerGetPropertyNodeData : Frostbite.AudioLegacy.AudioGraphNodeData
     {
         /// <summary>
         /// Holds references to MixerGetPropertyEntry objects. The list starts empty, not null, so a

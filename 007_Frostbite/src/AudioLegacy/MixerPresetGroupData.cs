@@ -114,11 +114,11 @@ namespace Frostbite.AudioLegacy {
             _IsDominant = false;
             // Without this, a newly built entry would hold a null list and callers adding
             // properties would fail.
-            _Properties = new List<Frostbite.AudioLegacy.MixGroupPropertyValue>();
+            _Properties = new List<global::Jallara.AudioLegacy.MixGroupPropertyValue>();
             // Release defaults to 0.2 and attack to 0.1, so a fresh group fades out twice as
             // slowly as it fades in.
             _ReleaseTime = 0.2f;
-            _State = Frostbite.AudioLegacy.MixGroupState.MixGroupState_Normal;
+            _State = global::Frostbite.Audio.MixGroupState.MixGroupState_Normal;
             _AttackTime = 0.1f;
         }
     }

@@ -42,7 +42,7 @@ namespace Frostbite.AudioLegacy
         /// Target and has its own hash.
         /// </summary>
         [Sdk.Reflection.FieldIndex(2)]
-        [Sdk.Reflection.FieldTypeInfo(99, 32, typeof(Frostbite.AudioBase.AudioGraphParameter))]
+        [Sdk.Reflection.FieldTypeInfo(99, 32, typeof(Frostbite.AudioLegacy.AudioGraphParameter))]
         [Sdk.Reflection.NameHash(3945864832)]
         public PointerRef Source { get => _Source; set => _Source = value; }
 

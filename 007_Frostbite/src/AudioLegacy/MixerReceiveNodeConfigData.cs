@@ -13,7 +13,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuid("9f8f54b1-4743-a18e-d449-100d358debfd")]
     [Sdk.Reflection.ArraySignature(3499270144)]
     [Sdk.Reflection.ArrayName("MixerReceiveNodeConfigData[]")]
-    public class MixerReceiveNodeConfigData : Frostbite.AudioBase.AudioGraphNodeConfigData
+    public class MixerReceiveNodeConfigData : Frostbite.AudioLegacy.AudioGraphNodeConfigData
     {
         /// <summary>
         /// References MixerEntryConfig objects and starts empty. It has the same hash and offset as

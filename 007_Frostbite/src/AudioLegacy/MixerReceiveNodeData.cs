@@ -12,7 +12,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuid("df3d425d-a4d7-252b-6a88-21d50bca6f42")]
     [Sdk.Reflection.ArraySignature(2025963814)]
     [Sdk.Reflection.ArrayName("MixerReceiveNodeData[]")]
-    public class MixerReceiveNodeData : Frostbite.AudioBase.AudioGraphNodeData
+    public class MixerReceiveNodeData : Frostbite.AudioLegacy.AudioGraphNodeData
     {
         /// <summary>
         /// Holds references to MixerReceiveEntry objects. The list starts empty, so a node with no

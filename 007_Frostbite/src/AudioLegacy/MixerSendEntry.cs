@@ -42,7 +42,7 @@ namespace Frostbite.AudioLegacy
         /// entry.
         /// </summary>
         [Sdk.Reflection.FieldIndex(2)]
-        [Sdk.Reflection.FieldTypeInfo(99, 32, typeof(Frostbite.AudioBase.AudioGraphParameter))]
+        [Sdk.Reflection.FieldTypeInfo(99, 32, typeof(Frostbite.AudioLegacy.AudioGraphParameter))]
         [Sdk.Reflection.NameHash(2907207271)]
         public PointerRef Target { get => _Target; set => _Target = value; }
 

@@ -12,7 +12,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuid("ff48e640-b0f8-4114-d1bc-38a920abf378")]
     [Sdk.Reflection.ArraySignature(2124353946)]
     [Sdk.Reflection.ArrayName("MixerSendNodeConfigData[]")]
-    public class MixerSendNodeConfigData : Frostbite.AudioBase.AudioGraphNodeConfigData
+    public class MixerSendNodeConfigData : Frostbite.AudioLegacy.AudioGraphNodeConfigData
     {
         /// <summary>
         /// References MixerEntryConfig objects. The list starts empty, so a config with no entries

@@ -12,7 +12,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuid("7d607f79-1bc0-5198-fd60-452009108872")]
     [Sdk.Reflection.ArraySignature(3694481372)]
     [Sdk.Reflection.ArrayName("MixerSendNodeData[]")]
-    public class MixerSendNodeData : Frostbite.AudioBase.AudioGraphNodeData
+    public class MixerSendNodeData : Frostbite.AudioLegacy.AudioGraphNodeData
     {
         /// <summary>
         /// Holds references to MixerSendEntry objects. The list starts empty rather than null.

@@ -13,7 +13,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuid("5540038e-43f2-308d-bf0b-7b7314237476")]
     [Sdk.Reflection.ArraySignature(1510479214)]
     [Sdk.Reflection.ArrayName("MixerValueNodeData[]")]
-    public class MixerValueNodeData : Frostbite.AudioBase.AudioGraphNodeData
+    public class MixerValueNodeData : Frostbite.AudioLegacy.AudioGraphNodeData
     {
         /// <summary>
         /// Out starts as a new port so that it can be wired straight away.

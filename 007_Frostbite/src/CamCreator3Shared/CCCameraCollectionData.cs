@@ -15,7 +15,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("ac5a1ce4-19bb-42c0-ef7e-fdeb05a0cb04")]
 	[ArraySignature(494165595u)]
 	[ArrayName("CCCameraCollectionData[]")]
-	[TypeInfo(40u, ItemAlignment = 8u, Size = 99u)]
+	[TypeInfo(40u, ItemAlignment = 8u, Size = 99)]
 	[TypeInternalFlags(96)]
 	public class CCCameraCollectionData : Asset
 	{

@@ -17,7 +17,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArraySignature(2811097874u)]
 	[ArrayName("CCCameraData[]")]
 	[IsAbstract]
-	[TypeInfo(104u, ItemAlignment = 8u, Size = 99u)]
+	[TypeInfo(104u, ItemAlignment = 8u, Size = 99)]
 	[TypeInternalFlags(96)]
 	public class CCCameraData : DataContainer
 	{

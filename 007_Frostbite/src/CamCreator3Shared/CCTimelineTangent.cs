@@ -12,7 +12,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("d630cb65-1c89-e5ff-903e-d1baf943d1f6")]
 	[ArraySignature(2720194035u)]
 	[ArrayName("CCTimelineTangent[]")]
-	[TypeInfo(24u, ItemAlignment = 4u, Size = 32837u)]
+	[TypeInfo(24u, ItemAlignment = 4u, Size = 32837)]
 	[TypeInternalFlags(32)]
 	public struct CCTimelineTangent
 	{

@@ -15,7 +15,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("691f4db1-8521-6953-79cc-f7efb39539b4")]
 	[ArraySignature(899339704u)]
 	[ArrayName("ControlPointCCCameraData[]")]
-	[TypeInfo(144u, ItemAlignment = 16u, Size = 99u)]
+	[TypeInfo(144u, ItemAlignment = 16u, Size = 99)]
 	[TypeInternalFlags(96)]
 	public class ControlPointCCCameraData : CCCameraData
 	{

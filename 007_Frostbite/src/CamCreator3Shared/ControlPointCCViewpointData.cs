@@ -11,7 +11,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("1ef570b1-75b2-c962-0994-e2dbaae33944")]
 	[ArraySignature(14321840u)]
 	[ArrayName("ControlPointCCViewpointData[]")]
-	[TypeInfo(112u, ItemAlignment = 16u, Size = 99u)]
+	[TypeInfo(112u, ItemAlignment = 16u, Size = 99)]
 	[TypeInternalFlags(224)]
 	public class ControlPointCCViewpointData : CCViewpointData
 	{

@@ -14,7 +14,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("fa366787-32e0-a186-63ce-c27a7e0d7e0b")]
 	[ArraySignature(49134182u)]
 	[ArrayName("DataDrivenCCCameraData[]")]
-	[TypeInfo(144u, ItemAlignment = 8u, Size = 99u)]
+	[TypeInfo(144u, ItemAlignment = 8u, Size = 99)]
 	[TypeInternalFlags(96)]
 	public class DataDrivenCCCameraData : CCCameraData
 	{

@@ -12,7 +12,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("0cd4c620-bd9d-74ee-19f0-422a57c71f27")]
 	[ArraySignature(2016098683u)]
 	[ArrayName("DataDrivenCCViewpointData[]")]
-	[TypeInfo(112u, ItemAlignment = 16u, Size = 99u)]
+	[TypeInfo(112u, ItemAlignment = 16u, Size = 99)]
 	[TypeInternalFlags(224)]
 	public class DataDrivenCCViewpointData : CCViewpointData
 	{

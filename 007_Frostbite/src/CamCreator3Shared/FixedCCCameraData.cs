@@ -14,7 +14,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("cfaf42a5-4e41-6e23-47a0-223499a3cf62")]
 	[ArraySignature(427242176u)]
 	[ArrayName("FixedCCCameraData[]")]
-	[TypeInfo(120u, ItemAlignment = 8u, Size = 99u)]
+	[TypeInfo(120u, ItemAlignment = 8u, Size = 99)]
 	[TypeInternalFlags(96)]
 	public class FixedCCCameraData : CCCameraData
 	{

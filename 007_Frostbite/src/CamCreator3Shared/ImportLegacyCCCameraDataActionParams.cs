@@ -12,7 +12,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("bc1345ab-525b-11cb-9827-976d539601b0")]
 	[ArraySignature(3310497653u)]
 	[ArrayName("ImportLegacyCCCameraDataActionParams[]")]
-	[TypeInfo(32u, ItemAlignment = 8u, Size = 99u)]
+	[TypeInfo(32u, ItemAlignment = 8u, Size = 99)]
 	[TypeInternalFlags(96)]
 	public class ImportLegacyCCCameraDataActionParams : DataContainer
 	{

@@ -15,7 +15,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("e5c422e7-4e42-c642-12f1-2541a7d09d54")]
 	[ArraySignature(3565260220u)]
 	[ArrayName("TimelineCCCameraData[]")]
-	[TypeInfo(144u, ItemAlignment = 16u, Size = 99u)]
+	[TypeInfo(144u, ItemAlignment = 16u, Size = 99)]
 	[TypeInternalFlags(96)]
 	public class TimelineCCCameraData : CCCameraData
 	{

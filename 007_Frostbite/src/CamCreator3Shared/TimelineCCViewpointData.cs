@@ -12,7 +12,7 @@ namespace Frostbite.CamCreator3Shared
 	[ArrayGuid("88edf52c-6587-d018-21b7-c61cb1f12eb4")]
 	[ArraySignature(4021502279u)]
 	[ArrayName("TimelineCCViewpointData[]")]
-	[TypeInfo(112u, ItemAlignment = 16u, Size = 99u)]
+	[TypeInfo(112u, ItemAlignment = 16u, Size = 99)]
 	[TypeInternalFlags(96)]
 	public class TimelineCCViewpointData : CCViewpointData
 	{

@@ -5,14 +5,7 @@ using Frostbite.Destruction;
 using Frostbite.Input;
 using Frostbite.Physics;
 using System.Runtime.CompilerServices;
-using Frostbite3rd = global::Frostbite3rd;
-using FMOD = global::FMOD;
 using Sdk.Reflection;
-using ConvEffect = global::ConvEffect;
-using CSP = global::CSP;
-using EBX_DBA = global::EBX_DBA;
-using EBX_DbEditor = global::EBX_DbEditor;
-using SEQ = global::SEQ;
 namespace Frostbite.CamerasShared;
 
 /// <summary>

@@ -13,7 +13,7 @@ namespace Frostbite.Conversations_FlowDev
     [ArrayGuid("e55922c4-441e-79b7-83b8-eaa90fcf8590")]
     [ArrayName("ClientDialogueSpeakerEntity[]")]
     [IsAbstract]
-    public class ClientDialogueSpeakerEntity : Entity
+    public class ClientDialogueSpeakerEntity : global::Frostbite.Entity.Entity
     {
     }
 }

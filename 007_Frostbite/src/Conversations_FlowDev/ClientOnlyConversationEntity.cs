@@ -13,7 +13,7 @@ namespace Frostbite.Conversations_FlowDev
     [ArrayGuid("3d706aae-689f-5ae3-bf99-1df01c9aa17f")]
     [ArrayName("ClientOnlyConversationEntity[]")]
     [IsAbstract]
-    public class ClientOnlyConversationEntity : Entity
+    public class ClientOnlyConversationEntity : global::Frostbite.Entity.Entity
     {
     }
 }

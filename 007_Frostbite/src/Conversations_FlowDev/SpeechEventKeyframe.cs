@@ -39,7 +39,7 @@ namespace Frostbite.Conversations_FlowDev
             _SubtitleDisplayLength = 0;
             _SuppressVO = false;
             _VoiceOverTimingInfos = new List<VoiceOverTimingInfo>();
-            _DialogueRef = new BreakableReference();
+            _DialogueRef = new global::Jallara.Reflection.BreakableReference();
             // Intra-skipping is allowed by default. The track-level CanIntraSkip also defaults to
             // true.
             _CanIntraSkip = true;

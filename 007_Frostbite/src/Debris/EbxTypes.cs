@@ -216,7 +216,7 @@ namespace Frostbite.Debris
 		[Sdk.Reflection.FieldIndex(0)]
 		[Sdk.Reflection.FieldTypeInfo(33035, 8u)]
 		[Sdk.Reflection.NameHash(119489414u)]
-		public global::Jallara.Debris.DebrisDelayMode DelayMode { get; set; } = DebrisDelayMode.DebrisDelayMode_Disabled;
+		public global::Jallara.Debris.DebrisDelayMode DelayMode { get; set; } = global::Jallara.Debris.DebrisDelayMode.DebrisDelayMode_Disabled;
 
 		[Sdk.Reflection.FieldIndex(1)]
 		[Sdk.Reflection.FieldTypeInfo(33383, 12u)]
@@ -279,7 +279,7 @@ namespace Frostbite.Debris
 		[Sdk.Reflection.FieldIndex(4)]
 		[Sdk.Reflection.FieldTypeInfo(33035, 44u)]
 		[Sdk.Reflection.NameHash(119489414u)]
-		public global::Jallara.Debris.DebrisDelayMode DelayMode { get; set; } = DebrisDelayMode.DebrisDelayMode_Disabled;
+		public global::Jallara.Debris.DebrisDelayMode DelayMode { get; set; } = global::Jallara.Debris.DebrisDelayMode.DebrisDelayMode_Disabled;
 
 		[Sdk.Reflection.FieldIndex(8)]
 		[Sdk.Reflection.FieldTypeInfo(33383, 48u)]

@@ -84,7 +84,7 @@ namespace Frostbite.DecalVolumeRender
 		/// <summary>
 		/// Defaults to the static-only mask type.
 		/// </summary>
-		private global::Jallara.DecalVolumeRender.EnvironmentDecalVolumeMaskType _MaskType = EnvironmentDecalVolumeMaskType.MaskType_StaticOnly;
+		private global::Jallara.DecalVolumeRender.EnvironmentDecalVolumeMaskType _MaskType = global::Jallara.DecalVolumeRender.EnvironmentDecalVolumeMaskType.MaskType_StaticOnly;
 
 		[FieldIndex(6)]
 		[FieldTypeInfo(33159, 120u, null)]

@@ -60,7 +60,7 @@ namespace Frostbite.Destruction
             _CallbackDatabaseTag = 0;
             // The explicit None default matches what default(DynamicSpawnCallbackSetupInfo) would
             // give only if None is the enum's zero value.
-            _DatabaseMode = DynamicSpawnCallbackDatabaseModeEnum.DynamicSpawnCallbackDatabaseMode_None;
+            _DatabaseMode = global::Jallara.Destruction.DynamicSpawnCallbackDatabaseModeEnum.DynamicSpawnCallbackDatabaseMode_None;
         }
     }
 }

@@ -76,7 +76,7 @@ namespace Frostbite.Effect
 			_EmitterParameter4 = default;
 			_EmitterParameter2 = default;
 			_EmitterParameter3 = default;
-			_EmitterParameterVec = new Vec3();
+			_EmitterParameterVec = new global::Frostbite.Reflection.Vec3();
 		}
 	}
 

@@ -108,8 +108,8 @@ public struct StackEmitterSplitPlane
     public StackEmitterSplitPlane()
     {
         this._Enabled = false;
-        this._BoundingBoxWorldPos = new global::Frostbite.Reflection.AxisAlignedBox();
-        this._BoundingBox = new global::Frostbite.Reflection.AxisAlignedBox();
+        this._BoundingBoxWorldPos = new global::Jallara.Reflection.AxisAlignedBox();
+        this._BoundingBox = new global::Jallara.Reflection.AxisAlignedBox();
         this._SplitPlaneNormal = new global::Frostbite.Reflection.Vec3();
         this._Guids = new System.Collections.Generic.List<System.Guid>();
     }

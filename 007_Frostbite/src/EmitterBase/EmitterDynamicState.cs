@@ -194,11 +194,11 @@ namespace Frostbite.EmitterBase
 			_FieldFlagChanged0 = default;
 			_ActiveCtrlPointCount = default;
 			_EmitterGraphOverrides = new EmitterGraphOverrides();
-			_TargetPt = new Vec3();
-			_LightProbeSampleOffset = new Vec3();
-			_SourcePt = new Vec3();
-			_OtherPt = new Vec3();
-			_EffectPosition = new Vec3();
+			_TargetPt = new global::Frostbite.Reflection.Vec3();
+			_LightProbeSampleOffset = new global::Frostbite.Reflection.Vec3();
+			_SourcePt = new global::Frostbite.Reflection.Vec3();
+			_OtherPt = new global::Frostbite.Reflection.Vec3();
+			_EffectPosition = new global::Frostbite.Reflection.Vec3();
 			_EmitterExposedMeshInput = new EmitterExposedMeshInput();
 			_EmitterExposedParameterInputs = new List<GpuExposedParameterInput>();
 			_ExpressionShaderInstanceKeys = new List<ulong>();

@@ -208,8 +208,8 @@ namespace Frostbite.Entity
         /// Both boxes are created up front, so reading A or B on a new instance yields an object
         /// rather than null.
         /// </summary>
-        private global::Jallara.Reflection.AxisAlignedBox _A = new Frostbite.Reflection.AxisAlignedBox();
-        private global::Jallara.Reflection.AxisAlignedBox _B = new Frostbite.Reflection.AxisAlignedBox();
+        private global::Jallara.Reflection.AxisAlignedBox _A = new global::Jallara.Reflection.AxisAlignedBox();
+        private global::Jallara.Reflection.AxisAlignedBox _B = new global::Jallara.Reflection.AxisAlignedBox();
 
         [FieldIndexAttribute(5)]
         [FieldTypeInfoAttribute(32837, 48, null)]

@@ -15,9 +15,9 @@ namespace Frostbite.Entity {
 		/// <summary>
 		/// Both shapes default to Sine, so changing one default does not change the other.
 		/// </summary>
-		private global::Frostbite.Entity.TimeShape _RecoveryShape = global::Frostbite.Core.TimeShape.TimeShape_Sine;
+		private global::Frostbite.Entity.TimeShape _RecoveryShape = global::Frostbite.Entity.TimeShape.TimeShape_Sine;
 
-		private global::Frostbite.Entity.TimeShape _DilationShape = global::Frostbite.Core.TimeShape.TimeShape_Sine;
+		private global::Frostbite.Entity.TimeShape _DilationShape = global::Frostbite.Entity.TimeShape.TimeShape_Sine;
 
 		private float _RealTimeDuration = 0.4f;
 

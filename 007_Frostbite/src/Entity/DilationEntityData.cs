@@ -34,7 +34,7 @@ namespace Frostbite.Entity {
 		private float _DilationValue;
 
 		private global::Frostbite.Entity.TimeDeltaType _TimeDeltaType = 
-				global::Frostbite.Core.TimeDeltaType.TimeDeltaType_World;
+				global::Frostbite.Entity.TimeDeltaType.TimeDeltaType_World;
 
 		private bool _ContinuouslyUpdateDilationValue;
 

@@ -266,7 +266,7 @@ namespace Frostbite.Entity {
 		/// as an instancing root; removing this leaves the base-class defaults.
 		/// </summary>
 		public WorldBlueprint() {
-			TimeDeltaType = Frostbite.Core.TimeDeltaType.TimeDeltaType_World;
+			TimeDeltaType = Frostbite.Entity.TimeDeltaType.TimeDeltaType_World;
 			InstancingRoot = true;
 		}
 
@@ -474,7 +474,7 @@ namespace Frostbite.Entity {
 		/// inherited default.
 		/// </summary>
 		public DetachedSubWorldData() {
-			TimeDeltaType = Frostbite.Core.TimeDeltaType.TimeDeltaType_World;
+			TimeDeltaType = Frostbite.Entity.TimeDeltaType.TimeDeltaType_World;
 		}
 
 		[FieldIndex(28)]

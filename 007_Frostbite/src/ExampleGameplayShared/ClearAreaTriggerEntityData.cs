@@ -17,7 +17,7 @@ namespace Frostbite.ExampleGameplayShared
     [ArrayGuid("ac1dfcc8-ef52-9480-465a-cfda2b457bf1")]
     [ArraySignature(3840680416u)]
     [ArrayName("ClearAreaTriggerEntityData[]")]
-    public class ClearAreaTriggerEntityData : GameplaySim.TriggerEntityData
+    public class ClearAreaTriggerEntityData : Frostbite.ExampleGameplayShared.TriggerEntityData
     {
         /// <summary>
         /// Only consulted when ExcludeImmortalSoldiersInTeam is set; defaults to Team1 and that

@@ -17,7 +17,7 @@ namespace Frostbite.ExampleGameplayShared
     [Sdk.Reflection.ArrayGuid("05b8d7c1-6d94-73d1-e264-c5e227d9f800")]
     [Sdk.Reflection.ArraySignature(3147890232u)]
     [Sdk.Reflection.ArrayName("CombatActionTriggerEntityData[]")] 
-    public class CombatActionTriggerEntityData : Frostbite.GameplaySim.TriggerEntityData
+    public class CombatActionTriggerEntityData : Frostbite.ExampleGameplayShared.TriggerEntityData
     {
         /// <summary>
         /// Defaults to 5 unless set.

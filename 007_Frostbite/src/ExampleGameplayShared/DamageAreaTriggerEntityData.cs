@@ -16,7 +16,7 @@ namespace Frostbite.ExampleGameplayShared
     [ArrayGuid("616d8d8c-2a6e-1db4-ac4d-e3b0d3bd45e6")]
     [ArraySignature(2712308043u)]
     [ArrayName("DamageAreaTriggerEntityData[]")]
-    public class DamageAreaTriggerEntityData : GameplaySim.TriggerEntityData
+    public class DamageAreaTriggerEntityData : Frostbite.ExampleGameplayShared.TriggerEntityData
     {
         /// <summary>
         /// Zero by default, so the area deals no damage until configured, even though the Damage

@@ -208,7 +208,7 @@ namespace Frostbite.ExampleGameplayShared
         /// <summary>
         /// Defaults to the general objective icon instead of the enum's zero value.
         /// </summary>
-        private global::Frostbite.GameShared.UIHudIcon _HudIcon = UIHudIcon.UIHudIcon_ObjectiveGeneral;
+        private global::Frostbite.GameShared.UIHudIcon _HudIcon = global::Frostbite.GameShared.UIHudIcon.UIHudIcon_ObjectiveGeneral;
 
         //int32
         [FieldIndex(5)]

@@ -18,7 +18,7 @@ namespace Frostbite.ExampleGameplayShared
     [Sdk.Reflection.ArraySignature(3827108782u)]
     [Sdk.Reflection.ArrayName("TriggerEventEntityData[]")]
     [IsAbstract]
-    public class TriggerEventEntityData : Frostbite.GameplaySim.TriggerEntityData
+    public class TriggerEventEntityData : Frostbite.ExampleGameplayShared.TriggerEntityData
     {
     }
 }

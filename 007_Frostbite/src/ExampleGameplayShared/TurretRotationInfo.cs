@@ -148,7 +148,7 @@ namespace Frostbite.ExampleGameplayShared
 		{
 			this._PhaseOffset = 0f;
 			this._InvertRotation = false;
-			this._RotationAxis = global::Frostbite.GameplaySim.RotationAxis.raY;
+			this._RotationAxis = global::Jallara.GameplaySim.RotationAxis.raY;
 			// The default range runs from -180 to 180, so the span is 360.
 			this._MaxRotation = 180f;
 			this._Channel = global::Frostbite.ExampleGameplayShared.RotationChannel.RotationChannel_Yaw;

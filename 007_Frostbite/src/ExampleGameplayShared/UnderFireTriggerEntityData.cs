@@ -13,7 +13,7 @@ namespace Frostbite.ExampleGameplayShared
     /// while editing an index does.
     /// </summary>
     [TypeInfo(99, 16, 144), TypeInternalFlags(224), NameHash(3720586524), TypeGuid("36ebe1c7-1bb9-7895-2cf3-dd653cfa4aab"), TypeSignature(3927671621), ArrayGuid("36ebe1c7-1bb9-7895-2cf3-dd653cfa4aac"), ArraySignature(3927671621), ArrayName("UnderFireTriggerEntityData[]")]
-    public class UnderFireTriggerEntityData : Frostbite.GameplaySim.TriggerEntityData 
+    public class UnderFireTriggerEntityData : Frostbite.ExampleGameplayShared.TriggerEntityData 
     {
         /// <summary>
         /// Offset 112 is the first slot after the base TriggerEntityData data. Each later offset

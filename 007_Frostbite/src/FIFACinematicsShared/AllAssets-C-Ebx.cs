@@ -107,7 +107,7 @@ namespace Frostbite.FIFACinematicsShared
         /// can then tell "never chosen" apart from a real intro sequence type.
         /// </summary>
         private global::Frostbite.TORMETROGameModesShared.IntroSequenceTypes _IntroSequenceSelected =
-                         Frostbite.FIFAGameModesShared.IntroSequenceTypes.IntroSequenceTypes_Unset;
+                         Frostbite.TORMETROGameModesShared.IntroSequenceTypes.IntroSequenceTypes_Unset;
         /// <summary>
         /// This is -1, not 0, so an unassigned stadium is distinct from any id that could be 0.
         /// Code that tests for "no stadium" should compare against -1.

@@ -335,7 +335,7 @@ namespace Frostbite.FIFACinematicsShared
 	{
 		private List<CinematicIntroSets> _SetsToLoad;
 
-		private FIFAGameModesShared.IntroSequenceTypes _IntroType;
+		private TORMETROGameModesShared.IntroSequenceTypes _IntroType;
 
 		[FieldIndex(1)]
 		[FieldTypeInfo((ushort)137, 0u, null)]
@@ -354,7 +354,7 @@ namespace Frostbite.FIFACinematicsShared
 		[FieldIndex(0)]
 		[FieldTypeInfo((ushort)33035, 8u, null)]
 		[NameHash(452288029u)]
-		public FIFAGameModesShared.IntroSequenceTypes IntroType
+		public TORMETROGameModesShared.IntroSequenceTypes IntroType
 		{
 			get
 			{
@@ -372,7 +372,7 @@ namespace Frostbite.FIFACinematicsShared
 		public CinematicSequenceSetEntry()
 		{
 			_SetsToLoad = new List<CinematicIntroSets>();
-			_IntroType = FIFAGameModesShared.IntroSequenceTypes.IntroSequenceTypes_Unset;
+			_IntroType = TORMETROGameModesShared.IntroSequenceTypes.IntroSequenceTypes_Unset;
 		}
 	}
 	/// <summary>
@@ -693,7 +693,7 @@ namespace Frostbite.FIFACinematicsShared
 		/// Only blue is set here, and it is set to zero. The other channels keep the struct
 		/// defaults, so the starting colour is all zero.
 		/// </summary>
-		private global::Jallara.Reflection.Color32 _ColorForLog = new Color32
+		private global::Jallara.Reflection.Color32 _ColorForLog = new global::Jallara.Reflection.Color32
 		{
 			blue = 0
 		};

@@ -567,11 +567,11 @@ namespace Frostbite.FIFAGameModesShared
         /// TimeOfDay starts at TimeOfDay_Afternoon rather than at its zero member. A record that
         /// never sets this field still carries that value.
         /// </summary>
-        private TimeOfDay _TimeOfDay = TimeOfDay.TimeOfDay_Afternoon;
+        private TORMETROGameModesShared.TimeOfDay _TimeOfDay = TORMETROGameModesShared.TimeOfDay.TimeOfDay_Afternoon;
         [FieldIndex(2)]
         [FieldTypeInfo(33035, 212u, null)]
         [NameHash(3284035996u)]
-        public TimeOfDay TimeOfDay
+        public TORMETROGameModesShared.TimeOfDay TimeOfDay
         {
             get
             {

@@ -5,7 +5,6 @@ namespace Frostbite.FIFAGameShared;
 using Sdk.Reflection;
 using Core;
 using FrostedStrings;
-using SportsATGCraniumRuntime;
 using Entity;
 using BroadcastingShared;
 using Frostbite.InputShared;

@@ -257,7 +257,7 @@ public class FIFAGameplayHighResCrowdEntityData : EntityData
     /// Pointer restricted to a LoadHighResCrowd type from FifaGameplayToolsShared.
     /// </summary>
     [FieldIndex(5)]
-    [FieldTypeInfo(99, 32u, typeof(FifaGameplayToolsShared.LoadHighResCrowd))]
+    [FieldTypeInfo(99, 32u, typeof(TormetroGameplayToolsShared.LoadHighResCrowd))]
     [NameHash(3911782776u)]
     public PointerRef LoadHighResCrowd
     {

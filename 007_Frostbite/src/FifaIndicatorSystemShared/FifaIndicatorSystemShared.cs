@@ -1,3 +1,4 @@
+using Frostbite.TormetroIndicatorSystemShared;
 namespace Frostbite.FifaIndicatorSystemShared {
   using Frostbite.Reflection;
   using Sdk.Reflection;
@@ -421,14 +422,14 @@ namespace Frostbite.FifaIndicatorSystemShared {
       }
     }
     private Vec2 _size = new Vec2();
-    private IndicatorType _IndicatorType = Frostbite.FifaIndicatorSystemShared.IndicatorType.IndicatorType_None;
+    private IndicatorType _IndicatorType = Frostbite.TormetroIndicatorSystemShared.IndicatorType.IndicatorType_None;
     /// <summary>
     /// -1 is the default here and in CombinedInidcatorPositionManagerEntityData.userIndex, distinct
     /// from the valid index 0.
     /// </summary>
     private int _UserIndex = -1;
-    private FadeBehavior _IndicatorFadeBehavior = Frostbite.FifaIndicatorSystemShared.FadeBehavior.FadeBehavior_None;
-    private IndicatorSpaceType _IndicatorSpaceType = Frostbite.FifaIndicatorSystemShared.IndicatorSpaceType.IndicatorSpaceType_None;
+    private FadeBehavior _IndicatorFadeBehavior = Frostbite.TormetroIndicatorSystemShared.FadeBehavior.FadeBehavior_None;
+    private IndicatorSpaceType _IndicatorSpaceType = Frostbite.TormetroIndicatorSystemShared.IndicatorSpaceType.IndicatorSpaceType_None;
     /// <summary>
     /// Defaults to true here but false in IndicatorDataInput, so converting between the two must
     /// copy it explicitly.
@@ -578,7 +579,7 @@ namespace Frostbite.FifaIndicatorSystemShared {
     public IndicatorDataInput() {
       this._size = new Vec2();
       this._priority = 0;
-      this._type = Frostbite.FifaIndicatorSystemShared.IndicatorType.IndicatorType_None;
+      this._type = Frostbite.TormetroIndicatorSystemShared.IndicatorType.IndicatorType_None;
       this._columnIndex = 0;
       this._liveDataOnly = false;
       this._supportsData = false;
@@ -797,7 +798,7 @@ namespace Frostbite.FifaIndicatorSystemShared {
     /// </summary>
     private System.Collections.Generic.List<IndicatorDataInput> _indicatorInput = new System.Collections.Generic.List<IndicatorDataInput>();
     private int _userIndex = -1;
-    private IndicatorSpaceType _space = Frostbite.FifaIndicatorSystemShared.IndicatorSpaceType.IndicatorSpaceType_None;
+    private IndicatorSpaceType _space = Frostbite.TormetroIndicatorSystemShared.IndicatorSpaceType.IndicatorSpaceType_None;
     
     [FieldIndex(3)]
     [FieldTypeInfo(33255, 40)]

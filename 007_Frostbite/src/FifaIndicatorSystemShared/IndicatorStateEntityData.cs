@@ -3,6 +3,7 @@
 using Frostbite.Entity;
 using Sdk.Ebx;
 using Frostbite.FIFAGameModesShared;
+using Frostbite.TormetroIndicatorSystemShared;
 using Sdk.Reflection;
 
 namespace Frostbite.FifaIndicatorSystemShared

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Frostbite.FifaSystemIdsShared;
+using Frostbite.TormetroSystemIdsShared;
 using Sdk.Reflection;
 
 namespace Frostbite.FifaIndicatorSystemShared

@@ -550,7 +550,7 @@ namespace Frostbite.FifaJuegoDataShared
     public struct JuegoClockSetup
     {
         [FieldIndex(0), FieldTypeInfo(33035, 0u, null), NameHash(11856605u)]
-        public HalfType HalfType
+        public RalteRenBaseShared.HalfType HalfType
         {
             get
             {
@@ -717,7 +717,7 @@ namespace Frostbite.FifaJuegoDataShared
         }
 
 
-        private HalfType _HalfType;
+        private RalteRenBaseShared.HalfType _HalfType;
 
         private ClockUpdateState _ClockUpdateState;
 

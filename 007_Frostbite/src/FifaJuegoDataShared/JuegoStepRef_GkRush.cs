@@ -3,6 +3,7 @@ using Sdk.Reflection;
 using Frostbite.Core;
 using Frostbite.FifaSystemIdsShared;
 using Frostbite.RalteRenBaseShared;
+using Frostbite.TormetroJuegoDataShared;
 
 namespace Frostbite.FifaJuegoDataShared
 {

@@ -4,6 +4,7 @@ using Frostbite.Reflection;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.RalteRenBaseShared;
+using Frostbite.TormetroJuegoDataShared;
 using EbxClassMetaAttribute = Sdk.Reflection.TypeInfoAttribute;
 using EbxFieldMetaAttribute = Sdk.Reflection.FieldTypeInfoAttribute;
 

@@ -691,7 +691,7 @@ namespace Frostbite.FifaRenderingShared
         /// fields.
         /// </summary>
         private FifaSystemIdsShared.Climate _Climate;
-        private FifaSystemIdsShared.Weather _Weather;
+        private TormetroSystemIdsShared.Weather _Weather;
         private int _KitId;
         private int _KitBadgeLeftSleeveId = -1;
         private int _KitArmbandType = -1;
@@ -816,7 +816,7 @@ namespace Frostbite.FifaRenderingShared
         [FieldIndex(14)]
         [FieldTypeInfo(0x810b, 0x00000044, null)]
         [NameHash(0x049cfc68)]
-        public FifaSystemIdsShared.Weather Weather
+        public TormetroSystemIdsShared.Weather Weather
         {
             get { return _Weather; }
             set

@@ -20,7 +20,7 @@ namespace Frostbite.GalmelinShared{
 	[ArrayName("ATGalmelinApplyGravityActionNode[]")]
 	[ArrayGuid("3dc551da-8e7f-2343-3381-0a62fd8a88ad")]
 	[ArraySignature(853161145u)]
-	public class ATGalmelinApplyGravityActionNode:ATActionNode{
+	public class ATGalmelinApplyGravityActionNode:global::Jallara.ActionTreeShared.ATActionNode{
 		/// <summary>
 		/// The default multiplier of 1 leaves gravity unscaled.
 		/// </summary>

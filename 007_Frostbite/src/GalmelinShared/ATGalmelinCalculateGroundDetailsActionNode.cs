@@ -20,7 +20,7 @@ namespace Frostbite.GalmelinShared{
 	[ArrayName("ATGalmelinCalculateGroundDetailsActionNode[]")]
 	[ArrayGuid("8bfcf47a-36a4-c806-8438-3dfe7bd91d2e")]
 	[ArraySignature(754944172u)]
-	public class ATGalmelinCalculateGroundDetailsActionNode:ATActionNode{
+	public class ATGalmelinCalculateGroundDetailsActionNode:global::Jallara.ActionTreeShared.ATActionNode{
 		/// <summary>
 		/// The AntRef fields appear to carry the node's per-toe outputs, while the floats near the
 		/// end configure the ground query. Each reference is created at construction, so none

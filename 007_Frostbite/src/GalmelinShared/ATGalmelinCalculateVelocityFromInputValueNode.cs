@@ -21,7 +21,7 @@ namespace Frostbite.GalmelinShared{
 	[ArrayName("ATGalmelinCalculateVelocityFromInputValueNode[]")]
 	[ArrayGuid("7fe7be27-e162-6170-685d-6980e677e215")]
 	[ArraySignature(3631179894u)]
-	public class ATGalmelinCalculateVelocityFromInputValueNode:ATValueNode{
+	public class ATGalmelinCalculateVelocityFromInputValueNode:global::Jallara.ActionTreeShared.ATValueNode{
 		private float _Deceleration = 1f;
 		[FieldIndex(3), FieldTypeInfo(33383, 32u, null), NameHash(145252047u)]
 		public float Deceleration

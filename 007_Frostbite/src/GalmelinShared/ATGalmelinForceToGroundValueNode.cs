@@ -16,7 +16,7 @@ namespace Frostbite.GalmelinShared{
 	[ArrayName("ATGalmelinForceToGroundValueNode[]")]
 	[ArrayGuid("5608a0f2-fdbe-ad69-1df7-e7130c5d7bfa")]
 	[ArraySignature(395468371u)]
-	public class ATGalmelinForceToGroundValueNode:ATValueNode{
+	public class ATGalmelinForceToGroundValueNode:global::Jallara.ActionTreeShared.ATValueNode{
 		/// <summary>
 		/// The above-ground and under-ground scales both default to 0.3, and the still scale
 		/// defaults to 0.8.
@@ -68,7 +68,7 @@ namespace Frostbite.GalmelinShared{
 		/// to ATVectorInput, and the value starts as a default PointerRef.
 		/// </summary>
 		private PointerRef _InputVelocity;
-		[FieldIndex(1), FieldTypeInfo(99, 32u, typeof(ActionTreeShared.ATVectorInput)), NameHash(513658597u)]
+		[FieldIndex(1), FieldTypeInfo(99, 32u, typeof(global::Jallara.ActionTreeShared.ATVectorInput)), NameHash(513658597u)]
 		public PointerRef InputVelocity
 		{
 			get

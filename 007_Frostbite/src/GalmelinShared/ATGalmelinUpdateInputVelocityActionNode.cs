@@ -20,6 +20,6 @@ namespace Frostbite.GalmelinShared{
 	[ArrayName("ATGalmelinUpdateInputVelocityActionNode[]")]
 	[ArrayGuid("b95a55e1-5e5e-ed9e-710e-8ff41419d848")]
 	[ArraySignature(4174889934u)]
-	public class ATGalmelinUpdateInputVelocityActionNode:ATActionNode{
+	public class ATGalmelinUpdateInputVelocityActionNode:global::Jallara.ActionTreeShared.ATActionNode{
 	}
 }

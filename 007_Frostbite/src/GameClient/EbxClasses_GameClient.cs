@@ -69,7 +69,7 @@ namespace Frostbite.GameClient
     [ArrayTypeInfo(137)]
     [IsAbstract]
     [TypeInfo(99, 0, 72)]
-    public class ClientPlayerIteratorEntity : PlayerIteratorEntity
+    public class ClientPlayerIteratorEntity : GameCommon.PlayerIteratorEntity
     {
     }
 
@@ -117,7 +117,7 @@ namespace Frostbite.GameClient
     [ArrayTypeInfo(137)]
     [IsAbstract]
     [TypeInfo(99, 0, 88)]
-    public class ClientObjectAreaQueryEntity : ObjectAreaQueryEntity
+    public class ClientObjectAreaQueryEntity : GameCommon.ObjectAreaQueryEntity
     {
     }
 

@@ -151,7 +151,7 @@ namespace Frostbite.GameClientUI
             _Filled = false;
             _Gradient = false;
             _AddressU = global::Frostbite.RenderBase.TextureAddress.TaClamp;
-            _ShaderProgram = global::Frostbite.RenderBase.ShaderProgram.ShaderProgram_Invalid;
+            _ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
             _AddressV = global::Frostbite.RenderBase.TextureAddress.TaClamp;
         }
     }

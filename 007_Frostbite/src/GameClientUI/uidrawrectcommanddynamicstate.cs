@@ -145,7 +145,7 @@ namespace Frostbite.GameClientUI
             _NonPremultipliedColor = new global::Frostbite.Reflection.Vec4() { x = 1.0f, y = 1.0f, z = 1.0f, w = 1.0f };
             _Rect = new global::Frostbite.Reflection.Vec4();
             _UvRect = new global::Frostbite.Reflection.Vec4();
-            _ShaderProgram = global::Frostbite.RenderBase.ShaderProgram.ShaderProgram_Invalid;
+            _ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
             _Texture = new global::Frostbite.RenderBase.TextureResourceHandle();
         }
     }

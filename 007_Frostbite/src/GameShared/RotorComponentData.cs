@@ -5,7 +5,6 @@ namespace Frostbite.GameShared {
 	using Frostbite.EffectBase;
 	using Frostbite.Reflection;
 	using Frostbite.Physics;
-	using PhysicsMeshSettings = Frostbite.Ebx.PhysicsMeshSettings;
 
 	#pragma warning disable
 

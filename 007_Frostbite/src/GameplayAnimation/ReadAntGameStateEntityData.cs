@@ -571,7 +571,7 @@ namespace Frostbite.GameplayAnimation
 		/// a record of that type or one of its Read* subclasses in this file.
 		/// </summary>
 		[FieldIndex(2)]
-		[FieldTypeInfo((ushort)137, (uint)(32U), (Type)typeof(GameplayAnimation.ReadAntGameStateData))]
+		[FieldTypeInfo((ushort)137, (uint)(32U), typeof(ReadAntGameStateData))]
 		[NameHash(3402134108U)]
 		public List<PointerRef> AntGameStates
 		{
@@ -669,7 +669,7 @@ namespace Frostbite.GameplayAnimation
 		/// to a record of that type or one of its Write* subclasses in this file.
 		/// </summary>
 		[FieldIndex(2)]
-		[FieldTypeInfo((ushort)137, (uint)(32U), (Type)typeof(GameplayAnimation.WriteAntGameStateData))]
+		[FieldTypeInfo((ushort)137, (uint)(32U), typeof(WriteAntGameStateData))]
 		[NameHash(3402134108U)]
 		public List<PointerRef> AntGameStates
 		{

@@ -196,7 +196,7 @@ namespace Frostbite.GameplaySim {
 		private System.Collections.Generic.List<int> _JointOutputPropertyIds = new System.Collections.Generic.List<int>();
 		private global::Frostbite.GameplaySim.AnimationControlModeEnum _InitialAnimationControlMode = global::Frostbite.GameplaySim.AnimationControlModeEnum.AnimationControlModeEnum_DisconnectTrajectoryAndObject;
 		private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_ClientAndServer;
-		private global::Jallara.GameplaySim.JointOutputModeEnum _JointOutputMode = global::Frostbite.GameplaySim.JointOutputModeEnum.JointOutputModeEnum_GameplayBones;
+		private global::Jallara.GameplaySim.JointOutputModeEnum _JointOutputMode = global::Jallara.GameplaySim.JointOutputModeEnum.JointOutputModeEnum_GameplayBones;
 		private bool _UseSimpleSkeletonCompression = true;
 		private bool _Interpolation = true;
 		/// <summary>

@@ -36,8 +36,8 @@ namespace Frostbite.GameplaySim
             // Defaults are no history, decimal data and increment updates, and the value is kept
             // persistently.
             _HistoryType = Frostbite.GameplaySim.PersistentValueHistoryType.PersistentValueHistoryType_None;
-            _DataType = Frostbite.GameplaySim.PersistentValueDataType.PersistentValueDataType_Decimal;
-            _ValueType = Frostbite.GameplaySim.PersistentValueType.PersistentValueType_Increment;
+            _DataType = Frostbite.GameShared.PersistentValueDataType.PersistentValueDataType_Decimal;
+            _ValueType = Frostbite.GameShared.PersistentValueType.PersistentValueType_Increment;
             // The only flag that starts true; ClubStat starts false.
             _Persistent = true;
         }

@@ -23,7 +23,7 @@ namespace Frostbite.GarlaRel {
         /// The expected target is AtgMaterialDecalLibrary.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Frostbite.SyvaNiaMaterialRecipeShared.AtgMaterialDecalLibrary))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Frostbite.SportsATGMaterialRecipeShared.AtgMaterialDecalLibrary))]
         [Sdk.Reflection.NameHashAttribute(4216762885u)]
         public Sdk.Ebx.PointerRef DecalLibrary
         {

@@ -65,7 +65,7 @@ namespace Frostbite.GarlaRel
         }
 
         [FieldIndex(1)]
-        [FieldTypeInfo(99, 64, typeof(SportsATGCoreTypes.AtgUniqueId))]
+        [FieldTypeInfo(99, 64, typeof(SyvaNiaCoreTypes.AtgUniqueId))]
         [NameHash(133765313)]
         public PointerRef PresetId
         {

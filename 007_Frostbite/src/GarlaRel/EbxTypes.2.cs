@@ -305,7 +305,7 @@ namespace Frostbite.GarlaRel
 	{
 		private PointerRef _ColorPreset;
 
-		[FieldIndex(5), FieldTypeInfo(0x63, 0x30, typeof(CraniumColorPreset)), NameHash(0x5E97B9CD)]
+		[FieldIndex(5), FieldTypeInfo(0x63, 0x30, typeof(CraniumShared.CraniumColorPreset)), NameHash(0x5E97B9CD)]
 		public PointerRef ColorPreset
 		{
 			get

@@ -29,7 +29,7 @@ namespace Frostbite.GpuComputeBase
         /// without a null check.
         /// </summary>
         [NameHash(3152961112)]
-        [FieldTypeInfo(TypeCode.Array, 24)]
+        [FieldTypeInfo(MemberInfoFlags.TypeCode.Array, 24)]
         [FieldIndex(2)]
         public System.Collections.Generic.List<GpuComputeFeatureSettings> FeatureSettings
         {

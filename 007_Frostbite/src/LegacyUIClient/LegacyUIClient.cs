@@ -142,7 +142,7 @@ public struct UIDrawAACircleCommandDynamicState
 		_Center = new Vec2();
 		// Starts as the invalid shader program rather than the enum's zero value, so an unset
 		// program is distinguishable from a real one.
-		_ShaderProgram = ShaderProgram.ShaderProgram_Invalid;
+		_ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
 	}
 }
 
@@ -232,7 +232,7 @@ public struct UIDrawTextCommandStaticState
 	{
 		_FieldFlagChanged0 = 0;
 		_MeasureOnlyVisibleGlyphs = false;
-		_ShaderProgram = ShaderProgram.ShaderProgram_Invalid;
+		_ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
 		_MeasureHandle = new UIImReverseHandle();
 	}
 }

@@ -81,7 +81,7 @@ namespace Frostbite.LegacyUIClient
             _Filled = false;
             _Gradient = false;
             _AddressU = TextureAddress.TaClamp;
-            _ShaderProgram = ShaderProgram.ShaderProgram_Invalid;
+            _ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
             _AddressV = TextureAddress.TaClamp;
         }
     }

@@ -76,7 +76,7 @@ namespace Frostbite.LegacyUIClient
             _Rect = new Vec4();
             _UvRect = new Vec4();
             // Starts invalid, like the static state, until a program is assigned.
-            _ShaderProgram = ShaderProgram.ShaderProgram_Invalid;
+            _ShaderProgram = global::Jallara.RenderBase.ShaderProgram.ShaderProgram_Invalid;
             _Texture = new TextureResourceHandle();
         }
     }

@@ -576,7 +576,7 @@ namespace Frostbite.LuaRunner
     [Sdk.Reflection.ArrayGuidAttribute("9f046b7f-1e45-d9e1-85a5-e158de0a42c4")]
     [Sdk.Reflection.ArrayNameAttribute("CompiledLuaResource[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class CompiledLuaResource : Reflection.IResourceObject
+    public class CompiledLuaResource : global::Jallara.Reflection.IResourceObject
     {
     }
 

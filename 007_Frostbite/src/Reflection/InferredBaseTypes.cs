@@ -1275,3 +1275,68 @@ namespace Frostbite.GameplayWorldSim
 	{
 	}
 }
+
+namespace Frostbite.AnimationCharacterInteraction
+{
+	public enum ScenarioRequeryOption
+	{
+	}
+
+	public enum ScenarioRequeryType
+	{
+	}
+}
+
+namespace Frostbite.Elrinor
+{
+	public struct StickerHandle
+	{
+	}
+
+	public struct StickerReverseHandle
+	{
+	}
+}
+
+namespace Frostbite.ExampleGameplayShared
+{
+	public enum PersistenceGameType
+	{
+	}
+}
+
+namespace Frostbite.FifaIndicatorSystemShared
+{
+	public struct CommonWidgetData
+	{
+	}
+
+	public struct PrecisionPassIndicatorFrame
+	{
+	}
+}
+
+namespace Frostbite.GameShared
+{
+	public enum PersistenceGameType
+	{
+	}
+}
+
+namespace Frostbite.Reflection
+{
+	public struct Float32
+	{
+	}
+}
+
+namespace Frostbite.AnimationCharacterInteraction
+{
+	public enum ScenarioRallyClearRequests
+	{
+	}
+
+	public enum ScenarioRallyRequeryTiming
+	{
+	}
+}

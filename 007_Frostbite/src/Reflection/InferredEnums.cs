@@ -89,3 +89,327 @@ namespace Frostbite.Timeline
 	{
 	}
 }
+
+namespace Frostbite.AnimationCharacterInteraction
+{
+	public enum ScenarioQryRegField
+	{
+		ScenarioQryRegField_ForwardAngleDiffFromMaster,
+	}
+}
+
+namespace Frostbite.Audio
+{
+	public enum MusicPhraseSelectionType
+	{
+		MusicPhraseSelectionType_Sequential,
+	}
+
+	public enum MusicPlaylistType
+	{
+		MusicPlaylistType_Shuffle,
+	}
+
+	public enum SimpleTransformOperation
+	{
+		SimpleTransformOperation_Multiply,
+	}
+}
+
+namespace Frostbite.AudioCore
+{
+	public enum OscillatorKernelWaveform
+	{
+		OscillatorKernelWaveform_Sine,
+	}
+
+	public enum ParametricEqFilterOrder
+	{
+		ParametricEqFilterOrder_2,
+	}
+
+	public enum ParametricEqFilterType
+	{
+		ParametricEqFilterType_Peaking,
+	}
+
+	public enum PlayerKernelFadeType
+	{
+		PlayerKernelFadeType_LinearAmplitude,
+	}
+
+	public enum PlayerKernelInsertMode
+	{
+		PlayerKernelInsertMode_RelativeToLastInsert,
+	}
+
+	public enum PlayerKernelPreBufferMode
+	{
+		PlayerKernelPreBufferMode_Immediate,
+	}
+
+	public enum ResampleKernelMode
+	{
+		ResampleKernelMode_Linear,
+	}
+
+	public enum SignalFormatConverterKernelMode
+	{
+		SignalFormatConverterKernelMode_Standard,
+	}
+
+	public enum WindowedKernelWindowType
+	{
+		WindowedKernelWindowTypeCount,
+	}
+}
+
+namespace Frostbite.AudioLegacy
+{
+	public enum MusicPhraseSelectionType
+	{
+		MusicPhraseSelectionType_Sequential,
+	}
+
+	public enum MusicPlaylistType
+	{
+		MusicPlaylistType_Shuffle,
+	}
+
+	public enum SimpleTransformOperation
+	{
+		SimpleTransformOperation_Multiply,
+	}
+}
+
+namespace Frostbite.Emitter
+{
+	public enum EmittableType
+	{
+		EmittableType_Quad,
+	}
+
+	public enum EmitterCollisionMethod
+	{
+		EmitterCollisionMethod_RayCast,
+	}
+
+	public enum EmitterCollisionPriority
+	{
+		EmitterCollisionPriority_Medium,
+	}
+
+	public enum EmitterCollisionType
+	{
+		EmitterCollisionType_Bounce,
+	}
+
+	public enum EmitterGraphCulledBehavior
+	{
+		EmitterGraphCulledBehavior_SkipUpdates,
+	}
+
+	public enum EmitterGraphDrawLayer
+	{
+		EmitterGraphDrawLayer_Default,
+	}
+
+	public enum EmitterGraphDrawPass
+	{
+		EmitterGraphDrawPass_HalfResolution,
+	}
+
+	public enum EmitterGraphParticleDataType
+	{
+		EmitterGraphParticleDataType_Float,
+	}
+
+	public enum EmitterOperatorIOType
+	{
+		EmitterOperatorIOType_ParticleData,
+	}
+
+	public enum EmitterPassFrequency
+	{
+		EmitterPassFrequencey_PerParticle,
+	}
+
+	public enum EmitterTerrainSnapType
+	{
+		EmitterTerrainSnapType_RenderingOnly,
+	}
+}
+
+namespace Frostbite.ExampleGameplayShared
+{
+	public enum AreaTriggerInclude
+	{
+		ATPlayers,
+		ATAll,
+	}
+
+	public enum BuoyantParts
+	{
+		BuoyantPart_Hips,
+	}
+
+	public enum ForceCondition
+	{
+		FCNever,
+	}
+
+	public enum HitReactionType
+	{
+		HRT_Body,
+	}
+
+	public enum UIPartIdentifier
+	{
+		HCI_None,
+	}
+}
+
+namespace Frostbite.FifaPhysicsShared
+{
+	public enum FifaPhysicsCollisionType
+	{
+		FifaPhysicsCollisionType_Default,
+	}
+
+	public enum FifaPhysicsShapeType
+	{
+		FifaPhysicsShapeType_Unknown,
+	}
+}
+
+namespace Frostbite.GameBase
+{
+	public enum UIScreenProjectionMode
+	{
+		UIScreenProjectionMode_Default,
+	}
+}
+
+namespace Frostbite.GameShared
+{
+	public enum AreaTriggerInclude
+	{
+		ATPlayers,
+		ATAll,
+	}
+
+	public enum BuoyantParts
+	{
+		BuoyantPart_Hips,
+	}
+
+	public enum HitReactionType
+	{
+		HRT_Body,
+	}
+
+	public enum PersistentValueHistoryType
+	{
+		PersistentValueHistoryType_None,
+	}
+
+	public enum RichPresencePropertyType
+	{
+		RichPresencePropertyType_Float,
+	}
+
+	public enum UIPartIdentifier
+	{
+		HCI_None,
+	}
+}
+
+namespace Frostbite.GameSharedUI
+{
+	public enum UIScreenProjectionMode
+	{
+		UIScreenProjectionMode_Default,
+	}
+
+	public enum UIScreenRenderingPass
+	{
+		UIScreenRenderingPass_BelowFlash,
+		UIScreenRenderingPass_RenderTarget,
+	}
+}
+
+namespace Frostbite.GameplaySim
+{
+	public enum PersistentValueHistoryType
+	{
+		PersistentValueHistoryType_None,
+	}
+
+	public enum RichPresencePropertyType
+	{
+		RichPresencePropertyType_Float,
+	}
+}
+
+namespace Frostbite.GameplayTimeline
+{
+	public enum ANTClipEndRule
+	{
+		ANTClipEndRule_Invalid,
+		ANTClipEndRule_PlayIndefinitely,
+	}
+}
+
+namespace Frostbite.LegacyUIBase
+{
+	public enum UIScreenProjectionMode
+	{
+		UIScreenProjectionMode_Default,
+	}
+}
+
+namespace Frostbite.LegacyUIShared
+{
+	public enum UIScreenProjectionMode
+	{
+		UIScreenProjectionMode_Default,
+	}
+
+	public enum UIScreenRenderingPass
+	{
+		UIScreenRenderingPass_BelowFlash,
+		UIScreenRenderingPass_RenderTarget,
+	}
+}
+
+namespace Frostbite.RenderBase
+{
+	public enum DepthStencilCompareFunc
+	{
+		DepthStencilCompareFunc_Never,
+	}
+}
+
+namespace Frostbite.RuntimeGeneratedTexturesShared
+{
+	public enum CryoColorEncoding
+	{
+		CryoColorEncoding_Linear,
+	}
+}
+
+namespace Frostbite.TormetroSystemIdsShared
+{
+	public enum TormetroPropPartType
+	{
+		TormetroPropPartType_Invalid,
+	}
+}
+
+namespace Frostbite.UI
+{
+	public enum UIInputAction
+	{
+		UIInputAction_None,
+	}
+}
