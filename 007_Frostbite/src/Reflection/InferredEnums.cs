@@ -95,6 +95,9 @@ namespace Frostbite.Physics
 	public enum RigidBodyCollisionLayer
 	{
 		RigidBodyCollisionLayer_StaticLayer,
+	}
+}
+
 namespace Frostbite.AnimationCharacterInteraction
 {
 	public enum ScenarioQryRegField
