@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.AnimationStateflow;
+using AnimationBase = Frostbite.AnimationBase;
+using AnimationCore = Frostbite.AnimationCore;
 
 namespace Jallara {
 	namespace AnimationStateflow {
@@ -162,7 +164,7 @@ namespace Jallara {
 		[ArrayGuid("fe8b768c-af59-4852-84b0-2b7d7f36dfd4")]
 		[ArraySignature(1904582830)]
 		[ArrayName("CompositeControllerUpdateAsset[]")]
-		public class CompositeControllerUpdateAsset : AnimationCommon.ControllerUpdateAsset {
+		public class CompositeControllerUpdateAsset : Frostbite.AnimationCommon.ControllerUpdateAsset {
 			#region Constructors
 			public CompositeControllerUpdateAsset() {
 			}
@@ -381,7 +383,7 @@ namespace Jallara {
 			}
 
 			[FieldIndex(5)]
-			[FieldTypeInfo(99, 96, typeof(AnimationCommon.BlendAsset))]
+			[FieldTypeInfo(99, 96, typeof(Frostbite.AnimationCommon.BlendAsset))]
 			[NameHash(3012540512)]
 			public PointerRef BlendAsset {
 				get {
@@ -517,7 +519,7 @@ namespace Jallara {
 			/// Unlike the numeric fields, the curve type does not start at the enum's default. A
 			/// new asset begins with EaseIn.
 			/// </summary>
-			private AnimationCommon.SeqCurveType _BlendCurveType = AnimationCommon.SeqCurveType.SeqCurveType_EaseIn;
+			private Frostbite.AnimationCommon.SeqCurveType _BlendCurveType = Frostbite.AnimationCommon.SeqCurveType.SeqCurveType_EaseIn;
 			private float _BlendDuration;
 			private bool _ChooseOnReset;
 			private bool _ChooseEveryUpdate;
@@ -572,7 +574,7 @@ namespace Jallara {
 			[FieldIndex(4)]
 			[FieldTypeInfo(33035, 64, null)]
 			[NameHash(986523748)]
-			public AnimationCommon.SeqCurveType BlendCurveType {
+			public Frostbite.AnimationCommon.SeqCurveType BlendCurveType {
 				get {
 					return _BlendCurveType;
 				}
@@ -668,7 +670,7 @@ namespace Jallara {
 
 			#region Properties
 			[FieldIndex(1)]
-			[FieldTypeInfo(99, 40, typeof(AnimationSbu.BlendArrayAsset))]
+			[FieldTypeInfo(99, 40, typeof(Frostbite.AnimationSbu.BlendArrayAsset))]
 			[NameHash(2699785207)]
 			public PointerRef BlendArray {
 				get {
@@ -782,7 +784,7 @@ namespace Jallara {
 			/// 1 and offset 40 or later.
 			/// </summary>
 			[FieldIndex(0)]
-			[FieldTypeInfo(99, 0, typeof(AnimationCommon.BlendMaskListAsset))]
+			[FieldTypeInfo(99, 0, typeof(Frostbite.AnimationCommon.BlendMaskListAsset))]
 			[NameHash(3863613847)]
 			public PointerRef Mask {
 				get {
@@ -826,7 +828,7 @@ namespace Jallara {
 		[ArrayGuid("099a0be8-0b36-b02a-7b6d-1d03fa0cf4c2")]
 		[ArraySignature(1188653117)]
 		[ArrayName("BlendChooserWrapperAsset[]")]
-		public class BlendChooserWrapperAsset : AnimationCommon.BlendAsset, AnimationCore.IAssetChooser {
+		public class BlendChooserWrapperAsset : Frostbite.AnimationCommon.BlendAsset, AnimationCore.IAssetChooser {
 			#region Fields
 			private PointerRef _BlendChooser;
 			#endregion

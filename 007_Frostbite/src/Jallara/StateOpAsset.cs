@@ -28,7 +28,7 @@ namespace Jallara {
 		[ArraySignature(496302151)]
 		[ArrayName("StateOpAsset[]")]
 		[IsAbstract]
-		public class StateOpAsset : AnimationBase.AntAsset {
+		public class StateOpAsset : Frostbite.AnimationBase.AntAsset {
 			#region Constructors
 			public StateOpAsset() {
 			}

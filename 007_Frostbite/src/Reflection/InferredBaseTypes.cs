@@ -1275,3 +1275,28 @@ namespace Frostbite.GameplayWorldSim
 	{
 	}
 }
+
+namespace Jallara.AnimationCharacterInteraction
+{
+	public enum ScenarioSelectionType
+	{
+	}
+
+	public enum ScenarioStatusMatchMode
+	{
+	}
+}
+
+namespace Jallara.AnimationCommon
+{
+	public interface IAchievePose
+	{
+	}
+}
+
+namespace Jallara.AnimationEcs
+{
+	public interface IAnimationEcsEntityHandleValueAsset
+	{
+	}
+}

@@ -89,3 +89,19 @@ namespace Frostbite.Timeline
 	{
 	}
 }
+
+namespace Jallara.Entity
+{
+	public enum AnimTangentType
+	{
+		kTangentFixed,
+	}
+}
+
+namespace Jallara.AudioLegacy
+{
+	public enum LegacySoundPatchWrapperNodeUpdateRate
+	{
+		LegacySoundPatchWrapperNodeUpdateRate_Client,
+	}
+}

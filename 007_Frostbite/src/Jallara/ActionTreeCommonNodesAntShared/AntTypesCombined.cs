@@ -1,5 +1,6 @@
 using Jallara.ActionTreeShared;
 using Sdk.Ebx;
+using Frostbite.AnimationBase;
 
 namespace Jallara.ActionTreeCommonNodesAntShared
 {

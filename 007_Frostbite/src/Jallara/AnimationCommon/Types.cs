@@ -25,12 +25,12 @@ namespace Jallara.AnimationCommon
         #endregion
         
         #region Fields
-        private global::Frostbite.AnimationCommon.IKCage _IKCage = new Jallara.AnimationCommon.IKCage();
+        private global::Frostbite.AnimationCommon.IKCage _IKCage = new Frostbite.AnimationCommon.IKCage();
         /// <summary>
         /// Unlike the other Vec3 defaults in this file, the touch velocity starts with y set to 1,
         /// so a fresh tag never carries a zero velocity unless one is assigned.
         /// </summary>
-        private global::Frostbite.Reflection.Vec3 _TouchPartVelocity = new Jallara.Reflection.Vec3 { y = 1 };
+        private global::Frostbite.Reflection.Vec3 _TouchPartVelocity = new Frostbite.Reflection.Vec3 { y = 1 };
         private float _TouchPlaneYaw;
         private float _TouchPlanePitch;
         private float _PlayerDistAtTouch;
@@ -159,13 +159,13 @@ namespace Jallara.AnimationCommon
     [ArraySignature(3855591843)]
     [ArrayName("SaveFuturePositionTag[]")]
     [TypeInternalFlags(96)]
-    public class SaveFuturePositionTag : Jallara.AnimationCore.ImmediateTag
+    public class SaveFuturePositionTag : Frostbite.AnimationCore.ImmediateTag
     {
         #region Internal Types
         #endregion
         
         #region Fields
-        private global::Frostbite.Reflection.Vec3 _Offset = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _Offset = new Frostbite.Reflection.Vec3();
         /// <summary>
         /// These PointerRef fields start as the struct default, meaning no asset is referenced
         /// until one is assigned. The type argument in each FieldTypeInfo names the asset kind the
@@ -198,7 +198,7 @@ namespace Jallara.AnimationCommon
             set => _Offset = value;
         }
         [FieldIndex(7)]
-        [FieldTypeInfo(99,80,typeof(Jallara.AnimationBase.AntAsset))]
+        [FieldTypeInfo(99,80,typeof(Frostbite.AnimationBase.AntAsset))]
         [NameHash(3115378028)]
         public Sdk.Ebx.PointerRef DurationOutput
         {
@@ -206,7 +206,7 @@ namespace Jallara.AnimationCommon
             set => _DurationOutput = value;
         }
         [FieldIndex(8)]
-        [FieldTypeInfo(99,88,typeof(Jallara.AnimationBase.AntAsset))]
+        [FieldTypeInfo(99,88,typeof(Frostbite.AnimationBase.AntAsset))]
         [NameHash(3347690379)]
         public Sdk.Ebx.PointerRef LookAheadOutput
         {
@@ -214,7 +214,7 @@ namespace Jallara.AnimationCommon
             set => _LookAheadOutput = value;
         }
         [FieldIndex(9)]
-        [FieldTypeInfo(99,96,typeof(Jallara.AnimationBase.AntAsset))]
+        [FieldTypeInfo(99,96,typeof(Frostbite.AnimationBase.AntAsset))]
         [NameHash(1646322072)]
         public Sdk.Ebx.PointerRef DestinationOutput
         {
@@ -222,7 +222,7 @@ namespace Jallara.AnimationCommon
             set => _DestinationOutput = value;
         }
         [FieldIndex(10)]
-        [FieldTypeInfo(99,104,typeof(Jallara.AnimationCore.JointMapTemplateIDAsset))]
+        [FieldTypeInfo(99,104,typeof(Frostbite.AnimationCore.JointMapTemplateIDAsset))]
         [NameHash(2113938080)]
         public Sdk.Ebx.PointerRef JointID
         {
@@ -230,7 +230,7 @@ namespace Jallara.AnimationCommon
             set => _JointID = value;
         }
         [FieldIndex(11)]
-        [FieldTypeInfo(99,112,typeof(Jallara.AnimationBase.AntAsset))]
+        [FieldTypeInfo(99,112,typeof(Frostbite.AnimationBase.AntAsset))]
         [NameHash(3560031345)]
         public Sdk.Ebx.PointerRef MirrorPosition
         {
@@ -238,7 +238,7 @@ namespace Jallara.AnimationCommon
             set => _MirrorPosition = value;
         }
         [FieldIndex(12)]
-        [FieldTypeInfo(99,120,typeof(Jallara.AnimationBase.AntAsset))]
+        [FieldTypeInfo(99,120,typeof(Frostbite.AnimationBase.AntAsset))]
         [NameHash(4171249888)]
         public Sdk.Ebx.PointerRef OffsetScale
         {
@@ -328,7 +328,7 @@ namespace Jallara.AnimationCommon
     [ArrayName("PieRangeTag[]")]
     [IsAbstract]
     [TypeInternalFlags(96)]
-    public class PieRangeTag : Jallara.AnimationCore.TimelineTag
+    public class PieRangeTag : Frostbite.AnimationCore.TimelineTag
     {
         #region Internal Types
         #endregion
@@ -537,13 +537,13 @@ namespace Jallara.AnimationCommon
     [ArrayName("IKTag[]")]
     [IsAbstract]
     [TypeInternalFlags(96)]
-    public class IKTag : IKTagBase, Jallara.AnimationBase.ITweak
+    public class IKTag : IKTagBase, Frostbite.AnimationBase.ITweak
     {
         #region Internal Types
         #endregion
         
         #region Fields
-        private global::Frostbite.Reflection.Vec3 _IKControllerOffset = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _IKControllerOffset = new Frostbite.Reflection.Vec3();
         /// <summary>
         /// Flags is stored as a plain int; these records attach no meaning to its bits.
         /// </summary>
@@ -606,10 +606,10 @@ namespace Jallara.AnimationCommon
         #endregion
         
         #region Fields
-        private global::Frostbite.Reflection.Vec3 _TolPos = new Jallara.Reflection.Vec3();
-        private global::Frostbite.Reflection.Vec3 _TolNeg = new Jallara.Reflection.Vec3();
-        private global::Frostbite.Reflection.Vec3 _TolPosInv = new Jallara.Reflection.Vec3();
-        private global::Frostbite.Reflection.Vec3 _TolNegInv = new Jallara.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _TolPos = new Frostbite.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _TolNeg = new Frostbite.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _TolPosInv = new Frostbite.Reflection.Vec3();
+        private global::Frostbite.Reflection.Vec3 _TolNegInv = new Frostbite.Reflection.Vec3();
         #endregion
         
         /// <summary>
@@ -675,8 +675,8 @@ namespace Jallara.AnimationCommon
         #endregion
         
         #region Fields
-        private global::Frostbite.Reflection.Vec3 _T = new Jallara.Reflection.Vec3();
-        private global::Frostbite.Reflection.Quat _Q = new Jallara.Reflection.Quat();
+        private global::Frostbite.Reflection.Vec3 _T = new Frostbite.Reflection.Vec3();
+        private global::Frostbite.Reflection.Quat _Q = new Frostbite.Reflection.Quat();
         /// <summary>
         /// The explicit zero only repeats the int default; it sits here so every field has an
         /// initializer alongside the constructor.

@@ -4,6 +4,7 @@ using Sdk.Reflection;
 using Frostbite.AnimationBase;
 using Frostbite.AnimationCore;
 using Frostbite.Skeleton;
+using Frostbite.AnimationDrivenRagdoll;
 
 namespace Jallara.AnimationDrivenRagdoll {
     /// <summary>
@@ -211,7 +212,7 @@ namespace Jallara.AnimationDrivenRagdoll {
         /// list can be empty.
         /// </summary>
         [FieldIndex(2)]
-        [FieldTypeInfo(137, 48, typeof(Jallara.AnimationCore.JointMapTemplateIDAsset))]
+        [FieldTypeInfo(137, 48, typeof(Frostbite.AnimationCore.JointMapTemplateIDAsset))]
         [NameHash(1494800494)]
         public List<PointerRef> Joints {
             get { return this._Joints; }
@@ -545,8 +546,8 @@ namespace Jallara.AnimationDrivenRagdoll {
         /// along +X; changing one default without the other can leave a new constraint with
         /// parallel or non-unit axes.
         /// </summary>
-        private global::Frostbite.Reflection.Vec3 _PrincipalForceDirection = new Jallara.Reflection.Vec3(){y = 1};
-        private global::Frostbite.Reflection.Vec3 _TwistAxis = new Jallara.Reflection.Vec3(){x = 1};
+        private global::Frostbite.Reflection.Vec3 _PrincipalForceDirection = new Frostbite.Reflection.Vec3(){y = 1};
+        private global::Frostbite.Reflection.Vec3 _TwistAxis = new Frostbite.Reflection.Vec3(){x = 1};
         private PointerRef _UseCapsuleCulling;
         /// <summary>
         /// -1 is the default for every index and id below, so a freshly created constraint refers

@@ -3,6 +3,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
 using Frostbite.AnimationCore;
+using Frostbite.AnimationPhysics;
 
 namespace Jallara.AnimationDrivenRagdoll
 {

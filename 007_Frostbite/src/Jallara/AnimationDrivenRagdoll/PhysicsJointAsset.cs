@@ -3,6 +3,7 @@ using Sdk.Reflection;
 using System;
 using Frostbite.AnimationBase;
 using Frostbite.Reflection;
+using Frostbite.AnimationDrivenRagdoll;
 
 namespace Jallara.AnimationDrivenRagdoll
 {

@@ -17,7 +17,7 @@ namespace Jallara.AnimationEcs
     [TypeSignature(3706175066u)]
     [NameHash(2194555329u)]
     [TypeInternalFlags(64)]
-    public class AnimationEcsEntityHandleAsset : Jallara.AnimationCore.TableValueAsset, IAnimationEcsEntityHandleValueAsset, ILayoutProvider
+    public class AnimationEcsEntityHandleAsset : Frostbite.AnimationCore.TableValueAsset, IAnimationEcsEntityHandleValueAsset, ILayoutProvider
     {
     }
 }

@@ -11,7 +11,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("a4f59975-4bb0-062a-9b50-27748eafa26f")]
     [global::Sdk.Reflection.ArraySignature(0x977F00A1)]
     [global::Sdk.Reflection.ArrayName("AchievePoseTag[]")]
-    public class AchievePoseTag : global::Jallara.AnimationCore.TimelineTag, global::Jallara.AnimationCommon.IAchievePose {
+    public class AchievePoseTag : global::Frostbite.AnimationCore.TimelineTag, global::Jallara.AnimationCommon.IAchievePose {
         /// <summary>
         /// The first field is at 0x40, not 0x38, unlike the other TimelineTag subclasses here.
         /// </summary>

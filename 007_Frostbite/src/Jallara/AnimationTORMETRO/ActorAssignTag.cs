@@ -10,7 +10,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("e6848d95-7871-0f40-ad17-18fe604447d9")]
     [global::Sdk.Reflection.ArraySignature(0xB39D7259)]
     [global::Sdk.Reflection.ArrayName("ActorAssignTag[]")]
-    public class ActorAssignTag : global::Jallara.AnimationCore.TimelineTag {
+    public class ActorAssignTag : global::Frostbite.AnimationCore.TimelineTag {
         /// <summary>
         /// The three masks sit at offsets 0x38, 0x3C and 0x40, each 4 bytes, with indices 5 to 7 in
         /// the same order as their offsets.

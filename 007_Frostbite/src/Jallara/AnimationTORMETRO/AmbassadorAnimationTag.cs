@@ -10,7 +10,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("ebf404a3-0a64-a0b0-cf1a-03d5b0996193")]
     [global::Sdk.Reflection.ArraySignature(0x7343CF61)]
     [global::Sdk.Reflection.ArrayName("AmbassadorAnimationTag[]")]
-    public class AmbassadorAnimationTag : global::Jallara.AnimationCore.TimelineTag {
+    public class AmbassadorAnimationTag : global::Frostbite.AnimationCore.TimelineTag {
         [global::Sdk.Reflection.FieldIndex(0x0005)]
         [global::Sdk.Reflection.FieldTypeInfo(0x81E7, 0x0038, null)]
         [global::Sdk.Reflection.NameHash(0x5992BAB2)]

@@ -10,7 +10,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("26e9d6a3-698b-243d-3e03-051379e51f4d")]
     [global::Sdk.Reflection.ArraySignature(0x8105F2E6)]
     [global::Sdk.Reflection.ArrayName("AnimUpscaleTag[]")]
-    public class AnimUpscaleTag : global::Jallara.AnimationCore.TimelineTag {
+    public class AnimUpscaleTag : global::Frostbite.AnimationCore.TimelineTag {
         [global::Sdk.Reflection.FieldIndex(0x0005)]
         [global::Sdk.Reflection.FieldTypeInfo(0x81E7, 0x0038, null)]
         [global::Sdk.Reflection.NameHash(0xB981CA6C)]

@@ -7,7 +7,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("c2f741de-e2ee-35d6-6438-8c93924fef1a")]
     [global::Sdk.Reflection.ArraySignature(0xCE136F84)]
     [global::Sdk.Reflection.ArrayName("AudioAuditionTag[]")]
-    public class AudioAuditionTag : global::Jallara.AnimationCore.MonitoredTag {
+    public class AudioAuditionTag : global::Frostbite.AnimationCore.MonitoredTag {
         /// <summary>
         /// String field at 0x40, one index after MonitoredTag's fields.
         /// </summary>

@@ -10,7 +10,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("26a40b1b-7876-95af-e8c4-c71db55c8f72")]
     [global::Sdk.Reflection.ArraySignature(0xDCF1FF16)]
     [global::Sdk.Reflection.ArrayName("AudioPlayerReactionTag[]")]
-    public class AudioPlayerReactionTag : global::Jallara.AnimationCore.TimelineTag {
+    public class AudioPlayerReactionTag : global::Frostbite.AnimationCore.TimelineTag {
         /// <summary>
         /// The 32-bit integer sits at offset 0x38, right after the base tag, and the type ends at
         /// 0x40.

@@ -10,6 +10,6 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("abfb7e4e-6006-0803-ca7f-f29ee5f4641b")]
     [global::Sdk.Reflection.ArraySignature(0x83F49C9B)]
     [global::Sdk.Reflection.ArrayName("AudioSchedulerSceneOpAsset[]")]
-    public class AudioSchedulerSceneOpAsset : global::Jallara.AnimationCore.SceneOpAsset {
+    public class AudioSchedulerSceneOpAsset : global::Frostbite.AnimationCore.SceneOpAsset {
     }
 }

@@ -10,7 +10,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("eb1d0aa6-91fb-fd98-5bd9-66406797c0c9")]
     [global::Sdk.Reflection.ArraySignature(0x87E7B071)]
     [global::Sdk.Reflection.ArrayName("BallOffsetsAsset[]")]
-    public class BallOffsetsAsset : global::Jallara.AnimationBase.AntAsset {
+    public class BallOffsetsAsset : global::Frostbite.AnimationBase.AntAsset {
         /// <summary>
         /// Type code 0x89 marks a list field, unlike the 0x8267 float fields elsewhere.
         /// </summary>
@@ -32,7 +32,7 @@ namespace Jallara.AnimationTORMETRO {
         /// Both lists start empty rather than null, so readers and editors can add to them straight
         /// away. The code does not keep their lengths equal.
         /// </summary>
-        private global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3> _Rotations = new global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3>();
-        private global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3> _Translations = new global::System.Collections.Generic.List<global::Jallara.Reflection.Vec3>();
+        private global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3> _Rotations = new global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3>();
+        private global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3> _Translations = new global::System.Collections.Generic.List<global::Frostbite.Reflection.Vec3>();
     }
 }

@@ -10,7 +10,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("c6c47b6e-3930-6f25-35d6-687413da9f5a")]
     [global::Sdk.Reflection.ArraySignature(0x7F08CC40)]
     [global::Sdk.Reflection.ArrayName("BallOffsetsPreviewSceneOpAsset[]")]
-    public class BallOffsetsPreviewSceneOpAsset : global::Jallara.AnimationCore.SceneOpAsset {
+    public class BallOffsetsPreviewSceneOpAsset : global::Frostbite.AnimationCore.SceneOpAsset {
         /// <summary>
         /// The reference must point to a BallOffsetsAsset, as FieldTypeInfo requires.
         /// </summary>
@@ -25,7 +25,7 @@ namespace Jallara.AnimationTORMETRO {
         /// Sits 8 bytes after BallOffsets at 0x30. The type size of 0x40 ends just after it.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(0x0003)]
-        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0038, typeof(global::Jallara.AnimationCore.BaseJointMapTemplateAsset))]
+        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0038, typeof(global::Frostbite.AnimationCore.BaseJointMapTemplateAsset))]
         [global::Sdk.Reflection.NameHash(0x9E46AB1C)]
         public global::Sdk.Ebx.PointerRef HumanoidTemplate {
             get { return _HumanoidTemplate; }

@@ -11,12 +11,12 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("8b5776f2-cb01-0f75-4734-d4b19f6eb949")]
     [global::Sdk.Reflection.ArraySignature(0xFFFFFFFF)]
     [global::Sdk.Reflection.ArrayName("BlendMaskContextDatabaseChooserControllerAsset[]")]
-    public class BlendMaskContextDatabaseChooserControllerAsset : global::Jallara.AnimationCore.BlendMaskControllerAsset {
+    public class BlendMaskContextDatabaseChooserControllerAsset : global::Frostbite.AnimationCore.BlendMaskControllerAsset {
         /// <summary>
         /// Indices start at 1, and the byte offsets 0x28, 0x30 and 0x34 give the field layout.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(0x0001)]
-        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0028, typeof(global::Jallara.AnimationBase.AntAsset))]
+        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0028, typeof(global::Frostbite.AnimationBase.AntAsset))]
         [global::Sdk.Reflection.NameHash(0x4403B97B)]
         public global::Sdk.Ebx.PointerRef ContextDatabase {
             get { return _ContextDatabase; }
@@ -43,7 +43,7 @@ namespace Jallara.AnimationTORMETRO {
         /// <summary>
         /// A new asset blends with EaseIn by default, not with the enum's zero value.
         /// </summary>
-        private global::Frostbite.AnimationCommon.SeqCurveType _BlendCurveType = global::Jallara.AnimationCommon.SeqCurveType.SeqCurveType_EaseIn;
+        private global::Frostbite.AnimationCommon.SeqCurveType _BlendCurveType = global::Frostbite.AnimationCommon.SeqCurveType.SeqCurveType_EaseIn;
         /// <summary>
         /// Defaults to 0, so a blend has no duration until it is set.
         /// </summary>

@@ -10,6 +10,6 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("a873b48d-e87a-9147-c5a3-daf9732c8f7c")]
     [global::Sdk.Reflection.ArraySignature(0x135681D3)]
     [global::Sdk.Reflection.ArrayName("BlipRegionTag[]")]
-    public class BlipRegionTag : global::Jallara.AnimationCore.TimelineTag {
+    public class BlipRegionTag : global::Frostbite.AnimationCore.TimelineTag {
     }
 }

@@ -11,7 +11,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("4e76480e-9831-bde6-f28f-d1591a5f41cd")]
     [global::Sdk.Reflection.ArraySignature(0xC6374E72)]
     [global::Sdk.Reflection.ArrayName("BlockCollisionReactionTag[]")]
-    public class BlockCollisionReactionTag : global::Jallara.AnimationCore.TimelineTag {
+    public class BlockCollisionReactionTag : global::Frostbite.AnimationCore.TimelineTag {
         /// <summary>
         /// Field index 5 follows the indices used by TimelineTag, so inserting a field means
         /// renumbering those after it.

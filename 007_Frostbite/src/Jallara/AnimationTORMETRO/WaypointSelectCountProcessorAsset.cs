@@ -16,21 +16,21 @@ namespace Jallara.AnimationTORMETRO {
         /// The three AntAsset references sit 8 bytes apart, at 0x38, 0x40 and 0x48.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(0x0003)]
-        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0038, typeof(global::Jallara.AnimationBase.AntAsset))]
+        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0038, typeof(global::Frostbite.AnimationBase.AntAsset))]
         [global::Sdk.Reflection.NameHash(0xC22B727E)]
         public global::Sdk.Ebx.PointerRef Succeeded {
             get { return _Succeeded; }
             set { _Succeeded = value; }
         }
         [global::Sdk.Reflection.FieldIndex(0x0004)]
-        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0040, typeof(global::Jallara.AnimationBase.AntAsset))]
+        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0040, typeof(global::Frostbite.AnimationBase.AntAsset))]
         [global::Sdk.Reflection.NameHash(0xEBC37389)]
         public global::Sdk.Ebx.PointerRef InvertedBoolGameState {
             get { return _InvertedBoolGameState; }
             set { _InvertedBoolGameState = value; }
         }
         [global::Sdk.Reflection.FieldIndex(0x0005)]
-        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0048, typeof(global::Jallara.AnimationBase.AntAsset))]
+        [global::Sdk.Reflection.FieldTypeInfo(0x0063, 0x0048, typeof(global::Frostbite.AnimationBase.AntAsset))]
         [global::Sdk.Reflection.NameHash(0x91BCDC82)]
         public global::Sdk.Ebx.PointerRef OutputGameState {
             get { return _OutputGameState; }
@@ -63,7 +63,7 @@ namespace Jallara.AnimationTORMETRO {
         /// <summary>
         /// The default operation mode is OperationsMode_Operation_None.
         /// </summary>
-        private global::Frostbite.AnimationTORMETRO.OperationsMode _OperationMode = global::Jallara.AnimationTORMETRO.OperationsMode.OperationsMode_Operation_None;
+        private global::Frostbite.AnimationTORMETRO.OperationsMode _OperationMode = global::Frostbite.AnimationTORMETRO.OperationsMode.OperationsMode_Operation_None;
         /// <summary>
         /// Defaults to 3, not 0.
         /// </summary>

@@ -10,7 +10,7 @@ namespace Jallara.AnimationTORMETRO {
     [global::Sdk.Reflection.ArrayGuid("8081a36d-2f78-771c-436d-54cfc9cc77f9")]
     [global::Sdk.Reflection.ArraySignature(0x45C60402)]
     [global::Sdk.Reflection.ArrayName("WetSlideTag[]")]
-    public class WetSlideTag : global::Jallara.AnimationCore.TimelineTag {
+    public class WetSlideTag : global::Frostbite.AnimationCore.TimelineTag {
         /// <summary>
         /// Y has no field. Only X and Z are stored, at 0x38 and 0x3C.
         /// </summary>

@@ -2,6 +2,8 @@ using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.AnimationFIFADataCodeGen;
+using AnimationBase = Frostbite.AnimationBase;
+using AnimationCore = Frostbite.AnimationCore;
 namespace Jallara.AnimationTORMETRODataCodeGen
 {
     /// <summary>
@@ -229,7 +231,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         /// This field and the next are declared as AntEnumerationAsset references, which is
         /// narrower than the AntAsset used by most fields above.
         /// </summary>
-        [FieldIndex(40)][FieldTypeInfo((ushort)(99), (uint)(352), typeof(AnimationCommon.AntEnumerationAsset))][NameHash(2084258470)]public PointerRef DCamID
+        [FieldIndex(40)][FieldTypeInfo((ushort)(99), (uint)(352), typeof(Frostbite.AnimationCommon.AntEnumerationAsset))][NameHash(2084258470)]public PointerRef DCamID
         {
             get { return _DCamID; }
             set { _DCamID = value; }
@@ -238,7 +240,7 @@ namespace Jallara.AnimationTORMETRODataCodeGen
         /// The name is spelled exactly as it stands, and it is tied to its NameHash in the same way
         /// as ChoreoWarmUpStaet.
         /// </summary>
-        [FieldIndex(41)][FieldTypeInfo((ushort)(99), (uint)(360), typeof(AnimationCommon.AntEnumerationAsset))][NameHash(4161964629)]public PointerRef ChoreoPlayerTempramentType
+        [FieldIndex(41)][FieldTypeInfo((ushort)(99), (uint)(360), typeof(Frostbite.AnimationCommon.AntEnumerationAsset))][NameHash(4161964629)]public PointerRef ChoreoPlayerTempramentType
         {
             get { return _ChoreoPlayerTempramentType; }
             set { _ChoreoPlayerTempramentType = value; }

@@ -1,6 +1,6 @@
-using Schema = Jallara.AnimationDNN.SDNNAssetList;
-using Schema1 = Jallara.AnimationDNN.SDNNAssetList;
-using Schema2 = Jallara.AnimationGDA.GDAModelListAsset;
+using Schema = Frostbite.AnimationDNN.SDNNAssetList;
+using Schema1 = Frostbite.AnimationDNN.SDNNAssetList;
+using Schema2 = Frostbite.AnimationGDA.GDAModelListAsset;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.AnimationBase;

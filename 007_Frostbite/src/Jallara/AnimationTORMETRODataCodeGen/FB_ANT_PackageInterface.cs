@@ -1,6 +1,6 @@
 using Schema = global::Frostbite.AnimationCommon.AssetListAsset;
 using Schema1 = global::Frostbite.AnimationCommon.AssetListAsset;
-using Schema2 = Jallara.AnimationBase.AntAsset;
+using Schema2 = Frostbite.AnimationBase.AntAsset;
 using Jallara.AnimationCommon;
 using Jallara.AnimationSbu;
 using Sdk.Ebx;

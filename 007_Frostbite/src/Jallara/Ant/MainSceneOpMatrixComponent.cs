@@ -1,6 +1,7 @@
 using System.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Frostbite.AnimationBase;
 
 namespace Jallara.Ant
 {

@@ -44,7 +44,7 @@ namespace Jallara.AudioCore
 
 		private float _DelayMax;
 
-		private Jallara.AudioBase.AudioSignalFormat _SignalFormat;
+		private Frostbite.AudioBase.AudioSignalFormat _SignalFormat;
 
 		private float _PreviousModulationFrequency;
 
@@ -210,7 +210,7 @@ namespace Jallara.AudioCore
 		[NameHash(644500752u)]
 		[FieldTypeInfo(33035, 44u, null)]
 		[FieldIndex(8)]
-		public Jallara.AudioBase.AudioSignalFormat SignalFormat
+		public Frostbite.AudioBase.AudioSignalFormat SignalFormat
 		{
 			get
 			{
@@ -271,7 +271,7 @@ namespace Jallara.AudioCore
 			// start at 0.
 			_PreviousTapSeparation = -100000f;
 			_PreviousModulationDepth = -100000f;
-			_SignalFormat = Jallara.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
+			_SignalFormat = Frostbite.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
 			_PreviousModulationFrequency = -100000f;
 			// The default is the enum's Count member, not a named mode.
 			_FeedbackMode = InterpolatingDelayLineFeedbackMode.InterpolatingDelayLineFeedbackModeCount;

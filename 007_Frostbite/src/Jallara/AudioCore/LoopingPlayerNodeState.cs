@@ -29,7 +29,7 @@ namespace Jallara.AudioCore
 
 		private uint _LastUpdateCount;
 
-		private Jallara.AudioBase.AudioSignalFormat _OutputFormat;
+		private Frostbite.AudioBase.AudioSignalFormat _OutputFormat;
 
 		private int _RequestId;
 
@@ -96,7 +96,7 @@ namespace Jallara.AudioCore
 		[FieldTypeInfo(33035, 20u, null)]
 		[NameHash(1742371898u)]
 		[FieldIndex(1)]
-		public Jallara.AudioBase.AudioSignalFormat OutputFormat
+		public Frostbite.AudioBase.AudioSignalFormat OutputFormat
 		{
 			get
 			{
@@ -131,7 +131,7 @@ namespace Jallara.AudioCore
 			// to 0.
 			_RequestIdLeadOut = -1;
 			_RequestIdLeadIn = -1;
-			_OutputFormat = Jallara.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
+			_OutputFormat = Frostbite.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
 			_RequestId = -1;
 		}
 	}

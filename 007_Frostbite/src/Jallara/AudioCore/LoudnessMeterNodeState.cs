@@ -26,7 +26,7 @@ namespace Jallara.AudioCore
 
 		private uint _RemainingDecaySampleCount;
 
-		private Jallara.AudioBase.AudioSignalFormat _SignalFormat;
+		private Frostbite.AudioBase.AudioSignalFormat _SignalFormat;
 
 		private float _IntegrationTime;
 
@@ -97,7 +97,7 @@ namespace Jallara.AudioCore
 		[NameHash(644500752u)]
 		[FieldTypeInfo(33035, 20u, null)]
 		[FieldIndex(1)]
-		public Jallara.AudioBase.AudioSignalFormat SignalFormat
+		public Frostbite.AudioBase.AudioSignalFormat SignalFormat
 		{
 			get
 			{
@@ -171,7 +171,7 @@ namespace Jallara.AudioCore
 			_ClampLoudness = false;
 			_PreviousEnable = false;
 			_UpdateRate = 10u;
-			_SignalFormat = Jallara.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
+			_SignalFormat = Frostbite.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
 		}
 	}
 }

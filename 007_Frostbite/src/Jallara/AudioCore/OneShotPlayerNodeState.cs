@@ -22,7 +22,7 @@ namespace Jallara.AudioCore
 
 		private int _RequestId;
 
-		private Jallara.AudioBase.AudioSignalFormat _OutputFormat;
+		private Frostbite.AudioBase.AudioSignalFormat _OutputFormat;
 
 		private uint _LastUpdateCount;
 
@@ -59,7 +59,7 @@ namespace Jallara.AudioCore
 		[FieldIndex(1)]
 		[FieldTypeInfo(33035, 12u, null)]
 		[NameHash(1742371898u)]
-		public Jallara.AudioBase.AudioSignalFormat OutputFormat
+		public Frostbite.AudioBase.AudioSignalFormat OutputFormat
 		{
 			get
 			{
@@ -92,7 +92,7 @@ namespace Jallara.AudioCore
 			_LastUpdateCount = 0u;
 			// RequestId starts at -1, the same default as the looping player.
 			_RequestId = -1;
-			_OutputFormat = Jallara.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
+			_OutputFormat = Frostbite.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace Jallara.AudioCore
 
 		private float _LargestDelayCurrent;
 
-		private Jallara.AudioBase.AudioSignalFormat _SignalFormat;
+		private Frostbite.AudioBase.AudioSignalFormat _SignalFormat;
 
 		private uint _RemainingDecaySampleCount;
 
@@ -106,7 +106,7 @@ namespace Jallara.AudioCore
 		[FieldIndex(3)]
 		[FieldTypeInfo(33035, 20u, null)]
 		[NameHash(644500752u)]
-		public Jallara.AudioBase.AudioSignalFormat SignalFormat
+		public Frostbite.AudioBase.AudioSignalFormat SignalFormat
 		{
 			get
 			{
@@ -175,7 +175,7 @@ namespace Jallara.AudioCore
 			_RemainingDecaySampleCount = 0u;
 			_DelayMax = 0f;
 			_PreviousDelay = -100000f;
-			_SignalFormat = Jallara.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
+			_SignalFormat = Frostbite.AudioBase.AudioSignalFormat.AudioSignalFormat_Unknown;
 			_PreviousModulationFrequency = -100000f;
 		}
 	}

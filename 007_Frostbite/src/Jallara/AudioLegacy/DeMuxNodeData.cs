@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Frostbite.AudioLegacy;
 
 namespace Jallara.AudioLegacy
 {
@@ -34,7 +35,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(1056055796u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Trigger
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Trigger
 		{
 			get
 			{
@@ -49,7 +50,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(2)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 40u, null)]
 		[Sdk.Reflection.NameHashAttribute(883009459u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Value
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Value
 		{
 			get
 			{
@@ -85,9 +86,9 @@ namespace Jallara.AudioLegacy
 		/// </summary>
 		private List<Sdk.Ebx.PointerRef> _Outputs = new List<Sdk.Ebx.PointerRef>();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Trigger = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Trigger = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Value = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Value = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
 		/// <summary>
 		/// Defaults to true for a newly created node.

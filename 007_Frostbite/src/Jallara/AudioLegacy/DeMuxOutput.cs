@@ -1,3 +1,4 @@
+using Frostbite.AudioLegacy;
 namespace Jallara.AudioLegacy
 {
 	/// <summary>

@@ -1,3 +1,4 @@
+using Frostbite.AudioLegacy;
 namespace Jallara.AudioLegacy
 {
 	/// <summary>
@@ -17,7 +18,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 24u, null)]
 		[Sdk.Reflection.NameHashAttribute(3357993347u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort In
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort In
 		{
 			get
 			{
@@ -32,7 +33,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(3889265764u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Delta
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Delta
 		{
 			get
 			{
@@ -48,8 +49,8 @@ namespace Jallara.AudioLegacy
 		/// Both ports are created with the instance, so neither is null on a new group. Loading or
 		/// the setters can still replace them.
 		/// </summary>
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _In = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _In = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Delta = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Delta = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 	}
 }

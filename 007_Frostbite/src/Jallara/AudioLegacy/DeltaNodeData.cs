@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Frostbite.AudioLegacy;
 
 namespace Jallara.AudioLegacy
 {

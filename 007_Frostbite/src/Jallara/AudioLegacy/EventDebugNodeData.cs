@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Frostbite.AudioLegacy;
 
 namespace Jallara.AudioLegacy
 {
@@ -17,7 +18,7 @@ namespace Jallara.AudioLegacy
 	public class EventDebugNodeData : AudioGraphNodeData
 	{
 		[Sdk.Reflection.FieldIndexAttribute(0)]
-		[Sdk.Reflection.FieldTypeInfoAttribute(137, 24u, typeof(global::Jallara.AudioLegacy.DebugEventInput))]
+		[Sdk.Reflection.FieldTypeInfoAttribute(137, 24u, typeof(global::Frostbite.AudioLegacy.DebugEventInput))]
 		[Sdk.Reflection.NameHashAttribute(423484511u)]
 		public List<Sdk.Ebx.PointerRef> Events
 		{

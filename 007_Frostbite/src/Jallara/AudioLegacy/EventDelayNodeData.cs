@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Frostbite.AudioLegacy;
 
 namespace Jallara.AudioLegacy
 {
@@ -33,7 +34,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(1103172410u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort DelayTime
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort DelayTime
 		{
 			get
 			{
@@ -85,7 +86,7 @@ namespace Jallara.AudioLegacy
 		/// </summary>
 		private List<Sdk.Ebx.PointerRef> _Events = new List<Sdk.Ebx.PointerRef>();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _DelayTime = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _DelayTime = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
 		/// <summary>
 		/// Left at the float default of 0.

@@ -1,3 +1,4 @@
+using Frostbite.AudioLegacy;
 namespace Jallara.AudioLegacy
 {
 	/// <summary>
@@ -16,7 +17,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 24u, null)]
 		[Sdk.Reflection.NameHashAttribute(3357993347u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort In
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort In
 		{
 			get
 			{
@@ -31,7 +32,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(819489031u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Out
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Out
 		{
 			get
 			{
@@ -46,8 +47,8 @@ namespace Jallara.AudioLegacy
 		/// <summary>
 		/// Both ports exist from construction, so a new entry never holds null ports.
 		/// </summary>
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _In = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _In = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Out = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Out = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 	}
 }

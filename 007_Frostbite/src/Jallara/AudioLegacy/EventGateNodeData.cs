@@ -1,3 +1,4 @@
+using Frostbite.AudioLegacy;
 namespace Jallara.AudioLegacy
 {
 	/// <summary>
@@ -22,7 +23,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(4)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 24u, null)]
 		[Sdk.Reflection.NameHashAttribute(1801454726u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Enable
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Enable
 		{
 			get
 			{
@@ -37,7 +38,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(3)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(3848028830u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Probability
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Probability
 		{
 			get
 			{
@@ -52,7 +53,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 40u, null)]
 		[Sdk.Reflection.NameHashAttribute(3357993347u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort In
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort In
 		{
 			get
 			{
@@ -67,7 +68,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 48u, null)]
 		[Sdk.Reflection.NameHashAttribute(819489031u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Out
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Out
 		{
 			get
 			{
@@ -82,7 +83,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(2)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 56u, null)]
 		[Sdk.Reflection.NameHashAttribute(3933030786u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort CoolDownTime
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort CoolDownTime
 		{
 			get
 			{
@@ -97,7 +98,7 @@ namespace Jallara.AudioLegacy
 		/// <summary>
 		/// With nothing connected, Enable reads 1.
 		/// </summary>
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Enable = new global::Jallara.AudioLegacy.AudioGraphNodePort
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Enable = new global::Frostbite.AudioLegacy.AudioGraphNodePort
 		{
 			UnconnectedValue = 1f
 		};
@@ -106,19 +107,19 @@ namespace Jallara.AudioLegacy
 		/// With nothing connected, Probability reads 100. That figure fits a 0 to 100 percentage
 		/// scale rather than 0 to 1, so a value entered as 1 may pass far fewer events.
 		/// </summary>
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Probability = new global::Jallara.AudioLegacy.AudioGraphNodePort
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Probability = new global::Frostbite.AudioLegacy.AudioGraphNodePort
 		{
 			UnconnectedValue = 100f
 		};
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _In = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _In = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Out = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Out = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
 		/// <summary>
 		/// With nothing connected, the cooldown value is 1.
 		/// </summary>
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _CoolDownTime = new global::Jallara.AudioLegacy.AudioGraphNodePort
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _CoolDownTime = new global::Frostbite.AudioLegacy.AudioGraphNodePort
 		{
 			UnconnectedValue = 1f
 		};

@@ -1,3 +1,4 @@
+using Frostbite.AudioLegacy;
 namespace Jallara.AudioLegacy
 {
 	/// <summary>
@@ -17,7 +18,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 24u, null)]
 		[Sdk.Reflection.NameHashAttribute(1267371618u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort CaseTrigger
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort CaseTrigger
 		{
 			get
 			{
@@ -44,7 +45,7 @@ namespace Jallara.AudioLegacy
 			}
 		}
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _CaseTrigger = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _CaseTrigger = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
 		/// <summary>
 		/// Defaults to 0, so every new case has the same Value until each one is set.

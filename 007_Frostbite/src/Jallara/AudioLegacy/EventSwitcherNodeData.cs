@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Frostbite.AudioLegacy;
 
 namespace Jallara.AudioLegacy
 {
@@ -37,7 +38,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(2263515782u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Triggered
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Triggered
 		{
 			get
 			{
@@ -52,7 +53,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(2)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 40u, null)]
 		[Sdk.Reflection.NameHashAttribute(883009459u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Value
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Value
 		{
 			get
 			{
@@ -85,9 +86,9 @@ namespace Jallara.AudioLegacy
 
 		private List<Sdk.Ebx.PointerRef> _Inputs = new List<Sdk.Ebx.PointerRef>();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Triggered = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Triggered = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Value = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Value = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
 		/// <summary>
 		/// Defaults to 0 for a new node.

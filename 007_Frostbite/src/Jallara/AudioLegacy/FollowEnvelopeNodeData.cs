@@ -1,3 +1,4 @@
+using Frostbite.AudioLegacy;
 namespace Jallara.AudioLegacy
 {
 	/// <summary>
@@ -17,7 +18,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 24u, null)]
 		[Sdk.Reflection.NameHashAttribute(2743535073u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort X
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort X
 		{
 			get
 			{
@@ -32,7 +33,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(1847424879u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Y
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Y
 		{
 			get
 			{
@@ -93,9 +94,9 @@ namespace Jallara.AudioLegacy
 			}
 		}
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _X = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _X = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Y = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Y = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
 		/// <summary>
 		/// Pivot, Scale and Base all default to 1 on a new node.

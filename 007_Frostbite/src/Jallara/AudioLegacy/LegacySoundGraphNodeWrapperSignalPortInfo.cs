@@ -3,6 +3,8 @@ using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
+using Frostbite.AudioBase;
+using Frostbite.Audio;
 
 namespace Jallara.AudioLegacy
 {

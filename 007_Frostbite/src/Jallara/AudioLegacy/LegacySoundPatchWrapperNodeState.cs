@@ -5,6 +5,7 @@ using Sdk.Reflection;
 using System;
 using System.Collections.Generic;
 using Frostbite.AudioBase;
+using Frostbite.Audio;
 
 namespace Jallara.AudioLegacy
 {

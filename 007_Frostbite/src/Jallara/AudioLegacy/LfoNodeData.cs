@@ -1,3 +1,4 @@
+using Frostbite.AudioLegacy;
 namespace Jallara.AudioLegacy
 {
 	/// <summary>
@@ -21,7 +22,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(2)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 24u, null)]
 		[Sdk.Reflection.NameHashAttribute(819489031u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Out
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Out
 		{
 			get
 			{
@@ -36,7 +37,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(57022177u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Hz
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Hz
 		{
 			get
 			{
@@ -51,7 +52,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 40u, null)]
 		[Sdk.Reflection.NameHashAttribute(1693704427u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Amplitude
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Amplitude
 		{
 			get
 			{
@@ -111,12 +112,12 @@ namespace Jallara.AudioLegacy
 			}
 		}
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Out = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Out = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
 		/// <summary>
 		/// With nothing connected, Hz reads 10.
 		/// </summary>
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Hz = new global::Jallara.AudioLegacy.AudioGraphNodePort
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Hz = new global::Frostbite.AudioLegacy.AudioGraphNodePort
 		{
 			UnconnectedValue = 10f
 		};
@@ -124,7 +125,7 @@ namespace Jallara.AudioLegacy
 		/// <summary>
 		/// With nothing connected, Amplitude reads 1.
 		/// </summary>
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Amplitude = new global::Jallara.AudioLegacy.AudioGraphNodePort
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Amplitude = new global::Frostbite.AudioLegacy.AudioGraphNodePort
 		{
 			UnconnectedValue = 1f
 		};

@@ -1,3 +1,4 @@
+using Frostbite.AudioLegacy;
 namespace Jallara.AudioLegacy
 {
 	/// <summary>
@@ -20,7 +21,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(3)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 24u, null)]
 		[Sdk.Reflection.NameHashAttribute(1847424879u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Y
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Y
 		{
 			get
 			{
@@ -35,7 +36,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(2743535073u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort X
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort X
 		{
 			get
 			{
@@ -50,7 +51,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 40u, null)]
 		[Sdk.Reflection.NameHashAttribute(2821380045u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort K
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort K
 		{
 			get
 			{
@@ -65,7 +66,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(2)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 48u, null)]
 		[Sdk.Reflection.NameHashAttribute(28417761u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort M
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort M
 		{
 			get
 			{
@@ -77,19 +78,19 @@ namespace Jallara.AudioLegacy
 			}
 		}
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Y = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Y = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _X = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _X = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
 		/// <summary>
 		/// With nothing connected, K reads 1. Together with M's default of 0, an unconnected node
 		/// passes X through unchanged.
 		/// </summary>
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _K = new global::Jallara.AudioLegacy.AudioGraphNodePort
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _K = new global::Frostbite.AudioLegacy.AudioGraphNodePort
 		{
 			UnconnectedValue = 1f
 		};
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _M = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _M = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 	}
 }

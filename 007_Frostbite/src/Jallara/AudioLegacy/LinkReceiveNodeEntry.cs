@@ -1,3 +1,4 @@
+using Frostbite.AudioLegacy;
 namespace Jallara.AudioLegacy
 {
 	/// <summary>
@@ -21,7 +22,7 @@ namespace Jallara.AudioLegacy
 		[Sdk.Reflection.FieldIndexAttribute(0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(32837, 32u, null)]
 		[Sdk.Reflection.NameHashAttribute(2494515758u)]
-		public global::Jallara.AudioLegacy.AudioGraphNodePort Output
+		public global::Frostbite.AudioLegacy.AudioGraphNodePort Output
 		{
 			get
 			{
@@ -34,7 +35,7 @@ namespace Jallara.AudioLegacy
 		}
 
 		[Sdk.Reflection.FieldIndexAttribute(1)]
-		[Sdk.Reflection.FieldTypeInfoAttribute(99, 24u, typeof(global::Jallara.AudioLegacy.LinkSendNodeEntry))]
+		[Sdk.Reflection.FieldTypeInfoAttribute(99, 24u, typeof(global::Frostbite.AudioLegacy.LinkSendNodeEntry))]
 		[Sdk.Reflection.NameHashAttribute(2705789025u)]
 		public global::Sdk.Ebx.PointerRef Sender
 		{
@@ -48,7 +49,7 @@ namespace Jallara.AudioLegacy
 			}
 		}
 
-		private global::Jallara.AudioLegacy.AudioGraphNodePort _Output = new global::Jallara.AudioLegacy.AudioGraphNodePort();
+		private global::Frostbite.AudioLegacy.AudioGraphNodePort _Output = new global::Frostbite.AudioLegacy.AudioGraphNodePort();
 
 		/// <summary>
 		/// No initializer, so Sender keeps the default PointerRef until one is loaded or assigned.

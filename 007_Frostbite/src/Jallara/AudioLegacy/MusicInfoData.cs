@@ -3,6 +3,7 @@ using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using System;
+using Frostbite.Audio;
 
 namespace Jallara.AudioLegacy
 {

@@ -40,7 +40,7 @@ namespace Jallara.BundleLoadingShared
         /// </summary>
         public BlueprintRef()
         {
-            _BundleRef = new Jallara.Entity.BlueprintBundleReference();
+            _BundleRef = new Frostbite.Entity.BlueprintBundleReference();
         }
 
     }

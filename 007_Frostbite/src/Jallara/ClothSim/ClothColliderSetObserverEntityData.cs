@@ -17,7 +17,7 @@ namespace Jallara.ClothSim {
 
 		[global::Sdk.Reflection.FieldIndex(1)]
 		[global::Sdk.Reflection.NameHash(517669877u)]
-		[global::Sdk.Reflection.FieldTypeInfo(99, 32u, typeof(global::Jallara.ClothBase.ClothColliderSetAsset))]
+		[global::Sdk.Reflection.FieldTypeInfo(99, 32u, typeof(global::Frostbite.ClothBase.ClothColliderSetAsset))]
 		public global::Sdk.Ebx.PointerRef ColliderSetAssetIn {
 			get { return _ColliderSetAssetIn; }
 			set { _ColliderSetAssetIn = value; }

@@ -27,7 +27,7 @@ namespace Jallara.ClothSim {
 		/// </summary>
 		[global::Sdk.Reflection.FieldIndex(7)]
 		[global::Sdk.Reflection.NameHash(408708534u)]
-		[global::Sdk.Reflection.FieldTypeInfo(99, 32u, typeof(global::Jallara.ClothSim.ClothObjectBlueprint))]
+		[global::Sdk.Reflection.FieldTypeInfo(99, 32u, typeof(global::Frostbite.ClothSim.ClothObjectBlueprint))]
 		public global::Sdk.Ebx.PointerRef RenderMeshForWrapping {
 			get { return _RenderMeshForWrapping; }
 			set { _RenderMeshForWrapping = value; }

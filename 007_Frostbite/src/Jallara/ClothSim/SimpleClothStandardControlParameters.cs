@@ -23,7 +23,7 @@ namespace Jallara.ClothSim {
 		/// The default gravity is only a y component of -0.25, pointing down with the x and z
 		/// fields left at their own defaults.
 		/// </summary>
-		private global::Frostbite.Reflection.Vec3 _Gravity = new global::Jallara.Reflection.Vec3{y=-0.25f};
+		private global::Frostbite.Reflection.Vec3 _Gravity = new global::Frostbite.Reflection.Vec3{y=-0.25f};
 		private float _StaticCollisionRadius = 0.005f;
 		private float _GroundFriction;
 		private float _ShearResistence = 1f;

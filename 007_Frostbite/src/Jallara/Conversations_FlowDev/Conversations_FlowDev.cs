@@ -420,7 +420,7 @@ namespace Jallara.Conversations_FlowDev
         /// FieldTypeInfo argument, so do not copy one attribute onto the other.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 0u, typeof(global::Jallara.WelvoRo.ConvLocalizedCharacter))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 0u, typeof(global::Frostbite.WelvoRo.ConvLocalizedCharacter))]
         [Sdk.Reflection.NameHashAttribute(3015400682u)]
         public PointerRef Listener { get { return _Listener; } set { _Listener = value; } }
         private PointerRef _Listener;
@@ -440,7 +440,7 @@ namespace Jallara.Conversations_FlowDev
         /// 0. The values come from the asset layout and are kept as they stand.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 16u, typeof(global::Jallara.WelvoRo.ConvLocalizedCharacter))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 16u, typeof(global::Frostbite.WelvoRo.ConvLocalizedCharacter))]
         [Sdk.Reflection.NameHashAttribute(1525260290u)]
         public PointerRef Speaker { get { return _Speaker; } set { _Speaker = value; } }
         private PointerRef _Speaker;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Sdk.Reflection;
 using Jallara.Reflection;
+using Frostbite.Ecs;
 
 namespace Jallara.Ecs
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Sdk.Reflection;
+using Frostbite.Ecs;
 
 namespace Jallara.Ecs
 {

@@ -1,5 +1,6 @@
 using System;
 using Sdk.Reflection;
+using Frostbite.Ecs;
 
 namespace Jallara.Ecs
 {

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("32a0ba1b-6234-69b0-aeb6-392f31d7701d")]
     [ArrayName("AndOperationEntity[]")]
     [IsAbstract]
-    public class AndOperationEntity : Entity
+    public class AndOperationEntity : Frostbite.Entity.Entity
     {
     }
 }

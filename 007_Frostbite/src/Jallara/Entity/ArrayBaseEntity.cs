@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("d7fef20c-41d0-3950-ff85-5409826ca09e")]
     [ArrayName("ArrayBaseEntity[]")]
     [IsAbstract]
-    public class ArrayBaseEntity : Entity
+    public class ArrayBaseEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("b1089997-1427-f8bb-08c5-421cf3069988")]
     [ArrayName("ArrayBuilderEntity[]")]
     [IsAbstract]
-    public class ArrayBuilderEntity : Entity
+    public class ArrayBuilderEntity : Frostbite.Entity.Entity
     {
     }
 }

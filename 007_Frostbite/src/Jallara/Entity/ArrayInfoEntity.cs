@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("b6366a17-64e4-15c7-690d-09f1f718c297")]
     [ArrayName("ArrayInfoEntity[]")]
     [IsAbstract]
-    public class ArrayInfoEntity : Entity
+    public class ArrayInfoEntity : Frostbite.Entity.Entity
     {
     }
 }

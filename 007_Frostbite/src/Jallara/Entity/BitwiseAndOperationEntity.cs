@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("35d6d0b8-d949-37e0-4a57-72c1d7dfa23d")]
     [ArrayName("BitwiseAndOperationEntity[]")]
     [IsAbstract]
-    public class BitwiseAndOperationEntity : Entity
+    public class BitwiseAndOperationEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("07fcab24-6655-5edb-d348-05dddc9ed51d")]
     [ArrayName("BitwiseAndOperationValueEntity[]")]
     [IsAbstract]
-    public class BitwiseAndOperationValueEntity : Entity
+    public class BitwiseAndOperationValueEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("85f9052a-7360-48d2-389d-e18198a83eb7")]
     [ArrayName("BitwiseOrOperationValueEntity[]")]
     [IsAbstract]
-    public class BitwiseOrOperationValueEntity : Entity
+    public class BitwiseOrOperationValueEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("ffb15ffb-134c-1cce-895f-a8f99b5e7189")]
     [ArrayName("CallFunctionEntityBase[]")]
     [IsAbstract]
-    public class CallFunctionEntityBase : Entity
+    public class CallFunctionEntityBase : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("6f673565-db7f-4400-a5af-9f5a2d2b7a86")]
     [ArrayName("ClampFloatEntity[]")]
     [IsAbstract]
-    public class ClampFloatEntity : Entity
+    public class ClampFloatEntity : Frostbite.Entity.Entity
     {
     }
 }

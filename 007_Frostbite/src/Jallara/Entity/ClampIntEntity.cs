@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("3b4492dc-0033-410c-6acd-df91cf066d3b")]
     [ArrayName("ClampIntEntity[]")]
     [IsAbstract]
-    public class ClampIntEntity : Entity
+    public class ClampIntEntity : Frostbite.Entity.Entity
     {
     }
 }

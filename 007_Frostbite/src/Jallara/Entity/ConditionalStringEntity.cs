@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("274f9452-6ba9-5d3e-cf14-64d4fcdb39bd")]
     [ArrayName("ConditionalStringEntity[]")]
     [IsAbstract]
-    public class ConditionalStringEntity : Entity
+    public class ConditionalStringEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("56db9703-6240-42e2-41d5-36827b5f2ab2")]
     [ArrayName("ConditionalTransformEntity[]")]
     [IsAbstract]
-    public class ConditionalTransformEntity : Entity
+    public class ConditionalTransformEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("56e2a326-8a1f-6e18-dd62-7c9e635e4338")]
     [ArrayName("ConvertColorEntity[]")]
     [IsAbstract]
-    public class ConvertColorEntity : Entity
+    public class ConvertColorEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("8bbadc1d-9df7-49d2-1a67-cb3c2332f4f2")]
     [ArrayName("CreateSchematicsInstanceEntity[]")]
     [IsAbstract]
-    public class CreateSchematicsInstanceEntity : Entity
+    public class CreateSchematicsInstanceEntity : Frostbite.Entity.Entity
     {
     }
 }

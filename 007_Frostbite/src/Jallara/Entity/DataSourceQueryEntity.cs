@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("9922eebf-fd70-68fd-64f1-be38576a6cb0")]
     [ArrayName("DataSourceQueryEntity[]")]
     [IsAbstract]
-    public class DataSourceQueryEntity : Entity
+    public class DataSourceQueryEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("466caff6-bfac-9d6e-e4d3-bc34e32440f6")]
     [ArrayName("DynamicCastEntity[]")]
     [IsAbstract]
-    public class DynamicCastEntity : Entity
+    public class DynamicCastEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("3f52ff8b-383b-9394-018c-5cb66bd76832")]
     [ArrayName("EventObserverEntity[]")]
     [IsAbstract]
-    public class EventObserverEntity : Entity
+    public class EventObserverEntity : Frostbite.Entity.Entity
     {
     }
 }

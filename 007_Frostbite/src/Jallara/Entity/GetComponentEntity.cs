@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("ca457bdc-7898-1d2e-492a-41135c56515c")]
     [ArrayName("GetComponentEntity[]")]
     [IsAbstract]
-    public class GetComponentEntity : Entity
+    public class GetComponentEntity : Frostbite.Entity.Entity
     {
     }
 }

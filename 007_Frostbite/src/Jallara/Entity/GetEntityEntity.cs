@@ -13,7 +13,7 @@ namespace Jallara.Entity
     [ArrayGuid("a63ab68f-33fb-67a4-659f-4d81ba4794ca")]
     [ArrayName("GetEntityEntity[]")]
     [IsAbstract]
-    public class GetEntityEntity : Entity
+    public class GetEntityEntity : Frostbite.Entity.Entity
     {
     }
 }

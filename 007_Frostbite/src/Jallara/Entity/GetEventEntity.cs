@@ -13,7 +13,7 @@ namespace Jallara.Entity
     [ArrayGuid("d639629d-ccaa-7297-c9df-0616d5f0af79")]
     [ArrayName("GetEventEntity[]")]
     [IsAbstract]
-    public class GetEventEntity : Entity
+    public class GetEventEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("36b5fe46-9c24-5562-b72e-0e848903675f")]
     [ArrayName("GetFieldsEntity[]")]
     [IsAbstract]
-    public class GetFieldsEntity : Entity
+    public class GetFieldsEntity : Frostbite.Entity.Entity
     {
     }
 }

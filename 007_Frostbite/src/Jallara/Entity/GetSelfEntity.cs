@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("da4602a6-e2e2-571f-3350-76e5a5feb381")]
     [ArrayName("GetSelfEntity[]")]
     [IsAbstract]
-    public class GetSelfEntity : Entity
+    public class GetSelfEntity : Frostbite.Entity.Entity
     {
     }
 }

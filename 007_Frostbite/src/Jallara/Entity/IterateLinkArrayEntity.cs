@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("100ffdbb-76d6-3719-aa0d-c4bec61fce0a")]
     [ArrayName("IterateLinkArrayEntity[]")]
     [IsAbstract]
-    public class IterateLinkArrayEntity : Entity
+    public class IterateLinkArrayEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("e69faf8a-d47a-2f97-85f4-1aca875bd0e1")]
     [ArrayName("LerpEntity[]")]
     [IsAbstract]
-    public class LerpEntity : Entity
+    public class LerpEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("36c02179-d6da-baea-fabc-0fda2e40857f")]
     [ArrayName("LinkArrayOfEntitiesEntity[]")]
     [IsAbstract]
-    public class LinkArrayOfEntitiesEntity : Entity
+    public class LinkArrayOfEntitiesEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("3bbb3754-07ac-7003-0404-d492e837e365")]
     [ArrayName("LinkArrayOverrideEntity[]")]
     [IsAbstract]
-    public class LinkArrayOverrideEntity : Entity
+    public class LinkArrayOverrideEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -13,7 +13,7 @@ namespace Jallara.Entity
     [ArrayGuid("8e2f3493-d0ed-db21-5fd0-96c1bcffbf10")]
     [ArrayName("NotOperationEntity[]")]
     [IsAbstract]
-    public class NotOperationEntity : Entity
+    public class NotOperationEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("54277b28-d597-4219-24d8-5a21c461664e")]
     [ArrayName("OrOperationEntity[]")]
     [IsAbstract]
-    public class OrOperationEntity : Entity
+    public class OrOperationEntity : Frostbite.Entity.Entity
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("9c6f8e27-4bef-224f-2c28-55f2d8b95292")]
     [ArrayName("RampEntity[]")]
     [IsAbstract]
-    public class RampEntity : Entity
+    public class RampEntity : Frostbite.Entity.Entity
     {
     }
 }

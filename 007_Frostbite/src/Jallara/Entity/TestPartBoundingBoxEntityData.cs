@@ -59,7 +59,7 @@ namespace Jallara.Entity
                 _VertexPositions = value;
             }
         }
-        private List<global::Frostbite.Reflection.Vec3> _VertexPositions = new List<Jallara.Reflection.Vec3>();
+        private List<global::Frostbite.Reflection.Vec3> _VertexPositions = new List<Frostbite.Reflection.Vec3>();
 
         #endregion
     }

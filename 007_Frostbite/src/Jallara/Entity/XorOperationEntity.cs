@@ -14,7 +14,7 @@ namespace Jallara.Entity
     [ArrayGuid("bbdaf0b5-99df-6745-16de-979f69fbea68")]
     [ArrayName("XorOperationEntity[]")]
     [IsAbstract]
-    public class XorOperationEntity : Entity
+    public class XorOperationEntity : Frostbite.Entity.Entity
     {
     }
 }

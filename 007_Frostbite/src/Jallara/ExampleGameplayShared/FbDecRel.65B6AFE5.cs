@@ -4,6 +4,7 @@ using Sdk.Reflection;
 using Jallara.AudioLegacy;
 using Jallara.Entity;
 using Frostbite.Entity;
+using Frostbite.Audio;
 
 namespace Jallara.ExampleGameplayShared
 {

@@ -4,6 +4,7 @@ using Sdk.Reflection;
 using Jallara.Core;
 using Jallara.GameplaySim;
 using Frostbite.Core;
+using Frostbite.ExampleGameplayShared;
 
 namespace Jallara.ExampleGameplayShared
 {

@@ -4,6 +4,7 @@ using Sdk.Reflection;
 using Jallara.Entity;
 using Jallara.ExampleGameplayShared;
 using Frostbite.Entity;
+using Frostbite.GameShared;
 
 namespace Jallara.ExampleGameplayShared
 {
@@ -28,12 +29,12 @@ namespace Jallara.ExampleGameplayShared
 		/// value used once.
 		/// </summary>
 		[FieldIndex(5)]
-		[FieldTypeInfo((ushort)99, 96u, typeof(Jallara.EffectBase.EffectBlueprint))]
+		[FieldTypeInfo((ushort)99, 96u, typeof(Frostbite.EffectBase.EffectBlueprint))]
 		[NameHash(1189719895u)]
 		public PointerRef DetonationEffect { get; set; }
 
 		[FieldIndex(6)]
-		[FieldTypeInfo((ushort)99, 104u, typeof(Jallara.EffectBase.EffectBlueprint))]
+		[FieldTypeInfo((ushort)99, 104u, typeof(Frostbite.EffectBase.EffectBlueprint))]
 		[NameHash(741463197u)]
 		public PointerRef DetonationEffectForFriendlies { get; set; }
 

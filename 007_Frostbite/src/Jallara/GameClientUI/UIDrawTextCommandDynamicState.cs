@@ -2,6 +2,7 @@ using Sdk;
 using Sdk.Reflection;
 using Jallara.Reflection;
 using Frostbite.Reflection;
+using Frostbite.LegacyUIBase;
 
 
 namespace Jallara.GameClientUI

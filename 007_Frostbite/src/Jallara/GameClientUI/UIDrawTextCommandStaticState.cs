@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Reflection;
 using Jallara.RenderBase;
+using Frostbite.LegacyUIBase;
 
 
 namespace Jallara.GameClientUI

@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Reflection;
 using Jallara.Reflection;
+using Frostbite.GameClientUI;
 
 
 namespace Jallara.GameClientUI

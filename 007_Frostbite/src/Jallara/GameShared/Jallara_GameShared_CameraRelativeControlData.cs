@@ -359,7 +359,7 @@ namespace Jallara.GameShared
         /// EffectBlueprint as the type it refers to.
         /// </summary>
         [FieldIndex(0x0001)]
-        [FieldTypeInfo(0x0063, 0x0018, typeof(Jallara.EffectBase.EffectBlueprint))]
+        [FieldTypeInfo(0x0063, 0x0018, typeof(Frostbite.EffectBase.EffectBlueprint))]
         [NameHash(0x6BE96779u)]
         public PointerRef Effect
         {

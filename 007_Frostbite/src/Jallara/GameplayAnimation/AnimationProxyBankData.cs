@@ -5,6 +5,7 @@ namespace Jallara.GameplayAnimation {
     using Jallara.Core;
     using Jallara.Entity;
     using Sdk.Reflection;
+    using Frostbite.AnimationBase;
         
     
     /// <summary>

@@ -2,6 +2,7 @@ using Frostbite.Template;
 
 namespace Jallara.GameplayAnimation {
     using Sdk.Reflection;
+    using Frostbite.AnimationBase;
         
     
     /// <summary>

@@ -12,6 +12,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("e1254ee4-a187-07f9-23dc-8930859c5ec2")]
     [ArrayNameAttribute("ClientAntEventEntity[]")]
     [IsAbstractAttribute()]
-    public class ClientAntEventEntity : Entity {
+    public class ClientAntEventEntity : Frostbite.Entity.Entity {
     }
 }

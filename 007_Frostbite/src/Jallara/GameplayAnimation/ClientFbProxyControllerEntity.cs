@@ -12,6 +12,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("4eb7c188-bc8d-f839-5322-65f0ab371f21")]
     [ArrayNameAttribute("ClientFbProxyControllerEntity[]")]
     [IsAbstractAttribute()]
-    public class ClientFbProxyControllerEntity : Entity {
+    public class ClientFbProxyControllerEntity : Frostbite.Entity.Entity {
     }
 }

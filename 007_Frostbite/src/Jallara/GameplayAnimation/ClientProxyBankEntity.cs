@@ -12,6 +12,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("7cab02e9-a24b-ee3f-52e9-0cbf908c93d8")]
     [ArrayNameAttribute("ClientProxyBankEntity[]")]
     [IsAbstractAttribute()]
-    public class ClientProxyBankEntity : Entity {
+    public class ClientProxyBankEntity : Frostbite.Entity.Entity {
     }
 }

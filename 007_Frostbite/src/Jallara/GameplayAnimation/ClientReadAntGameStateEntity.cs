@@ -12,6 +12,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("98edb686-fa2f-f8f7-6b5a-4661724d5431")]
     [ArrayNameAttribute("ClientReadAntGameStateEntity[]")]
     [IsAbstractAttribute()]
-    public class ClientReadAntGameStateEntity : Entity {
+    public class ClientReadAntGameStateEntity : Frostbite.Entity.Entity {
     }
 }

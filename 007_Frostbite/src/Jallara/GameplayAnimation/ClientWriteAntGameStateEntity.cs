@@ -13,6 +13,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("454a5799-d67d-7bef-d0a1-7ba6652fe63d")]
     [ArrayNameAttribute("ClientWriteAntGameStateEntity[]")]
     [IsAbstractAttribute()]
-    public class ClientWriteAntGameStateEntity : Entity {
+    public class ClientWriteAntGameStateEntity : Frostbite.Entity.Entity {
     }
 }

@@ -13,6 +13,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("f2bab3ca-4caa-1851-c0c5-3be4e7569c4e")]
     [ArrayNameAttribute("DofReaderEntity[]")]
     [IsAbstractAttribute()]
-    public class DofReaderEntity : Entity {
+    public class DofReaderEntity : Frostbite.Entity.Entity {
     }
 }

@@ -1,5 +1,6 @@
 namespace Jallara.GameplayAnimation {
     using Sdk.Reflection;
+    using Frostbite.AnimationBase;
         
     
     /// <summary>

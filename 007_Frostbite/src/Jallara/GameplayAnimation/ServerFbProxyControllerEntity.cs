@@ -13,6 +13,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("4e25f0cc-fae2-25dc-a3cf-c5b05305e8e3")]
     [ArrayNameAttribute("ServerFbProxyControllerEntity[]")]
     [IsAbstractAttribute()]
-    public class ServerFbProxyControllerEntity : Entity {
+    public class ServerFbProxyControllerEntity : Frostbite.Entity.Entity {
     }
 }

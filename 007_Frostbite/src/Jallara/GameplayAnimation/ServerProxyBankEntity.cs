@@ -12,6 +12,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("0a9816cd-7c92-c085-eaab-27545b3a1c79")]
     [ArrayNameAttribute("ServerProxyBankEntity[]")]
     [IsAbstractAttribute()]
-    public class ServerProxyBankEntity : Entity {
+    public class ServerProxyBankEntity : Frostbite.Entity.Entity {
     }
 }

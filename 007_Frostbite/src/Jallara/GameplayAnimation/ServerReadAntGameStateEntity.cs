@@ -12,6 +12,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("2039c2d2-bca9-cb5a-bbc2-273e402d956d")]
     [ArrayNameAttribute("ServerReadAntGameStateEntity[]")]
     [IsAbstractAttribute()]
-    public class ServerReadAntGameStateEntity : Entity {
+    public class ServerReadAntGameStateEntity : Frostbite.Entity.Entity {
     }
 }

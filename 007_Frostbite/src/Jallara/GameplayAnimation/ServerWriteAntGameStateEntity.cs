@@ -13,6 +13,6 @@ namespace Jallara.GameplayAnimation {
     [ArrayGuidAttribute("26998df1-8851-3878-1542-54d54afa08f1")]
     [ArrayNameAttribute("ServerWriteAntGameStateEntity[]")]
     [IsAbstractAttribute()]
-    public class ServerWriteAntGameStateEntity : Entity {
+    public class ServerWriteAntGameStateEntity : Frostbite.Entity.Entity {
     }
 }

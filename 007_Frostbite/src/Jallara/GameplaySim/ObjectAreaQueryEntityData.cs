@@ -20,7 +20,7 @@ namespace Jallara.GameplaySim
         /// <summary>
         /// Created up front so the transform is never null on a freshly built instance.
         /// </summary>
-        private global::Frostbite.Reflection.LinearTransform _GeometryTransform = new Jallara.Reflection.LinearTransform();
+        private global::Frostbite.Reflection.LinearTransform _GeometryTransform = new Frostbite.Reflection.LinearTransform();
         private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
         private float _Radius;
         private bool _CheckRenderTransform;

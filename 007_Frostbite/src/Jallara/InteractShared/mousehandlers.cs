@@ -123,7 +123,7 @@ namespace Jallara.InteractShared
         /// CursorStyle_Current is the start value, so the cursor style is left as it is unless this
         /// is changed.
         /// </summary>
-        private global::Frostbite.InputShared.CursorStyle _CursorStyle = Jallara.InputShared.CursorStyle.CursorStyle_Current;
+        private global::Frostbite.InputShared.CursorStyle _CursorStyle = Frostbite.InputShared.CursorStyle.CursorStyle_Current;
         private bool _ListenForScrollWheel;
         private bool _ListenForX2Button;
         /// <summary>

@@ -2,7 +2,6 @@ using Jallara.Core;
 using Jallara.Entity;
 using Jallara.Reflection;
 using Jallara.Physics;
-using Jallara.LiveReverbMetricsShared;
 using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Core;
@@ -50,22 +49,22 @@ namespace Jallara.LiveReverbMetricsRuntime {
 		/// reports no changed fields.
 		/// </summary>
 		private byte _FieldFlagChanged0;
-		private Jallara.StateStream.TransformSpaceHandle _TransformSpaceHandle;
+		private Frostbite.StateStream.TransformSpaceHandle _TransformSpaceHandle;
 		/// <summary>
 		/// Every field is set explicitly so a state created with new starts with no changes and
 		/// default values for the offset and handle.
 		/// </summary>
 		public LiveReverbMetricsSourceStaticState() {
 			_FieldFlagChanged0 = 0;
-			_PositionOffset = new Vec3();
-			_TransformSpaceHandle = new TransformSpaceHandle();
+			_PositionOffset = new global::Frostbite.Reflection.Vec3();
+			_TransformSpaceHandle = new Frostbite.StateStream.TransformSpaceHandle();
 		}
 		[FieldIndex(1), NameHash(0xf98c5ed2), FieldTypeInfo(32837, 0, null)]
 		public global::Frostbite.Reflection.Vec3 PositionOffset { get { return _PositionOffset; } set { _PositionOffset = value; } }
 		[FieldIndex(2), NameHash(0x0135776b), FieldTypeInfo(33159, 16, null)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		[FieldIndex(0), NameHash(0xc7caf123), FieldTypeInfo(69, 20, null)]
-		public Jallara.StateStream.TransformSpaceHandle TransformSpaceHandle { get { return _TransformSpaceHandle; } set { _TransformSpaceHandle = value; } }
+		public Frostbite.StateStream.TransformSpaceHandle TransformSpaceHandle { get { return _TransformSpaceHandle; } set { _TransformSpaceHandle = value; } }
 	}
 
 	/// <summary>

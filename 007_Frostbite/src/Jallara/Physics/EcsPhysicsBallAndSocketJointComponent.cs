@@ -11,17 +11,17 @@ namespace Jallara.Physics
 	[Sdk.Reflection.ArrayGuid("0d56e3a3-c8b8-0856-1bd0-9402138ad5c8")]
 	[Sdk.Reflection.ArraySignature(1477022821u)]
 	[Sdk.Reflection.ArrayName("EcsPhysicsBallAndSocketJointComponent[]")]
-	public class EcsPhysicsBallAndSocketJointComponent : Ecs.EcsComponent
+	public class EcsPhysicsBallAndSocketJointComponent : Frostbite.Ecs.EcsComponent
 	{
 		[Sdk.Reflection.FieldIndex(0)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 24)]
 		[Sdk.Reflection.NameHash(1642473419u)]
-		public Ecs.EcsEntityHandle EntityA { get => _EntityA; set => _EntityA = value; }
+		public Frostbite.Ecs.EcsEntityHandle EntityA { get => _EntityA; set => _EntityA = value; }
 
 		[Sdk.Reflection.FieldIndex(1)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 32)]
 		[Sdk.Reflection.NameHash(2521583597u)]
-		public Ecs.EcsEntityHandle EntityB { get => _EntityB; set => _EntityB = value; }
+		public Frostbite.Ecs.EcsEntityHandle EntityB { get => _EntityB; set => _EntityB = value; }
 
 		/// <summary>
 		/// RadialLimit defaults to zero; any limit has to come from asset data.
@@ -34,8 +34,8 @@ namespace Jallara.Physics
 		/// <summary>
 		/// Separate handle instances per end, as in the generic joint.
 		/// </summary>
-		private Ecs.EcsEntityHandle _EntityA = new Ecs.EcsEntityHandle();
-		private Ecs.EcsEntityHandle _EntityB = new Ecs.EcsEntityHandle();
+		private Frostbite.Ecs.EcsEntityHandle _EntityA = new Frostbite.Ecs.EcsEntityHandle();
+		private Frostbite.Ecs.EcsEntityHandle _EntityB = new Frostbite.Ecs.EcsEntityHandle();
 		private float _RadialLimit;
 	}
 }

@@ -14,7 +14,7 @@ namespace Jallara.Physics
 	[Sdk.Reflection.ArrayGuid("3f720df7-74e7-0322-1787-cb07c2d5c518")]
 	[Sdk.Reflection.ArraySignature(7310512u)]
 	[Sdk.Reflection.ArrayName("EcsPhysicsBodyComponent[]")]
-	public class EcsPhysicsBodyComponent : Ecs.EcsComponent
+	public class EcsPhysicsBodyComponent : Frostbite.Ecs.EcsComponent
 	{
 		/// <summary>
 		/// Properties are declared in offset order, not FieldIndex order; FieldIndex and the offset
@@ -38,22 +38,22 @@ namespace Jallara.Physics
 		[Sdk.Reflection.FieldIndex(5)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 48)]
 		[Sdk.Reflection.NameHash(1487706215u)]
-		public Reflection.Vec3 MomentOfInertiaBox { get => _MomentOfInertiaBox; set => _MomentOfInertiaBox = value; }
+		public Frostbite.Reflection.Vec3 MomentOfInertiaBox { get => _MomentOfInertiaBox; set => _MomentOfInertiaBox = value; }
 
 		[Sdk.Reflection.FieldIndex(7)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 64)]
 		[Sdk.Reflection.NameHash(3513079558u)]
-		public Reflection.Vec3 MomentOfInertiaBoxOrientation { get => _MomentOfInertiaBoxOrientation; set => _MomentOfInertiaBoxOrientation = value; }
+		public Frostbite.Reflection.Vec3 MomentOfInertiaBoxOrientation { get => _MomentOfInertiaBoxOrientation; set => _MomentOfInertiaBoxOrientation = value; }
 
 		[Sdk.Reflection.FieldIndex(6)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 80)]
 		[Sdk.Reflection.NameHash(618562928u)]
-		public Reflection.Vec3 MomentOfInertiaEulerAngles { get => _MomentOfInertiaEulerAngles; set => _MomentOfInertiaEulerAngles = value; }
+		public Frostbite.Reflection.Vec3 MomentOfInertiaEulerAngles { get => _MomentOfInertiaEulerAngles; set => _MomentOfInertiaEulerAngles = value; }
 
 		[Sdk.Reflection.FieldIndex(8)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 96)]
 		[Sdk.Reflection.NameHash(438523441u)]
-		public Reflection.Vec3 CenterOfMassOffset { get => _CenterOfMassOffset; set => _CenterOfMassOffset = value; }
+		public Frostbite.Reflection.Vec3 CenterOfMassOffset { get => _CenterOfMassOffset; set => _CenterOfMassOffset = value; }
 
 		[Sdk.Reflection.FieldIndex(11)]
 		[Sdk.Reflection.FieldTypeInfo(33383, 112)]
@@ -127,10 +127,10 @@ namespace Jallara.Physics
 		/// <summary>
 		/// The box defaults to 1 on every axis while the other vectors default to zero.
 		/// </summary>
-		private Reflection.Vec3 _MomentOfInertiaBox = new Reflection.Vec3() { x = 1, y = 1, z = 1 };
-		private Reflection.Vec3 _MomentOfInertiaBoxOrientation = new Reflection.Vec3();
-		private Reflection.Vec3 _MomentOfInertiaEulerAngles = new Reflection.Vec3();
-		private Reflection.Vec3 _CenterOfMassOffset = new Reflection.Vec3();
+		private Frostbite.Reflection.Vec3 _MomentOfInertiaBox = new Frostbite.Reflection.Vec3() { x = 1, y = 1, z = 1 };
+		private Frostbite.Reflection.Vec3 _MomentOfInertiaBoxOrientation = new Frostbite.Reflection.Vec3();
+		private Frostbite.Reflection.Vec3 _MomentOfInertiaEulerAngles = new Frostbite.Reflection.Vec3();
+		private Frostbite.Reflection.Vec3 _CenterOfMassOffset = new Frostbite.Reflection.Vec3();
 		private float _Restitution;
 		/// <summary>
 		/// Density, Mass and both friction values have nonzero engine defaults; a plain zero here

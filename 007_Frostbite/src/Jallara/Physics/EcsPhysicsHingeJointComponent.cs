@@ -11,17 +11,17 @@ namespace Jallara.Physics
 	[Sdk.Reflection.ArrayGuid("32328d04-7eea-ac39-3d0c-28a47318389a")]
 	[Sdk.Reflection.ArraySignature(872769474u)]
 	[Sdk.Reflection.ArrayName("EcsPhysicsHingeJointComponent[]")]
-	public class EcsPhysicsHingeJointComponent : Ecs.EcsComponent
+	public class EcsPhysicsHingeJointComponent : Frostbite.Ecs.EcsComponent
 	{
 		[Sdk.Reflection.FieldIndex(0)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 24)]
 		[Sdk.Reflection.NameHash(1642473419u)]
-		public Ecs.EcsEntityHandle EntityA { get => _EntityA; set => _EntityA = value; }
+		public Frostbite.Ecs.EcsEntityHandle EntityA { get => _EntityA; set => _EntityA = value; }
 
 		[Sdk.Reflection.FieldIndex(1)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 32)]
 		[Sdk.Reflection.NameHash(2521583597u)]
-		public Ecs.EcsEntityHandle EntityB { get => _EntityB; set => _EntityB = value; }
+		public Frostbite.Ecs.EcsEntityHandle EntityB { get => _EntityB; set => _EntityB = value; }
 
 		/// <summary>
 		/// StartAngle sits at offset 40 and AngularLimit at 48, leaving a gap of 4 bytes between
@@ -37,8 +37,8 @@ namespace Jallara.Physics
 		[Sdk.Reflection.NameHash(527662336u)]
 		public float AngularLimit { get => _AngularLimit; set => _AngularLimit = value; }
 
-		private Ecs.EcsEntityHandle _EntityA = new Ecs.EcsEntityHandle();
-		private Ecs.EcsEntityHandle _EntityB = new Ecs.EcsEntityHandle();
+		private Frostbite.Ecs.EcsEntityHandle _EntityA = new Frostbite.Ecs.EcsEntityHandle();
+		private Frostbite.Ecs.EcsEntityHandle _EntityB = new Frostbite.Ecs.EcsEntityHandle();
 		/// <summary>
 		/// Both angles default to zero.
 		/// </summary>

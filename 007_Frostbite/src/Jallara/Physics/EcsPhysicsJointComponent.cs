@@ -12,7 +12,7 @@ namespace Jallara.Physics
 	[Sdk.Reflection.ArrayGuid("6ed09283-f1a4-d592-f176-5b599981cafd")]
 	[Sdk.Reflection.ArraySignature(470145698u)]
 	[Sdk.Reflection.ArrayName("EcsPhysicsJointComponent[]")]
-	public class EcsPhysicsJointComponent : Ecs.EcsComponent
+	public class EcsPhysicsJointComponent : Frostbite.Ecs.EcsComponent
 	{
 		/// <summary>
 		/// Entity handles start at offset 24 and take 8 bytes each (24, 32).
@@ -20,17 +20,17 @@ namespace Jallara.Physics
 		[Sdk.Reflection.FieldIndex(0)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 24)]
 		[Sdk.Reflection.NameHash(1642473419u)]
-		public Ecs.EcsEntityHandle EntityA { get => _EntityA; set => _EntityA = value; }
+		public Frostbite.Ecs.EcsEntityHandle EntityA { get => _EntityA; set => _EntityA = value; }
 
 		[Sdk.Reflection.FieldIndex(1)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 32)]
 		[Sdk.Reflection.NameHash(2521583597u)]
-		public Ecs.EcsEntityHandle EntityB { get => _EntityB; set => _EntityB = value; }
+		public Frostbite.Ecs.EcsEntityHandle EntityB { get => _EntityB; set => _EntityB = value; }
 
 		/// <summary>
 		/// Each handle is its own instance, so the two ends never share an object.
 		/// </summary>
-		private Ecs.EcsEntityHandle _EntityA = new Ecs.EcsEntityHandle();
-		private Ecs.EcsEntityHandle _EntityB = new Ecs.EcsEntityHandle();
+		private Frostbite.Ecs.EcsEntityHandle _EntityA = new Frostbite.Ecs.EcsEntityHandle();
+		private Frostbite.Ecs.EcsEntityHandle _EntityB = new Frostbite.Ecs.EcsEntityHandle();
 	}
 }

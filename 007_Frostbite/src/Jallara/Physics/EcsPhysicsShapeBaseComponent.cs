@@ -15,7 +15,7 @@ namespace Jallara.Physics
 	[Sdk.Reflection.ArraySignature(3085236117u)]
 	[Sdk.Reflection.ArrayName("EcsPhysicsShapeBaseComponent[]")]
 	[Sdk.Reflection.IsAbstract]
-	public class EcsPhysicsShapeBaseComponent : Ecs.EcsComponent
+	public class EcsPhysicsShapeBaseComponent : Frostbite.Ecs.EcsComponent
 	{
 		/// <summary>
 		/// Asset is a pointer reference whose target type is EcsPhysicsAsset.

@@ -14,7 +14,7 @@ namespace Jallara.Physics
 	[Sdk.Reflection.ArrayGuid("5ac3cbbc-b6d6-e012-fd6e-5870c05c182f")]
 	[Sdk.Reflection.ArraySignature(134894560u)]
 	[Sdk.Reflection.ArrayName("EcsPhysicsShapeComponent[]")]
-	public class EcsPhysicsShapeComponent : Ecs.EcsComponent
+	public class EcsPhysicsShapeComponent : Frostbite.Ecs.EcsComponent
 	{
 		/// <summary>
 		/// Same FieldIndex, offset and name hash as Asset on the base shape component.
@@ -41,12 +41,12 @@ namespace Jallara.Physics
 		[Sdk.Reflection.FieldIndex(6)]
 		[Sdk.Reflection.FieldTypeInfo(69, 40)]
 		[Sdk.Reflection.NameHash(3609929763u)]
-		public Ecs.EcsPropertyBagEdit ExtendableStoragePrototype { get => _ExtendableStoragePrototype; set => _ExtendableStoragePrototype = value; }
+		public Frostbite.Ecs.EcsPropertyBagEdit ExtendableStoragePrototype { get => _ExtendableStoragePrototype; set => _ExtendableStoragePrototype = value; }
 
 		[Sdk.Reflection.FieldIndex(3)]
 		[Sdk.Reflection.FieldTypeInfo(32837, 56)]
 		[Sdk.Reflection.NameHash(631174267u)]
-		public Entity.MaterialDecl Material { get => _Material; set => _Material = value; }
+		public Frostbite.Entity.MaterialDecl Material { get => _Material; set => _Material = value; }
 
 		[Sdk.Reflection.FieldIndex(4)]
 		[Sdk.Reflection.FieldTypeInfo(33035, 60)]
@@ -64,8 +64,8 @@ namespace Jallara.Physics
 		/// Defaults to convex hull, unlike the base component's zero value.
 		/// </summary>
 		private PhysicsMeshSimplification _MeshSimplification = PhysicsMeshSimplification.PhysicsMeshSimplification_ConvexHull;
-		private Ecs.EcsPropertyBagEdit _ExtendableStoragePrototype = new Ecs.EcsPropertyBagEdit();
-		private Entity.MaterialDecl _Material = new Entity.MaterialDecl();
+		private Frostbite.Ecs.EcsPropertyBagEdit _ExtendableStoragePrototype = new Frostbite.Ecs.EcsPropertyBagEdit();
+		private Frostbite.Entity.MaterialDecl _Material = new Frostbite.Entity.MaterialDecl();
 		/// <summary>
 		/// The secondary preset defaults to no collision, so only the primary preset takes part
 		/// unless an asset sets it.

@@ -13,7 +13,7 @@ namespace Jallara.Physics
 	[Sdk.Reflection.ArrayGuid("95a52b2f-380e-c830-7aea-e36f6ecaccc5")]
 	[Sdk.Reflection.ArraySignature(78259552u)]
 	[Sdk.Reflection.ArrayName("EcsPhysicsTriggerComponent[]")]
-	public class EcsPhysicsTriggerComponent : Ecs.EcsComponent
+	public class EcsPhysicsTriggerComponent : Frostbite.Ecs.EcsComponent
 	{
 		[Sdk.Reflection.FieldIndex(2)]
 		[Sdk.Reflection.FieldTypeInfo(99, 24, typeof(EcsPhysicsAsset))]

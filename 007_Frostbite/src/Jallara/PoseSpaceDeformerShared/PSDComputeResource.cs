@@ -1,5 +1,4 @@
 using Jallara.Core;
-using Jallara.WorldRender;
 using Sdk;
 using Sdk.Reflection;
 using Frostbite.WorldRender;

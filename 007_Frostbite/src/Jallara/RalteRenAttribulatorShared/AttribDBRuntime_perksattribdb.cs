@@ -14,7 +14,7 @@ namespace Jallara.RalteRenAttribulatorShared
     [Sdk.Reflection.NameHashAttribute(455968843)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 64)]
-    public class AttribDBRuntime_perksattribdb : Jallara.AttribulatorShared.AttribDBRuntime
+    public class AttribDBRuntime_perksattribdb : Frostbite.AttribulatorShared.AttribDBRuntime
     {
         /// <summary>
         /// Both references start as default PointerRef values. Nothing here fills them in.

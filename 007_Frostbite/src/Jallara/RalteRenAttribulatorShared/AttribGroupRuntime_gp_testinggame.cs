@@ -12,7 +12,7 @@ namespace Jallara.RalteRenAttribulatorShared;
 [Sdk.Reflection.ArrayGuidAttribute("083bac22-4215-6902-b5b3-24ee96b22d36")]
 [Sdk.Reflection.ArraySignatureAttribute(3995994863u)]
 [Sdk.Reflection.ArrayNameAttribute("AttribGroupRuntime_gp_testinggame[]")]
-public class AttribGroupRuntime_gp_testinggame : Jallara.AttribulatorShared.AttribGroupRuntime {
+public class AttribGroupRuntime_gp_testinggame : Frostbite.AttribulatorShared.AttribGroupRuntime {
     private Sdk.Ebx.PointerRef _gp_testinggame_tutorial;
 
     /// <summary>

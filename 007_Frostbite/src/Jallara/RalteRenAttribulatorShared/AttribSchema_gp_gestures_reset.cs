@@ -15,7 +15,7 @@ namespace Jallara.RalteRenAttribulatorShared
     [global::Sdk.Reflection.ArrayName("AttribSchema_gp_gestures_reset[]")]
     [global::Sdk.Reflection.ArrayGuid("03fd2685-9258-6463-25b7-2ff4a81e9a1a")]
     [global::Sdk.Reflection.ArraySignature(218734568)]
-    public class AttribSchema_gp_gestures_reset : global::Jallara.AttribulatorShared.AttribSchema
+    public class AttribSchema_gp_gestures_reset : global::Frostbite.AttribulatorShared.AttribSchema
     {
 
         #region Fields

@@ -14,7 +14,7 @@ namespace Jallara.RalteRenAttribulatorShared
     [global::Sdk.Reflection.ArrayName("AttribSchema_gp_gestures_signal_time_to_referee[]")]
     [global::Sdk.Reflection.ArrayGuid("95f8a2ed-3a99-6824-4c81-1f037fbfedbf")]
     [global::Sdk.Reflection.ArraySignature(4106443750)]
-    public class AttribSchema_gp_gestures_signal_time_to_referee : global::Jallara.AttribulatorShared.AttribSchema
+    public class AttribSchema_gp_gestures_signal_time_to_referee : global::Frostbite.AttribulatorShared.AttribSchema
     {
 
         #region Fields

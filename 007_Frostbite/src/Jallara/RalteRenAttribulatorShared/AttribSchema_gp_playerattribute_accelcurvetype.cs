@@ -11,7 +11,7 @@ namespace Jallara.RalteRenAttribulatorShared;
 [Sdk.Reflection.ArrayGuidAttribute("eedb30bb-a2d8-1285-b71b-ac41d587e5eb")]
 [Sdk.Reflection.ArraySignatureAttribute(3857106346u)]
 [Sdk.Reflection.ArrayNameAttribute("AttribSchema_gp_playerattribute_accelcurvetype[]")]
-public class AttribSchema_gp_playerattribute_accelcurvetype : Jallara.AttribulatorShared.AttribSchema {
+public class AttribSchema_gp_playerattribute_accelcurvetype : Frostbite.AttribulatorShared.AttribSchema {
     /// <summary>
     /// Every field is a float with type code 49767 and a zero default, so a new instance has all
     /// curve thresholds at 0.

@@ -15,7 +15,7 @@ namespace Jallara.RalteRenAttribulatorShared
     [ArrayGuid("a4990065-b303-598d-6de7-449094d19abe")]
     [ArraySignature(3292759683u)]
     [ArrayName("AttribSchema_gp_positioningformation_normposoffset[]")]
-    public class AttribSchema_gp_positioningformation_normposoffset : AttribulatorShared.AttribSchema
+    public class AttribSchema_gp_positioningformation_normposoffset : Frostbite.AttribulatorShared.AttribSchema
     {
         /// <summary>
         /// Backing fields are listed in offset order, from 0x28 to 240. They are not listed in

@@ -15,7 +15,7 @@ namespace Jallara.RalteRenAttribulatorShared
     [Sdk.Reflection.NameHashAttribute(691345483)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 120)]
-    public class AttribSchema_gp_twoplayerheader_twoplayerheader : Jallara.AttribulatorShared.AttribSchema
+    public class AttribSchema_gp_twoplayerheader_twoplayerheader : Frostbite.AttribulatorShared.AttribSchema
     {
         /// <summary>
         /// Fields are declared in a different order from their FieldIndex values. The serialized

@@ -13,7 +13,7 @@ namespace Jallara.RalteRenAttribulatorShared
     [Sdk.Reflection.NameHashAttribute(3874419681)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 88)]
-    public class AttribSchema_gp_volta_scoringsystem : Jallara.AttribulatorShared.AttribSchema
+    public class AttribSchema_gp_volta_scoringsystem : Frostbite.AttribulatorShared.AttribSchema
     {
         /// <summary>
         /// Lists start empty rather than null, so reading a record that was never loaded still

@@ -11,7 +11,7 @@ namespace Jallara.RalteRenAttribulatorShared;
 [Sdk.Reflection.ArrayGuidAttribute("ff1fcb38-9ee7-9644-5874-a2a7f77b6154")]
 [Sdk.Reflection.ArraySignatureAttribute(2650770134u)]
 [Sdk.Reflection.ArrayNameAttribute("AttribSchema_perks_player_coolhead[]")]
-public class AttribSchema_perks_player_coolhead : Jallara.AttribulatorShared.AttribSchema {
+public class AttribSchema_perks_player_coolhead : Frostbite.AttribulatorShared.AttribSchema {
     /// <summary>
     /// Same boost set as the defensive closer plus NumActivations and AllowUnlimitedActivations.
     /// </summary>

@@ -11,7 +11,7 @@ namespace Jallara.RalteRenAttribulatorShared;
 [Sdk.Reflection.ArrayGuidAttribute("0aab5c88-92f8-258e-5218-1ff5cafeeaea")]
 [Sdk.Reflection.ArraySignatureAttribute(1147823116u)]
 [Sdk.Reflection.ArrayNameAttribute("AttribSchema_perks_player_defensivecloser[]")]
-public class AttribSchema_perks_player_defensivecloser : Jallara.AttribulatorShared.AttribSchema {
+public class AttribSchema_perks_player_defensivecloser : Frostbite.AttribulatorShared.AttribSchema {
     /// <summary>
     /// No bool fields here, so every field has the int type code 49639 and a zero default.
     /// </summary>

@@ -11,7 +11,7 @@ namespace Jallara.RalteRenAttribulatorShared;
 [Sdk.Reflection.ArrayGuidAttribute("e4da7716-554f-9276-d8f1-3e049a919fd7")]
 [Sdk.Reflection.ArraySignatureAttribute(4081541098u)]
 [Sdk.Reflection.ArrayNameAttribute("AttribSchema_perks_player_distanceshooter[]")]
-public class AttribSchema_perks_player_distanceshooter : Jallara.AttribulatorShared.AttribSchema {
+public class AttribSchema_perks_player_distanceshooter : Frostbite.AttribulatorShared.AttribSchema {
     /// <summary>
     /// Same field names as the first-time shot schema but different offsets and indexes, so values
     /// cannot be copied between the two by offset.

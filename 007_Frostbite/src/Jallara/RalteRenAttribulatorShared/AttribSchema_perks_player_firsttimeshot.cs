@@ -11,7 +11,7 @@ namespace Jallara.RalteRenAttribulatorShared;
 [Sdk.Reflection.ArrayGuidAttribute("275df7ff-8873-8226-2e41-3b7ca24017f5")]
 [Sdk.Reflection.ArraySignatureAttribute(1237662136u)]
 [Sdk.Reflection.ArrayNameAttribute("AttribSchema_perks_player_firsttimeshot[]")]
-public class AttribSchema_perks_player_firsttimeshot : Jallara.AttribulatorShared.AttribSchema {
+public class AttribSchema_perks_player_firsttimeshot : Frostbite.AttribulatorShared.AttribSchema {
     /// <summary>
     /// Ints take four bytes each from offset 40 to 60; bools follow one byte apart from 64, so
     /// inserting a field shifts every later offset.

@@ -13,7 +13,7 @@ namespace Jallara.RalteRenAttribulatorShared;
 [Sdk.Reflection.ArrayGuidAttribute("ea2b3eb3-e6ab-2955-b8ad-b4ae9dbd23f1")]
 [Sdk.Reflection.ArraySignatureAttribute(3256984201u)]
 [Sdk.Reflection.ArrayNameAttribute("AttribSchema_perks_player_gkclutchsave[]")]
-public class AttribSchema_perks_player_gkclutchsave : Jallara.AttribulatorShared.AttribSchema {
+public class AttribSchema_perks_player_gkclutchsave : Frostbite.AttribulatorShared.AttribSchema {
     /// <summary>
     /// Field declaration order follows the offsets in FieldTypeInfo (40, 44, ... 64), not
     /// FieldIndex; keep both in step when adding or moving a field.

@@ -27,17 +27,17 @@ public struct EcsRimeArcProgressBarDynamicState
     private float _SegmentGap;
     private uint _FieldFlagChanged0;
     private RimeVerticalContentAlignment _VerticalAlignment;
-    private Jallara.RimeElementsShared.EcsRimeRadialProgressBarEndCaps _EndCaps;
+    private Frostbite.RimeElementsShared.EcsRimeRadialProgressBarEndCaps _EndCaps;
     private float _RadialLineData;
     private float _MinimumFillSize;
     private float _GlowSize;
     private float _SweepAngle;
     private float _AngleStart;
-    private Jallara.RimeElementsShared.EcsRimeRadialProgressBarFillBehavior _FillBehavior;
-    private Jallara.RimeElementsShared.EcsRimeRadialProgressBarSegmentAlignment _SegmentAlignment;
+    private Frostbite.RimeElementsShared.EcsRimeRadialProgressBarFillBehavior _FillBehavior;
+    private Frostbite.RimeElementsShared.EcsRimeRadialProgressBarSegmentAlignment _SegmentAlignment;
     private float _ProgressEnd;
     private float _ProgressStart;
-    private Jallara.RimeElementsShared.EcsRimeRadialProgressBarResizeBehavior _ResizeBehavior;
+    private Frostbite.RimeElementsShared.EcsRimeRadialProgressBarResizeBehavior _ResizeBehavior;
     private int _SegmentCount;
     private float _SegmentMinSize;
     private byte _FieldFlagTeleported0;
@@ -90,7 +90,7 @@ public struct EcsRimeArcProgressBarDynamicState
     [FieldIndex(0)]
     [FieldTypeInfo(0x810B, 16u, null)]
     [NameHash(0x1E3B89E3)]
-    public Jallara.RimeElementsShared.EcsRimeRadialProgressBarEndCaps EndCaps
+    public Frostbite.RimeElementsShared.EcsRimeRadialProgressBarEndCaps EndCaps
     {
         get => _EndCaps;
         set => _EndCaps = value;
@@ -144,7 +144,7 @@ public struct EcsRimeArcProgressBarDynamicState
     [FieldIndex(3)]
     [FieldTypeInfo(0x810B, 40u, null)]
     [NameHash(0xB15038E4)]
-    public Jallara.RimeElementsShared.EcsRimeRadialProgressBarFillBehavior FillBehavior
+    public Frostbite.RimeElementsShared.EcsRimeRadialProgressBarFillBehavior FillBehavior
     {
         get => _FillBehavior;
         set => _FillBehavior = value;
@@ -153,7 +153,7 @@ public struct EcsRimeArcProgressBarDynamicState
     [FieldIndex(5)]
     [FieldTypeInfo(0x810B, 44u, null)]
     [NameHash(0x27F42846)]
-    public Jallara.RimeElementsShared.EcsRimeRadialProgressBarSegmentAlignment SegmentAlignment
+    public Frostbite.RimeElementsShared.EcsRimeRadialProgressBarSegmentAlignment SegmentAlignment
     {
         get => _SegmentAlignment;
         set => _SegmentAlignment = value;
@@ -180,7 +180,7 @@ public struct EcsRimeArcProgressBarDynamicState
     [FieldIndex(4)]
     [FieldTypeInfo(0x810B, 56u, null)]
     [NameHash(0x1E05DEB9)]
-    public Jallara.RimeElementsShared.EcsRimeRadialProgressBarResizeBehavior ResizeBehavior
+    public Frostbite.RimeElementsShared.EcsRimeRadialProgressBarResizeBehavior ResizeBehavior
     {
         get => _ResizeBehavior;
         set => _ResizeBehavior = value;
@@ -252,10 +252,10 @@ public struct EcsRimeArcProgressBarDynamicState
         _WholeSegmentsOnly = false;
         _HorizontalAlignment = RimeHorizontalContentAlignment.RimeHorizontalContentAlignment_Left;
         _VerticalAlignment = RimeVerticalContentAlignment.RimeVerticalContentAlignment_Top;
-        _EndCaps = Jallara.RimeElementsShared.EcsRimeRadialProgressBarEndCaps.EcsRimeRadialProgressBarEndCaps_None;
+        _EndCaps = Frostbite.RimeElementsShared.EcsRimeRadialProgressBarEndCaps.EcsRimeRadialProgressBarEndCaps_None;
         // The fill behaviour starts as the Undefined member, not a concrete mode.
-        _FillBehavior = Jallara.RimeElementsShared.EcsRimeRadialProgressBarFillBehavior.EcsRimeRadialProgressBarFillBehavior_Undefined;
-        _SegmentAlignment = Jallara.RimeElementsShared.EcsRimeRadialProgressBarSegmentAlignment.EcsRimeRadialProgressBarSegmentAlignment_Left;
-        _ResizeBehavior = Jallara.RimeElementsShared.EcsRimeRadialProgressBarResizeBehavior.EcsRimeRadialProgressBarResizeBehavior_FixedThickness;
+        _FillBehavior = Frostbite.RimeElementsShared.EcsRimeRadialProgressBarFillBehavior.EcsRimeRadialProgressBarFillBehavior_Undefined;
+        _SegmentAlignment = Frostbite.RimeElementsShared.EcsRimeRadialProgressBarSegmentAlignment.EcsRimeRadialProgressBarSegmentAlignment_Left;
+        _ResizeBehavior = Frostbite.RimeElementsShared.EcsRimeRadialProgressBarResizeBehavior.EcsRimeRadialProgressBarResizeBehavior_FixedThickness;
     }
 }

@@ -25,7 +25,7 @@ namespace Jallara.RimeShared {
         /// The typeof argument restricts the reference to RimeFontEffect objects; the field itself
         /// holds only a PointerRef.
         /// </summary>
-        [FieldIndex(1), FieldTypeInfo(99, 8u, typeof(global::Jallara.RimeBase.RimeFontEffect)), NameHashAttribute(2615668571u)]
+        [FieldIndex(1), FieldTypeInfo(99, 8u, typeof(global::Frostbite.RimeBase.RimeFontEffect)), NameHashAttribute(2615668571u)]
         public PointerRef FontEffect { get { return _FontEffect; } set { _FontEffect = value; } }
     }
     /// <summary>

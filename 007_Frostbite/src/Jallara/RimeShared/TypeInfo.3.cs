@@ -19,7 +19,7 @@ namespace Jallara.RimeShared {
         [FieldIndex(0), FieldTypeInfo(231, 0u, null), NameHashAttribute(1311829619u)]
         public string Name { get { return _Name; } set { _Name = value; } }
         PointerRef _SVG;
-        [FieldIndex(1), FieldTypeInfo(99, 8u, typeof(global::Jallara.SvgRasterizerShared.SvgBaseImage)), NameHashAttribute(534408457u)]
+        [FieldIndex(1), FieldTypeInfo(99, 8u, typeof(global::Frostbite.SvgRasterizerShared.SvgBaseImage)), NameHashAttribute(534408457u)]
         public PointerRef SVG { get { return _SVG; } set { _SVG = value; } }
     }
     /// <summary>

@@ -57,9 +57,9 @@ namespace Jallara.RimeShared {
         /// </summary>
         [FieldIndex(3), FieldTypeInfo(33383, 0u, null), NameHashAttribute(1687989061u)]
         public float BlurDownsamplePercent { get { return _BlurDownsamplePercent; } set { _BlurDownsamplePercent = value; } }
-        Jallara.RimeBase.RimeScreenRenderingPass _RenderPass;
+        Frostbite.RimeBase.RimeScreenRenderingPass _RenderPass;
         [FieldIndex(0), FieldTypeInfo(33035, 4u, null), NameHashAttribute(3698353499u)]
-        public Jallara.RimeBase.RimeScreenRenderingPass RenderPass { get { return _RenderPass; } set { _RenderPass = value; } }
+        public Frostbite.RimeBase.RimeScreenRenderingPass RenderPass { get { return _RenderPass; } set { _RenderPass = value; } }
         int _BlurKernelSize;
         [FieldIndex(2), FieldTypeInfo(33255, 8u, null), NameHashAttribute(3709784002u)]
         public int BlurKernelSize { get { return _BlurKernelSize; } set { _BlurKernelSize = value; } }
@@ -76,7 +76,7 @@ namespace Jallara.RimeShared {
         /// </summary>
         public RimeBlurNamedPassSettings() {
             _BlurDownsamplePercent = 0.5f;
-            _RenderPass = Jallara.RimeBase.RimeScreenRenderingPass.RimeScreenRenderingPass_Dialog;
+            _RenderPass = Frostbite.RimeBase.RimeScreenRenderingPass.RimeScreenRenderingPass_Dialog;
             _BlurKernelSize = 7;
             _BlurUI = true;
         }

@@ -13,7 +13,7 @@ namespace Jallara.SportsATGMaterialRecipeShared {
 	[ArrayGuid("eafa8179-e5d6-adb2-07e0-5efc073418d0")]
 	[ArraySignature(1331137046)]
 	[ArrayName("AtgSurfaceTypeId[]")]
-	public class AtgSurfaceTypeId : Jallara.SportsATGCoreTypes.AtgUniqueId {
+	public class AtgSurfaceTypeId : Frostbite.SyvaNiaCoreTypes.AtgUniqueId {
 		public AtgSurfaceTypeId() {
 		}
 	}

@@ -8,6 +8,7 @@ namespace Jallara.TimelineGameplay
     using Sdk.Utilities;
     using Jallara.Timeline;
     using Sdk.Resources;
+    using Frostbite.TimelineGameplay;
 
 
     /// <summary>

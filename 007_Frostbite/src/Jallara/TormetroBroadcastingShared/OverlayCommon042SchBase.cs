@@ -48,7 +48,7 @@ namespace Jallara.TormetroBroadcastingShared
         /// type would not match this metadata.
         /// </summary>
         [FieldIndex(2)]
-        [FieldTypeInfo(99, 856u, typeof(Jallara.PresEcsOverlayServiceShared.overlay_042))]
+        [FieldTypeInfo(99, 856u, typeof(Frostbite.PresEcsOverlayServiceShared.overlay_042))]
         [NameHash(1437366065u)]
         public PointerRef overlay_042
         {

@@ -255,7 +255,7 @@ namespace Jallara.TormetroBroadcastingShared
 		/// property itself accepts any PointerRef.
 		/// </summary>
 		[FieldIndex(1)]
-		[FieldTypeInfo(99, 32u, typeof(Jallara.TormetroRenderingShared.CullTagMap))]
+		[FieldTypeInfo(99, 32u, typeof(Frostbite.TormetroRenderingShared.CullTagMap))]
 		[NameHash(3259192418u)]
 		public PointerRef CullTagMap
 		{

@@ -1,5 +1,6 @@
 using Jallara.TormetroDatabaseTablesShared;
 using Sdk.Reflection;
+using Frostbite.TormetroDatabaseShared;
 
 namespace Jallara.TormetroDatabaseTablesShared
 {

@@ -37,7 +37,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     	public BallBounceFrame()
     	{
     		_IsBallBounceMarkerOn = false;
-    		_PositionBallBouncePointMarker = new Jallara.Reflection.Vec3();
+    		_PositionBallBouncePointMarker = new Frostbite.Reflection.Vec3();
     	}
 
     	private global::Frostbite.Reflection.Vec3 _PositionBallBouncePointMarker;

@@ -63,9 +63,9 @@ namespace Jallara.TormetroIndicatorSystemShared
     	public ChalkboardPlayerInfo()
     	{
     		_IsHighlight = false;
-    		_AbsAnimationPos = new Jallara.Reflection.Vec3();
-    		_Color = new Jallara.Reflection.Vec3();
-    		_OutlineColor = new Jallara.Reflection.Vec3();
+    		_AbsAnimationPos = new Frostbite.Reflection.Vec3();
+    		_Color = new Frostbite.Reflection.Vec3();
+    		_OutlineColor = new Frostbite.Reflection.Vec3();
     		_TacticsFamiliarity = global::Frostbite.TormetroIndicatorSystemShared.ChalkboardTacticsFamiliarity.ChalkboardTacticsFamiliarity_Invalid;
     	}
 

@@ -45,7 +45,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     	public CommonTransformIndicatorFrame()
     	{
     		_EnableAll = false;
-    		_IndicatorWorldTransform = new Jallara.Reflection.LinearTransform();
+    		_IndicatorWorldTransform = new Frostbite.Reflection.LinearTransform();
     		_PlayerId = -1;
     	}
 

@@ -62,7 +62,7 @@ namespace Jallara.TormetroIndicatorSystemShared
     		_IsCommsMessageActive = false;
     		_IsSignatureAbilityActive = false;
     		_EnableAll = false;
-    		_IndicatorWorldTransform = new Jallara.Reflection.LinearTransform();
+    		_IndicatorWorldTransform = new Frostbite.Reflection.LinearTransform();
     		_PlayerId = -1;
     	}
 

@@ -87,10 +87,10 @@ namespace Jallara.TormetroIndicatorSystemShared
     	/// The transforms and the colour start as default-constructed values, and the scale starts
     	/// at 0. A zero scale is left unchanged here.
     	/// </summary>
-    	private global::Frostbite.Reflection.LinearTransform _screenPosition = new Jallara.Reflection.LinearTransform();
-    	private global::Frostbite.Reflection.LinearTransform _worldPosition = new Jallara.Reflection.LinearTransform();
-    	private global::Frostbite.Reflection.LinearTransform _groundPosition = new Jallara.Reflection.LinearTransform();
-    	private global::Frostbite.Reflection.Vec3 _deviceColor = new Jallara.Reflection.Vec3();
+    	private global::Frostbite.Reflection.LinearTransform _screenPosition = new Frostbite.Reflection.LinearTransform();
+    	private global::Frostbite.Reflection.LinearTransform _worldPosition = new Frostbite.Reflection.LinearTransform();
+    	private global::Frostbite.Reflection.LinearTransform _groundPosition = new Frostbite.Reflection.LinearTransform();
+    	private global::Frostbite.Reflection.Vec3 _deviceColor = new Frostbite.Reflection.Vec3();
     	private System.Single _indicatorScale;
     	private System.Int32 _playerId;
     	private bool _enabled;

@@ -1,5 +1,6 @@
 using Jallara.RalteRenBaseShared;
 using Sdk.Reflection;
+using Frostbite.TormetroJuegoShared;
 
 namespace Jallara.TormetroJuegoShared
 {

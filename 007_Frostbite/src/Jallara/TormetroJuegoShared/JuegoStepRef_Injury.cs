@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.TormetroJuegoShared;
 
 namespace Jallara.TormetroJuegoShared
 {
@@ -45,8 +46,8 @@ namespace Jallara.TormetroJuegoShared
     {
         private float _Urgency;
         private int _InjuryNameMenuIndex;
-        private TormetroSystemIdsShared.InjurySeverity _InjurySeverity;
-        private TormetroSystemIdsShared.InjuryDetailedType _InjuryDetailedType;
+        private Frostbite.TormetroSystemIdsShared.InjurySeverity _InjurySeverity;
+        private Frostbite.FifaSystemIdsShared.InjuryDetailedType _InjuryDetailedType;
         private bool _ShouldOverrideUrgency;
         private bool _IsNormalHintPriority;
 
@@ -77,7 +78,7 @@ namespace Jallara.TormetroJuegoShared
         [FieldIndex(0)]
         [FieldTypeInfo(33035, 8u, null)]
         [NameHash(2178516491u)]
-        public TormetroSystemIdsShared.InjurySeverity InjurySeverity
+        public Frostbite.TormetroSystemIdsShared.InjurySeverity InjurySeverity
         {
             get => _InjurySeverity;
             set => _InjurySeverity = value;
@@ -86,7 +87,7 @@ namespace Jallara.TormetroJuegoShared
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 12u, null)]
         [NameHash(3547183051u)]
-        public TormetroSystemIdsShared.InjuryDetailedType InjuryDetailedType
+        public Frostbite.FifaSystemIdsShared.InjuryDetailedType InjuryDetailedType
         {
             get => _InjuryDetailedType;
             set => _InjuryDetailedType = value;
@@ -119,8 +120,8 @@ namespace Jallara.TormetroJuegoShared
             _ShouldOverrideUrgency = false;
             _IsNormalHintPriority = false;
             _Urgency = 1f;
-            _InjurySeverity = TormetroSystemIdsShared.InjurySeverity.InjurySeverity_None;
-            _InjuryDetailedType = TormetroSystemIdsShared.InjuryDetailedType.InjuryDetailedType_None;
+            _InjurySeverity = Frostbite.TormetroSystemIdsShared.InjurySeverity.InjurySeverity_None;
+            _InjuryDetailedType = Frostbite.FifaSystemIdsShared.InjuryDetailedType.InjuryDetailedType_None;
         }
     }
 }

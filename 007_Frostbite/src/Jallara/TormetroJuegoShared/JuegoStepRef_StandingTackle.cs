@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.TormetroJuegoShared;
 
 namespace Jallara.TormetroJuegoShared
 {
@@ -46,9 +47,9 @@ namespace Jallara.TormetroJuegoShared
     {
         private float _KickAngle;
         private float _KickPower;
-        private RalteRenBaseShared.ShotAssistantType _ShotAssistantType;
+        private Frostbite.RalteRenBaseShared.ShotAssistantType _ShotAssistantType;
         private float _Urgency;
-        private RalteRenBaseShared.GamePad_State _GamePadState;
+        private Frostbite.RalteRenBaseShared.GamePad_State _GamePadState;
         private bool _ShouldOverrideUrgency;
         private bool _RequestProfessionalFoul;
         private bool _IsNormalHintPriority;
@@ -81,7 +82,7 @@ namespace Jallara.TormetroJuegoShared
         [FieldIndex(7)]
         [FieldTypeInfo(33035, 8u, null)]
         [NameHash(3188590093u)]
-        public RalteRenBaseShared.ShotAssistantType ShotAssistantType
+        public Frostbite.RalteRenBaseShared.ShotAssistantType ShotAssistantType
         {
             get => _ShotAssistantType;
             set => _ShotAssistantType = value;
@@ -103,7 +104,7 @@ namespace Jallara.TormetroJuegoShared
         [FieldIndex(0)]
         [FieldTypeInfo(32837, 16u, null)]
         [NameHash(1227494673u)]
-        public RalteRenBaseShared.GamePad_State GamePadState
+        public Frostbite.RalteRenBaseShared.GamePad_State GamePadState
         {
             get => _GamePadState;
             set => _GamePadState = value;
@@ -147,9 +148,9 @@ namespace Jallara.TormetroJuegoShared
             _ShouldOverrideUrgency = false;
             _RequestProfessionalFoul = false;
             _IsNormalHintPriority = false;
-            _ShotAssistantType = RalteRenBaseShared.ShotAssistantType.ShotAssistantType_FullyAssisted;
+            _ShotAssistantType = Frostbite.RalteRenBaseShared.ShotAssistantType.ShotAssistantType_FullyAssisted;
             _Urgency = 1f;
-            _GamePadState = new RalteRenBaseShared.GamePad_State();
+            _GamePadState = new Frostbite.RalteRenBaseShared.GamePad_State();
         }
     }
 }

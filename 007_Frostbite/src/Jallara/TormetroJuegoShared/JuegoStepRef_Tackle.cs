@@ -1,4 +1,5 @@
 using Sdk.Reflection;
+using Frostbite.TormetroJuegoShared;
 
 namespace Jallara.TormetroJuegoShared
 {
@@ -45,7 +46,7 @@ namespace Jallara.TormetroJuegoShared
     public struct JuegoStep_Tackle
     {
         private float _Urgency;
-        private RalteRenBaseShared.GamePad_State _GamePadState;
+        private Frostbite.RalteRenBaseShared.GamePad_State _GamePadState;
         private bool _IsNormalHintPriority;
         private bool _ShouldOverrideUrgency;
 
@@ -64,7 +65,7 @@ namespace Jallara.TormetroJuegoShared
         [FieldIndex(0)]
         [FieldTypeInfo(32837, 4u, null)]
         [NameHash(1227494673u)]
-        public RalteRenBaseShared.GamePad_State GamePadState
+        public Frostbite.RalteRenBaseShared.GamePad_State GamePadState
         {
             get => _GamePadState;
             set => _GamePadState = value;
@@ -97,7 +98,7 @@ namespace Jallara.TormetroJuegoShared
             _IsNormalHintPriority = false;
             _ShouldOverrideUrgency = false;
             _Urgency = 1f;
-            _GamePadState = new RalteRenBaseShared.GamePad_State();
+            _GamePadState = new Frostbite.RalteRenBaseShared.GamePad_State();
         }
     }
 }

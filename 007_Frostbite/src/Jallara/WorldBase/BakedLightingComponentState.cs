@@ -2,6 +2,7 @@ using Sdk.Reflection;
 using Jallara;
 using Jallara.Reflection;
 using Jallara.RenderBase;
+using Frostbite.RenderBase;
 namespace Jallara.WorldBase {
   /// <summary>
   /// Reflection metadata for this struct. Every property below carries a FieldIndexAttribute and a
@@ -268,7 +269,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(16)]
     [FieldTypeInfoAttribute((ushort)33035u , 96 , null)]
     [NameHashAttribute(2501868233u)]
-    public Jallara.RenderBase.BlurFilter BlurType3
+    public Frostbite.RenderBase.BlurFilter BlurType3
     {
       get
       {
@@ -413,7 +414,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(4)]
     [FieldTypeInfoAttribute((ushort)33035u , 136 , null)]
     [NameHashAttribute(468022000u)]
-    public Jallara.RenderBase.BlurFilter BlurType0
+    public Frostbite.RenderBase.BlurFilter BlurType0
     {
       get
       {
@@ -427,7 +428,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(24)]
     [FieldTypeInfoAttribute((ushort)33035u , 140 , null)]
     [NameHashAttribute(3146761141u)]
-    public Jallara.RenderBase.BlurFilter BlurType5
+    public Frostbite.RenderBase.BlurFilter BlurType5
     {
       get
       {
@@ -511,7 +512,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(8)]
     [FieldTypeInfoAttribute((ushort)33035u , 164 , null)]
     [NameHashAttribute(874069548u)]
-    public Jallara.RenderBase.BlurFilter BlurType1
+    public Frostbite.RenderBase.BlurFilter BlurType1
     {
       get
       {
@@ -525,7 +526,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(28)]
     [FieldTypeInfoAttribute((ushort)33035u , 168 , null)]
     [NameHashAttribute(3360067473u)]
-    public Jallara.RenderBase.BlurFilter BlurType6
+    public Frostbite.RenderBase.BlurFilter BlurType6
     {
       get
       {
@@ -763,7 +764,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(12)]
     [FieldTypeInfoAttribute((ushort)33035u , 236 , null)]
     [NameHashAttribute(3366512104u)]
-    public Jallara.RenderBase.BlurFilter BlurType2
+    public Frostbite.RenderBase.BlurFilter BlurType2
     {
       get
       {
@@ -777,7 +778,7 @@ namespace Jallara.WorldBase {
     [FieldIndexAttribute(20)]
     [FieldTypeInfoAttribute((ushort)33035u , 240 , null)]
     [NameHashAttribute(1078935182u)]
-    public Jallara.RenderBase.BlurFilter BlurType4
+    public Frostbite.RenderBase.BlurFilter BlurType4
     {
       get
       {
@@ -916,7 +917,7 @@ namespace Jallara.WorldBase {
       this._tier3 = (int)128;
       this._HemisphereBounceIntensity = 1f;
       this._Deviation1 = 0.5F;
-      this._BlurType3 = Jallara.RenderBase.BlurFilter.BfGaussian3Pixels;
+      this._BlurType3 = Frostbite.RenderBase.BlurFilter.BfGaussian3Pixels;
       // tier0 and tier2 both default to 256, while tier1 defaults to 100. The tiers are therefore
       // not a strictly decreasing sequence by default.
       this._tier0 = (int)256;
@@ -926,14 +927,14 @@ namespace Jallara.WorldBase {
       this._BakedShadowPenumbraExponent = 0.05F;
       this._Deviation6 = 0.5F;
       this._tier2 = (int)256;
-      this._BlurType0 = Jallara.RenderBase.BlurFilter.BfGaussian9Pixels;
-      this._BlurType5 = Jallara.RenderBase.BlurFilter.BfGaussian3Pixels;
+      this._BlurType0 = Frostbite.RenderBase.BlurFilter.BfGaussian9Pixels;
+      this._BlurType5 = Frostbite.RenderBase.BlurFilter.BfGaussian3Pixels;
       this._tier6 = (int)128;
       this._Deviation5 = 0.5F;
       // tier1 is the only tier default that is not 128 or 256.
       this._tier1 = (int)100;
-      this._BlurType1 = Jallara.RenderBase.BlurFilter.BfGaussian3Pixels;
-      this._BlurType6 = Jallara.RenderBase.BlurFilter.BfGaussian3Pixels;
+      this._BlurType1 = Frostbite.RenderBase.BlurFilter.BfGaussian3Pixels;
+      this._BlurType6 = Frostbite.RenderBase.BlurFilter.BfGaussian3Pixels;
       this._HemisphereCutoffHeight = 0.5F;
       // Deviation0 defaults to 5, ten times the 0.5 used by Deviation1-6. Group 0 is also the only
       // group with the wider BfGaussian9Pixels filter.
@@ -949,8 +950,8 @@ namespace Jallara.WorldBase {
       this._GridSize = (int)4;
       this._HemisphereWrapScale = 1f;
       this._HeightFalloff = 2f;
-      this._BlurType2 = Jallara.RenderBase.BlurFilter.BfGaussian3Pixels;
-      this._BlurType4 = Jallara.RenderBase.BlurFilter.BfGaussian3Pixels;
+      this._BlurType2 = Frostbite.RenderBase.BlurFilter.BfGaussian3Pixels;
+      this._BlurType4 = Frostbite.RenderBase.BlurFilter.BfGaussian3Pixels;
       // UseEnlighten is the only bool here whose default is true. All the other flags start false,
       // so this assignment is what separates a constructed value from a zeroed one for this field.
       this._UseEnlighten = true;

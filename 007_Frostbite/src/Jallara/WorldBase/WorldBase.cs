@@ -456,7 +456,7 @@ public struct PerformanceControlComponentState
 [ArrayGuid(guid: "f577f22b-8434-4b9c-9bf6-87461ba97529")]
 [ArraySignature(1453676525)]
 [ArrayName("EcsRenderModelComponent[]")]
-public class EcsRenderModelComponent : Ecs.EcsComponent
+public class EcsRenderModelComponent : Frostbite.Ecs.EcsComponent
 {
     /// <summary>
     /// RuntimeName starts null, not empty, unless it is assigned.
@@ -475,7 +475,7 @@ public class EcsRenderModelComponent : Ecs.EcsComponent
     /// step with what the pointer may refer to.
     /// </summary>
     [FieldIndex(order: 5)]
-    [FieldTypeInfo(typeInfo: 99, staticIndex: 32, typeof(PartListAsset))]
+    [FieldTypeInfo(typeInfo: 99, staticIndex: 32, baseType: typeof(PartListAsset))]
     [NameHash(379453509)]
     public Sdk.Ebx.PointerRef RuntimePartList
     {
@@ -501,7 +501,7 @@ public class EcsRenderModelComponent : Ecs.EcsComponent
     [FieldIndex(order: 1)]
     [FieldTypeInfo(typeInfo: 33035, staticIndex: 44)]
     [NameHash(2575787587)]
-    public Core.RadiosityTypeOverride RadiosityTypeOverride
+    public Frostbite.Core.RadiosityTypeOverride RadiosityTypeOverride
     {
         get => _RadiosityTypeOverride;
         set => _RadiosityTypeOverride = value;
@@ -655,7 +655,7 @@ public class EcsRenderModelComponent : Ecs.EcsComponent
 
     private MeshType _MeshType;
 
-    private Core.RadiosityTypeOverride _RadiosityTypeOverride;
+    private Frostbite.Core.RadiosityTypeOverride _RadiosityTypeOverride;
 
     private bool _MovableParts;
 
@@ -686,7 +686,7 @@ public class EcsRenderModelComponent : Ecs.EcsComponent
 [ArrayGuid(guid: "307e0472-7825-4978-b40f-4cd99d2b6137")]
 [ArraySignature(3663339386)]
 [ArrayName("EcsRenderModelPartIndexDebugAsset[]")]
-public class EcsRenderModelPartIndexDebugAsset : Core.DataContainerPolicyAsset
+public class EcsRenderModelPartIndexDebugAsset : Frostbite.Core.DataContainerPolicyAsset
 {
     [FieldIndex(order: 1)]
     [FieldTypeInfo(typeInfo: 33447, staticIndex: 32)]
@@ -723,7 +723,7 @@ public class EcsRenderModelPartIndexDebugAsset : Core.DataContainerPolicyAsset
 [ArrayGuid(guid: "9d9a5d5c-16ac-4d91-bf64-13dbcff687d2")]
 [ArraySignature(1738793582)]
 [ArrayName("EcsRenderModelPartComponent[]")]
-public class EcsRenderModelPartComponent : Ecs.EcsComponent
+public class EcsRenderModelPartComponent : Frostbite.Ecs.EcsComponent
 {
     [FieldIndex(order: 0)]
     [FieldTypeInfo(typeInfo: 33095, staticIndex: 24)]
@@ -746,12 +746,12 @@ public class EcsRenderModelPartComponent : Ecs.EcsComponent
     /// <summary>
     /// Each part gets its own handle instance, built with the handle's parameterless constructor.
     /// </summary>
-    private Ecs.EcsEntityHandle _ModelEntity = new Ecs.EcsEntityHandle();
+    private Frostbite.Ecs.EcsEntityHandle _ModelEntity = new Frostbite.Ecs.EcsEntityHandle();
 
     [FieldIndex(order: 5)]
     [FieldTypeInfo(typeInfo: 32837, staticIndex: 32)]
     [NameHash(2728794415)]
-    public Ecs.EcsEntityHandle ModelEntity
+    public Frostbite.Ecs.EcsEntityHandle ModelEntity
     {
         get => _ModelEntity;
         set => _ModelEntity = value;
@@ -762,7 +762,7 @@ public class EcsRenderModelPartComponent : Ecs.EcsComponent
     /// PartIndex is a plain int.
     /// </summary>
     [FieldIndex(order: 3)]
-    [FieldTypeInfo(typeInfo: 99, staticIndex: 40, typeof(EcsRenderModelPartIndexDebugAsset))]
+    [FieldTypeInfo(typeInfo: 99, staticIndex: 40, baseType: typeof(EcsRenderModelPartIndexDebugAsset))]
     [NameHash(2742842912)]
     public Sdk.Ebx.PointerRef DebugTargetIndexAsset
     {
