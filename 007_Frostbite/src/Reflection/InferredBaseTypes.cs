@@ -1340,3 +1340,28 @@ namespace Frostbite.AnimationCharacterInteraction
 	{
 	}
 }
+
+namespace Jallara.AnimationCharacterInteraction
+{
+	public enum ScenarioSelectionType
+	{
+	}
+
+	public enum ScenarioStatusMatchMode
+	{
+	}
+}
+
+namespace Jallara.AnimationCommon
+{
+	public interface IAchievePose
+	{
+	}
+}
+
+namespace Jallara.AnimationEcs
+{
+	public interface IAnimationEcsEntityHandleValueAsset
+	{
+	}
+}

@@ -421,3 +421,19 @@ namespace Frostbite.UI
 		UIInputAction_None,
 	}
 }
+
+namespace Jallara.Entity
+{
+	public enum AnimTangentType
+	{
+		kTangentFixed,
+	}
+}
+
+namespace Jallara.AudioLegacy
+{
+	public enum LegacySoundPatchWrapperNodeUpdateRate
+	{
+		LegacySoundPatchWrapperNodeUpdateRate_Client,
+	}
+}
