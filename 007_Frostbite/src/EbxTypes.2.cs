@@ -256,7 +256,7 @@ namespace Frostbite
             /// default PointerRef means no skeleton is set.
             /// </summary>
             [Sdk.Reflection.FieldIndex(3)]
-            [Sdk.Reflection.FieldTypeInfo((ushort)99, 32, (System.Type)typeof(Frostbite.Skeleton.SkeletonAsset))]
+            [Sdk.Reflection.FieldTypeInfo((ushort)99, 32, typeof(Frostbite.Skeleton.SkeletonAsset))]
             [Sdk.Reflection.NameHash(2583636315)]
             public Sdk.Ebx.PointerRef Skeleton { get => _Skeleton; set => _Skeleton = value; }
 
@@ -290,7 +290,7 @@ namespace Frostbite
         public class EcsSimStateStreamComponent : Frostbite.Ecs.EcsComponent
         {
             [Sdk.Reflection.FieldIndex(0)]
-            [Sdk.Reflection.FieldTypeInfo((ushort)99, 32, (System.Type)typeof(ActorBoneMap))]
+            [Sdk.Reflection.FieldTypeInfo((ushort)99, 32, typeof(ActorBoneMap))]
             [Sdk.Reflection.NameHash(1808724176)]
             public Sdk.Ebx.PointerRef ActorBoneMap { get => _ActorBoneMap; set => _ActorBoneMap = value; }
 
@@ -327,7 +327,7 @@ namespace Frostbite
             /// reference at default, which means no frame is referenced.
             /// </summary>
             [Sdk.Reflection.FieldIndex(0)]
-            [Sdk.Reflection.FieldTypeInfo((ushort)99, 0, (System.Type)typeof(Frostbite.RalteRenBaseShared.MatchDataFrame))]
+            [Sdk.Reflection.FieldTypeInfo((ushort)99, 0, typeof(Frostbite.RalteRenBaseShared.MatchDataFrame))]
             [Sdk.Reflection.NameHash(3789789359)]
             public Sdk.Ebx.PointerRef MatchDataFrame { get => _MatchDataFrame; set => _MatchDataFrame = value; }
 

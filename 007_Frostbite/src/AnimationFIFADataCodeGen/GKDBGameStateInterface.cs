@@ -1,9 +1,5 @@
 namespace Frostbite.AnimationFIFADataCodeGen;
 
-using EbxClassMetaFlags = global::Sdk.Reflection.EbxClassMetaFlags;
-using FieldFlags = global::Sdk.Reflection.FieldFlags;
-using IAssetInternal = global::Sdk.Image.IAssetInternal;
-using ITypeInternal = global::Sdk.Reflection.ITypeInternal;
 
 /// <summary>
 /// Layout record for one goalkeeper game-state asset. All 67 reflected fields are 8-byte PointerRef

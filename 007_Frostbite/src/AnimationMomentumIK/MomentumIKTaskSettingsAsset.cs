@@ -10,12 +10,12 @@ namespace Frostbite.AnimationMomentumIK
     // MomentumIKTaskSettingsAsset is 72 bytes: six floats at 40 to 63, two one-byte bools at 64
     // and 65, and padding to 72.
     [TypeInfo((TypeFlags)99, 8, 72)]
-    [TypeInternalFlags((TypeFlags.InternalFlags)96)]
+    [TypeInternalFlags((InternalFlags)96)]
     [NameHash(2020427580)]
     [TypeGuid("6c1849e5-c062-5b9d-b4fc-63292732285f")]
-    [TypeSignature((TypeFlags.TypeSignature)410338930)]
+    [TypeSignature(410338930)]
     [ArrayGuid("6c1849e5-c062-5b9d-b4fc-632927322860")]
-    [ArraySignature((TypeFlags.TypeSignature)410338930)]
+    [ArraySignature(410338930)]
     [ArrayName("MomentumIKTaskSettingsAsset[]")]
     ///<summary>
     /// <para>--- Auto-generated api documentation ---</para>

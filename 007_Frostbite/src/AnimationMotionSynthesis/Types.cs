@@ -15,12 +15,12 @@ namespace Frostbite.AnimationMotionSynthesis
     /// or size has to keep these offsets in step with the attributes below.
     /// </summary>
     [TypeInfo((TypeFlags)99, 8, 56)]
-    [TypeInternalFlags((TypeFlags.InternalFlags)96)]
+    [TypeInternalFlags((InternalFlags)96)]
     [NameHash(78343705)]
     [TypeGuid("bc71f0f0-474b-c7de-cd2c-8105a57d69d4")]
-    [TypeSignature((TypeFlags.TypeSignature)1133588520)]
+    [TypeSignature(1133588520)]
     [ArrayGuid("bc71f0f0-474b-c7de-cd2c-8105a57d69d5")]
-    [ArraySignature((TypeFlags.TypeSignature)1133588520)]
+    [ArraySignature(1133588520)]
     [ArrayName("MotionDatabaseEntry[]")]
     ///<summary>
     /// <para>--- Auto-generated api documentation ---</para>
@@ -77,12 +77,12 @@ namespace Frostbite.AnimationMotionSynthesis
     /// offset 40.
     /// </summary>
     [TypeInfo((TypeFlags)99, 8, 48)]
-    [TypeInternalFlags((TypeFlags.InternalFlags)96)]
+    [TypeInternalFlags((InternalFlags)96)]
     [NameHash(3824291926)]
     [TypeGuid("de762b7a-c2ca-5de5-2186-4cf6fee77c31")]
-    [TypeSignature((TypeFlags.TypeSignature)2949841931)]
+    [TypeSignature(2949841931)]
     [ArrayGuid("de762b7a-c2ca-5de5-2186-4cf6fee77c32")]
-    [ArraySignature((TypeFlags.TypeSignature)2949841931)]
+    [ArraySignature(2949841931)]
     [ArrayName("MLExporterAsset[]")]
     ///<summary>
     /// <para>--- Auto-generated api documentation ---</para>
@@ -120,12 +120,12 @@ namespace Frostbite.AnimationMotionSynthesis
     /// the offsets step by 4 at the end.
     /// </summary>
     [TypeInfo((TypeFlags)99, 8, 80)]
-    [TypeInternalFlags((TypeFlags.InternalFlags)96)]
+    [TypeInternalFlags((InternalFlags)96)]
     [NameHash(3798530192)]
     [TypeGuid("edb7d79c-6e39-6417-56c5-b3d354de3cd0")]
-    [TypeSignature((TypeFlags.TypeSignature)1531822902)]
+    [TypeSignature(1531822902)]
     [ArrayGuid("edb7d79c-6e39-6417-56c5-b3d354de3cd1")]
-    [ArraySignature((TypeFlags.TypeSignature)1531822902)]
+    [ArraySignature(1531822902)]
     [ArrayName("LocoMotionDataAsset[]")]
     ///<summary>
     /// <para>--- Auto-generated api documentation ---</para>
@@ -222,12 +222,12 @@ namespace Frostbite.AnimationMotionSynthesis
     // four ushorts 88 to 95, which exactly fills the declared size. Widening any ushort would
     // overflow that layout.
     [TypeInfo((TypeFlags)99, 8, 96)]
-    [TypeInternalFlags((TypeFlags.InternalFlags)96)]
+    [TypeInternalFlags((InternalFlags)96)]
     [NameHash(439916875)]
     [TypeGuid("0eb633bd-6b34-07de-b4d5-a715b48a62c8")]
-    [TypeSignature((TypeFlags.TypeSignature)1802684939)]
+    [TypeSignature(1802684939)]
     [ArrayGuid("0eb633bd-6b34-07de-b4d5-a715b48a62c9")]
-    [ArraySignature((TypeFlags.TypeSignature)1802684939)]
+    [ArraySignature(1802684939)]
     [ArrayName("LocoNNMotionDataConverter[]")]
     ///<summary>
     /// <para>--- Auto-generated api documentation ---</para>
@@ -396,12 +396,12 @@ namespace Frostbite.AnimationMotionSynthesis
     // starts at offset 16 and not at 8, and why RootFacing follows at 32. Eight list references
     // run from 72 to 135, and 136 to 143 is padding.
     [TypeInfo((TypeFlags)69, 16, 144)]
-    [TypeInternalFlags((TypeFlags.InternalFlags)32)]
+    [TypeInternalFlags((InternalFlags)32)]
     [NameHash(2079558049)]
     [TypeGuid("de2e62a9-3216-6135-064d-e27dd391c8e1")]
-    [TypeSignature((TypeFlags.TypeSignature)3169746681)]
+    [TypeSignature(3169746681)]
     [ArrayGuid("de2e62a9-3216-6135-064d-e27dd391c8e2")]
-    [ArraySignature((TypeFlags.TypeSignature)3169746681)]
+    [ArraySignature(3169746681)]
     [ArrayName("LocoFrameData[]")]
     ///<summary>
     /// <para>--- Auto-generated api documentation ---</para>

@@ -1,6 +1,5 @@
 using Sdk;
 using Sdk.Reflection;
-using static Sdk.Serialization.BinarySerializationUtils;
 using Frostbite;
 
 namespace Frostbite.AnimationTORMETRODataCodeGen

@@ -6,7 +6,6 @@ using g_byte = System.Byte;
 using g_sbyte = System.SByte;
 using g_float = System.Single;
 using g_bool = System.Boolean;
-using g_Guid = Sdk.Guid;
 using g_long = System.Int64;
 using g_ulong = System.UInt64;
 using g_decimal = System.Decimal;

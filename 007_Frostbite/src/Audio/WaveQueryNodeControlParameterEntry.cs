@@ -11,9 +11,9 @@ namespace Frostbite.Audio
         /// Identifies its parameter by name hash instead of by name string.
         /// </summary>
         [DisplayName("Control Param")]
-        public AudioGraphNodePort ControlParam = new AudioGraphNodePort();
+        public AudioGraphNodePort ControlParam { get; set; } = new AudioGraphNodePort();
 
         [DisplayName("Parameter Name Hash")]
-        public uint ParameterNameHash;
+        public uint ParameterNameHash { get; set; }
     }
 }

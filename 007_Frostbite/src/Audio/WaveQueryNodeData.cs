@@ -15,27 +15,27 @@ namespace Frostbite.Audio
         /// All three lists start empty, never null, so an unfilled node still enumerates cleanly.
         /// </summary>
         [DisplayName("Wave References")]
-        public List<PointerRef> WaveReferences = new List<PointerRef>();
+        public List<PointerRef> WaveReferences { get; set; } = new List<PointerRef>();
 
         [DisplayName("Selection Parameters")]
-        public List<PointerRef> SelectionParameters = new List<PointerRef>();
+        public List<PointerRef> SelectionParameters { get; set; } = new List<PointerRef>();
 
         [DisplayName("Control Parameters")]
-        public List<PointerRef> ControlParameters = new List<PointerRef>();
+        public List<PointerRef> ControlParameters { get; set; } = new List<PointerRef>();
 
         /// <summary>
         /// Select is one of four ports, alongside Selection Failed, Selection and Selected.
         /// </summary>
         [DisplayName("Select")]
-        public AudioGraphNodePort Select = new AudioGraphNodePort();
+        public AudioGraphNodePort Select { get; set; } = new AudioGraphNodePort();
 
         [DisplayName("Selection Failed")]
-        public AudioGraphNodePort SelectionFailed = new AudioGraphNodePort();
+        public AudioGraphNodePort SelectionFailed { get; set; } = new AudioGraphNodePort();
 
         [DisplayName("Selection")]
-        public AudioGraphNodePort Selection = new AudioGraphNodePort();
+        public AudioGraphNodePort Selection { get; set; } = new AudioGraphNodePort();
 
         [DisplayName("Selected")]
-        public AudioGraphNodePort Selected = new AudioGraphNodePort();
+        public AudioGraphNodePort Selected { get; set; } = new AudioGraphNodePort();
     }
 }

@@ -14,9 +14,9 @@ namespace Frostbite.Audio
         /// unset.
         /// </summary>
         [DisplayName("Wave Asset")]
-        public PointerRef WaveAsset;
+        public PointerRef WaveAsset { get; set; }
 
         [DisplayName("Selection Behavior")]
-        public PointerRef SelectionBehavior;
+        public PointerRef SelectionBehavior { get; set; }
     }
 }

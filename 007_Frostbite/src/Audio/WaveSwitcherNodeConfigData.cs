@@ -16,12 +16,12 @@ namespace Frostbite.Audio
         /// itself.
         /// </summary>
         [DisplayName("Waves")]
-        public List<PointerRef> Waves = new List<PointerRef>();
+        public List<PointerRef> Waves { get; set; } = new List<PointerRef>();
 
         /// <summary>
         /// Stored as a float although it names an index.
         /// </summary>
         [DisplayName("Default Index")]
-        public float DefaultIndex;
+        public float DefaultIndex { get; set; }
     }
 }

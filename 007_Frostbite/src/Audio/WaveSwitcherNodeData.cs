@@ -17,36 +17,36 @@ namespace Frostbite.Audio
         /// check.
         /// </summary>
         [DisplayName("Waves")]
-        public List<PointerRef> Waves = new List<PointerRef>();
+        public List<PointerRef> Waves { get; set; } = new List<PointerRef>();
 
         [DisplayName("Index Changed")]
-        public AudioGraphNodePort IndexChanged = new AudioGraphNodePort();
+        public AudioGraphNodePort IndexChanged { get; set; } = new AudioGraphNodePort();
 
         [DisplayName("Index")]
-        public AudioGraphNodePort Index = new AudioGraphNodePort();
+        public AudioGraphNodePort Index { get; set; } = new AudioGraphNodePort();
 
         [DisplayName("Advance")]
-        public AudioGraphNodePort Advance = new AudioGraphNodePort();
+        public AudioGraphNodePort Advance { get; set; } = new AudioGraphNodePort();
 
         [DisplayName("Wave")]
-        public AudioGraphNodePort Wave = new AudioGraphNodePort();
+        public AudioGraphNodePort Wave { get; set; } = new AudioGraphNodePort();
 
         /// <summary>
         /// Declared as a float even though it selects an entry in Waves; left unset, it is 0.
         /// </summary>
         [DisplayName("Default Index")]
-        public float DefaultIndex;
+        public float DefaultIndex { get; set; }
 
         /// <summary>
         /// IsRandom, WrapIndex and RandomStartIndex are independent flags, all false by default.
         /// </summary>
         [DisplayName("Is Random")]
-        public bool IsRandom;
+        public bool IsRandom { get; set; }
 
         [DisplayName("Wrap Index")]
-        public bool WrapIndex;
+        public bool WrapIndex { get; set; }
 
         [DisplayName("Random Start Index")]
-        public bool RandomStartIndex;
+        public bool RandomStartIndex { get; set; }
     }
 }

@@ -10,8 +10,8 @@ namespace Frostbite.CharacterPhysics
     /// from the type GUID only in its last byte, one higher (…139f to …13a0), and both signatures
     /// are the same value.
     /// </summary>
-    [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000058)]
-    [Sdk.Reflection.TypeInternalFlagsAttribute(Value = Frostbite.Reflection.TypeInternalFlags.ExportedAsset)]
+    [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000058)]
+    [Sdk.Reflection.TypeInternalFlagsAttribute(Value = global::TypeInternalFlags.ExportedAsset)]
     [Sdk.Reflection.NameHashAttribute(Value = 0xF3612955)]
     [Sdk.Reflection.TypeGuidAttribute("eb4be004-e96b-919d-fd36-066b3eb8139f")]
     [Sdk.Reflection.TypeSignatureAttribute(Value = 0x5F674260)]

@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// The OriginalName keeps the double-colon nesting. Renaming the outer or inner class
         /// without updating this string breaks name-based lookup.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterAnimationAuthoritativeAction::ActionTreeActionCreatorTyped_CharacterAnimationAuthoritativeAction")]
         [Sdk.Reflection.NameHashAttribute(Value = 0x95428932)]
         [Sdk.Reflection.TypeGuidAttribute("2b37ac30-5226-da52-55d4-8fe49ab8cff9")]

@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// Node creator for the action tree. It derives from ActionTreeActionCreator, not the
         /// output evaluator base used by the getter types.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterCapsuleEnabledAction::ActionTreeActionCreatorTyped_CharacterCapsuleEnabledAction")]
         [Sdk.Reflection.NameHashAttribute(Value = 0x16C9F383)]
         [Sdk.Reflection.TypeGuidAttribute("e45ef7c8-e793-152b-82d7-904c17c5c0c9")]

@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// The OriginalName, ArrayName and class names must stay identical, since each is matched
         /// as a string with the outer::inner form.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterGetAnimationVelocityValue::ActionTreeOutputEvaluatorTyped_CharacterGetAnimationVelocityValue")]
         [Sdk.Reflection.NameHashAttribute(Value = 0x50E0164E)]
         [Sdk.Reflection.TypeGuidAttribute("06c56763-3741-4c35-1d97-f3e383428680")]

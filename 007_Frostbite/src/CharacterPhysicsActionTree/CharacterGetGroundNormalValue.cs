@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// Derives from ActionTreeOutputEvaluator with PackageMask 0x10. Its OriginalName must
         /// match the nested class path exactly.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterGetGroundNormalValue::ActionTreeOutputEvaluatorTyped_CharacterGetGroundNormalValue")]
         [Sdk.Reflection.NameHashAttribute(Value = 0xEF8221A7)]
         [Sdk.Reflection.TypeGuidAttribute("e74f989e-d9e3-77d0-6020-d2caf8cac74d")]

@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// The array GUID is the type GUID with its last byte incremented (…2d65 to …2d66), like
         /// every other type here.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterGetInputVelocityValue::ActionTreeOutputEvaluatorTyped_CharacterGetInputVelocityValue")]
         [Sdk.Reflection.NameHashAttribute(Value = 0xD3257C01)]
         [Sdk.Reflection.TypeGuidAttribute("41c8a426-41b0-ed10-fa9d-59ca4be72d65")]

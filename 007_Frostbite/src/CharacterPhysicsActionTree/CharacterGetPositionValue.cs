@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// The array GUID ends in …b696, one above the type GUID …b695. Keep the pair in step if
         /// either is regenerated.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterGetPositionValue::ActionTreeOutputEvaluatorTyped_CharacterGetPositionValue")]
         [Sdk.Reflection.NameHashAttribute(Value = 0xA8DA7A73)]
         [Sdk.Reflection.TypeGuidAttribute("ef8c12eb-a72d-c90b-0a36-9089553eb695")]

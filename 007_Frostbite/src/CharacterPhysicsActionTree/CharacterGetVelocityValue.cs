@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// Evaluator metadata follows the common pattern: signature 0xFFFFFFFF and an array GUID
         /// one greater than the type GUID.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterGetVelocityValue::ActionTreeOutputEvaluatorTyped_CharacterGetVelocityValue")]
         [Sdk.Reflection.NameHashAttribute(Value = 0x26462415)]
         [Sdk.Reflection.TypeGuidAttribute("6025244d-df10-2adc-1a38-1b39d324cb8b")]

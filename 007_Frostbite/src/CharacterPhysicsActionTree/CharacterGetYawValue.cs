@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// The NameHash must correspond to the registered OriginalName. Changing one without the
         /// other breaks name-based resolution.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterGetYawValue::ActionTreeOutputEvaluatorTyped_CharacterGetYawValue")]
         [Sdk.Reflection.NameHashAttribute(Value = 0xD855A9D9)]
         [Sdk.Reflection.TypeGuidAttribute("32e9c82b-340a-ea26-fcfc-549bbb1b3db5")]

@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// The array GUID here is the type GUID with the last byte incremented (…ae13 to …ae14), as
         /// for every type in this set.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterRootDriveEnabledAction::ActionTreeActionCreatorTyped_CharacterRootDriveEnabledAction")]
         [Sdk.Reflection.NameHashAttribute(Value = 0x185528D0)]
         [Sdk.Reflection.TypeGuidAttribute("b3803da5-91f4-7bb7-4fbe-6bd1f4bfae13")]

@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// PackageMask 0x10 matches every action-tree node type here, unlike the component types'
         /// masks 0x220 and 0x240.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterSetUpdatedPoseAction::ActionTreeActionCreatorTyped_CharacterSetUpdatedPoseAction")]
         [Sdk.Reflection.NameHashAttribute(Value = 0xB43CEB15)]
         [Sdk.Reflection.TypeGuidAttribute("5a9c95d3-66d6-677a-957e-f2ff960e31b2")]

@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// The ArrayName appends "[]" to the full nested name, so array lookups depend on the same
         /// outer::inner spelling.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterSetUpdatedStateAction::ActionTreeActionCreatorTyped_CharacterSetUpdatedStateAction")]
         [Sdk.Reflection.NameHashAttribute(Value = 0x4E92E277)]
         [Sdk.Reflection.TypeGuidAttribute("1a8a0f9e-32e1-9abc-a719-1237cab93179")]

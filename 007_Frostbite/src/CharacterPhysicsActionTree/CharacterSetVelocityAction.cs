@@ -13,7 +13,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// template's computed signature. Tools comparing signatures must treat this value as
         /// shared.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("CharacterSetVelocityAction::ActionTreeActionCreatorTyped_CharacterSetVelocityAction")]
         [Sdk.Reflection.NameHashAttribute(Value = 0x4351FA96)]
         [Sdk.Reflection.TypeGuidAttribute("ac9bbc11-8f35-9682-6b29-26d15dd72c05")]

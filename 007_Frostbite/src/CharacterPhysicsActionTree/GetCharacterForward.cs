@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// Evaluator types share the creators' metadata pattern: signature 0xFFFFFFFF, PackageMask
         /// 0x10, and array GUID equal to the type GUID plus one.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("GetCharacterForward::ActionTreeOutputEvaluatorTyped_GetCharacterForward")]
         [Sdk.Reflection.NameHashAttribute(Value = 0xE966036E)]
         [Sdk.Reflection.TypeGuidAttribute("5e07380b-d411-e7ae-33de-454d94bc4aa4")]

@@ -12,7 +12,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         /// Derives from ActionTreeOutputEvaluator. Its OriginalName must match the outer::inner
         /// class names exactly for name-based resolution.
         /// </summary>
-        [Sdk.Reflection.TypeInfoAttribute(Flags: Frostbite.Reflection.TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
+        [Sdk.Reflection.TypeInfoAttribute(Flags: global::TypeInfoFlags.Array, CategoryId = Frostbite.Reflection.TypeInfoCategory.CompoundClass, PackageMask = 0x00000010)]
         [Sdk.Reflection.OriginalNameAttribute("GetCharacterUp::ActionTreeOutputEvaluatorTyped_GetCharacterUp")]
         [Sdk.Reflection.NameHashAttribute(Value = 0x5BBF4327)]
         [Sdk.Reflection.TypeGuidAttribute("d244143f-30a8-eb3e-9d12-35c012659b96")]

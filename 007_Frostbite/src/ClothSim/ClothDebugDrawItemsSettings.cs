@@ -6,8 +6,8 @@ namespace Frostbite.ClothSim
     /// layout as ClothDebugDrawOptionsSettings: a plain field plus get/set per member, with no
     /// checks or side effects in the setters.
     /// </summary>
-    [global::Sdk.Reflection.TypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)8, Alignment = (global::Sdk.Reflection.Alignment)99, FieldCount = (ushort)64)]
-    [global::Sdk.Reflection.TypeInternalFlags((global::Sdk.Reflection.TypeInternalFlags)704)]
+    [global::Sdk.Reflection.TypeInfo(Flags: (global::TypeInfoFlags)8, Alignment = 99, FieldCount = (ushort)64)]
+    [global::Sdk.Reflection.TypeInternalFlags((global::TypeInternalFlags)704)]
     [global::Sdk.Reflection.NameHash(4204683436U)]
     [global::Sdk.Reflection.TypeGuidAttribute("9fc95c7f-4b66-cde4-642b-e105e540a5c2")]
     [global::Sdk.Reflection.TypeSignatureAttribute(1342973902U)]
@@ -21,7 +21,7 @@ namespace Frostbite.ClothSim
         /// defaults to 0, and the setter accepts any int, including negative values.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(24)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49639, Offset = 24U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49639, Offset = 24U)]
         [global::Sdk.Reflection.NameHash(497878043U)]
         public int Bones
         {
@@ -41,7 +41,7 @@ namespace Frostbite.ClothSim
         /// order follows Offset, not FieldIndex.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(29)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 28U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 28U)]
         [global::Sdk.Reflection.NameHash(1648866343U)]
         public bool DrawAabb
         {
@@ -57,7 +57,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DrawAabb;
         [global::Sdk.Reflection.FieldIndex(15)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 29U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 29U)]
         [global::Sdk.Reflection.NameHash(2460916384U)]
         public bool PreviousPointIndices
         {
@@ -77,7 +77,7 @@ namespace Frostbite.ClothSim
         /// turned off.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(0)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 30U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 30U)]
         [global::Sdk.Reflection.NameHash(481689364U)]
         public bool SimulationMesh
         {
@@ -97,7 +97,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private bool _SimulationMesh = true;
         [global::Sdk.Reflection.FieldIndex(3)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 31U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 31U)]
         [global::Sdk.Reflection.NameHash(3284368930U)]
         public bool AnchorMeshRetargeted
         {
@@ -113,7 +113,7 @@ namespace Frostbite.ClothSim
         }
         private bool _AnchorMeshRetargeted;
         [global::Sdk.Reflection.FieldIndex(4)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 32U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 32U)]
         [global::Sdk.Reflection.NameHash(1688127908U)]
         public bool PreviousAnchorMesh
         {
@@ -129,7 +129,7 @@ namespace Frostbite.ClothSim
         }
         private bool _PreviousAnchorMesh;
         [global::Sdk.Reflection.FieldIndex(20)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 33U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 33U)]
         [global::Sdk.Reflection.NameHash(1718356472U)]
         public bool StructuralConstraints
         {
@@ -145,7 +145,7 @@ namespace Frostbite.ClothSim
         }
         private bool _StructuralConstraints;
         [global::Sdk.Reflection.FieldIndex(14)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 34U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 34U)]
         [global::Sdk.Reflection.NameHash(986682489U)]
         public bool CurrentPointIndices
         {
@@ -161,7 +161,7 @@ namespace Frostbite.ClothSim
         }
         private bool _CurrentPointIndices;
         [global::Sdk.Reflection.FieldIndex(21)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 35U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 35U)]
         [global::Sdk.Reflection.NameHash(885581367U)]
         public bool FoldConstraints
         {
@@ -177,7 +177,7 @@ namespace Frostbite.ClothSim
         }
         private bool _FoldConstraints;
         [global::Sdk.Reflection.FieldIndex(23)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 36U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 36U)]
         [global::Sdk.Reflection.NameHash(618769373U)]
         public bool LRAConstraints
         {
@@ -193,7 +193,7 @@ namespace Frostbite.ClothSim
         }
         private bool _LRAConstraints;
         [global::Sdk.Reflection.FieldIndex(28)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 37U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 37U)]
         [global::Sdk.Reflection.NameHash(4294198221U)]
         public bool SolveParams
         {
@@ -209,7 +209,7 @@ namespace Frostbite.ClothSim
         }
         private bool _SolveParams;
         [global::Sdk.Reflection.FieldIndex(2)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 38U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 38U)]
         [global::Sdk.Reflection.NameHash(720827994U)]
         public bool AnchorMesh
         {
@@ -225,7 +225,7 @@ namespace Frostbite.ClothSim
         }
         private bool _AnchorMesh;
         [global::Sdk.Reflection.FieldIndex(9)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 39U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 39U)]
         [global::Sdk.Reflection.NameHash(3482186706U)]
         public bool SimpleClothColliders
         {
@@ -241,7 +241,7 @@ namespace Frostbite.ClothSim
         }
         private bool _SimpleClothColliders;
         [global::Sdk.Reflection.FieldIndex(26)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 40U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 40U)]
         [global::Sdk.Reflection.NameHash(344827748U)]
         public bool Velocities
         {
@@ -257,7 +257,7 @@ namespace Frostbite.ClothSim
         }
         private bool _Velocities;
         [global::Sdk.Reflection.FieldIndex(18)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 41U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 41U)]
         [global::Sdk.Reflection.NameHash(2456676700U)]
         public bool Contacts
         {
@@ -273,7 +273,7 @@ namespace Frostbite.ClothSim
         }
         private bool _Contacts;
         [global::Sdk.Reflection.FieldIndex(5)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 42U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 42U)]
         [global::Sdk.Reflection.NameHash(3903653725U)]
         public bool AnchorNormals
         {
@@ -289,7 +289,7 @@ namespace Frostbite.ClothSim
         }
         private bool _AnchorNormals;
         [global::Sdk.Reflection.FieldIndex(17)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 43U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 43U)]
         [global::Sdk.Reflection.NameHash(3840036727U)]
         public bool PrevColliders
         {
@@ -305,7 +305,7 @@ namespace Frostbite.ClothSim
         }
         private bool _PrevColliders;
         [global::Sdk.Reflection.FieldIndex(22)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 44U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 44U)]
         [global::Sdk.Reflection.NameHash(578387646U)]
         public bool ShearConstraints
         {
@@ -321,7 +321,7 @@ namespace Frostbite.ClothSim
         }
         private bool _ShearConstraints;
         [global::Sdk.Reflection.FieldIndex(1)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 45U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 45U)]
         [global::Sdk.Reflection.NameHash(3074970151U)]
         public bool PreviousSimulationMesh
         {
@@ -337,7 +337,7 @@ namespace Frostbite.ClothSim
         }
         private bool _PreviousSimulationMesh;
         [global::Sdk.Reflection.FieldIndex(12)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 46U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 46U)]
         [global::Sdk.Reflection.NameHash(3267540103U)]
         public bool DrawExternalColliders
         {
@@ -356,7 +356,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private bool _DrawExternalColliders = true;
         [global::Sdk.Reflection.FieldIndex(8)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 47U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 47U)]
         [global::Sdk.Reflection.NameHash(973219601U)]
         public bool Colliders
         {
@@ -376,7 +376,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private bool _Colliders;
         [global::Sdk.Reflection.FieldIndex(13)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 48U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 48U)]
         [global::Sdk.Reflection.NameHash(2777356359U)]
         public bool DrawPhysicsInteractionColliders
         {
@@ -392,7 +392,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DrawPhysicsInteractionColliders = true;
         [global::Sdk.Reflection.FieldIndex(10)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 49U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 49U)]
         [global::Sdk.Reflection.NameHash(2837216399U)]
         public bool DrawAuthoredColliders
         {
@@ -408,7 +408,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DrawAuthoredColliders = true;
         [global::Sdk.Reflection.FieldIndex(31)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 50U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 50U)]
         [global::Sdk.Reflection.NameHash(1576424230U)]
         public bool ActivationRadius
         {
@@ -427,7 +427,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private bool _ActivationRadius;
         [global::Sdk.Reflection.FieldIndex(16)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 51U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 51U)]
         [global::Sdk.Reflection.NameHash(2382457860U)]
         public bool ColliderIndices
         {
@@ -443,7 +443,7 @@ namespace Frostbite.ClothSim
         }
         private bool _ColliderIndices;
         [global::Sdk.Reflection.FieldIndex(6)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 52U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 52U)]
         [global::Sdk.Reflection.NameHash(3444703006U)]
         public bool PenetrationMesh
         {
@@ -459,7 +459,7 @@ namespace Frostbite.ClothSim
         }
         private bool _PenetrationMesh;
         [global::Sdk.Reflection.FieldIndex(30)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 53U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 53U)]
         [global::Sdk.Reflection.NameHash(1592505414U)]
         public bool ClothPointColliders
         {
@@ -475,7 +475,7 @@ namespace Frostbite.ClothSim
         }
         private bool _ClothPointColliders;
         [global::Sdk.Reflection.FieldIndex(27)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 54U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 54U)]
         [global::Sdk.Reflection.NameHash(577693447U)]
         public bool Wind
         {
@@ -491,7 +491,7 @@ namespace Frostbite.ClothSim
         }
         private bool _Wind;
         [global::Sdk.Reflection.FieldIndex(25)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 55U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 55U)]
         [global::Sdk.Reflection.NameHash(3091287716U)]
         public bool Masses
         {
@@ -507,7 +507,7 @@ namespace Frostbite.ClothSim
         }
         private bool _Masses;
         [global::Sdk.Reflection.FieldIndex(7)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 56U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 56U)]
         [global::Sdk.Reflection.NameHash(818363726U)]
         public bool AnchorDistanceMesh
         {
@@ -523,7 +523,7 @@ namespace Frostbite.ClothSim
         }
         private bool _AnchorDistanceMesh;
         [global::Sdk.Reflection.FieldIndex(11)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 57U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 57U)]
         [global::Sdk.Reflection.NameHash(2430493233U)]
         public bool DrawCharacterInteractionColliders
         {
@@ -542,7 +542,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private bool _DrawCharacterInteractionColliders = true;
         [global::Sdk.Reflection.FieldIndex(19)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 58U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 58U)]
         [global::Sdk.Reflection.NameHash(2135331913U)]
         public bool AnchorConstraints
         {

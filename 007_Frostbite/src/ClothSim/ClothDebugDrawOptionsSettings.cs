@@ -7,8 +7,8 @@ namespace Frostbite.ClothSim
     /// plain field plus get/set with no checks. Setters never clamp, validate or raise change
     /// events, so any range rule has to be enforced by whoever reads the values.
     /// </summary>
-    [global::Sdk.Reflection.TypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)8, Alignment = (global::Sdk.Reflection.Alignment)99, FieldCount = (ushort)104)]
-    [global::Sdk.Reflection.TypeInternalFlags((global::Sdk.Reflection.TypeInternalFlags)576)]
+    [global::Sdk.Reflection.TypeInfo(Flags: (global::TypeInfoFlags)8, Alignment = 99, FieldCount = (ushort)104)]
+    [global::Sdk.Reflection.TypeInternalFlags((global::TypeInternalFlags)576)]
     [global::Sdk.Reflection.NameHash(1667478212U)]
     [global::Sdk.Reflection.TypeGuidAttribute("9720cc8b-dcbd-5f9e-280e-1fdca50b0983")]
     [global::Sdk.Reflection.TypeSignatureAttribute(1449911763U)]
@@ -23,7 +23,7 @@ namespace Frostbite.ClothSim
         /// adding a field, choose both an unused FieldIndex and an Offset that fits the layout.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(21)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)16615, Offset = 24U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)16615, Offset = 24U)]
         [global::Sdk.Reflection.NameHash(1408633167U)]
         public string FilterByName
         {
@@ -48,7 +48,7 @@ namespace Frostbite.ClothSim
         /// for the reference.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(18)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49639, Offset = 32U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49639, Offset = 32U)]
         [global::Sdk.Reflection.NameHash(3944497551U)]
         public int PrintInstancesMode
         {
@@ -68,7 +68,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private int _PrintInstancesMode = -1;
         [global::Sdk.Reflection.FieldIndex(27)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49639, Offset = 36U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49639, Offset = 36U)]
         [global::Sdk.Reflection.NameHash(3809505285U)]
         public int DisplayRenderClothProcessingModeSetting
         {
@@ -88,7 +88,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private int _DisplayRenderClothProcessingModeSetting = -1;
         [global::Sdk.Reflection.FieldIndex(2)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49767, Offset = 40U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49767, Offset = 40U)]
         [global::Sdk.Reflection.NameHash(1140067921U)]
         public float ViewDistance
         {
@@ -112,7 +112,7 @@ namespace Frostbite.ClothSim
         /// large number. Nothing here keeps this at or below DisplayPointMaxIndex.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(6)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49671, Offset = 44U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49671, Offset = 44U)]
         [global::Sdk.Reflection.NameHash(341148453U)]
         public uint DisplayPointMinIndex
         {
@@ -128,7 +128,7 @@ namespace Frostbite.ClothSim
         }
         private uint _DisplayPointMinIndex;
         [global::Sdk.Reflection.FieldIndex(20)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49639, Offset = 48U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49639, Offset = 48U)]
         [global::Sdk.Reflection.NameHash(1287055820U)]
         public int ColliderDisplayMode
         {
@@ -147,7 +147,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private int _ColliderDisplayMode;
         [global::Sdk.Reflection.FieldIndex(26)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49639, Offset = 52U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49639, Offset = 52U)]
         [global::Sdk.Reflection.NameHash(344824936U)]
         public int DisplaySimClothProcessingModeSetting
         {
@@ -166,7 +166,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private int _DisplaySimClothProcessingModeSetting = -1;
         [global::Sdk.Reflection.FieldIndex(1)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49639, Offset = 56U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49639, Offset = 56U)]
         [global::Sdk.Reflection.NameHash(2341604648U)]
         public int VisualizationMode
         {
@@ -186,7 +186,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private int _VisualizationMode;
         [global::Sdk.Reflection.FieldIndex(15)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49639, Offset = 60U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49639, Offset = 60U)]
         [global::Sdk.Reflection.NameHash(249424404U)]
         public int DrawOnlyProcessingMode
         {
@@ -205,7 +205,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private int _DrawOnlyProcessingMode;
         [global::Sdk.Reflection.FieldIndex(7)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49671, Offset = 64U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49671, Offset = 64U)]
         [global::Sdk.Reflection.NameHash(1996617164U)]
         public uint DisplayPointMaxIndex
         {
@@ -225,7 +225,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private uint _DisplayPointMaxIndex = 250U;
         [global::Sdk.Reflection.FieldIndex(29)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49639, Offset = 68U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49639, Offset = 68U)]
         [global::Sdk.Reflection.NameHash(3396248648U)]
         public int PerfCountThreshold
         {
@@ -249,7 +249,7 @@ namespace Frostbite.ClothSim
         /// follows the last int at 68 + 4 = 72.
         /// </summary>
         [global::Sdk.Reflection.FieldIndex(5)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 72U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 72U)]
         [global::Sdk.Reflection.NameHash(458447042U)]
         public bool HighlightFixedPoints
         {
@@ -265,7 +265,7 @@ namespace Frostbite.ClothSim
         }
         private bool _HighlightFixedPoints;
         [global::Sdk.Reflection.FieldIndex(4)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 73U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 73U)]
         [global::Sdk.Reflection.NameHash(2168200614U)]
         public bool DepthTest
         {
@@ -284,7 +284,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private bool _DepthTest = true;
         [global::Sdk.Reflection.FieldIndex(16)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 74U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 74U)]
         [global::Sdk.Reflection.NameHash(2653014156U)]
         public bool PrintInstancesSim
         {
@@ -300,7 +300,7 @@ namespace Frostbite.ClothSim
         }
         private bool _PrintInstancesSim;
         [global::Sdk.Reflection.FieldIndex(0)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 75U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 75U)]
         [global::Sdk.Reflection.NameHash(2936981237U)]
         public bool DebugDrawEnable
         {
@@ -319,7 +319,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private bool _DebugDrawEnable;
         [global::Sdk.Reflection.FieldIndex(11)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 76U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 76U)]
         [global::Sdk.Reflection.NameHash(3712773622U)]
         public bool FreezeSelection
         {
@@ -335,7 +335,7 @@ namespace Frostbite.ClothSim
         }
         private bool _FreezeSelection;
         [global::Sdk.Reflection.FieldIndex(32)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 77U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 77U)]
         [global::Sdk.Reflection.NameHash(2599371264U)]
         public bool DisplayRankedPostSqmRenderCloth
         {
@@ -351,7 +351,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplayRankedPostSqmRenderCloth;
         [global::Sdk.Reflection.FieldIndex(23)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 78U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 78U)]
         [global::Sdk.Reflection.NameHash(3174078681U)]
         public bool DisplaceClothFrustumAndRadiusView
         {
@@ -370,7 +370,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private bool _DisplaceClothFrustumAndRadiusView = true;
         [global::Sdk.Reflection.FieldIndex(10)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 79U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 79U)]
         [global::Sdk.Reflection.NameHash(694624673U)]
         public bool SelectUsingRay
         {
@@ -386,7 +386,7 @@ namespace Frostbite.ClothSim
         }
         private bool _SelectUsingRay;
         [global::Sdk.Reflection.FieldIndex(35)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 80U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 80U)]
         [global::Sdk.Reflection.NameHash(2225515483U)]
         public bool StoreAnchorPointsRetargeted
         {
@@ -402,7 +402,7 @@ namespace Frostbite.ClothSim
         }
         private bool _StoreAnchorPointsRetargeted;
         [global::Sdk.Reflection.FieldIndex(17)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 81U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 81U)]
         [global::Sdk.Reflection.NameHash(3625402362U)]
         public bool PrintInstancesRender
         {
@@ -418,7 +418,7 @@ namespace Frostbite.ClothSim
         }
         private bool _PrintInstancesRender;
         [global::Sdk.Reflection.FieldIndex(24)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 82U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 82U)]
         [global::Sdk.Reflection.NameHash(4234628781U)]
         public bool DisplayRenderDtGraph
         {
@@ -434,7 +434,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplayRenderDtGraph;
         [global::Sdk.Reflection.FieldIndex(33)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 83U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 83U)]
         [global::Sdk.Reflection.NameHash(538045774U)]
         public bool DisplaySimBudget
         {
@@ -450,7 +450,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplaySimBudget;
         [global::Sdk.Reflection.FieldIndex(3)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 84U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 84U)]
         [global::Sdk.Reflection.NameHash(2960959554U)]
         public bool DrawFaces
         {
@@ -466,7 +466,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DrawFaces;
         [global::Sdk.Reflection.FieldIndex(28)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 85U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 85U)]
         [global::Sdk.Reflection.NameHash(784811742U)]
         public bool DrawOnlyVisible
         {
@@ -482,7 +482,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DrawOnlyVisible;
         [global::Sdk.Reflection.FieldIndex(14)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 86U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 86U)]
         [global::Sdk.Reflection.NameHash(538502634U)]
         public bool ShowTeleportEvents
         {
@@ -502,7 +502,7 @@ namespace Frostbite.ClothSim
         /// </summary>
         private bool _ShowTeleportEvents = true;
         [global::Sdk.Reflection.FieldIndex(34)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 87U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 87U)]
         [global::Sdk.Reflection.NameHash(41851551U)]
         public bool DisplayRenderBudget
         {
@@ -518,7 +518,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplayRenderBudget;
         [global::Sdk.Reflection.FieldIndex(25)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 88U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 88U)]
         [global::Sdk.Reflection.NameHash(1286461027U)]
         public bool DisplaySimDtGraph
         {
@@ -534,7 +534,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplaySimDtGraph;
         [global::Sdk.Reflection.FieldIndex(9)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 89U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 89U)]
         [global::Sdk.Reflection.NameHash(2740957299U)]
         public bool DisplayFirstClothSolveParamIn2D
         {
@@ -550,7 +550,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplayFirstClothSolveParamIn2D;
         [global::Sdk.Reflection.FieldIndex(30)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 90U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 90U)]
         [global::Sdk.Reflection.NameHash(3527192812U)]
         public bool DisplayRankedSimCloth
         {
@@ -566,7 +566,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplayRankedSimCloth;
         [global::Sdk.Reflection.FieldIndex(22)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 91U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 91U)]
         [global::Sdk.Reflection.NameHash(795910803U)]
         public bool DisplayClothFrustum
         {
@@ -582,7 +582,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplayClothFrustum;
         [global::Sdk.Reflection.FieldIndex(19)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 92U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 92U)]
         [global::Sdk.Reflection.NameHash(1708634686U)]
         public bool DisplayClothSecondaryInstance
         {
@@ -598,7 +598,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplayClothSecondaryInstance;
         [global::Sdk.Reflection.FieldIndex(12)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 93U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 93U)]
         [global::Sdk.Reflection.NameHash(2444599504U)]
         public bool HideClothRenderMeshes
         {
@@ -614,7 +614,7 @@ namespace Frostbite.ClothSim
         }
         private bool _HideClothRenderMeshes;
         [global::Sdk.Reflection.FieldIndex(31)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 94U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 94U)]
         [global::Sdk.Reflection.NameHash(752618833U)]
         public bool DisplayRankedPreSqmRenderCloth
         {
@@ -630,7 +630,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DisplayRankedPreSqmRenderCloth;
         [global::Sdk.Reflection.FieldIndex(8)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 95U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 95U)]
         [global::Sdk.Reflection.NameHash(3999884229U)]
         public bool DrawContactsOnlyForSelectedPoints
         {
@@ -646,7 +646,7 @@ namespace Frostbite.ClothSim
         }
         private bool _DrawContactsOnlyForSelectedPoints;
         [global::Sdk.Reflection.FieldIndex(13)]
-        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::Sdk.Reflection.TypeInfoFlags)49479, Offset = 96U)]
+        [global::Sdk.Reflection.FieldTypeInfo(Flags: (global::TypeInfoFlags)49479, Offset = 96U)]
         [global::Sdk.Reflection.NameHash(1456064945U)]
         public bool DrawInterpolatedSimSideCloth
         {

@@ -26,8 +26,8 @@ namespace Frostbite.Core {
 		/// FieldIndex -1 together with IsTransient and IsHidden keeps this identity out of the
 		/// saved field order. A value set here is not written as asset data.
 		/// </summary>
-		[CustomSdkAttribute.IsTransient]
-		[CustomSdkAttribute.IsHiddenAttribute]
+		[Sdk.Reflection.IsTransient]
+		[Sdk.Reflection.IsHiddenAttribute]
 		[Sdk.Reflection.FieldTypeInfo(Sdk.Reflection.MemberInfoFlags.TypeCode.Struct,Sdk.Reflection.MemberInfoFlags.TypeCategory.Pointer, 0)]
 		[Sdk.Reflection.FieldIndex(-1)]
 		public Sdk.Ebx.EbxInstanceId InstanceId { get => __InstanceId; set => __InstanceId = value; }

@@ -9,7 +9,7 @@ namespace Frostbite.FifaRendering;
 /// FieldIndex, not by declaration order.
 /// </summary>
 [TypeInfo(ExposedTypes = Languages.Cpp, FieldAlignment = 8, FieldCount = 29, Size = 208)]
-[TypeGuid("12bf1d1c-746d-1195-15ff-637d0fad818f", ArrayGuid = "12bf1d1c-746d-1195-15ff-637d0fad8190", Flags = TypeGuidAttribute.TypeFlags.ExportEmbedded)]
+[TypeGuid("12bf1d1c-746d-1195-15ff-637d0fad818f", ArrayGuid = "12bf1d1c-746d-1195-15ff-637d0fad8190", Flags = TypeFlags.ExportEmbedded)]
 [TypeInternalFlags(TypeInternalFlags.LargeAlign)]
 [NameHash(1382773842)]
 [TypeSignature(1673749366)]

@@ -8,7 +8,7 @@ namespace Frostbite.FifaRenderingShared;
 /// the base fields are presumed to use the lower indices.
 /// </summary>
 [TypeInfo(ExposedTypes = Languages.Cpp, FieldAlignment = 16, FieldCount = 4, Size = 144)]
-[TypeGuid("929cee28-4bf8-7f05-1a83-fc0ca24b4ded", ArrayGuid = "929cee28-4bf8-7f05-1a83-fc0ca24b4dee", Flags = TypeGuidAttribute.TypeFlags.ExportEmbedded)]
+[TypeGuid("929cee28-4bf8-7f05-1a83-fc0ca24b4ded", ArrayGuid = "929cee28-4bf8-7f05-1a83-fc0ca24b4dee", Flags = TypeFlags.ExportEmbedded)]
 [TypeInternalFlags(TypeInternalFlags.LargeAlign | TypeInternalFlags.ClientExport)]
 [NameHash(3193908258u)]
 [TypeSignature(3342334394u)]

@@ -9,7 +9,7 @@ namespace Frostbite.FifaRenderingShared;
 /// Three references and four int IDs, FieldIndex 1 to 7, Size 72. The int IDs all start at 0.
 /// </summary>
 [TypeInfo(ExposedTypes = Languages.Cpp, FieldAlignment = 8, FieldCount = 7, Size = 72)]
-[TypeGuid("f5e4cf08-358a-44ef-a52a-fe005b141f4f", ArrayGuid = "f5e4cf08-358a-44ef-a52a-fe005b141f50", Flags = TypeGuidAttribute.TypeFlags.ExportEmbedded)]
+[TypeGuid("f5e4cf08-358a-44ef-a52a-fe005b141f4f", ArrayGuid = "f5e4cf08-358a-44ef-a52a-fe005b141f50", Flags = TypeFlags.ExportEmbedded)]
 [TypeInternalFlags(TypeInternalFlags.LargeAlign | TypeInternalFlags.ClientExport)]
 [NameHash(1213606686u)]
 [TypeSignature(2855498913u)]

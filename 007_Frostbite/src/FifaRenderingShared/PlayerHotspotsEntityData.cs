@@ -9,7 +9,7 @@ namespace Frostbite.FifaRenderingShared;
 /// Seven reflected fields with FieldIndex 1 to 7; index 0 is left to the EntityData base.
 /// </summary>
 [TypeInfo(ExposedTypes = Languages.Cpp, FieldAlignment = 8, FieldCount = 7, Size = 56)]
-[TypeGuid("b19bbab7-e9ad-e75a-6461-5e06eac04788", ArrayGuid = "b19bbab7-e9ad-e75a-6461-5e06eac04789", Flags = TypeGuidAttribute.TypeFlags.ExportEmbedded)]
+[TypeGuid("b19bbab7-e9ad-e75a-6461-5e06eac04788", ArrayGuid = "b19bbab7-e9ad-e75a-6461-5e06eac04789", Flags = TypeFlags.ExportEmbedded)]
 [TypeInternalFlags(TypeInternalFlags.LargeAlign | TypeInternalFlags.ClientExport)]
 [NameHash(2266050360u)]
 [TypeSignature(288526075u)]

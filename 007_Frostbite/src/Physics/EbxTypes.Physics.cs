@@ -4,20 +4,10 @@ using Sdk;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Reflection;
-using Serializer = Frostbite.Serialization.Serializer;
-using Deserializer = Frostbite.Serialization.Deserializer;
-using Core;
 using System.Collections.Generic;
 using Asset = Frostbite.Reflection.Asset;
-using Container = Frostbite.Reflection.Container;
-using Export = Sdk.Reflection.Export;
-using Data = Sdk.Ebx.Data;
 using ClassAttribute = Sdk.Reflection.TypeGuidAttribute;
 using StructAttribute = Sdk.Reflection.TypeGuidAttribute;
-using ClassFlag = Sdk.Reflection.TypeInfoAttribute.Flag;
-using StructFlag = Sdk.Reflection.TypeInfoAttribute.Flag;
-using TypeFlags = Sdk.Reflection.TypeInternalFlagsAttribute.Flags;
-using FieldFlags = Sdk.Reflection.FieldInfoAttribute.Flags;
 using ArrayStorage = Sdk.Reflection.ArrayGuidAttribute;
 
 namespace Frostbite.Physics

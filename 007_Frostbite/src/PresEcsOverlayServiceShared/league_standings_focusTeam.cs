@@ -5,8 +5,8 @@ namespace Frostbite.PresEcsOverlayServiceShared {
     /// <summary>
     /// Empty container of size 24; its hash and GUID are what separate it from league_standings.
     /// </summary>
-    [TypeInfo((TypeFlags.TypeFlagsEnum)99, (uint)8, (SizeFlags.SizeFlagsEnum)24)]
-    [TypeInternalFlags((TypeFlags.TypeFlagsEnum)224)]
+    [TypeInfo((TypeFlags)99, (uint)8, (SizeFlags)24)]
+    [TypeInternalFlags((TypeFlags)224)]
     [NameHash(287266783U)]
     [TypeGuid("c4bd9246-9774-01da-372e-112702af96b5")]
     [TypeSignature(2300046860U)]

@@ -8,8 +8,8 @@ namespace Frostbite.PresEcsOverlayServiceShared {
     /// 196, which ends at 200. Adding or moving a field means changing offsets and this size
     /// together.
     /// </summary>
-    [TypeInfo((TypeFlags.TypeFlagsEnum)99, (uint)8, (SizeFlags.SizeFlagsEnum)200)]
-    [TypeInternalFlags((TypeFlags.TypeFlagsEnum)96)]
+    [TypeInfo((TypeFlags)99, (uint)8, (SizeFlags)200)]
+    [TypeInternalFlags((TypeFlags)96)]
     [NameHash(2525109206U)]
     [TypeGuid("805daba3-528f-4f65-96ec-a1ef488b5be3")]
     [TypeSignature(2040923704U)]
@@ -21,7 +21,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// String fields sit 8 bytes apart starting at offset 24, so there are 18 of them ending at
         /// offset 168. Keep offsets unique and non-overlapping when editing.
         /// </summary>
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)24U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)24U, (Type)null)]
         [NameHash(1611622782U)]
         [FieldIndex(17)]
         public string NameFull {
@@ -33,7 +33,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)32U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)32U, (Type)null)]
         [NameHash(3549703865U)]
         [FieldIndex(18)]
         public string CommonName {
@@ -45,7 +45,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)40U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)40U, (Type)null)]
         [NameHash(2365862567U)]
         [FieldIndex(13)]
         public string TeamNameFull {
@@ -57,7 +57,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)48U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)48U, (Type)null)]
         [NameHash(2984349769U)]
         [FieldIndex(2)]
         public string TitleString {
@@ -69,7 +69,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)56U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)56U, (Type)null)]
         [NameHash(1007270637U)]
         [FieldIndex(7)]
         public string Stat3Name {
@@ -85,7 +85,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// FieldIndex values are not contiguous with offsets: Stat5Value is index 25, the highest
         /// in the type, yet sits at offset 64.
         /// </summary>
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)64U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)64U, (Type)null)]
         [NameHash(2255199472U)]
         [FieldIndex(25)]
         public string Stat5Value {
@@ -97,7 +97,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)72U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)72U, (Type)null)]
         [NameHash(1063999582U)]
         [FieldIndex(6)]
         public string Stat2Name {
@@ -109,7 +109,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)80U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)80U, (Type)null)]
         [NameHash(1267781614U)]
         [FieldIndex(16)]
         public string NameShort {
@@ -121,7 +121,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)88U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)88U, (Type)null)]
         [NameHash(4146370051U)]
         [FieldIndex(19)]
         public string FirstName {
@@ -133,7 +133,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)96U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)96U, (Type)null)]
         [NameHash(3697800712U)]
         [FieldIndex(24)]
         public string Stat4Value {
@@ -145,7 +145,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)104U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)104U, (Type)null)]
         [NameHash(3169111769U)]
         [FieldIndex(22)]
         public string Stat2Value {
@@ -157,7 +157,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)112U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)112U, (Type)null)]
         [NameHash(1688765354U)]
         [FieldIndex(12)]
         public string TeamName {
@@ -169,7 +169,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)120U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)120U, (Type)null)]
         [NameHash(1481631530U)]
         [FieldIndex(23)]
         public string Stat3Value {
@@ -181,7 +181,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)128U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)128U, (Type)null)]
         [NameHash(535989878U)]
         [FieldIndex(8)]
         public string Stat4Name {
@@ -193,7 +193,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)136U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)136U, (Type)null)]
         [NameHash(4043939858U)]
         [FieldIndex(21)]
         public string Stat1Value {
@@ -205,7 +205,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)144U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)144U, (Type)null)]
         [NameHash(3041713343U)]
         [FieldIndex(20)]
         public string LastName {
@@ -217,7 +217,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)152U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)152U, (Type)null)]
         [NameHash(3443241947U)]
         [FieldIndex(5)]
         public string Stat1Name {
@@ -229,7 +229,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)160U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)160U, (Type)null)]
         [NameHash(782074543U)]
         [FieldIndex(9)]
         public string Stat5Name {
@@ -245,7 +245,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// Int fields follow the strings at 4-byte steps, from 168 up to 196, using a different
         /// type-flag value than the strings.
         /// </summary>
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)168U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)168U, (Type)null)]
         [NameHash(899270702U)]
         [FieldIndex(4)]
         public int Highlight {
@@ -257,7 +257,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)172U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)172U, (Type)null)]
         [NameHash(4088728695U)]
         [FieldIndex(1)]
         public int OverlayType {
@@ -269,7 +269,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)176U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)176U, (Type)null)]
         [NameHash(788470404U)]
         [FieldIndex(3)]
         public int LeagueAssetID {
@@ -281,7 +281,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)180U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)180U, (Type)null)]
         [NameHash(590120830U)]
         [FieldIndex(11)]
         public int TeamAssetId {
@@ -293,7 +293,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)184U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)184U, (Type)null)]
         [NameHash(360767462U)]
         [FieldIndex(10)]
         public int TeamDbId {
@@ -305,7 +305,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)188U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)188U, (Type)null)]
         [NameHash(4160849554U)]
         [FieldIndex(0)]
         public int ScreenPositionRequest {
@@ -321,7 +321,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// Same NameHash as PlayerDbId in overlay_072, so the hash identifies the field name across
         /// types. The lower-case spelling is kept because the hash is tied to it.
         /// </summary>
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)192U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)192U, (Type)null)]
         [NameHash(701776748U)]
         [FieldIndex(14)]
         public int playerDBId {
@@ -333,7 +333,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)196U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)196U, (Type)null)]
         [NameHash(2894179636U)]
         [FieldIndex(15)]
         public int Number {

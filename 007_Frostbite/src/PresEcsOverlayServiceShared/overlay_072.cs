@@ -6,8 +6,8 @@ namespace Frostbite.PresEcsOverlayServiceShared {
     /// <summary>
     /// Size 112: eight 8-byte strings from 24 to 80, then six ints from 88 to 108, ending at 112.
     /// </summary>
-    [TypeInfo((TypeFlags.TypeFlagsEnum)99, (uint)8, (SizeFlags.SizeFlagsEnum)112)]
-    [TypeInternalFlags((TypeFlags.TypeFlagsEnum)96)]
+    [TypeInfo((TypeFlags)99, (uint)8, (SizeFlags)112)]
+    [TypeInternalFlags((TypeFlags)96)]
     [NameHash(1962343826U)]
     [TypeGuid("0c013878-3867-5101-e473-c847c785f30d")]
     [TypeSignature(1113230767U)]
@@ -20,7 +20,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// index 13, the last one.
         /// </summary>
         [NameHash(4269014939U)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)24U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)24U, (Type)null)]
         [FieldIndex(13)]
         public string MatchTypeName {
             get {
@@ -33,7 +33,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
 
         [FieldIndex(5)]
         [NameHash(2963682385U)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)32U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)32U, (Type)null)]
         public string PlayerFirstName {
             get {
                 return this._PlayerFirstName;
@@ -45,7 +45,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
 
         [NameHash(3747595249U)]
         [FieldIndex(7)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)40U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)40U, (Type)null)]
         public string PlayerCommonName {
             get {
                 return this._PlayerCommonName;
@@ -56,7 +56,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         }
 
         [NameHash(2357647988U)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)48U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)48U, (Type)null)]
         [FieldIndex(6)]
         public string PlayerLastName {
             get {
@@ -67,7 +67,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)56U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)56U, (Type)null)]
         [NameHash(4049039643U)]
         [FieldIndex(12)]
         public string TeamNameAbbr {
@@ -82,7 +82,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// <summary>
         /// Same NameHash as TeamName in overlay_022, so the same field name resolves in both types.
         /// </summary>
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)64U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)64U, (Type)null)]
         [FieldIndex(11)]
         [NameHash(1688765354U)]
         public string TeamName {
@@ -96,7 +96,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
 
         [NameHash(2475000291U)]
         [FieldIndex(4)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)72U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)72U, (Type)null)]
         public string PlayerName {
             get {
                 return this._PlayerName;
@@ -108,7 +108,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
 
         [NameHash(2545544496U)]
         [FieldIndex(8)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)80U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)80U, (Type)null)]
         public string PlayerRecognizedAsName {
             get {
                 return this._PlayerRecognizedAsName;
@@ -119,7 +119,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         }
 
         [NameHash(4135214422U)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)88U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)88U, (Type)null)]
         [FieldIndex(0)]
         public int CardType {
             get {
@@ -131,7 +131,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         }
 
         [NameHash(1146661672U)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)92U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)92U, (Type)null)]
         [FieldIndex(1)]
         public int CrestAssetId {
             get {
@@ -148,7 +148,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// </summary>
         [NameHash(701776748U)]
         [FieldIndex(3)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)96U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)96U, (Type)null)]
         public int PlayerDbId {
             get {
                 return this._PlayerDbId;
@@ -163,7 +163,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// </summary>
         [NameHash(360767462U)]
         [FieldIndex(10)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)100U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)100U, (Type)null)]
         public int TeamDbId {
             get {
                 return this._TeamDbId;
@@ -177,7 +177,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// TeamId is a separate field from TeamDbId, with its own hash and slot, and nothing here
         /// links the two values.
         /// </summary>
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)104U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)104U, (Type)null)]
         [NameHash(1009982918U)]
         [FieldIndex(9)]
         public int TeamId {
@@ -190,7 +190,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         }
 
         [FieldIndex(2)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)108U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)108U, (Type)null)]
         [NameHash(1189117217U)]
         public int PlayerNumber {
             get {

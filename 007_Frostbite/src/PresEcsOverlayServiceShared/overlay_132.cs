@@ -7,8 +7,8 @@ namespace Frostbite.PresEcsOverlayServiceShared {
     /// <summary>
     /// Size 48: the list reference at 24, three 4-byte values at 32 to 40, and the bool at 44.
     /// </summary>
-    [TypeInfo((TypeFlags.TypeFlagsEnum)99, (uint)8, (SizeFlags.SizeFlagsEnum)48)]
-    [TypeInternalFlags((TypeFlags.TypeFlagsEnum)96)]
+    [TypeInfo((TypeFlags)99, (uint)8, (SizeFlags)48)]
+    [TypeInternalFlags((TypeFlags)96)]
     [NameHash(1488479613U)]
     [TypeGuid("1e6d19ed-5e7f-004d-eca6-60b6f2d1514e")]
     [TypeSignature(4169434005U)]
@@ -21,7 +21,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// accepts any value, including null.
         /// </summary>
         [FieldIndex(4)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)137, (uint)24U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)137, (uint)24U, (Type)null)]
         [NameHash(434778300U)]
         public List<overlay_132_objective> Objectives {
             get {
@@ -37,7 +37,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// </summary>
         [NameHash(707760948U)]
         [FieldIndex(3)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)32U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)32U, (Type)null)]
         public int Count {
             get {
                 return this._Count;
@@ -52,7 +52,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// </summary>
         [FieldIndex(0)]
         [NameHash(390714670U)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33383, (uint)36U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33383, (uint)36U, (Type)null)]
         public float TargetAlpha {
             get {
                 return this._TargetAlpha;
@@ -62,7 +62,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)40U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)40U, (Type)null)]
         [NameHash(259417061U)]
         [FieldIndex(1)]
         public int ObstructionOverlayId {
@@ -75,7 +75,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         }
 
         [NameHash(2916384130U)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33095, (uint)44U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33095, (uint)44U, (Type)null)]
         [FieldIndex(2)]
         public bool ShowTimer {
             get {

@@ -7,8 +7,8 @@ namespace Frostbite.PresEcsOverlayServiceShared {
     /// Value type, not a DataContainer, so fields start at offset 0 and copies are independent; it
     /// is stored inline in overlay_132.Objectives.
     /// </summary>
-    [TypeInfo((TypeFlags.TypeFlagsEnum)69, (uint)8, (SizeFlags.SizeFlagsEnum)24)]
-    [TypeInternalFlags((TypeFlags.TypeFlagsEnum)32)]
+    [TypeInfo((TypeFlags)69, (uint)8, (SizeFlags)24)]
+    [TypeInternalFlags((TypeFlags)32)]
     [NameHash(2427194089U)]
     [TypeGuid("7b4ca375-5850-756f-5c07-7d77bc2caa90")]
     [TypeSignature(2821580172U)]
@@ -21,7 +21,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// ends at 21 inside a declared size of 24.
         /// </summary>
         [FieldIndex(2)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)231, (uint)0U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)231, (uint)0U, (Type)null)]
         [NameHash(2905073285U)]
         public string FeedbackText {
             get {
@@ -32,7 +32,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)8U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)8U, (Type)null)]
         [NameHash(2689505465U)]
         [FieldIndex(4)]
         public int TargetCount {
@@ -44,7 +44,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
             }
         }
 
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)12U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)12U, (Type)null)]
         [NameHash(2564848211U)]
         [FieldIndex(3)]
         public int ProgressCount {
@@ -58,7 +58,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
 
         [NameHash(2878110861U)]
         [FieldIndex(1)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33255, (uint)16U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33255, (uint)16U, (Type)null)]
         public int FeedbackId {
             get {
                 return this._FeedbackId;
@@ -74,7 +74,7 @@ namespace Frostbite.PresEcsOverlayServiceShared {
         /// </summary>
         [NameHash(4213069489U)]
         [FieldIndex(0)]
-        [FieldTypeInfo((TypeFlags.TypeFlagsEnum)33095, (uint)20U, (Type)null)]
+        [FieldTypeInfo((TypeFlags)33095, (uint)20U, (Type)null)]
         public bool IsCompleted {
             get {
                 return this._IsCompleted;

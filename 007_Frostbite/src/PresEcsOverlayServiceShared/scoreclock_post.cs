@@ -6,8 +6,8 @@ namespace Frostbite.PresEcsOverlayServiceShared {
     /// Size 24 with no fields, so this type adds nothing beyond the DataContainer base and exists
     /// to be referenced by its identity.
     /// </summary>
-    [TypeInfo((TypeFlags.TypeFlagsEnum)99, (uint)8, (SizeFlags.SizeFlagsEnum)24)]
-    [TypeInternalFlags((TypeFlags.TypeFlagsEnum)224)]
+    [TypeInfo((TypeFlags)99, (uint)8, (SizeFlags)24)]
+    [TypeInternalFlags((TypeFlags)224)]
     [NameHash(3233391908U)]
     [TypeGuid("dcf5a0d5-f01d-837a-ad1c-654ae9877d0d")]
     [TypeSignature(190315910U)]

@@ -6,8 +6,8 @@ namespace Frostbite.PresEcsOverlayServiceShared {
     /// Field-less type of size 24. Only its NameHash and GUIDs distinguish it from the other empty
     /// overlay types.
     /// </summary>
-    [TypeInfo((TypeFlags.TypeFlagsEnum)99, (uint)8, (SizeFlags.SizeFlagsEnum)24)]
-    [TypeInternalFlags((TypeFlags.TypeFlagsEnum)224)]
+    [TypeInfo((TypeFlags)99, (uint)8, (SizeFlags)24)]
+    [TypeInternalFlags((TypeFlags)224)]
     [NameHash(1520578363U)]
     [TypeGuid("60fb9843-f470-0f45-aefa-59824cbe270e")]
     [TypeSignature(1193041121U)]

@@ -3,7 +3,6 @@ namespace Frostbite.RalteRenAttribulatorShared
     using global::Frostbite.Core;
     using global::Sdk;
     using global::Sdk.Reflection;
-    using static Helpers;
 
     /// <summary>
     /// Reflection layout for this record: the third TypeInfo argument, 56, is the total size in

@@ -3,7 +3,6 @@ namespace Frostbite.RalteRenAttribulatorShared
     using global::Frostbite.Core;
     using global::Sdk;
     using global::Sdk.Reflection;
-    using static Helpers;
 
     /// <summary>
     /// Record size 64. The last bool sits at offset 56 and takes one byte, so 64 covers the record

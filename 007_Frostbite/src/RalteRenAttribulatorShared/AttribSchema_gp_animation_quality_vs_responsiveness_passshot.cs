@@ -3,7 +3,6 @@ namespace Frostbite.RalteRenAttribulatorShared
     using global::Frostbite.Core;
     using global::Sdk;
     using global::Sdk.Reflection;
-    using static Helpers;
 
     /// <summary>
     /// Record size 72 covers the last bool at offset 66 plus padding to an 8-byte boundary.

@@ -3,7 +3,6 @@ namespace Frostbite.RalteRenAttribulatorShared
     using global::Frostbite.Core;
     using global::Sdk;
     using global::Sdk.Reflection;
-    using static Helpers;
 
     /// <summary>
     /// Record size 56, the same as the animation record. The bools end at offset 53, and the rest

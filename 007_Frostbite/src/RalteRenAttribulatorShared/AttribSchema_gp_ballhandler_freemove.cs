@@ -4,7 +4,6 @@ namespace Frostbite.RalteRenAttribulatorShared
     using global::Sdk;
     using global::Sdk.Ebx;
     using global::Sdk.Reflection;
-    using static Helpers;
 
     /// <summary>
     /// Record size 120. The last bool at offset 112 plus padding reaches 120. This file also

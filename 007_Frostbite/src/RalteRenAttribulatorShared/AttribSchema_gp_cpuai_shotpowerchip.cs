@@ -2,7 +2,6 @@ using Frostbite.AttribulatorShared;
 using Frostbite.Core;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using TypeFlags = Sdk.Reflection.TypeFlags;
 
 namespace Frostbite.RalteRenAttribulatorShared;
 

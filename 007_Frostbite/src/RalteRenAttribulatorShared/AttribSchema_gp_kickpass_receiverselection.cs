@@ -28,7 +28,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// either value.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 40, (System.Type)typeof(Frostbite.Core.FloatCurve))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 40, typeof(Frostbite.Core.FloatCurve))]
         [Sdk.Reflection.NameHashAttribute(699262003u)]
         public Sdk.Ebx.PointerRef RecSel_ScoreVsAngleError
         {
@@ -48,7 +48,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// 48, 56, 64, 72).
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(3)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 48, (System.Type)typeof(Frostbite.Core.FloatCurve))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 48, typeof(Frostbite.Core.FloatCurve))]
         [Sdk.Reflection.NameHashAttribute(393761127u)]
         public Sdk.Ebx.PointerRef RecSel_ScoreVsDistBehindPasser
         {
@@ -68,7 +68,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// follows the offsets, not the indices.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(5)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 56, (System.Type)typeof(Frostbite.Core.FloatCurve))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 56, typeof(Frostbite.Core.FloatCurve))]
         [Sdk.Reflection.NameHashAttribute(1190900961u)]
         public Sdk.Ebx.PointerRef RecSel_ScoreVsSpeedTowardIdealTarget
         {
@@ -84,7 +84,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         }
 
         [Sdk.Reflection.FieldIndexAttribute(4)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 64, (System.Type)typeof(Frostbite.Core.FloatCurve))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 64, typeof(Frostbite.Core.FloatCurve))]
         [Sdk.Reflection.NameHashAttribute(890422195u)]
         public Sdk.Ebx.PointerRef RecSel_ScoreVsFaceAngle
         {
@@ -100,7 +100,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         }
 
         [Sdk.Reflection.FieldIndexAttribute(6)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 72, (System.Type)typeof(Frostbite.Core.FloatCurve))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 72, typeof(Frostbite.Core.FloatCurve))]
         [Sdk.Reflection.NameHashAttribute(991091575u)]
         public Sdk.Ebx.PointerRef RecSel_ScoreVsPadPowerError
         {

@@ -113,7 +113,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// and 88.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(16)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 80, (System.Type)typeof(Frostbite.Core.FloatCurve))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 80, typeof(Frostbite.Core.FloatCurve))]
         [Sdk.Reflection.NameHashAttribute(125625139u)]
         public Sdk.Ebx.PointerRef SA_BulletPass_Icon_RateTowardDrivenPassTimeVsDistance
         {
@@ -149,7 +149,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         }
 
         [Sdk.Reflection.FieldIndexAttribute(15)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 96, (System.Type)typeof(Frostbite.Core.FloatCurve))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 96, typeof(Frostbite.Core.FloatCurve))]
         [Sdk.Reflection.NameHashAttribute(1486605113u)]
         public Sdk.Ebx.PointerRef SA_BulletPass_Regular_RateTowardDrivenPassTimeVsDistance
         {
@@ -205,7 +205,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// SA_TikiTaka_MaxGroundPassHeightScalar.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(13)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99, 120, (System.Type)typeof(Frostbite.Core.FloatCurve))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99, 120, typeof(Frostbite.Core.FloatCurve))]
         [Sdk.Reflection.NameHashAttribute(2985335460u)]
         public Sdk.Ebx.PointerRef SA_TikiTaka_DifficultyReductionScalar
         {

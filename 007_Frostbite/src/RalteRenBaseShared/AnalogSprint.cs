@@ -6,7 +6,6 @@ namespace Frostbite.RalteRenBaseShared
     using Sdk.Reflection;
 
     using Sdk;
-    using MappedObject = Sdk.Reflection.MappedObject;
 
     /// <summary>
     /// Whether analog sprint is enabled. The default value of the enum, 0, is Off.

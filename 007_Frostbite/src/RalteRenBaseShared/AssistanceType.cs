@@ -6,7 +6,6 @@ namespace Frostbite.RalteRenBaseShared
     using Sdk.Reflection;
 
     using Sdk;
-    using MappedObject = Sdk.Reflection.MappedObject;
 
     /// <summary>
     /// Overall assistance presets, ordered 0 to 4. The default value, 0, is Assisted.

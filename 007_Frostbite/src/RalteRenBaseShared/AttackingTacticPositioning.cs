@@ -6,7 +6,6 @@ namespace Frostbite.RalteRenBaseShared
     using Sdk.Reflection;
 
     using Sdk;
-    using MappedObject = Sdk.Reflection.MappedObject;
 
     /// <summary>
     /// Attacking positioning style. Default 0 is Organized.

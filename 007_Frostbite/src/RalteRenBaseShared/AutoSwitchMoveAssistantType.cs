@@ -6,7 +6,6 @@ namespace Frostbite.RalteRenBaseShared
     using Sdk.Reflection;
 
     using Sdk;
-    using MappedObject = Sdk.Reflection.MappedObject;
 
     /// <summary>
     /// Auto-switch movement assistance, from FullyManual at 0 to FullyAssisted at 2. A default

@@ -6,7 +6,6 @@ namespace Frostbite.RalteRenBaseShared
     using Sdk.Reflection;
 
     using Sdk;
-    using MappedObject = Sdk.Reflection.MappedObject;
 
     /// <summary>
     /// Distinguishes the previous and current ball-tracking entries. With only two slots, 0 is

@@ -269,6 +269,7 @@ public enum TypeFlags
     CreatableInPlace = 0,
     DataTypeMask = 0,
     Enum = 0,
+    ExportEmbedded = 0,
     ExportedType = 0,
     FlagCopyable = 0,
     FlagIncludeSubClasses = 0,
@@ -340,6 +341,7 @@ public enum TypeFlags
 
 public enum TypeInfoFlags
 {
+    Array = 0,
     ClassIsBoxed = 0,
     Exportable = 0,
     HasGuidAndSignature = 0,
@@ -366,6 +368,7 @@ public enum TypeInternalFlags
     Const = 0,
     EbxExportable = 0,
     Exportable = 0,
+    ExportedAsset = 0,
     FastDataVaultObject = 0,
     Fill2BytesBase = 0,
     FreezableType = 0,
@@ -385,4 +388,222 @@ public enum TypeInternalFlags
     TypeInternalFlagsNeedsConstructor = 0,
     VisibilityIsInherited = 0,
     WriteArrayCapacity = 0,
+}
+
+public enum CompositeType
+{
+    ClassTypeA = 0,
+}
+
+public enum ZCustomSchema
+{
+    Sdk = 0,
+}
+
+// Classes some generated files pass as typeof() arguments of their reflection attributes.
+public sealed class EbxClassAttributes
+{
+}
+
+public sealed class EbxFieldAttributes
+{
+}
+
+// Attributes of other generator dialects. Nothing reads them back; they keep their arguments as given.
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class AssetIndexShiftAttribute : Attribute
+{
+    public AssetIndexShiftAttribute(int shift) => Shift = shift;
+
+    public int Shift { get; }
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum, AllowMultiple = false, Inherited = false)]
+public sealed class TypeNameAttribute : Attribute
+{
+    public TypeNameAttribute(string name) => Name = name;
+
+    public string Name { get; }
+}
+
+// Field type flags with size and offset: [Type(TypeFlags.Array | TypeFlags.StrongPointer, Size = 8, Offset = 0)].
+[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false, Inherited = false)]
+public sealed class TypeAttribute : Attribute
+{
+    public TypeAttribute(TypeFlags flags) => Flags = flags;
+
+    public TypeFlags Flags { get; }
+    public int Size { get; set; }
+    public int Offset { get; set; }
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkClassFactoryIgnoreAttribute : Attribute
+{
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkClassReferenceAttribute : Attribute
+{
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkFieldCallbackAttribute : Attribute
+{
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkIsAbstractAttribute : Attribute
+{
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkMetaDataAttribute : Attribute
+{
+    public GenerateSdkMetaDataAttribute(ushort flags, byte alignment, ushort size)
+    {
+        Flags = flags;
+        Alignment = alignment;
+        Size = size;
+    }
+
+    public ushort Flags { get; }
+    public byte Alignment { get; }
+    public ushort Size { get; }
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkTypeInternalFlagsAttribute : Attribute
+{
+    public GenerateSdkTypeInternalFlagsAttribute(ushort flags) => Flags = flags;
+
+    public ushort Flags { get; }
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkNameHashAttribute : Attribute
+{
+    public GenerateSdkNameHashAttribute(uint hash) => Hash = hash;
+
+    public uint Hash { get; }
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkTypeAttribute : Attribute
+{
+    public GenerateSdkTypeAttribute(string guid, uint signature)
+    {
+        Guid = guid;
+        Signature = signature;
+    }
+
+    public string Guid { get; }
+    public uint Signature { get; }
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkArrayTypeAttribute : Attribute
+{
+    public GenerateSdkArrayTypeAttribute(string guid, uint signature)
+    {
+        Guid = guid;
+        Signature = signature;
+    }
+
+    public string Guid { get; }
+    public uint Signature { get; }
+}
+
+[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkArrayNameAttribute : Attribute
+{
+    public GenerateSdkArrayNameAttribute(string name) => Name = name;
+
+    public string Name { get; }
+}
+
+[AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkFieldAttribute : Attribute
+{
+}
+
+[AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkFieldIndexAttribute : Attribute
+{
+    public GenerateSdkFieldIndexAttribute(int index) => Index = index;
+
+    public int Index { get; }
+}
+
+[AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
+public sealed class GenerateSdkFieldTypeInfoAttribute : Attribute
+{
+    public GenerateSdkFieldTypeInfoAttribute(ushort flags, uint offset, Type? baseType)
+    {
+        Flags = flags;
+        Offset = offset;
+        BaseType = baseType;
+    }
+
+    public ushort Flags { get; }
+    public uint Offset { get; }
+    public Type? BaseType { get; }
+}
+
+namespace Frostbite.GameShared
+{
+    // [FieldOffset(offset = N)] of one generator dialect, next to [FieldIndex(index = N)]. It sits in
+    // this namespace (its only users) so that it does not hide System.Runtime.InteropServices.FieldOffsetAttribute.
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
+    public sealed class FieldOffsetAttribute : Attribute
+    {
+        public uint offset { get; set; }
+    }
+}
+
+namespace Frostbite.Reflection
+{
+    public enum TypeInfoCategory
+    {
+        CompoundClass = 0,
+    }
+}
+
+namespace Sdk.Reflection
+{
+    public enum TypeCategory
+    {
+        ArrayValueType = 0,
+        Boolean = 0,
+        ClassType = 0,
+        Complex = 0,
+        DataContainer = 0,
+        Float32 = 0,
+        Mixin = 0,
+        PointerType = 0,
+        StructType = 0,
+        StructValueType = 0,
+    }
+
+    public enum TypeInfoType
+    {
+        TypeClass = 0,
+        TypeStruct = 0,
+    }
+}
+
+// Namespaces (not types) so that "using Sdk.Reflection;" does not import them: the files name the
+// enums fully qualified, e.g. (global::Sdk.Reflection.TypeFlags.TypeFlagsEnum)((ushort)(192)).
+namespace Sdk.Reflection.TypeFlags
+{
+    public enum TypeFlagsEnum : ushort
+    {
+    }
+}
+
+namespace Sdk.Reflection.TypeInternalFlags
+{
+    public enum Type : ushort
+    {
+    }
 }

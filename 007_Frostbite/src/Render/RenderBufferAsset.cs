@@ -6,10 +6,6 @@ using Sdk;
 using Sdk.Reflection;
 
 using DbObject = Sdk.DbObject;
-using Collection = Sdk.Collection;
-using EbxReferenceObject = Sdk.EbxReferenceObject;
-using EbxChunkReferenceObject = Sdk.EbxChunkReferenceObject;
-using EbxResourceReferenceObject = Sdk.EbxResourceReferenceObject;
 using Frostbite.RenderBase;
 
 /// <summary>

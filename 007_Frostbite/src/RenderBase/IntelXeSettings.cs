@@ -8,10 +8,6 @@ using Sdk;
 using Sdk.Reflection;
 
 using DbObject = Sdk.DbObject;
-using Collection = Sdk.Collection;
-using EbxReferenceObject = Sdk.EbxReferenceObject;
-using EbxChunkReferenceObject = Sdk.EbxChunkReferenceObject;
-using EbxResourceReferenceObject = Sdk.EbxResourceReferenceObject;
 
 /// <summary>
 /// Fields start at offset 0x20, after the SystemSettings base, and the four 4-byte members fill it

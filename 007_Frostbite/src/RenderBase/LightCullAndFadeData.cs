@@ -6,10 +6,6 @@ using Sdk;
 using Sdk.Reflection;
 
 using DbObject = Sdk.DbObject;
-using Collection = Sdk.Collection;
-using EbxReferenceObject = Sdk.EbxReferenceObject;
-using EbxChunkReferenceObject = Sdk.EbxChunkReferenceObject;
-using EbxResourceReferenceObject = Sdk.EbxResourceReferenceObject;
 
 /// <summary>
 /// The layout is 0x14 bytes: four floats at 0x0 to 0xc, then the bool at 0x10, padded out to the

@@ -6,10 +6,6 @@ using Sdk;
 using Sdk.Reflection;
 
 using DbObject = Sdk.DbObject;
-using Collection = Sdk.Collection;
-using EbxReferenceObject = Sdk.EbxReferenceObject;
-using EbxChunkReferenceObject = Sdk.EbxChunkReferenceObject;
-using EbxResourceReferenceObject = Sdk.EbxResourceReferenceObject;
 
 /// <summary>
 /// The 8-byte size and 8-byte alignment are taken up entirely by the single ulong Hash.

@@ -7,10 +7,6 @@ using Sdk;
 using Sdk.Reflection;
 
 using DbObject = Sdk.DbObject;
-using Collection = Sdk.Collection;
-using EbxReferenceObject = Sdk.EbxReferenceObject;
-using EbxChunkReferenceObject = Sdk.EbxChunkReferenceObject;
-using EbxResourceReferenceObject = Sdk.EbxResourceReferenceObject;
 
 /// <summary>
 /// Like RenderBufferAsset, this adds no fields to its 0x20-byte layout and relies only on what

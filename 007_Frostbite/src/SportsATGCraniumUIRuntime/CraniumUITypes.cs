@@ -169,7 +169,7 @@ namespace Frostbite.SportsATGCraniumUIRuntime
         }
         private string _Name;
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99,8,(Type)typeof(Frostbite.RenderBase.TextureBaseAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99,8,typeof(Frostbite.RenderBase.TextureBaseAsset))]
         [Sdk.Reflection.NameHashAttribute(2352474184)]
         public Sdk.Ebx.PointerRef Texture
         {

@@ -36,7 +36,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         /// decides the field's slot.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(4)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99,32,(Type)typeof(MaterialRecipeCompatibilityId))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99,32,typeof(MaterialRecipeCompatibilityId))]
         [Sdk.Reflection.NameHashAttribute(1490970062)]
         public Sdk.Ebx.PointerRef CompatibilityId
         {
@@ -51,7 +51,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         }
         private Sdk.Ebx.PointerRef _CompatibilityId;
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99,40,(Type)typeof(AtgDecalLibraryId))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99,40,typeof(AtgDecalLibraryId))]
         [Sdk.Reflection.NameHashAttribute(1219273368)]
         public Sdk.Ebx.PointerRef DecalLibraryId
         {
@@ -85,7 +85,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         /// value. Several recipes can therefore share one category asset.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(3)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(137,56,(Type)typeof(AtgMaterialRecipeCategory))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(137,56,typeof(AtgMaterialRecipeCategory))]
         [Sdk.Reflection.NameHashAttribute(2542020043)]
         public List<PointerRef> Categories
         {
@@ -154,7 +154,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         /// first.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(5)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(137,32,(Type)typeof(AtgDecalBase))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(137,32,typeof(AtgDecalBase))]
         [Sdk.Reflection.NameHashAttribute(979504129)]
         public List<PointerRef> Decals
         {
@@ -169,7 +169,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         }
         private List<PointerRef> _Decals;
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99,40,(Type)typeof(AtgDecalCategoryId))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99,40,typeof(AtgDecalCategoryId))]
         [Sdk.Reflection.NameHashAttribute(685506139)]
         public Sdk.Ebx.PointerRef DecalCategoryId
         {
@@ -273,7 +273,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         }
         private Frostbite.Reflection.Vec3 _RegionCameraTarget;
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99,48,(Type)typeof(AtgUvRegionId))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99,48,typeof(AtgUvRegionId))]
         [Sdk.Reflection.NameHashAttribute(98648669)]
         public Sdk.Ebx.PointerRef UvRegionId
         {
@@ -292,7 +292,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         /// channel field below says which channel of the mask is read.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(8)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99,56,(Type)typeof(AtgTextureAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99,56,typeof(AtgTextureAsset))]
         [Sdk.Reflection.NameHashAttribute(1678946453)]
         public Sdk.Ebx.PointerRef UvIndirectionTexture
         {
@@ -307,7 +307,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         }
         private Sdk.Ebx.PointerRef _UvIndirectionTexture;
         [Sdk.Reflection.FieldIndexAttribute(2)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99,64,(Type)typeof(AtgTextureAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99,64,typeof(AtgTextureAsset))]
         [Sdk.Reflection.NameHashAttribute(920393173)]
         public Sdk.Ebx.PointerRef UvRegionMask
         {
@@ -414,7 +414,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
             _PrimingTextureData=new System.Collections.Generic.List<AtgPrimingTextureData>();
         }
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(137,24,(Type)typeof(AtgUvRegion))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(137,24,typeof(AtgUvRegion))]
         [Sdk.Reflection.NameHashAttribute(2021370919)]
         public List<PointerRef> UvRegions
         {
@@ -506,7 +506,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
             _ToReplacement=default(Sdk.Ebx.PointerRef);
         }
         [Sdk.Reflection.FieldIndexAttribute(0)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99,0,(Type)typeof(AtgDecalId))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99,0,typeof(AtgDecalId))]
         [Sdk.Reflection.NameHashAttribute(1547586339)]
         public Sdk.Ebx.PointerRef FromPlaceholderId
         {
@@ -521,7 +521,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
         }
         private Sdk.Ebx.PointerRef _FromPlaceholderId;
         [Sdk.Reflection.FieldIndexAttribute(1)]
-        [Sdk.Reflection.FieldTypeInfoAttribute(99,8,(Type)typeof(AtgDecal))]
+        [Sdk.Reflection.FieldTypeInfoAttribute(99,8,typeof(AtgDecal))]
         [Sdk.Reflection.NameHashAttribute(2412114628)]
         public Sdk.Ebx.PointerRef ToReplacement
         {

@@ -1,5 +1,3 @@
-using EbxClassMetaFlags = global::Sdk.Reflection.TypeInternalFlags;
-using EbxFieldType = global::Sdk.Reflection.EbxFieldType;
 using global::Sdk;
 using global::Sdk.Reflection;
 

@@ -6,7 +6,6 @@ using Sdk.Ebx;
 using Frostbite.BroadcastingShared;
 using Sdk.Reflection;
 using Frostbite.Core;
-using Buffer = Sdk.Ebx.Buffer;
 
             
 namespace Frostbite.TormetroBroadcastingShared

@@ -7,8 +7,8 @@ namespace Frostbite.WorldBase
 	/// from 0 up to 48. The TypeInfo index matches the type index that ScreenEffectComponentState
 	/// uses for its Vec3 and Vec4 fields.
 	/// </summary>
-	[Sdk.Reflection.TypeInfo(Index = 32837u, Alignment = (Sdk.Reflection.Alignment)16, Size = 64u)]
-	[Sdk.Reflection.TypeInternalFlags((Frostbite.Reflection.TypeFlags)32)]
+	[Sdk.Reflection.TypeInfo(Index = 32837u, Alignment = 16, Size = 64)]
+	[Sdk.Reflection.TypeInternalFlags((global::TypeFlags)32)]
 	[Sdk.Reflection.NameHash(4110278000u, ".MotionBlurComponentState[]")]
 	[Sdk.Reflection.TypeGuid("aa9d3243-404b-65e2-a1f4-e17ffa698f73", 2917512738u)]
 	[Sdk.Reflection.ArrayGuid("aa9d3243-404b-65e2-a1f4-e17ffa698f74", 2917512738u, "MotionBlurComponentState[]")]

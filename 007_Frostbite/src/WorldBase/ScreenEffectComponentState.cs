@@ -8,7 +8,7 @@ namespace Frostbite.WorldBase
 	/// step up in field order from 0 to 100, which reads as each field's byte offset within that
 	/// 112 bytes. Moving a field means changing that value too.
 	/// </summary>
-	[Sdk.Reflection.TypeInfo(Index = 69u, Alignment = (Sdk.Reflection.Alignment)16, Size = 112u)]
+	[Sdk.Reflection.TypeInfo(Index = 69u, Alignment = 16, Size = 112)]
 	[Sdk.Reflection.NameHash(3102716457u, ".ScreenEffectComponentState[]")]
 	[Sdk.Reflection.TypeGuid("c756d333-9063-a6ed-89c0-cfc8eda2545d", 1761482396u)]
 	[Sdk.Reflection.ArrayGuid("c756d333-9063-a6ed-89c0-cfc8eda2545e", 1761482396u, "ScreenEffectComponentState[]")]

@@ -92,7 +92,7 @@ namespace Frostbite.WorldBase
 		/// the referenced type. It spans offsets 160 to 167, since the next field starts at 168.
 		/// </summary>
 		[FieldIndex((int)11)]
-		[FieldTypeInfo((ushort)99, (uint)160u, (Type)typeof(AtlasTextureBaseAsset))]
+		[FieldTypeInfo((ushort)99, (uint)160u, typeof(AtlasTextureBaseAsset))]
 		[NameHash((uint)2352474184u)]
 		public PointerRef Texture
 		{

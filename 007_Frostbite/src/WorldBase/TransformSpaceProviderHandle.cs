@@ -4,7 +4,7 @@ namespace Frostbite.WorldBase
     /// Alignment 4 and size 8; tools match this type by name hash and GUID, so those must stay
     /// fixed.
     /// </summary>
-    [Sdk.Reflection.TypeInfoAttribute((ushort)Sdk.Reflection.TypeCode.Struct, (byte)4, (ushort)8)]
+    [Sdk.Reflection.TypeInfoAttribute((ushort)Sdk.Reflection.MemberInfoFlags.TypeCode.Struct, (byte)4, (ushort)8)]
     [Sdk.Reflection.NameHashAttribute(1464487119u)] // TransformSpaceProviderHandle
     [Sdk.Reflection.TypeGuidAttribute("ab4320da-b018-8776-5a35-0d207d386a09")]
     [Sdk.Reflection.TypeSignatureAttribute(943357074u)]

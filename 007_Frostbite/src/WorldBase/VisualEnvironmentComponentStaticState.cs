@@ -6,7 +6,7 @@ namespace Frostbite.WorldBase
     /// Alignment 4 and size 12: the uint at 0, the flag byte at 4, and the 4-byte handle at 6,
     /// which ends at offset 10 and leaves padding up to 12.
     /// </summary>
-    [TypeInfoAttribute((ushort)Sdk.Reflection.TypeCode.Struct, (byte)4, (ushort)12)]
+    [TypeInfoAttribute((ushort)Sdk.Reflection.MemberInfoFlags.TypeCode.Struct, (byte)4, (ushort)12)]
     [NameHashAttribute(2769222699u)] // VisualEnvironmentComponentStaticState
     [TypeGuidAttribute("f875ebf3-ad6a-5fef-c4e4-05da4322586d")]
     [TypeSignatureAttribute(429138089u)]

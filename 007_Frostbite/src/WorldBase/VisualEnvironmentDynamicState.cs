@@ -6,7 +6,7 @@ namespace Frostbite.WorldBase
     /// <summary>
     /// Alignment 4 and size 28: the two 8-byte cull handles at offsets 12 and 20 end exactly at 28.
     /// </summary>
-    [TypeInfoAttribute((ushort)Sdk.Reflection.TypeCode.Struct, (byte)4, (ushort)28)]
+    [TypeInfoAttribute((ushort)Sdk.Reflection.MemberInfoFlags.TypeCode.Struct, (byte)4, (ushort)28)]
     [NameHashAttribute(1394066076u)] // VisualEnvironmentDynamicState
     [TypeGuidAttribute("294c2710-dc0c-7b49-f93b-4afdaa9d8322")]
     [TypeSignatureAttribute(2091191576u)]

@@ -7,7 +7,7 @@ namespace Frostbite.WorldBase
     /// Class of alignment 8 and size 56; the declared fields occupy offsets 32 to 49, after the
     /// base SystemSettings data.
     /// </summary>
-    [TypeInfoAttribute((ushort)Sdk.Reflection.TypeCode.Class, (byte)8, (ushort)56)]
+    [TypeInfoAttribute((ushort)Sdk.Reflection.MemberInfoFlags.TypeCode.Class, (byte)8, (ushort)56)]
     [TypeInternalFlagsAttribute((ushort)224)]
     [NameHashAttribute(4262479673u)] // VisualEnvironmentSettings
     [TypeGuidAttribute("b50093b2-64e3-808c-d9b8-a85d27b53384")]

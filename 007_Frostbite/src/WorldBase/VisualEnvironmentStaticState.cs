@@ -8,7 +8,7 @@ namespace Frostbite.WorldBase
     /// Alignment 8 and size 24: the string reference takes offset 0, the flag byte offset 8, and
     /// the handle offset 12.
     /// </summary>
-    [TypeInfoAttribute((ushort)Sdk.Reflection.TypeCode.Struct, (byte)8, (ushort)24)]
+    [TypeInfoAttribute((ushort)Sdk.Reflection.MemberInfoFlags.TypeCode.Struct, (byte)8, (ushort)24)]
     [NameHashAttribute(3688744961u)] // VisualEnvironmentStaticState
     [TypeGuidAttribute("eab8c3dc-2ffc-f2fc-7886-be96e37a830c")]
     [TypeSignatureAttribute(502827330u)]

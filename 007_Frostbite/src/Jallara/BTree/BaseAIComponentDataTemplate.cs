@@ -12,7 +12,7 @@ namespace Jallara.BTree
     [Sdk.Reflection.ArrayGuidAttribute("280c97fd-feae-4228-3beb-f875e95d54be")]
     [Sdk.Reflection.ArraySignatureAttribute(340970951u)]
     [Sdk.Reflection.ArrayNameAttribute("BaseAIComponentDataTemplate[]")]
-    public class BaseAIComponentDataTemplate : global::Frostbite.Template.Template.Template
+    public class BaseAIComponentDataTemplate : global::Frostbite.Template.Template
     {
         /// <summary>
         /// The value fields repeat the component defaults, so an unset template value still matches
@@ -21,8 +21,8 @@ namespace Jallara.BTree
         private Sdk.Ebx.PointerRef _BehaviorTree;
         private string _AgentName;
         private float _Frequency = 30f;
-        private global::Frostbite.BTree.BTUpdatePass _UpdatePass = Jallara.BTree.BTUpdatePass.BTUpdatePass_PostSim;
-        private global::Frostbite.BTree.BTUpdateMethod _UpdateMethod = Jallara.BTree.BTUpdateMethod.BTUpdateMethod_AUTO;
+        private global::Frostbite.BTree.BTUpdatePass _UpdatePass = global::Frostbite.BTree.BTUpdatePass.BTUpdatePass_PostSim;
+        private global::Frostbite.BTree.BTUpdateMethod _UpdateMethod = global::Frostbite.BTree.BTUpdateMethod.BTUpdateMethod_AUTO;
         /// <summary>
         /// Each Has flag starts false, meaning by the naming that its matching value is not
         /// applied. Setting a value without setting its flag may therefore have no effect.

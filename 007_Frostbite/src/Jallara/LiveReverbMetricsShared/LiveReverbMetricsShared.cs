@@ -45,7 +45,7 @@ namespace Jallara.LiveReverbMetricsShared {
 		/// Offset 32 is the first slot after the base EntityData fields; the following fields run
 		/// up to offset 56, all inside the declared size of 64.
 		/// </summary>
-		[FieldIndex(1), NameHash(0xb0fadc59), FieldTypeInfo(99, 32, typeof(ImpulseResponseAsset))]
+		[FieldIndex(1), NameHash(0xb0fadc59), FieldTypeInfo(99, 32, typeof(global::Frostbite.AudioLegacy.ImpulseResponseAsset))]
 		public Sdk.Ebx.PointerRef ImpulseResponse { get { return _ImpulseResponse; } set { _ImpulseResponse = value; } }
 		/// <summary>
 		/// FieldIndex values are not in offset order (6 sits at offset 40, 5 at 44), so indices and
@@ -75,14 +75,14 @@ namespace Jallara.LiveReverbMetricsShared {
 	[ArrayGuid("fae9b3b5-1eac-7846-0a13-421797bff397")]
 	[ArraySignature(0x5ab2d0c2)]
 	[ArrayName("LiveReverbMetricsIrEntityDataTemplate[]")]
-	public class LiveReverbMetricsIrEntityDataTemplate : global::Frostbite.Template.Template.Template {
+	public class LiveReverbMetricsIrEntityDataTemplate : global::Frostbite.Template.Template {
 		private Sdk.Ebx.PointerRef _ImpulseResponse;
 		/// <summary>
 		/// Starts false, so a template that never assigns an impulse response reports none even
 		/// though the reference field exists.
 		/// </summary>
 		private bool _HasImpulseResponse = false;
-		[FieldIndex(0), NameHash(0xb0fadc59), FieldTypeInfo(99, 24, typeof(ImpulseResponseAsset))]
+		[FieldIndex(0), NameHash(0xb0fadc59), FieldTypeInfo(99, 24, typeof(global::Frostbite.AudioLegacy.ImpulseResponseAsset))]
 		public Sdk.Ebx.PointerRef ImpulseResponse { get { return _ImpulseResponse; } set { _ImpulseResponse = value; } }
 		[FieldIndex(1), NameHash(0xba944d94), FieldTypeInfo(33095, 32, null)]
 		public bool HasImpulseResponse { get { return _HasImpulseResponse; } set { _HasImpulseResponse = value; } }
@@ -235,7 +235,7 @@ namespace Jallara.LiveReverbMetricsShared {
 		/// <summary>
 		/// Initialized with new so the value does not start as an all-zero default.
 		/// </summary>
-		private global::Frostbite.Reflection.LinearTransform _Position = new LinearTransform();
+		private global::Frostbite.Reflection.LinearTransform _Position = new global::Frostbite.Reflection.LinearTransform();
 		[FieldIndex(1), NameHash(0xdb817ad1), FieldTypeInfo(32837, 32, null)]
 		public global::Frostbite.Reflection.LinearTransform Position { get { return _Position; } set { _Position = value; } }
 	}
