@@ -59,7 +59,7 @@ namespace Frostbite.PathfindingShared
         /// </summary>
         public PathfindingCellInfo()
         {
-            _Bounds = new Frostbite.Reflection.AxisAlignedBox();
+            _Bounds = new global::Jallara.Reflection.AxisAlignedBox();
             _Blob = new PathfindingBlob();
         }
     }

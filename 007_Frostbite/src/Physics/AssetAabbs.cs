@@ -2,6 +2,7 @@ using Frostbite.Reflection;
 using Sdk.Reflection;
 using System.Collections.Generic;
 using Sdk.Resources;
+using AxisAlignedBox = Jallara.Reflection.AxisAlignedBox;
 
 namespace Frostbite.Physics
 {

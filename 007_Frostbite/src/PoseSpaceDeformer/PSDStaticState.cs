@@ -44,7 +44,7 @@ namespace Frostbite.PoseSpaceDeformer
         public List<uint> WrapToPSDIndex { get; set; } = new List<uint>();
 
         [FieldIndex(1)]
-        [FieldTypeInfo(137, 32u, typeof(PoseSpaceDeformerShared.MeshComputeParameterPSDAsset))]
+        [FieldTypeInfo(137, 32u, typeof(global::Jallara.PoseSpaceDeformerShared.MeshComputeParameterPSDAsset))]
         [NameHash(3781012026u)]
         public List<PointerRef> PSDParameters { get; set; } = new List<PointerRef>();
 

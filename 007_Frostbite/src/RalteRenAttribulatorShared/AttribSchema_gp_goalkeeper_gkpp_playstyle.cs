@@ -3,7 +3,6 @@ namespace Frostbite.RalteRenAttribulatorShared
 {
     using System.Drawing.Design;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms.Design;
     using Sdk;
     using Sdk.Reflection;
     using Sdk.Ebx;

@@ -4,7 +4,6 @@ namespace Frostbite.RalteRenAttribulatorShared
     using System.Collections.Generic;
     using System.Drawing.Design;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms.Design;
     using Sdk;
     using Sdk.Reflection;
     using Sdk.Ebx;

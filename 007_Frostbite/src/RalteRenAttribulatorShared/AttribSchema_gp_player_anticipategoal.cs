@@ -15,9 +15,9 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// Three curve references at 0x28 to 0x38, then two floats at 0x40 and 0x44. The last float
         /// ends at 0x48, which is 72 and matches the size in the type attribute.
         /// </summary>
-        private Sdk.Ebx.PointerRef _AGOAL_CloseOffsideWhistleDelay=null;
-        private Sdk.Ebx.PointerRef _AGOAL_OffsideCelebPlayerLinemanDelay=null;
-        private Sdk.Ebx.PointerRef _AGOAL_OffsideGlobalDelay=null;
+        private Sdk.Ebx.PointerRef _AGOAL_CloseOffsideWhistleDelay=default;
+        private Sdk.Ebx.PointerRef _AGOAL_OffsideCelebPlayerLinemanDelay=default;
+        private Sdk.Ebx.PointerRef _AGOAL_OffsideGlobalDelay=default;
         /// <summary>
         /// Both float defaults are explicitly 0.00. FieldIndex puts OffsideMinTime at 5 and
         /// PostOffsideDelay at 6, the reverse of their offset order.

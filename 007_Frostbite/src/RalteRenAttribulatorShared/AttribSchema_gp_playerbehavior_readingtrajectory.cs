@@ -16,13 +16,13 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// at 0x60, which is 96 and matches the size in the type attribute. Adding, removing or
         /// retyping a field shifts every later offset.
         /// </summary>
-        private Sdk.Ebx.PointerRef _touchTimeToFinishReadingTrajectory=null;
-        private Sdk.Ebx.PointerRef _playerSpeedWhileReadingTrajectoryForBestPlayer=null;
-        private Sdk.Ebx.PointerRef _readingTimeWeightByAttribute=null;
-        private Sdk.Ebx.PointerRef _readingTimeForBestPlayer=null;
-        private Sdk.Ebx.PointerRef _playerSpeedWhileReadingTrajectoryForWorstPlayer=null;
-        private Sdk.Ebx.PointerRef _playerSpeedWhileReadingTrajectoryWeight=null;
-        private Sdk.Ebx.PointerRef _readingTimeForWorstPlayer=null;
+        private Sdk.Ebx.PointerRef _touchTimeToFinishReadingTrajectory=default;
+        private Sdk.Ebx.PointerRef _playerSpeedWhileReadingTrajectoryForBestPlayer=default;
+        private Sdk.Ebx.PointerRef _readingTimeWeightByAttribute=default;
+        private Sdk.Ebx.PointerRef _readingTimeForBestPlayer=default;
+        private Sdk.Ebx.PointerRef _playerSpeedWhileReadingTrajectoryForWorstPlayer=default;
+        private Sdk.Ebx.PointerRef _playerSpeedWhileReadingTrajectoryWeight=default;
+        private Sdk.Ebx.PointerRef _readingTimeForWorstPlayer=default;
 
         /// <summary>
         /// FieldIndex values (8, 2, 7, 5, 3, 4, 6) do not follow declaration or offset order. Each

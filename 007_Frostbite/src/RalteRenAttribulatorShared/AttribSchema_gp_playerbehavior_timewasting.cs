@@ -15,7 +15,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// Each backing field is declared next to its property here. The layout still follows the
         /// FieldTypeInfo offsets, not where the field appears in the file.
         /// </summary>
-        private Sdk.Ebx.PointerRef _LateralPassTimeWastingIncrease=null;
+        private Sdk.Ebx.PointerRef _LateralPassTimeWastingIncrease=default;
         /// <summary>
         /// Curve references run from 0x28 to 0x98 in 8-byte steps. Floats follow at 0xA0, then
         /// bools from 0xD4. The last bool at 0xD8 ends at 0xD9, which is padded to the 224 (0xE0)
@@ -43,7 +43,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// from opponent third and opponent possession. Any curve left null contributes no data of
         /// its own.
         /// </summary>
-        private Sdk.Ebx.PointerRef _TimeSpentInOpponentThirdTimeWastingDecreaseRate=null;
+        private Sdk.Ebx.PointerRef _TimeSpentInOpponentThirdTimeWastingDecreaseRate=default;
         [Sdk.Reflection.FieldIndex(0x22),
         Sdk.Reflection.FieldTypeInfo(99, 0x30, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(3519094334U)]
@@ -64,7 +64,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// The long-distance variant pairs with MinDistanceForLongDistancePass below. That distance
         /// threshold decides which of the two negative-pass curves applies.
         /// </summary>
-        private Sdk.Ebx.PointerRef _LongDistanceNegativePassTimeWastingIncrease=null;
+        private Sdk.Ebx.PointerRef _LongDistanceNegativePassTimeWastingIncrease=default;
         [Sdk.Reflection.FieldIndex(0x1A),
         Sdk.Reflection.FieldTypeInfo(99, 0x38, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(3062135278U)]
@@ -81,7 +81,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _TimeSpentInOwnThirdTimeWastingIncreaseRate=null;
+        private Sdk.Ebx.PointerRef _TimeSpentInOwnThirdTimeWastingIncreaseRate=default;
         [Sdk.Reflection.FieldIndex(0x20),
         Sdk.Reflection.FieldTypeInfo(99, 0x40, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(1276688297U)]
@@ -98,7 +98,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _SoloDribbleTimeWastingIncreaseRate=null;
+        private Sdk.Ebx.PointerRef _SoloDribbleTimeWastingIncreaseRate=default;
         [Sdk.Reflection.FieldIndex(0x1F),
         Sdk.Reflection.FieldTypeInfo(99, 0x48, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(1160791271U)]
@@ -115,7 +115,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _NegativePassTimeWastingIncrease=null;
+        private Sdk.Ebx.PointerRef _NegativePassTimeWastingIncrease=default;
         [Sdk.Reflection.FieldIndex(0x18),
         Sdk.Reflection.FieldTypeInfo(99, 0x50, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(1002817563U)]
@@ -132,7 +132,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _KeeperDribblingBallTimeWastingIncreaseRate=null;
+        private Sdk.Ebx.PointerRef _KeeperDribblingBallTimeWastingIncreaseRate=default;
         [Sdk.Reflection.FieldIndex(0x1D),
         Sdk.Reflection.FieldTypeInfo(99, 0x58, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(664775865U)]
@@ -149,7 +149,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _PassToKeeperTimeWastingIncrease=null;
+        private Sdk.Ebx.PointerRef _PassToKeeperTimeWastingIncrease=default;
         [Sdk.Reflection.FieldIndex(0x16),
         Sdk.Reflection.FieldTypeInfo(99, 0x60, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(4287126409U)]
@@ -166,7 +166,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _OpponentPossessionTimeWastingDecreaseRate=null;
+        private Sdk.Ebx.PointerRef _OpponentPossessionTimeWastingDecreaseRate=default;
         [Sdk.Reflection.FieldIndex(0x13),
         Sdk.Reflection.FieldTypeInfo(99, 0x68, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(1187490504U)]
@@ -188,7 +188,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// MinTimewastingLevelToApplyAttributeScaling (default 1.4).
         /// TimewastingModifyAttributesEnabled must also be true.
         /// </summary>
-        private Sdk.Ebx.PointerRef _DefenderTeamAttributeScalingDuringTimewasting=null;
+        private Sdk.Ebx.PointerRef _DefenderTeamAttributeScalingDuringTimewasting=default;
         [Sdk.Reflection.FieldIndex(0x8),
         Sdk.Reflection.FieldTypeInfo(99, 0x70, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(3795470142U)]
@@ -205,7 +205,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _TimeSpentInCenterThirdTimeWastingIncreaseRate=null;
+        private Sdk.Ebx.PointerRef _TimeSpentInCenterThirdTimeWastingIncreaseRate=default;
         [Sdk.Reflection.FieldIndex(0x21),
         Sdk.Reflection.FieldTypeInfo(99, 0x78, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(3681654405U)]
@@ -222,7 +222,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _KeeperHoldingBallTimeWastingIncreaseRate=null;
+        private Sdk.Ebx.PointerRef _KeeperHoldingBallTimeWastingIncreaseRate=default;
         [Sdk.Reflection.FieldIndex(0x1E),
         Sdk.Reflection.FieldTypeInfo(99, 0x80, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(772935214U)]
@@ -243,7 +243,7 @@ namespace Frostbite.RalteRenAttribulatorShared
         /// Pairs with MinDistanceForLongDistanceNegativeDribble, which defaults to 60, the same as
         /// the long pass threshold.
         /// </summary>
-        private Sdk.Ebx.PointerRef _LongDistanceNegativeDribbleTimeWastingIncrease=null;
+        private Sdk.Ebx.PointerRef _LongDistanceNegativeDribbleTimeWastingIncrease=default;
         [Sdk.Reflection.FieldIndex(0x1C),
         Sdk.Reflection.FieldTypeInfo(99, 0x88, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(100142665U)]
@@ -260,7 +260,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _TimewastingTeamAttributeScalingDuringTimewasting=null;
+        private Sdk.Ebx.PointerRef _TimewastingTeamAttributeScalingDuringTimewasting=default;
         [Sdk.Reflection.FieldIndex(0x9),
         Sdk.Reflection.FieldTypeInfo(99, 0x90, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(1198276332U)]
@@ -277,7 +277,7 @@ namespace Frostbite.RalteRenAttribulatorShared
             }
         }
 
-        private Sdk.Ebx.PointerRef _HeaderPassToKeeperTimeWastingIncrease=null;
+        private Sdk.Ebx.PointerRef _HeaderPassToKeeperTimeWastingIncrease=default;
         [Sdk.Reflection.FieldIndex(0x15),
         Sdk.Reflection.FieldTypeInfo(99, 0x98, typeof(Frostbite.Core.FloatCurve)),
         Sdk.Reflection.NameHash(2807548878U)]

@@ -61,7 +61,7 @@ namespace Frostbite.RalteRenBaseShared {
             // value for each kind of id; code checking for an empty slot must compare against the
             // matching one.
             _FouledControllerId = -2;
-            _FoulType = FoulType.FoulType_None;
+            _FoulType = global::Jallara.RalteRenBaseShared.FoulType.FoulType_None;
             _FouledUserId = -1;
             _FoulControllerId = -2;
             _FoulUserId = -1;

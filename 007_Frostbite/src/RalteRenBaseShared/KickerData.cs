@@ -66,7 +66,7 @@ namespace Frostbite.RalteRenBaseShared
         public KickerData()
         {
             this._FieldFlagChange0 = 0;
-            this._DbId = new Sdk.DatabaseId();
+            this._DbId = new global::Frostbite.RalteRenBaseShared.DatabaseId();
         }
     }
 }

@@ -313,23 +313,23 @@ namespace Frostbite.RalteRenBaseShared
             this._FieldFlagChange0 = 0u;
             // Every role starts as a fresh DatabaseId(), so no slot begins with an assigned id.
             // Several roles can hold the same id, since nothing here checks for duplicates.
-            this._RightCorner = new Sdk.DatabaseId();
-            this._CornerSupportAttackStayBack = new Sdk.DatabaseId();
-            this._CornerSupportDefenseBeacon = new Sdk.DatabaseId();
-            this._LeftCorner = new Sdk.DatabaseId();
-            this._CornerSupportAttackOutsideBox = new Sdk.DatabaseId();
-            this._LeftFreeKick = new Sdk.DatabaseId();
-            this._CornerSupportAttackBackPost = new Sdk.DatabaseId();
-            this._ThrowerLeft = new Sdk.DatabaseId();
-            this._CornerSupportAttackNearPost = new Sdk.DatabaseId();
-            this._FreeKick2 = new Sdk.DatabaseId();
-            this._CornerSupportDefensePostWatcher = new Sdk.DatabaseId();
-            this._ThrowerRight = new Sdk.DatabaseId();
-            this._CornerSupportDefenseBackPost = new Sdk.DatabaseId();
-            this._CornerSupportDefenseNearPost = new Sdk.DatabaseId();
-            this._RightFreeKick = new Sdk.DatabaseId();
-            this._Penalty = new Sdk.DatabaseId();
-            this._CornerSupportAttackTarget = new Sdk.DatabaseId();
+            this._RightCorner = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._CornerSupportAttackStayBack = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._CornerSupportDefenseBeacon = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._LeftCorner = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._CornerSupportAttackOutsideBox = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._LeftFreeKick = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._CornerSupportAttackBackPost = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._ThrowerLeft = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._CornerSupportAttackNearPost = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._FreeKick2 = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._CornerSupportDefensePostWatcher = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._ThrowerRight = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._CornerSupportDefenseBackPost = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._CornerSupportDefenseNearPost = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._RightFreeKick = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._Penalty = new global::Frostbite.RalteRenBaseShared.DatabaseId();
+            this._CornerSupportAttackTarget = new global::Frostbite.RalteRenBaseShared.DatabaseId();
         }
     }
 }

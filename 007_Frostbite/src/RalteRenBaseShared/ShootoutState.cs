@@ -312,7 +312,7 @@ namespace Frostbite.RalteRenBaseShared {
             _IsFirstShot = false;
             _IsDecider = false;
             _History = new ShootoutHistoryState();
-            _PitchEnd = FieldLengthSide.FieldLengthSide_Invalid;
+            _PitchEnd = FieldLengthSide.FieldLengthSide_InvalidLengthSide;
             _CurrentSide = TeamSide.TeamSide_Invalid;
             _DeciderWinningTeam = TeamSide.TeamSide_Invalid;
         }

@@ -1275,3 +1275,24 @@ namespace Frostbite.GameplayWorldSim
 	{
 	}
 }
+
+namespace Frostbite.TormetroAssetDataShared
+{
+	public enum TormetroSideLineCharacterType
+	{
+	}
+}
+
+namespace Frostbite.TormetroIndicatorSystemShared
+{
+	public struct CommonWidgetData
+	{
+	}
+}
+
+namespace Frostbite.SportsZALLENIXCoreUIRuntime
+{
+	public class ZallenixDataAccessor
+	{
+	}
+}

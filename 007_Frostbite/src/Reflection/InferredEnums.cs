@@ -89,3 +89,407 @@ namespace Frostbite.Timeline
 	{
 	}
 }
+
+namespace Frostbite.RenderBase
+{
+	public enum BlurFilter
+	{
+		BfGaussian3Pixels,
+		BfGaussian7Pixels,
+		BfGaussian9Pixels,
+	}
+}
+
+namespace Frostbite.RimeBase
+{
+	public enum RimeTextProcessingMode
+	{
+		RimeTextProcessingMode_Sync,
+	}
+
+	public enum RimeVerticalTextTrim
+	{
+		RimeVerticalTextTrim_Standard,
+	}
+}
+
+namespace Frostbite.RimeCoreShared
+{
+	public enum RimeSafeAreaEdgeBehavior
+	{
+		RimeSafeAreaEdgeBehavior_None,
+		RimeSafeAreaEdgeBehavior_SafeArea,
+	}
+
+	public enum RimeUniformGridSegmentCountMode
+	{
+		RimeUniformGridSegmentCountMode_DynamicCount,
+		RimeUniformGridSegmentCountMode_StaticCount,
+	}
+
+	public enum RimeUniformGridSegmentDistribution
+	{
+		RimeUniformGridSegmentDistribution_StaticSize_StaticSpacing,
+	}
+}
+
+namespace Frostbite.RimeElementsShared
+{
+	public enum EcsRimeProgressBarEndCaps
+	{
+		EcsRimeProgressBarEndCaps_None,
+	}
+
+	public enum EcsRimeRadialProgressBarEndCaps
+	{
+		EcsRimeRadialProgressBarEndCaps_None,
+	}
+
+	public enum EcsRimeRadialProgressBarFillBehavior
+	{
+		EcsRimeRadialProgressBarFillBehavior_Undefined,
+		EcsRimeRadialProgressBarFillBehavior_ArcFill,
+		EcsRimeRadialProgressBarFillBehavior_WedgeFill,
+	}
+
+	public enum EcsRimeRadialProgressBarResizeBehavior
+	{
+		EcsRimeRadialProgressBarResizeBehavior_FixedInnerRadius,
+		EcsRimeRadialProgressBarResizeBehavior_FixedThickness,
+	}
+
+	public enum EcsRimeRadialProgressBarSegmentAlignment
+	{
+		EcsRimeRadialProgressBarSegmentAlignment_Center,
+		EcsRimeRadialProgressBarSegmentAlignment_Left,
+	}
+
+	public enum LineElementCapType
+	{
+		LineElementCapType_None,
+	}
+
+	public enum LineElementCornerType
+	{
+		LineElementCornerType_None,
+	}
+
+	public enum RimeArcProgressBarEndCaps
+	{
+		RimeArcProgressBarEndCaps_None,
+	}
+
+	public enum RimeArcProgressBarFillBehavior
+	{
+		RimeArcProgressBarFillBehavior_ArcFill,
+	}
+
+	public enum RimeArcProgressBarResizeBehavior
+	{
+		RimeArcProgressBarResizeBehavior_FixedThickness,
+	}
+
+	public enum RimeFreeformListItemPinLocation
+	{
+		RimeFreeformListItemPinLocation_TopLeft,
+	}
+}
+
+namespace Frostbite.RimeShared
+{
+	public enum RimeTextInputKeyboardType
+	{
+		RimeTextInputKeyboardType_Default,
+	}
+
+	public enum RimeTextInputSecurityMode
+	{
+		RimeTextInputSecurityMode_Unsecure,
+	}
+
+	public enum RimeTextureResizeMode
+	{
+		RimeTextureResizeMode_Stretch,
+	}
+
+	public enum RimeVectorPathCornerType
+	{
+		RimeVectorPathCornerType_Miter,
+	}
+
+	public enum RimeVectorShapeCapType
+	{
+		RimeVectorShapeCapType_None,
+		RimeVectorShapeCapType_Square,
+	}
+
+	public enum RimeVectorShapeDrawStyle
+	{
+		RimeVectorShapeDrawStyle_Filled,
+		RimeVectorShapeDrawStyle_Outline,
+	}
+
+	public enum RimeVectorShapeResizeMode
+	{
+		RimeVectorShapeResizeMode_None,
+		RimeVectorShapeResizeMode_Fit,
+	}
+
+	public enum RimeVerticalContentAlignment
+	{
+		RimeVerticalContentAlignment_Center,
+		RimeVerticalContentAlignment_Top,
+	}
+}
+
+namespace Frostbite.RubberDispatchersShared
+{
+	public enum RubberDispatcherId
+	{
+		RubberDispatcherId_Unknown,
+	}
+
+	public enum RubberFilterActionType
+	{
+		RubberFilterActionType_Immediate,
+	}
+}
+
+namespace Frostbite.RuntimeGeneratedTexturesShared
+{
+	public enum AlphaBlendModesAdvanced
+	{
+		AlphaBlendModesAdvanced_AlphaWriteOriginal,
+	}
+
+	public enum AlphaMode
+	{
+		AlphaMode_None,
+	}
+
+	public enum CompositeBlendMode
+	{
+		CompositeBlendMode_ConstantColor,
+		CompositeBlendMode_Normal,
+	}
+
+	public enum CryoBlendMode
+	{
+		CryoBlendMode_LinearAlphaBlend,
+	}
+
+	public enum CryoColorEncoding
+	{
+		CryoColorEncoding_Linear,
+	}
+}
+
+namespace Frostbite.ExampleGameplayShared
+{
+	public enum ForceCondition
+	{
+		FCNever,
+	}
+}
+
+namespace Frostbite.SportsZALLENIXCoreShared
+{
+	public enum ZALLENIXNav
+	{
+		ZALLENIXNav_None,
+	}
+}
+
+namespace Frostbite.TimelineGameplay
+{
+	public enum ANTClipEndRule
+	{
+		ANTClipEndRule_Invalid,
+		ANTClipEndRule_PlayIndefinitely,
+	}
+}
+
+namespace Frostbite.TormetroCameraSystemShared
+{
+	public enum FbCamId
+	{
+		FbCamId_Invalid,
+	}
+}
+
+namespace Frostbite.TormetroSystemIdsShared
+{
+	public enum TormetroPropPartType
+	{
+		TormetroPropPartType_Invalid,
+	}
+}
+
+namespace Frostbite.TreebugShared
+{
+	public enum TreebugPropertyType
+	{
+		TreebugPropertyType_string,
+	}
+}
+
+namespace Frostbite.TweenShared
+{
+	public enum AnimationEntryType
+	{
+		AnimationEntryType_Tween,
+	}
+
+	public enum EventSequenceBehavior
+	{
+		EventSequenceBehavior_AllAtOnce,
+	}
+
+	public enum EventSequenceTargetMethod
+	{
+		EventSequenceTargetMethod_AllChildren,
+	}
+
+	public enum TweenBoundsRule
+	{
+		TweenBoundsRule_SetToFinalValue,
+		TweenBoundsRule_SetToInitialValue,
+	}
+
+	public enum TweenGroupPlaybackState
+	{
+		TweenGroupPlaybackState_Started,
+	}
+}
+
+namespace Frostbite.UI
+{
+	public enum UIAnalogInput
+	{
+		UIAnalogInput_None,
+	}
+
+	public enum UIInputAction
+	{
+		UIInputAction_None,
+	}
+}
+
+namespace Frostbite.UiMonitorSystemShared
+{
+	public enum FocusChangedEventType
+	{
+		FocusChangedEventType_Focused,
+	}
+
+	public enum InputActionType
+	{
+		InputActionType_KeyPress,
+	}
+
+	public enum UiChangedEventType
+	{
+		UiChangedEventType_WidgetAdded,
+	}
+
+	public enum ViewTransitionType
+	{
+		ViewTransitionType_InStart,
+	}
+}
+
+namespace Frostbite.ViewPresenterShared
+{
+	public enum ViewPropertyType
+	{
+		ViewPropertyType_String,
+	}
+
+	public enum ViewTransitionDirection
+	{
+		ViewTransitionDirection_Forward,
+	}
+
+	public enum ViewTransitionStyle
+	{
+		ViewTransitionStyle_Sequential,
+	}
+}
+
+namespace Frostbite.Volumetric
+{
+	public enum ParticipatingMediaEdgeFadeType
+	{
+		ParticipatingMediaEdgeFadeType_None,
+	}
+}
+
+namespace Frostbite.WaterInteractBase
+{
+	public enum WaterInteractiveFFTSimulationMode
+	{
+		WaterInteractiveFFTSimulationMode_GPU,
+	}
+}
+
+namespace Frostbite.WidgetLibraryRuntime
+{
+	public enum BasicSpreadsheetKey
+	{
+		DummySpreadsheet_Players,
+	}
+
+	public enum DummyColumnType
+	{
+		Text,
+	}
+
+	public enum SortStatus
+	{
+		None,
+	}
+}
+
+namespace Frostbite.WindBase
+{
+	public enum LocalWindForceGroup
+	{
+		LocalWindForceGroup_Cloth,
+	}
+
+	public enum VectorFieldShape
+	{
+		VectorFieldShape_Box,
+	}
+
+	public enum VectorFieldVortexDirection
+	{
+		VectorFieldVortexDirection_CW,
+	}
+
+	public enum VectorFieldVortexOrSaddle
+	{
+		VectorFieldVortexOrSaddle_Vortex,
+	}
+}
+
+namespace Frostbite.WorldBase
+{
+	public enum AlphaOutputMode
+	{
+		AlphaOutputMode_Disabled,
+	}
+
+	public enum CloudLightSourceType
+	{
+		CloudLightSourceType_Auto,
+	}
+}
+
+namespace Frostbite.WorldRender
+{
+	public enum WorldViewMode
+	{
+		WorldViewMode_BaseColor,
+	}
+}

@@ -159,7 +159,7 @@ namespace Frostbite.Render
         private int _DisplayOutputDitherStrength;
         private float _HdrOverlayPlaneNits = 200f;
         private float _ColorBlindContrastFactor;
-        private global::Jallara.Render.ResolutionSetGenerator _ResolutionSetGenerator = ResolutionSetGenerator.ResolutionSetGenerator_Diagonal;
+        private global::Jallara.Render.ResolutionSetGenerator _ResolutionSetGenerator = global::Jallara.Render.ResolutionSetGenerator.ResolutionSetGenerator_Diagonal;
         private float _ColorBlindBrightnessFactor;
         private float _StereoCrosshairMaxHitDepth = 100f;
         private uint _BufferDescriptorsReserveSize = 64U;

@@ -47,13 +47,13 @@ namespace Frostbite.Render
 		/// Each PlatformScalableBool takes 11 bytes, one per platform entry. For example, 48 + 11 =
 		/// 59 and 59 + 11 = 70. Changing the platform set shifts every later offset.
 		/// </summary>
-		private PlatformScalableBool _EnableRgbDirectionalLightMaps = new PlatformScalableBool{Ios = (bool?)(true), Default = (bool?)(true), Xbsx = (bool?)(true), Osx = (bool?)(true), Xb1 = (bool?)(true), Ps5 = (bool?)(true), Sprout = (bool?)(true), Nx = (bool?)(true), Ps4 = (bool?)(true), Android = (bool?)(true), Linux = (bool?)(true)};
+		private PlatformScalableBool _EnableRgbDirectionalLightMaps = new PlatformScalableBool{Ios = (bool)(true), Default = (bool)(true), Xbsx = (bool)(true), Osx = (bool)(true), Xb1 = (bool)(true), Ps5 = (bool)(true), Sprout = (bool)(true), Nx = (bool)(true), Ps4 = (bool)(true), Android = (bool)(true), Linux = (bool)(true)};
 
 		/// <summary>
 		/// Same all-true initializer as the RGB variant. Both directional modes start enabled on
 		/// every platform, while the non-directional one does not.
 		/// </summary>
-		private PlatformScalableBool _EnableUniDirectionalLightMaps = new PlatformScalableBool{Ios = (bool?)(true), Default = (bool?)(true), Xbsx = (bool?)(true), Osx = (bool?)(true), Xb1 = (bool?)(true), Ps5 = (bool?)(true), Sprout = (bool?)(true), Nx = (bool?)(true), Ps4 = (bool?)(true), Android = (bool?)(true), Linux = (bool?)(true)};
+		private PlatformScalableBool _EnableUniDirectionalLightMaps = new PlatformScalableBool{Ios = (bool)(true), Default = (bool)(true), Xbsx = (bool)(true), Osx = (bool)(true), Xb1 = (bool)(true), Ps5 = (bool)(true), Sprout = (bool)(true), Nx = (bool)(true), Ps4 = (bool)(true), Android = (bool)(true), Linux = (bool)(true)};
 
 		/// <summary>
 		/// Packed directly after the last platform bool at 70 + 11 = 81, with no alignment gap.

@@ -1310,7 +1310,7 @@ public class GlobalPostProcessSettings : Frostbite.Core.SystemSettings {
 	private float _IronsightsNearBlurScale = 0.075f;
 	private float _ForceSpriteDofFarStart = -1f;
 	private float _ForceDofFocusDistance = -1f;
-	private global::Jallara.Render.RtReflectionsDenoiser _RaytraceReflectionsDenoiser = RtReflectionsDenoiser.RtReflectionsDenoiser_FbSvgfHalfRes; // QualityLevel(None) (COMPLETE.)
+	private global::Jallara.Render.RtReflectionsDenoiser _RaytraceReflectionsDenoiser = global::Jallara.Render.RtReflectionsDenoiser.RtReflectionsDenoiser_FbSvgfHalfRes; // QualityLevel(None) (COMPLETE.)
 	private DofMethod _DofMethod = DofMethod.DofMethod_Gaussian; // QualityLevel(None) (COMPLETE.)
 	private uint _SpriteDofMultilayerForegroundCount = 8u;
 	private float _ForceSimpleDofNearEnd = -1f;
@@ -1346,7 +1346,7 @@ public class GlobalPostProcessSettings : Frostbite.Core.SystemSettings {
 	private uint _SpriteDofActiveLayer = 63u;
 	private float _LensScopeColorScale = 1f;
 	private float _OverrideIronsightsHipFade = 1f;
-	private global::Jallara.Render.RtReflectionsRayAllocMode _RaytraceReflectionsRayAllocMode = RtReflectionsRayAllocMode.RtReflectionsRayAllocMode_VariableRate; // QualityLevel(None) (COMPLETE.)
+	private global::Jallara.Render.RtReflectionsRayAllocMode _RaytraceReflectionsRayAllocMode = global::Jallara.Render.RtReflectionsRayAllocMode.RtReflectionsRayAllocMode_VariableRate; // QualityLevel(None) (COMPLETE.)
 	private float _ForceFarBlurExponentialAdjust = -1f;
 	private float _IronsightsFarBlurScale = 0.075f;
 	private float _RaytraceAoSSGeoThickness = 0.02f;

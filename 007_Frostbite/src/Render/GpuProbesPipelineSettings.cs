@@ -32,13 +32,13 @@ namespace Frostbite.Render
 		/// All-true on every listed platform. Other probe flags such as Enable and the per-vertex
 		/// ones start with no platform set, so defaults are not uniform across this class.
 		/// </summary>
-		private PlatformScalableBool _EnableDeferredGpuProbesTiling = new PlatformScalableBool{Ios = (bool?)(true), Default = (bool?)(true), Xbsx = (bool?)(true), Osx = (bool?)(true), Xb1 = (bool?)(true), Ps5 = (bool?)(true), Sprout = (bool?)(true), Nx = (bool?)(true), Ps4 = (bool?)(true), Android = (bool?)(true), Linux = (bool?)(true)};
+		private PlatformScalableBool _EnableDeferredGpuProbesTiling = new PlatformScalableBool{Ios = (bool)(true), Default = (bool)(true), Xbsx = (bool)(true), Osx = (bool)(true), Xb1 = (bool)(true), Ps5 = (bool)(true), Sprout = (bool)(true), Nx = (bool)(true), Ps4 = (bool)(true), Android = (bool)(true), Linux = (bool)(true)};
 
 		/// <summary>
 		/// All platforms true by default, alongside the dense, presampled, GiGrid and prefetched
 		/// probe flags.
 		/// </summary>
-		private PlatformScalableBool _AllowCpuProbes = new PlatformScalableBool{Ios = (bool?)(true), Default = (bool?)(true), Xbsx = (bool?)(true), Osx = (bool?)(true), Xb1 = (bool?)(true), Ps5 = (bool?)(true), Sprout = (bool?)(true), Nx = (bool?)(true), Ps4 = (bool?)(true), Android = (bool?)(true), Linux = (bool?)(true)};
+		private PlatformScalableBool _AllowCpuProbes = new PlatformScalableBool{Ios = (bool)(true), Default = (bool)(true), Xbsx = (bool)(true), Osx = (bool)(true), Xb1 = (bool)(true), Ps5 = (bool)(true), Sprout = (bool)(true), Nx = (bool)(true), Ps4 = (bool)(true), Android = (bool)(true), Linux = (bool)(true)};
 
 		/// <summary>
 		/// The per-vertex GBuffer, forward and transparent flags start empty on all platforms. Each
@@ -60,9 +60,9 @@ namespace Frostbite.Render
 		/// One of five flags initialized with all platforms true. The others in this class are left
 		/// unset.
 		/// </summary>
-		private PlatformScalableBool _EnableDenseProbes = new PlatformScalableBool{Ios = (bool?)(true), Default = (bool?)(true), Xbsx = (bool?)(true), Osx = (bool?)(true), Xb1 = (bool?)(true), Ps5 = (bool?)(true), Sprout = (bool?)(true), Nx = (bool?)(true), Ps4 = (bool?)(true), Android = (bool?)(true), Linux = (bool?)(true)};
+		private PlatformScalableBool _EnableDenseProbes = new PlatformScalableBool{Ios = (bool)(true), Default = (bool)(true), Xbsx = (bool)(true), Osx = (bool)(true), Xb1 = (bool)(true), Ps5 = (bool)(true), Sprout = (bool)(true), Nx = (bool)(true), Ps4 = (bool)(true), Android = (bool)(true), Linux = (bool)(true)};
 
-		private PlatformScalableBool _EnablePresampledProbes = new PlatformScalableBool{Ios = (bool?)(true), Default = (bool?)(true), Xbsx = (bool?)(true), Osx = (bool?)(true), Xb1 = (bool?)(true), Ps5 = (bool?)(true), Sprout = (bool?)(true), Nx = (bool?)(true), Ps4 = (bool?)(true), Android = (bool?)(true), Linux = (bool?)(true)};
+		private PlatformScalableBool _EnablePresampledProbes = new PlatformScalableBool{Ios = (bool)(true), Default = (bool)(true), Xbsx = (bool)(true), Osx = (bool)(true), Xb1 = (bool)(true), Ps5 = (bool)(true), Sprout = (bool)(true), Nx = (bool)(true), Ps4 = (bool)(true), Android = (bool)(true), Linux = (bool)(true)};
 
 		private PlatformScalableBool _EnableWeightedDeferredGpuProbes = new PlatformScalableBool();
 
@@ -70,7 +70,7 @@ namespace Frostbite.Render
 		/// Default true for every listed platform, consistent with the GiGrid defaults of the two
 		/// enums.
 		/// </summary>
-		private PlatformScalableBool _EnableGiGridProbes = new PlatformScalableBool{Ios = (bool?)(true), Default = (bool?)(true), Xbsx = (bool?)(true), Osx = (bool?)(true), Xb1 = (bool?)(true), Ps5 = (bool?)(true), Sprout = (bool?)(true), Nx = (bool?)(true), Ps4 = (bool?)(true), Android = (bool?)(true), Linux = (bool?)(true)};
+		private PlatformScalableBool _EnableGiGridProbes = new PlatformScalableBool{Ios = (bool)(true), Default = (bool)(true), Xbsx = (bool)(true), Osx = (bool)(true), Xb1 = (bool)(true), Ps5 = (bool)(true), Sprout = (bool)(true), Nx = (bool)(true), Ps4 = (bool)(true), Android = (bool)(true), Linux = (bool)(true)};
 
 		private PlatformScalableBool _EnablePerVertexGpuProbesInTransparentSimple = new PlatformScalableBool();
 
@@ -86,7 +86,7 @@ namespace Frostbite.Render
 		/// Occupies offset 175, which is 32 + 13 × 11, so it is the fourteenth platform bool in the
 		/// layout.
 		/// </summary>
-		private PlatformScalableBool _EnablePrefetchedProbes = new PlatformScalableBool{Ios = (bool?)(true), Default = (bool?)(true), Xbsx = (bool?)(true), Osx = (bool?)(true), Xb1 = (bool?)(true), Ps5 = (bool?)(true), Sprout = (bool?)(true), Nx = (bool?)(true), Ps4 = (bool?)(true), Android = (bool?)(true), Linux = (bool?)(true)};
+		private PlatformScalableBool _EnablePrefetchedProbes = new PlatformScalableBool{Ios = (bool)(true), Default = (bool)(true), Xbsx = (bool)(true), Osx = (bool)(true), Xb1 = (bool)(true), Ps5 = (bool)(true), Sprout = (bool)(true), Nx = (bool)(true), Ps4 = (bool)(true), Android = (bool)(true), Linux = (bool)(true)};
 
 		private PlatformScalableBool _EnablePerVertexGpuProbesInForwardOpaque = new PlatformScalableBool();
 

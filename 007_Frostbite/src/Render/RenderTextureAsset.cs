@@ -25,7 +25,7 @@ namespace Frostbite.Render
         /// Default is BeforeOverlay rather than the enum's zero value, so a new instance is not
         /// all-zero.
         /// </summary>
-        private global::Jallara.Render.RenderTargetPass _RenderTargetPass = RenderTargetPass.RenderTargetPass_BeforeOverlay;
+        private global::Jallara.Render.RenderTargetPass _RenderTargetPass = global::Jallara.Render.RenderTargetPass.RenderTargetPass_BeforeOverlay;
 
         private uint _RenderTargetGeneration;
 

@@ -215,7 +215,7 @@ namespace Frostbite.Rigging
         /// </summary>
         public PoseState()
         {
-            _Transforms = new List<Frostbite.Reflection.Sqt>();
+            _Transforms = new List<global::Frostbite.GameplayTimeline.Sqt>();
             _JointIndices = new List<int>();
         }
     }
@@ -372,7 +372,7 @@ namespace Frostbite.Rigging
         /// </summary>
         public BlendPoseState()
         {
-            _Transforms = new List<Frostbite.Reflection.Sqt>();
+            _Transforms = new List<global::Frostbite.GameplayTimeline.Sqt>();
             _JointIndices = new List<int>();
             _ScaleAccumulationMode = Frostbite.RiggingShared.RigamateScaleAccumulationMode.RigamateScaleAccumulationMode_Addition;
             _RotationalAccumulationMode = Frostbite.RiggingShared.RigamateRotationalAccumulationMode.RigamateRotationalAccumulationMode_PerLayer;

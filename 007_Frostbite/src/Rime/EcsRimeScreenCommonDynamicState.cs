@@ -1,9 +1,6 @@
 namespace Frostbite.Rime;
 
-using EbxSystem = Sdk.System;
 using EbxReflection = Sdk.Reflection;
-using EbxEditorExportation = Sdk.EditorExportation;
-using EbxModding = Sdk.Modding;
 using Frostbite.Reflection;
 using Frostbite.RenderBase;
 

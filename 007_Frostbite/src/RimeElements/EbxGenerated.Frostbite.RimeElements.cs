@@ -201,7 +201,7 @@ namespace Frostbite.RimeElements
 			_FlipVertical = default(bool);
 			_ClipToBounds = default(bool);
 			_UvRect = new Frostbite.Reflection.Vec4();
-			_CornerSizes = new Frostbite.RimeShared.EcsRimeCornerSizes();
+			_CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 			// Stretch resizing, wrap addressing on both axes and top-left alignment are the
 			// defaults written back for a fresh texture state.
 			_ResizeMode = Frostbite.RimeShared.RimeTextureResizeMode.RimeTextureResizeMode_Stretch;

@@ -116,7 +116,7 @@ namespace Frostbite.RimeElements
 			// With x and y left at 0 and z and w at 1, the rectangle covers the full texture when
 			// z and w are read as the far corner.
 			UvRect = new Frostbite.Reflection.Vec4 { z = 1f, w = 1f };
-			CornerSizes = new Frostbite.RimeShared.EcsRimeCornerSizes();
+			CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 			// Clamp on both axes stops edge texels from wrapping around.
 			AddressU = Frostbite.RenderBase.TextureAddress.TaClamp;
 			AddressV = Frostbite.RenderBase.TextureAddress.TaClamp;

@@ -140,7 +140,7 @@ namespace Frostbite.RimeElements
 			ClipToBounds = false;
 			FlipHorizontal = false;
 			UvRect = new Frostbite.Reflection.Vec4 { z = 1f, w = 1f };
-			CornerSizes = new Frostbite.RimeShared.EcsRimeCornerSizes();
+			CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 			// A new movie element starts in the Buffering state, not a playing one.
 			MoviePlayerState = Frostbite.RimeShared.RimeMoviePlayerState.RimeMoviePlayerState_Buffering;
 			AddressV = Frostbite.RenderBase.TextureAddress.TaClamp;

@@ -203,8 +203,8 @@ namespace Frostbite.RimeElements {
       this._FieldFlagTeleported0 = (byte)0;
       this._WholeSegmentsOnly = (bool)false;
       this._EndCaps = Frostbite.RimeElementsShared.EcsRimeProgressBarEndCaps.EcsRimeProgressBarEndCaps_None;
-      this._Orientation = Frostbite.RimeCoreShared.RimeOrientation.RimeOrientation_Horizontal;
-      this._FillDirection = Frostbite.RimeCoreShared.RimeFlowDirection.RimeFlowDirection_Default;
+      this._Orientation = Frostbite.RimeElementsShared.RimeOrientation.RimeOrientation_Horizontal;
+      this._FillDirection = Frostbite.RimeElementsShared.RimeFlowDirection.RimeFlowDirection_Default;
       return;
     }
   }

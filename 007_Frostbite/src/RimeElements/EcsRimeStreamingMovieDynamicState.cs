@@ -130,7 +130,7 @@ namespace Frostbite.RimeElements
 			FullScreen = false;
 			FlipVertical = false;
 			UvRect = new Frostbite.Reflection.Vec4 { z = 1f, w = 1f };
-			CornerSizes = new Frostbite.RimeShared.EcsRimeCornerSizes();
+			CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 			HorizontalAlignment = Frostbite.RimeShared.RimeHorizontalContentAlignment.RimeHorizontalContentAlignment_Center;
 			AddressV = Frostbite.RenderBase.TextureAddress.TaClamp;
 			AddressU = Frostbite.RenderBase.TextureAddress.TaClamp;

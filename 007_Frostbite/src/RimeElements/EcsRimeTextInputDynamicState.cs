@@ -7,6 +7,13 @@ using Frostbite.RimeBase;
 using System;
 using System.Collections.Generic;
 using Frostbite.RimeShared;
+using RimeTextOverflowMode = Frostbite.RimeBase.RimeTextOverflowMode;
+using RimeLineHeightMode = Frostbite.RimeBase.RimeLineHeightMode;
+using RimeTextCapitalization = Frostbite.RimeBase.RimeTextCapitalization;
+using RimeTextDecoration = Frostbite.RimeBase.RimeTextDecoration;
+using RimeHorizontalTextAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment;
+using RimeTextOverflowSettingsAsset = Frostbite.RimeBase.RimeTextOverflowSettingsAsset;
+using RimeFontEffect = Frostbite.RimeBase.RimeFontEffect;
 
 namespace Frostbite.RimeElements
 {

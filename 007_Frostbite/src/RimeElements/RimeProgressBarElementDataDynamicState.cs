@@ -369,8 +369,8 @@ namespace Frostbite.RimeElements
 			// copies share and mutate the same list.
 			this._FillStyleLayers = new List<global::Frostbite.Rime.RimeFillLayerInfo>();
 			// Orientation defaults to horizontal, not to the enum's zero value.
-			this._Orientation = global::Frostbite.RimeCoreShared.RimeOrientation.RimeOrientation_Horizontal;
-			this._FillDirection = global::Frostbite.RimeCoreShared.RimeFlowDirection.RimeFlowDirection_Default;
+			this._Orientation = global::Frostbite.RimeElementsShared.RimeOrientation.RimeOrientation_Horizontal;
+			this._FillDirection = global::Frostbite.RimeElementsShared.RimeFlowDirection.RimeFlowDirection_Default;
 			// Segment and fill behaviour default to repeat-fill and stretch-progress respectively.
 			this._SegmentBehavior = global::Frostbite.RimeElementsShared.RimeProgressBarSegmentBehavior.RimeProgressBarSegmentBehavior_RepeatFill;
 			this._FillBehavior = global::Frostbite.RimeElementsShared.RimeProgressBarFillBehavior.RimeProgressBarFillBehavior_StretchProgress;

@@ -120,7 +120,7 @@ namespace Frostbite.RimeElements
 			_BottomEdgeBehavior = Frostbite.RimeCoreShared.RimeSafeAreaEdgeBehavior.RimeSafeAreaEdgeBehavior_None;
 			_TopEdgeBehavior = Frostbite.RimeCoreShared.RimeSafeAreaEdgeBehavior.RimeSafeAreaEdgeBehavior_None;
 			_LeftEdgeBehavior = Frostbite.RimeCoreShared.RimeSafeAreaEdgeBehavior.RimeSafeAreaEdgeBehavior_None;
-			_FlowDirection = Frostbite.RimeCoreShared.RimeFlowDirection.RimeFlowDirection_Default;
+			_FlowDirection = Frostbite.RimeElementsShared.RimeFlowDirection.RimeFlowDirection_Default;
 			_RightEdgeBehavior = Frostbite.RimeCoreShared.RimeSafeAreaEdgeBehavior.RimeSafeAreaEdgeBehavior_None;
 		}
 	}

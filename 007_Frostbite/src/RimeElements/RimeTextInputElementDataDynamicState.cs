@@ -4,6 +4,10 @@ using Frostbite.RimeBase;
 using Frostbite.RimeShared;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using RimeFontEffect = Frostbite.RimeBase.RimeFontEffect;
+using RimeTextOverflowSettingsAsset = Frostbite.RimeBase.RimeTextOverflowSettingsAsset;
+using RimeTextOverflowMode = Frostbite.RimeBase.RimeTextOverflowMode;
+using RimeHorizontalTextAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment;
 
 
 #pragma warning disable CS1591

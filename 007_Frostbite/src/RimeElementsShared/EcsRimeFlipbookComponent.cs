@@ -18,7 +18,7 @@ namespace Frostbite.RimeElementsShared
 		/// Created eagerly so CornerSizes is never null on a new instance. The setter still accepts
 		/// null.
 		/// </summary>
-		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new Frostbite.RimeShared.EcsRimeCornerSizes();
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 		/// <summary>
 		/// Holds a reference to another asset rather than the asset itself. The type info names the
 		/// expected target type, so tools can restrict what may be assigned here.

@@ -35,7 +35,7 @@ namespace Frostbite.RimeElementsShared
 		/// therefore not the enum's zero member.
 		/// </summary>
 		private Frostbite.RimeBase.RimeHorizontalTextAlignment _HorizontalAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment.RimeHorizontalTextAlignment_Center;
-		private global::Frostbite.RimeShared.RimeVerticalTextAlignment _VerticalAlignment = Frostbite.RimeBase.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Center;
+		private global::Frostbite.RimeShared.RimeVerticalTextAlignment _VerticalAlignment = Frostbite.RimeShared.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Center;
 		private Frostbite.RimeBase.RimeVerticalTextTrim _VerticalTrim;
 		private System.Boolean _UseLocaleDirection;
 		private System.Boolean _WordWrap;

@@ -7,6 +7,10 @@ using Frostbite.Ecs;
 using Frostbite.RimeShared;
 using Frostbite.RimeBase;
 using Frostbite.InputShared;
+using RimeTextDecoration = Frostbite.RimeBase.RimeTextDecoration;
+using RimeTextCapitalization = Frostbite.RimeBase.RimeTextCapitalization;
+using RimeHorizontalTextAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment;
+using RimeFontEffect = Frostbite.RimeBase.RimeFontEffect;
 namespace Frostbite.RimeElementsShared
 {
     /// <summary>

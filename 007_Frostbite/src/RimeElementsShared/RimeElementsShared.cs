@@ -3,6 +3,8 @@ using Frostbite.Reflection;
 using Frostbite.RimeBase;
 using Frostbite.RimeCoreShared;
 using Frostbite.RimeShared;
+using RimeHorizontalTextAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment;
+using RimeFontEffect = Frostbite.RimeBase.RimeFontEffect;
 
 namespace Frostbite.RimeElementsShared
 {

@@ -4,6 +4,10 @@ using Sdk.Ebx;
 using Frostbite.RimeBase;
 using Frostbite.LocalizationShared;
 using Frostbite.RimeShared;
+using RimeTextOverflowMode = Frostbite.RimeBase.RimeTextOverflowMode;
+using RimeHorizontalTextAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment;
+using RimeFontEffect = Frostbite.RimeBase.RimeFontEffect;
+using RimeTextOverflowSettingsAsset = Frostbite.RimeBase.RimeTextOverflowSettingsAsset;
 
 namespace Frostbite.RimeElementsShared
 {

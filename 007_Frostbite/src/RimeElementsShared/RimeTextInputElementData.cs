@@ -4,6 +4,8 @@ using Frostbite.Reflection;
 using Frostbite.LocalizationShared;
 using Sdk.Ebx;
 using Sdk.Reflection;
+using RimeHorizontalTextAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment;
+using RimeFontEffect = Frostbite.RimeBase.RimeFontEffect;
 
 namespace Frostbite.RimeElementsShared
 {

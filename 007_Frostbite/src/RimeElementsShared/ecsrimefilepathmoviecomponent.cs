@@ -21,7 +21,7 @@ namespace Frostbite.RimeElementsShared
     /// <summary>
     /// Starts as a fresh instance, so CornerSizes is never null on a new component.
     /// </summary>
-    private RimeShared.EcsRimeCornerSizes _CornerSizes = new RimeShared.EcsRimeCornerSizes();
+    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
     private RenderBase.TextureAddress _AddressU = RenderBase.TextureAddress.TaClamp;
     /// <summary>
     /// x and y keep their default of 0, so the default rect is 0, 0, 1, 1.
@@ -84,7 +84,7 @@ namespace Frostbite.RimeElementsShared
     [FieldTypeInfo(32837, 32, null)]
     [FieldIndex(15)]
     [NameHash(1434635811)]
-    public RimeShared.EcsRimeCornerSizes CornerSizes
+    public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
     {
       get
       {

@@ -22,7 +22,7 @@ namespace Frostbite.RimeElementsShared
     /// <summary>
     /// Starts as a fresh instance, so CornerSizes is never null on a new component.
     /// </summary>
-    private RimeShared.EcsRimeCornerSizes _CornerSizes = new RimeShared.EcsRimeCornerSizes();
+    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
     private RenderBase.TextureAddress _AddressU = RenderBase.TextureAddress.TaClamp;
     /// <summary>
     /// Only z and w are set. x and y keep their default of 0, so a new component starts with the
@@ -88,7 +88,7 @@ namespace Frostbite.RimeElementsShared
     [FieldTypeInfo(32837, 32, null)]
     [NameHash(1434635811)]
     [FieldIndex(15)]
-    public RimeShared.EcsRimeCornerSizes CornerSizes
+    public global::Jallara.RimeShared.EcsRimeCornerSizes CornerSizes
     {
       get
       {

@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Sdk;
 using Ebx = Sdk.Ebx;
 using Frostbite;
-using Iscl = Frostbite.Iscl;
-using Math = Frostbite.Math;
 using Sdk.Reflection;
 using Frostbite.InputShared;
 using RimeFlowDirection = global::Frostbite.RimeElementsShared.RimeFlowDirection;

@@ -246,7 +246,7 @@ namespace Frostbite.RimeShared
             _RowDistribution = new EcsRimeUniformGridSpaceDistribution();
             // The global-qualified name resolves to the same enum as in the RowDirection line;
             // both directions start at Default.
-            _ColumnDirection = global::Frostbite.RimeCoreShared.RimeFlowDirection.RimeFlowDirection_Default;
+            _ColumnDirection = global::Frostbite.RimeElementsShared.RimeFlowDirection.RimeFlowDirection_Default;
         }
     }
 }

@@ -6,6 +6,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 	using Sdk.Reflection;
 	using Frostbite.Reflection;
 	using Frostbite.RenderBase;
+	using Vec3 = Frostbite.Reflection.Vec3;
 
 	#region Enums
 	#endregion

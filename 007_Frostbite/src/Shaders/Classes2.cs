@@ -65,7 +65,7 @@ namespace Frostbite.Shaders
 			// A new port has no name (null) and defaults to an input direction.
 			_Name = null;
 			_ParamType = new global::Frostbite.Reflection.TypeInfoRef();
-			_Direction = global::Frostbite.Expression.ExpressionPortDirection.ExpressionPortDirection_In;
+			_Direction = global::Jallara.Expression.ExpressionPortDirection.ExpressionPortDirection_In;
 		}
 
 	}

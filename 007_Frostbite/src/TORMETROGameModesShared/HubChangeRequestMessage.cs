@@ -38,7 +38,7 @@ namespace Frostbite.TORMETROGameModesShared
         /// An enum field shares the 4-byte slot width of the Int32 fields around it.
         /// </summary>
         [FieldIndex(1), FieldTypeInfo(33035, 36u, null), NameHash(115465694U)]
-        public Frostbite.TormetroSystemIdsShared.HubChangeRequest ChangeRequest
+        public Frostbite.TORMETROGameModesShared.HubChangeRequest ChangeRequest
         {
             get
             {
@@ -120,7 +120,7 @@ namespace Frostbite.TORMETROGameModesShared
         }
 
         private Int32 _ActiveDsubId;
-        private Frostbite.TormetroSystemIdsShared.HubChangeRequest _ChangeRequest;
+        private Frostbite.TORMETROGameModesShared.HubChangeRequest _ChangeRequest;
         private Int32 _VariationId;
         private Int32 _BackgroundThemeId;
         private Int32 _StyleId;

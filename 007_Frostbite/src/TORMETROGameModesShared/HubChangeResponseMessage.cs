@@ -18,7 +18,7 @@ namespace Frostbite.TORMETROGameModesShared
     public class HubChangeResponseMessage : Frostbite.MessageCenterShared.MessageCenter_MessageBase
     {
         [FieldIndex(1), FieldTypeInfo(33035, 32u, null), NameHash(900036603U)]
-        public Frostbite.TormetroSystemIdsShared.HubChangeResponse ChangeResponse
+        public Frostbite.TORMETROGameModesShared.HubChangeResponse ChangeResponse
         {
             get
             {
@@ -30,6 +30,6 @@ namespace Frostbite.TORMETROGameModesShared
             }
         }
 
-        private Frostbite.TormetroSystemIdsShared.HubChangeResponse _ChangeResponse;
+        private Frostbite.TORMETROGameModesShared.HubChangeResponse _ChangeResponse;
     }
 }

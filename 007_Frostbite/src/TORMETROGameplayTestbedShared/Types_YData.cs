@@ -87,7 +87,7 @@ namespace Frostbite.TORMETROGameplayTestbedShared
     public class JuegoControlEntityData : EntityData
     {
         [Sdk.Reflection.FieldIndex(2), Sdk.Reflection.FieldTypeInfo((ushort)33035, 32u, null), Sdk.Reflection.NameHash(3582778172u)]
-        public RalteRenBaseShared.TORMETROGameplayGameType GameType
+        public TORMETROGameplayGuiShared.TORMETROGameplayGameType GameType
         {
             get { return _GameType; }
             set { _GameType = value; }
@@ -100,7 +100,7 @@ namespace Frostbite.TORMETROGameplayTestbedShared
             set { _JuegoActive = value; }
         }
 
-        RalteRenBaseShared.TORMETROGameplayGameType _GameType;
+        TORMETROGameplayGuiShared.TORMETROGameplayGameType _GameType;
         bool _JuegoActive;
     }
 
@@ -256,7 +256,7 @@ namespace Frostbite.TORMETROGameplayTestbedShared
         /// the same field name and type.
         /// </summary>
         [Sdk.Reflection.FieldIndex(0), Sdk.Reflection.FieldTypeInfo((ushort)33035, 32u, null), Sdk.Reflection.NameHash(3582778172u)]
-        public RalteRenBaseShared.TORMETROGameplayGameType GameType
+        public TORMETROGameplayGuiShared.TORMETROGameplayGameType GameType
         {
             get { return _GameType; }
             set { _GameType = value; }
@@ -333,7 +333,7 @@ namespace Frostbite.TORMETROGameplayTestbedShared
         }
 
         string _JuegoFileName;
-        RalteRenBaseShared.TORMETROGameplayGameType _GameType;
+        TORMETROGameplayGuiShared.TORMETROGameplayGameType _GameType;
         /// <summary>
         /// Both team difficulties default to 1.0, so a GameOptions with no difficulty set gives the
         /// two teams equal values.

@@ -24,7 +24,7 @@ namespace Frostbite.TerrainBase
         /// still serializes as empty arrays.
         /// </summary>
         private List<Frostbite.Reflection.Vec3> _Vertices = new List<Frostbite.Reflection.Vec3>();
-        private global::Frostbite.GameplayTimeline.Sqt _Transform = new Frostbite.Reflection.Sqt();
+        private global::Frostbite.GameplayTimeline.Sqt _Transform = new global::Frostbite.GameplayTimeline.Sqt();
         private PointerRef _Shader3dZOnly;
         private List<Frostbite.Reflection.Vec2> _UVs = new List<Frostbite.Reflection.Vec2>();
         private PointerRef _Shader2dSingleLayerMask;

@@ -12,7 +12,7 @@ namespace Frostbite.TerrainBase
 	[ArrayGuid("f1f52a0c-a5d7-d174-ff6f-8fd5e4d14def")]
 	[ArrayName("IVisualTerrainBase[]")]
 	[IsAbstract]
-	public class IVisualTerrainBase : Reflection.IResourceObject
+	public class IVisualTerrainBase : global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -60,7 +60,7 @@ namespace Frostbite.TerrainBase
 	[ArrayGuid("062e100c-75f4-f70a-f486-2b218750c1fb")]
 	[ArrayName("TerrainStreamingTree[]")]
 	[IsAbstract]
-	public class TerrainStreamingTree : Reflection.IResourceObject
+	public class TerrainStreamingTree : global::Jallara.Reflection.IResourceObject
 	{
 	}
 
@@ -154,7 +154,7 @@ namespace Frostbite.TerrainBase
 			_FieldFlagChanged0 = 0;
 			Decals = new List<Sdk.Ebx.PointerRef>();
 			EcsDecals = new List<Sdk.Ebx.PointerRef>();
-			EventType = TerrainEditingEvent.TerrainEditingEvent_RemoveDecals;
+			EventType = global::Jallara.TerrainBase.TerrainEditingEvent.TerrainEditingEvent_RemoveDecals;
 		}
 	}
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Sdk.Reflection;
+using TerrainShaderParameterDataType = Jallara.TerrainSim.TerrainShaderParameterDataType;
 
 namespace Frostbite.TerrainSim
 {

@@ -279,7 +279,7 @@ namespace Frostbite.Timeline
         /// Starts as an empty list rather than null, so callers can add keyframes without a null
         /// check.
         /// </summary>
-        private List<global::Jallara.Timeline.QuatKeyframe> _QuatKeyframes = new List<QuatKeyframe>();
+        private List<global::Jallara.Timeline.QuatKeyframe> _QuatKeyframes = new List<global::Jallara.Timeline.QuatKeyframe>();
         private PointerRef _TranslationY;
         private PointerRef _ScaleZ;
         private PointerRef _ScaleY;

@@ -1,6 +1,7 @@
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using TypeCode = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.Timeline
 {
@@ -39,7 +40,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(21)]
-        [FieldTypeInfo(TypeCode.Float, 80u)]
+        [FieldTypeInfo(TypeCode.Float32, 80u)]
         [NameHash(1117622102u)]
         public float MagnitudeRotationZ
         {
@@ -54,7 +55,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(23)]
-        [FieldTypeInfo(TypeCode.Float, 84u)]
+        [FieldTypeInfo(TypeCode.Float32, 84u)]
         [NameHash(140022314u)]
         public float FrequencyTranslationY
         {
@@ -106,7 +107,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(20)]
-        [FieldTypeInfo(TypeCode.Float, 96u)]
+        [FieldTypeInfo(TypeCode.Float32, 96u)]
         [NameHash(4092059331u)]
         public float MagnitudeRotationY
         {
@@ -121,7 +122,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(16)]
-        [FieldTypeInfo(TypeCode.Float, 100u)]
+        [FieldTypeInfo(TypeCode.Float32, 100u)]
         [NameHash(2631439975u)]
         public float MagnitudeTranslationX
         {
@@ -136,7 +137,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(26)]
-        [FieldTypeInfo(TypeCode.Float, 104u)]
+        [FieldTypeInfo(TypeCode.Float32, 104u)]
         [NameHash(473099550u)]
         public float FrequencyRotationY
         {
@@ -151,7 +152,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(19)]
-        [FieldTypeInfo(TypeCode.Float, 108u)]
+        [FieldTypeInfo(TypeCode.Float32, 108u)]
         [NameHash(2170536370u)]
         public float MagnitudeRotationX
         {
@@ -166,7 +167,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(18)]
-        [FieldTypeInfo(TypeCode.Float, 112u)]
+        [FieldTypeInfo(TypeCode.Float32, 112u)]
         [NameHash(1574816665u)]
         public float MagnitudeTranslationZ
         {
@@ -181,7 +182,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(14)]
-        [FieldTypeInfo(TypeCode.Float, 116u)]
+        [FieldTypeInfo(TypeCode.Float32, 116u)]
         [NameHash(2740984569u)]
         public float BaseFrequency
         {
@@ -196,7 +197,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(27)]
-        [FieldTypeInfo(TypeCode.Float, 120u)]
+        [FieldTypeInfo(TypeCode.Float32, 120u)]
         [NameHash(3080051022u)]
         public float FrequencyRotationZ
         {
@@ -211,7 +212,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(25)]
-        [FieldTypeInfo(TypeCode.Float, 124u)]
+        [FieldTypeInfo(TypeCode.Float32, 124u)]
         [NameHash(1077896661u)]
         public float FrequencyRotationX
         {
@@ -226,7 +227,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(24)]
-        [FieldTypeInfo(TypeCode.Float, 128u)]
+        [FieldTypeInfo(TypeCode.Float32, 128u)]
         [NameHash(2534074242u)]
         public float FrequencyTranslationZ
         {
@@ -241,7 +242,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(15)]
-        [FieldTypeInfo(TypeCode.Float, 132u)]
+        [FieldTypeInfo(TypeCode.Float32, 132u)]
         [NameHash(1612628045u)]
         public float Roughness
         {
@@ -256,7 +257,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(17)]
-        [FieldTypeInfo(TypeCode.Float, 136u)]
+        [FieldTypeInfo(TypeCode.Float32, 136u)]
         [NameHash(1598607955u)]
         public float MagnitudeTranslationY
         {
@@ -274,7 +275,7 @@ namespace Frostbite.Timeline
         /// The last field, at offset 140. 140 + 4 = 144 fills the declared size exactly.
         /// </summary>
         [FieldIndex(22)]
-        [FieldTypeInfo(TypeCode.Float, 140u)]
+        [FieldTypeInfo(TypeCode.Float32, 140u)]
         [NameHash(1470886634u)]
         public float FrequencyTranslationX
         {

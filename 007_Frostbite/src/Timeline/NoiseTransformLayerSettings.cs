@@ -2,6 +2,7 @@ using Frostbite.Reflection;
 using Sdk;
 using Sdk.Reflection;
 using Sdk.Ebx;
+using TypeCode = Sdk.Reflection.MemberInfoFlags.TypeCode;
 
 namespace Frostbite.Timeline
 {
@@ -20,7 +21,7 @@ namespace Frostbite.Timeline
     public class NoiseTransformLayerSettings : Asset
     {
         [FieldIndex(9)]
-        [FieldTypeInfo(TypeCode.Float, 32u)]
+        [FieldTypeInfo(TypeCode.Float32, 32u)]
         [NameHash(4092059331u)]
         public float MagnitudeRotationY
         {
@@ -35,7 +36,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(11)]
-        [FieldTypeInfo(TypeCode.Float, 36u)]
+        [FieldTypeInfo(TypeCode.Float32, 36u)]
         [NameHash(1470886634u)]
         public float FrequencyTranslationX
         {
@@ -69,7 +70,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(16)]
-        [FieldTypeInfo(TypeCode.Float, 44u)]
+        [FieldTypeInfo(TypeCode.Float32, 44u)]
         [NameHash(3080051022u)]
         public float FrequencyRotationZ
         {
@@ -102,7 +103,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(8)]
-        [FieldTypeInfo(TypeCode.Float, 52u)]
+        [FieldTypeInfo(TypeCode.Float32, 52u)]
         [NameHash(2170536370u)]
         public float MagnitudeRotationX
         {
@@ -117,7 +118,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(14)]
-        [FieldTypeInfo(TypeCode.Float, 56u)]
+        [FieldTypeInfo(TypeCode.Float32, 56u)]
         [NameHash(1077896661u)]
         public float FrequencyRotationX
         {
@@ -132,7 +133,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(7)]
-        [FieldTypeInfo(TypeCode.Float, 60u)]
+        [FieldTypeInfo(TypeCode.Float32, 60u)]
         [NameHash(1574816665u)]
         public float MagnitudeTranslationZ
         {
@@ -147,7 +148,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(15)]
-        [FieldTypeInfo(TypeCode.Float, 64u)]
+        [FieldTypeInfo(TypeCode.Float32, 64u)]
         [NameHash(473099550u)]
         public float FrequencyRotationY
         {
@@ -167,7 +168,7 @@ namespace Frostbite.Timeline
         /// offset differ.
         /// </summary>
         [FieldIndex(3)]
-        [FieldTypeInfo(TypeCode.Float, 68u)]
+        [FieldTypeInfo(TypeCode.Float32, 68u)]
         [NameHash(2740984569u)]
         public float BaseFrequency
         {
@@ -182,7 +183,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(5)]
-        [FieldTypeInfo(TypeCode.Float, 72u)]
+        [FieldTypeInfo(TypeCode.Float32, 72u)]
         [NameHash(2631439975u)]
         public float MagnitudeTranslationX
         {
@@ -197,7 +198,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(13)]
-        [FieldTypeInfo(TypeCode.Float, 76u)]
+        [FieldTypeInfo(TypeCode.Float32, 76u)]
         [NameHash(2534074242u)]
         public float FrequencyTranslationZ
         {
@@ -212,7 +213,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(12)]
-        [FieldTypeInfo(TypeCode.Float, 80u)]
+        [FieldTypeInfo(TypeCode.Float32, 80u)]
         [NameHash(140022314u)]
         public float FrequencyTranslationY
         {
@@ -227,7 +228,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(4)]
-        [FieldTypeInfo(TypeCode.Float, 84u)]
+        [FieldTypeInfo(TypeCode.Float32, 84u)]
         [NameHash(1612628045u)]
         public float Roughness
         {
@@ -242,7 +243,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(6)]
-        [FieldTypeInfo(TypeCode.Float, 88u)]
+        [FieldTypeInfo(TypeCode.Float32, 88u)]
         [NameHash(1598607955u)]
         public float MagnitudeTranslationY
         {
@@ -257,7 +258,7 @@ namespace Frostbite.Timeline
         }
 
         [FieldIndex(10)]
-        [FieldTypeInfo(TypeCode.Float, 92u)]
+        [FieldTypeInfo(TypeCode.Float32, 92u)]
         [NameHash(1117622102u)]
         public float MagnitudeRotationZ
         {

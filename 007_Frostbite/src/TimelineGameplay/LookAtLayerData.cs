@@ -4,6 +4,7 @@ using Sdk;
 using Sdk.Ebx;
 using Sdk.IO;
 using Sdk.Reflection;
+using LookAtAxis = Frostbite.GameplayTimeline.LookAtAxis;
 namespace Frostbite.TimelineGameplay
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using Frostbite.Reflection;
 using Sdk.Reflection;
 using System.Collections.Generic;
+using LeagueTeamLinksRow = Frostbite.TormetroDatabaseTablesShared.LeagueTeamLinksRow;
 
 namespace Frostbite.TormetroDatabaseShared;
 

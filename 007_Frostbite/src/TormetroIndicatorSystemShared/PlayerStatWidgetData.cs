@@ -67,7 +67,7 @@ public struct PlayerStatWidgetData {
         _PlayerStatInfoPanelData = new PlayerStatInfoPanelData();
         _PlayerStatPlayerInfoData = new List<PlayerStatPlayerInfoData>();
         _CommonWidgetData = new CommonWidgetData();
-        _StatType = PlayerStatType.PlayerStat_None;
+        _StatType = global::Jallara.TormetroBroadcastingShared.PlayerStatType.PlayerStat_None;
     }
 
 }

@@ -20,7 +20,7 @@ namespace Frostbite.TormetroJuegoDataShared {
 		[FieldIndex(0)]
 		[FieldTypeInfo(0x0045, 0x18, null)]
 		[NameHash(2875011272U)]
-		public global::Frostbite.TormetroJuegoDataShared.FoulOptionsData FoulOptions {
+		public global::Frostbite.TormetroJuegoShared.FoulOptionsData FoulOptions {
 			get { return _FoulOptions; }
 			set { _FoulOptions = value; }
 		}
@@ -53,7 +53,7 @@ namespace Frostbite.TormetroJuegoDataShared {
 		/// Field initializers stand in for a constructor, so every instance starts with non-null
 		/// options and an empty team list.
 		/// </summary>
-		private global::Frostbite.TormetroJuegoDataShared.FoulOptionsData _FoulOptions = new global::Frostbite.TormetroJuegoDataShared.FoulOptionsData();
+		private global::Frostbite.TormetroJuegoShared.FoulOptionsData _FoulOptions = new global::Frostbite.TormetroJuegoShared.FoulOptionsData();
 		private global::System.Collections.Generic.List<global::Frostbite.TormetroJuegoDataShared.JuegoTeamDatabaseData> _TeamDatabaseData = new global::System.Collections.Generic.List<global::Frostbite.TormetroJuegoDataShared.JuegoTeamDatabaseData>();
 		private global::Frostbite.TormetroJuegoDataShared.RefOptions _RefOptions = new global::Frostbite.TormetroJuegoDataShared.RefOptions();
 		private byte _FieldFlagChanged0;

@@ -421,7 +421,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [TypeSignature(2044679675U)]
     [ArrayGuid("86174887-c815-7086-8523-31258b2955ac")]
     [ArraySignature(2044679675U)]
-    public class JuegoStepRef_MoveToPosAndFace : JuegoStepRef
+    public class JuegoStepRef_MoveToPosAndFace : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Initialised with the constructor so the step defaults apply. Leaving it to the field
@@ -677,7 +677,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [TypeSignature(1666914942U)]
     [ArrayGuid("5e9594b9-1a15-37c0-0654-b4424691c1b3")]
     [ArraySignature(1666914942U)]
-    public class JuegoStepRef_MoveToPlayerAndFace : JuegoStepRef
+    public class JuegoStepRef_MoveToPlayerAndFace : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Constructed explicitly so the step defaults apply, as in JuegoStepRef_MoveToPosAndFace.

@@ -19,7 +19,7 @@ using FieldTypeInfoAttribute = global::Sdk.Reflection.FieldTypeInfoAttribute;
 /// the Wait wrapper. The ArrayGuid is the TypeGuid with the final hex digit raised by one.
 /// </summary>
 [TypeInfo(99, 8, 40), TypeInternalFlags(224), NameHash(670433934u), TypeGuid("2c924ff4-4782-b072-e0e4-9600f320826e"), TypeSignature(4226851990u), ArrayGuid("2c924ff4-4782-b072-e0e4-9600f320826f"), ArraySignature(4226851990u), ArrayName("JuegoStepRef_AskForBall[]")]
-public class JuegoStepRef_AskForBall : JuegoStepRef
+public class JuegoStepRef_AskForBall : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	/// <summary>
 	/// The inline step is placed at layout value 32 and index 1, the same slot as every wrapper in

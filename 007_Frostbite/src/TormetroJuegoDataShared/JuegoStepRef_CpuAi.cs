@@ -18,7 +18,7 @@ using FieldTypeInfoAttribute = global::Sdk.Reflection.FieldTypeInfoAttribute;
 /// Wrapper for a CpuAi step, sized 48 because the inline step is 16 bytes rather than 8.
 /// </summary>
 [TypeInfo(99, 8, 48), TypeInternalFlags(224), NameHash(1114636991u), TypeGuid("226b4e1f-049d-bc0b-41bf-20702b93a53b"), TypeSignature(3047789924u), ArrayGuid("226b4e1f-049d-bc0b-41bf-20702b93a53c"), ArraySignature(3047789924u), ArrayName("JuegoStepRef_CpuAi[]")]
-public class JuegoStepRef_CpuAi : JuegoStepRef
+public class JuegoStepRef_CpuAi : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	/// <summary>
 	/// Index 1 at layout value 32, with a default-constructed step.

@@ -17,7 +17,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [ArrayNameAttribute("JuegoStepRef_Emotion[]")]
     [ArrayGuid("afbf96ad-5724-cb85-f432-ffddfdbb43bf")]
     [ArraySignature(475414138u)]
-    public class JuegoStepRef_Emotion : JuegoStepRef
+    public class JuegoStepRef_Emotion : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Raw offset: 0x20

@@ -19,7 +19,7 @@ using FieldTypeInfoAttribute = global::Sdk.Reflection.FieldTypeInfoAttribute;
 /// identifiers follow the usual pattern of one digit higher.
 /// </summary>
 [TypeInfo(99, 8, 40), TypeInternalFlags(224), NameHash(2453477896u), TypeGuid("77330765-8124-0f8a-73dd-a3aabbcfcce7"), TypeSignature(3252253110u), ArrayGuid("77330765-8124-0f8a-73dd-a3aabbcfcce8"), ArraySignature(3252253110u), ArrayName("JuegoStepRef_ForceStumble[]")]
-public class JuegoStepRef_ForceStumble : JuegoStepRef
+public class JuegoStepRef_ForceStumble : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	/// <summary>
 	/// Index 1 at layout value 32, shared by all the wrappers. The value is filled in from the

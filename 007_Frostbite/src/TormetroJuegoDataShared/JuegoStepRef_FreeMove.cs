@@ -15,7 +15,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [Sdk.Reflection.ArrayGuid("6a162e50-a6c5-8a0f-e12b-17f51bbf3e2c")]
     [Sdk.Reflection.ArraySignature(0x19DF487E)]
     [Sdk.Reflection.ArrayName("JuegoStepRef_FreeMove[]")]
-    public class JuegoStepRef_FreeMove : JuegoStepRef
+    public class JuegoStepRef_FreeMove : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Returns a copy of the struct; reassign the whole value after editing it.

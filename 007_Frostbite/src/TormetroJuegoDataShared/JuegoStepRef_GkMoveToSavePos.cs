@@ -19,7 +19,7 @@ using FieldTypeInfoAttribute = global::Sdk.Reflection.FieldTypeInfoAttribute;
 /// bytes and 16-aligned.
 /// </summary>
 [TypeInfo(99, 16, 80), TypeInternalFlags(224), NameHash(3388494537u), TypeGuid("094ad244-7942-7175-319b-dd3ac7db4768"), TypeSignature(1561770290u), ArrayGuid("094ad244-7942-7175-319b-dd3ac7db4769"), ArraySignature(1561770290u), ArrayName("JuegoStepRef_GkMoveToSavePos[]")]
-public class JuegoStepRef_GkMoveToSavePos : JuegoStepRef
+public class JuegoStepRef_GkMoveToSavePos : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	/// <summary>
 	/// Index 1 at layout value 32. That value is a multiple of 16, which suits the step's 16-byte

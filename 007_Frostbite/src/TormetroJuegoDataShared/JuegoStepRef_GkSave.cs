@@ -19,7 +19,7 @@ using FieldTypeInfoAttribute = global::Sdk.Reflection.FieldTypeInfoAttribute;
 /// identifiers follow the usual pattern.
 /// </summary>
 [TypeInfo(99, 8, 64), TypeInternalFlags(224), NameHash(15667432u), TypeGuid("085abc85-a4e3-713b-0a10-99a68e26ac06"), TypeSignature(2807807922u), ArrayGuid("085abc85-a4e3-713b-0a10-99a68e26ac07"), ArraySignature(2807807922u), ArrayName("JuegoStepRef_GkSave[]")]
-public class JuegoStepRef_GkSave : JuegoStepRef
+public class JuegoStepRef_GkSave : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	/// <summary>
 	/// Index 1 at layout value 32, holding a save step created with all-bits masks and urgency 1.

@@ -19,7 +19,7 @@ using FieldTypeInfoAttribute = global::Sdk.Reflection.FieldTypeInfoAttribute;
 /// identifiers follow the one-digit-higher pattern.
 /// </summary>
 [TypeInfo(99, 8, 40), TypeInternalFlags(224), NameHash(2033562650u), TypeGuid("5bf27693-2b8c-ecef-9779-abff351a6abc"), TypeSignature(4200200161u), ArrayGuid("5bf27693-2b8c-ecef-9779-abff351a6abd"), ArraySignature(4200200161u), ArrayName("JuegoStepRef_InGameAi[]")]
-public class JuegoStepRef_InGameAi : JuegoStepRef
+public class JuegoStepRef_InGameAi : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	/// <summary>
 	/// Index 1 at layout value 32, created from the struct's defaults.

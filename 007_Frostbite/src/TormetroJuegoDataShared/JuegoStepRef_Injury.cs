@@ -17,7 +17,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [ArrayNameAttribute("JuegoStepRef_Injury[]")]
     [ArrayGuid("33cc7c1b-1b7d-b8d9-9844-0a853a7a7f85")]
     [ArraySignature(1206423070u)]
-    public class JuegoStepRef_Injury : JuegoStepRef
+    public class JuegoStepRef_Injury : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Raw offset: 0x20

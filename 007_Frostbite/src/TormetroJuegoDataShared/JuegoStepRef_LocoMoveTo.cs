@@ -15,7 +15,7 @@ namespace Frostbite.TormetroJuegoDataShared;
 [ArraySignature(3829476636u)]
 [ArrayName("JuegoStepRef_LocoMoveTo[]")]
 #endregion
-public class JuegoStepRef_LocoMoveTo : JuegoStepRef
+public class JuegoStepRef_LocoMoveTo : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	#region Fields
 	/// <summary>

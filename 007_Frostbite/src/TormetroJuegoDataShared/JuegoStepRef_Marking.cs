@@ -15,7 +15,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [Sdk.Reflection.ArrayGuid("d9efea46-ac26-1111-4c8e-a8296c38de43")]
     [Sdk.Reflection.ArraySignature(0x1B6349B1)]
     [Sdk.Reflection.ArrayName("JuegoStepRef_Marking[]")]
-    public class JuegoStepRef_Marking : JuegoStepRef
+    public class JuegoStepRef_Marking : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Returns a copy. Changes to a member must be written back by assigning the whole struct.

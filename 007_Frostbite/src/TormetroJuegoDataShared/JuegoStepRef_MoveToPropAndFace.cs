@@ -15,7 +15,7 @@ namespace Frostbite.TormetroJuegoDataShared;
 [ArraySignature(1192780261u)]
 [ArrayName("JuegoStepRef_MoveToPropAndFace[]")]
 #endregion
-public class JuegoStepRef_MoveToPropAndFace : JuegoStepRef
+public class JuegoStepRef_MoveToPropAndFace : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	#region Fields
 	/// <summary>

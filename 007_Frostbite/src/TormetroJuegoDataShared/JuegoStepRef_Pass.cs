@@ -18,7 +18,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [ArrayNameAttribute("JuegoStepRef_Pass[]")]
     [ArrayGuid("d7e012e8-2cdc-861b-a198-efe5f4dd75fe")]
     [ArraySignature(2073603843u)]
-    public class JuegoStepRef_Pass : JuegoStepRef
+    public class JuegoStepRef_Pass : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Raw offset: 0x20

@@ -18,7 +18,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [ArrayNameAttribute("JuegoStepRef_Shot[]")]
     [ArrayGuid("28a97d5b-7e7a-5a58-ae9f-b63753469c2e")]
     [ArraySignature(3434757935u)]
-    public class JuegoStepRef_Shot : JuegoStepRef
+    public class JuegoStepRef_Shot : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Raw offset: 0x20

@@ -17,7 +17,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [ArrayNameAttribute("JuegoStepRef_StandingTackle[]")]
     [ArrayGuid("a7e89c93-ce7d-c89b-627f-90ca550072a1")]
     [ArraySignature(1803925951u)]
-    public class JuegoStepRef_StandingTackle : JuegoStepRef
+    public class JuegoStepRef_StandingTackle : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Raw offset: 0x20

@@ -17,7 +17,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [ArrayNameAttribute("JuegoStepRef_Tackle[]")]
     [ArrayGuid("f6bdd1bb-a04e-aa46-2efc-791a2ab96c53")]
     [ArraySignature(3940049925u)]
-    public class JuegoStepRef_Tackle : JuegoStepRef
+    public class JuegoStepRef_Tackle : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Raw offset: 0x20

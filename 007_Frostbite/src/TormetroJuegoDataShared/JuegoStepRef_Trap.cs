@@ -15,7 +15,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [Sdk.Reflection.ArrayGuid("97d5d8c6-274b-9184-8e34-d83378106b96")]
     [Sdk.Reflection.ArraySignature(0xB3878EF5)]
     [Sdk.Reflection.ArrayName("JuegoStepRef_Trap[]")]
-    public class JuegoStepRef_Trap : JuegoStepRef
+    public class JuegoStepRef_Trap : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Value-type property: modify a local copy, then assign it back for the change to stick.

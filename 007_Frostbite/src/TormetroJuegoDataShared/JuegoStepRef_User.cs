@@ -16,7 +16,7 @@ namespace Frostbite.TormetroJuegoDataShared;
 [ArraySignature(3510722276u)]
 [ArrayName("JuegoStepRef_User[]")]
 #endregion
-public class JuegoStepRef_User : JuegoStepRef
+public class JuegoStepRef_User : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	#region Fields
 	private JuegoStep_User _Data = new JuegoStep_User();

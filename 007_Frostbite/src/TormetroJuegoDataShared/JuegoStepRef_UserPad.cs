@@ -15,7 +15,7 @@ namespace Frostbite.TormetroJuegoDataShared
     [Sdk.Reflection.ArrayGuid("927f771f-7414-f008-cc3a-148553258b69")]
     [Sdk.Reflection.ArraySignature(0x6EA3B910)]
     [Sdk.Reflection.ArrayName("JuegoStepRef_UserPad[]")]
-    public class JuegoStepRef_UserPad : JuegoStepRef
+    public class JuegoStepRef_UserPad : Frostbite.TormetroJuegoShared.JuegoStepRef
     {
         /// <summary>
         /// Getter returns a copy of the struct; assigning a member through the copy is lost. Read,

@@ -20,7 +20,7 @@ using FieldTypeInfoAttribute = global::Sdk.Reflection.FieldTypeInfoAttribute;
 /// if either changes, so a type and its array stay matched.
 /// </summary>
 [TypeInfo(99, 8, 48), TypeInternalFlags(224), NameHash(2774659678u), TypeGuid("3467e6c8-c1c2-394d-ba29-04516abdd07d"), TypeSignature(2580477121u), ArrayGuid("3467e6c8-c1c2-394d-ba29-04516abdd07e"), ArraySignature(2580477121u), ArrayName("JuegoStepRef_Wait[]")]
-public class JuegoStepRef_Wait : JuegoStepRef
+public class JuegoStepRef_Wait : Frostbite.TormetroJuegoShared.JuegoStepRef
 {
 	/// <summary>
 	/// The step value sits under FieldIndex 1 with the same NameHash as every other Data wrapper

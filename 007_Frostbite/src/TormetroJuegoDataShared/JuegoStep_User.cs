@@ -275,7 +275,7 @@ public struct JuegoStep_User
 		// side preference, free player switch, auto switch type, fully manual shots.
 		_PlayerSwitchAssistantType = PlayerSwitchAssistantType.PlayerSwitchAssistantType_NeverSwitch;
 		_RightStickSwitchingType = RightStickSwitchingType.RightStickSwitchingType_Adaptive;
-		_DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_Off;
+		_DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_Off;
 		_JuegoPadConfigType = JuegoPadConfigType.JuegoPadConfigType_Classic;
 		_SwitchingSidePreferenceType = SwitchingSidePreferenceType.SwitchingSidePreferenceType_Auto;
 		_Urgency = 1f;

@@ -42,7 +42,7 @@ namespace Frostbite.TormetroJuegoDataShared
             _PlayerSwitchType = PlayerSwitchType.PlayerSwitchType_Free;
             _JuegoPadConfigType = JuegoPadConfigType.JuegoPadConfigType_Classic;
             _PlayerSwitchAssistantType = PlayerSwitchAssistantType.PlayerSwitchAssistantType_NeverSwitch;
-            _DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_Off;
+            _DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_Off;
             _JuegoSwitchType = JuegoSwitchType.JuegoSwitchType_Auto;
             // The only field that defaults to true. Code that copies or resets these settings has
             // to keep it true, or the indicator disappears by default.

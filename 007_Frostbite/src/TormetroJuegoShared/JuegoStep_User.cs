@@ -284,7 +284,7 @@ namespace Frostbite.TormetroJuegoShared
 			_UserId = new UserId();
 			_PlayerSwitchAssistantType = PlayerSwitchAssistantType.PlayerSwitchAssistantType_NeverSwitch;
 			_RightStickSwitchingType = RightStickSwitchingType.RightStickSwitchingType_Adaptive;
-			_DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_Off;
+			_DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_Off;
 			_JuegoPadConfigType = JuegoPadConfigType.JuegoPadConfigType_Classic;
 			_SwitchingSidePreferenceType = SwitchingSidePreferenceType.SwitchingSidePreferenceType_Auto;
 			_Urgency = 1f;

@@ -266,7 +266,7 @@ namespace Frostbite.TormetroJuegoShared
 			_ShouldOverrideUrgency = false;
 			_PlayerSwitchType = PlayerSwitchType.PlayerSwitchType_Free;
 			_PlayerSwitchAssistantType = PlayerSwitchAssistantType.PlayerSwitchAssistantType_NeverSwitch;
-			_DefendingSwitchingType = DefendingSwitchingType.DefendingSwitchingType_Off;
+			_DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_Off;
 			_SwitchingSidePreferenceType = SwitchingSidePreferenceType.SwitchingSidePreferenceType_Auto;
 			_JuegoPadConfigType = JuegoPadConfigType.JuegoPadConfigType_Classic;
 			// A nonzero default, so zero-filled instances differ from constructed ones here.

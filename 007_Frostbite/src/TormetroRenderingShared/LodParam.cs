@@ -79,7 +79,7 @@ namespace Frostbite.TormetroRenderingShared {
             this._coverage_1 = new LodValue();
             this._coverage_0 = new LodValue();
             this._coverage_2 = new LodValue();
-            this._RenderFxMaterial = global::Frostbite.TormetroRenderingShared.RenderFxMaterial.RenderFxMaterial_Invalid;
+            this._RenderFxMaterial = global::Frostbite.FifaRenderingShared.RenderFxMaterial.RenderFxMaterial_Invalid;
         }
     }
 }

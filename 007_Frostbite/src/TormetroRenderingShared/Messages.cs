@@ -308,7 +308,7 @@ namespace Frostbite.TormetroRenderingShared
         /// The gender starts as SlcGender_DoNotCare instead of the enum's zero value, so leaving it
         /// unset does not pin a specific gender.
         /// </summary>
-        private global::Frostbite.FifaRenderingShared.SlcGender _SlcGender = Frostbite.TormetroRenderingShared.SlcGender.SlcGender_DoNotCare;
+        private global::Frostbite.FifaRenderingShared.SlcGender _SlcGender = global::Frostbite.FifaRenderingShared.SlcGender.SlcGender_DoNotCare;
         private Frostbite.TormetroAssetDataShared.TormetroSideLineCharacterType _SlcType;
         private bool _IsBroadcasterSLC;
         private bool _UseSeasonalOutfit;

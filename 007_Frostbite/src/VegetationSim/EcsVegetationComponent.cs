@@ -8,6 +8,9 @@ using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
 using Sdk.Resources;
+using LinearTransform = Frostbite.Reflection.LinearTransform;
+using Vec3 = Frostbite.Reflection.Vec3;
+using AxisAlignedBox = Jallara.Reflection.AxisAlignedBox;
 
 #pragma warning disable 1591
 

@@ -8,6 +8,9 @@ using Frostbite.Render;
 using Frostbite.EffectBase;
 using Frostbite.Physics;
 using Sdk.Resources;
+using Vec3 = Frostbite.Reflection.Vec3;
+using LinearTransform = Frostbite.Reflection.LinearTransform;
+using AxisAlignedBox = Jallara.Reflection.AxisAlignedBox;
 
 namespace Frostbite.VegetationSim
 {

@@ -4,6 +4,7 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Ecs;
 using Frostbite.Reflection;
+using Uint64 = System.UInt64;
 namespace Frostbite.WidgetLibraryRuntime
 {
     [TypeInfo(913,8,8)]

@@ -1,4 +1,3 @@
-using WorldBase;
 using Frostbite.Entity;
 using Frostbite.Reflection;
 using Sdk.Reflection;

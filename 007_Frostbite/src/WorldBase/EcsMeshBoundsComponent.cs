@@ -3,6 +3,7 @@ using Sdk.Reflection;
 using Frostbite.Ecs;
 using Frostbite.Reflection;
 using Sdk.Resources;
+using AxisAlignedBox = Jallara.Reflection.AxisAlignedBox;
 
 namespace Frostbite.WorldBase {
 	/// <summary>

@@ -7,6 +7,7 @@ using Frostbite.Reflection;
 using Frostbite.MeshBase;
 using Frostbite.Entity;
 using Sdk.Resources;
+using AxisAlignedBox = Jallara.Reflection.AxisAlignedBox;
 
 namespace Frostbite.WorldBase {
 	/// <summary>

@@ -42,7 +42,7 @@ public class EcsRenderMeshComponent : EcsComponent
 
 	private global::Jallara.WorldBase.EcsShadowRenderFlags _Shadow;
 
-	private global::Jallara.WorldBase.EcsRenderPass _RenderPass = EcsRenderPass.EcsRenderPass_Normal;
+	private global::Jallara.WorldBase.EcsRenderPass _RenderPass = global::Jallara.WorldBase.EcsRenderPass.EcsRenderPass_Normal;
 
 	private float _StreamingPriority;
 

@@ -761,8 +761,8 @@ namespace Frostbite.WorldBase
 			this._ManualExposure = (float)100;
 			this._GibsExposure = (float)100;
 			this._SurfelRayOffset = (float)0.001;
-			this._GibsTerrainRaytracing = global::Frostbite.WorldBase.GibsTerrainRaytracing.GibsTerrainRaytracing_Off;
-			this._ProbeIrradianceExposureMethod = global::Frostbite.WorldBase.ProbeIrradianceExposureMethod.Probe_OutdoorLight_Derived_Exposure;
+			this._GibsTerrainRaytracing = global::Jallara.WorldBase.GibsTerrainRaytracing.GibsTerrainRaytracing_Off;
+			this._ProbeIrradianceExposureMethod = global::Jallara.WorldBase.ProbeIrradianceExposureMethod.Probe_OutdoorLight_Derived_Exposure;
 		}
 	}
 	#endregion
@@ -865,8 +865,8 @@ namespace Frostbite.WorldBase
 			this._FieldFlagChanged0 = (byte)0;
 			this._FieldFlagOverride0 = (byte)0;
 			// By default the visibility mask is ShowAll and the spawning mask is HighQuality.
-			this._VisibilityMask = global::Frostbite.WorldBase.EmitterVisibilityMask.EmitterVisibilityMask_ShowAll;
-			this._SpawningMask = global::Frostbite.WorldBase.EmitterSpawningMask.EmitterSpawningMask_HighQuality;
+			this._VisibilityMask = global::Jallara.WorldBase.EmitterVisibilityMask.EmitterVisibilityMask_ShowAll;
+			this._SpawningMask = global::Jallara.WorldBase.EmitterSpawningMask.EmitterSpawningMask_HighQuality;
 		}
 	}
 	#endregion

@@ -141,7 +141,7 @@ namespace Frostbite.WorldBase
                 z = 1f,
                 w = 1f
             };
-            this._FlareDirectionMode = FlareDirectionMode.FlareDirectionMode_Entity;
+            this._FlareDirectionMode = global::Jallara.WorldBase.FlareDirectionMode.FlareDirectionMode_Entity;
             this._Dimmer = 1f;
             this._Visible = true;
             this._ParameterBlock = new Frostbite.RenderBase.ParamDbBlockHandle();

@@ -755,7 +755,7 @@ namespace Frostbite.WorldBase
 			this._EnlightenColorScale = new Vec3() { x = 1f, y = 1f, z = 1f };
 			this._Texture = default(PointerRef);
 			// Defaults to the Multiply mode of EnlightenColorMode.
-			this._EnlightenColorMode = EnlightenColorMode.EnlightenColorMode_Multiply;
+			this._EnlightenColorMode = global::Jallara.WorldBase.EnlightenColorMode.EnlightenColorMode_Multiply;
 			this._ContactShadowLength = 0.05f;
 			// All QualityScalableEnabled fields default to Disabled; CastShadowsEnable and
 			// CastVolumetricShadowsEnable still default to true.

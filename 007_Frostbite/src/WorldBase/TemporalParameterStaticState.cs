@@ -1,4 +1,3 @@
-using WorldBase;
 using Frostbite.Reflection;
 using Frostbite.WorldBase;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using Sdk.Resources;
+using AxisAlignedBox = Jallara.Reflection.AxisAlignedBox;
 
 namespace Frostbite.WorldRender;
 using Frostbite.Reflection;

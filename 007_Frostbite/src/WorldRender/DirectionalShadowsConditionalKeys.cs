@@ -1,6 +1,6 @@
 namespace Frostbite.WorldRender;
 using Frostbite.Shaders;
-using System; using Sdk.Reflection; using Sdk.Ebx; using Frostbite; using Frostbite.Editor; using Frostbite.Script; using Frostbite.Text;
+using System; using Sdk.Reflection; using Sdk.Ebx; using Frostbite;
 
 /// <summary>
 /// Same empty provider pattern as the translucent directional variant, differing only in identity

@@ -1,6 +1,6 @@
 namespace Frostbite.WorldRender;
 using Frostbite.Shaders;
-using System; using Sdk.Reflection; using Sdk.Ebx; using Frostbite; using Frostbite.Reflection; using Frostbite.WorldRender; using Frostbite.Editor; using Frostbite.Script; using Frostbite.Text;
+using System; using Sdk.Reflection; using Sdk.Ebx; using Frostbite; using Frostbite.Reflection; using Frostbite.WorldRender;
 
 /// <summary>
 /// Carries no fields of its own; identity comes only from the name hash and type GUID.

@@ -1,6 +1,6 @@
 namespace Frostbite.WorldRender;
 using Frostbite.Reflection;
-using System; using Sdk.Reflection; using Sdk.Ebx; using Frostbite; using Frostbite.Render; using Frostbite.Text;
+using System; using Sdk.Reflection; using Sdk.Ebx; using Frostbite; using Frostbite.Render;
 
 /// <summary>
 /// Field order in the stored data follows FieldIndex, not declaration order, and offsets run from

@@ -1,5 +1,5 @@
 namespace Frostbite.WorldRender;
-using System; using Sdk.Reflection; using Sdk.Ebx; using Frostbite; using Frostbite.Reflection; using Frostbite.Incremental; using Frostbite.Text;
+using System; using Sdk.Reflection; using Sdk.Ebx; using Frostbite; using Frostbite.Reflection;
 
 /// <summary>
 /// Four 32-bit fields at offsets 0, 4, 8 and 12 fill the declared 16-byte size exactly, so adding

@@ -2,6 +2,7 @@ using Sdk.Reflection;
 using Frostbite.Reflection;
 using System.Collections.Generic;
 using Sdk.Ebx;
+using Float32 = System.Single;
 
 namespace Frostbite.ZoneStreamer
 {
