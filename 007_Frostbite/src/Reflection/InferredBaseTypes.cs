@@ -1365,3 +1365,24 @@ namespace Jallara.AnimationEcs
 	{
 	}
 }
+
+namespace Frostbite.TormetroAssetDataShared
+{
+	public enum TormetroSideLineCharacterType
+	{
+	}
+}
+
+namespace Frostbite.TormetroIndicatorSystemShared
+{
+	public struct CommonWidgetData
+	{
+	}
+}
+
+namespace Frostbite.SportsZALLENIXCoreUIRuntime
+{
+	public class ZallenixDataAccessor
+	{
+	}
+}
