@@ -1,5 +1,6 @@
 using Sdk.Ebx;
 using Sdk.Reflection;
+using Jallara.AnimationCommon;
 namespace Frostbite.AnimationCommon
 {
     /// <summary>

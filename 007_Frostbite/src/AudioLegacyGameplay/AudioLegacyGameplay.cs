@@ -27,7 +27,7 @@ namespace Frostbite.AudioLegacyGameplay {
         /// Offsets start at 24 because the bytes before them belong to the base class. Pointer
         /// fields sit 8 bytes apart here: 24, 32, 48.
         /// </summary>
-        [FieldIndex(0), FieldTypeInfo((ushort)CodecType.CT_Ref, 24u, typeof(LegacyBaseSoundAsset)), NameHash(572520717u)]
+        [FieldIndex(0), FieldTypeInfo((ushort)CodecType.CT_Ref, 24u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset)), NameHash(572520717u)]
         public PointerRef ImpactSound {
             get {
                 return _ImpactSound;
@@ -37,7 +37,7 @@ namespace Frostbite.AudioLegacyGameplay {
             }
         }
 
-        [FieldIndex(1), FieldTypeInfo((ushort)CodecType.CT_Ref, 32u, typeof(LegacyBaseSoundAsset)), NameHash(2937264705u)]
+        [FieldIndex(1), FieldTypeInfo((ushort)CodecType.CT_Ref, 32u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset)), NameHash(2937264705u)]
         public PointerRef ScrapeSound {
             get {
                 return _ScrapeSound;
@@ -137,7 +137,7 @@ namespace Frostbite.AudioLegacyGameplay {
         /// Fields with the same name reuse the same NameHash in every type of this file, so
         /// ImpactSound is always 572520717. Lookup by hash therefore needs the owning type as well.
         /// </summary>
-        [FieldIndex(0), FieldTypeInfo((ushort)CodecType.CT_Ref, 24u, typeof(LegacyBaseSoundAsset)), NameHash(572520717u)]
+        [FieldIndex(0), FieldTypeInfo((ushort)CodecType.CT_Ref, 24u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset)), NameHash(572520717u)]
         public PointerRef ImpactSound {
             get {
                 return _ImpactSound;
@@ -151,7 +151,7 @@ namespace Frostbite.AudioLegacyGameplay {
         /// This event pointer takes offset 32, which pushes ScrapeSound to 40 and ScrapeLength to
         /// 48. That differs from the offsets of the same names in the preceding class.
         /// </summary>
-        [FieldIndex(1), FieldTypeInfo((ushort)CodecType.CT_Ref, 32u, typeof(AudioGraphEvent)), NameHash(1831425747u)]
+        [FieldIndex(1), FieldTypeInfo((ushort)CodecType.CT_Ref, 32u, typeof(Frostbite.AudioLegacy.AudioGraphEvent)), NameHash(1831425747u)]
         public PointerRef ImpactSoundEvent {
             get {
                 return _ImpactSoundEvent;
@@ -161,7 +161,7 @@ namespace Frostbite.AudioLegacyGameplay {
             }
         }
 
-        [FieldIndex(2), FieldTypeInfo((ushort)CodecType.CT_Ref, 40u, typeof(LegacyBaseSoundAsset)), NameHash(2937264705u)]
+        [FieldIndex(2), FieldTypeInfo((ushort)CodecType.CT_Ref, 40u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset)), NameHash(2937264705u)]
         public PointerRef ScrapeSound {
             get {
                 return _ScrapeSound;
@@ -181,7 +181,7 @@ namespace Frostbite.AudioLegacyGameplay {
             }
         }
 
-        [FieldIndex(4), FieldTypeInfo((ushort)CodecType.CT_Ref, 56u, typeof(AudioGraphEvent)), NameHash(1656244733u)]
+        [FieldIndex(4), FieldTypeInfo((ushort)CodecType.CT_Ref, 56u, typeof(Frostbite.AudioLegacy.AudioGraphEvent)), NameHash(1656244733u)]
         public PointerRef ScrapeImpactSoundEvent {
             get {
                 return _ScrapeImpactSoundEvent;
@@ -322,7 +322,7 @@ namespace Frostbite.AudioLegacyGameplay {
         /// The members are declared out of offset order. FieldIndex and the offset, not the
         /// declaration position, decide the layout.
         /// </summary>
-        [FieldIndex(1), FieldTypeInfo((ushort)CodecType.CT_Ref, 32u, typeof(LegacyBaseSoundAsset)), NameHash(3180553403u)]
+        [FieldIndex(1), FieldTypeInfo((ushort)CodecType.CT_Ref, 32u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset)), NameHash(3180553403u)]
         public PointerRef Sound {
             get {
                 return _Sound;
@@ -743,7 +743,7 @@ namespace Frostbite.AudioLegacyGameplay {
     [ArraySignature(576770802u)]
     [ArrayName("ProceduralLevelSoundEntityData[]")]
     public class ProceduralLevelSoundEntityData : EntityData {
-        [FieldIndex(1), FieldTypeInfo((ushort)CodecType.CT_Ref, 32u, typeof(LegacyBaseSoundAsset)), NameHash(3180553403u)]
+        [FieldIndex(1), FieldTypeInfo((ushort)CodecType.CT_Ref, 32u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset)), NameHash(3180553403u)]
         public PointerRef Sound {
             get {
                 return _Sound;

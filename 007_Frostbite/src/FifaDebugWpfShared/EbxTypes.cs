@@ -23,7 +23,7 @@ namespace Frostbite.FifaDebugWpfShared
     public class ControllerSettingsModel : DataContainer
     {
         [FieldIndex(1)]
-        [FieldTypeInfo(99, 24, typeof(ControllerSettings))]
+        [FieldTypeInfo(99, 24, typeof(Frostbite.TormetroDebugWpfShared.ControllerSettings))]
         [NameHash(3890712471)]
         public PointerRef ControllerSettings 
         {

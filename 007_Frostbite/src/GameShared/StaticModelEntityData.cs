@@ -21,7 +21,7 @@ namespace Frostbite.GameShared
     [ArraySignature(4005099085u)]
     [ArrayName("StaticModelEntityData[]")]
     [ArrayTypeInfo((ushort)137)]
-    public class StaticModelEntityData : GamePhysicsEntityData
+    public class StaticModelEntityData : Frostbite.Physics.GamePhysicsEntityData
     {
         /// <summary>
         /// Created up front so the transforms are non-null on a new record.
@@ -43,12 +43,12 @@ namespace Frostbite.GameShared
             }
         }
 
-        private ModelNetworkInfo _NetworkInfo = new ModelNetworkInfo();
+        private Frostbite.Physics.ModelNetworkInfo _NetworkInfo = new Frostbite.Physics.ModelNetworkInfo();
 
         [FieldIndex(14)]
         [FieldTypeInfo((ushort)69, (uint)168, null)]
         [NameHash(2670111996u)]
-        public ModelNetworkInfo NetworkInfo
+        public Frostbite.Physics.ModelNetworkInfo NetworkInfo
         {
             get
             {

@@ -625,19 +625,6 @@ namespace Frostbite.RuntimeGeneratedTexturesShared
 	{
 		CryoBlendMode_LinearAlphaBlend,
 	}
-
-	public enum CryoColorEncoding
-	{
-		CryoColorEncoding_Linear,
-	}
-}
-
-namespace Frostbite.ExampleGameplayShared
-{
-	public enum ForceCondition
-	{
-		FCNever,
-	}
 }
 
 namespace Frostbite.SportsZALLENIXCoreShared
@@ -662,14 +649,6 @@ namespace Frostbite.TormetroCameraSystemShared
 	public enum FbCamId
 	{
 		FbCamId_Invalid,
-	}
-}
-
-namespace Frostbite.TormetroSystemIdsShared
-{
-	public enum TormetroPropPartType
-	{
-		TormetroPropPartType_Invalid,
 	}
 }
 
@@ -715,11 +694,6 @@ namespace Frostbite.UI
 	public enum UIAnalogInput
 	{
 		UIAnalogInput_None,
-	}
-
-	public enum UIInputAction
-	{
-		UIInputAction_None,
 	}
 }
 

@@ -350,7 +350,7 @@ namespace Frostbite.RimeElements
             _FieldFlagTeleported0 = 0;
             _RandomFrames = default(bool);
             _FlipVertical = default(bool);
-            _CornerSizes = new Frostbite.RimeShared.EcsRimeCornerSizes();
+            _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
             _State = Frostbite.RimeShared.FlipbookPlaybackState.FlipbookPlaybackState_Paused;
             _HorizontalAlignment = Frostbite.RimeShared.RimeHorizontalContentAlignment.RimeHorizontalContentAlignment_Left;
             _ResizeMode = Frostbite.RimeShared.RimeTextureResizeMode.RimeTextureResizeMode_Stretch;

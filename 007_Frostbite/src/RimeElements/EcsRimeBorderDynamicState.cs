@@ -191,7 +191,7 @@ namespace Frostbite.RimeElements
 				z = 1f,
 				w = 1f
 			};
-			_CornerSizes = new Frostbite.RimeShared.EcsRimeCornerSizes();
+			_CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 			_Offset = new Frostbite.Reflection.Vec2();
 			// Thickness starts at -1 rather than 0, a negative value set apart from any real
 			// width; code reading it should not treat it as a usable size.

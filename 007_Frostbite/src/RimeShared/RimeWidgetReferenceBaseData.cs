@@ -47,9 +47,9 @@ namespace Frostbite.RimeShared
 
 		private global::Jallara.RimeShared.RimeLayerInclusionSettings _InclusionSettings = new RimeLayerInclusionSettings();
 
-		private RimeAxisLayoutData _VerticalLayout = new RimeAxisLayoutData();
+		private Frostbite.RimeCoreShared.RimeAxisLayoutData _VerticalLayout = new Frostbite.RimeCoreShared.RimeAxisLayoutData();
 
-		private RimeAxisLayoutData _HorizontalLayout = new RimeAxisLayoutData();
+		private Frostbite.RimeCoreShared.RimeAxisLayoutData _HorizontalLayout = new Frostbite.RimeCoreShared.RimeAxisLayoutData();
 
 		private RimeEdgeSizes _Padding = new RimeEdgeSizes();
 
@@ -159,7 +159,7 @@ namespace Frostbite.RimeShared
 		}
 
 		[FieldIndex(29), FieldTypeInfo((ushort)32837u, 376u, null), NameHash(1231237623u)]
-		public RimeAxisLayoutData VerticalLayout
+		public Frostbite.RimeCoreShared.RimeAxisLayoutData VerticalLayout
 		{
 			get
 			{
@@ -172,7 +172,7 @@ namespace Frostbite.RimeShared
 		}
 
 		[FieldIndex(28), FieldTypeInfo((ushort)32837u, 400u, null), NameHash(2157250028u)]
-		public RimeAxisLayoutData HorizontalLayout
+		public Frostbite.RimeCoreShared.RimeAxisLayoutData HorizontalLayout
 		{
 			get
 			{

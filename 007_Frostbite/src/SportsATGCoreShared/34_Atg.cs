@@ -459,7 +459,7 @@ namespace Frostbite.SportsATGCoreShared
     [ArrayGuid("1526f4da-6cc8-3ee6-2dd0-dcc82645ba68")]
     [ArraySignature(0xC55B3E53)]
     [ArrayName("AtgItemPresetId[]")]
-    public class AtgItemPresetId : Frostbite.SportsATGCoreTypes.AtgUniqueId
+    public class AtgItemPresetId : Frostbite.SyvaNiaCoreTypes.AtgUniqueId
     {
     }
 

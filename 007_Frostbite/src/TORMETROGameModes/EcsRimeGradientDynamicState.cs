@@ -32,7 +32,7 @@ namespace Frostbite.TORMETROGameModes
         /// CornerSizes occupies offsets 64 through 83, since Alignment follows at 84. Changing its
         /// layout would shift every later offset in this struct.
         /// </summary>
-        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Frostbite.RimeShared.EcsRimeCornerSizes();
+        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
         private global::Frostbite.RimeShared.RimeOutlineAlignment _Alignment = global::Frostbite.RimeShared.RimeOutlineAlignment.RimeOutlineAlignment_Inside;
         private global::Frostbite.TORMETROGameModesShared.RimeGradientMode _GradientMode = global::Frostbite.TORMETROGameModesShared.RimeGradientMode.RimeGradientMode_Linear;
         private System.Single _Angle;

@@ -19,7 +19,7 @@ namespace Frostbite.TormetroJuegoShared
 	public struct JuegoActor
 	{
 		private Frostbite.RalteRenBaseShared.ActorId _ActorId;
-		private Frostbite.TormetroJuegoShared.JuegoActorLaunchData _LaunchData;
+		private Frostbite.FifaJuegoShared.JuegoActorLaunchData _LaunchData;
 		private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _Steps;
 
 		[FieldIndex(0)]
@@ -30,7 +30,7 @@ namespace Frostbite.TormetroJuegoShared
 		[FieldIndex(1)]
 		[FieldTypeInfo(32837, 0, null)]
 		[NameHash(8538036)]
-		public Frostbite.TormetroJuegoShared.JuegoActorLaunchData LaunchData { get => _LaunchData; set => _LaunchData = value; }
+		public Frostbite.FifaJuegoShared.JuegoActorLaunchData LaunchData { get => _LaunchData; set => _LaunchData = value; }
 
 		[FieldIndex(2)]
 		[FieldTypeInfo(137, 48, typeof(Frostbite.TormetroJuegoShared.JuegoStepRef))]
@@ -43,7 +43,7 @@ namespace Frostbite.TormetroJuegoShared
 		/// </summary>
 		public JuegoActor()
 		{
-			_LaunchData = new Frostbite.TormetroJuegoShared.JuegoActorLaunchData();
+			_LaunchData = new Frostbite.FifaJuegoShared.JuegoActorLaunchData();
 			_Steps = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
 			_ActorId = new Frostbite.RalteRenBaseShared.ActorId();
 		}

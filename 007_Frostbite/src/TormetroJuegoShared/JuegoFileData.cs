@@ -20,7 +20,7 @@ namespace Frostbite.TormetroJuegoShared
 		/// editing an attribute does.
 		/// </summary>
 		private Frostbite.TormetroJuegoShared.JuegoScenarioSetup _ScenarioSetup = new Frostbite.TormetroJuegoShared.JuegoScenarioSetup();
-		private Frostbite.TormetroJuegoShared.SetplaySetup _SetplaySetup = new Frostbite.TormetroJuegoShared.SetplaySetup();
+		private Frostbite.FifaJuegoShared.SetplaySetup _SetplaySetup = new Frostbite.FifaJuegoShared.SetplaySetup();
 		private Frostbite.TormetroJuegoShared.JuegoPropSetupData _PropSetup = new Frostbite.TormetroJuegoShared.JuegoPropSetupData();
 		private Frostbite.TormetroJuegoShared.JuegoEnvironmentSetup _EnvironmentSetup = new Frostbite.TormetroJuegoShared.JuegoEnvironmentSetup();
 		private Frostbite.TormetroJuegoShared.JuegoSettingsOverrides _SettingsOverrides = new Frostbite.TormetroJuegoShared.JuegoSettingsOverrides();
@@ -38,7 +38,7 @@ namespace Frostbite.TormetroJuegoShared
 		private string _Filename;
 		private Sdk.Ebx.PointerRef _SkillGameSetup;
 		private Frostbite.TormetroJuegoShared.InPlayStateSetup _InPlayStateSetup = new Frostbite.TormetroJuegoShared.InPlayStateSetup();
-		private Frostbite.TormetroJuegoShared.JuegoClockSetup _ClockSetup = new Frostbite.TormetroJuegoShared.JuegoClockSetup();
+		private Frostbite.FifaJuegoShared.JuegoClockSetup _ClockSetup = new Frostbite.FifaJuegoShared.JuegoClockSetup();
 		private Frostbite.TormetroJuegoShared.JuegoRulesSetup _RulesSetup = new Frostbite.TormetroJuegoShared.JuegoRulesSetup();
 		private Frostbite.TormetroJuegoShared.StartingSetplaySetup _StartingSetplaySetup = new Frostbite.TormetroJuegoShared.StartingSetplaySetup();
 		private Frostbite.TormetroJuegoShared.JuegoGameOptions _JuegoGameOptions = new Frostbite.TormetroJuegoShared.JuegoGameOptions();
@@ -68,7 +68,7 @@ namespace Frostbite.TormetroJuegoShared
 		[FieldIndex(23)]
 		[FieldTypeInfo(69, 112, null)]
 		[NameHash(119732682)]
-		public Frostbite.TormetroJuegoShared.SetplaySetup SetplaySetup { get => _SetplaySetup; set => _SetplaySetup = value; }
+		public Frostbite.FifaJuegoShared.SetplaySetup SetplaySetup { get => _SetplaySetup; set => _SetplaySetup = value; }
 
 		[FieldIndex(3)]
 		[FieldTypeInfo(69, 144, null)]
@@ -135,7 +135,7 @@ namespace Frostbite.TormetroJuegoShared
 		public string Filename { get => _Filename; set => _Filename = value; }
 
 		[FieldIndex(15)]
-		[FieldTypeInfo(99, 280, typeof(Frostbite.TormetroJuegoShared.JuegoSkillGameSetupData))]
+		[FieldTypeInfo(99, 280, typeof(Frostbite.FifaJuegoShared.JuegoSkillGameSetupData))]
 		[NameHash(2700725573)]
 		public Sdk.Ebx.PointerRef SkillGameSetup { get => _SkillGameSetup; set => _SkillGameSetup = value; }
 
@@ -151,7 +151,7 @@ namespace Frostbite.TormetroJuegoShared
 		[FieldIndex(5)]
 		[FieldTypeInfo(32837, 348, null)]
 		[NameHash(3489631430)]
-		public Frostbite.TormetroJuegoShared.JuegoClockSetup ClockSetup { get => _ClockSetup; set => _ClockSetup = value; }
+		public Frostbite.FifaJuegoShared.JuegoClockSetup ClockSetup { get => _ClockSetup; set => _ClockSetup = value; }
 
 		[FieldIndex(22)]
 		[FieldTypeInfo(32837, 380, null)]

@@ -17,7 +17,7 @@ namespace Frostbite.TormetroJuegoShared
 	[ArrayName("JuegoRules[]")]
 	public struct JuegoRules
 	{
-		private Frostbite.TormetroJuegoShared.SetplaySetup _SetplaySetup;
+		private Frostbite.FifaJuegoShared.SetplaySetup _SetplaySetup;
 		private Frostbite.TormetroJuegoShared.InPlayStateSetup _InPlayStateSetup;
 		private Frostbite.TormetroJuegoShared.JuegoRulesSetup _RulesSetup;
 		private Frostbite.TormetroJuegoShared.StartingSetplaySetup _StartingSetplaySetup;
@@ -29,7 +29,7 @@ namespace Frostbite.TormetroJuegoShared
 		[FieldIndex(1)]
 		[FieldTypeInfo(69, 0, null)]
 		[NameHash(119732682)]
-		public Frostbite.TormetroJuegoShared.SetplaySetup SetplaySetup { get => _SetplaySetup; set => _SetplaySetup = value; }
+		public Frostbite.FifaJuegoShared.SetplaySetup SetplaySetup { get => _SetplaySetup; set => _SetplaySetup = value; }
 
 		/// <summary>
 		/// InPlayStateSetup spans offsets 32 to 92, the same 60 bytes it takes in JuegoFileData
@@ -56,7 +56,7 @@ namespace Frostbite.TormetroJuegoShared
 		/// </summary>
 		public JuegoRules()
 		{
-			_SetplaySetup = new Frostbite.TormetroJuegoShared.SetplaySetup();
+			_SetplaySetup = new Frostbite.FifaJuegoShared.SetplaySetup();
 			_InPlayStateSetup = new Frostbite.TormetroJuegoShared.InPlayStateSetup();
 			_RulesSetup = new Frostbite.TormetroJuegoShared.JuegoRulesSetup();
 			_StartingSetplaySetup = new Frostbite.TormetroJuegoShared.StartingSetplaySetup();
