@@ -252,12 +252,12 @@ namespace Frostbite.Conversations_FlowDev
 		[FieldTypeInfo(69, 48)]
 		[NameHash(501683699u)]
 		public global::Jallara.Conversations_FlowDev.ConvLocString SubtitleDisplayNameId { get { return _SubtitleDisplayNameId; } set { _SubtitleDisplayNameId = value; } }
-		private global::Jallara.Conversations_FlowDev.ConvLocString _SubtitleDisplayNameId = new ConvLocString();
+		private global::Jallara.Conversations_FlowDev.ConvLocString _SubtitleDisplayNameId = new global::Jallara.Conversations_FlowDev.ConvLocString();
 		[FieldIndex(4)]
 		[FieldTypeInfo(69, 56)]
 		[NameHash(521508623u)]
 		public global::Jallara.Conversations_FlowDev.ConvLocString SubtitleAliasNameId { get { return _SubtitleAliasNameId; } set { _SubtitleAliasNameId = value; } }
-		private global::Jallara.Conversations_FlowDev.ConvLocString _SubtitleAliasNameId = new ConvLocString();
+		private global::Jallara.Conversations_FlowDev.ConvLocString _SubtitleAliasNameId = new global::Jallara.Conversations_FlowDev.ConvLocString();
 	}
 	[TypeInfo(99, 8, 80)]
 	[NameHash(338435638u)]

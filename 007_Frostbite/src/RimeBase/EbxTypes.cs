@@ -576,7 +576,7 @@ public class CraniumMaterialRecipeCategory : Frostbite.Core.DataContainerPolicyA
     [Sdk.Reflection.FieldIndexAttribute(4)]
     [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 76u, null)]
     [Sdk.Reflection.NameHashAttribute(1627220149u)]
-    public CraniumAdjustmentHSL HSL
+    public global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentHSL HSL
     {
       get
       {
@@ -594,8 +594,8 @@ public class CraniumMaterialRecipeCategory : Frostbite.Core.DataContainerPolicyA
     private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _Decals = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
     private Sdk.Ebx.PointerRef _DecalCategoryId;
     private string _CategoryName;
-    private global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentLevels _Levels = new Frostbite.SportsATGCoreShared.CraniumAdjustmentLevels();
-    private global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentHSL _HSL = new Frostbite.SportsATGCoreShared.CraniumAdjustmentHSL();
+    private global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentLevels _Levels = new global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentLevels();
+    private global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentHSL _HSL = new global::Frostbite.SyvaNiaCoreShared.CraniumAdjustmentHSL();
   }
 [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)64)]
 [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]

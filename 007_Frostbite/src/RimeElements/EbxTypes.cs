@@ -792,7 +792,7 @@ namespace Frostbite.RimeElements
             // shows in both.
             _FontPaths = new List<String>();
             _ScreenPosition = new Vec2();
-            _VerticalAlignment = Frostbite.RimeBase.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
+            _VerticalAlignment = global::Frostbite.RimeShared.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
             _HorizontalAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment.RimeHorizontalTextAlignment_Left;
             _Decoration = Frostbite.RimeBase.RimeTextDecoration.RimeTextDecoration_None;
             _LineHeightMode = Frostbite.RimeBase.RimeLineHeightMode.RimeLineHeightMode_Automatic;

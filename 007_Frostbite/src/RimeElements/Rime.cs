@@ -450,7 +450,7 @@ namespace Frostbite.RimeElements
 			_LetterSpacing = 0;
 			_PointSize = 0;
 			_SnapToPixel = false;
-			_VerticalAlignment = global::Frostbite.RimeBase.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
+			_VerticalAlignment = global::Frostbite.RimeShared.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
 			_HorizontalAlignment = global::Frostbite.RimeBase.RimeHorizontalTextAlignment.RimeHorizontalTextAlignment_Left;
 		}
 	}
@@ -844,7 +844,7 @@ namespace Frostbite.RimeElements
 			// Each constructed instance gets its own new empty list, so separately constructed
 			// records never share Text.
 			_Text = new global::System.Collections.Generic.List<string>();
-			_VerticalAlignment = global::Frostbite.RimeBase.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
+			_VerticalAlignment = global::Frostbite.RimeShared.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
 			_HorizontalAlignment = global::Frostbite.RimeBase.RimeHorizontalTextAlignment.RimeHorizontalTextAlignment_Left;
 		}
 	}

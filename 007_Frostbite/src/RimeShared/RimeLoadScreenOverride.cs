@@ -67,7 +67,7 @@ namespace Frostbite.RimeShared
             // A null level name stays null here; nothing in this type checks it.
             _LevelName = null;
             _OverrideBootLoadingScreen = false;
-            _Conditions = new RimeLayerInclusionSettings();
+            _Conditions = new global::Jallara.RimeShared.RimeLayerInclusionSettings();
         }
     }
 }

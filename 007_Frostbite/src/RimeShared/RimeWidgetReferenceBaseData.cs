@@ -45,7 +45,7 @@ namespace Frostbite.RimeShared
 			y = 0.5f
 		};
 
-		private global::Jallara.RimeShared.RimeLayerInclusionSettings _InclusionSettings = new RimeLayerInclusionSettings();
+		private global::Jallara.RimeShared.RimeLayerInclusionSettings _InclusionSettings = new global::Jallara.RimeShared.RimeLayerInclusionSettings();
 
 		private Frostbite.RimeCoreShared.RimeAxisLayoutData _VerticalLayout = new Frostbite.RimeCoreShared.RimeAxisLayoutData();
 

@@ -91,7 +91,7 @@ namespace Frostbite.SportsATGCoreShared
         public AtgZoneTexture()
         {
             _ZoneTexture = default(PointerRef);
-            _ZoneTextureTextureSwizzle = new AtgTextureSwizzleMask();
+            _ZoneTextureTextureSwizzle = new global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
             // One zone per channel across three channels gives three zones per texture by default;
             // a value of 0 would describe a texture that holds no zones.
             _NumZonesPerChannel = 1;

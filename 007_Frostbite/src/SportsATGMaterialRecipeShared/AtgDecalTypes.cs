@@ -84,7 +84,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 		/// The two swizzle overrides are indices 19 and 20, the highest in the class. New fields
 		/// added after them should continue from 21.
 		/// </summary>
-		private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _AlbedoSwizzleOverride = new global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
+		private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _AlbedoSwizzleOverride = new global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 19)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(32837), size: (uint)(104), type: (global::System.Type)(null))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 152930287U)]
@@ -93,7 +93,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 			set { this._AlbedoSwizzleOverride = value; }
 		}
 	
-		private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _CoeffSwizzleOverride = new global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
+		private global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask _CoeffSwizzleOverride = new global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 20)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(32837), size: (uint)(120), type: (global::System.Type)(null))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 3331733335U)]
@@ -568,7 +568,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 			this._TextureAsset = (global::Sdk.Ebx.PointerRef)(new global::Sdk.Ebx.PointerRef());
 			// The swizzle is explicitly constructed here. default(T) leaves this field at its
 			// type's default instead.
-			this._TextureAssetSwizzle = new global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
+			this._TextureAssetSwizzle = new global::Jallara.SportsATGMaterialRecipeShared.AtgTextureSwizzleMask();
 			this._PrimingTextureLayerType = (global::Frostbite.SportsATGMaterialRecipeShared.AtgTextureLayerType.AtgTextureLayerType_Invalid);
 		}
 		
@@ -642,7 +642,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared {
 		/// This list and SurfaceTypes are separate collections. Nothing in this class keeps the
 		/// number or order of pairs aligned with SurfaceTypes.
 		/// </summary>
-		private global::System.Collections.Generic.List<global::Frostbite.SportsATGCoreShared.AtgSurfaceTypeIdEncodingPair> _IdsToEncodings = new global::System.Collections.Generic.List<global::Frostbite.SportsATGMaterialRecipeShared.AtgSurfaceTypeIdEncodingPair>();
+		private global::System.Collections.Generic.List<global::Frostbite.SportsATGCoreShared.AtgSurfaceTypeIdEncodingPair> _IdsToEncodings = new global::System.Collections.Generic.List<global::Frostbite.SportsATGCoreShared.AtgSurfaceTypeIdEncodingPair>();
 		[global::Sdk.Reflection.FieldIndexAttribute(index: 6)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(typeInfo: (ushort)(137), size: (uint)(48), type: (global::System.Type)(null))]
 		[global::Sdk.Reflection.NameHashAttribute(nameHash: 3183278300U)]

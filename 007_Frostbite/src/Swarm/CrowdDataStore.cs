@@ -490,7 +490,7 @@ namespace Frostbite.Swarm
 		{
 			// A constructed instance holds a default box. Whether that counts as empty or as a
 			// point at the origin depends on AxisAlignedBox itself.
-			_SubregionAABB = new Frostbite.Reflection.AxisAlignedBox();
+			_SubregionAABB = new global::Jallara.Reflection.AxisAlignedBox();
 		}
 	} // SubregionBoundsState
 } // Frostbite.Swarm

@@ -219,7 +219,7 @@ namespace Frostbite.WorldSim
         /// This default is explicit, so a new instance does not rely on whatever value the enum's
         /// zero happens to hold.
         /// </summary>
-        private global::Jallara.WorldBase.OpaqueSortBySolutionMode _OpaqueSortBySolution = Frostbite.WorldBase.OpaqueSortBySolutionMode.OpaqueSortBySolutionMode_Default;
+        private global::Jallara.WorldBase.OpaqueSortBySolutionMode _OpaqueSortBySolution = global::Jallara.WorldBase.OpaqueSortBySolutionMode.OpaqueSortBySolutionMode_Default;
 
         [Sdk.Reflection.FieldIndexAttribute(7)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33035, (uint)128, (System.Type)null)]
