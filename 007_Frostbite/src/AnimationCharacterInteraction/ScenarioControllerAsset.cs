@@ -61,7 +61,7 @@ namespace Frostbite.AnimationCharacterInteraction
         [Sdk.Reflection.FieldTypeInfo(0x0089, 0x00000078u, null)]
         [Sdk.Reflection.NameHash(0xA29E3092u)]
         public System.Collections.Generic.List<global::Jallara.AnimationCharacterInteraction.AlignmentDriverTimingParams> TimingParams { get { return _TimingParams; } set { _TimingParams = value; } }
-        private System.Collections.Generic.List<global::Jallara.AnimationCharacterInteraction.AlignmentDriverTimingParams> _TimingParams = new System.Collections.Generic.List<Frostbite.AnimationCharacterInteraction.AlignmentDriverTimingParams>();
+        private System.Collections.Generic.List<global::Jallara.AnimationCharacterInteraction.AlignmentDriverTimingParams> _TimingParams = new System.Collections.Generic.List<global::Jallara.AnimationCharacterInteraction.AlignmentDriverTimingParams>();
         /// <summary>
         /// Dependencies and anti-dependencies are lists of 32-bit values, each able to describe at
         /// most 32 slots as a bit mask; SlotsWithDependenciesMask and SlotsWithAntiDependenciesMask

@@ -639,7 +639,7 @@ namespace Frostbite.AnimationInteractionToolKit
         /// <summary>
         /// Starts as the invalid group, so an unset filter does not match a real volume group.
         /// </summary>
-        private global::Frostbite.AnimationInteractionToolKit.GroupId _VolumeGroupId = Frostbite.GroupId.GroupId_INVALID_GROUPID;
+        private global::Frostbite.AnimationInteractionToolKit.GroupId _VolumeGroupId = global::Frostbite.AnimationInteractionToolKit.GroupId.GroupId_INVALID_GROUPID;
 
         [FieldTypeInfo(33095, 124)]
         [FieldIndex(14)]

@@ -115,7 +115,7 @@ namespace Frostbite.AnimationTORMETROTouch
         {
             IKCage = new Frostbite.AnimationCommon.IKCage()
             {
-                Dimensions = new Frostbite.AnimationCommon.IKCageDimensions()
+                Dimensions = new global::Jallara.AnimationCommon.IKCageDimensions()
                 {
                     TolPos = new Frostbite.Reflection.Vec3() { x = -1f, y = -1f, z = -1f },
                     TolNeg = new Frostbite.Reflection.Vec3() { x = -1f, y = -1f, z = -1f }

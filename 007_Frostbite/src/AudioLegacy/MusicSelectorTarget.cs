@@ -132,6 +132,6 @@ namespace Frostbite.AudioLegacy
         /// <summary>
         /// Like SynchedFadeData, the sync type defaults to immediate.
         /// </summary>
-        private global::Frostbite.Audio.MusicSyncType _SyncType = Frostbite.AudioLegacy.MusicSyncType.MusicSyncType_Immediate;
+        private global::Frostbite.Audio.MusicSyncType _SyncType = global::Frostbite.Audio.MusicSyncType.MusicSyncType_Immediate;
     }
 }

@@ -168,7 +168,7 @@ namespace Frostbite.AudioLegacy {
 		/// The enum member is named explicitly because the default differs from what the enum's
 		/// zero value would give if the initializer were removed.
 		/// </summary>
-		global::Frostbite.Audio.LegacyPanningMode _LegacyPanningMode = Frostbite.AudioLegacy.LegacyPanningMode.LegacyPanningMode_PhysicalSpeakers;
+		global::Frostbite.Audio.LegacyPanningMode _LegacyPanningMode = global::Frostbite.Audio.LegacyPanningMode.LegacyPanningMode_PhysicalSpeakers;
 		[Sdk.Reflection.FieldIndexAttribute(29)]
 		[Sdk.Reflection.FieldTypeInfoAttribute(33383, 268, null)]
 		[Sdk.Reflection.NameHashAttribute(1601482091)]

@@ -27,15 +27,15 @@ public class ConvChoice : DataContainer
 	/// </summary>
 	private List<PointerRef> _IsEnabledConditions = new List<PointerRef>();
 
-	private global::Jallara.Conversations_FlowDev.ConvLocString _DisabledExplanationReference = new ConvLocString();
+	private global::Jallara.Conversations_FlowDev.ConvLocString _DisabledExplanationReference = new global::Jallara.Conversations_FlowDev.ConvLocString();
 
 	private PointerRef _Port;
 
-	private global::Jallara.Conversations_FlowDev.ConvLocString _ParaphraseReference = new ConvLocString();
+	private global::Jallara.Conversations_FlowDev.ConvLocString _ParaphraseReference = new global::Jallara.Conversations_FlowDev.ConvLocString();
 
 	private PointerRef _AnchorPoint;
 
-	private global::Jallara.Conversations_FlowDev.ConvLocString _HoverTextReference = new ConvLocString();
+	private global::Jallara.Conversations_FlowDev.ConvLocString _HoverTextReference = new global::Jallara.Conversations_FlowDev.ConvLocString();
 
 	private PointerRef _Category;
 

@@ -14,8 +14,8 @@ namespace Frostbite.Conversations_FlowDev
         /// Both captions start as fresh instances, so a new object never returns null. The setters
         /// still accept null.
         /// </summary>
-        private global::Jallara.Conversations_FlowDev.ConvLocString _BackCaption = new ConvLocString();
-        private global::Jallara.Conversations_FlowDev.ConvLocString _SubChooserCaption = new ConvLocString();
+        private global::Jallara.Conversations_FlowDev.ConvLocString _BackCaption = new global::Jallara.Conversations_FlowDev.ConvLocString();
+        private global::Jallara.Conversations_FlowDev.ConvLocString _SubChooserCaption = new global::Jallara.Conversations_FlowDev.ConvLocString();
 
         [FieldIndex(6), FieldTypeInfo(0x45, 0x30), NameHash(0xf4b07af7)]
         public global::Jallara.Conversations_FlowDev.ConvLocString BackCaption

@@ -21,7 +21,7 @@ namespace Frostbite.Conversations_FlowDev
         /// <summary>
         /// Created up front so the override is never null on a new instance.
         /// </summary>
-        private global::Jallara.Conversations_FlowDev.ConvLocString _SpeakerNameOverride = new ConvLocString();
+        private global::Jallara.Conversations_FlowDev.ConvLocString _SpeakerNameOverride = new global::Jallara.Conversations_FlowDev.ConvLocString();
         private SubtitleBehavior _ForceSubtitles;
         private SubtitleSpeakerName _SpeakerNameInSubtitles;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Frostbite.Entity;
-using Frostbite.FifaCrowdShared;
 using Frostbite.SolneFen;
 using Frostbite.FifaRenderingShared;
 using Sdk.Ebx;

@@ -360,7 +360,7 @@ namespace Frostbite.FifaIndicatorSystemShared
 		private PrecisionPassIndicatorFrame _PrecisionPassIndicatorFrame = new PrecisionPassIndicatorFrame();
 		private PentaARTrainerFrame _PentaARTrainerFrame = new PentaARTrainerFrame();
 		private DefendingTrainerFrame _DefendingTrainerFrame = new DefendingTrainerFrame();
-		private global::Jallara.TormetroIndicatorSystemShared.BallBounceFrame _BallBounceFrame = new BallBounceFrame();
+		private global::Jallara.TormetroIndicatorSystemShared.BallBounceFrame _BallBounceFrame = new global::Jallara.TormetroIndicatorSystemShared.BallBounceFrame();
 		private BallShadowFrame _BallShadowFrame = new BallShadowFrame();
 		/// <summary>
 		/// No initializer is given for PointerRef fields, so each holds the PointerRef default
@@ -404,9 +404,9 @@ namespace Frostbite.FifaIndicatorSystemShared
 		private List<FifaCallForActionFrame> _BagCallForActionFrames = new List<FifaCallForActionFrame>();
 		private List<HeroModeOffscreenFrame> _HeroModeOffscreenIndicators = new List<HeroModeOffscreenFrame>();
 		private PointerRef _SMRivalFrame;
-		private List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame> _PausedPlayerIndicators = new List<CommonTransformIndicatorFrame>();
-		private List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame> _GKPassReceiverIndicators = new List<CommonTransformIndicatorFrame>();
-		private List<global::Jallara.TormetroIndicatorSystemShared.FutAcademyActivePlayerIndicatorFrame> _FutAcademyPlayerIndicators = new List<FutAcademyActivePlayerIndicatorFrame>();
+		private List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame> _PausedPlayerIndicators = new List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame>();
+		private List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame> _GKPassReceiverIndicators = new List<global::Jallara.TormetroIndicatorSystemShared.CommonTransformIndicatorFrame>();
+		private List<global::Jallara.TormetroIndicatorSystemShared.FutAcademyActivePlayerIndicatorFrame> _FutAcademyPlayerIndicators = new List<global::Jallara.TormetroIndicatorSystemShared.FutAcademyActivePlayerIndicatorFrame>();
 		private List<PointerRef> _AiPlayerOffsideIndicators = new List<PointerRef>();
 		private List<VProIndicatorFrame> _VProIndicators = new List<VProIndicatorFrame>();
 		private List<BallTrajectoryIndicatorFrame> _BallTrajectoryIndicators = new List<BallTrajectoryIndicatorFrame>();

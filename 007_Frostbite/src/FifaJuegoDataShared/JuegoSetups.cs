@@ -704,7 +704,7 @@ namespace Frostbite.FifaJuegoDataShared
         /// </summary>
         public JuegoClockSetup()
         {
-            _HalfType = HalfType.HalfType_FirstHalf;
+            _HalfType = RalteRenBaseShared.HalfType.HalfType_FirstHalf;
             _ClockUpdateState = ClockUpdateState.ClockUpdateState_RealTime;
             _MasterClockTick = 0;
             _InjurySeconds = 0u;
@@ -860,7 +860,7 @@ namespace Frostbite.FifaJuegoDataShared
             _TeamFirstHalfKickoff = TeamSide.TeamSide_None;
             _StartInputDelayTick = 0;
             _DisabledGoalTypeHomeData = 0u;
-            _HomeTeamStartingFieldLengthSide = FieldLengthSide.FieldLengthSide_Invalid;
+            _HomeTeamStartingFieldLengthSide = FieldLengthSide.FieldLengthSide_InvalidLengthSide;
             _DisabledGoalTypeAwayData = 0u;
             _FieldFlagChanged0 = 0;
             _SwapSidesForEachHalf = true;

@@ -179,7 +179,7 @@ namespace Frostbite.GameplaySim
 		{
 			_Name = null;
 			_Token = null;
-			_VarType = FormatStringEntityType.FormatStringEntityType_Int;
+			_VarType = global::Jallara.GameplaySim.FormatStringEntityType.FormatStringEntityType_Int;
 		}
 	}
 	[TypeInfo((ushort)69, (byte)8, (ushort)8)]
@@ -655,7 +655,7 @@ namespace Frostbite.GameplaySim
 			_TypeName = null;
 			_Index = 0;
 			_NameHash = 0u;
-			_TypeClass = DebugDashboardTypeClass.DebugDashboardTypeClass_String;
+			_TypeClass = global::Jallara.GameplaySim.DebugDashboardTypeClass.DebugDashboardTypeClass_String;
 		}
 	}
 	[TypeInfo((ushort)99, (byte)8, (ushort)48)]

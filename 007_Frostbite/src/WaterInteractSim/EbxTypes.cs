@@ -223,7 +223,7 @@ namespace Frostbite.WaterInteractSim
             }
         }
 
-        private System.Collections.Generic.List<global::Jallara.Reflection.AxisAlignedBox> _CullingAabbs = new System.Collections.Generic.List<Frostbite.Reflection.AxisAlignedBox>();
+        private System.Collections.Generic.List<global::Jallara.Reflection.AxisAlignedBox> _CullingAabbs = new System.Collections.Generic.List<global::Jallara.Reflection.AxisAlignedBox>();
 
         [Sdk.Reflection.FieldIndexAttribute(27)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 352u, typeof(Frostbite.RenderBase.TextureBaseAsset))]

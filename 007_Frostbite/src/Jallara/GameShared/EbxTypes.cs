@@ -47,7 +47,7 @@ namespace Jallara.GameShared {
         /// <summary>
         /// The default is Team1, not the enum's zero value.
         /// </summary>
-        private global::Frostbite.GameplaySim.TeamId _DefaultTeamId = Jallara.GameplaySim.TeamId.Team1;
+        private global::Frostbite.GameplaySim.TeamId _DefaultTeamId = global::Frostbite.GameplaySim.TeamId.Team1;
 
         private float _LevelWarmUpTime = 10f;
 

@@ -19,25 +19,16 @@ namespace Jallara.GameplaySim
 	using _String = System.String;
 	using _LString = System.String;
 
-	using _ExternalGUID = Sdk.Ebx.ExternalGUID;
 	using _ResourceRef = Sdk.Ebx.ResourceRef;
 	using _FileRef = Sdk.Ebx.FileRef;
-	using _ResourcesTag = Sdk.Ebx.ResourcesTag;
 
 	using _CString = System.String;
 	using _TypeRef = System.Type;
 	using _GUID = System.Guid;
-	using _SHA1 = Sdk.Ebx.SHA1;
 
-	using _Vec2 = Sdk.Vector2;
 	using _LinearTransform = global::Frostbite.Reflection.LinearTransform;
 	using _UInt128 = System.UInt64;
 	using _UInt256 = System.UInt64;
-	using _Decimal128 = Sdk.Decimal128;
-	using _Decimal64 = Sdk.Decimal64;
-	using _HalfFloat = Sdk.HalfFloat;
-	using _FileInfo = Sdk.Ebx.FileInfo;
-	using _ResourceLink = Sdk.Ebx.ResourceLink;
 
 	/// <summary>
 	/// The array GUID is always the type GUID with the last hex digit raised by one, and the array
@@ -141,7 +132,7 @@ namespace Jallara.GameplaySim
 		/// and declaration order are independent, so never renumber by position.
 		/// </summary>
 		[FieldIndex(5)]
-		[FieldTypeInfo(137, 32, typeof(Jallara.RuntimeCore.ProfileOptionData))]
+		[FieldTypeInfo(137, 32, typeof(global::Frostbite.RuntimeCore.ProfileOptionData))]
 		[NameHash(2562615314)]
 		public System.Collections.Generic.List<PointerRef> Options { get { return _Options; } set { _Options = value; } }
 		
@@ -186,7 +177,7 @@ namespace Jallara.GameplaySim
 		/// <summary>
 		/// A new status entity defaults to the server realm, not the enum's zero value.
 		/// </summary>
-		private global::Frostbite.Core.Realm _Realm = Jallara.Core.Realm.Realm_Server;
+		private global::Frostbite.Core.Realm _Realm = global::Frostbite.Core.Realm.Realm_Server;
 
 		[FieldIndex(2)]
 		[FieldTypeInfo(231, 32, null)]
@@ -223,7 +214,7 @@ namespace Jallara.GameplaySim
 		/// WaterMaterial is created eagerly so it is never null on a new instance. The three probe
 		/// densities are left at their enum's zero value.
 		/// </summary>
-		private global::Frostbite.Entity.MaterialDecl _WaterMaterial = new Jallara.Entity.MaterialDecl();
+		private global::Frostbite.Entity.MaterialDecl _WaterMaterial = new global::Frostbite.Entity.MaterialDecl();
 		private _Bool _Visible = true;
 
 		[FieldIndex(16)]
@@ -395,8 +386,8 @@ namespace Jallara.GameplaySim
 		/// single local player is chosen until one is set.
 		/// </summary>
 		private _Float _TimeTreshold = 2f;
-		private global::Frostbite.Entity.UpdatePass _UpdatePass = Jallara.Entity.UpdatePass.UpdatePass_PostFrame;
-		private global::Frostbite.Core.LocalPlayerId _LocalPlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_Invalid;
+		private global::Frostbite.Entity.UpdatePass _UpdatePass = global::Frostbite.Entity.UpdatePass.UpdatePass_PostFrame;
+		private global::Frostbite.Core.LocalPlayerId _LocalPlayerId = global::Frostbite.Core.LocalPlayerId.LocalPlayerId_Invalid;
 		private _Bool _TriggerForAllPlayers;
 		private _Bool _AutoStart = true;
 
@@ -480,7 +471,7 @@ namespace Jallara.GameplaySim
 		private PointerRef _LoadScreenConfig;
 		private PointerRef _FontConfiguration;
 		private PointerRef _Localization;
-		private Jallara.Core.LanguageFormat _Language;
+		private global::Frostbite.Core.LanguageFormat _Language;
 		/// <summary>
 		/// ScaleformSafeMode, DrawEnable and EnableJobs default to true; the other two flags and
 		/// Language start at their zero values.
@@ -507,14 +498,14 @@ namespace Jallara.GameplaySim
 		public PointerRef FontConfiguration { get { return _FontConfiguration; } set { _FontConfiguration = value; } }
 		
 		[FieldIndex(6)]
-		[FieldTypeInfo(99, 56, typeof(Jallara.LocalizationShared.LocalizationAsset))]
+		[FieldTypeInfo(99, 56, typeof(global::Frostbite.LocalizationShared.LocalizationAsset))]
 		[NameHash(1686947051)]
 		public PointerRef Localization { get { return _Localization; } set { _Localization = value; } }
 		
 		[FieldIndex(2)]
 		[FieldTypeInfo(33035, 64, null)]
 		[NameHash(650654827)]
-		public Jallara.Core.LanguageFormat Language { get { return _Language; } set { _Language = value; } }
+		public global::Frostbite.Core.LanguageFormat Language { get { return _Language; } set { _Language = value; } }
 		
 		[FieldIndex(5)]
 		[FieldTypeInfo(33095, 68, null)]

@@ -121,9 +121,9 @@ namespace Jallara.Input
         /// Unlike the event structs, which start at LocalPlayerId_0, this component starts at the
         /// invalid id, so it is tied to no player until one is set.
         /// </summary>
-        private global::Frostbite.Core.LocalPlayerId _LocalPlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_Invalid;
+        private global::Frostbite.Core.LocalPlayerId _LocalPlayerId = global::Frostbite.Core.LocalPlayerId.LocalPlayerId_Invalid;
 
-        private global::Frostbite.InputShared.InputLayer _InputLayer = Jallara.InputShared.InputLayer.InputLayer_Undefined;
+        private global::Frostbite.InputShared.InputLayer _InputLayer = global::Frostbite.InputShared.InputLayer.InputLayer_Undefined;
 
         private bool _HandleUntrackedPIAsAsDefaults;
 

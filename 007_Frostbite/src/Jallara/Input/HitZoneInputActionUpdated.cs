@@ -159,11 +159,11 @@ namespace Jallara.Input
             _Action = default(PointerRef);
             _MatchTime = 0f;
             _Hovered = false;
-            _SourceEntity = new Jallara.Ecs.EcsEntityHandle();
+            _SourceEntity = new global::Frostbite.Ecs.EcsEntityHandle();
             // A fresh event starts as not matched, so a reader sees no gesture result unless one
             // was written.
-            _MatchResult = Jallara.InputShared.GestureMatchResult.GestureMatchResult_NotMatched;
-            _PlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_0;
+            _MatchResult = global::Frostbite.InputShared.GestureMatchResult.GestureMatchResult_NotMatched;
+            _PlayerId = global::Frostbite.Core.LocalPlayerId.LocalPlayerId_0;
         }
     }
 }

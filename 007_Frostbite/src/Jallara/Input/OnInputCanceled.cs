@@ -57,7 +57,7 @@ namespace Jallara.Input
         public OnInputCanceled()
         {
             _Action = default(PointerRef);
-            _PlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_0;
+            _PlayerId = global::Frostbite.Core.LocalPlayerId.LocalPlayerId_0;
         }
     }
 }

@@ -77,8 +77,8 @@ namespace Jallara.Input
         public OnInputPressed()
         {
             _Action = default(PointerRef);
-            _SourceEntity = new Jallara.Ecs.EcsEntityHandle();
-            _PlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_0;
+            _SourceEntity = new global::Frostbite.Ecs.EcsEntityHandle();
+            _PlayerId = global::Frostbite.Core.LocalPlayerId.LocalPlayerId_0;
         }
     }
 }

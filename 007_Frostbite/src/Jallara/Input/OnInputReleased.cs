@@ -92,8 +92,8 @@ namespace Jallara.Input
         {
             _Action = default(PointerRef);
             _DownTime = 0f;
-            _SourceEntity = new Jallara.Ecs.EcsEntityHandle();
-            _PlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_0;
+            _SourceEntity = new global::Frostbite.Ecs.EcsEntityHandle();
+            _PlayerId = global::Frostbite.Core.LocalPlayerId.LocalPlayerId_0;
         }
     }
 }

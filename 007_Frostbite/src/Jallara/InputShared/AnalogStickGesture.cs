@@ -26,7 +26,7 @@ namespace Jallara.InputShared
         /// </summary>
         private float _RepeatDelay = 0.5f;
         private global::Frostbite.InputShared.GestureHoldParam _HoldParam;
-        private global::Frostbite.InputShared.AnalogStickMatchType _MatchType = Jallara.InputShared.AnalogStickMatchType.AnalogStickMatchType_Enter;
+        private global::Frostbite.InputShared.AnalogStickMatchType _MatchType = global::Frostbite.InputShared.AnalogStickMatchType.AnalogStickMatchType_Enter;
         private float _AngularVelocity;
         private float _OffsetAngle;
         /// <summary>
@@ -43,7 +43,7 @@ namespace Jallara.InputShared
         /// <summary>
         /// MatchType and OutputType default to their named members rather than the zero member.
         /// </summary>
-        private global::Frostbite.InputShared.AnalogStickOutputType _OutputType = Jallara.InputShared.AnalogStickOutputType.AnalogStickOutputType_Match;
+        private global::Frostbite.InputShared.AnalogStickOutputType _OutputType = global::Frostbite.InputShared.AnalogStickOutputType.AnalogStickOutputType_Match;
         private float _MinMagnitude;
         private float _RepeatMinimumInterval = 0.05f;
         private float _MinAngle;

@@ -30,7 +30,7 @@ namespace Jallara.InputShared
         /// OutputType defaults to its named Value member; MatchType and AngleType fall back to
         /// their first member.
         /// </summary>
-        private global::Frostbite.InputShared.MouseGestureOutputType _OutputType = Jallara.InputShared.MouseGestureOutputType.MouseGestureOutputType_Value;
+        private global::Frostbite.InputShared.MouseGestureOutputType _OutputType = global::Frostbite.InputShared.MouseGestureOutputType.MouseGestureOutputType_Value;
         private global::Frostbite.InputShared.MouseGestureMatchType _MatchType;
         private float _Sensitivity = 1f;
         private global::Frostbite.InputShared.MouseGestureAngleType _AngleType;

@@ -40,7 +40,7 @@ namespace Jallara.InputShared
         /// The only enum here with a non-zero default; SignalType and ComboBehavior fall back to
         /// their first member.
         /// </summary>
-        private global::Frostbite.InputShared.MoveDir _MoveDir = Jallara.InputShared.MoveDir.MoveDir_Eight;
+        private global::Frostbite.InputShared.MoveDir _MoveDir = global::Frostbite.InputShared.MoveDir.MoveDir_Eight;
         private float _ClampToAxisThreshold;
         private bool _IsRepeat;
         private bool _RepeatUseAcceleration;

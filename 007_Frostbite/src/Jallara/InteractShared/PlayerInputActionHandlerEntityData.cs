@@ -26,9 +26,9 @@ namespace Jallara.InteractShared
         /// Signal type, layer and player all start at their Undefined or Invalid values until the
         /// asset sets them.
         /// </summary>
-        private global::Frostbite.InputShared.InputSignalType _SignalType = Jallara.InputShared.InputSignalType.InputSignalType_Undefined;
-        private global::Frostbite.InputShared.InputLayer _InputLayer = Jallara.InputShared.InputLayer.InputLayer_Undefined;
-        private global::Frostbite.Core.LocalPlayerId _LocalPlayerId = Jallara.Core.LocalPlayerId.LocalPlayerId_Invalid;
+        private global::Frostbite.InputShared.InputSignalType _SignalType = global::Frostbite.InputShared.InputSignalType.InputSignalType_Undefined;
+        private global::Frostbite.InputShared.InputLayer _InputLayer = global::Frostbite.InputShared.InputLayer.InputLayer_Undefined;
+        private global::Frostbite.Core.LocalPlayerId _LocalPlayerId = global::Frostbite.Core.LocalPlayerId.LocalPlayerId_Invalid;
         private bool _ReadPressedWhenEnabled;
         private bool _ConvertAllSignalTypes;
         /// <summary>

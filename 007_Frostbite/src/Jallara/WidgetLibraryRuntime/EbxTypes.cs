@@ -1,7 +1,7 @@
 using Frostbite.Ecs;
 using Frostbite.RimeShared;
 using Frostbite.WidgetLibraryRuntime;
-using RimeCoreShared;
+using Frostbite.RimeCoreShared;
 
 namespace Jallara.WidgetLibraryRuntime
 {
@@ -253,7 +253,7 @@ namespace Jallara.WidgetLibraryRuntime
     [FieldIndex(38)]
     [FieldTypeInfo(32837, 344)]
     [NameHash(2734588729)]
-    public global::RimeCoreShared.RimeEdgeSizes ScrollViewEdgeInsets { get; set; } = new RimeEdgeSizes();
+    public global::Frostbite.RimeCoreShared.RimeEdgeSizes ScrollViewEdgeInsets { get; set; } = new RimeEdgeSizes();
     
     /// <summary>
     /// The header height of 60 and the row height of 50 are defaults. A row of 10 at the default

@@ -902,12 +902,12 @@ namespace Jallara.WorldBase {
       // The grid spans 300 by 220 by 300 units between GridExtentsMin and GridExtentsMax. It
       // reaches from -150 to 150 on x and z, and from -20 to 200 on y. Min stays below max on
       // every axis.
-      this._GridExtentsMax = new Jallara.Reflection.Vec3 {x = 150F, y = 200F, z = 150F};
+      this._GridExtentsMax = new global::Frostbite.Reflection.Vec3 {x = 150F, y = 200F, z = 150F};
       // The baked-shadow box spans 200 by 40 by 160 units. It reaches from -100 to 100 on x, from
       // -10 to 30 on y and from -80 to 80 on z. That puts it inside the grid box on every axis.
-      this._BakedShadowExtentsMax = new Jallara.Reflection.Vec3 {x = 100F, y = 30F, z = 80F};
-      this._BakedShadowExtentsMin = new Jallara.Reflection.Vec3 {x = -100F, y = -10F, z = -80F};
-      this._GridExtentsMin = new Jallara.Reflection.Vec3 {x = -150F, y = -20F, z = -150F};
+      this._BakedShadowExtentsMax = new global::Frostbite.Reflection.Vec3 {x = 100F, y = 30F, z = 80F};
+      this._BakedShadowExtentsMin = new global::Frostbite.Reflection.Vec3 {x = -100F, y = -10F, z = -80F};
+      this._GridExtentsMin = new global::Frostbite.Reflection.Vec3 {x = -150F, y = -20F, z = -150F};
       this._PenumbraExponent = 0.005F;
       // The seven numbered groups (tier0-6, BlurPasses0-6, BlurType0-6, Deviation0-6) default
       // unevenly. Group 0 uses tier 256, 4 passes, a 9-pixel Gaussian and deviation 5. Group 1
