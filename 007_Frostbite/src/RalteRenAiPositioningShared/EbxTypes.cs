@@ -318,11 +318,11 @@ namespace Frostbite.RalteRenAiPositioningShared
         /// </summary>
         private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _DefensiveShifts = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
         
-        private System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType> _DefensiveRoles = new System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType>();
+        private System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType> _DefensiveRoles = new System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType>();
         
         private Sdk.Ebx.PointerRef _Role;
         
-        private System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType> _OffensiveRoles = new System.Collections.Generic.List<Frostbite.TormetroSystemIdsShared.BlueLockTacticalRoleType>();
+        private System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType> _OffensiveRoles = new System.Collections.Generic.List<global::Frostbite.FifaSystemIdsShared.BlueLockTacticalRoleType>();
         
         private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _OffensiveShifts = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
         

@@ -331,24 +331,24 @@ namespace Frostbite.RalteRenBaseShared
             _RightStickSwitchingReferenceType = Frostbite.RalteRenBaseShared.RightStickSwitchingReferenceType.RightStickSwitchingReferenceType_PlayerRelative;
             _PassAssistantType = Frostbite.RalteRenBaseShared.PassAssistantType.PassAssistantType_FullyAssisted;
             _TackleAssistantType = Frostbite.RalteRenBaseShared.TackleAssistantType.TackleAssistantType_FullyManual;
-            _ContextualAgileDribblingType = Frostbite.RalteRenBaseShared.ContextualAgileDribblingType.ContextualAgileDribblingType_On;
+            _ContextualAgileDribblingType = global::Jallara.RalteRenBaseShared.ContextualAgileDribblingType.ContextualAgileDribblingType_On;
             _AutoFlairPassType = Frostbite.RalteRenBaseShared.AutoFlairPassType.AutoFlairPassType_On;
             _ShotAssistantType = Frostbite.RalteRenBaseShared.ShotAssistantType.ShotAssistantType_FullyAssisted;
             _AutoSwitchMoveAssistantType = Frostbite.RalteRenBaseShared.AutoSwitchMoveAssistantType.AutoSwitchMoveAssistantType_FullyManual;
             _ThroughPassAssistantType = Frostbite.RalteRenBaseShared.ThroughPassAssistantType.ThroughPassAssistantType_FullyAssisted;
-            _CompetitiveMasterToggleType = Frostbite.RalteRenBaseShared.CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
+            _CompetitiveMasterToggleType = global::Jallara.RalteRenBaseShared.CompetitiveMasterToggleType.CompetitiveMasterToggleType_Def;
             _RightStickSwitchingType = Frostbite.RalteRenBaseShared.RightStickSwitchingType.RightStickSwitchingType_Classic;
             _AnalogSprint = Frostbite.RalteRenBaseShared.AnalogSprint.AnalogSprint_On;
             _PassReceiverLateEarlyType = Frostbite.RalteRenBaseShared.PassReceiverLateEarlyType.PassReceiverLateEarlyType_Early;
             _LobPassAssistantType = Frostbite.RalteRenBaseShared.LobPassAssistantType.LobPassAssistantType_Assisted;
-            _FreeMoveDribblingType = Frostbite.RalteRenBaseShared.FreeMoveDribblingType.FreeMoveDribblingType_On;
+            _FreeMoveDribblingType = global::Jallara.RalteRenBaseShared.FreeMoveDribblingType.FreeMoveDribblingType_On;
             _PlayerSwitchAssistantType = Frostbite.RalteRenBaseShared.PlayerSwitchAssistantType.PlayerSwitchAssistantType_SwitchForLobcrossOrLooseball;
             _HeaderAssistantType = Frostbite.RalteRenBaseShared.HeaderAssistantType.HeaderAssistantType_FullyAssisted;
             _ShotTimingMechanicType = Frostbite.RalteRenBaseShared.ShotTimingMechanicType.ShotTimingMechanicType_On;
             _LoftedThroughAssistantType = Frostbite.RalteRenBaseShared.LoftedThroughAssistantType.LoftedThroughAssistantType_Assisted;
-            _CrossPassAssistantType = Frostbite.RalteRenBaseShared.CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
+            _CrossPassAssistantType = global::Jallara.RalteRenBaseShared.CrossPassAssistantType.CrossPassAssistantType_FullyAssisted;
             _JockeyOvershootAssistantType = Frostbite.RalteRenBaseShared.JockeyOvershootAssistantType.JockeyOvershootAssistantType_Assisted;
-            _DefendingSwitchingType = Frostbite.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_On;
+            _DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_On;
             _IconSwitchingType = Frostbite.RalteRenBaseShared.IconSwitchingType.IconSwitchingType_On;
         }
     }

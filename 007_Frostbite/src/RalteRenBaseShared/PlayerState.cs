@@ -202,7 +202,7 @@ namespace Frostbite.RalteRenBaseShared {
         /// </summary>
         private FootPositionState _RightFoot = new FootPositionState();
 
-        private global::Frostbite.GameplayTimeline.Sqt _HipsTranform = new Frostbite.Reflection.Sqt();
+        private global::Frostbite.GameplayTimeline.Sqt _HipsTranform = new global::Frostbite.GameplayTimeline.Sqt();
 
         private FootPositionState _LeftFoot = new FootPositionState();
 

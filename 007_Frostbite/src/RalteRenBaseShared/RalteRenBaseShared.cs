@@ -118,7 +118,7 @@ namespace Frostbite.RalteRenBaseShared
 			// but only on instances built through this constructor.
 			_TimeStamp = new System.Collections.Generic.List<uint>();
 			// Marks a fresh record as not yet holding a real influence type.
-			_InfluenceType = EmotionalInfluenceType.EmotionalInfluenceType_Invalid;
+			_InfluenceType = (EmotionalInfluenceType)global::Jallara.RalteRenBaseShared.EmotionalInfluenceType.EmotionalInfluenceType_Invalid;
 		}
 	}
 
@@ -785,7 +785,7 @@ namespace Frostbite.RalteRenBaseShared
 			_Position = new Vec3();
 			// A new foot starts grounded, with zero velocity and position from the default Vec3
 			// constructions above.
-			_State = FootState.FootState_Grounded;
+			_State = global::Jallara.RalteRenBaseShared.FootState.FootState_Grounded;
 		}
 	}
 

@@ -57,8 +57,8 @@ namespace Frostbite.RalteRenPropsShared
         /// <summary>
         /// All three defaults are equal, so the default shape is a cube 0.8 feet on each side.
         /// </summary>
-        private AiDistanceData _Depth = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.800000f,Yards=0.000000f,};
-        private AiDistanceData _Width = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.800000f,Yards=0.000000f,};
-        private AiDistanceData _Height = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.800000f,Yards=0.000000f,};
+        private AiDistanceData _Depth = new AiDistanceData{Feet=0.800000f,};
+        private AiDistanceData _Width = new AiDistanceData{Feet=0.800000f,};
+        private AiDistanceData _Height = new AiDistanceData{Feet=0.800000f,};
     };
 }

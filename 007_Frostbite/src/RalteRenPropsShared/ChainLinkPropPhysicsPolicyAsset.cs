@@ -106,8 +106,8 @@ namespace Frostbite.RalteRenPropsShared
         /// Defaults are given only in Feet, with the other units set to zero. The chain defaults to
         /// 1 foot long, the base to 0.02 feet thick and each link to 0.19 feet.
         /// </summary>
-        private AiDistanceData _ChainLength = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=1.000000f,Yards=0.000000f,};
-        private AiDistanceData _BaseThickness = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.020000f,Yards=0.000000f,};
-        private AiDistanceData _LinkLength = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.190000f,Yards=0.000000f,};
+        private AiDistanceData _ChainLength = new AiDistanceData{Feet=1.000000f,};
+        private AiDistanceData _BaseThickness = new AiDistanceData{Feet=0.020000f,};
+        private AiDistanceData _LinkLength = new AiDistanceData{Feet=0.190000f,};
     };
 }

@@ -81,10 +81,10 @@ namespace Frostbite.RalteRenPropsShared
         /// Defaults: base height 0.0985 ft, height 1.02 ft, top radius about 0.1667 ft, base radius
         /// 0.5488 ft, base width 0.892 ft.
         /// </summary>
-        private AiDistanceData _BaseHeight = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.098500f,Yards=0.000000f,};
-        private AiDistanceData _Height = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=1.020000f,Yards=0.000000f,};
-        private AiDistanceData _TopRadius = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.166667f,Yards=0.000000f,};
-        private AiDistanceData _BaseRadius = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.548800f,Yards=0.000000f,};
-        private AiDistanceData _BaseWidth = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.892000f,Yards=0.000000f,};
+        private AiDistanceData _BaseHeight = new AiDistanceData{Feet=0.098500f,};
+        private AiDistanceData _Height = new AiDistanceData{Feet=1.020000f,};
+        private AiDistanceData _TopRadius = new AiDistanceData{Feet=0.166667f,};
+        private AiDistanceData _BaseRadius = new AiDistanceData{Feet=0.548800f,};
+        private AiDistanceData _BaseWidth = new AiDistanceData{Feet=0.892000f,};
     };
 }

@@ -64,9 +64,9 @@ namespace Frostbite.RalteRenPropsShared
         /// Defaults: top radius 0.45 ft, base height 3.15 ft, base size 1.44 ft, top height 0.444
         /// ft.
         /// </summary>
-        private AiDistanceData _TopRadius = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.450000f,Yards=0.000000f,};
-        private AiDistanceData _BaseHeight = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=3.150000f,Yards=0.000000f,};
-        private AiDistanceData _BaseSize = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=1.440000f,Yards=0.000000f,};
-        private AiDistanceData _TopHeight = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.444000f,Yards=0.000000f,};
+        private AiDistanceData _TopRadius = new AiDistanceData{Feet=0.450000f,};
+        private AiDistanceData _BaseHeight = new AiDistanceData{Feet=3.150000f,};
+        private AiDistanceData _BaseSize = new AiDistanceData{Feet=1.440000f,};
+        private AiDistanceData _TopHeight = new AiDistanceData{Feet=0.444000f,};
     };
 }

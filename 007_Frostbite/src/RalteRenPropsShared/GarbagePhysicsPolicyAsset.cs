@@ -99,12 +99,12 @@ namespace Frostbite.RalteRenPropsShared
         /// Defaults: handle thickness 0.01 ft, base height 0.1 ft, handle height 0.615 ft, can
         /// diameter 1.83 ft, can height 2.585 ft, handle width 0.1847 ft.
         /// </summary>
-        private AiDistanceData _HandleThickness = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.010000f,Yards=0.000000f,};
-        private AiDistanceData _BaseHeight = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.100000f,Yards=0.000000f,};
+        private AiDistanceData _HandleThickness = new AiDistanceData{Feet=0.010000f,};
+        private AiDistanceData _BaseHeight = new AiDistanceData{Feet=0.100000f,};
         private float _HandleAngleDelta = 0.200000f;
-        private AiDistanceData _HandleHeight = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.615000f,Yards=0.000000f,};
-        private AiDistanceData _CanDiameter = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=1.830000f,Yards=0.000000f,};
-        private AiDistanceData _CanHeight = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=2.585000f,Yards=0.000000f,};
-        private AiDistanceData _HandleWidth = new AiDistanceData{Cm=0.000000f,Inc=0.000000f,Feet=0.184700f,Yards=0.000000f,};
+        private AiDistanceData _HandleHeight = new AiDistanceData{Feet=0.615000f,};
+        private AiDistanceData _CanDiameter = new AiDistanceData{Feet=1.830000f,};
+        private AiDistanceData _CanHeight = new AiDistanceData{Feet=2.585000f,};
+        private AiDistanceData _HandleWidth = new AiDistanceData{Feet=0.184700f,};
     };
 }

@@ -386,7 +386,7 @@ namespace Frostbite.Rime
 			// the pivot sits at 0.5, 0.5, 0 in the centre.
 			_TextureUvRect = new Vec4() { z = 1f, w = 1f };
 			_TextureTransformPivot = new Vec3() { x = 0.5f, y = 0.5f };
-			_CornerSizes = new EcsRimeCornerSizes();
+			_CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 			_ColorBlendMode = RimeColorBlendMode.RimeColorBlendMode_None;
 			_VerticalAlignment = RimeVerticalContentAlignment.RimeVerticalContentAlignment_Center;
 			_HorizontalAlignment = RimeHorizontalContentAlignment.RimeHorizontalContentAlignment_Center;

@@ -133,7 +133,7 @@ namespace Frostbite.RimeElements
             RasterizeOnSizeChanged = false;
             UseLocaleDirection = false;
             FlipHorizontal = false;
-            CornerSizes = new EcsRimeCornerSizes();
+            CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
             HorizontalAlignment = RimeHorizontalContentAlignment.RimeHorizontalContentAlignment_Left;
             ResizeMode = RimeSvgResizeMode.RimeSvgResizeMode_Stretch;
             VerticalAlignment = RimeVerticalContentAlignment.RimeVerticalContentAlignment_Top;

@@ -299,7 +299,7 @@ public class EcsRimeBaseMovieComponent : EcsComponent
     /// Struct-typed fields are created up front so a fresh component never reads or writes a
     /// default-less value through CornerSizes or UvRect.
     /// </summary>
-    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+    private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 
     private Vec4 _UvRect = new Vec4();
 

@@ -210,7 +210,7 @@ namespace Frostbite.RimeElementsShared
         /// CornerSizes and UvRect are created up front so the two struct-backed fields hold
         /// constructed values rather than the bare defaults.
         /// </summary>
-        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+        private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 
         private Vec4 _UvRect = new Vec4();
     }

@@ -332,7 +332,7 @@ namespace Frostbite.RimeElementsShared {
 		private RimeVerticalContentAlignment _VerticalAlignment = RimeVerticalContentAlignment.RimeVerticalContentAlignment_Center;
 		private RimeTextureResizeMode _ResizeMode;
 		private RimeHorizontalContentAlignment _HorizontalAlignment = RimeHorizontalContentAlignment.RimeHorizontalContentAlignment_Center;
-		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 		private TextureAddress _AddressU = TextureAddress.TaClamp;
 		private RenderBorderColor _UvBorderColor;
 		private TextureAddress _AddressV = TextureAddress.TaClamp;

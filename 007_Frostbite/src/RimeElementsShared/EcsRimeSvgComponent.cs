@@ -185,7 +185,7 @@ namespace Frostbite.RimeElementsShared {
 		private RimeSvgResizeMode _ResizeMode = RimeSvgResizeMode.RimeSvgResizeMode_Fit;
 		private RimeSvgRasterSizeMode _RasterSizeMode;
 		private RimeHorizontalContentAlignment _HorizontalAlignment = RimeHorizontalContentAlignment.RimeHorizontalContentAlignment_Center;
-		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 		private Vec2 _CustomRasterSize = new Vec2{x = 256f, y = 256f};
 		private float _RasterScale = 1f;
 		private bool _ClipToBounds;

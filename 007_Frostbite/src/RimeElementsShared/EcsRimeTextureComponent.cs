@@ -284,7 +284,7 @@ namespace Frostbite.RimeElementsShared
 		/// </summary>
 		private Vec4 _UvRect = new Vec4{ z = (Single)(1), w = (Single)(1) };
 
-		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new EcsRimeCornerSizes();
+		private global::Jallara.RimeShared.EcsRimeCornerSizes _CornerSizes = new global::Jallara.RimeShared.EcsRimeCornerSizes();
 
 		private TextureAddress _AddressV = TextureAddress.TaClamp;
 

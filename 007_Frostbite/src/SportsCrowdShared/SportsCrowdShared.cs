@@ -615,7 +615,7 @@ namespace Frostbite.SportsCrowdShared
             // As with the other structs, default(Cluster) skips this constructor. The values
             // happen to match, except that a constructed AxisAlignedBox may differ from a zeroed
             // one.
-            _aabb = new AxisAlignedBox();
+            _aabb = new global::Jallara.Reflection.AxisAlignedBox();
         }
     }
     [TypeInfo(99, 8, 32)]

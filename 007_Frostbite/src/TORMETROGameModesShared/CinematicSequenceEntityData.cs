@@ -25,7 +25,7 @@ public class CinematicSequenceEntityData : global::Frostbite.Entity.EntityData
 	/// -1 is the default override length and stands apart from any real positive length.
 	/// </summary>
 	private float _OverrideEstimateSequenceLength = -1F;
-	private global::Jallara.GameplaySim.ObjectLayer _ObjectLayerForShotDsubLoading = global::Frostbite.GameplaySim.ObjectLayer.ObjectLayer_Default;
+	private global::Jallara.GameplaySim.ObjectLayer _ObjectLayerForShotDsubLoading = global::Jallara.GameplaySim.ObjectLayer.ObjectLayer_Default;
 	private bool _PickRandomStartPointInLoops;
 	private bool _IsOnline;
 	/// <summary>

@@ -126,7 +126,7 @@ namespace Frostbite.TormetroJuegoDataShared
             _ThreatLevel = 1f;
             // InfluenceType starts at its Invalid value, so a new step names no influence until
             // one is set.
-            _InfluenceType = EmotionalInfluenceType.EmotionalInfluenceType_Invalid;
+            _InfluenceType = (EmotionalInfluenceType)global::Jallara.RalteRenBaseShared.EmotionalInfluenceType.EmotionalInfluenceType_Invalid;
             _MatchImportance = 1f;
         }
     }

@@ -539,9 +539,9 @@ namespace Frostbite.TormetroJuegoShared
             _DisabledGoalTypeAwayData = 0;
             _FieldFlagChanged0 = 0;
             _TeamFirstHalfKickoff = Frostbite.RalteRenBaseShared.TeamSide.TeamSide_None;
-            // FieldLengthSide_Invalid marks "not chosen"; a reader of this struct must treat it as
+            // FieldLengthSide_InvalidLengthSide marks "not chosen"; a reader of this struct must treat it as
             // unset rather than as a real end of the pitch.
-            _HomeTeamStartingFieldLengthSide = Frostbite.RalteRenBaseShared.FieldLengthSide.FieldLengthSide_Invalid;
+            _HomeTeamStartingFieldLengthSide = global::Frostbite.TormetroGameplayToolsShared.FieldLengthSide.FieldLengthSide_InvalidLengthSide;
             // Swapping ends each half is on by default, the only rules flag set true; the kickoff
             // team and starting side default to None and Invalid.
             _SwapSidesForEachHalf = true;

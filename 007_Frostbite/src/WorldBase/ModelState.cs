@@ -89,7 +89,7 @@ namespace Frostbite.WorldBase {
 			_MovableParts = false;
 			_RenderingOverrides = new RenderingOverrides();
 			_MeshType = MeshType.MeshType_Rigid;
-			_HierarchyLevel = ModelHierarchyLevel.ModelHierarchyLevel_Root;
+			_HierarchyLevel = global::Jallara.WorldBase.ModelHierarchyLevel.ModelHierarchyLevel_Root;
 			_GibsAutoLogicOverride = GibsModeOverride.GibsModeOverride_Auto;
 			_RadiosityTypeOverride = RadiosityTypeOverride.RadiosityTypeOverride_None;
 			_GibsInstanceOverride = GibsModeOverride.GibsModeOverride_Auto;

@@ -44,10 +44,10 @@ namespace Frostbite.WorldBase
 			_WorldBoundsExtents = new Vec3();
 			_ClipmapSliceCount = 4;
 			_SurfelGridScale = 1.0f;
-			_GridPositionMode = GibsVolumePositionMode.GibsVolumePositionMode_CenterOnCamera;
+			_GridPositionMode = global::Jallara.WorldBase.GibsVolumePositionMode.GibsVolumePositionMode_CenterOnCamera;
 			_ResetConvergedUpdateThreshold = 10;
-			_SurfelGiState = GibsExecutionState.GibsExecutionState_Dynamic;
-			_ProbeGridSizeMode = GibsProbeVolumeSizeMode.GibsProbeVolumeSizeMode_UseFixedSize;
+			_SurfelGiState = global::Jallara.WorldBase.GibsExecutionState.GibsExecutionState_Dynamic;
+			_ProbeGridSizeMode = global::Jallara.WorldBase.GibsProbeVolumeSizeMode.GibsProbeVolumeSizeMode_UseFixedSize;
 			_ClipmapLevelCount = 3;
 			_ResetConvergedCallback = new SimSignalHandle();
 		}
@@ -328,7 +328,7 @@ namespace Frostbite.WorldBase
 			// This default of 10 matches ResetConvergedUpdateThreshold in
 			// GibsConfigurationDynamicState. Change both together if they are meant to agree.
 			_UpdateThreshold = 10;
-			_VolumeInstance = GibsVolumeInstance.GibsVolumeInstance_LRV;
+			_VolumeInstance = global::Jallara.WorldBase.GibsVolumeInstance.GibsVolumeInstance_LRV;
 			_ConvergedCallback = new SimSignalHandle();
 		}
 		private Vec3 _UpdateRegionOrigin;

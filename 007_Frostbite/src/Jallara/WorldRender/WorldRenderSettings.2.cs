@@ -2,7 +2,7 @@ using Sdk.Reflection;
 using Frostbite.WorldRender;
 
 #region auto-generated
-namespace Jallara.WorldRender
+namespace Frostbite.WorldRender
 {
     public partial class WorldRenderSettings : WorldRenderSettingsBase
     {

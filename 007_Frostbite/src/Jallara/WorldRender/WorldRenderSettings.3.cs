@@ -1,8 +1,7 @@
-using Jallara.WorldRender;
 using Sdk.Reflection;
 using Frostbite.WorldRender;
 
-namespace Jallara.WorldRender
+namespace Frostbite.WorldRender
 {
     public partial class WorldRenderSettings : WorldRenderSettingsBase
     {

@@ -7,7 +7,7 @@ using Frostbite.Core;
 using Frostbite.Reflection;
 using Frostbite.WorldRender;
 
-namespace Jallara.WorldRender
+namespace Frostbite.WorldRender
 {
     [TypeInfo(99, 16, 2320)]
     [TypeInternalFlags(736)]
