@@ -305,7 +305,7 @@ namespace Frostbite.FifaOverlaySystemShared
         {
             _TokenName = null;
             _TokenIndex = 0U;
-            _TokenType = Frostbite.FifaOverlaySystemShared.TokenValueType.TokenValueType_String;
+            _TokenType = global::Frostbite.TormetroOverlaySystemShared.TokenValueType.TokenValueType_String;
         }
         /// <summary>
         /// TokenName is field index 2 at offset 0, while the uint and enum follow at 8 and 12.

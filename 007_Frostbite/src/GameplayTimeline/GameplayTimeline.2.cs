@@ -95,7 +95,7 @@ namespace Frostbite.GameplayTimeline {
     /// changes every such camera track.
     /// </summary>
     Frostbite.RenderBase.AutoExposureMethod _AutoExposureMethod = Frostbite.RenderBase.AutoExposureMethod.AutoExposureMethod_UseGlobalSetting;
-    global::Jallara.GameplaySim.ExposureMode _ExposureMode = Frostbite.GameplaySim.ExposureMode.ExposureMode_UseVisualEnvironment;
+    global::Jallara.GameplaySim.ExposureMode _ExposureMode = global::Jallara.GameplaySim.ExposureMode.ExposureMode_UseVisualEnvironment;
     /// <summary>
     /// FieldIndex numbers are not in declaration order: Children is 14 while the body and lens are
     /// 10 and 11, so tooling that maps fields must use the attribute and not the order in the

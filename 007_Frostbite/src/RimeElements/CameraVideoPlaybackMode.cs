@@ -405,8 +405,8 @@ namespace Frostbite.RimeElements
 			_DesiredScrollPosition = new Frostbite.Reflection.Vec2();
 			// The enum defaults below are set by name. Which of them equals a zero value is not
 			// decided here, so a default(...) struct can differ from a constructed one.
-			_Orientation = Frostbite.RimeCoreShared.RimeOrientation.RimeOrientation_Horizontal;
-			_SizeDistribution = Frostbite.RimeCoreShared.RimeStackSizeDistribution.RimeStackSizeDistribution_None;
+			_Orientation = global::Frostbite.RimeElementsShared.RimeOrientation.RimeOrientation_Horizontal;
+			_SizeDistribution = global::Frostbite.RimeElementsShared.RimeStackSizeDistribution.RimeStackSizeDistribution_None;
 			_FocusedIndex = 0;
 			_ItemSpacing = 0.0f;
 			_FieldFlagChanged0 = 0;
@@ -420,7 +420,7 @@ namespace Frostbite.RimeElements
 			_OldFocusedIndex = 0;
 			// Goto requests default to animating rather than jumping.
 			_ScrollGotoAction = Frostbite.RimeElementsShared.RimeScrollGotoAction.RimeScrollGotoAction_Animate;
-			_FlowDirection = Frostbite.RimeCoreShared.RimeFlowDirection.RimeFlowDirection_Default;
+			_FlowDirection = global::Frostbite.RimeElementsShared.RimeFlowDirection.RimeFlowDirection_Default;
 			_ShouldDesiredScrollPositionLerp = false;
 			_FieldFlagTeleported0 = 0;
 		}

@@ -132,7 +132,7 @@ public struct RimeLabelElementDataDynamicState
         TextOverflowFallbackMode = Frostbite.RimeBase.RimeTextOverflowMode.RimeTextOverflowMode_Visible;
         ForceRefreshTextCounter = 0;
         PointSize = 0f;
-        VerticalAlignment = Frostbite.RimeBase.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
+        VerticalAlignment = global::Frostbite.RimeShared.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
         LetterSpacing = 0f;
         TextOverflowMode = Frostbite.RimeBase.RimeTextOverflowMode.RimeTextOverflowMode_Visible;
         HasRawTextConnection = false;

@@ -102,7 +102,7 @@ public struct RimeTextBaseDataDynamic
         HorizontalAlignment = Frostbite.RimeBase.RimeHorizontalTextAlignment.RimeHorizontalTextAlignment_Left;
         TextOverflowMode = Frostbite.RimeBase.RimeTextOverflowMode.RimeTextOverflowMode_Visible;
         PointSize = 0f;
-        VerticalAlignment = Frostbite.RimeBase.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
+        VerticalAlignment = global::Frostbite.RimeShared.RimeVerticalTextAlignment.RimeVerticalTextAlignment_Top;
         VerticalTrim = Frostbite.RimeBase.RimeVerticalTextTrim.RimeVerticalTextTrim_Standard;
         UseLocaleDirection = true;
         WordWrap = false;

@@ -140,7 +140,7 @@ namespace Frostbite.RimeElementsShared
 		/// Orientation is the only field here given an explicit default, Vertical; every other
 		/// field starts at its type's zero value.
 		/// </summary>
-		private global::Frostbite.RimeElementsShared.RimeOrientation _Orientation=Frostbite.RimeCoreShared.RimeOrientation.RimeOrientation_Vertical;
+		private global::Frostbite.RimeElementsShared.RimeOrientation _Orientation=global::Frostbite.RimeElementsShared.RimeOrientation.RimeOrientation_Vertical;
 		private float _ItemSpacing;
 		private global::Frostbite.RimeElementsShared.RimeStackSpaceDistribution _SpaceDistribution;
 		private global::Frostbite.RimeElementsShared.RimeStackSizeDistribution _SizeDistribution;

@@ -225,12 +225,12 @@ namespace Frostbite.SportsATGCoreShared
         /// Each map family has its own tiling instance, so changing CoeffTile leaves AlbedoTile and
         /// NormalHeightTile unchanged.
         /// </summary>
-        private global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters _CoeffTile = new global::Frostbite.SportsATGCoreShared.CraniumTilingParameters();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters _CoeffTile = new global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters();
         /// <summary>
         /// Normal and height maps share this one tiling setting.
         /// </summary>
-        private global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters _NormalHeightTile = new global::Frostbite.SportsATGCoreShared.CraniumTilingParameters();
-        private global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters _AlbedoTile = new global::Frostbite.SportsATGCoreShared.CraniumTilingParameters();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters _NormalHeightTile = new global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters _AlbedoTile = new global::Frostbite.SyvaNiaCoreShared.CraniumTilingParameters();
         /// <summary>
         /// The mask channel and mask mode fields have no initializer and start at their enum zero
         /// values.
@@ -585,7 +585,7 @@ namespace Frostbite.SportsATGCoreShared
     [Sdk.Reflection.ArrayNameAttribute("AtgProjectionParams[]")]
     public struct AtgProjectionParams
     {
-        private global::Frostbite.SyvaNiaCoreShared.CraniumProjectionDecalTransform _Transform = new global::Frostbite.SportsATGCoreShared.CraniumProjectionDecalTransform();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumProjectionDecalTransform _Transform = new global::Frostbite.SyvaNiaCoreShared.CraniumProjectionDecalTransform();
         /// <summary>
         /// Starts at 0 because it has no initializer.
         /// </summary>
@@ -640,7 +640,7 @@ namespace Frostbite.SportsATGCoreShared
     public struct AtgQuadParams
     {
         private Sdk.Ebx.PointerRef _UvRegionId;
-        private global::Frostbite.SyvaNiaCoreShared.CraniumTransform2D _Transform = new global::Frostbite.SportsATGCoreShared.CraniumTransform2D();
+        private global::Frostbite.SyvaNiaCoreShared.CraniumTransform2D _Transform = new global::Frostbite.SyvaNiaCoreShared.CraniumTransform2D();
         /// <summary>
         /// The scale is (1, 1) only when built with `new AtgQuadParams()`. A
         /// `default(AtgQuadParams)` leaves it at (0, 0), which collapses the quad if the scale is

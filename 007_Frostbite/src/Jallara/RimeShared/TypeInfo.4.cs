@@ -85,7 +85,7 @@ namespace Jallara.RimeShared {
         /// Every listed platform and the fallback Default start as true so nothing is excluded
         /// until set otherwise.
         /// </summary>
-        global::Frostbite.Core.PlatformScalableBool _IncludeOnPlatform = new global::Jallara.Core.PlatformScalableBool{Ios = true, Default = true, Xbsx = true, Osx = true, Xb1 = true, Ps5 = true, Sprout = true, Nx = true, Ps4 = true, Android = true, Linux = true};
+        global::Frostbite.Core.PlatformScalableBool _IncludeOnPlatform = new global::Frostbite.Core.PlatformScalableBool{Ios = true, Default = true, Xbsx = true, Osx = true, Xb1 = true, Ps5 = true, Sprout = true, Nx = true, Ps4 = true, Android = true, Linux = true};
         [FieldIndex(5), FieldTypeInfo(32837, 8u, null), NameHashAttribute(4163501957u)]
         public global::Frostbite.Core.PlatformScalableBool IncludeOnPlatform { get { return _IncludeOnPlatform; } set { _IncludeOnPlatform = value; } }
         /// <summary>
