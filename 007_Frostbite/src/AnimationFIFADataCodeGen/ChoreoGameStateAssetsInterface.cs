@@ -1,7 +1,7 @@
 using Sdk.Reflection;
 using Sdk.Ebx;
 
-namespace Frostbite.AnimationFIFADataCodeGen
+namespace Frostbite.AnimationTORMETRODataCodeGen
 {
     public partial class ChoreoGameStateAssetsInterface : Frostbite.AnimationBase.AntAsset
     {
@@ -1115,66 +1115,5 @@ namespace Frostbite.AnimationFIFADataCodeGen
             }
         }
 
-        private PointerRef _HalfTimeReactionIndex;
-        private PointerRef _UseHalfTimeReaction;
-        private PointerRef _ActorScaleFactor;
-        private PointerRef _BallBoyLookAt;
-        private PointerRef _IsBallBoyDefaultLookAtEnabled;
-        private PointerRef _IsPlayerRelAngleToTargetCalculationEnabled;
-        private PointerRef _IsUccState;
-        private PointerRef _GoalSide;
-        private PointerRef _IsBigGoalMoment;
-        private PointerRef _RelAngleToSideline;
-        private PointerRef _IsHighIntensityWalkBackTriggered;
-        private PointerRef _StayInIdle;
-        private PointerRef _IsPitchDirectionSwapped;
-        private PointerRef _MediaPenSide;
-        private PointerRef _BallTossRestartMaxDistForMaxHeight;
-        private PointerRef _BallTossRestartMaxDistForTargetTime;
-        private PointerRef _BallTossRestartMaxMaxHeight;
-        private PointerRef _BallTossRestartMaxTargetTime;
-        private PointerRef _BallTossRestartMinDistForMaxHeight;
-        private PointerRef _BallTossRestartMinDistForTargetTime;
-        private PointerRef _BallTossRestartMinMaxHeight;
-        private PointerRef _BallTossRestartMinTargetTime;
-        private PointerRef _BallTossPlayerMaxDistForMaxHeight;
-        private PointerRef _BallTossPlayerMaxDistForTargetTime;
-        private PointerRef _BallTossPlayerMaxMaxHeight;
-        private PointerRef _BallTossPlayerMaxTargetTime;
-        private PointerRef _BallTossPlayerMinDistForMaxHeight;
-        private PointerRef _BallTossPlayerMinDistForTargetTime;
-        private PointerRef _BallTossPlayerMinMaxHeight;
-        private PointerRef _BallTossPlayerMinTargetTime;
-        private PointerRef _IsReadyForWarmup;
-        private PointerRef _IsWarmupStartFromIdle;
-        private PointerRef _TransitionByTeleport;
-        private PointerRef _IsIntroWithKids;
-        private PointerRef _OOPShortCutSceneDBIndex;
-        private PointerRef _OOPShortCutSceneSeqType;
-        private PointerRef _IsCrowdInteraction;
-        private PointerRef _SubstitutionSubEventType;
-        private PointerRef _OOPShortCutSceneType;
-        private PointerRef _IsLeftCorner;
-        private PointerRef _IsIntroLastHomePlayer;
-        private PointerRef _IsIntroLastAwayPlayer;
-        private PointerRef _UseXSensSeq;
-        private PointerRef _IsKickoffPosCloseToCentre;
-        private PointerRef _LocoIdleIndexMax;
-        private PointerRef _PKStyle;
-        private PointerRef _SendChoreoEventIntroStart;
-        private PointerRef _ChooseShortSequence;
-        private PointerRef _ChoreoCollide;
-        private PointerRef _BallBoyHandCatchMinDistance;
-        private PointerRef _BallBoyTossCatchMinDistance;
-        private PointerRef _BallBoyHandToPlayerDistance;
-        private PointerRef _BallBoyTossToPlayerDistance;
-        private PointerRef _BallHandPlayerMinMaxHeight;
-        private PointerRef _BallHandPlayerMinTargetTime;
-        private PointerRef _IsBallboyReadyForPlayer;
-        private PointerRef _DistPlayerRestartPosForBallboyThrow;
-        private PointerRef _DistanceTakerRestartPosition;
-        private PointerRef _BallboyToTakerDistance;
-        private PointerRef _IsSafeToReceiveBallFromBallboy;
-        private PointerRef _UpdateCameraTarget;
     }
 }
