@@ -77,13 +77,7 @@ public sealed class FrostbiteSdkTests
         var partition = new EbxPartition((IEbxInstance)asset);
         partition.SetPartitionGuid(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000002"));
 
-        using var stream = new MemoryStream();
-        using (var writer = BaseEbxPartitionWriter.CreateWriter(stream, null!, Game.FrostbiteVersion, leaveOpen: true))
-            writer.WritePartition(partition);
-        stream.Position = 0;
-        EbxPartition read;
-        using (var reader = BaseEbxPartitionReader.CreateReader(stream, null!, Game.FrostbiteVersion))
-            read = reader.ReadPartition<EbxPartition>();
+        EbxPartition read = WriteAndRead(partition);
 
         Assert.Equal(partition.PartitionGuid, read.PartitionGuid);
         Assert.IsType(type, read.PrimaryInstance);
@@ -93,5 +87,42 @@ public sealed class FrostbiteSdkTests
         Assert.Equal("Level 3", type.GetProperty("LevelName")!.GetValue(readAsset));
         Assert.Equal(7u, type.GetProperty("LevelId")!.GetValue(readAsset));
         Assert.Equal(true, type.GetProperty("IsChallenge")!.GetValue(readAsset));
+    }
+
+    private static EbxPartition WriteAndRead(EbxPartition partition)
+    {
+        using var stream = new MemoryStream();
+        using (var writer = BaseEbxPartitionWriter.CreateWriter(stream, null!, Game.FrostbiteVersion, leaveOpen: true))
+            writer.WritePartition(partition);
+        stream.Position = 0;
+        using var reader = BaseEbxPartitionReader.CreateReader(stream, null!, Game.FrostbiteVersion);
+        return reader.ReadPartition<EbxPartition>();
+    }
+
+    /// <summary>SoundDataChunk's TypeInfo is in the tableIndex/flags/length form.</summary>
+    [Fact]
+    public void SampleBankChunksKeepTheirValuesThroughWriteAndRead()
+    {
+        object asset = TypeRegistry.CreateInstance("HarmonySampleBankAsset")!;
+        object chunk = TypeRegistry.CreateInstance("SoundDataChunk")!;
+        Guid chunkId = Guid.Parse("6a1f0c2e-0000-4000-8000-000000000003");
+        chunk.GetType().GetProperty("ChunkId")!.SetValue(chunk, chunkId);
+        chunk.GetType().GetProperty("ChunkSize")!.SetValue(chunk, 4096u);
+        ((System.Collections.IList)asset.GetType().GetProperty("Chunks")!.GetValue(asset)!).Add(chunk);
+        ((IEbxInstance)asset).InstanceId = new EbxInstanceId(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000004"), 0);
+        var partition = new EbxPartition((IEbxInstance)asset);
+        partition.SetPartitionGuid(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000005"));
+
+        object readChunk = Assert.Single((System.Collections.IList)asset.GetType().GetProperty("Chunks")!.GetValue(WriteAndRead(partition).PrimaryInstance)!)!;
+        Assert.Equal(chunkId, readChunk.GetType().GetProperty("ChunkId")!.GetValue(readChunk));
+        Assert.Equal(4096u, readChunk.GetType().GetProperty("ChunkSize")!.GetValue(readChunk));
+    }
+
+    /// <summary>The staged SDK carries the version GUID in the SDK generator's form (magic 1).</summary>
+    [Fact]
+    public void StagedSdkCarriesTheVersionGuidOfAGeneratedSdk()
+    {
+        Assert.True(TypeRegistry.TryReadSdkVersion(StagedSdk.Value, out _, out uint magic));
+        Assert.Equal(TalveMex.SDK_Generation.TypeInfoSdk.TypeInfoSdkGenerator.SdkFormatVersion, magic);
     }
 }

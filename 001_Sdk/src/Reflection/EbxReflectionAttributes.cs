@@ -96,6 +96,9 @@ public sealed class TypeInfoAttribute : SdkReflectionAttribute
     /// </summary>
     public TypeInfoAttribute(object? flags = null, object? alignment = null, object? size = null, object? arg3 = null, object? arg4 = null, object? arg5 = null, object? Flags = null, object? type = null, object? attributes = null, object? Size = null, object? Alignment = null, object? typeId = null, object? TypeGroup = null, object? pathHashIndex = null, object? fileIndex = null, object? tableIndex = null, object? length = null, object? typeSize = null, object? CtrId = null, object? headerType = null, object? internalSize = null, object? typeFlags = null, object? fieldCount = null, object? typeInfo = null, object? typeHash = null, object? index = null)
     {
+        // The tableIndex/flags/length form holds the type flags, the alignment and the size.
+        if (tableIndex is not null)
+            (flags, alignment, size) = (tableIndex, flags, length);
         Raw.Set("flags", flags);
         Raw.Set("alignment", alignment);
         Raw.Set("size", size);

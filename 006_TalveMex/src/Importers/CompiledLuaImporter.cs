@@ -48,6 +48,7 @@ public sealed class CompiledLuaImporter
 
         using var resourceStream = new MemoryStream();
         resource.Write(resourceStream);
+        resourceStream.Position = 0;
 
         assetManager.ModifyRes(resEntry, resourceStream);
 

@@ -1,0 +1,53 @@
+using System.Text;
+using Sdk;
+using Sdk.Ebx;
+using Sdk.Managers;
+using Sdk.Reflection;
+using Sdk.Resources;
+using TalveMex.Importers;
+using Tests.Sdk;
+using Xunit;
+
+namespace Tests.Editor;
+
+/// <summary>The Lua asset's shape as the importer reads it: the resource that holds the script.</summary>
+public sealed class EditorTestLuaAsset : IEbxInstance
+{
+    public EbxInstanceId InstanceId { get; set; }
+
+    public ResourceRef CompiledLuaResource { get; set; }
+}
+
+[Collection("TypeRegistry")]
+public sealed class CompiledLuaImporterTests
+{
+    [Fact]
+    public async Task ImportedLuaSourceIsStoredInTheResource()
+    {
+        const ulong rid = 0x1234_5678_9abc_def0;
+        TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);
+        var original = new CompiledLuaResource(new MemoryStream(new byte[26])) { SignatureName = "main", Payload = Encoding.UTF8.GetBytes("print('old')") };
+        using var originalData = new MemoryStream();
+        original.Write(originalData);
+
+        using var folder = new GameFolder();
+        folder.SbEbx.Add(new GameFolder.Ebx("test/scripts/main", GameFolder.EbxData("test/scripts/main", out _)));
+        folder.SbRes.Add(new GameFolder.Res("test/scripts/main_lua", (uint)ResourceType.CompiledLuaResource, rid, new byte[16], originalData.ToArray()));
+        folder.Build();
+
+        var fileSystem = new FileSystem(folder.BasePath);
+        fileSystem.Initialize(GameFolder.InitFsKey, true, Path.Combine(folder.BasePath, "game.exe"), 0);
+        var resourceManager = new ResourceManager(fileSystem);
+        resourceManager.Initialize(folder.GameInfo);
+        var assets = new AssetManager(folder.GameInfo, resourceManager, fileSystem);
+        await assets.InitializeAsync(false, folder.LegacyHashNameMapping, _ => { });
+
+        string script = Path.Combine(folder.BasePath, "main.lua");
+        await File.WriteAllTextAsync(script, "print('new')");
+        var partition = new EbxPartition(new EditorTestLuaAsset { CompiledLuaResource = rid, InstanceId = new EbxInstanceId(Guid.NewGuid(), 0) });
+        await CompiledLuaImporter.ImportAsync(assets, assets.GetEbxEntry("test/scripts/main")!, partition, script);
+
+        var stored = new CompiledLuaResource(assets.GetResStream(assets.GetResEntry(rid))!);
+        Assert.Equal(("main", "print('new')"), (stored.SignatureName, Encoding.UTF8.GetString(stored.Payload)));
+    }
+}
