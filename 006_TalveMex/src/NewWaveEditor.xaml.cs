@@ -386,10 +386,10 @@ namespace TalveMex
         {
             using (var ms = new MemoryStream())
             {
-                // Build chunk meta if 24.1.2+.
+                // Build the resource meta if 24.1.2+.
                 byte[]? chunkMeta = null;
-                // From 2024.1.2 the writer also produces chunk metadata, which is passed to
-                // ModifyRes; older versions pass null.
+                // From 2024.1.2 the writer also produces the resource's 16-byte metadata (bank size
+                // and chunk count), which is passed to ModifyRes; older versions pass null.
                 bool isChunkMoved = App.GameInfo.FrostbiteVersion >= Sdk.Games.FrostbiteVersions.V2024_1_2;
 
                 if (isChunkMoved)
@@ -427,7 +427,7 @@ namespace TalveMex
 
                 for (int i = 0; i < chunkIdsColumn.Values.Count; i++)
                 {
-                    Guid chunkId = (Guid)chunkIdsColumn.Values[i];
+                    Guid chunkId = Guid.Parse((string)chunkIdsColumn.Values[i]);
                     uint chunkSize = (uint)Convert.ChangeType(chunkSizesColumn.Values[i], typeof(uint));
                     chunks[chunkId] = chunkSize;
                 }

@@ -33,7 +33,7 @@ public sealed class HarmonySampleBankTests
     private const uint RamSoundOffsetColumn = 777142605u;
 
     /// <summary>An SPS stream: a header block (48000 Hz, <paramref name="samples"/> samples), one data block, the end block.</summary>
-    private static byte[] Sps(uint samples, byte fill) =>
+    internal static byte[] Sps(uint samples, byte fill) =>
     [
         0x48, 0, 0, 12, 0, 0, 0xBB, 0x80, (byte)(samples >> 24), (byte)(samples >> 16), (byte)(samples >> 8), (byte)samples,
         0x44, 0, 0, 8, fill, fill, fill, fill,
@@ -85,5 +85,44 @@ public sealed class HarmonySampleBankTests
         SampleBank reread = SampleBankReader.Read(written);
         Assert.Equal(dataBlock, reread.DataBlock);
         Assert.Equal(group.Columns[0].Values, reread.DataSets.Single().Columns.Single().Values);
+    }
+
+    /// <summary>A slot rebuilt from its loader's stream data is what the saved bank's slot buffer holds.</summary>
+    [Fact]
+    public void RebuiltSlotBufferIsSaved()
+    {
+        byte[] oldSlot = HarmonyStreamSlot.Create(Sps(24000, 1), 7);
+        byte[] newSlot = HarmonyStreamSlot.Create([.. Sps(96000, 2)[..20], 0x44, 0, 0, 8, 2, 2, 2, 2, 0x45, 0, 0, 4], 7);
+        byte[] stream = [.. new byte[32], .. newSlot];
+        static DataSetColumn Column(HarmonyColumnId id, DataType type, object value) =>
+            new(Endian.Little, (uint)id, type, ColumnFormat.Raw, 0, 0, new ObservableCollection<object>([value]));
+        var loader = new DataSet(0x5107, 1, 0, 1,
+        [
+            Column(HarmonyColumnId.SlotIndex, DataType.UInt32, 0u),
+            Column(HarmonyColumnId.StreamFileOffset, DataType.UInt64, 32UL),
+            Column(HarmonyColumnId.AssetSize, DataType.UInt32, (uint)newSlot.Length),
+            Column(HarmonyColumnId.SampleId, DataType.UInt32, 7u),
+        ], [], []) { DataSetType = DataSetType.Loader };
+        var slot = new DataSet(0x5107, 1, 0, 1,
+        [
+            Column(HarmonyColumnId.SlotBufferPtr, DataType.UInt64, 16UL),
+            Column(HarmonyColumnId.SlotBufferSize, DataType.UInt32, (uint)oldSlot.Length),
+            Column(HarmonyColumnId.AssetPtr, DataType.UInt64, 16UL + 0x30),
+            Column(HarmonyColumnId.SampleId, DataType.UInt32, 7u),
+        ], [], []) { DataSetType = DataSetType.Slot };
+        using var original = new MemoryStream();
+        SampleBankWriter.Write(original, new SampleBank(0xBEEF, 3, [loader, slot], [.. new byte[16], .. oldSlot]), Endian.Little);
+        original.Position = 0;
+        SampleBank read = SampleBankReader.Read(original);
+        var bank = new HarmonySampleBank { RawBank = read, StreamChunkBytes = stream };
+
+        bank.RebuildSlotBuffers(new HarmonySampleGroup { RawDataSet = read.DataSets[0] });
+        using var saved = new MemoryStream();
+        SampleBankWriter.Write(saved, bank.RawBank, Endian.Little);
+        saved.Position = 0;
+        SampleBank reread = SampleBankReader.Read(saved);
+
+        Assert.Equal((uint)newSlot.Length, Convert.ToUInt32(reread.DataSets[1].GetColumn((uint)HarmonyColumnId.SlotBufferSize)!.Values[0]));
+        Assert.Equal(newSlot, reread.AudioBlobs[16]);
     }
 }

@@ -4,9 +4,12 @@ using Editor.Lib.Audio.NewWave;
 using Editor.Lib.Audio.SampleBanks;
 using Sdk;
 using Sdk.Hash;
+using Sdk.Resources;
+using Tests.Sdk;
 
 namespace Tests.EditorLib;
 
+[Collection("TypeRegistry")]
 public class SampleBankTests
 {
     private static uint Id(string name) => Djb2Hash.HashString32(name);
@@ -86,12 +89,15 @@ public class SampleBankTests
 
         var chunkA = Guid.NewGuid();
         var chunkB = Guid.NewGuid();
+        DataSet chunks = DataSet("Chunks", 0,
+            Column("ChunkIndex", DataType.UInt32, 0u, 1u),
+            Column("ChunkId", DataType.String, chunkA.ToString(), chunkB.ToString()));
         var resource = new NewWaveResource(77, 5,
             [
                 new Variation(0, 10, new ChunkReference(0, chunkA, 0), [], []),
                 new Variation(1, 11, new ChunkReference(1, chunkB, 0), [], []),
             ],
-            [variations, segments], [mystery])
+            [variations, segments, chunks], [mystery])
         {
             EbxInstanceGuid = Guid.NewGuid(),
             TrailerBankId = 77,
@@ -104,7 +110,8 @@ public class SampleBankTests
 
         Assert.Equal(resource.EbxInstanceGuid, read.EbxInstanceGuid);
         Assert.Equal(77u, read.TrailerBankId);
-        Assert.Equal([Id("Variations"), Id("Segments")], read.AllDataSets.Select(d => d.Id));
+        Assert.Equal(16, meta.Length);
+        Assert.Equal([Id("Variations"), Id("Segments"), Id("Chunks")], read.AllDataSets.Select(d => d.Id));
         Assert.Equal([Id("NotAKnownName")], read.UnknownDataSets.Select(d => d.Id));
         Assert.Equal([10u, 11u], read.Variations.Select(v => v.VariationId));
         Assert.Equal([chunkA, chunkB], read.Variations.Select(v => v.ChunkReference.ChunkId));
@@ -116,6 +123,66 @@ public class SampleBankTests
         NewWaveResourceWriter.Write(edited, read, Endian.Little);
         edited.Position = 0;
         Assert.Equal(0x403u, NewWaveResourceReader.Read(edited, false, null).Variations[1].Segments[0].SamplesOffset);
+    }
+
+    /// <summary>
+    /// Both segments of a streamed variation replaced, as the editor's import does in a bank with a
+    /// stream pool, then saved with FC26's resource metadata: the bank points the variation at the
+    /// new, compacted chunk.
+    /// </summary>
+    [Fact]
+    public async Task NewWaveReplaceIsSavedWithItsChunk()
+    {
+        const string name = "test/sound/wave";
+        byte[] oldA = HarmonySampleBankTests.Sps(24000, 1), oldB = HarmonySampleBankTests.Sps(48000, 2);
+        byte[] newA = HarmonySampleBankTests.Sps(12000, 5), newB = HarmonySampleBankTests.Sps(36000, 6);
+        Guid oldChunk = GameFolder.ChunkId(96, GameFolder.ChunkStorageModeBits.CompressedHint);
+        var bank = new NewWaveResource(77, 5, [],
+        [
+            DataSet("Variations", 0,
+                Column("VariationId", DataType.UInt32, 10u),
+                Column("StreamChunkIndex", DataType.UInt32, 1u), // streamed, chunk 0
+                Column("FirstSegmentIndex", DataType.UInt32, 0u),
+                Column("SegmentCount", DataType.UInt32, 2u)),
+            DataSet("Segments", 0,
+                Column("SegmentIndex", DataType.UInt32, 0u, 1u),
+                Column("SamplesOffset", DataType.UInt32, 3u, (uint)oldA.Length | 3u),
+                Column("SeekTableOffset", DataType.UInt32, 0u, 0u)),
+            DataSet("Chunks", 0,
+                Column("ChunkIndex", DataType.UInt32, 0u),
+                Column("ChunkId", DataType.String, oldChunk.ToString()),
+                Column("ChunkSize", DataType.UInt32, (uint)(oldA.Length + oldB.Length))),
+        ], []) { EbxInstanceGuid = Guid.NewGuid(), TrailerBankId = 77 };
+        using var resource = new MemoryStream();
+        NewWaveResourceWriter.Write(resource, bank, Endian.Little, out _);
+        using var folder = new GameFolder();
+        folder.SbRes.Add(new GameFolder.Res(name, (uint)ResourceType.NewWaveResource, 0x7777, GameFolder.Bytes(16, 9), resource.ToArray()));
+        folder.SbChunks.Add(new GameFolder.Chunk(oldChunk, [.. oldA, .. oldB]));
+        folder.Build();
+        var (assets, _, _) = await GameAssetManagerTests.LoadAsync(folder);
+        var res = assets.GetResEntry(name)!;
+
+        NewWaveResource read = NewWaveResourceReader.Read(assets.GetResStream(res)!, true, res.GetResMeta().ToArray());
+        Variation variation = read.Variations.Single();
+        using (var editor = new NewWaveResourceEditor(assets, read, hasStreamPool: true, 1, 0, 0))
+        {
+            // The first replacement copies the other segment into the new chunk; the second leaves that copy unused.
+            editor.ReplaceSegment(variation, variation.Segments[0], newA, null);
+            editor.ReplaceSegment(variation, variation.Segments[1], newB, null);
+            editor.Commit(CancellationToken.None);
+        }
+        using var saved = new MemoryStream();
+        NewWaveResourceWriter.Write(saved, read, Endian.Little, out byte[] meta);
+        saved.Position = 0;
+        assets.ModifyRes(name, saved, meta);
+
+        NewWaveResource reread = NewWaveResourceReader.Read(assets.GetResStream(res)!, true, res.GetResMeta().ToArray());
+        Guid newChunk = reread.Variations.Single().ChunkReference.ChunkId;
+        Assert.Equal(newA.Length + newB.Length, assets.GetChunkStream(assets.GetChunkEntry(newChunk)!)!.Length);
+        string output = Path.Combine(Directory.CreateTempSubdirectory("newwave-").FullName, "wave.sps");
+        await NewWaveAudioExporter.ExportAsync(assets.GetResStream(res)!, assets, output, true, null, true, res.GetResMeta().ToArray(), CancellationToken.None);
+        Assert.Equal(newA, File.ReadAllBytes(Path.ChangeExtension(output, null) + "_1.sps"));
+        Assert.Equal(newB, File.ReadAllBytes(Path.ChangeExtension(output, null) + "_2.sps"));
     }
 
     [Fact]

@@ -18,7 +18,7 @@ public class TextureConversionTests
     ];
 
     /// <summary>A 16x16 PNG in four flat-coloured quadrants.</summary>
-    private static byte[] MakePng()
+    internal static byte[] MakePng()
     {
         using var image = new Image<Rgba32>(16, 16);
         for (int y = 0; y < 16; y++)

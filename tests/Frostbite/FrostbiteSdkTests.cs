@@ -18,7 +18,7 @@ public sealed class FrostbiteSdkTests
     private static readonly GameInfo Game = new FC26GameInfo();
 
     // Staged once: the assembly can be loaded from one path only.
-    private static readonly Lazy<string> StagedSdk = new(() =>
+    internal static readonly Lazy<string> StagedSdk = new(() =>
     {
         string sdkDirectory = Path.Combine(Path.GetTempPath(), "frostbite-sdk-" + Guid.NewGuid().ToString("N"), "SDKs");
         Directory.CreateDirectory(sdkDirectory);

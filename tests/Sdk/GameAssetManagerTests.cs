@@ -24,7 +24,7 @@ public sealed class TypeRegistryCollection
 [Collection("TypeRegistry")]
 public sealed class GameAssetManagerTests
 {
-    private static async Task<(AssetManager Assets, List<AssetManager.InitializationStage> Stages, InitializationResult Result)> LoadAsync(GameFolder folder)
+    internal static async Task<(AssetManager Assets, List<AssetManager.InitializationStage> Stages, InitializationResult Result)> LoadAsync(GameFolder folder)
     {
         // The test assembly holds the EBX type of the folder and stands in for the game's SDK.
         TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);

@@ -252,8 +252,8 @@ namespace Editor.Lib.Utilities
 
 		public static int GetFormatBlockSize(DXGI_FORMAT format)
 		{
-			// For block-compressed formats, the reported bits per pixel are doubled below. For
-			// example, a value of 4 becomes 8.
+			// Bytes per 4x4 block for block-compressed formats (bits per pixel doubled, e.g. 4
+			// becomes 8), bytes per pixel otherwise, as Texture.CalculateMipmapData takes them.
 			int val = TexHelper.Instance.BitsPerPixel(format);
 
 			if (TexHelper.Instance.IsCompressed(format))
@@ -262,7 +262,7 @@ namespace Editor.Lib.Utilities
 				return val * 2;
 			}
 
-			return val;
+			return val / 8;
 		}
 
 		public static bool IsCompressedFormat(DXGI_FORMAT format)

@@ -112,7 +112,8 @@ public sealed class NewWaveResourceEditor : IDisposable
     }
 
     /// <summary>
-    /// Adds the chunk holding the new sound data, if any sound was replaced or added.
+    /// Adds the chunk holding the new sound data (compacted first in a bank with a stream pool), if
+    /// any sound was replaced or added.
     /// </summary>
     public void Commit(CancellationToken cancellationToken)
     {
@@ -120,6 +121,11 @@ public sealed class NewWaveResourceEditor : IDisposable
         if (_committed || _pending.Length == 0)
         {
             return;
+        }
+
+        if (_hasStreamPool)
+        {
+            Repack(cancellationToken);
         }
 
         _pending.Position = 0;
@@ -136,6 +142,28 @@ public sealed class NewWaveResourceEditor : IDisposable
                 ["ChunkIndex"] = _newChunk.Index,
                 ["ChunkSize"] = (ulong)_newChunk.ChunkSize,
             }, ("ChunkId", _newChunk.ChunkId.ToString()));
+        }
+    }
+
+    /// <summary>
+    /// A stream pool's chunk holds only live sounds: the copies that a later replacement of the
+    /// same segment left behind are compacted away, and the segments follow their data.
+    /// </summary>
+    private void Repack(CancellationToken cancellationToken)
+    {
+        NewWaveResourceWriter.WriteBack(_bank);
+        NewWaveStreamPoolRepacker.PreparedRepack repack = NewWaveStreamPoolRepacker.Prepare(_bank, _newChunk.Index, _pending.GetBuffer(), (int)_pending.Length, cancellationToken: cancellationToken);
+        repack.ApplyOffsets();
+        _pending.SetLength(repack.CompactedSize);
+
+        // The writer takes the offsets from the segments, so they are read back from the table.
+        DataSet segments = _bank.GetDataSet("Segments")!;
+        List<ulong> segmentIndexes = [.. segments.GetColumn("SegmentIndex")!.Values.Select(NewWaveResource.ToUInt64)];
+        foreach (Segment segment in _bank.Variations.Where(variation => ReferenceEquals(variation.ChunkReference, _newChunk)).SelectMany(variation => variation.Segments))
+        {
+            int row = segmentIndexes.IndexOf((ulong)segment.Index);
+            segment.SamplesOffset = (uint)NewWaveResource.ToUInt64(segments.GetColumn("SamplesOffset")!.Values[row]);
+            segment.SeekTableOffset = (uint)NewWaveResource.ToUInt64(segments.GetColumn("SeekTableOffset")!.Values[row]);
         }
     }
 

@@ -6,8 +6,8 @@ namespace Editor.Lib.Audio.NewWave;
 
 /// <summary>
 /// Reads a NewWave resource: a sample bank, then, in banks with the metadata trailer, the EBX
-/// instance GUID and the bank id. Such banks keep their chunk GUIDs in the resource metadata
-/// (see <see cref="NewWaveResourceWriter"/>); older ones in the Chunks data set.
+/// instance GUID and the bank id. The chunk GUIDs are in the Chunks data set; the resource metadata
+/// of such banks (see <see cref="NewWaveResourceWriter"/>) holds the bank size and chunk count.
 /// </summary>
 public static class NewWaveResourceReader
 {
@@ -72,8 +72,8 @@ public static class NewWaveResourceReader
     }
 
     /// <summary>
-    /// The chunk GUIDs kept in the metadata of trailer banks: the bank size, the chunk count, then
-    /// 16 bytes per chunk.
+    /// Chunk GUIDs that metadata longer than its bank size and chunk count carries, 16 bytes per
+    /// chunk; the 16 bytes of a resource's metadata have room for none.
     /// </summary>
     internal static Guid[] ReadChunkIds(byte[]? meta)
     {

@@ -22,8 +22,8 @@ public static class NewWaveResourceWriter
 
     /// <summary>
     /// Writes the bank with the metadata trailer (the EBX instance GUID and the bank id) and
-    /// returns the resource metadata: the bank size, the chunk count, then each chunk's GUID by
-    /// chunk index.
+    /// returns the resource metadata, 16 bytes as every resource has: the bank size and the chunk
+    /// count. The chunk GUIDs are in the Chunks data set and the asset's chunk list.
     /// </summary>
     public static void Write(Stream stream, NewWaveResource resource, Endian endian, out byte[] meta)
     {
@@ -51,16 +51,31 @@ public static class NewWaveResourceWriter
         }
 
         int chunkCount = chunkIds.Count == 0 ? 0 : (int)chunkIds.Keys.Max() + 1;
-        meta = new byte[8 + chunkCount * 16];
+        meta = new byte[16];
         BinaryPrimitives.WriteUInt32LittleEndian(meta, bankSize);
         BinaryPrimitives.WriteUInt32LittleEndian(meta.AsSpan(4), (uint)chunkCount);
-        foreach ((ulong index, Guid id) in chunkIds)
-        {
-            id.TryWriteBytes(meta.AsSpan(8 + (int)index * 16, 16));
-        }
     }
 
     private static SampleBank ToSampleBank(NewWaveResource resource)
+    {
+        WriteBack(resource);
+
+        List<DataSet> dataSets = [.. resource.AllDataSets, .. resource.UnknownDataSets];
+        DataSet? selection = resource.GetDataSet("Selection");
+        if (selection is not null && selection.SampleGroupId != resource.SelectionDataSetSampleGroupId)
+        {
+            int position = dataSets.IndexOf(selection);
+            dataSets[position] = selection with { SampleGroupId = resource.SelectionDataSetSampleGroupId };
+        }
+
+        return new SampleBank(resource.BankId, resource.ProjectId, dataSets, []);
+    }
+
+    /// <summary>
+    /// Puts the variations' segment offsets and streamed chunk indexes back into the Segments and
+    /// Variations data sets.
+    /// </summary>
+    internal static void WriteBack(NewWaveResource resource)
     {
         DataSet? segments = resource.GetDataSet("Segments");
         if (segments is not null)
@@ -81,15 +96,16 @@ public static class NewWaveResourceWriter
             }
         }
 
-        List<DataSet> dataSets = [.. resource.AllDataSets, .. resource.UnknownDataSets];
-        DataSet? selection = resource.GetDataSet("Selection");
-        if (selection is not null && selection.SampleGroupId != resource.SelectionDataSetSampleGroupId)
+        // A variation whose segments stream keeps its chunk index (bit 0 set) in StreamChunkIndex;
+        // NewWaveResourceEditor moves a replaced variation to its new chunk.
+        DataSetColumn? streamChunkColumn = resource.GetDataSet("Variations")?.GetColumn("StreamChunkIndex");
+        foreach (Variation variation in resource.Variations)
         {
-            int position = dataSets.IndexOf(selection);
-            dataSets[position] = selection with { SampleGroupId = resource.SelectionDataSetSampleGroupId };
+            if (variation.ChunkReference is { } chunk && (variation.Segments ?? []).Any(segment => (segment.SamplesOffset & (uint)NewWaveSegmentOffsetFlags.IsStreaming) != 0))
+            {
+                SetValue(streamChunkColumn, variation.Index, (uint)(chunk.Index << 1 | 1));
+            }
         }
-
-        return new SampleBank(resource.BankId, resource.ProjectId, dataSets, []);
     }
 
     private static int FindRow(DataSetColumn? indexColumn, int rowCount, ulong index)

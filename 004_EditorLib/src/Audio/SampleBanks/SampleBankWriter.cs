@@ -11,8 +11,9 @@ namespace Editor.Lib.Audio.SampleBanks;
 
 /// <summary>
 ///     Writes SampleBanks in the layout <see cref="SampleBankReader" /> reads: the header, the data
-///     set entry array, the data block (kept as read, with new strings appended), then each data
-///     set with its columns and index parameters, and the column data after it.
+///     set entry array, the data block (kept as read, with the audio blobs at their offsets and new
+///     strings appended), then each data set with its columns and index parameters, and the column
+///     data after it.
 /// </summary>
 public static class SampleBankWriter
 {
@@ -48,6 +49,13 @@ public static class SampleBankWriter
         // keep their place and new ones are appended.
         List<byte> dataBlock = [.. bank.DataBlock ?? []];
         Dictionary<string, ulong> stringOffsets = new(StringComparer.Ordinal);
+
+        // The audio blobs go back to their offsets in the block, so a rebuilt slot buffer is saved.
+        foreach ((long offset, byte[] blob) in bank.AudioBlobs)
+        {
+            dataBlock.AddRange(new byte[Math.Max(0, offset + blob.Length - dataBlock.Count)]);
+            blob.CopyTo(System.Runtime.InteropServices.CollectionsMarshal.AsSpan(dataBlock)[(int)offset..]);
+        }
 
         // Header, written again with the final offsets at the end.
         WriteHeader(writer, bank, endian, 0, 0, 0);
