@@ -242,6 +242,33 @@ namespace Modding {
 
                 cancellationToken.ThrowIfCancellationRequested();
 
+                // Assets added to the bundle follow its own, each with its load plan entry.
+                if (_modifiedBundles.TryGetValue(cacheSbBundle.Hash, out var sbBundleToAdd)) {
+                    var cachedBundle = GetParsedSbBundle(ref cacheSbBundle, superBundle, ref parsedSbBundleData, ref parsedSbBundle);
+                    var ebxLoadPlans = new List<LoadPlanEntry>(cachedBundle.EbxLoadPlanEntries);
+                    foreach (var ebxEntry in sbBundleToAdd.Ebx.Values)
+                        ebxLoadPlans.Add(await ctx.WriteModifiedLoadPlanEntryAsync(ebxEntry.Common).ConfigureAwait(false));
+                    var resLoadPlans = new List<LoadPlanEntry>(cachedBundle.ResLoadPlanEntries);
+                    foreach (var resEntry in sbBundleToAdd.Res.Values)
+                        resLoadPlans.Add(await ctx.WriteModifiedLoadPlanEntryAsync(resEntry.Common).ConfigureAwait(false));
+                    var chunkLoadPlans = new List<LoadPlanEntry>(cachedBundle.ChunkLoadPlanEntries);
+                    foreach (var chunkEntry in sbBundleToAdd.Chunks.Values)
+                        chunkLoadPlans.Add(await ctx.WriteModifiedLoadPlanEntryAsync(chunkEntry.Common, ctx.ChunkRanges.GetBundleRange(chunkEntry)).ConfigureAwait(false));
+
+                    cachedBundle.EbxEntries.AddRange(sbBundleToAdd.Ebx.Values);
+                    cachedBundle.ResEntries.AddRange(sbBundleToAdd.Res.Values);
+                    cachedBundle.ChunkEntries.AddRange(sbBundleToAdd.Chunks.Values);
+                    parsedSbBundle = cachedBundle with {
+                        EbxLoadPlanEntries = [.. ebxLoadPlans],
+                        ResLoadPlanEntries = [.. resLoadPlans],
+                        ChunkLoadPlanEntries = [.. chunkLoadPlans],
+                        ChunkMeta = sbBundleToAdd.Chunks.Count > 0 ? AddChunkMeta(cachedBundle.ChunkMeta, sbBundleToAdd.Chunks.Values) : cachedBundle.ChunkMeta,
+                    };
+                    anyAssetModified = true;
+                }
+
+                cancellationToken.ThrowIfCancellationRequested();
+
                 // Append a fresh copy of the bundle at the end of the .sb file and patch the bundle's
                 // Offset/Size in the TOC.
                 if (anyAssetModified) {
@@ -476,38 +503,7 @@ namespace Modding {
                     // ChunkMeta is only extended when the added content includes chunks. Otherwise
                     // the parsed value goes to the manifest unchanged.
                     if (inlineReadModified is BundleAdditions modBundleForMeta && modBundleForMeta.Chunks.Count > 0) {
-                        bool uses64BitHash = Uses64BitChunkMetaHash;
-                        string hashField = ChunkMetaHashFieldName;
-
-                        // A missing chunkMeta becomes a new array. An object has its "chunkMeta"
-                        // array used, and that array is created first if absent. From here on
-                        // chunkMeta is the inner array, and that is what the manifest receives.
-                        if (chunkMeta is null) {
-                            chunkMeta = DbObject.CreateArray();
-                        } else if (chunkMeta.IsObject) {
-                            var arr = chunkMeta.GetValue<DbObject>("chunkMeta");
-                            if (arr is null) {
-                                arr = DbObject.CreateArray();
-                                chunkMeta.SetValue("chunkMeta", arr);
-                            }
-                            chunkMeta = arr;
-                        }
-
-                        foreach (var chunkEntry in modBundleForMeta.Chunks.Values) {
-                            var obj = DbObject.CreateObject();
-
-                            // The unchecked cast keeps only the low 32 bits, e.g. 0x1_0000_0002
-                            // becomes 2.
-                            if (uses64BitHash) {
-                                obj.AddValue(hashField, chunkEntry.H32);
-                            } else {
-                                obj.AddValue(hashField, unchecked((uint)chunkEntry.H32));
-                            }
-                            // Each added chunk gets an empty meta object.
-                            obj.AddValue("meta", DbObject.CreateObject());
-
-                            chunkMeta.AddItem(obj);
-                        }
+                        chunkMeta = AddChunkMeta(chunkMeta, modBundleForMeta.Chunks.Values);
                     }
 
                     (inlineEntries.ManifestOffset, inlineEntries.ManifestSize) = ctx.WriteBundleManifest(
@@ -618,6 +614,46 @@ namespace Modding {
             MutableSuperBundleToc.InlineReadBundle GetModifiedInlineReadBundle(ref ModdingCache.SuperBundleData sb, ref ModdingCache.BundleData bundle, ref MutableSuperBundleToc.InlineReadBundle? cached) {
                 return cached ??= GetTocInstance(ref parsedTocFile).InlineReadBundles[bundle.Name];
             }
+        }
+
+        /// <summary>
+        /// Adds a meta object for each added chunk to a bundle's chunk meta. A missing chunkMeta
+        /// becomes a new array. An object has its "chunkMeta" array used, and that array is
+        /// created first if absent. The inner array is returned, and that is what the manifest
+        /// receives.
+        /// </summary>
+        private DbObject AddChunkMeta(DbObject? chunkMeta, IEnumerable<ChunkIndexEntry> addedChunks) {
+            bool uses64BitHash = Uses64BitChunkMetaHash;
+            string hashField = ChunkMetaHashFieldName;
+
+            if (chunkMeta is null) {
+                chunkMeta = DbObject.CreateArray();
+            } else if (chunkMeta.IsObject) {
+                var arr = chunkMeta.GetValue<DbObject>("chunkMeta");
+                if (arr is null) {
+                    arr = DbObject.CreateArray();
+                    chunkMeta.SetValue("chunkMeta", arr);
+                }
+                chunkMeta = arr;
+            }
+
+            foreach (var chunkEntry in addedChunks) {
+                var obj = DbObject.CreateObject();
+
+                // The unchecked cast keeps only the low 32 bits, e.g. 0x1_0000_0002
+                // becomes 2.
+                if (uses64BitHash) {
+                    obj.AddValue(hashField, chunkEntry.H32);
+                } else {
+                    obj.AddValue(hashField, unchecked((uint)chunkEntry.H32));
+                }
+                // Each added chunk gets an empty meta object.
+                obj.AddValue("meta", DbObject.CreateObject());
+
+                chunkMeta.AddItem(obj);
+            }
+
+            return chunkMeta;
         }
     }
 }

@@ -636,6 +636,14 @@ public sealed partial class ModExecutor : IDisposable
                     bundle,
                     filter,
                     canRewriteBundleRefTable: false);
+
+                // Assets added to the bundle are written with it.
+                if (_modifiedBundles.TryGetValue(
+                        bundle.Hash,
+                        out var addedToSbBundle))
+                {
+                    AddBundlePayloads(plan, addedToSbBundle);
+                }
             }
 
             List<int>? changedCasBundles = null;

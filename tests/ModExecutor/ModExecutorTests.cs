@@ -10,6 +10,7 @@ using Sdk.Managers;
 using Sdk.Reflection;
 using Sdk.Resources;
 using Sdk.SuperBundles.Toc;
+using TalveMex.Project;
 using Tests.Sdk;
 using Xunit;
 
@@ -100,7 +101,7 @@ public sealed class ModExecutorTests : IDisposable
         var resourceManager = new ResourceManager(fileSystem);
         resourceManager.Initialize(gameInfo);
         File.Delete(LaunchedPath);
-        return new global::Modding.ModExecutor(new RecyclableMemoryStreamManager(), gameInfo, fileSystem, resourceManager, ModData, Path.Combine(_work, "cache"), _work)
+        return new global::Modding.ModExecutor(new RecyclableMemoryStreamManager(), gameInfo, fileSystem, resourceManager, ModData, Path.Combine(_work, "cache"), AppContext.BaseDirectory)
         {
             IsSSD = isSsd,
         };
@@ -186,6 +187,40 @@ public sealed class ModExecutorTests : IDisposable
     }
 
     /// <summary>
+    /// An editor project modifies an EBX and a res and adds an EBX and a chunk to the game's SB
+    /// bundle; the mod it writes, applied as the editor launches it, puts all four in the mod data.
+    /// </summary>
+    [Fact]
+    public async Task EditorProjectMod_AddsAnEbxAndAChunkToAGameBundle()
+    {
+        AssetManager assets = await LoadAsync(OpenFileSystem(_game.BasePath), new TestGameInfo());
+        TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);
+        byte[] res = GameFolder.Bytes(1800, 103), chunk = GameFolder.Bytes(3000, 104);
+        assets.ModifyRes(assets.GetResEntry(_game.SbRes[0].Name)!, res);
+        var ebx = assets.GetEbxEntry(_game.SbEbx[0].Name)!;
+        var partition = assets.GetEbxPartitionToModify(ebx)!;
+        ((GameTestAsset)partition.PrimaryInstance!).Name = "renamed";
+        assets.ModifyEbx(ebx, partition);
+        int bundle = assets.GetBundleId(GameFolder.SbBundleName);
+        assets.AddEbx("test/assets/added", GameFolder.CreatePartition("added"), [bundle]);
+        Guid chunkId = assets.AddChunk(chunk, bundles: [bundle]).Id;
+        string path = Path.Combine(_work, "editor.fifamod");
+        new EditorProject(_game.GameInfo, assets, assets.LegacyFileManager, assets.FileSystem).WriteToMod(path, null, null, CancellationToken.None);
+
+        Assert.Equal(0, await RunAsync(ModReader.Read(path, _game.GameInfo, _game.GameInfo.Name)));
+
+        AssetManager modded = await LoadAsync(OpenFileSystem(Path.Combine(_game.BasePath, ModData)), new TestGameInfo());
+        TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);
+        Assert.Equal(res, Read(modded.GetResStream(modded.GetResEntry(_game.SbRes[0].Name)!)));
+        Assert.Equal("renamed", ((GameTestAsset)modded.GetEbxPartition(modded.GetEbxEntry(_game.SbEbx[0].Name)!)!.PrimaryInstance!).Name);
+        var added = modded.GetEbxEntry("test/assets/added");
+        Assert.NotNull(added);
+        Assert.Equal("added", ((GameTestAsset)modded.GetEbxPartition(added)!.PrimaryInstance!).Name);
+        Assert.Contains(modded.GetBundleId(GameFolder.SbBundleName), added.BundleIds);
+        Assert.Equal(chunk, Read(modded.GetChunkStream(modded.GetChunkEntry(chunkId)!)));
+    }
+
+    /// <summary>
     /// A second run with the same mod reuses the installed mod data; the installed manifest names
     /// that one mod. A run with another mod rebuilds the mod data from the saved modding cache. A
     /// run without mods removes the mod data, and the game starts on its own files.
@@ -221,6 +256,29 @@ public sealed class ModExecutorTests : IDisposable
         Assert.Equal(0, await RunAsync());
         Assert.False(Directory.Exists(modData));
         Assert.Equal(string.Empty, await LaunchedWithAsync());
+    }
+
+    /// <summary>
+    /// FC26 has its anti-cheat prepared before a modded start: the executor runs GameSessionHelper
+    /// from the tool's folder (here the stand-in beside the tests) and starts the game; the
+    /// restore runs it again and clears the pending restore.
+    /// </summary>
+    [Fact]
+    public async Task FC26_PreparesTheAntiCheat_StartsTheGame_AndRestores()
+    {
+        var fc26 = new FC26GameInfo();
+        File.Copy(Path.Combine(_game.BasePath, _game.GameInfo.Name + ".exe"), Path.Combine(_game.BasePath, fc26.Name + ".exe"));
+        byte[] ebx = GameFolder.EbxData(_game.SbEbx[1].Name, out _);
+        string path = Path.Combine(_work, "fc26.fifamod");
+        new TestModWriter().Ebx(_game.SbEbx[1].Name, Frame(ebx), ebx.Length).Write(path, fc26.Name, _game.Head, 0, "fc26");
+
+        Assert.Equal(0, await RunAsync(fc26, false, ModReader.Read(path, fc26, fc26.Name)));
+        Assert.Equal($"-dataPath {Path.Combine(_game.BasePath, ModData)}", await LaunchedWithAsync());
+        string pending = Path.Combine(_game.BasePath, "AntiCheatRestore.pending");
+        Assert.True(File.Exists(pending));
+
+        global::Modding.ModExecutor.RestoreAntiCheat(_game.BasePath);
+        Assert.False(File.Exists(pending));
     }
 
     /// <summary>
