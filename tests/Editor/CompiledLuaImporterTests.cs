@@ -35,12 +35,7 @@ public sealed class CompiledLuaImporterTests
         folder.SbRes.Add(new GameFolder.Res("test/scripts/main_lua", (uint)ResourceType.CompiledLuaResource, rid, new byte[16], originalData.ToArray()));
         folder.Build();
 
-        var fileSystem = new FileSystem(folder.BasePath);
-        fileSystem.Initialize(GameFolder.InitFsKey, true, Path.Combine(folder.BasePath, "game.exe"), 0);
-        var resourceManager = new ResourceManager(fileSystem);
-        resourceManager.Initialize(folder.GameInfo);
-        var assets = new AssetManager(folder.GameInfo, resourceManager, fileSystem);
-        await assets.InitializeAsync(false, folder.LegacyHashNameMapping, _ => { });
+        var (assets, _, _) = await GameAssetManagerTests.LoadAsync(folder);
 
         string script = Path.Combine(folder.BasePath, "main.lua");
         await File.WriteAllTextAsync(script, "print('new')");
