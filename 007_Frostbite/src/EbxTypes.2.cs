@@ -506,7 +506,7 @@ namespace Frostbite
         [Sdk.Reflection.ArrayGuid("0e0c9e65-3d5e-a4fd-8c19-07c72ff0c9a4")]
         [Sdk.Reflection.ArraySignature(134007356)]
         [Sdk.Reflection.ArrayName("DCamStateCollection[]")]
-        public class DCamStateCollection : Frostbite.Reflection.DataContainer
+        public class DCamStateCollection : Jallara.Reflection.DataContainer
         {
             [Sdk.Reflection.FieldIndex(0)]
             [Sdk.Reflection.FieldTypeInfo((ushort)137, 24)]

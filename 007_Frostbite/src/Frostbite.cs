@@ -65,7 +65,7 @@ namespace Frostbite {
         [Sdk.Reflection.ArrayGuid("b13643ef-b666-3d2d-32e7-f6e03f103488")]
         [Sdk.Reflection.ArraySignature(1556547203)]
         [Sdk.Reflection.ArrayName("ButtonMap[]")]
-        public class ButtonMap : Frostbite.Reflection.DataContainer {
+        public class ButtonMap : Jallara.Reflection.DataContainer {
             /// <summary>
             /// Starts as an empty list, never null, so readers can enumerate a freshly built map
             /// without a null check.
@@ -181,7 +181,7 @@ namespace Frostbite {
         [Sdk.Reflection.ArrayGuid("7fe5da6c-31d7-d8a6-cee0-3eaa5c7672b6")]
         [Sdk.Reflection.ArraySignature(2170932911)]
         [Sdk.Reflection.ArrayName("NetDimensions[]")]
-        public class NetDimensions : Frostbite.Reflection.Asset {
+        public class NetDimensions : Jallara.Reflection.Asset {
             private float _PostAndCrossbarRadiusFeet;
             /// <summary>
             /// BottomDepthFeet and TopDepthFeet are independent. A top depth smaller than the
@@ -798,7 +798,7 @@ namespace Frostbite {
         [Sdk.Reflection.ArrayGuid("1012d764-d620-3972-1a03-7ee71cab092a")]
         [Sdk.Reflection.ArraySignature(1935092553)]
         [Sdk.Reflection.ArrayName("PitchSetup[]")]
-        public class PitchSetup : Frostbite.Reflection.Asset {
+        public class PitchSetup : Jallara.Reflection.Asset {
             private float _PitchLengthMeters = 105;
             private float _PitchWidthMeters = 68;
             /// <summary>

@@ -32,6 +32,7 @@ namespace Frostbite.ActionTree {
 
 namespace Frostbite.ActionTree {
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExpressionStateMachine.CommandAction, which is built instead
   /// <summary>
   /// Each typed creator, executor or evaluator is nested inside a class named after the node it
   /// serves. The OriginalName and ArrayName attributes spell that nesting as "Outer::Inner".
@@ -56,6 +57,7 @@ namespace Frostbite.ActionTree {
     public class ActionTreeActionCreatorTyped_CommandAction : ActionTreeActionCreator {
     }
   }
+#endif
 
 }
 
@@ -175,6 +177,7 @@ namespace Frostbite.ActionTree {
     }
   }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExpressionStateMachine.ExecuteAction, which is built instead
   public class ExecuteAction {
     [TypeInfo(99, 8, 16)]
     [OriginalName("ExecuteAction::ActionTreeActionCreatorTyped_ExecuteAction")]
@@ -187,6 +190,7 @@ namespace Frostbite.ActionTree {
     public class ActionTreeActionCreatorTyped_ExecuteAction : ActionTreeActionCreator {
     }
   }
+#endif
 
 }
 
@@ -275,6 +279,7 @@ namespace Frostbite.ActionTree {
 
 namespace Frostbite.ActionTree {
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExpressionStateMachine.QueueAction, which is built instead
   public class QueueAction {
     [TypeInfo(99, 8, 16)]
     [OriginalName("QueueAction::ActionTreeActionCreatorTyped_QueueAction")]
@@ -287,6 +292,7 @@ namespace Frostbite.ActionTree {
     public class ActionTreeActionCreatorTyped_QueueAction : ActionTreeActionCreator {
     }
   }
+#endif
 
 }
 
@@ -309,6 +315,7 @@ namespace Frostbite.ActionTree {
 
 namespace Frostbite.ActionTree {
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExpressionStateMachine.IncludeAction, which is built instead
   public class IncludeAction {
     [TypeInfo(99, 8, 16)]
     [OriginalName("IncludeAction::ActionTreeActionCreatorTyped_IncludeAction")]
@@ -321,6 +328,7 @@ namespace Frostbite.ActionTree {
     public class ActionTreeActionCreatorTyped_IncludeAction : ActionTreeActionCreator {
     }
   }
+#endif
 
 }
 

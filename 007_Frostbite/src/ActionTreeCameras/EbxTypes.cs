@@ -1,5 +1,6 @@
 namespace Frostbite.ActionTreeCameras
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CamerasShared.ATHasEnteredLadderCondition, which is built instead
 	/// <summary>
 	/// The two camera conditions add no fields of their own. All their serialized data comes from
 	/// ATConditionNode, so their type, name and signature attributes are their only per-type
@@ -16,9 +17,11 @@ namespace Frostbite.ActionTreeCameras
 	public class ATHasEnteredLadderCondition : global::Jallara.ActionTreeShared.ATConditionNode
 	{
 	}
+#endif
 }
 namespace Frostbite.ActionTreeCameras
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CamerasShared.ATInPhysicsStateCondition, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)40)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
 	[global::Sdk.Reflection.NameHashAttribute(2208990229U)]
@@ -30,6 +33,7 @@ namespace Frostbite.ActionTreeCameras
 	public class ATInPhysicsStateCondition : global::Jallara.ActionTreeShared.ATConditionNode
 	{
 	}
+#endif
 }
 namespace Frostbite.ActionTreeShared
 {

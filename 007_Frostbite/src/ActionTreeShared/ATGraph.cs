@@ -13,7 +13,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("70819e84-a36d-5754-4dca-0474c5998b7d")]
     [global::Sdk.Reflection.ArraySignatureAttribute(2616136315)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATGraph[]")]
-    public class ATGraph : global::Frostbite.Reflection.DataContainer
+    public class ATGraph : global::Jallara.Reflection.DataContainer
     {
     }
 }

@@ -12,7 +12,7 @@ namespace Frostbite.ActionTreeShared
     [global::Sdk.Reflection.ArrayGuidAttribute("332292af-6fcd-43fc-f112-18ec2649dd94")]
     [global::Sdk.Reflection.ArraySignatureAttribute(1204810237)]
     [global::Sdk.Reflection.ArrayNameAttribute("ATNode[]")]
-    public class ATNode : global::Frostbite.Reflection.DataContainer
+    public class ATNode : global::Jallara.Reflection.DataContainer
     {
         private string _Name;
 

@@ -77,6 +77,7 @@ namespace Frostbite.AdTech {
 }
 namespace Frostbite.ActionTreeCameras 
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cameras.DelayConditionContext, which is built instead
     /// <summary>
     /// Abstract, so tools do not create instances of it directly; the size of 48 given in TypeInfo
     /// belongs to the engine's layout and is not backed by any fields here.
@@ -86,6 +87,7 @@ namespace Frostbite.ActionTreeCameras
     {
         
     }
+#endif
     /// <summary>
     /// Outer class exists only so the nested evaluator type carries the "Outer::Inner" form
     /// recorded in OriginalName; the same pattern repeats for every camera condition, output and
@@ -189,6 +191,7 @@ namespace Frostbite.ActionTreeCameras
         {
         }
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cameras.CameraBehaviourAction, which is built instead
     public class CameraBehaviourAction
     {
         [Sdk.Reflection.OriginalName("CameraBehaviourAction::ActionTreeActionCreatorTyped_CameraBehaviourAction"), TypeInfo(99, 8, 16), NameHash(2142433183u), TypeGuid("67caea55-022e-5c27-1ec0-9a87f1cf6be7"), TypeSignature(0xffffffff), ArrayName("CameraBehaviourAction::ActionTreeActionCreatorTyped_CameraBehaviourAction[]"), ArrayGuid("67caea55-022e-5c27-1ec0-9a87f1cf6be8"), ArraySignature(0xffffffff)]
@@ -196,6 +199,8 @@ namespace Frostbite.ActionTreeCameras
         {
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cameras.IsJumping, which is built instead
     public class IsJumping
     {
         [Sdk.Reflection.OriginalName("IsJumping::ActionTreeConditionEvaluatorTyped_IsJumping"), TypeInfo(99, 8, 16), NameHash(2360483166u), TypeGuid("069bc772-a5b1-0c79-d169-9a6261ef9218"), TypeSignature(0xffffffff), ArrayName("IsJumping::ActionTreeConditionEvaluatorTyped_IsJumping[]"), ArrayGuid("069bc772-a5b1-0c79-d169-9a6261ef9219"), ArraySignature(0xffffffff)]
@@ -203,6 +208,8 @@ namespace Frostbite.ActionTreeCameras
         {
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cameras.IsSprinting, which is built instead
     public class IsSprinting
     {
         [Sdk.Reflection.OriginalName("IsSprinting::ActionTreeConditionEvaluatorTyped_IsSprinting"), TypeInfo(99, 8, 16), NameHash(968274529u), TypeGuid("2a2faeb3-7a77-a37a-8967-7a0fa0e25fc0"), TypeSignature(0xffffffff), ArrayName("IsSprinting::ActionTreeConditionEvaluatorTyped_IsSprinting[]"), ArrayGuid("2a2faeb3-7a77-a37a-8967-7a0fa0e25fc1"), ArraySignature(0xffffffff)]
@@ -210,6 +217,8 @@ namespace Frostbite.ActionTreeCameras
         {
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cameras.IsSliding, which is built instead
     public class IsSliding
     {
         [Sdk.Reflection.OriginalName("IsSliding::ActionTreeConditionEvaluatorTyped_IsSliding"), TypeInfo(99, 8, 16), NameHash(2877562904u), TypeGuid("61fe4412-d241-0876-b4ab-f98f537cc074"), TypeSignature(0xffffffff), ArrayName("IsSliding::ActionTreeConditionEvaluatorTyped_IsSliding[]"), ArrayGuid("61fe4412-d241-0876-b4ab-f98f537cc075"), ArraySignature(0xffffffff)]
@@ -217,6 +226,8 @@ namespace Frostbite.ActionTreeCameras
         {
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cameras.HasEnteredLadder, which is built instead
     public class HasEnteredLadder
     {
         [Sdk.Reflection.OriginalName("HasEnteredLadder::ActionTreeConditionEvaluatorTyped_HasEnteredLadder"), TypeInfo(99, 8, 16), NameHash(2895647836u), TypeGuid("f931045f-02e4-cff1-5dbe-687381706d8c"), TypeSignature(0xffffffff), ArrayName("HasEnteredLadder::ActionTreeConditionEvaluatorTyped_HasEnteredLadder[]"), ArrayGuid("f931045f-02e4-cff1-5dbe-687381706d8d"), ArraySignature(0xffffffff)]
@@ -224,6 +235,8 @@ namespace Frostbite.ActionTreeCameras
         {
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cameras.InPhysicsState, which is built instead
     public class InPhysicsState
     {
         [Sdk.Reflection.OriginalName("InPhysicsState::ActionTreeConditionEvaluatorTyped_InPhysicsState"), TypeInfo(99, 8, 16), NameHash(3740151713u), TypeGuid("1c67ae82-90c1-54c7-bf72-4ad2185fcc4e"), TypeSignature(0xffffffff), ArrayName("InPhysicsState::ActionTreeConditionEvaluatorTyped_InPhysicsState[]"), ArrayGuid("1c67ae82-90c1-54c7-bf72-4ad2185fcc4f"), ArraySignature(0xffffffff)]
@@ -231,6 +244,8 @@ namespace Frostbite.ActionTreeCameras
         {
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cameras.DelayCondition, which is built instead
     public class DelayCondition
     {
         /// <summary>
@@ -242,6 +257,7 @@ namespace Frostbite.ActionTreeCameras
         {
         }
     }
+#endif
 }
 namespace Frostbite.ActionTreeCameras 
 {

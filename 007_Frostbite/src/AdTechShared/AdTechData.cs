@@ -11,7 +11,7 @@ namespace Frostbite.AdTechShared {
     [Sdk.Reflection.ArrayGuidAttribute("59dfa8dc-9cd5-3c23-7fb1-1741a8d633c6")]
     [Sdk.Reflection.ArraySignatureAttribute(920699520u)]
     [Sdk.Reflection.ArrayNameAttribute("AdTechData[]")]
-    public class AdTechData : Frostbite.Reflection.Asset {
+    public class AdTechData : Jallara.Reflection.Asset {
         
         /// <summary>
         /// Defaults to 180, with occlusion at 1 and coverage at 0, so a new instance starts from

@@ -8,7 +8,7 @@ namespace Frostbite.AlveVan
     /// offset 24, right after the DataContainer base.
     /// </summary>
     [Sdk.Reflection.TypeInfo((ushort)99, (byte)16, (ushort)48), Sdk.Reflection.TypeInternalFlags((ushort)704), Sdk.Reflection.NameHash(3898161926u), Sdk.Reflection.TypeGuid("ee5022f6-5cc1-6dd8-0b80-83e19a1dde20"), Sdk.Reflection.TypeSignature(1262636889u), Sdk.Reflection.ArrayGuid("ee5022f6-5cc1-6dd8-0b80-83e19a1dde21"), Sdk.Reflection.ArraySignature(1262636889u), Sdk.Reflection.ArrayName("PackOpeningLights[]")]
-    public class PackOpeningLights : Frostbite.Reflection.DataContainer
+    public class PackOpeningLights : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The _int and _vec3 suffixes are part of the stored names, and the NameHash values are
@@ -36,7 +36,7 @@ namespace Frostbite.AlveVan
     /// Vec3s at 32 and 48 end at the listed 64.
     /// </summary>
     [Sdk.Reflection.TypeInfo((ushort)99, (byte)16, (ushort)64), Sdk.Reflection.TypeInternalFlags((ushort)704), Sdk.Reflection.NameHash(3891187680u), Sdk.Reflection.TypeGuid("656f058c-aa00-67c1-00e9-660c46169906"), Sdk.Reflection.TypeSignature(3696170167u), Sdk.Reflection.ArrayGuid("656f058c-aa00-67c1-00e9-660c46169907"), Sdk.Reflection.ArraySignature(3696170167u), Sdk.Reflection.ArrayName("PackOpeningConfetti[]")]
-    public class PackOpeningConfetti : Frostbite.Reflection.DataContainer
+    public class PackOpeningConfetti : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The FieldIndex values run ConfettiType 0, Color1 1, Color2 2, Intensity 3. That order

@@ -219,7 +219,7 @@ public class FutCollectionsHubStateData : global::Frostbite.FIFAGameModesShared.
 [Sdk.Reflection.ArrayGuid("d2ccb6c2-b24f-1a9c-a35d-ceeee6c2e48a")]
 [Sdk.Reflection.ArraySignature(300752760u)]
 [Sdk.Reflection.ArrayName("FutSubsetStackData[]")]
-public class FutSubsetStackData : Frostbite.Reflection.DataContainer
+public class FutSubsetStackData : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// This list holds references, not inline items. The typeof in FieldTypeInfo names

@@ -11,7 +11,7 @@ namespace Frostbite.AlveVan {
     [Sdk.Reflection.ArrayGuidAttribute("3aadb87b-76ef-0d79-23c6-c8dd039735fe")]
     [Sdk.Reflection.ArraySignatureAttribute(3735394475u)]
     [Sdk.Reflection.ArrayNameAttribute("FUTActiveSquadPlayerInfo[]")]
-    public class FUTActiveSquadPlayerInfo : Frostbite.Reflection.DataContainer {
+    public class FUTActiveSquadPlayerInfo : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The private fields follow offset order, not slot number; PlayerID_1 sits at offset 24
         /// while PlayerID_0 sits at 60.

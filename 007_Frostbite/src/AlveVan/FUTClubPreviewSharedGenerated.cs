@@ -856,7 +856,7 @@ namespace Frostbite.AlveVan
 	[Sdk.Reflection.ArrayGuid("b34c1cde-081d-4612-f0e7-1ac3b2c14bc9")]
 	[Sdk.Reflection.ArraySignature(3838029029)]
 	[Sdk.Reflection.ArrayName("LobbyPlayerArray[]")]
-	public class LobbyPlayerArray : Frostbite.Reflection.DataContainer
+	public class LobbyPlayerArray : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// The list starts empty rather than null, so callers can add to it right away.

@@ -11,7 +11,7 @@ namespace Frostbite.AlveVan {
     [Sdk.Reflection.ArrayGuidAttribute("7d6dd4c0-f22e-040e-9e93-e7f3b1d3e66d")]
     [Sdk.Reflection.ArraySignatureAttribute(3738595528u)]
     [Sdk.Reflection.ArrayNameAttribute("GalleryHolographicInfo[]")]
-    public class GalleryHolographicInfo : Frostbite.Reflection.DataContainer {
+    public class GalleryHolographicInfo : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Declaration order follows the offsets from 24 upward, not the slot numbers; the slot
         /// number is only carried by FieldIndex.

@@ -17,7 +17,7 @@ namespace Frostbite.AlveVan
     [Sdk.Reflection.TypeInternalFlags((Int32)0x60)]
     [Sdk.Reflection.NameHash(494019748u)]
     [Sdk.Reflection.TypeSignature(342498907u)]
-    public class LGM_EventOpponentDetails_Data : Frostbite.Reflection.DataContainer
+    public class LGM_EventOpponentDetails_Data : Jallara.Reflection.DataContainer
     {
         public LGM_EventOpponentDetails_Data()
         {

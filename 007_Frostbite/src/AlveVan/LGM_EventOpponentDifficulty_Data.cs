@@ -16,7 +16,7 @@ namespace Frostbite.AlveVan
     [Sdk.Reflection.TypeInternalFlags((Int32)0x60)]
     [Sdk.Reflection.NameHash(1933986860u)]
     [Sdk.Reflection.TypeSignature(2816359317u)]
-    public class LGM_EventOpponentDifficulty_Data : Frostbite.Reflection.DataContainer
+    public class LGM_EventOpponentDifficulty_Data : Jallara.Reflection.DataContainer
     {
         public LGM_EventOpponentDifficulty_Data()
         {

@@ -14,7 +14,7 @@ namespace Frostbite.AlveVan
     [ArrayGuid("be2fd25f-6ebe-3a45-778b-23947c30ca7f")]
     [ArraySignature(32292416)]
     [ArrayName("PackOpeningDebugSetting[]")]
-    public class PackOpeningDebugSetting : Frostbite.Reflection.DataContainer
+    public class PackOpeningDebugSetting : Jallara.Reflection.DataContainer
     {
         private int _FUTConsoleForTest;
         private bool _PackOpeningDebugger;

@@ -15,7 +15,7 @@ namespace Frostbite.AlveVan
     [ArrayGuid("074e21c7-590d-a721-e5af-16700739b933")]
     [ArraySignature(148530126)]
     [ArrayName("PackOpeningEnviro[]")]
-    public class PackOpeningEnviro : Frostbite.Reflection.DataContainer
+    public class PackOpeningEnviro : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// This starts at 1 rather than 0, so an instance that never sets it still reads as 1.

@@ -15,7 +15,7 @@ namespace Frostbite.AlveVan
     [ArrayGuid("a4250480-ec45-f02d-2b6e-30d3b87e75fe")]
     [ArraySignature(1166993066)]
     [ArrayName("PackOpeningFUTInfo[]")]
-    public class PackOpeningFUTInfo : Frostbite.Reflection.DataContainer
+    public class PackOpeningFUTInfo : Jallara.Reflection.DataContainer
     {
         private int _FUTCrestID;
         private int _FUTKitID;

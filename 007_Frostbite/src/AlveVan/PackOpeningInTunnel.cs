@@ -17,7 +17,7 @@ namespace Frostbite.AlveVan {
     [ArraySignatureAttribute(1949893705)]
     [ArrayNameAttribute("PackOpeningInTunnel[]")]
     [ArrayTypeInfoAttribute(((ushort)(137)))]
-    public class PackOpeningInTunnel : Frostbite.Reflection.DataContainer {
+    public class PackOpeningInTunnel : Jallara.Reflection.DataContainer {
         
         /// <summary>
         /// Each field starts as a fresh instance rather than null. Tools can then read or write

@@ -16,7 +16,7 @@ namespace Frostbite.AlveVan {
     [ArraySignatureAttribute(3426061919)]
     [ArrayNameAttribute("PackOpeningItemFX[]")]
     [ArrayTypeInfoAttribute(((ushort)(137)))]
-    public class PackOpeningItemFX : Frostbite.Reflection.DataContainer {
+    public class PackOpeningItemFX : Jallara.Reflection.DataContainer {
         
         private int _AnimationType;
         

@@ -13,7 +13,7 @@ namespace Frostbite.AlveVan
 	[Sdk.Reflection.ArrayGuidAttribute("787176da-c1df-fbed-a270-ea836225a845")]
 	[Sdk.Reflection.ArraySignatureAttribute((uint)329931161u)]
 	[Sdk.Reflection.ArrayNameAttribute("PackOpeningItemSpotLight[]")]
-	public class PackOpeningItemSpotLight : Frostbite.Reflection.DataContainer
+	public class PackOpeningItemSpotLight : Jallara.Reflection.DataContainer
 	{
 		#region Properties
 

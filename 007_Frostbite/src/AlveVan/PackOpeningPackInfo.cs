@@ -15,7 +15,7 @@ namespace Frostbite.AlveVan
     [ArrayGuid("c4ec6f22-93bc-d75c-8548-327c2df747b9")]
     [ArraySignature(3562502733)]
     [ArrayName("PackOpeningPackInfo[]")]
-    public class PackOpeningPackInfo : Frostbite.Reflection.DataContainer
+    public class PackOpeningPackInfo : Jallara.Reflection.DataContainer
     {
         private int _PackRevealTimingId;
         private int _PackTypeID;

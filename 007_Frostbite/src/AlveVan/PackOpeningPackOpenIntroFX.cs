@@ -16,7 +16,7 @@ namespace Frostbite.AlveVan {
     [ArraySignatureAttribute(2958796744)]
     [ArrayNameAttribute("PackOpeningPackOpenIntroFX[]")]
     [ArrayTypeInfoAttribute(((ushort)(137)))]
-    public class PackOpeningPackOpenIntroFX : Frostbite.Reflection.DataContainer {
+    public class PackOpeningPackOpenIntroFX : Jallara.Reflection.DataContainer {
         
         /// <summary>
         /// As in the in-tunnel record, each colour has a Vec4 field and a separate _vec3 field. The

@@ -16,7 +16,7 @@ namespace Frostbite.AlveVan
     [ArrayGuid("999e780f-388c-76fd-4ca4-75d0c2149f4b")]
     [ArraySignature(3039971315)]
     [ArrayName("PackOpeningPlayerInfo[]")]
-    public class PackOpeningPlayerInfo : Frostbite.Reflection.DataContainer
+    public class PackOpeningPlayerInfo : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Every field starts at the type default (0 or false), because none has an initializer.

@@ -17,7 +17,7 @@ namespace Frostbite.AlveVan
 	[Sdk.Reflection.ArrayGuidAttribute("e0b44de3-4280-c0b7-7afc-2e6707d965ad")]
 	[Sdk.Reflection.ArraySignatureAttribute((uint)4023142469u)]
 	[Sdk.Reflection.ArrayNameAttribute("PackOpeningPyrotechnics[]")]
-	public class PackOpeningPyrotechnics : Frostbite.Reflection.DataContainer
+	public class PackOpeningPyrotechnics : Jallara.Reflection.DataContainer
 	{
 		#region Properties
 

@@ -12,7 +12,7 @@ namespace Frostbite.AlveVan {
     [Sdk.Reflection.ArrayGuidAttribute("724e8b8e-385d-f05b-616c-7e9697e35eca")]
     [Sdk.Reflection.ArraySignatureAttribute(3146616211)]
     [Sdk.Reflection.ArrayNameAttribute("PackOpeningRevealItemTiming[]")]
-    public class PackOpeningRevealItemTiming : Frostbite.Reflection.DataContainer
+    public class PackOpeningRevealItemTiming : Jallara.Reflection.DataContainer
     {
 
         private float _RevealDescriptionTiming;

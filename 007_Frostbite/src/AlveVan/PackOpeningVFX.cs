@@ -14,7 +14,7 @@ namespace Frostbite.AlveVan
     [ArrayGuid("93ada1ee-39fb-ae3d-567e-691179cb443a")]
     [ArraySignature(3623990149)]
     [ArrayName("PackOpeningVFX[]")]
-    public class PackOpeningVFX : Frostbite.Reflection.DataContainer
+    public class PackOpeningVFX : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// This defaults to 1, so leaving it unset is not the same as 0.

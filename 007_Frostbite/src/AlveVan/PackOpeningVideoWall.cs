@@ -16,7 +16,7 @@ namespace Frostbite.AlveVan
 	[Sdk.Reflection.ArrayGuidAttribute("26789029-9c20-135e-8e42-74b6ceb1ef5f")]
 	[Sdk.Reflection.ArraySignatureAttribute((uint)3435811348u)]
 	[Sdk.Reflection.ArrayNameAttribute("PackOpeningVideoWall[]")]
-	public class PackOpeningVideoWall : Frostbite.Reflection.DataContainer
+	public class PackOpeningVideoWall : Jallara.Reflection.DataContainer
 	{
 		#region Properties
 

@@ -17,7 +17,7 @@ namespace Frostbite.AlveVan
     [Sdk.Reflection.TypeInternalFlags((Int32)0x60)]
     [Sdk.Reflection.NameHash(3451775596u)]
     [Sdk.Reflection.TypeSignature(2288586316u)]
-    public class SquadFormationWidgetData : Frostbite.Reflection.DataContainer
+    public class SquadFormationWidgetData : Jallara.Reflection.DataContainer
     {
         public SquadFormationWidgetData()
         {

@@ -11,7 +11,7 @@ namespace Frostbite.AlveVan {
     [Sdk.Reflection.ArrayGuidAttribute("c48cdc17-36c8-47ba-2c01-85d5d50f0d8d")]
     [Sdk.Reflection.ArraySignatureAttribute(4094830123)]
     [Sdk.Reflection.ArrayNameAttribute("SubsetGrade[]")]
-    public class SubsetGrade : Frostbite.Reflection.DataContainer {
+    public class SubsetGrade : Jallara.Reflection.DataContainer {
         #region Backing fields
         private string _Name;
         

@@ -11,7 +11,7 @@ namespace Frostbite.AlveVan {
     [Sdk.Reflection.ArrayGuidAttribute("11ae3295-740e-df8a-c7c4-18c8455698a5")]
     [Sdk.Reflection.ArraySignatureAttribute(1972202771)]
     [Sdk.Reflection.ArrayNameAttribute("SubsetReward[]")]
-    public class SubsetReward : Frostbite.Reflection.DataContainer {
+    public class SubsetReward : Jallara.Reflection.DataContainer {
         #region Backing fields
         private bool _IsClaimed;
         #endregion

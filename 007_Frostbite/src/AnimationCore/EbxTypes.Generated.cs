@@ -18,7 +18,7 @@ namespace Frostbite.AnimationCore {
 [ArrayName("AddVirtualAssetRpcResult[]")]
 [TypeInfo(0x63, 8, 0x38)]
 [TypeInternalFlags(0x02c0)]
-public class AddVirtualAssetRpcResult : Frostbite.Reflection.DataContainer {
+public class AddVirtualAssetRpcResult : Jallara.Reflection.DataContainer {
     private System.Guid _PartitionGuid;
     private System.Guid _AssetGuid;
 
@@ -59,7 +59,7 @@ public class AddVirtualAssetRpcResult : Frostbite.Reflection.DataContainer {
 [ArrayName("AddVirtualAssetRpcParams[]")]
 [TypeInfo(0x63, 8, 0x38)]
 [TypeInternalFlags(0x0240)]
-public class AddVirtualAssetRpcParams : Frostbite.Reflection.DataContainer {
+public class AddVirtualAssetRpcParams : Jallara.Reflection.DataContainer {
     private string _PartitionName;
     private string _SerializedPartition;
     private System.Guid _AssetGuid;
@@ -113,7 +113,7 @@ public class AddVirtualAssetRpcParams : Frostbite.Reflection.DataContainer {
 [ArrayName("ReloadableRuntimeRegistryRPCParams[]")]
 [TypeInfo(0x63, 8, 0x28)]
 [TypeInternalFlags(0x0240)]
-public class ReloadableRuntimeRegistryRPCParams : Frostbite.Reflection.DataContainer {
+public class ReloadableRuntimeRegistryRPCParams : Jallara.Reflection.DataContainer {
     private string _ModuleName;
     private string _DllLocation;
 
@@ -150,7 +150,7 @@ public class ReloadableRuntimeRegistryRPCParams : Frostbite.Reflection.DataConta
 [ArrayName("AntifreezePipelineParameters[]")]
 [TypeInfo(0x63, 8, 0x48)]
 [TypeInternalFlags(0x0240)]
-public class AntifreezePipelineParameters : Frostbite.Reflection.DataContainer {
+public class AntifreezePipelineParameters : Jallara.Reflection.DataContainer {
     private string _DiagnosticFirstDir;
     private string _ProjectName;
     private string _PartitionName;
@@ -292,7 +292,7 @@ public class AntifreezePipelineParameters : Frostbite.Reflection.DataContainer {
 [ArrayName("AnimAssetToLevelResult[]")]
 [TypeInfo(0x63, 8, 0x28)]
 [TypeInternalFlags(0x0240)]
-public class AnimAssetToLevelResult : Frostbite.Reflection.Asset {
+public class AnimAssetToLevelResult : Jallara.Reflection.Asset {
 
     /// <summary>
     /// The list starts empty because of its initializer, but a caller can replace it with null
@@ -369,6 +369,7 @@ public struct AnimLevelsContainingAsset {
 }
 
 namespace Frostbite.Ant {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationBase.AntRef, which is built instead
 [NameHash(0x0B73C5D5u)]
 [TypeGuid("e32ae212-2a8c-b9e4-0b44-d75b764a8b45")]
 [TypeSignatureAttribute(0x5a8c1fd0)]
@@ -401,6 +402,7 @@ public struct AntRef {
         _AssetGuid = default(System.Guid);
     }
 }
+#endif
 }
 
 namespace Frostbite.Audio {
@@ -422,7 +424,7 @@ public struct LegacyMixerSoundComponentState {
     /// </summary>
     [FieldIndex(0)]
     [NameHash(0x7DD1F01Du)]
-    [FieldTypeInfo(0x0063u, 0x00, typeof(Frostbite.Audio.MixerAsset))]
+    [FieldTypeInfo(0x0063u, 0x00, typeof(Frostbite.AudioLegacy.MixerAsset))]
     public Sdk.Ebx.PointerRef Mixer {
         get {
             return _Mixer;
@@ -487,12 +489,12 @@ namespace Frostbite.Audio {
 [ArrayName("ControllerOutputNodeData[]")]
 [TypeInfo(0x63, 8, 0x38)]
 [TypeInternalFlags(0x02c0)]
-public class ControllerOutputNodeData : Frostbite.Audio.AudioGraphNodeData {
+public class ControllerOutputNodeData : Frostbite.AudioLegacy.AudioGraphNodeData {
 
     [FieldIndex(0)]
     [NameHash(0xC826E983u)]
     [FieldTypeInfo(0x8045u, 0x18)]
-    public Frostbite.Audio.AudioGraphNodePort In {
+    public Frostbite.AudioLegacy.AudioGraphNodePort In {
         get {
             return _In;
         }
@@ -504,7 +506,7 @@ public class ControllerOutputNodeData : Frostbite.Audio.AudioGraphNodeData {
     [FieldIndex(1)]
     [NameHash(0xBFF1DF66u)]
     [FieldTypeInfo(0x8045u, 0x20)]
-    public Frostbite.Audio.AudioGraphNodePort Connected {
+    public Frostbite.AudioLegacy.AudioGraphNodePort Connected {
         get {
             return _Connected;
         }
@@ -516,7 +518,7 @@ public class ControllerOutputNodeData : Frostbite.Audio.AudioGraphNodeData {
     [FieldIndex(2)]
     [NameHash(0xD8DBA15Eu)]
     [FieldTypeInfo(0x8045u, 0x28)]
-    public Frostbite.Audio.AudioGraphNodePort Disconnected {
+    public Frostbite.AudioLegacy.AudioGraphNodePort Disconnected {
         get {
             return _Disconnected;
         }
@@ -528,7 +530,7 @@ public class ControllerOutputNodeData : Frostbite.Audio.AudioGraphNodeData {
     [FieldIndex(3)]
     [NameHash(0x59AC2003u)]
     [FieldTypeInfo(0x8045u, 0x30)]
-    public Frostbite.Audio.SoundGraphPluginRef Plugin {
+    public Frostbite.AudioLegacy.SoundGraphPluginRef Plugin {
         get {
             return _Plugin;
         }
@@ -541,10 +543,10 @@ public class ControllerOutputNodeData : Frostbite.Audio.AudioGraphNodeData {
     /// Each port and the plugin ref start as separate instances, so two nodes never share a port
     /// object at construction. The setters can still make them share one.
     /// </summary>
-    private Frostbite.Audio.AudioGraphNodePort _In = new Frostbite.Audio.AudioGraphNodePort();
-    private Frostbite.Audio.AudioGraphNodePort _Connected = new Frostbite.Audio.AudioGraphNodePort();
-    private Frostbite.Audio.AudioGraphNodePort _Disconnected = new Frostbite.Audio.AudioGraphNodePort();
-    private Frostbite.Audio.SoundGraphPluginRef _Plugin = new Frostbite.Audio.SoundGraphPluginRef();
+    private Frostbite.AudioLegacy.AudioGraphNodePort _In = new Frostbite.AudioLegacy.AudioGraphNodePort();
+    private Frostbite.AudioLegacy.AudioGraphNodePort _Connected = new Frostbite.AudioLegacy.AudioGraphNodePort();
+    private Frostbite.AudioLegacy.AudioGraphNodePort _Disconnected = new Frostbite.AudioLegacy.AudioGraphNodePort();
+    private Frostbite.AudioLegacy.SoundGraphPluginRef _Plugin = new Frostbite.AudioLegacy.SoundGraphPluginRef();
 }
 }
 
@@ -652,7 +654,7 @@ public struct SoundComponentUpdateDelegate : Sdk.Ebx.IDelegate, System.IEquatabl
 [ArrayName("SoundComponentData[]")]
 [TypeInfo(0x63, 8, 0x50)]
 [TypeInternalFlags(0x0240)]
-public class SoundComponentData : Frostbite.Reflection.DataContainer {
+public class SoundComponentData : Jallara.Reflection.DataContainer {
     /// <summary>
     /// None of these TypeRef fields has an initializer. Subclasses such as
     /// LegacyMixerSoundComponentData assign the ones they need in their own constructors, and the

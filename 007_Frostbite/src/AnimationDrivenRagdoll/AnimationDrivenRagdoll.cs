@@ -58,6 +58,7 @@ namespace Frostbite.AnimationDrivenRagdoll
         float _MaxRootDriveDeviationForVelComp = 0.1f;
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationPhysics.PhysicsBalanceSceneOpAsset, which is built instead
     [TypeInfo(99, 8, 88)]
     [TypeInternalFlags(96)]
     [NameHash(490810023u)]
@@ -138,6 +139,7 @@ namespace Frostbite.AnimationDrivenRagdoll
         PointerRef _UseContacts;
         PointerRef _BalanceOutput;
     }
+#endif
 
     [TypeInfo(99, 8, 56)]
     [TypeInternalFlags(96)]
@@ -414,6 +416,7 @@ namespace Frostbite.AnimationDrivenRagdoll
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationPhysics.RootDriveState, which is built instead
     /// <summary>
     /// All tuning values are 4-byte floats laid out back to back from offset 40 to 92, which gives
     /// the 96-byte size. Field indices begin at 1 because the AntAsset base occupies index 0.
@@ -581,4 +584,5 @@ namespace Frostbite.AnimationDrivenRagdoll
             set => _RadialForceLimit = value;
         }
     }
+#endif
 }

@@ -90,6 +90,7 @@ namespace Frostbite.AnimationDrivenRagdoll
 
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationPhysics.SwingType, which is built instead
     /// <summary>
     /// The EnumInfo scopes this enum inside PhysicsJointAsset, separate from TwistType, which also
     /// uses 0 for its locked state.
@@ -116,9 +117,11 @@ namespace Frostbite.AnimationDrivenRagdoll
         SwingType_SwingFree = 0x00000004,
         SwingType_SwingEllipse = 0x00000005,
     }
+#endif
 
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationPhysics.TwistType, which is built instead
     [TypeInfo( 0x810B, 4, 4 )]
     [TypeInternalFlags( 0x0010 )]
     [NameHashAttribute( 0xCF049864 )]
@@ -137,6 +140,7 @@ namespace Frostbite.AnimationDrivenRagdoll
         TwistType_TwistArc = 0x00000001,
         TwistType_TwistFree = 0x00000002,
     }
+#endif
 
 
 

@@ -12,7 +12,7 @@ namespace Frostbite.AnimationMotionSynthesis {
     [ArrayGuid("612e5344-a44f-3b2b-0c2f-c83870a9c113")]
     [ArrayName("PTMInputTrack[]")]
     [IsAbstract]
-    public class PTMInputTrack : Frostbite.Timeline.LinkTrack, Frostbite.GameplayTimeline.IAnimatableProvider {
+    public class PTMInputTrack : Frostbite.Timeline.LinkTrack, Frostbite.TimelineGameplay.IAnimatableProvider {
         public PTMInputTrack() { }
     }
 }

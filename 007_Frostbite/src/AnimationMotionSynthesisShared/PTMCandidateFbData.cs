@@ -18,7 +18,7 @@ namespace Frostbite.AnimationMotionSynthesisShared {
     [ArrayGuid("dc833e48-5d2d-769b-694e-5476ebcddc9b")]
     [ArraySignature(2394860633u)]
     [ArrayName("PTMCandidateFbData[]")]
-    public class PTMCandidateFbData : Frostbite.Reflection.DataContainer {
+    public class PTMCandidateFbData : Jallara.Reflection.DataContainer {
         [FieldIndex(0)]
         [FieldTypeInfo((ushort)16615, 24u, null)]
         [NameHash(1699409662u)]

@@ -17,7 +17,7 @@ namespace Frostbite.AnimationMotionSynthesisShared {
     [ArrayGuid("a4c6c50e-c478-2319-fe5c-05da98ed4f8e")]
     [ArraySignature(2561827171u)]
     [ArrayName("PTMDiagnosticsDataPackage[]")]
-    public class PTMDiagnosticsDataPackage : Frostbite.Reflection.DataContainer {
+    public class PTMDiagnosticsDataPackage : Jallara.Reflection.DataContainer {
         [FieldIndex(4)]
         [FieldTypeInfo((ushort)137, 24u, typeof(PTMDiagnosticsFbData))]
         [NameHash(1194846905u)]

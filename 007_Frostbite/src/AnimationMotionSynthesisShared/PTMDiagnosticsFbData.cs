@@ -16,7 +16,7 @@ namespace Frostbite.AnimationMotionSynthesisShared {
     [ArrayGuid("9c874d4e-9596-4fc0-b07d-eeab01802ef0")]
     [ArraySignature(3288756274u)]
     [ArrayName("PTMDiagnosticsFbData[]")]
-    public class PTMDiagnosticsFbData : Frostbite.Reflection.DataContainer {
+    public class PTMDiagnosticsFbData : Jallara.Reflection.DataContainer {
         [FieldIndex(5)]
         [FieldTypeInfo((ushort)16615, 24u, null)]
         [NameHash(3272149551u)]

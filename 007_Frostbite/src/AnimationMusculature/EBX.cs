@@ -705,6 +705,7 @@ namespace Frostbite.AnimationMusculature
 }
 namespace Frostbite.AnimationMotionSynthesisSharedDebugUI
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationMotionSynthesisShared.PTMDebugInfoProviderData, which is built instead
     /// <summary>
     /// PTMDebugInfoProviderData type info.
     /// </summary>
@@ -762,4 +763,5 @@ namespace Frostbite.AnimationMotionSynthesisSharedDebugUI
 
 
     }
+#endif
 }

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 
 namespace Frostbite.AnimationPhysics
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.CharacterPhysicsFeatureAsset, which is built instead
     /// <summary>
     /// The third TypeInfo value, 184, fits the last field: a one-byte bool at offset 180, rounded
     /// up to the next multiple of 8. Change it together with any field offset. Each ArrayGuid is
@@ -161,6 +162,7 @@ namespace Frostbite.AnimationPhysics
         public bool CalculateMomentumInWorldSpace
         { get; set; } = true;
     }
+#endif
 }
 
 namespace Frostbite.AnimationPhysics
@@ -406,6 +408,7 @@ namespace Frostbite.AnimationPhysics
 
 namespace Frostbite.AnimationPhysics
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.NamePair, which is built instead
     /// <summary>
     /// Unlike the asset classes, this is a value type whose TypeInfo reports size 16. That matches
     /// two 8-byte string slots at offsets 0 and 8, so adding a field means updating that size too.
@@ -443,10 +446,12 @@ namespace Frostbite.AnimationPhysics
             JointName = null;
         }
     }
+#endif
 }
 
 namespace Frostbite.AnimationPhysics
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.NamePairListAsset, which is built instead
     /// <summary>
     /// The type declares no fields of its own, and its TypeInfo size of 40 matches the other
     /// AntAsset types that declare none.
@@ -462,10 +467,12 @@ namespace Frostbite.AnimationPhysics
     public class NamePairListAsset : AntAsset
     {
     }
+#endif
 }
 
 namespace Frostbite.AnimationPhysics
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.PhysicsMappingAsset, which is built instead
     [TypeInfo(99, 8, 40)]
     [TypeInternalFlags(576)]
     [NameHash(2650456886u)]
@@ -477,10 +484,12 @@ namespace Frostbite.AnimationPhysics
     public class PhysicsMappingAsset : AntAsset
     {
     }
+#endif
 }
 
 namespace Frostbite.AnimationPhysics
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.PhysicsSimplifiedRegion, which is built instead
     [TypeInfo(99, 8, 40)]
     [TypeInternalFlags(576)]
     [NameHash(3304274057u)]
@@ -492,4 +501,5 @@ namespace Frostbite.AnimationPhysics
     public class PhysicsSimplifiedRegion : AntAsset
     {
     }
+#endif
 }

@@ -5,6 +5,7 @@ using Sdk.Reflection;
 using Frostbite.AnimationDrivenRagdoll;
 namespace Frostbite.AnimationPhysics
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.PhysicsUpdateSceneOpAsset, which is built instead
     /// <summary>
     /// The array GUID differs from the type GUID only in its last hex digit, and the array
     /// signature repeats the type signature. Every type in this file follows that pattern, so keep
@@ -35,6 +36,7 @@ namespace Frostbite.AnimationPhysics
         [NameHash(4187568437U)]public Sdk.Ebx.PointerRef PipelineConfiguration
         { get { return _PipelineConfiguration; } set { _PipelineConfiguration = value; } }
     }
+#endif
 
     /// <summary>
     /// The size of 12 equals three 4-byte floats at offsets 0, 4 and 8. Adding, removing or
@@ -350,6 +352,7 @@ namespace Frostbite.AnimationPhysics
         { get { return _IsEnabled; } set { _IsEnabled = value; } }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.DefaultSportsWorldAsset, which is built instead
     /// <summary>
     /// These are the world simulation limits and material defaults. The size of 176 covers the last
     /// field, a bool at offset 161, rounded up to the 16-byte alignment.
@@ -574,4 +577,5 @@ namespace Frostbite.AnimationPhysics
         [NameHash(4023004957U)]public bool EnableGroundPlane
         { get { return _EnableGroundPlane; } set { _EnableGroundPlane = value; } }
     }
+#endif
 }

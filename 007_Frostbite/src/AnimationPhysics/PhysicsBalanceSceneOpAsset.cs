@@ -48,7 +48,7 @@ namespace Frostbite.AnimationPhysics
         /// This field has the same name hash as PhysicsBlendOutSceneOpAsset.PipelineConfiguration,
         /// since both hash the same field name.
         /// </summary>
-        [Sdk.Reflection.FieldIndex(4), Sdk.Reflection.FieldTypeInfo((ushort)99, 64u, typeof(Frostbite.AnimationPhysics.PhysicsPipelineDataAsset)), Sdk.Reflection.NameHash(4187568437u)]
+        [Sdk.Reflection.FieldIndex(4), Sdk.Reflection.FieldTypeInfo((ushort)99, 64u, typeof(Frostbite.AnimationDrivenRagdoll.PhysicsPipelineDataAsset)), Sdk.Reflection.NameHash(4187568437u)]
         public Sdk.Ebx.PointerRef PipelineConfiguration
         {
             get

@@ -14,7 +14,7 @@ namespace Frostbite.AnimationPhysics
     [Sdk.Reflection.ArrayName("PhysicsBlendOutSceneOpAsset[]")]
     public class PhysicsBlendOutSceneOpAsset : Frostbite.AnimationCore.SceneOpAsset
     {
-        [Sdk.Reflection.FieldIndex(2), Sdk.Reflection.FieldTypeInfo((ushort)99, 48u, typeof(Frostbite.AnimationPhysics.PhysicsPipelineDataAsset)), Sdk.Reflection.NameHash(4187568437u)]
+        [Sdk.Reflection.FieldIndex(2), Sdk.Reflection.FieldTypeInfo((ushort)99, 48u, typeof(Frostbite.AnimationDrivenRagdoll.PhysicsPipelineDataAsset)), Sdk.Reflection.NameHash(4187568437u)]
         public Sdk.Ebx.PointerRef PipelineConfiguration
         {
             get

@@ -11,7 +11,7 @@ namespace Frostbite.Ant
     /// each, at 64 and 80.
     /// </summary>
     [TypeInfo((ushort)99, (byte)8, (ushort)104), TypeInternalFlags((ushort)96), NameHash(4230125276u), TypeGuid("429912e0-14fc-eac5-1f42-6503bd2c1a75"), TypeSignature(1569498147u), ArrayGuid("429912e0-14fc-eac5-1f42-6503bd2c1a76"), ArraySignature(1569498147u), ArrayName("AntAnimationSetAsset[]")]
-    public class AntAnimationSetAsset : Frostbite.Reflection.Asset
+    public class AntAnimationSetAsset : Jallara.Reflection.Asset
     {
         private PointerRef _SkeletonAsset;
 

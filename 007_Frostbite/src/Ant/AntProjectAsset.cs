@@ -8,7 +8,7 @@ namespace Frostbite.Ant
     /// asset.
     /// </summary>
     [TypeInfo((ushort)99, (byte)8, (ushort)56), TypeInternalFlags((ushort)96), NameHash(2322860602u), TypeGuid("4b633e0f-f188-9ca5-7592-f6668e166d13"), TypeSignature(3852307166u), ArrayGuid("4b633e0f-f188-9ca5-7592-f6668e166d14"), ArraySignature(3852307166u), ArrayName("AntProjectAsset[]")]
-    public class AntProjectAsset : Frostbite.Reflection.Asset
+    public class AntProjectAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// May be null when never assigned; no default string is set.

@@ -12,7 +12,7 @@ namespace Frostbite.App {
     [Sdk.Reflection.ArrayGuid("4b1179e6-f362-200a-6d91-6f692efa603c")]
     [Sdk.Reflection.ArraySignature(2855522103u)]
     [Sdk.Reflection.ArrayName("InputBinding[]")]
-    public class InputBinding : Frostbite.Reflection.DataContainer {
+    public class InputBinding : Jallara.Reflection.DataContainer {
         private string _InputGesture;
         private string _CommandUri;
         private bool _AllowRepeat;

@@ -13,7 +13,7 @@ namespace Frostbite.App {
     [Sdk.Reflection.ArrayGuid("4b21c3b4-01b0-074a-eab8-0d890e59fc01")]
     [Sdk.Reflection.ArraySignature(4182985348u)]
     [Sdk.Reflection.ArrayName("InputConfiguration[]")]
-    public class InputConfiguration : Frostbite.Reflection.DataContainer {
+    public class InputConfiguration : Jallara.Reflection.DataContainer {
         private List<PointerRef> _CustomInputSets = new List<PointerRef>();
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace Frostbite.App {
     [Sdk.Reflection.ArrayGuid("bfa90e42-9c40-62d5-5afc-6cde60867017")]
     [Sdk.Reflection.ArraySignature(4205238802u)]
     [Sdk.Reflection.ArrayName("InputSet[]")]
-    public class InputSet : Frostbite.Reflection.DataContainer {
+    public class InputSet : Jallara.Reflection.DataContainer {
         private string _ConfigurationKey;
         /// <summary>
         /// Starts as an empty list so readers can add without a null check; the setter can still

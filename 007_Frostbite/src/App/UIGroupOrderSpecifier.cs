@@ -14,7 +14,7 @@ namespace Frostbite.App {
     [Sdk.Reflection.ArrayGuid("96132147-8e18-1de3-2601-1d4ea2b037c9")]
     [Sdk.Reflection.ArraySignature(1518636298u)]
     [Sdk.Reflection.ArrayName("UIGroupOrderSpecifier[]")]
-    public class UIGroupOrderSpecifier : Frostbite.Reflection.DataContainer {
+    public class UIGroupOrderSpecifier : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The path is a list of ids; an empty list names no group.
         /// </summary>

@@ -12,7 +12,7 @@ namespace Frostbite.App {
     [Sdk.Reflection.ArrayGuid("715d466b-6a64-60a0-cb5c-ef3e605a9cd7")]
     [Sdk.Reflection.ArraySignature(203449016u)]
     [Sdk.Reflection.ArrayName("UIOrderSpecifier[]")]
-    public class UIOrderSpecifier : Frostbite.Reflection.DataContainer {
+    public class UIOrderSpecifier : Jallara.Reflection.DataContainer {
         private string _RelativeToId;
         private string _RelativeDirectionInternal;
 

@@ -12,7 +12,7 @@ namespace Frostbite.App {
     [Sdk.Reflection.ArrayGuid("a5463fed-e215-e7ea-883c-3e4a100c7fcd")]
     [Sdk.Reflection.ArraySignature(2043965373u)]
     [Sdk.Reflection.ArrayName("UIPartCustomization[]")]
-    public class UIPartCustomization : Frostbite.Reflection.DataContainer {
+    public class UIPartCustomization : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Starts empty; since the id is a list, one customization can cover more than one id.
         /// </summary>

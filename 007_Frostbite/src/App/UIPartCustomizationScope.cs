@@ -14,7 +14,7 @@ namespace Frostbite.App {
     [Sdk.Reflection.ArrayGuid("31b385d1-2cec-9c4a-de6b-3577695f7b51")]
     [Sdk.Reflection.ArraySignature(3987360258u)]
     [Sdk.Reflection.ArrayName("UIPartCustomizationScope[]")]
-    public class UIPartCustomizationScope : Frostbite.Reflection.DataContainer {
+    public class UIPartCustomizationScope : Jallara.Reflection.DataContainer {
         private string _Id;
         /// <summary>
         /// Declared ahead of the part customizations, yet serialized after them, as the field

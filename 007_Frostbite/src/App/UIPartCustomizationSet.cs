@@ -14,7 +14,7 @@ namespace Frostbite.App {
     [Sdk.Reflection.ArrayGuid("b565564e-35ff-5d14-c422-73337679a516")]
     [Sdk.Reflection.ArraySignature(4233408153u)]
     [Sdk.Reflection.ArrayName("UIPartCustomizationSet[]")]
-    public class UIPartCustomizationSet : Frostbite.Reflection.DataContainer {
+    public class UIPartCustomizationSet : Jallara.Reflection.DataContainer {
         private List<PointerRef> _PartCustomizationScopes = new List<PointerRef>();
 
         /// <summary>

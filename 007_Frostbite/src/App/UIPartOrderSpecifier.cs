@@ -13,7 +13,7 @@ namespace Frostbite.App {
     [Sdk.Reflection.ArrayGuid("953b51f5-46c7-4604-18ff-ef7e54dce3c1")]
     [Sdk.Reflection.ArraySignature(3492096487u)]
     [Sdk.Reflection.ArrayName("UIPartOrderSpecifier[]")]
-    public class UIPartOrderSpecifier : Frostbite.Reflection.DataContainer {
+    public class UIPartOrderSpecifier : Jallara.Reflection.DataContainer {
         private string _Id;
         private List<PointerRef> _OrderSpecifiersInternal = new List<PointerRef>();
 

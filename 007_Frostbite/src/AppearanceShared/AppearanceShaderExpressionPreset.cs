@@ -15,7 +15,7 @@ namespace Frostbite.AppearanceShared
     [Sdk.Reflection.ArrayGuidAttribute("b28e48b6-9933-f52d-44ed-21332c5f4fb3")]
     [Sdk.Reflection.ArraySignatureAttribute(2439408833u)]
     [Sdk.Reflection.ArrayNameAttribute("AppearanceShaderExpressionPreset[]")]
-    public class AppearanceShaderExpressionPreset : global::Frostbite.Reflection.Asset
+    public class AppearanceShaderExpressionPreset : global::Jallara.Reflection.Asset
     {
         private List<AppearanceExpressionParamInfo> _ParamInfo = new List<AppearanceExpressionParamInfo>();
 

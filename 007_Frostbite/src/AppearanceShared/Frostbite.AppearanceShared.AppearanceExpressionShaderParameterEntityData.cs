@@ -142,7 +142,7 @@ namespace Frostbite.AppearanceShared
     [ArrayGuid("70c1c686-562a-1911-17c1-2fa355670cea")]
     [ArraySignature(0x9FBDA6D8)]
     [ArrayName("ExternalMesh[]")]
-    public class ExternalMesh : Frostbite.Reflection.DataContainer
+    public class ExternalMesh : Jallara.Reflection.DataContainer
     {
         private System.String _SlotName;
 

@@ -95,7 +95,7 @@ namespace Frostbite.AppearanceShared {
 		[global::Sdk.Reflection.NameHashAttribute(2180085697)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> MaterialParameters { get => _MaterialParameters; set => _MaterialParameters = value; }
 		[global::Sdk.Reflection.FieldIndexAttribute(7)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute(99, 96, 0, typeof(global::Frostbite.Reflection.Asset))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute(99, 96, 0, typeof(global::Jallara.Reflection.Asset))]
 		[global::Sdk.Reflection.NameHashAttribute(1826907089)]
 		public global::Sdk.Ebx.PointerRef Asset { get => _Asset; set => _Asset = value; }
 		[global::Sdk.Reflection.FieldIndexAttribute(8)]
@@ -241,7 +241,7 @@ namespace Frostbite.AppearanceShared {
 	[global::Sdk.Reflection.ArrayGuidAttribute("cac4f2bf-a9d9-5bb3-1c22-8c917d521f3e")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(599549944)]
 	[global::Sdk.Reflection.ArrayNameAttribute("AppearanceShaderParameter[]")]
-	public class AppearanceShaderParameter : global::Frostbite.Reflection.DataContainer {
+	public class AppearanceShaderParameter : global::Jallara.Reflection.DataContainer {
 		/// <summary>
 		/// FieldIndex runs 0 to 3 here, and subclasses continue at 4. Inserting a base field would
 		/// shift the subclass indices as well.

@@ -15,7 +15,7 @@ namespace Frostbite.AppearanceShared
     [Sdk.Reflection.ArrayGuidAttribute("8c545327-5c7f-7d49-cc6b-c1db18a6ffe3")]
     [Sdk.Reflection.ArraySignatureAttribute(2840456131u)]
     [Sdk.Reflection.ArrayNameAttribute("RuntimeCompositedAppearanceItemData[]")]
-    public class RuntimeCompositedAppearanceItemData : global::Frostbite.Reflection.DataContainer
+    public class RuntimeCompositedAppearanceItemData : global::Jallara.Reflection.DataContainer
     {
         private List<uint> _TagHashes = new List<uint>();
 

@@ -4,6 +4,7 @@ using Frostbite.Entity;
 
 namespace Frostbite.AssetGraphEntityShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.AssetGraphEntity.ProceduralReferenceObjectData, which is built instead
 	/// <summary>
 	/// All three procedural reference types share a 208-byte size with alignment 16 and add no
 	/// fields over their bases.
@@ -12,6 +13,7 @@ namespace Frostbite.AssetGraphEntityShared
 	public class ProceduralReferenceObjectData : SpatialReferenceObjectData
 	{
 	}
+#endif
 
 	[TypeInfo(99, 16, 208), TypeInternalFlags(96), NameHash(1754852277u), TypeGuid("21e3d3a2-0a6e-b780-47d6-c8f693640c1a"), TypeSignature(2559227245u), ArrayGuid("21e3d3a2-0a6e-b780-47d6-c8f693640c1b"), ArraySignature(2559227245u), ArrayName("ProceduralLayerReferenceObjectData[]")]
 	public class ProceduralLayerReferenceObjectData : LayerReferenceObjectData
@@ -23,6 +25,7 @@ namespace Frostbite.AssetGraphEntityShared
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.AssetGraphEntity.ProceduralReferenceObjectDataTemplate, which is built instead
 	/// <summary>
 	/// The template form is 48 bytes with alignment 8, much smaller than the 208-byte reference
 	/// object data.
@@ -31,4 +34,5 @@ namespace Frostbite.AssetGraphEntityShared
 	public class ProceduralReferenceObjectDataTemplate : SpatialReferenceObjectDataTemplate
 	{
 	}
+#endif
 }

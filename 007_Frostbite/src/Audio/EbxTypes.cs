@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace Frostbite.Audio;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MixerPresetGroupData, which is built instead
 [TypeInfo(0x45, 8, 0x28)]
 [TypeInternalFlags(0x1000)]
 [NameHash(0xF17909CF)]
@@ -133,7 +134,9 @@ public struct MixerPresetGroupData
         _AttackTime = 0.1f;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.AudioLegacy.MixGroupPropertyValue, which is built instead
 /// <summary>
 /// Layout: Property at 0, Value at 4 and Controlled at 8, which pads out to the 0xC size with
 /// 4-byte alignment.
@@ -195,6 +198,7 @@ public struct MixGroupPropertyValue
         _Controlled = false;
     }
 }
+#endif
 
 /// <summary>
 /// Fields start at 0x18, after the DataContainer part; Parameters sits at 0x18, Name at 0x20, then
@@ -353,6 +357,7 @@ public struct MixGroupPropertyParameters
     }
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphEnumerationParameterConfigData, which is built instead
 /// <summary>
 /// Both value config classes share this size, layout and Value hash with each other; only the type
 /// identity and hashes differ, so keep the two in step when editing either.
@@ -378,7 +383,9 @@ public class AudioGraphEnumerationParameterConfigData : AudioGraphParameterConfi
         set => _Value = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphValueParameterConfigData, which is built instead
 /// <summary>
 /// Value sits at 0x20, straight after the inherited NameHash at 0x18, and takes FieldIndex 1
 /// because the base type uses index 0.
@@ -404,7 +411,9 @@ public class AudioGraphValueParameterConfigData : AudioGraphParameterConfigData
         set => _Value = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphAssetParameterConfigData, which is built instead
 [TypeInfo(0x63, 8, 0x28)]
 [TypeInternalFlags(0x240)]
 [NameHash(0xF32FB33C)]
@@ -429,7 +438,9 @@ public class AudioGraphAssetParameterConfigData : AudioGraphParameterConfigData
         set => _Asset = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphParameterConfigData, which is built instead
 /// <summary>
 /// Base for all parameter configs: its own size is 0x20, and derived types put their fields from
 /// 0x20 onward.
@@ -455,7 +466,9 @@ public class AudioGraphParameterConfigData : DataContainer
         set => _NameHash = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphNodeConfigData, which is built instead
 [TypeInfo(0x63, 8, 0x28)]
 [TypeInternalFlags(0x240)]
 [NameHash(0xC8BA5B29)]
@@ -490,7 +503,9 @@ public class AudioGraphNodeConfigData : DataContainer
         set => _ConfiguredPropertyFlags = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.LegacyAudioGraphData, which is built instead
 /// <summary>
 /// The four pointer lists lie at 0x18 through 0x30 in declared order, and the two ushort counts at
 /// 0x38 and 0x3A, within the 0x40 size.
@@ -579,7 +594,9 @@ public class LegacyAudioGraphData : DataContainer
         set => _PublicValueCount = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphNodeData, which is built instead
 /// <summary>
 /// Has no fields of its own beyond DataContainer, which gives the 0x18 size; it is the pointer
 /// target type for Node and Nodes.
@@ -595,7 +612,9 @@ public class LegacyAudioGraphData : DataContainer
 public class AudioGraphNodeData : DataContainer
 {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphNodePortGroup, which is built instead
 [TypeInfo(0x63, 8, 0x18)]
 [TypeInternalFlags(0x2C0)]
 [NameHash(0x13407907)]
@@ -607,7 +626,9 @@ public class AudioGraphNodeData : DataContainer
 public class AudioGraphNodePortGroup : DataContainer
 {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphNodePort, which is built instead
 /// <summary>
 /// Packed into 8 bytes: UnconnectedValue at 0, ValueIndex at 4 and IsConnected at 6.
 /// </summary>
@@ -663,7 +684,9 @@ public struct AudioGraphNodePort
         _IsConnected = false;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphEnumerationParameter, which is built instead
 /// <summary>
 /// These parameter subtypes add no fields; the size 0x28 comes from AudioGraphParameter.
 /// </summary>
@@ -678,7 +701,9 @@ public struct AudioGraphNodePort
 public class AudioGraphEnumerationParameter : AudioGraphParameter
 {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphAssetParameter, which is built instead
 [TypeInfo(0x63, 8, 0x28)]
 [TypeInternalFlags(0x2C0)]
 [NameHash(0xCED54267)]
@@ -690,7 +715,9 @@ public class AudioGraphEnumerationParameter : AudioGraphParameter
 public class AudioGraphAssetParameter : AudioGraphParameter
 {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphEvent, which is built instead
 [TypeInfo(0x63, 8, 0x28)]
 [TypeInternalFlags(0x2C0)]
 [NameHash(0x5501089A)]
@@ -702,3 +729,4 @@ public class AudioGraphAssetParameter : AudioGraphParameter
 public class AudioGraphEvent : AudioGraphParameter
 {
 }
+#endif

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 
 namespace Frostbite.Audio
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.AudioGraphParameter, which is built instead
     /// <summary>
     /// Its FieldIndex values start at 0, unlike the Asset-derived types here, whose first own index
     /// is 1. The shown layout for those types begins at offset 32, and DataContainer types here
@@ -61,7 +62,9 @@ namespace Frostbite.Audio
         private uint _NameHash;
         private ushort _ValueIndex;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicBaseAsset, which is built instead
     /// <summary>
     /// The fields are declared in offset order (32, 40, 44, 48, 49, 50), not in FieldIndex order
     /// (1, 2, 4, 6, 5, 3). The three byte fields share the tail of the 56-byte record, so keep each
@@ -150,7 +153,9 @@ namespace Frostbite.Audio
         private byte _ChannelCount;
         private byte _MaxStreamTrackCount = 2;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicInterfaceAsset, which is built instead
     /// <summary>
     /// Events and Parameters each hold references typed by the unk attribute argument,
     /// MusicEventData and MusicParameterData. The editor uses that type to decide what the list
@@ -194,7 +199,9 @@ namespace Frostbite.Audio
         private List<PointerRef> _Events = new List<PointerRef>();
         private List<PointerRef> _Parameters = new List<PointerRef>();
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicParameterData, which is built instead
     /// <summary>
     /// The base MusicInputData ends at 40 bytes with Name and NameHash, so DefaultValue is appended
     /// at offset 40 and index 2, continuing the base's indices 0 and 1.
@@ -222,7 +229,9 @@ namespace Frostbite.Audio
         
         private float _DefaultValue;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicEventData, which is built instead
     /// <summary>
     /// This adds no fields, so it has the same 40-byte layout as MusicInputData. It differs only in
     /// type identity, which the Events list of MusicInterfaceAsset uses to type its entries.
@@ -238,7 +247,9 @@ namespace Frostbite.Audio
     public class MusicEventData : MusicInputData
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicInputData, which is built instead
     /// <summary>
     /// Name at offset 24 is a string slot and NameHash follows at 32. The two are stored
     /// independently, and nothing here recomputes the hash when Name changes.
@@ -277,7 +288,9 @@ namespace Frostbite.Audio
         private string _Name;
         private uint _NameHash;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicMetadataChangedMessage, which is built instead
     /// <summary>
     /// This message type declares no members here. Its 56-byte size comes only from the TypeInfo
     /// metadata.
@@ -289,7 +302,9 @@ namespace Frostbite.Audio
     public struct MusicMetadataChangedMessage
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicMetadataBase, which is built instead
     /// <summary>
     /// Marked abstract, so the editor should not create instances of this type directly, only of
     /// types derived from it.
@@ -306,6 +321,7 @@ namespace Frostbite.Audio
     public class MusicMetadataBase : DataContainer
     {
     }
+#endif
 
     /// <summary>
     /// The parameter metadata describes a call taking a constant context and writing a boolean
@@ -376,6 +392,7 @@ namespace Frostbite.Audio
         #endregion
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.SoundEntityTrackDelegateContext, which is built instead
     /// <summary>
     /// No fields are declared. The 16-byte size is taken from metadata only.
     /// </summary>
@@ -389,7 +406,9 @@ namespace Frostbite.Audio
     public struct SoundEntityTrackDelegateContext
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.SoundEntityTrackData, which is built instead
     /// <summary>
     /// The properties follow offset order from 56 to 142, while the FieldIndex values jump between
     /// 9 and 22. Indices 0 to 8 are not declared here, so they presumably come from
@@ -574,7 +593,9 @@ namespace Frostbite.Audio
         private bool _FireDefaultStopEventOnComplete;
         #endregion
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.ImpulseResponseAsset, which is built instead
     /// <summary>
     /// Gain is the only field added to SoundDataAsset, at offset 56 and index 5, which continues
     /// the base's numbering.
@@ -605,7 +626,9 @@ namespace Frostbite.Audio
         /// </summary>
         private float _Gain = -12;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.SoundContextSystemAsset, which is built instead
     /// <summary>
     /// Contexts and ContextGroups are separate reference lists typed as SoundContextData and
     /// SoundContextGroupData. Both start empty, never null.
@@ -644,7 +667,9 @@ namespace Frostbite.Audio
         private List<PointerRef> _Contexts = new List<PointerRef>();
         private List<PointerRef> _ContextGroups = new List<PointerRef>();
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.SoundContextGroupData, which is built instead
     /// <summary>
     /// GeometryId holds plain uint values, not references, so its FieldTypeInfo has no element type
     /// argument. The layout runs in offset order (24 to 56) while the indices go 0, 1, 3, 4, 2, 5.
@@ -731,4 +756,5 @@ namespace Frostbite.Audio
         private SoundContextGroupType _GroupType = SoundContextGroupType.SoundContextGroupType_Point;
         private bool _RenderDebug = true;
     }
+#endif
 }

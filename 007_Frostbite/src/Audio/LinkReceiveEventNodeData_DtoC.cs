@@ -8,6 +8,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.Audio
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.LinkReceiveEventNodeData, which is built instead
   /// <summary>
   /// The array GUID matches the type GUID except for its last hex digit, which is one higher (e0
   /// becomes e1). The array signature repeats the type signature. Every type in this file follows
@@ -38,7 +39,9 @@ namespace Frostbite.Audio
     [NameHashAttribute(1355135138)]
     public List<PointerRef> EventEntries { get => _EventEntries; set => _EventEntries = value; }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.LinkReceiveEventNodeEntry, which is built instead
   [TypeInfoAttribute(99,8,40)]
   [TypeInternalFlagsAttribute(576)]
   [NameHashAttribute(1202887387)]
@@ -74,7 +77,9 @@ namespace Frostbite.Audio
     [NameHashAttribute(2494515758)]
     public AudioGraphNodePort Output { get => _Output; set => _Output = value; }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.LinkSendNodeData, which is built instead
   /// <summary>
   /// This mirrors LinkReceiveNodeData: both have one Entries list with the same hash 378093109 and
   /// differ only in the entry type the list points to.
@@ -96,7 +101,9 @@ namespace Frostbite.Audio
     [NameHashAttribute(378093109)]
     public List<PointerRef> Entries { get => _Entries; set => _Entries = value; }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.LinkSendNodeEntry, which is built instead
   [TypeInfoAttribute(99,8,40)]
   [TypeInternalFlagsAttribute(576)]
   [NameHashAttribute(4229918653)]
@@ -126,7 +133,9 @@ namespace Frostbite.Audio
     [NameHashAttribute(1990131731)]
     public AudioGraphNodePort Input { get => _Input; set => _Input = value; }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.LinkReceiveNodeData, which is built instead
   [TypeInfoAttribute(99,8,32)]
   [TypeInternalFlagsAttribute(576)]
   [NameHashAttribute(747205583)]
@@ -148,6 +157,7 @@ namespace Frostbite.Audio
     [NameHashAttribute(378093109)]
     public List<PointerRef> Entries { get => _Entries; set => _Entries = value; }
   }
+#endif
 
   [TypeInfoAttribute(99,8,40)]
   [TypeInternalFlagsAttribute(576)]

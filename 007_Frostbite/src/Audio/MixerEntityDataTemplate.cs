@@ -13,7 +13,7 @@ namespace Frostbite.Audio
     [Sdk.Reflection.ArrayName("MixerEntityDataTemplate[]")]
     public class MixerEntityDataTemplate : Frostbite.Template.Template
     {
-        [Sdk.Reflection.FieldTypeInfo(99, 24u, typeof(Frostbite.Audio.MixerAsset))]
+        [Sdk.Reflection.FieldTypeInfo(99, 24u, typeof(Frostbite.AudioLegacy.MixerAsset))]
         [Sdk.Reflection.FieldIndex(4)]
         [Sdk.Reflection.NameHash(2110910493u)]
         public Sdk.Ebx.PointerRef Mixer { get { return _Mixer; } set { _Mixer = value; } }

@@ -158,6 +158,7 @@ namespace Frostbite.Audio
         }
     }
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.ActivateMixerNodeConfigData, which is built instead
     /// <summary>
     /// The config variant places Mixer at offset 40, while ActivateMixerNodeData places it at 24.
     /// Do not copy attributes between the two.
@@ -191,4 +192,5 @@ namespace Frostbite.Audio
             }
         }
     }
+#endif
 }

@@ -16,7 +16,7 @@ namespace Frostbite.Audio
     [ArrayGuid("55fc6ed2-80f7-de5a-6269-131fb2fc4f53")]
     [ArraySignature(0x942C7800)]
     [ArrayName("PointEnvelope[]")]
-    public class PointEnvelope : Frostbite.Reflection.DataContainer
+    public class PointEnvelope : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The list is created up front, so a new envelope has zero points instead of a null list.

@@ -63,6 +63,7 @@ namespace Frostbite.AudioBase {
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioCore.AudioEndpointHandle, which is built instead
 	[TypeInfoAttribute(32837, 4, 4)]
 	[TypeInternalFlagsAttribute(32)]
 	[NameHashAttribute(186610770)]
@@ -85,6 +86,7 @@ namespace Frostbite.AudioBase {
 			set { ___InternalHandle = value; }
 		}
 	}
+#endif
 
 	[TypeInfoAttribute(99, 8, 32)]
 	[TypeInternalFlagsAttribute(96)]
@@ -94,7 +96,7 @@ namespace Frostbite.AudioBase {
 	[ArrayGuidAttribute("61ec6ff7-1978-1331-adf9-f3cb66009c20")]
 	[ArraySignatureAttribute(3255925179)]
 	[ArrayNameAttribute("AssetWithMetadata[]")]
-	public class AssetWithMetadata : Frostbite.Reflection.Asset {
+	public class AssetWithMetadata : Jallara.Reflection.Asset {
 	}
 
 	[TypeInfoAttribute(99, 8, 40)]
@@ -105,7 +107,7 @@ namespace Frostbite.AudioBase {
 	[ArrayGuidAttribute("2ab620ec-4795-7d0b-eb68-47154b043559")]
 	[ArraySignatureAttribute(1692616423)]
 	[ArrayNameAttribute("AudioLanguage[]")]
-	public class AudioLanguage : Frostbite.Reflection.DataContainer {
+	public class AudioLanguage : Jallara.Reflection.DataContainer {
 		[FieldIndexAttribute(0)]
 		[FieldTypeInfoAttribute(231, 24u, null)]
 		[NameHashAttribute(1311829619)]
@@ -151,7 +153,7 @@ namespace Frostbite.AudioBase {
 	[ArrayGuidAttribute("e28c0df9-f482-e288-d1f6-bbae774cc919")]
 	[ArraySignatureAttribute(1816441613)]
 	[ArrayNameAttribute("AudioLanguageSetting[]")]
-	public class AudioLanguageSetting : Frostbite.Reflection.DataContainer {
+	public class AudioLanguageSetting : Jallara.Reflection.DataContainer {
 		/// <summary>
 		/// FieldIndex gives the serialized order (Name 0, NameHash 1, DisplayName 2, IsDefault 3,
 		/// Mappings 4). It differs from the declaration order and from the byte offsets. Do not
@@ -201,7 +203,7 @@ namespace Frostbite.AudioBase {
 	[ArrayNameAttribute("AudioResourceReferenceFixupInfo[]")]
 	public struct AudioResourceReferenceFixupInfo {
 		[FieldIndexAttribute(0)]
-		[FieldTypeInfoAttribute(99, 0u, typeof(Frostbite.Reflection.DataContainer))]
+		[FieldTypeInfoAttribute(99, 0u, typeof(Jallara.Reflection.DataContainer))]
 		[NameHashAttribute(4153994265)]
 		public PointerRef Object { get; set; }
 

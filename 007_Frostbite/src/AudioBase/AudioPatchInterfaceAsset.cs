@@ -11,7 +11,7 @@ namespace Frostbite.AudioBase {
 [Sdk.Reflection.ArrayGuid("15791529-5c28-22c7-4872-1ffea7eee258")]
 [Sdk.Reflection.ArraySignature(0xB555AB2B)]
 [Sdk.Reflection.ArrayName("AudioPatchInterfaceAsset[]")]
-public class AudioPatchInterfaceAsset : Frostbite.Reflection.Asset  {
+public class AudioPatchInterfaceAsset : Jallara.Reflection.Asset  {
 
   private Sdk.Ebx.PointerRef _Interface;
 

@@ -11,7 +11,7 @@ namespace Frostbite.AudioBase {
 [Sdk.Reflection.ArrayGuid("22549feb-f7fa-9327-4145-7b8d4dc66eca")]
 [Sdk.Reflection.ArraySignature(0x9373CBE9)]
 [Sdk.Reflection.ArrayName("SoundSharedData[]")]
-public class SoundSharedData : Frostbite.Reflection.DataContainer  {
+public class SoundSharedData : Jallara.Reflection.DataContainer  {
 
   /// <summary>
   /// Fields are declared in no layout order; the FieldTypeInfo offsets decide where each lands in

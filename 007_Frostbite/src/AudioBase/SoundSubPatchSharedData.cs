@@ -11,7 +11,7 @@ namespace Frostbite.AudioBase {
 [Sdk.Reflection.ArrayGuid("01ab70e2-c085-d6e6-d61f-581d5fcf186c")]
 [Sdk.Reflection.ArraySignature(0x9AE35C7A)]
 [Sdk.Reflection.ArrayName("SoundSubPatchSharedData[]")]
-public class SoundSubPatchSharedData : Frostbite.Reflection.DataContainer  {
+public class SoundSubPatchSharedData : Jallara.Reflection.DataContainer  {
 
   /// <summary>
   /// Patch is FieldIndex 0 yet lies at 0x20, between the two lists.

@@ -11,7 +11,7 @@ namespace Frostbite.AudioBase {
 [Sdk.Reflection.ArrayGuid("73fd5218-643b-3384-19d1-04f22228731e")]
 [Sdk.Reflection.ArraySignature(0x5E0AF514)]
 [Sdk.Reflection.ArrayName("SoundTraitData[]")]
-public class SoundTraitData : Frostbite.Reflection.DataContainer  {
+public class SoundTraitData : Jallara.Reflection.DataContainer  {
 
   /// <summary>
   /// Declaration order matches neither FieldIndex nor offset; the attributes on each property are

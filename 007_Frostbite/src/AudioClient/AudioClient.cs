@@ -84,6 +84,7 @@ public enum PannerType {
     PannerType_3D = 1,
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.PropertyLimitScopeStageComparator, which is built instead
 [TypeInfo(33035, 4, 4)]
 [TypeInternalFlags(16)]
 [NameHash(1689063884u)]
@@ -99,7 +100,9 @@ public enum PropertyLimitScopeStageComparator {
     PropertyLimitScopeStageComparator_LessThan = 0,
     PropertyLimitScopeStageComparator_GreaterThan = 1,
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.PropertySortScopeStageOrder, which is built instead
 [TypeInfo(33035, 4, 4)]
 [TypeInternalFlags(16)]
 [NameHash(1516969610u)]
@@ -115,6 +118,7 @@ public enum PropertySortScopeStageOrder {
     PropertySortScopeStageOrder_Ascending = 0,
     PropertySortScopeStageOrder_Descending = 1,
 }
+#endif
 
 [TypeInfo(33035, 4, 4)]
 [TypeInternalFlags(16)]
@@ -148,6 +152,7 @@ public enum ScopeSoundTraitStatus {
     ScopeSoundTraitStatus_In = 1,
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.ScopeStageSortProperty, which is built instead
 [TypeInfo(33035, 4, 4)]
 [TypeInternalFlags(16)]
 [NameHash(2618318310u)]
@@ -167,3 +172,4 @@ public enum ScopeStageSortProperty {
     ScopeStageSortProperty_Age = 3,
     ScopeStageSortProperty_Score = 4,
 }
+#endif

@@ -72,6 +72,7 @@ namespace Frostbite.AudioClient
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.SoundScopeSetupEntity, which is built instead
     [Sdk.Reflection.ArrayGuidAttribute("33ad8465-6a1a-c2d5-ba19-42cf453397bf")]
     [Sdk.Reflection.ArrayNameAttribute("SoundScopeSetupEntity[]")]
     [Sdk.Reflection.TypeGuidAttribute("33ad8465-6a1a-c2d5-ba19-42cf453397be")]
@@ -81,6 +82,7 @@ namespace Frostbite.AudioClient
     public class SoundScopeSetupEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
     /// <summary>
     /// This is the only component in this file that carries a TypeSignature other than all bits

@@ -221,7 +221,7 @@ namespace Frostbite.AudioClient {
 	/// No fields of its own. Its 0x18 size comes from the DataContainer base.
 	/// </summary>
 	[TypeInfo(0x00000063, 0x08, 0x18), TypeInternalFlags(0xe0), TypeGuid("adcf2cda-79af-4181-77db-84de8b804285"), TypeSignature(0xC243C987), ArrayGuid("adcf2cda-79af-4181-77db-84de8b804286"), ArraySignature(0xC243C987), ArrayName("EngineAudioClientDummyType[]"), NameHash(0xB316EC6A)] 
-	public class EngineAudioClientDummyType : global::Frostbite.Reflection.DataContainer {
+	public class EngineAudioClientDummyType : global::Jallara.Reflection.DataContainer {
 	}
 
 	[TypeInfo(0x00000063, 0x08, 0x48), TypeInternalFlags(0xa0), TypeGuid("2f625a65-5fd8-2913-906f-9c3ab5c2efd6"), TypeSignature(0x873B87BD), ArrayGuid("2f625a65-5fd8-2913-906f-9c3ab5c2efd7"), ArraySignature(0x873B87BD), ArrayName("AudioInstance[]"), NameHash(0xA0CA578A)] 
@@ -240,6 +240,7 @@ namespace Frostbite.AudioClient {
 		public uint UpdateCount { get { return _UpdateCount; } set { _UpdateCount = value; } }
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MaxInstancesScopeStageData, which is built instead
 	/// <summary>
 	/// Count at 0x18 and KeepOldest at 0x1C follow the base fields and fit the 0x20 size.
 	/// </summary>
@@ -254,7 +255,9 @@ namespace Frostbite.AudioClient {
 		[FieldIndex(1), NameHash(0xDDCA6C9C), FieldTypeInfo(0x8147, 0x1C, null)]
 		public bool KeepOldest { get { return _KeepOldest; } set { _KeepOldest = value; } }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.DuplicateSpawnScopeStageData, which is built instead
 	[TypeInfo(0x00000063, 0x08, 0x28), TypeInternalFlags(0xe0), TypeGuid("6cb74690-de73-4aaf-61db-5ace9c62f023"), TypeSignature(0xCB548F0A), ArrayGuid("6cb74690-de73-4aaf-61db-5ace9c62f024"), ArraySignature(0xCB548F0A), ArrayName("DuplicateSpawnScopeStageData[]"), NameHash(0xF329D108)] 
 	public class DuplicateSpawnScopeStageData : global::Frostbite.AudioClient.SoundScopeStageData {
 
@@ -282,7 +285,9 @@ namespace Frostbite.AudioClient {
 		[FieldIndex(1), NameHash(0xB290DE3A), FieldTypeInfo(0x8267, 0x20, null)]
 		public float Distance { get { return _Distance; } set { _Distance = value; } }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.PropertySortScopeStageData, which is built instead
 	[TypeInfo(0x00000063, 0x08, 0x28), TypeInternalFlags(0xe0), TypeGuid("0fc89c13-4bb5-39bf-cb60-56532e8148d8"), TypeSignature(0x26D7126B), ArrayGuid("0fc89c13-4bb5-39bf-cb60-56532e8148d9"), ArraySignature(0x26D7126B), ArrayName("PropertySortScopeStageData[]"), NameHash(0xC0688FA6)] 
 	public class PropertySortScopeStageData : global::Frostbite.AudioClient.SoundScopeStageData {
 
@@ -302,7 +307,9 @@ namespace Frostbite.AudioClient {
 		[FieldIndex(1), NameHash(0x60112C06), FieldTypeInfo(0x810B, 0x20, null)]
 		public ScopeStageSortProperty Property { get { return _Property; } set { _Property = value; } }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.PropertyLimitScopeStageData, which is built instead
 	[TypeInfo(0x00000063, 0x08, 0x28), TypeInternalFlags(0xe0), TypeGuid("f0fee258-6997-addd-12fd-a10de6555f83"), TypeSignature(0x19CED4A2), ArrayGuid("f0fee258-6997-addd-12fd-a10de6555f84"), ArraySignature(0x19CED4A2), ArrayName("PropertyLimitScopeStageData[]"), NameHash(0xC08A461B)] 
 	public class PropertyLimitScopeStageData : global::Frostbite.AudioClient.SoundScopeStageData {
 
@@ -321,6 +328,7 @@ namespace Frostbite.AudioClient {
 		[FieldIndex(1), NameHash(0x7E4DC79A), FieldTypeInfo(0x810B, 0x20, null)]
 		public PropertyLimitScopeStageComparator Comparator { get { return _Comparator; } set { _Comparator = value; } }
 	}
+#endif
 
 	/// <summary>
 	/// Adds no fields to AudioSystem. The 0x20 size is inherited.

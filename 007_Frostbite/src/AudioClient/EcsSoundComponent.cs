@@ -86,7 +86,7 @@ public class EcsSoundComponent : EcsComponent
 	/// The offset of 56 places this after the property bag, even though its field index is lower.
 	/// </summary>
 	[FieldIndex(2)]
-	[FieldTypeInfo((ushort)99, 56u, typeof(Frostbite.Reflection.Asset))]
+	[FieldTypeInfo((ushort)99, 56u, typeof(Jallara.Reflection.Asset))]
 	[NameHash(2146687794u)]
 	public PointerRef GeneratedSoundComponentAsset
 	{

@@ -87,7 +87,7 @@ namespace Frostbite.AudioContextShared
 	[ArraySignature(4128301445U)]
 	[ArrayName("ContextSystemImporterFeatureData[]")]
 	[IsAbstract]
-	public class ContextSystemImporterFeatureData: Frostbite.Reflection.DataContainer
+	public class ContextSystemImporterFeatureData: Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -99,7 +99,7 @@ namespace Frostbite.AudioContextShared
 	[ArrayGuid("b08e6228-c07f-d1f4-826e-bd22a4ee557b")]
 	[ArraySignature(868047267U)]
 	[ArrayName("ContextInterruptChannel[]")]
-	public class ContextInterruptChannel: Frostbite.Reflection.DataContainer
+	public class ContextInterruptChannel: Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Offsets climb in declaration order (24, 32, 36, 40), but FieldIndex runs 0, 3, 1, 2.
@@ -156,7 +156,7 @@ namespace Frostbite.AudioContextShared
 	[ArrayGuid("327b6da1-3a4e-9a8c-ea7c-0979584d1b4b")]
 	[ArraySignature(2014134420U)]
 	[ArrayName("GasReference[]")]
-	public class GasReference: Frostbite.Reflection.DataContainer
+	public class GasReference: Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// RefType sits right after the 24-byte DataContainer base. The 32-byte size leaves room up
@@ -279,7 +279,7 @@ namespace Frostbite.AudioContextShared
 	[ArrayGuid("f41dbc29-e52e-7e58-1134-631d5a69a5a6")]
 	[ArraySignature(913984214U)]
 	[ArrayName("GasLineData[]")]
-	public class GasLineData: Frostbite.Reflection.DataContainer
+	public class GasLineData: Jallara.Reflection.DataContainer
 	{
 		[FieldIndex(0)]
 		[NameHash(1736879786U)]
@@ -304,7 +304,7 @@ namespace Frostbite.AudioContextShared
 	[ArrayGuid("6843310f-0c35-3f18-6c82-2b617a31bfce")]
 	[ArraySignature(3619007571U)]
 	[ArrayName("ContextOutputEventSystemMapping[]")]
-	public class ContextOutputEventSystemMapping: Frostbite.Reflection.DataContainer
+	public class ContextOutputEventSystemMapping: Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -320,7 +320,7 @@ namespace Frostbite.AudioContextShared
 	[ArrayGuid("f5c842db-1513-8bb4-47f3-c8f559c452bd")]
 	[ArraySignature(3781933628U)]
 	[ArrayName("ContextSystem[]")]
-	public class ContextSystem: Frostbite.Reflection.Asset
+	public class ContextSystem: Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// The same name hash is used for ConditionRefList in ContextDataFile, so the two lists can
@@ -478,7 +478,7 @@ namespace Frostbite.AudioContextShared
 	[ArrayGuid("9d6c8d30-a57d-7fbb-abdf-4baec08c0d4f")]
 	[ArraySignature(1182025232U)]
 	[ArrayName("ContextDataFile[]")]
-	public class ContextDataFile: Frostbite.Reflection.Asset
+	public class ContextDataFile: Jallara.Reflection.Asset
 	{
 		[FieldIndex(4)]
 		[NameHash(1297723104U)]

@@ -8,7 +8,7 @@ namespace Frostbite.AudioCore
 	/// in total.
 	/// </summary>
 	[TypeInfo((ushort)0x63, 8, 40), TypeInternalFlags((ushort)576), TypeGuid("2681ad4c-b872-a282-8e20-c24a05ade651"), TypeSignature((uint)0x27F288A3), ArrayGuid("2681ad4c-b872-a282-8e20-c24a05ade652"), ArraySignature((uint)0x27F288A3), ArrayName("NewWaveReportingAsset[]"), NameHashAttribute(0xD2630D78)]
-	public class NewWaveReportingAsset : global::Frostbite.Reflection.Asset
+	public class NewWaveReportingAsset : global::Jallara.Reflection.Asset
 	{
 		private string _NewWaveDebugAssetUri;
 

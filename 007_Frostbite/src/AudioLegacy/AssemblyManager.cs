@@ -10,6 +10,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.AudioLegacy
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.OutputInfoNodeData, which is built instead
 	/// <summary>
 	/// Output node of an audio graph whose FieldTypeInfo says the Output reference points at an
 	/// OutputNodeData.
@@ -61,7 +62,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.PointEnvelopePoint, which is built instead
 	/// <summary>
 	/// Value type stored inline in PointEnvelope.Points; X sits at offset 0 and Y at offset 4,
 	/// eight bytes in all.
@@ -109,7 +112,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.PointEnvelope, which is built instead
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]
 	[NameHash(2945374705u)]
@@ -141,6 +146,7 @@ namespace Frostbite.AudioLegacy
 
 		private List<PointEnvelopePoint> _Points = new List<PointEnvelopePoint>();
 	}
+#endif
 
 	/// <summary>
 	/// Mixer master settings; Equalizer and Compressor are references whose FieldTypeInfo names
@@ -583,6 +589,7 @@ namespace Frostbite.AudioLegacy
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.MixerEntityTrackLayerData, which is built instead
 	[TypeInfo(99, 8, 64)]
 	[TypeInternalFlags(96)]
 	[NameHash(3057284482u)]
@@ -614,7 +621,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackKeyframeData, which is built instead
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(224)]
 	[NameHash(1333501655u)]
@@ -646,7 +655,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.MixerEntityTrackEventKeyframeData, which is built instead
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(224)]
 	[NameHash(2649578425u)]
@@ -674,7 +685,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.MixerEntityTrackEventLayerData, which is built instead
 	[TypeInfo(99, 8, 80)]
 	[TypeInternalFlags(96)]
 	[NameHash(3763910485u)]
@@ -726,7 +739,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.MixerEntityTrackInputLayerData, which is built instead
 	[TypeInfo(99, 8, 72)]
 	[TypeInternalFlags(96)]
 	[NameHash(1960445652u)]
@@ -758,7 +773,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackEventKeyframeData, which is built instead
 	/// <summary>
 	/// Adds no fields and inherits Time from SoundEntityTrackKeyframeData, keeping the same 32-byte
 	/// size.
@@ -774,7 +791,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundEntityTrackEventKeyframeData : SoundEntityTrackKeyframeData
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackAssetKeyframeData, which is built instead
 	[TypeInfo(99, 8, 88)]
 	[TypeInternalFlags(96)]
 	[NameHash(2015171530u)]
@@ -978,4 +997,5 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 }

@@ -18,7 +18,7 @@ namespace Frostbite.AudioLegacy
         /// <summary>
         /// FieldIndex 1 follows the inherited NameHash at index 0.
         /// </summary>
-        [FieldTypeInfo(99, 32, typeof(Frostbite.Reflection.Asset))]
+        [FieldTypeInfo(99, 32, typeof(Jallara.Reflection.Asset))]
         [FieldIndex(1)]
         [NameHash(1826907089U)]
         public Sdk.Ebx.PointerRef Asset

@@ -13,7 +13,7 @@ namespace Frostbite.AudioLegacy
     [ArrayGuid("b52d7aed-874f-bbe8-8a16-a17ca49c97be")]
     [ArraySignature(2374509530U)]
     [ArrayName("AudioGraphNodeConfigData[]")]
-    public class AudioGraphNodeConfigData : Frostbite.Reflection.DataContainer
+    public class AudioGraphNodeConfigData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Pointer reference typed as AudioGraphNodeData; it says which node this config applies

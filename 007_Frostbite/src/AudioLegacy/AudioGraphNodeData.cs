@@ -14,7 +14,7 @@ namespace Frostbite.AudioLegacy
     [ArrayGuid("50df2a85-9e24-61cb-1f6a-bc4943ff116c")]
     [ArraySignature(636116078U)]
     [ArrayName("AudioGraphNodeData[]")]
-    public class AudioGraphNodeData : Frostbite.Reflection.DataContainer
+    public class AudioGraphNodeData : Jallara.Reflection.DataContainer
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Frostbite.AudioLegacy
     [ArrayGuid("dfc8d859-e6a2-be00-0576-6fb45e5ddb2b")]
     [ArraySignature(2395175209U)]
     [ArrayName("AudioGraphNodePortGroup[]")]
-    public class AudioGraphNodePortGroup : Frostbite.Reflection.DataContainer
+    public class AudioGraphNodePortGroup : Jallara.Reflection.DataContainer
     {
     }
 }

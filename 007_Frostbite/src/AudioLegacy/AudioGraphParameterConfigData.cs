@@ -14,7 +14,7 @@ namespace Frostbite.AudioLegacy
     [ArrayGuid("043427a5-e354-2e9f-18b9-537713477e79")]
     [ArraySignature(1073004761U)]
     [ArrayName("AudioGraphParameterConfigData[]")]
-    public class AudioGraphParameterConfigData : Frostbite.Reflection.DataContainer
+    public class AudioGraphParameterConfigData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Four bytes at offset 24; subclasses place their own field from offset 32.

@@ -4,6 +4,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.AudioLegacy;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LegacyMixerSoundTraitState, which is built instead
 /// <summary>
 /// Per-instance mixer state: a mixer asset reference at offset 0 followed by a 64-bit instance
 /// value at offset 8.
@@ -38,7 +39,9 @@ public struct LegacyMixerSoundTraitState
     [NameHash(0x841e24bc)]
     public ulong MixerInstance { get => _MixerInstance; set => _MixerInstance = value; }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioClient.SoundScopeSetupEntityData, which is built instead
 /// <summary>
 /// Entity data linking to a scope setup; the reference starts at offset 32, after the base entity
 /// fields.
@@ -69,6 +72,7 @@ public class SoundScopeSetupEntityData : EntityData
     [NameHash(0x31d70d7c)]
     public bool HasLocalStrategy { get => _HasLocalStrategy; set => _HasLocalStrategy = value; }
 }
+#endif
 
 /// <summary>
 /// Scope stage limited by a property value; Limit is stored first at offset 24 but serialized

@@ -320,6 +320,7 @@ namespace Frostbite.AudioLegacy
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackGetSoundDelegate, which is built instead
     /// <summary>
     /// Reflection stub for a callable with a single Boolean return parameter. The struct holds just
     /// a reference to its function type, and its equality is defined by that reference.
@@ -384,6 +385,7 @@ namespace Frostbite.AudioLegacy
             return FunctionType?.GetHashCode() ?? 0;
         }
     }
+#endif
 
     /// <summary>
     /// Abstract base for music metadata. MusicBaseAsset.Metadata refers to this type, so concrete
@@ -398,7 +400,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 24)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(224)]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class MusicMetadataBase : Frostbite.Reflection.DataContainer
+    public class MusicMetadataBase : Jallara.Reflection.DataContainer
     {
     }
 
@@ -426,7 +428,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayNameAttribute("MusicInputData[]")]
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 40)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
-    public class MusicInputData : Frostbite.Reflection.DataContainer
+    public class MusicInputData : Jallara.Reflection.DataContainer
     {
         private string _Name;
         private uint _NameHash;
@@ -555,7 +557,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayNameAttribute("MusicInterfaceAsset[]")]
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 48)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
-    public class MusicInterfaceAsset : Frostbite.Reflection.Asset
+    public class MusicInterfaceAsset : Jallara.Reflection.Asset
     {
         private List<Sdk.Ebx.PointerRef> _Events = new List<Sdk.Ebx.PointerRef>();
         private List<Sdk.Ebx.PointerRef> _Parameters = new List<Sdk.Ebx.PointerRef>();
@@ -603,7 +605,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayNameAttribute("MusicAssetTag[]")]
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 40)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
-    public class MusicAssetTag : Frostbite.Reflection.DataContainer
+    public class MusicAssetTag : Jallara.Reflection.DataContainer
     {
         private Sdk.Ebx.PointerRef _EnumAsset;
         private Sdk.Ebx.PointerRef _EnumSelection;
@@ -652,7 +654,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayNameAttribute("MusicBaseAsset[]")]
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 80)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
-    public class MusicBaseAsset : Frostbite.Reflection.Asset
+    public class MusicBaseAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// TagRefs points at MusicAssetTag entries, while Tags points directly at EnumTypeInfoAsset
@@ -820,7 +822,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayNameAttribute("AudioGraphParameter[]")]
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 40)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(224)]
-    public class AudioGraphParameter : Frostbite.Reflection.DataContainer
+    public class AudioGraphParameter : Jallara.Reflection.DataContainer
     {
         private float _DefaultValue;
         private uint _NameHash;

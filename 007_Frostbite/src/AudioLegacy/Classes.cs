@@ -505,6 +505,7 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.ActivateMixerNodeData, which is built instead
 	/// <summary>
 	/// Drives a mixer on or off through its two trigger ports. The mixer is referenced, not
 	/// embedded.
@@ -573,6 +574,7 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 	/// <summary>
 	/// The config variant keeps only the mixer reference, at offset 40 instead of 24. Its earlier
 	/// offsets belong to the AudioGraphNodeConfigData base.
@@ -608,6 +610,7 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.ModelReverbNodeData, which is built instead
 	/// <summary>
 	/// Three ports here have nonzero unconnected defaults: Brightness 1, SpaceSize 2 and ReverbTime
 	/// 1.
@@ -782,6 +785,8 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.BeatDetectNodeData, which is built instead
 	/// <summary>
 	/// This is the largest record here at 136 bytes. It has ten ports (offsets 24 to 96) followed
 	/// by tuning scalars and the plugin reference.
@@ -1130,4 +1135,5 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 }

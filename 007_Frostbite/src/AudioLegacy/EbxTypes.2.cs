@@ -325,7 +325,7 @@ namespace Frostbite.AudioLegacy
 	[ArrayGuid("3f63d6b8-f47d-47b0-099f-cad74353e4f3")]
 	[ArraySignature(372074512u)]
 	[ArrayName("SoundPatchConfigurationDebugData[]")]
-	public class SoundPatchConfigurationDebugData : Frostbite.Reflection.DataContainer
+	public class SoundPatchConfigurationDebugData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Its FieldIndex is 0 because this type declares only this one field on top of
@@ -349,6 +349,7 @@ namespace Frostbite.AudioLegacy
 		private List<PointerRef> _SoloOutputNodes = new List<PointerRef>();
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackLayer, which is built instead
 	/// <summary>
 	/// Abstract layer types declare no fields here; the size in TypeInfo (96 here) still describes
 	/// the whole instance, base TimelineTrack data included.
@@ -362,7 +363,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundEntityTrackLayer : Frostbite.Timeline.TimelineTrack
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackEventLayer, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)96)]
 	[NameHash(1092272117u)]
 	[TypeGuid("26e20937-80eb-43dc-65b3-f121fb6db566")]
@@ -372,7 +375,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundEntityTrackEventLayer : SoundEntityTrackLayer
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackAssetLayer, which is built instead
 	/// <summary>
 	/// Same abstract layer base as its siblings, but with an instance size of 192, so it is larger
 	/// than SoundEntityTrackEventLayer at 96.
@@ -386,7 +391,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundEntityTrackAssetLayer : SoundEntityTrackLayer
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackParameterLayer, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)104)]
 	[NameHash(2496663379u)]
 	[TypeGuid("554f7c88-82d6-225d-444f-d36af63ec346")]
@@ -396,6 +403,7 @@ namespace Frostbite.AudioLegacy
 	public class SoundEntityTrackParameterLayer : SoundEntityTrackLayer
 	{
 	}
+#endif
 
 	[TypeInfo((ushort)99, (byte)0, (ushort)112)]
 	[NameHash(2110156092u)]
@@ -407,6 +415,7 @@ namespace Frostbite.AudioLegacy
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrack, which is built instead
 	/// <summary>
 	/// Its instance size of 1608 is far larger than that of the other track types, even though no
 	/// fields are declared here.
@@ -420,7 +429,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundEntityTrack : Frostbite.Timeline.TimelineTrack
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.MixerEntity, which is built instead
 	/// <summary>
 	/// Entity types below are abstract placeholders that carry only identity and size, letting
 	/// references to them resolve without exposing any fields.
@@ -434,7 +445,9 @@ namespace Frostbite.AudioLegacy
 	public class MixerEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.DetachedSoundListenerEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)208)]
 	[NameHash(1711231204u)]
 	[TypeGuid("acf8a6c4-2ccc-53fc-46f4-2c282240032f")]
@@ -444,7 +457,9 @@ namespace Frostbite.AudioLegacy
 	public class DetachedSoundListenerEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.IrReverbEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)80)]
 	[NameHash(2596273226u)]
 	[TypeGuid("38274024-cfca-09a3-1bb8-97c2d0d0d1e5")]
@@ -454,7 +469,9 @@ namespace Frostbite.AudioLegacy
 	public class IrReverbEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LegacySoundEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)248)]
 	[NameHash(1282740453u)]
 	[TypeGuid("cafdafee-2bae-4f1a-e35c-dfe0ec432236")]
@@ -464,7 +481,9 @@ namespace Frostbite.AudioLegacy
 	public class LegacySoundEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LoadingMusicEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)192)]
 	[NameHash(3179663989u)]
 	[TypeGuid("2dcc1fac-c498-9e93-5f67-e6179fd7b40d")]
@@ -474,6 +493,7 @@ namespace Frostbite.AudioLegacy
 	public class LoadingMusicEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
 	[TypeInfo((ushort)99, (byte)0, (ushort)184)]
 	[NameHash(4254256210u)]
@@ -485,6 +505,7 @@ namespace Frostbite.AudioLegacy
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundContextEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)200)]
 	[NameHash(2588651087u)]
 	[TypeGuid("9a65cc69-fead-44b6-e3d4-aca6d149716f")]
@@ -494,7 +515,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundContextEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundContextLinkEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)64)]
 	[NameHash(1621339454u)]
 	[TypeGuid("87b33d4d-7ac2-dcab-49b1-24c77b82ad01")]
@@ -504,7 +527,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundContextLinkEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundDataEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)120)]
 	[NameHash(192497162u)]
 	[TypeGuid("aba08753-17da-5edc-3ae1-fb2c0153c9c5")]
@@ -514,7 +539,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundDataEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundHdrEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)88)]
 	[NameHash(3934895035u)]
 	[TypeGuid("56b14cfe-eb17-ac37-1e36-33a6fe7113a7")]
@@ -524,7 +551,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundHdrEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundMasterEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)176)]
 	[NameHash(3249575223u)]
 	[TypeGuid("a8270be5-d505-dd40-c4a8-dbcfc3944feb")]
@@ -534,7 +563,9 @@ namespace Frostbite.AudioLegacy
 	public class SoundMasterEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundPauseEntity, which is built instead
 	[TypeInfo((ushort)99, (byte)0, (ushort)72)]
 	[NameHash(2625283899u)]
 	[TypeGuid("72b39bde-cb84-d11f-2fcf-0dda27e17bf1")]
@@ -544,6 +575,7 @@ namespace Frostbite.AudioLegacy
 	public class SoundPauseEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 }
 
 namespace Frostbite.AudioCore

@@ -165,6 +165,7 @@ namespace Frostbite.AudioLegacy
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkSendEventNodeEntry, which is built instead
 	/// <summary>
 	/// Send-side entry for events. Receive entries reference it through EventSender.
 	/// </summary>
@@ -189,7 +190,9 @@ namespace Frostbite.AudioLegacy
 		[Reflection.NameHash((uint)1990131731)]
 		public AudioGraphNodePort Input { get => _Input; set => _Input = value; }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkSendEventNodeData, which is built instead
 	[Reflection.TypeInfo(99, 8, 32)]
 	[Reflection.TypeInternalFlags(96)]
 	[Reflection.NameHash((uint)3219396464)]
@@ -210,7 +213,9 @@ namespace Frostbite.AudioLegacy
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkReceiveAssetNodeEntry, which is built instead
 	/// <summary>
 	/// Receive entry for asset links. Its AssetSender reference is paired with
 	/// LinkSendAssetNodeEntry.
@@ -243,7 +248,9 @@ namespace Frostbite.AudioLegacy
 		[Reflection.NameHash((uint)2494515758)]
 		public AudioGraphNodePort Output { get => _Output; set => _Output = value; }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkReceiveAssetNodeData, which is built instead
 	[Reflection.TypeInfo(99, 8, 32)]
 	[Reflection.TypeInternalFlags(96)]
 	[Reflection.NameHash((uint)4060668623)]
@@ -264,7 +271,9 @@ namespace Frostbite.AudioLegacy
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkSendAssetNodeEntry, which is built instead
 	/// <summary>
 	/// Send entry for asset links. The name field carries its own hash, 4006032150, distinct from
 	/// the other send-name fields.
@@ -290,7 +299,9 @@ namespace Frostbite.AudioLegacy
 		[Reflection.NameHash((uint)1990131731)]
 		public AudioGraphNodePort Input { get => _Input; set => _Input = value; }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkSendAssetNodeData, which is built instead
 	[Reflection.TypeInfo(99, 8, 32)]
 	[Reflection.TypeInternalFlags(96)]
 	[Reflection.NameHash((uint)2486865614)]
@@ -311,7 +322,9 @@ namespace Frostbite.AudioLegacy
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkReceiveAudioNodeEntry, which is built instead
 	/// <summary>
 	/// Receive entry for audio links. Its layout matches the other receive entries: the output port
 	/// at index 0 and the sender at index 1.
@@ -340,7 +353,9 @@ namespace Frostbite.AudioLegacy
 		[Reflection.NameHash((uint)2494515758)]
 		public AudioGraphNodePort Output { get => _Output; set => _Output = value; }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkReceiveAudioNodeData, which is built instead
 	[Reflection.TypeInfo(99, 8, 32)]
 	[Reflection.TypeInternalFlags(96)]
 	[Reflection.NameHash((uint)154675344)]
@@ -361,7 +376,9 @@ namespace Frostbite.AudioLegacy
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkSendAudioNodeEntry, which is built instead
 	[Reflection.TypeInfo(99, 8, 40)]
 	[Reflection.TypeInternalFlags(96)]
 	[Reflection.NameHash((uint)3376717196)]
@@ -383,7 +400,9 @@ namespace Frostbite.AudioLegacy
 		[Reflection.NameHash((uint)1990131731)]
 		public AudioGraphNodePort Input { get => _Input; set => _Input = value; }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LinkSendAudioNodeData, which is built instead
 	[Reflection.TypeInfo(99, 8, 32)]
 	[Reflection.TypeInternalFlags(96)]
 	[Reflection.NameHash((uint)1598325226)]
@@ -404,7 +423,9 @@ namespace Frostbite.AudioLegacy
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LogicalExpressionEntry, which is built instead
 	/// <summary>
 	/// This entry type has TypeInternalFlags 224 rather than the 96 used by the link types, and it
 	/// holds only a trigger port.
@@ -429,7 +450,9 @@ namespace Frostbite.AudioLegacy
 		[Reflection.NameHash((uint)1056055796)]
 		public AudioGraphNodePort Trigger { get => _Trigger; set => _Trigger = value; }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.LogicalExpressionNodeData, which is built instead
 	/// <summary>
 	/// The node whose Inputs hold LogicalExpressionEntry references, each with its own trigger.
 	/// Operator selects how they are combined.
@@ -478,7 +501,9 @@ namespace Frostbite.AudioLegacy
 		[Reflection.NameHash((uint)1618434558)]
 		public LogicalExpressionOperator Operator { get => _Operator; set => _Operator = value; }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.MinMaxNodeData, which is built instead
 	/// <summary>
 	/// Shares TypeInternalFlags 224 with LogicalExpressionEntry. It carries four ports and no
 	/// lists.
@@ -520,4 +545,5 @@ namespace Frostbite.AudioLegacy
 		[Reflection.NameHash((uint)4079931176)]
 		public AudioGraphNodePort Max { get => _Max; set => _Max = value; }
 	}
+#endif
 }

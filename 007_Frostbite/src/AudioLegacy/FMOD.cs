@@ -20,7 +20,7 @@ namespace Frostbite.AudioLegacy
     [ArrayGuid("8270c085-a63b-2866-b7ee-473efa2976f8")]
     [ArraySignature(0xAEF42065)]
     [ArrayName("AudioSystemAsset[]")]
-    public class AudioSystemAsset : Frostbite.Reflection.Asset
+    public class AudioSystemAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Properties are declared in offset order, not FieldIndex order. FieldIndex is the
@@ -208,7 +208,7 @@ namespace Frostbite.AudioLegacy
         private PointerRef _DataOwner;
 
         [FieldIndex(0x0000)]
-        [FieldTypeInfo(0x0063, 0x0000, typeof(Frostbite.Reflection.DataContainer))]
+        [FieldTypeInfo(0x0063, 0x0000, typeof(Jallara.Reflection.DataContainer))]
         [NameHash(0x10236BD4)]
         public PointerRef DataOwner
         {
@@ -236,7 +236,7 @@ namespace Frostbite.AudioLegacy
     [ArrayGuid("693b69e8-de47-e2c3-1fbd-3ef9178e10b6")]
     [ArraySignature(0xA66E7D53)]
     [ArrayName("LegacyBaseSoundAsset[]")]
-    public class LegacyBaseSoundAsset : Frostbite.Reflection.Asset
+    public class LegacyBaseSoundAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Elements are SoundDataReference values stored inline, so the FieldTypeInfo carries no

@@ -14,7 +14,7 @@ namespace Frostbite.AudioLegacy
     [ArrayGuid("efe9133c-8714-0d0e-0a77-786e336b6362")]
     [ArraySignature(3534632707U)]
     [ArrayName("LegacyAudioGraphData[]")]
-    public class LegacyAudioGraphData : Frostbite.Reflection.DataContainer
+    public class LegacyAudioGraphData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// FieldIndex 2 while stored first at offset 24; reflected order comes from FieldIndex, not

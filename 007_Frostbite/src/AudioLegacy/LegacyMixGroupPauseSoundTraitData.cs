@@ -27,7 +27,7 @@ namespace Frostbite.AudioLegacy
         /// The group to pause. It sits at index 10, past the fields of SoundTraitData.
         /// </summary>
         [Sdk.Reflection.FieldIndex(10)]
-        [Sdk.Reflection.FieldTypeInfo(99, 104, typeof(global::Jallara.AudioLegacy.MixGroup))]
+        [Sdk.Reflection.FieldTypeInfo(99, 104, typeof(global::Frostbite.Audio.MixGroup))]
         [Sdk.Reflection.NameHash(596588447)]
         public Sdk.Ebx.PointerRef Group { get => _Group; set => _Group = value; }
 

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace Frostbite.AudioLegacy
 {
     [TypeInfo((ushort)99, (byte)8, (ushort)56), TypeInternalFlags((ushort)96), NameHash(3272839394u), TypeGuid("d37c6a31-2627-f65b-b747-5b4d13cdeb28"), TypeSignature(961559789u), ArrayGuid("d37c6a31-2627-f65b-b747-5b4d13cdeb29"), ArraySignature(961559789u), ArrayName("LoadingMusicBundleAsset[]")]
-    public class LoadingMusicBundleAsset : Frostbite.Reflection.Asset
+    public class LoadingMusicBundleAsset : Jallara.Reflection.Asset
     {
         [FieldIndex(3), FieldTypeInfo((ushort)231, 32u, (System.Type)null), NameHash(4200720227u)]
         public string SuperBundle

@@ -11,7 +11,7 @@ namespace Frostbite.AudioLegacy {
     [Sdk.Reflection.ArrayGuid("b3c50bb8-ffd3-dbe4-0b02-19e8f97aa4d2")]
     [Sdk.Reflection.ArraySignature(0xceaca6d3)]
     [Sdk.Reflection.ArrayName("MixerAsset[]")]
-    public class MixerAsset : Frostbite.Reflection.Asset {
+    public class MixerAsset : Jallara.Reflection.Asset {
         /// <summary>
         /// DefaultPreset and each entry in Presets are both typed to MixerPreset; nothing here
         /// requires the default to be one of the listed presets.

@@ -16,7 +16,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuid("6a0168b7-9bf8-30f6-c662-35434a35e2a8")]
     [Sdk.Reflection.ArraySignature(552761461)]
     [Sdk.Reflection.ArrayName("MixerEntryConfig[]")]
-    public class MixerEntryConfig : Frostbite.Reflection.DataContainer
+    public class MixerEntryConfig : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Graph parameter bound for this entry. It stays a default PointerRef until it is

@@ -28,7 +28,7 @@ namespace Frostbite.AudioLegacy
         /// Property (index 1), even though Property is declared after it.
         /// </summary>
         [Sdk.Reflection.FieldIndex(2)]
-        [Sdk.Reflection.FieldTypeInfo(99, 24, typeof(global::Jallara.AudioLegacy.MixGroup))]
+        [Sdk.Reflection.FieldTypeInfo(99, 24, typeof(global::Frostbite.Audio.MixGroup))]
         [Sdk.Reflection.NameHash(596588447)]
         public PointerRef Group { get => _Group; set => _Group = value; }
 

@@ -11,7 +11,7 @@ namespace Frostbite.AudioLegacy {
     [Sdk.Reflection.ArrayGuid("c6366505-1468-3d43-92ff-953ed48e7674")]
     [Sdk.Reflection.ArraySignature(0x4bea634f)]
     [Sdk.Reflection.ArrayName("MixerPreset[]")]
-    public class MixerPreset : Frostbite.Reflection.DataContainer {
+    public class MixerPreset : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Nodes is declared first but has FieldIndex 3; the index and offset attributes, not
         /// source order, define the layout.

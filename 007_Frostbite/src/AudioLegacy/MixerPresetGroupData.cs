@@ -17,7 +17,7 @@ namespace Frostbite.AudioLegacy {
     [Sdk.Reflection.ArrayName("MixerPresetGroupData[]")]
     public struct MixerPresetGroupData {
         [Sdk.Reflection.FieldIndex(0)]
-        [Sdk.Reflection.FieldTypeInfo(0x63, 0x00, typeof(global::Jallara.AudioLegacy.MixGroup))]
+        [Sdk.Reflection.FieldTypeInfo(0x63, 0x00, typeof(global::Frostbite.Audio.MixGroup))]
         [Sdk.Reflection.NameHash(0x238f379f)]
         public Sdk.Ebx.PointerRef Group
         {

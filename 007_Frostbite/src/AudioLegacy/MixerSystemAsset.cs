@@ -11,13 +11,13 @@ namespace Frostbite.AudioLegacy {
     [Sdk.Reflection.ArrayGuid("d6958110-8a3c-5690-66aa-8464a6faaa70")]
     [Sdk.Reflection.ArraySignature(0xedaf3058)]
     [Sdk.Reflection.ArrayName("MixerSystemAsset[]")]
-    public class MixerSystemAsset : Frostbite.Reflection.Asset {
+    public class MixerSystemAsset : Jallara.Reflection.Asset {
         /// <summary>
         /// Group references typed to MixGroup; the list starts empty, so a system with no groups
         /// enumerates cleanly.
         /// </summary>
         [Sdk.Reflection.FieldIndex(3)]
-        [Sdk.Reflection.FieldTypeInfo(0x89, 0x20, typeof(global::Jallara.AudioLegacy.MixGroup))]
+        [Sdk.Reflection.FieldTypeInfo(0x89, 0x20, typeof(global::Frostbite.Audio.MixGroup))]
         [Sdk.Reflection.NameHash(0x1ad3c9b0)]
         public List<Sdk.Ebx.PointerRef> Groups
         {

@@ -11,7 +11,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuidAttribute("642a8ae4-10fd-f62c-54aa-ac9ef2b41bcc")]
     [Sdk.Reflection.ArraySignatureAttribute(2174209670u)]
     [Sdk.Reflection.ArrayNameAttribute("MultitrackData[]")]
-    public class MultitrackData : Frostbite.Reflection.DataContainer
+    public class MultitrackData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Each entry refers to a MultitrackLayerData; the list itself is serialized after the two

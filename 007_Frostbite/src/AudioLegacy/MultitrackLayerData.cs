@@ -11,7 +11,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuidAttribute("d8503840-2f6d-2999-5829-37b84088da4a")]
     [Sdk.Reflection.ArraySignatureAttribute(525498518u)]
     [Sdk.Reflection.ArrayNameAttribute("MultitrackLayerData[]")]
-    public class MultitrackLayerData : Frostbite.Reflection.DataContainer
+    public class MultitrackLayerData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Serialized last (index 2) although it is first in memory at offset 24.

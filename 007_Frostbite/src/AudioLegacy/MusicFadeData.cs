@@ -13,7 +13,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuidAttribute("8db0d960-9fa4-418b-c3dd-1c816af7a23d")]
     [Sdk.Reflection.ArraySignatureAttribute(622670480u)]
     [Sdk.Reflection.ArrayNameAttribute("MusicFadeData[]")]
-    public class MusicFadeData : Frostbite.Reflection.DataContainer
+    public class MusicFadeData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Serialized fourth even though it sits first in memory at offset 24; keep index and

@@ -11,7 +11,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuidAttribute("ef3d7468-b7b8-80a5-c71a-cb44a8a3fe86")]
     [Sdk.Reflection.ArraySignatureAttribute(3573711381u)]
     [Sdk.Reflection.ArrayNameAttribute("MusicMultitrackSubTrack[]")]
-    public class MusicMultitrackSubTrack : Frostbite.Reflection.DataContainer
+    public class MusicMultitrackSubTrack : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Clips are stored by value, not by reference, so copying one out of the list and editing

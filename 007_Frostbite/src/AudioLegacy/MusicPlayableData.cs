@@ -17,7 +17,7 @@ namespace Frostbite.AudioLegacy
     [ArrayGuid("5834d8c3-5c93-372b-27ce-4e23240cdc94")]
     [ArraySignature(4263921847U)]
     [ArrayName("MusicPlayableData[]")]
-    public class MusicPlayableData : Frostbite.Reflection.DataContainer
+    public class MusicPlayableData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Defaults to 1 instead of 0, so a new playable plays once unless set otherwise.

@@ -466,6 +466,7 @@ namespace Frostbite.AudioLegacy
             }
         }
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.MusicPlayerNodeConfigData, which is built instead
     /// <summary>
     /// Size 48 holds the single pointer at offset 40 plus its 8 bytes. Offsets below 40 and
     /// FieldIndex values 0 and 1 are not declared in this class.
@@ -491,6 +492,7 @@ namespace Frostbite.AudioLegacy
             }
         }
     }
+#endif
     /// <summary>
     /// The alignment is 1 and the size is 5. The five byte fields sit at offsets 0 through 4 in
     /// declaration order, while FieldIndex follows a different order. Widening any field breaks the
@@ -778,10 +780,10 @@ namespace Frostbite.AudioLegacy
         private PointerRef _Asset;
         /// <summary>
         /// Unlike the music classes, the reference target here is the general
-        /// Frostbite.Reflection.Asset. It is written fully qualified because this class also has a
+        /// Jallara.Reflection.Asset. It is written fully qualified because this class also has a
         /// property named Asset.
         /// </summary>
-        [FieldIndex(4), FieldTypeInfo((ushort) 99, 40u, typeof(Frostbite.Reflection.Asset)), NameHash(1826907089u)]
+        [FieldIndex(4), FieldTypeInfo((ushort) 99, 40u, typeof(Jallara.Reflection.Asset)), NameHash(1826907089u)]
         public PointerRef Asset
         {
             get

@@ -5,7 +5,7 @@ using Sdk.Reflection;
 namespace Frostbite.AudioLegacy
 {
     [TypeInfo((ushort)99, (byte)8, (ushort)48), TypeInternalFlags((ushort)96), NameHash(1026378678u), TypeGuid("71a98c6f-3dcd-1450-8f71-cbaad1f7738d"), TypeSignature(3060002764u), ArrayGuid("71a98c6f-3dcd-1450-8f71-cbaad1f7738e"), ArraySignature(3060002764u), ArrayName("MusicPlaylistSelector[]")]
-    public class MusicPlaylistSelector : Frostbite.Reflection.DataContainer
+    public class MusicPlaylistSelector : Jallara.Reflection.DataContainer
     {
         [FieldIndex(2), FieldTypeInfo((ushort)99, 24u, typeof(MusicEventData)), NameHash(173169458u)]
         public PointerRef TriggerOnTarget

@@ -13,7 +13,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArraySignatureAttribute(1804743782u)]
     [Sdk.Reflection.ArrayNameAttribute("MusicSelectorBase[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class MusicSelectorBase : Frostbite.Reflection.DataContainer
+    public class MusicSelectorBase : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Both fields are references: an event at offset 24 and a parameter at offset 32.

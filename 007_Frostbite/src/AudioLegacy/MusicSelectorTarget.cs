@@ -12,7 +12,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuidAttribute("7379e856-64cb-d79b-e026-55be1bff742f")]
     [Sdk.Reflection.ArraySignatureAttribute(156705186u)]
     [Sdk.Reflection.ArrayNameAttribute("MusicSelectorTarget[]")]
-    public class MusicSelectorTarget : Frostbite.Reflection.DataContainer
+    public class MusicSelectorTarget : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Serialized last (index 5) but stored first at offset 24; the fields run in reverse order

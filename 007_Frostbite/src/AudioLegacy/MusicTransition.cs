@@ -5,7 +5,7 @@ using Sdk.Reflection;
 namespace Frostbite.AudioLegacy
 {
     [TypeInfo((ushort)99, (byte)8, (ushort)56), TypeInternalFlags((ushort)96), NameHash(4211103060u), TypeGuid("329ad127-2763-7fad-3ebd-3eab5b4d0df6"), TypeSignature(3198055744u), ArrayGuid("329ad127-2763-7fad-3ebd-3eab5b4d0df7"), ArraySignature(3198055744u), ArrayName("MusicTransition[]")]
-    public class MusicTransition : Frostbite.Reflection.DataContainer
+    public class MusicTransition : Jallara.Reflection.DataContainer
     {
         [FieldIndex(3), FieldTypeInfo((ushort)99, 24u, typeof(OverlayControl)), NameHash(894115866u)]
         public PointerRef OverlayControl

@@ -11,7 +11,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuidAttribute("d27c3bdd-9d17-54a6-ce0a-5714330833b4")]
     [Sdk.Reflection.ArraySignatureAttribute(675724051u)]
     [Sdk.Reflection.ArrayNameAttribute("OverlayControl[]")]
-    public class OverlayControl : Frostbite.Reflection.DataContainer
+    public class OverlayControl : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Expected to refer to MusicOverlayData.

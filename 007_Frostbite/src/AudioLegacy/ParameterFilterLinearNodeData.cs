@@ -138,6 +138,7 @@ public class ParameterFilterLinearNodeData : AudioGraphNodeData
     private bool _KeepActive;
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.RangeMapperEntry, which is built instead
 /// <summary>
 /// RangeMapperEntry
 /// </summary>
@@ -200,7 +201,9 @@ public class RangeMapperEntry : AudioGraphNodePortGroup
         UnconnectedValue = -1f
     };
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.RangeMapperNodeData, which is built instead
 /// <summary>
 /// RangeMapperNodeData
 /// </summary>
@@ -297,7 +300,9 @@ public class RangeMapperNodeData : AudioGraphNodeData
     /// </summary>
     private bool _DefaultOutputValueEnabled = true;
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.RangeMapperConfigEntry, which is built instead
 /// <summary>
 /// RangeMapperConfigEntry
 /// </summary>
@@ -371,7 +376,9 @@ public struct RangeMapperConfigEntry
         _RangeEnd = -1f;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.RangeMapperNodeConfigData, which is built instead
 /// <summary>
 /// RangeMapperNodeConfigData
 /// </summary>
@@ -403,7 +410,9 @@ public class RangeMapperNodeConfigData : AudioGraphNodeConfigData
     /// </summary>
     private List<RangeMapperConfigEntry> _Ranges = new List<RangeMapperConfigEntry>();
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.ReceiveEntry, which is built instead
 /// <summary>
 /// ReceiveEntry
 /// </summary>
@@ -480,7 +489,9 @@ public class ReceiveEntry : AudioGraphNodePortGroup
 
     private float _Parameter;
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.ReceiveNodeData, which is built instead
 /// <summary>
 /// ReceiveNodeData
 /// </summary>
@@ -512,7 +523,9 @@ public class ReceiveNodeData : AudioGraphNodeData
     /// </summary>
     private List<PointerRef> _Entries = new List<PointerRef>();
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundContextReceiveEntry, which is built instead
 /// <summary>
 /// SoundContextReceiveEntry
 /// </summary>
@@ -558,7 +571,9 @@ public class SoundContextReceiveEntry : AudioGraphNodePortGroup
 
     private AudioGraphNodePort _Out = new AudioGraphNodePort();
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.ContextReceiveNodeData, which is built instead
 /// <summary>
 /// ContextReceiveNodeData
 /// </summary>
@@ -590,7 +605,9 @@ public class ContextReceiveNodeData : AudioGraphNodeData
     /// </summary>
     private List<PointerRef> _Entries = new List<PointerRef>();
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundContextSendEntry, which is built instead
 /// <summary>
 /// SoundContextSendEntry
 /// </summary>
@@ -632,7 +649,9 @@ public class SoundContextSendEntry : AudioGraphNodePortGroup
 
     private AudioGraphNodePort _In = new AudioGraphNodePort();
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.ContextSendNodeData, which is built instead
 /// <summary>
 /// ContextSendNodeData
 /// </summary>
@@ -664,7 +683,9 @@ public class ContextSendNodeData : AudioGraphNodeData
     /// </summary>
     private List<PointerRef> _Entries = new List<PointerRef>();
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.ScaleClampNodeData, which is built instead
 /// <summary>
 /// ScaleClampNodeData
 /// </summary>
@@ -773,7 +794,9 @@ public class ScaleClampNodeData : AudioGraphNodeData
 
     private AudioGraphNodePort _OutMin = new AudioGraphNodePort();
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.ScaleClampNodeConfigData, which is built instead
 /// <summary>
 /// ScaleClampNodeConfigData
 /// </summary>
@@ -848,6 +871,7 @@ public class ScaleClampNodeConfigData : AudioGraphNodeConfigData
 
     private float _OutMin;
 }
+#endif
 
 /// <summary>
 /// SendEntry

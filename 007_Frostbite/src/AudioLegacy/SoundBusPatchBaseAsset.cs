@@ -16,7 +16,7 @@ namespace Frostbite.AudioLegacy
     [ArrayGuid("3f867b5e-fb97-d602-83db-3b4fd2511e6e")]
     [ArraySignature(3434882643)]
     [ArrayName("SoundBusPatchBaseAsset[]")]
-    public class SoundBusPatchBaseAsset : Frostbite.Reflection.Asset
+    public class SoundBusPatchBaseAsset : Jallara.Reflection.Asset
     {
         [FieldIndex(1)]
         [FieldTypeInfo(99, 32, typeof(SoundGraphData))]

@@ -12,7 +12,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuid("1ffc82da-dae9-999e-6824-21ceaa281450")]
     [Sdk.Reflection.ArraySignature(1845909418)]
     [Sdk.Reflection.ArrayName("SoundContextBindingData[]")]
-    public class SoundContextBindingData : Frostbite.Reflection.DataContainer
+    public class SoundContextBindingData : Jallara.Reflection.DataContainer
     {
     }
 }

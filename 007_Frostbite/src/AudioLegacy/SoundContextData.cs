@@ -15,7 +15,7 @@ namespace Frostbite.AudioLegacy
     [Sdk.Reflection.ArrayGuid("151dcbee-4ccb-d8a8-7377-33b1d6c7ff37")]
     [Sdk.Reflection.ArraySignature(3384303857)]
     [Sdk.Reflection.ArrayName("SoundContextData[]")]
-    public class SoundContextData : Frostbite.Reflection.DataContainer
+    public class SoundContextData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Defaults to "UnnamedContext" rather than null or empty, so every context has a name.

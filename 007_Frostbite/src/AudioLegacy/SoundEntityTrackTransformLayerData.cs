@@ -44,6 +44,7 @@ namespace Frostbite.AudioLegacy
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackLayerData, which is built instead
 	/// <summary>
 	/// Sibling of the transform layer above, but on TimelineTrackData. Here LayerHash is field 9 at
 	/// offset 56, so both types carry the same name hash at different positions and must not be
@@ -80,7 +81,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackEventLayerData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)80)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(110140809u)]
@@ -133,7 +136,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackParameterLayerData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)72)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(1945746848u)]
@@ -165,7 +170,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundEntityTrackAssetLayerData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)80)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(1274637576u)]
@@ -214,7 +221,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.MixerEntityTrackData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)72)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(3146230389u)]
@@ -262,7 +271,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.AudioActivityTesterTrackingData, which is built instead
 	/// <summary>
 	/// This type has no fields of its own and differs from its subclasses in its internal flags
 	/// (224 against 96). The subclasses number their fields from 0, so none are inherited through
@@ -279,7 +290,9 @@ namespace Frostbite.AudioLegacy
 	public class AudioActivityTesterTrackingData : DataContainer
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.AudioActivityTesterAssetTrackingData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)40)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(251549827u)]
@@ -328,7 +341,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.AudioActivityTesterWaveVariationTrackingData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)32)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(1237010710u)]
@@ -356,7 +371,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.AudioActivityTesterMarkerVariationData, which is built instead
 	[TypeInfo((ushort)69, (byte)8, (ushort)16)]
 	[TypeInternalFlags((ushort)32)]
 	[NameHash(2725863503u)]
@@ -420,7 +437,9 @@ namespace Frostbite.AudioLegacy
 			_VariationIds = new List<UInt32>();
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.AudioActivityTesterWaveMarkerVariationTrackingData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)32)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(4261691721u)]
@@ -453,7 +472,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.AudioActivityTesterExternalData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)32)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(827364476u)]
@@ -481,7 +502,9 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.AudioActivityTesterEntityData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)56)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(3305376243u)]
@@ -588,6 +611,7 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
 	[TypeInfo((ushort)99, (byte)16, (ushort)128)]
 	[TypeInternalFlags((ushort)96)]
@@ -745,6 +769,7 @@ namespace Frostbite.AudioLegacy
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.SoundMasterEntityData, which is built instead
 	[TypeInfo((ushort)99, (byte)8, (ushort)48)]
 	[TypeInternalFlags((ushort)96)]
 	[NameHash(919299262u)]
@@ -792,6 +817,7 @@ namespace Frostbite.AudioLegacy
 			}
 		}
 	}
+#endif
 
 	[TypeInfo((ushort)99, (byte)8, (ushort)40)]
 	[TypeInternalFlags((ushort)96)]

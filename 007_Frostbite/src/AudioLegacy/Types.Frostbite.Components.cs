@@ -499,6 +499,7 @@ namespace Frostbite.AudioLegacy {
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.PlatformFoldDownNodeData, which is built instead
     /// <summary>
     /// PlatformFoldDownNodeData is the smallest node here. It has three fields indexed 0 to 2 in
     /// offset order, 24, 32 and 40, and a size value of 40 plus 8 = 48.
@@ -557,7 +558,9 @@ namespace Frostbite.AudioLegacy {
             }
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.IrReverbNodeData, which is built instead
     /// <summary>
     /// IrReverbNodeData has fifteen fields indexed 0 to 14. Its size value, 136, is the
     /// ReverbPlugin offset 128 plus 8.
@@ -803,7 +806,9 @@ namespace Frostbite.AudioLegacy {
             }
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.IrReverbControllerNodeData, which is built instead
     /// <summary>
     /// IrReverbControllerNodeData has no In or Out port. Its port hashes match the same-named
     /// members of IrReverbNodeData.
@@ -894,4 +899,5 @@ namespace Frostbite.AudioLegacy {
             }
         }
     }
+#endif
 }

@@ -279,6 +279,7 @@ namespace Frostbite.AudioLegacy {
 	}
 }
 namespace Frostbite.AudioLegacy {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Audio.ConeOutputNodeConfigData, which is built instead
 	/// <summary>
 	/// Config asset that repeats a subset of ConeOutputNodeData's fields under the same name
 	/// hashes, with lower field indices and offsets. It has no ports, plugins or reverb bus, only
@@ -397,4 +398,5 @@ namespace Frostbite.AudioLegacy {
 		}
 		float _HFDampingAngle = (float)(1);
 	}
+#endif
 }

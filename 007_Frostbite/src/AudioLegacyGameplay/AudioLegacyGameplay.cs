@@ -613,6 +613,7 @@ namespace Frostbite.AudioLegacyGameplay {
         private PointerRef _ScrapeSoundStopEvent;
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.SoundListenerEntityData, which is built instead
     /// <summary>
     /// This type uses 16-byte alignment, unlike the others here. The transform begins at offset 32
     /// rather than directly after the base data, and the size of 144 is 140 + 1 bool, rounded up to
@@ -729,7 +730,9 @@ namespace Frostbite.AudioLegacyGameplay {
         /// </summary>
         private bool _PreserveVelocity = true;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.ProceduralLevelSoundEntityData, which is built instead
     /// <summary>
     /// The size is 40: the only field, Sound, sits at 32 with 8 bytes. Its FieldIndex is 1,
     /// matching the numbering used by the other entity types.
@@ -755,4 +758,5 @@ namespace Frostbite.AudioLegacyGameplay {
 
         private PointerRef _Sound;
     }
+#endif
 }

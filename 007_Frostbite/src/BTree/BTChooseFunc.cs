@@ -17,7 +17,7 @@ namespace Frostbite.BTree
     [ArraySignature(0x00e0fc4e)]
     [ArrayName("BTChooseFunc[]")]
     [IsAbstract]
-    public class BTChooseFunc : Frostbite.Reflection.DataContainer
+    public class BTChooseFunc : Jallara.Reflection.DataContainer
     {
     }
 }

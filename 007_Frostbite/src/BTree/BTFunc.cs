@@ -15,6 +15,6 @@ namespace Frostbite.BTree {
     [ArraySignature(0x18519B)]
     [ArrayName("BTFunc[]")]
     [IsAbstract]
-    public class BTFunc : Frostbite.Reflection.DataContainer {
+    public class BTFunc : Jallara.Reflection.DataContainer {
     }
 }

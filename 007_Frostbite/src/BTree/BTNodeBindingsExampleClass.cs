@@ -11,7 +11,7 @@ namespace Frostbite.BTree {
     [Sdk.Reflection.ArrayGuidAttribute("5f4e198f-461a-cf72-fe6f-34ee3c6a91a8")]
     [Sdk.Reflection.ArraySignatureAttribute(619745861u)]
     [Sdk.Reflection.ArrayNameAttribute("BTNodeBindingsExampleClass[]")]
-    public class BTNodeBindingsExampleClass : Frostbite.Reflection.DataContainer {
+    public class BTNodeBindingsExampleClass : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The five bindings are 48 bytes each at offsets 24 to 216; the seven values are 144 bytes
         /// each, from 272 to 1136.

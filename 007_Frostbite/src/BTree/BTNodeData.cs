@@ -15,7 +15,7 @@ namespace Frostbite.BTree {
     [ArrayGuid("fadac178-bd10-4ebb-8128-e4064beba2a7")]
     [ArraySignature(0xC4441C8B)]
     [ArrayName("BTNodeData[]")]
-    public class BTNodeData : Frostbite.Reflection.DataContainer {
+    public class BTNodeData : Jallara.Reflection.DataContainer {
         private string _Title;
         /// <summary>
         /// Lists start empty rather than null, so reading code can iterate them on a new node.

@@ -15,7 +15,7 @@ namespace Frostbite.BTree {
     [ArraySignature(0x6C3726EF)]
     [ArrayName("BTOverrideField[]")]
     [IsAbstract]
-    public class BTOverrideField : Frostbite.Reflection.DataContainer {
+    public class BTOverrideField : Jallara.Reflection.DataContainer {
         private BTFuncDataSource _Source;
         private int _ParameterName;
 

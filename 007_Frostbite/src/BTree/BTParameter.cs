@@ -14,7 +14,7 @@ namespace Frostbite.BTree {
     [ArraySignature(0x14D28C4B)]
     [ArrayName("BTParameter[]")]
     [IsAbstract]
-    public class BTParameter : Frostbite.Reflection.DataContainer {
+    public class BTParameter : Jallara.Reflection.DataContainer {
         private int _Name;
 
         /// <summary>

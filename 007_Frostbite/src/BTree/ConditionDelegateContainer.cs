@@ -16,7 +16,7 @@ namespace Frostbite.BTree
     [ArrayGuid("18bcccad-d5d2-3a37-6a4b-a3a9990106e4")]
     [ArraySignature(0xff130af7)]
     [ArrayName("ConditionDelegateContainer[]")]
-    public class ConditionDelegateContainer : Frostbite.Reflection.DataContainer
+    public class ConditionDelegateContainer : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The delegate is a struct, so a new container starts with a null function type until one

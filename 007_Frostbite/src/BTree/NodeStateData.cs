@@ -13,6 +13,6 @@ namespace Frostbite.BTree {
     [ArrayGuid("f1ba28fe-f8a3-78be-02e3-e08a944134a2")]
     [ArraySignature(0x6B67D5DD)]
     [ArrayName("NodeStateData[]")]
-    public class NodeStateData : Frostbite.Reflection.DataContainer {
+    public class NodeStateData : Jallara.Reflection.DataContainer {
     }
 }

@@ -55,7 +55,7 @@ namespace Frostbite.BindingEngineShared
 			}
 		}
 		[Sdk.Reflection.FieldIndexAttribute(5)]
-		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 16u, typeof(Frostbite.Reflection.Asset))]
+		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 16u, typeof(Jallara.Reflection.Asset))]
 		[Sdk.Reflection.NameHashAttribute(NameHash=1848141570u)]
 		public Sdk.Ebx.PointerRef SourceAsset
 		{

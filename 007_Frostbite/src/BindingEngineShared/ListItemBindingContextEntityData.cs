@@ -374,7 +374,7 @@ namespace Frostbite.BindingEngine
     [ArrayGuid("07e31148-7f88-694b-8012-63766b050871")]
     [ArraySignature(3992160489u)]
     [ArrayName("DataAccessorBaseRef[]")]
-    public class DataAccessorBaseRef : Frostbite.Reflection.DataContainer
+    public class DataAccessorBaseRef : Jallara.Reflection.DataContainer
     {
     }
 }
@@ -713,7 +713,7 @@ namespace Frostbite.AudioContextShared
     [ArrayGuid("dfd575ed-4eb7-0a26-e202-4d023cfc21e3")]
     [ArraySignature(2057322510u)]
     [ArrayName("ContextParameterReference[]")]
-    public class ContextParameterReference : Frostbite.Reflection.DataContainer
+    public class ContextParameterReference : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The enum field starts as the enum's zero value until it is assigned.

@@ -9,15 +9,15 @@ namespace Frostbite.BroadcastingShared
     [TypeInfo( 99, 8, 32 ), TypeInternalFlags( 704 ), NameHash( 3284996330 )]
     [TypeGuid( "22294db6-778c-6f18-a1ea-8b8f1669ba9a" ), TypeSignature( 721069333 ), ArrayGuid( "22294db6-778c-6f18-a1ea-8b8f1669ba9b" ), ArraySignature( 721069333 )]
     [ArrayName( "PlayerAndTeamId[]" )]
-    public class PlayerAndTeamId : Frostbite.Reflection.DataContainer
+    public class PlayerAndTeamId : Jallara.Reflection.DataContainer
     {
         /// <summary>
-        /// Defaults to TEAM_INVALID rather than the enum's zero value, so a record that never sets
+        /// Defaults to TeamSide_Invalid rather than the enum's zero value, so a record that never sets
         /// this field is not read as a real side.
         /// </summary>
         [FieldIndex( 0 ), FieldTypeInfo( 49419, 24, null ), NameHash( 892484179 )]
         public TeamSide TeamSide { get { return _TeamSide; } set { _TeamSide = value; } }
-        private TeamSide _TeamSide = TeamSide.TEAM_INVALID;
+        private TeamSide _TeamSide = TeamSide.TeamSide_Invalid;
 
         /// <summary>
         /// Defaults to 0 and has no sentinel of its own. Check TeamSide to tell whether the pair

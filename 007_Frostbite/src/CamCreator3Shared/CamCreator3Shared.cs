@@ -11,7 +11,7 @@ namespace Frostbite.CamCreator3Shared {
 	[Sdk.Reflection.ArrayGuid("3c8a60d6-86cd-accb-be45-2084b99b784a")]
 	[Sdk.Reflection.ArraySignature(294791697)]
 	[Sdk.Reflection.ArrayName("CCViewpointData[]")]
-	public class CCViewpointData : global::Frostbite.Reflection.DataContainer {
+	public class CCViewpointData : global::Jallara.Reflection.DataContainer {
 		/// <summary>
 		/// Defaults here come from field initialisers, which is why the constructor body is empty.
 		/// The value 0.628 is in the same units LensAngle is read in.

@@ -11,7 +11,7 @@ namespace Frostbite.Cameras {
 	[ArrayGuid("8623f28c-3679-eae6-633e-5ee26fae2738")]
 	[ArrayName("BlendingCameraDirectorTrack[]")]
 	[IsAbstract]
-	public class BlendingCameraDirectorTrack : Frostbite.TimelineGameplay.CameraDirectorTrackBase {
+	public class BlendingCameraDirectorTrack : Frostbite.GameplayTimeline.CameraDirectorTrackBase {
 
 		public BlendingCameraDirectorTrack() {
 		}

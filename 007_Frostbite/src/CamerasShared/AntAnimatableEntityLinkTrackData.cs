@@ -42,7 +42,7 @@ namespace Frostbite.CamerasShared {
         ///DataOffset = 80, Hashed Name = 2732194819 "LinkEntity" 
         ///</summary>
         [FieldIndex(13)]
-        [FieldTypeInfo((ushort)99, (uint)80, typeof(Frostbite.Reflection.DataContainer))]
+        [FieldTypeInfo((ushort)99, (uint)80, typeof(Jallara.Reflection.DataContainer))]
         [NameHash((uint)2732194819)]
         public PointerRef LinkEntity {
             get {

@@ -16,6 +16,6 @@ namespace Frostbite.CamerasShared {
     [ArrayGuid("9f66135e-0855-9abd-79d5-404a914c7c51")]
     [ArraySignature((uint)3400284745)]
     [ArrayName("CameraActionData[]")]
-    public class CameraActionData : Frostbite.Reflection.DataContainer {
+    public class CameraActionData : Jallara.Reflection.DataContainer {
     }
 }

@@ -16,7 +16,7 @@ namespace Frostbite.CamerasShared {
     [ArrayGuid("b07a845f-b140-67fd-a9f5-0f56fc3fe869")]
     [ArraySignature(260832288)]
     [ArrayName("CameraShakePatternData[]")]
-    public class CameraShakePatternData : Frostbite.Reflection.DataContainer {
+    public class CameraShakePatternData : Jallara.Reflection.DataContainer {
         
         /// <summary>
         /// Patterns are enabled unless turned off.

@@ -16,6 +16,6 @@ namespace Frostbite.CamerasShared {
     [ArraySignature(2779819011)]
     [ArrayName("CameraStateStreamLaneProvider[]")]
     [IsAbstract()]
-    public class CameraStateStreamLaneProvider : Frostbite.Reflection.DataContainer {
+    public class CameraStateStreamLaneProvider : Jallara.Reflection.DataContainer {
     }
 }

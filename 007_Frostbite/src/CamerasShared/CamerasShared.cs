@@ -50,7 +50,7 @@ namespace Frostbite.CamerasShared {
 	[Sdk.Reflection.ArraySignatureAttribute(636229273u)]
 	[Sdk.Reflection.IsAbstractAttribute]
 	[Sdk.Reflection.ArrayNameAttribute("CameraTransitionConditionData[]")]
-	public class CameraTransitionConditionData : Frostbite.Reflection.DataContainer
+	public class CameraTransitionConditionData : Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -63,7 +63,7 @@ namespace Frostbite.CamerasShared {
 	[Sdk.Reflection.ArrayGuidAttribute("44b73465-2ba9-88ee-099b-216c0b36fceb")]
 	[Sdk.Reflection.ArraySignatureAttribute(3731400914u)]
 	[Sdk.Reflection.ArrayNameAttribute("CameraTransitionData[]")]
-	public class CameraTransitionData : Frostbite.Reflection.DataContainer
+	public class CameraTransitionData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Both lists start empty rather than null, so a new transition has no actions and no
@@ -258,7 +258,7 @@ namespace Frostbite.CamerasShared {
 	[Sdk.Reflection.ArrayGuidAttribute("b6d3f03d-aa19-6b85-9b0f-1733b32eaa38")]
 	[Sdk.Reflection.ArraySignatureAttribute(536666615u)]
 	[Sdk.Reflection.ArrayNameAttribute("CameraControllerData[]")]
-	public class CameraControllerData : Frostbite.Reflection.DataContainer
+	public class CameraControllerData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Controllers start enabled unless the asset stores false.
@@ -345,7 +345,7 @@ namespace Frostbite.CamerasShared {
 	[Sdk.Reflection.ArrayGuidAttribute("8c385d5d-e059-ce76-8bf5-0ad0711505ce")]
 	[Sdk.Reflection.ArraySignatureAttribute(3115206203u)]
 	[Sdk.Reflection.ArrayNameAttribute("CameraDirectorData[]")]
-	public class CameraDirectorData : Frostbite.Reflection.DataContainer
+	public class CameraDirectorData : Jallara.Reflection.DataContainer
 	{
 	}
 

@@ -561,7 +561,7 @@ namespace Frostbite.CamerasShared
 	[ArrayGuid("a20d8b9a-263e-b2c9-e541-04f0b6541dda")]
 	[ArraySignature((uint)4027110004u)]
 	[ArrayName("CameraBreakpointData[]")]
-	public class CameraBreakpointData : Frostbite.Reflection.DataContainer
+	public class CameraBreakpointData : Jallara.Reflection.DataContainer
 	{
 		// Fields
 		private CameraBreakpointTriggerMode _TriggerMode = CameraBreakpointTriggerMode.CameraBreakpointTriggerMode_PauseGame;
@@ -802,7 +802,7 @@ namespace Frostbite.CamerasShared
 	[ArrayGuid("9a9bad9c-35ad-7028-642b-a3da43aca1ae")]
 	[ArraySignature((uint)2329480251u)]
 	[ArrayName("ESMCameraDirectorProxyData[]")]
-	public class ESMCameraDirectorProxyData : Frostbite.Reflection.DataContainer
+	public class ESMCameraDirectorProxyData : Jallara.Reflection.DataContainer
 	{
 		// Fields
 		private PointerRef _ParentBranch;

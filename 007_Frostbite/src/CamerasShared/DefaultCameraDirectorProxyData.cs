@@ -13,7 +13,7 @@ namespace Frostbite.CamerasShared
 	[Sdk.Reflection.ArrayGuidAttribute("e2d2b782-0924-3a89-1b40-9b206fd70b9a")]
 	[Sdk.Reflection.ArraySignatureAttribute(4159233428)]
 	[Sdk.Reflection.ArrayNameAttribute("DefaultCameraDirectorProxyData[]")]
-	public class DefaultCameraDirectorProxyData : Frostbite.Reflection.DataContainer
+	public class DefaultCameraDirectorProxyData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Each reference defaults to the PointerRef default value until set by a reader or tool.

@@ -17,7 +17,7 @@ namespace Frostbite.CamerasShared {
     [ArrayGuid("37cc288f-7648-968c-52f7-3e37483ae49b")]
     [ArraySignature((uint)489203722)]
     [ArrayName("GlobalCameraTransitionsAsset[]")]
-    public class GlobalCameraTransitionsAsset : Frostbite.Reflection.Asset {
+    public class GlobalCameraTransitionsAsset : Jallara.Reflection.Asset {
         
         /// <summary>
         /// Starts as an empty list rather than null, so a record with no transitions can be read

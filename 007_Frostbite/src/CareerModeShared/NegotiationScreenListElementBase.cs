@@ -15,7 +15,7 @@ namespace Frostbite.CareerModeShared
     [ArrayGuid("8bb63082-8106-4260-b9dd-91fb51edbbd5")]
     [ArraySignature(0x3954791D)]
     [ArrayName("NegotiationScreenListElementBase[]")]
-    public class NegotiationScreenListElementBase : Frostbite.Reflection.DataContainer
+    public class NegotiationScreenListElementBase : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The base fields start at offset 0x18, so the first 0x18 bytes belong to DataContainer.

@@ -546,6 +546,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CharacterPhysics.CharacterSimulationComponentTestEntityData, which is built instead
     /// <summary>
     /// Auto generated type, do not derive.
     /// </summary>
@@ -601,6 +602,7 @@ namespace Frostbite.CharacterPhysicsActionTree
         {
         }
     }
+#endif
 
     /// <summary>
     /// Auto generated type, do not derive.
@@ -614,7 +616,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(2461758421u)]
     [ArrayName("BoolAntRef[]")]
     public class BoolAntRef :
-        Frostbite.Reflection.DataContainer
+        Jallara.Reflection.DataContainer
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -650,7 +652,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(411092654u)]
     [ArrayName("FloatAntRef[]")]
     public class FloatAntRef :
-        Frostbite.Reflection.DataContainer
+        Jallara.Reflection.DataContainer
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -686,7 +688,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(1687806037u)]
     [ArrayName("Vec3AntRef[]")]
     public class Vec3AntRef :
-        Frostbite.Reflection.DataContainer
+        Jallara.Reflection.DataContainer
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -722,7 +724,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(1297102816u)]
     [ArrayName("EnumAntRef[]")]
     public class EnumAntRef :
-        Frostbite.Reflection.DataContainer
+        Jallara.Reflection.DataContainer
     {
         #region -- Binary serialized properties --
         /// <summary>
@@ -758,7 +760,7 @@ namespace Frostbite.CharacterPhysicsActionTree
     [ArraySignature(1210103877u)]
     [ArrayName("IntAntRef[]")]
     public class IntAntRef :
-        Frostbite.Reflection.DataContainer
+        Jallara.Reflection.DataContainer
     {
         #region -- Binary serialized properties --
         /// <summary>

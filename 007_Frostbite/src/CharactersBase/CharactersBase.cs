@@ -30,7 +30,7 @@ namespace Frostbite.CharactersBase
     [Sdk.Reflection.ArrayGuid("bf1c9971-91e4-0c1d-a196-6658f7873373")]
     [Sdk.Reflection.ArraySignature(1846349423u)]
     [Sdk.Reflection.ArrayName("CharacterCreationAsset[]")]
-    public class CharacterCreationAsset : Frostbite.Reflection.DataContainer
+    public class CharacterCreationAsset : Jallara.Reflection.DataContainer
     {
     }
 }

@@ -15,7 +15,7 @@ namespace Frostbite.CharactersShared
     [Sdk.Reflection.ArrayGuid("a6d08db7-0463-f814-e945-251e1ade1a42")]
     [Sdk.Reflection.ArraySignature(3895295136u)]
     [Sdk.Reflection.ArrayName("BaseCharacterEntityData[]")]
-    public class BaseCharacterEntityData : global::Jallara.GameplaySim.GameComponentEntityData
+    public class BaseCharacterEntityData : global::Frostbite.Entity.GameComponentEntityData
     {
         /// <summary>
         /// Initialised to an empty list so that code reading a new instance never sees null here,

@@ -297,7 +297,7 @@ namespace Frostbite.CinematicManagerShared {
     [ArrayGuid("aaba64e1-a698-e1c2-19dd-4b669551da28")]
     [ArraySignature(3594001006u)]
     [ArrayName("CinematicManagerSettings[]")]
-    public class CinematicManagerSettings : global::Frostbite.Reflection.DataContainer {
+    public class CinematicManagerSettings : global::Jallara.Reflection.DataContainer {
         [FieldIndex(0), FieldTypeInfo(33255, 24, null)]
         [NameHash(3308417413u)]
         public int DofQuality {

@@ -46,7 +46,7 @@ namespace Frostbite.Cloth {
         /// <summary>
         /// Typed to ClothAsset. Each entity points to its asset rather than embedding it.
         /// </summary>
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)(99), (uint)(208), typeof(Frostbite.Cloth.ClothAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)(99), (uint)(208), typeof(Frostbite.ClothSim.ClothAsset))]
         [Sdk.Reflection.FieldIndexAttribute((ushort)(11))]
         [Sdk.Reflection.NameHashAttribute((uint)(4209218740))]
         public Sdk.Ebx.PointerRef Cloth { get { return _Cloth; } set { _Cloth = value; } }

@@ -5,6 +5,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.ClothAndHairCommon
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ClothAndHairBase.EcsClothAndHairShapeColliderComponent, which is built instead
     /// <summary>
     /// Abstract in the reflection metadata as well as in its shape. Only the TargetEntity handle is
     /// declared here, and it is new per instance, so components never share one handle object.
@@ -30,6 +31,7 @@ namespace Frostbite.ClothAndHairCommon
         [NameHash(532542643)]
         public Frostbite.Ecs.EcsEntityHandle TargetEntity { get { return _TargetEntity; } set { _TargetEntity = value; } }
     }
+#endif
 
     /// <summary>
     /// Holds one list per shape kind. The FieldIndex values (1 to 5) do not follow the order the
@@ -289,10 +291,11 @@ namespace Frostbite.ClothAndHairCommon
     [ArraySignature(1542842617)]
     [ArrayName("ColliderSetAsset[]")]
     [IsAbstract]
-    public class ColliderSetAsset : Frostbite.Reflection.Asset
+    public class ColliderSetAsset : Jallara.Reflection.Asset
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ClothAndHairBase.EcsEnvironmentalClothColliderComponent, which is built instead
     /// <summary>
     /// This is the only one of the three components with a TargetEntity that is not marked
     /// IsAbstract. Its field metadata is identical to the two abstract ones, but it does not derive
@@ -314,6 +317,7 @@ namespace Frostbite.ClothAndHairCommon
         [NameHash(532542643)]
         public Frostbite.Ecs.EcsEntityHandle TargetEntity { get { return _TargetEntity; } set { _TargetEntity = value; } }
     }
+#endif
 
     /// <summary>
     /// RadiusA and RadiusB are FieldIndex 0 and 1, ahead of Transform at 2. Both radii start at 0,
@@ -481,6 +485,7 @@ namespace Frostbite.ClothAndHairCommon
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ClothAndHairBase.EcsClothAndHairColliderBaseComponent, which is built instead
     /// <summary>
     /// An abstract base that declares the same TargetEntity field, with the same index and
     /// NameHash, as the other two components. The shape-collider component derives from
@@ -503,4 +508,5 @@ namespace Frostbite.ClothAndHairCommon
         [NameHash(532542643)]
         public Frostbite.Ecs.EcsEntityHandle TargetEntity { get { return _TargetEntity; } set { _TargetEntity = value; } }
     }
+#endif
 }

@@ -9,6 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace Frostbite.ClothAndHairCommon
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ClothAndHairBase.EcsClothAndHairColliderBaseRuntimeComponent, which is built instead
 	/// <summary>
 	/// <para>Base class for character skeleton attached colliders.</para>
 	/// </summary>
@@ -23,7 +24,9 @@ namespace Frostbite.ClothAndHairCommon
 	public class EcsClothAndHairColliderBaseRuntimeComponent : Frostbite.Ecs.EcsComponent
 	{
 	}
+#endif
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ClothAndHairBase.EcsClothAndHairShapeColliderRuntimeComponent, which is built instead
 	/// <summary>
 	/// Shares the 64-flag internal layout of the sibling collider runtime components;
 	/// ArraySignature 4294967295 is used by these ECS components.
@@ -39,7 +42,9 @@ namespace Frostbite.ClothAndHairCommon
 	public class EcsClothAndHairShapeColliderRuntimeComponent : Frostbite.Ecs.EcsComponent
 	{
 	}
+#endif
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ClothAndHairBase.EcsCharacterAccessoryColliderWatcher, which is built instead
 	/// <summary>
 	/// <para>Component to mark a character accessory entity as watched.</para>
 	/// </summary>
@@ -54,6 +59,7 @@ namespace Frostbite.ClothAndHairCommon
 	public class EcsCharacterAccessoryColliderWatcher : Frostbite.Ecs.EcsComponent
 	{
 	}
+#endif
 	
 	/// <summary>
 	/// <para>Collider for character bodies and other assets.</para>

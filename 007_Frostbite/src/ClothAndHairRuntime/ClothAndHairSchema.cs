@@ -20,6 +20,7 @@ namespace Frostbite.ClothAndHairRuntime
 	{
 	}
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ClothAndHairBase.ClothAndHairColliderManagerObserverEntityData, which is built instead
 	/// <summary>
 	/// <para>Class to manage observers for collider components.</para>
 	/// </summary>
@@ -34,6 +35,7 @@ namespace Frostbite.ClothAndHairRuntime
 	public class ClothAndHairColliderManagerObserverEntityData : Frostbite.Entity.EntityData
 	{
 	}
+#endif
 	
 	/// <summary>
 	/// <para>Component to hold loaded data of multiple collider setups per collider set to being able to do runtime toggling of collider setups without having to load and unload the collider setups by the content manager.</para>

@@ -730,6 +730,7 @@ namespace Frostbite.ClothBase
             set { _ClothWrappingAssetResourceSize = value; }
         }
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ClothAndHairBase.EcsCharacterAccessoryColliderSetComponent, which is built instead
     /// <summary>
     /// Class <c>EcsCharacterAccessoryColliderSetComponent</c> 
     /// Access Modifier: public 
@@ -776,4 +777,5 @@ namespace Frostbite.ClothBase
             set { _ColliderSetAsset = value; }
         }
     }
+#endif
 }

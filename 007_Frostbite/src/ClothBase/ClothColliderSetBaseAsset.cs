@@ -14,7 +14,7 @@ namespace Frostbite.ClothBase
 	[Sdk.Reflection.ArrayGuid("7f032563-fe93-7d10-3ed8-689c733d9340")]
 	[Sdk.Reflection.ArraySignature(3577703931u)]
 	[Sdk.Reflection.ArrayName("ClothColliderSetBaseAsset[]")]
-	public class ClothColliderSetBaseAsset : Frostbite.Reflection.Asset
+	public class ClothColliderSetBaseAsset : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Default value is whatever ResourceRef's default is until assigned.

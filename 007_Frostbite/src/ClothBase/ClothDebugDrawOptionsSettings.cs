@@ -6,7 +6,7 @@ namespace Frostbite.ClothBase
     /// updating these attributes breaks that match.
     /// </summary>
     [Sdk.Reflection.TypeInfoAttribute(((ushort)(99)), ((byte)(8)), ((ushort)(112))), Sdk.Reflection.TypeInternalFlagsAttribute(((ushort)(96))), Sdk.Reflection.NameHashAttribute(1667478212), Sdk.Reflection.TypeGuidAttribute("70a7491d-cfd3-caa1-a648-0b6771c7e769"), Sdk.Reflection.ArrayGuidAttribute("70a7491d-cfd3-caa1-a648-0b6771c7e76a"), Sdk.Reflection.TypeSignatureAttribute(((uint)(2809398427))), Sdk.Reflection.ArraySignatureAttribute(((uint)(2809398427))), Sdk.Reflection.ArrayNameAttribute("ClothDebugDrawOptionsSettings[]")]
-    public class ClothDebugDrawOptionsSettings : Frostbite.Reflection.DataContainer
+    public class ClothDebugDrawOptionsSettings : Jallara.Reflection.DataContainer
     {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace Frostbite.ClothBase {
     [Sdk.Reflection.TypeSignatureAttribute(0x52ac08f2)]
     [Sdk.Reflection.ArrayGuidAttribute("78f1e9ac-b465-260c-0246-69a9413f2bc0")]
     [Sdk.Reflection.ArraySignatureAttribute(0x52ac08f2)]
-    public class ClothDebugRendererSettings : Frostbite.Reflection.DataContainer {
+    public class ClothDebugRendererSettings : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The fourth value of FieldTypeInfo rises with declaration order. It goes up by 4 after a
         /// float (0x18, 0x1c) and by 16 after a Vec4 (0x20, 0x30 ... 0x300). The two floats at the

@@ -424,6 +424,7 @@ namespace Frostbite.ClothSim
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ClothObjectBlueprintTemplate, which is built instead
     /// <summary>
     /// Like ClothObjectBlueprint, this type adds no members, and its array and type signatures are
     /// distinct values.
@@ -439,7 +440,9 @@ namespace Frostbite.ClothSim
     public class ClothObjectBlueprintTemplate: Frostbite.Entity.ObjectBlueprintTemplate
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ClothColliderSetComponentData, which is built instead
     /// <summary>
     /// This type is the only one here with 16 as the second TypeInfo argument, where every other
     /// class uses 8.
@@ -490,4 +493,5 @@ namespace Frostbite.ClothSim
         [NameHashAttribute(2609412475u)]
         public bool AutoAddExternalColliderSet { get => _AutoAddExternalColliderSet; set => _AutoAddExternalColliderSet = value; }
     }
+#endif
 }

@@ -14,7 +14,7 @@ namespace Frostbite.ClothSim
 	[global::System.ComponentModel.DisplayName("Cloth System Settings")]
 	[global::System.SerializableAttribute()]
 	#endif
-	public unsafe class ClothSystemSettings : global::Frostbite.Reflection.DataContainer
+	public unsafe class ClothSystemSettings : global::Jallara.Reflection.DataContainer
 	{
 		[global::Sdk.Reflection.FieldIndexAttribute(5)]
 		[global::Sdk.Reflection.NameHashAttribute(2126160904U)]
@@ -316,8 +316,9 @@ namespace Frostbite.ClothSim
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.EcsClothComponent
+	#region -- Frostbite.Cloth.EcsClothComponent
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.EcsClothComponent, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(99, 8, 88)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute(96)]
 	[global::Sdk.Reflection.NameHashAttribute(2196623542U)]
@@ -350,11 +351,13 @@ namespace Frostbite.ClothSim
 		global::Sdk.Ebx.PointerRef _ClothWrapping;
 		global::Frostbite.ClothSim.ClothParams _ClothConfiguration = new global::Frostbite.ClothSim.ClothParams();
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.ForceFreezeCloth
+	#region -- Frostbite.Cloth.ForceFreezeCloth
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ForceFreezeCloth, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(32837, 1, 1)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute(32)]
 	[global::Sdk.Reflection.NameHashAttribute(1983231910U)]
@@ -369,11 +372,13 @@ namespace Frostbite.ClothSim
 	public unsafe struct ForceFreezeCloth
 	{
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.ForceSimulateCloth
+	#region -- Frostbite.Cloth.ForceSimulateCloth
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ForceSimulateCloth, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(32837, 1, 1)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute(32)]
 	[global::Sdk.Reflection.NameHashAttribute(416672428U)]
@@ -388,11 +393,13 @@ namespace Frostbite.ClothSim
 	public unsafe struct ForceSimulateCloth
 	{
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.RestoreClothAutoMode
+	#region -- Frostbite.Cloth.RestoreClothAutoMode
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.RestoreClothAutoMode, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(32837, 1, 1)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute(32)]
 	[global::Sdk.Reflection.NameHashAttribute(4089806442U)]
@@ -407,11 +414,13 @@ namespace Frostbite.ClothSim
 	public unsafe struct RestoreClothAutoMode
 	{
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.ShowCloth
+	#region -- Frostbite.Cloth.ShowCloth
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ShowCloth, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(32837, 1, 1)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute(32)]
 	[global::Sdk.Reflection.NameHashAttribute(1039687115U)]
@@ -427,11 +436,13 @@ namespace Frostbite.ClothSim
 	public unsafe struct ShowCloth
 	{
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.HideCloth
+	#region -- Frostbite.Cloth.HideCloth
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.HideCloth, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(32837, 1, 1)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute(32)]
 	[global::Sdk.Reflection.NameHashAttribute(1847721129U)]
@@ -447,11 +458,13 @@ namespace Frostbite.ClothSim
 	public unsafe struct HideCloth
 	{
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.ReInitializeCloth
+	#region -- Frostbite.Cloth.ReInitializeCloth
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ReInitializeCloth, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(32837, 1, 1)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute(32)]
 	[global::Sdk.Reflection.NameHashAttribute(425919970U)]
@@ -466,11 +479,13 @@ namespace Frostbite.ClothSim
 	public unsafe struct ReInitializeCloth
 	{
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.TeleportCloth
+	#region -- Frostbite.Cloth.TeleportCloth
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.TeleportCloth, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(32837, 1, 1)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute(32)]
 	[global::Sdk.Reflection.NameHashAttribute(1961356979U)]
@@ -485,11 +500,13 @@ namespace Frostbite.ClothSim
 	public unsafe struct TeleportCloth
 	{
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.ClothVisualizationComponent
+	#region -- Frostbite.Cloth.ClothVisualizationComponent
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ClothVisualizationComponent, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(99, 8, 32)]
 	[global::Sdk.Reflection.TypeInternalFlagsAttribute(224)]
 	[global::Sdk.Reflection.NameHashAttribute(1667380898U)]
@@ -528,11 +545,13 @@ namespace Frostbite.ClothSim
 		bool _DrawSimMesh;
 		bool _DrawAnchorMesh;
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.ClothColliderSetComponent
+	#region -- Frostbite.Cloth.ClothColliderSetComponent
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ClothColliderSetComponent, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(99, 0, 96)]
 	[global::Sdk.Reflection.NameHashAttribute(4096873636U)]
 	[global::Sdk.Reflection.TypeGuidAttribute("24c1be45-ab99-92dc-237f-a43db73c728d")]
@@ -545,11 +564,13 @@ namespace Frostbite.ClothSim
 	public unsafe class ClothColliderSetComponent : global::Frostbite.Entity.Component
 	{
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.ClothComponent
+	#region -- Frostbite.Cloth.ClothComponent
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ClothComponent, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(99, 0, 168)]
 	[global::Sdk.Reflection.NameHashAttribute(1887087362U)]
 	[global::Sdk.Reflection.TypeGuidAttribute("f1020ec2-bf12-43b9-9565-1121c79c1686")]
@@ -563,11 +584,13 @@ namespace Frostbite.ClothSim
 	public unsafe class ClothComponent : global::Frostbite.Entity.Component
 	{
 	}
+#endif
 	
 	#endregion
 
-	#region -- Frostbite.ClothSim.ClothEntity
+	#region -- Frostbite.Cloth.ClothEntity
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ClothEntity, which is built instead
 	[global::Sdk.Reflection.TypeInfoAttribute(99, 0, 368)]
 	[global::Sdk.Reflection.NameHashAttribute(4119298413U)]
 	[global::Sdk.Reflection.TypeGuidAttribute("351c493c-a18e-d78a-608d-4fbc2b380de4")]
@@ -581,6 +604,7 @@ namespace Frostbite.ClothSim
 	public unsafe class ClothEntity : global::Frostbite.Entity.ComponentEntity
 	{
 	}
+#endif
 	
 	#endregion
 }

@@ -396,7 +396,7 @@ namespace Frostbite.ClothSim
     [Sdk.Reflection.ArrayGuidAttribute("d5a2d475-9505-b700-0b06-88c9ca2efe76")]
     [Sdk.Reflection.ArraySignatureAttribute(768091454u)]
     [Sdk.Reflection.ArrayNameAttribute("ClothGroup[]")]
-    public class ClothGroup : Frostbite.Reflection.Asset
+    public class ClothGroup : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Every quality tier starts at the same 50, so quality level has no effect until the tiers
@@ -486,6 +486,7 @@ namespace Frostbite.ClothSim
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ClothEntityData, which is built instead
     /// <summary>
     /// Per-entity cloth record. It holds up to seven asset references, then the scalars from offset
     /// 184 onward. The 16-byte alignment and the 208 size come from TypeInfoAttribute.
@@ -729,7 +730,9 @@ namespace Frostbite.ClothSim
             }
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Cloth.ClothParams, which is built instead
     /// <summary>
     /// A value-type bundle of per-cloth tuning. Its size is 44 with 4-byte alignment: two 16-byte
     /// QualityScalableFloat fields at 0 and 16, floats at 32 and 36, and the bool at 40.
@@ -850,4 +853,5 @@ namespace Frostbite.ClothSim
             }
         }
     }
+#endif
 }

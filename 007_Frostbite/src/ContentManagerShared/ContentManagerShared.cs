@@ -434,7 +434,7 @@ namespace Frostbite.ContentManagerShared
         /// target used by ParentDSubRef.
         /// </summary>
         [Sdk.Reflection.FieldIndex(1)]
-        [Sdk.Reflection.FieldTypeInfo(99, 32, typeof(Frostbite.Reflection.Asset))]
+        [Sdk.Reflection.FieldTypeInfo(99, 32, typeof(Jallara.Reflection.Asset))]
         [Sdk.Reflection.NameHash(3229741754)]
         public Sdk.Ebx.PointerRef ParentDSub
         {
@@ -447,7 +447,7 @@ namespace Frostbite.ContentManagerShared
         Sdk.Ebx.PointerRef _ParentDSub;
 
         [Sdk.Reflection.FieldIndex(2)]
-        [Sdk.Reflection.FieldTypeInfo(137, 40, typeof(Frostbite.Reflection.Asset))]
+        [Sdk.Reflection.FieldTypeInfo(137, 40, typeof(Jallara.Reflection.Asset))]
         [Sdk.Reflection.NameHash(2449993976)]
         public System.Collections.Generic.List<Sdk.Ebx.PointerRef> SubWorldDatas
         {

@@ -1,4 +1,5 @@
 namespace Frostbite.Controllable {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.ClientControllableEntity, which is built instead
   /// <summary>
   /// The Client and Server types in this file have typeFlags 0, and no signature or internal flags
   /// are given. Each is abstract, so its declared size can only be checked against engine data.
@@ -13,7 +14,9 @@ namespace Frostbite.Controllable {
     public ClientControllableEntity() {
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.ClientControllableHealthComponent, which is built instead
   [Sdk.Reflection.TypeInfo(typeIndex = 99, typeFlags = 0, size = 288)]
   [Sdk.Reflection.NameHash(nameHash = 3087757554)]
   [Sdk.Reflection.TypeGuid(Guid = "910ce367-9d6e-d151-8ae4-e687919fff23")]
@@ -24,6 +27,7 @@ namespace Frostbite.Controllable {
     public ClientControllableHealthComponent() {
     }
   }
+#endif
 
   [Sdk.Reflection.TypeInfo(typeIndex = 99, typeFlags = 0, size = 112)]
   [Sdk.Reflection.NameHash(nameHash = 153428558)]
@@ -31,7 +35,7 @@ namespace Frostbite.Controllable {
   [Sdk.Reflection.ArrayGuid(Guid = "95ad40b1-caea-9174-fcdb-ca5f24d80b4b")]
   [Sdk.Reflection.ArrayName(Name = "ClientControllableObjectAreaQueryEntity[]")]
   [Sdk.Reflection.IsAbstract]
-  public class ClientControllableObjectAreaQueryEntity : Frostbite.GameplaySim.ObjectAreaQueryEntity {
+  public class ClientControllableObjectAreaQueryEntity : Frostbite.GameCommon.ObjectAreaQueryEntity {
     public ClientControllableObjectAreaQueryEntity() {
     }
   }
@@ -47,6 +51,7 @@ namespace Frostbite.Controllable {
     }
   }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.ServerControllableEntity, which is built instead
   [Sdk.Reflection.TypeInfo(typeIndex = 99, typeFlags = 0, size = 736)]
   [Sdk.Reflection.NameHash(nameHash = 3368721609)]
   [Sdk.Reflection.TypeGuid(Guid = "eafd3618-b692-76a4-c46b-1b21d86e0605")]
@@ -57,7 +62,9 @@ namespace Frostbite.Controllable {
     public ServerControllableEntity() {
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.ServerControllableHealthComponent, which is built instead
   [Sdk.Reflection.TypeInfo(typeIndex = 99, typeFlags = 0, size = 280)]
   [Sdk.Reflection.NameHash(nameHash = 3666365199)]
   [Sdk.Reflection.TypeGuid(Guid = "92b246a5-3169-87ab-6c2a-33cdb728a37d")]
@@ -68,6 +75,7 @@ namespace Frostbite.Controllable {
     public ServerControllableHealthComponent() {
     }
   }
+#endif
 
   [Sdk.Reflection.TypeInfo(typeIndex = 99, typeFlags = 0, size = 584)]
   [Sdk.Reflection.NameHash(nameHash = 3505205165)]
@@ -86,11 +94,12 @@ namespace Frostbite.Controllable {
   [Sdk.Reflection.ArrayGuid(Guid = "5fc14621-fbe7-f83e-30af-3c03cab1e3a2")]
   [Sdk.Reflection.ArrayName(Name = "ServerControllableObjectAreaQueryEntity[]")]
   [Sdk.Reflection.IsAbstract]
-  public class ServerControllableObjectAreaQueryEntity : Frostbite.GameplaySim.ObjectAreaQueryEntity {
+  public class ServerControllableObjectAreaQueryEntity : Frostbite.GameCommon.ObjectAreaQueryEntity {
     public ServerControllableObjectAreaQueryEntity() {
     }
   }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.ControllableEntityData, which is built instead
   /// <summary>
   /// Field indices 10 to 17 are given in a different order from the offsets, which run from 152 to
   /// 168. The declared size of 176 leaves padding after the last bool.
@@ -292,7 +301,9 @@ namespace Frostbite.Controllable {
     public ControllableEntityData() {
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.ClientControllableToComponentsPlayerEnteredMessage, which is built instead
   /// <summary>
   /// The client and server player-entered and exit messages share the same 32-byte layout, but each
   /// keeps its own name hash and GUID and they cannot be interchanged.
@@ -305,7 +316,9 @@ namespace Frostbite.Controllable {
     public ClientControllableToComponentsPlayerEnteredMessage() {
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.ClientControllableToComponentsPlayerExitMessage, which is built instead
   [Sdk.Reflection.TypeInfo(typeIndex = 32837, typeFlags = 8, size = 32)]
   [Sdk.Reflection.TypeInternalFlags(internalFlags = 32)]
   [Sdk.Reflection.NameHash(nameHash = 2680671311)]
@@ -314,7 +327,9 @@ namespace Frostbite.Controllable {
     public ClientControllableToComponentsPlayerExitMessage() {
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.ServerControllableToComponentsPlayerEnteredMessage, which is built instead
   [Sdk.Reflection.TypeInfo(typeIndex = 32837, typeFlags = 8, size = 32)]
   [Sdk.Reflection.TypeInternalFlags(internalFlags = 32)]
   [Sdk.Reflection.NameHash(nameHash = 1638094237)]
@@ -323,7 +338,9 @@ namespace Frostbite.Controllable {
     public ServerControllableToComponentsPlayerEnteredMessage() {
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.ServerControllableToComponentsPlayerExitMessage, which is built instead
   [Sdk.Reflection.TypeInfo(typeIndex = 32837, typeFlags = 8, size = 32)]
   [Sdk.Reflection.TypeInternalFlags(internalFlags = 32)]
   [Sdk.Reflection.NameHash(nameHash = 1161257886)]
@@ -332,6 +349,7 @@ namespace Frostbite.Controllable {
     public ServerControllableToComponentsPlayerExitMessage() {
     }
   }
+#endif
 
   /// <summary>
   /// Abstract and without fields, it serves only as a polymorphic base that is resolved by type
@@ -346,7 +364,7 @@ namespace Frostbite.Controllable {
   [Sdk.Reflection.ArraySignature(signature = 3629924631)]
   [Sdk.Reflection.ArrayName(Name = "ExtraSpawnData[]")]
   [Sdk.Reflection.IsAbstract]
-  public class ExtraSpawnData : Frostbite.Reflection.DataContainer {
+  public class ExtraSpawnData : Jallara.Reflection.DataContainer {
     public ExtraSpawnData() {
     }
   }

@@ -15,7 +15,7 @@ namespace Frostbite.Conversations_FlowDev
 	[global::Sdk.Reflection.ArraySignatureAttribute(3653205093u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("AdditionalTransactableSelectionInfo[]")]
 	[global::Sdk.Reflection.IsAbstractAttribute]
-	public class AdditionalTransactableSelectionInfo : global::Frostbite.Reflection.DataContainer
+	public class AdditionalTransactableSelectionInfo : global::Jallara.Reflection.DataContainer
 	{
 	}
 }

@@ -14,7 +14,7 @@ namespace Frostbite.Conversations_FlowDev
 	[ArrayGuid("42b0f78c-1097-fd2e-ecfc-0852c1dacd97")]
 	[ArraySignature(2099984324u)]
 	[ArrayName("ConvANTControllerKeyframe[]")]
-	public class ConvANTControllerKeyframe : Frostbite.TimelineGameplay.ANTControllerKeyframe
+	public class ConvANTControllerKeyframe : Frostbite.GameplayTimeline.ANTControllerKeyframe
 	{
 		private ulong _ControllerId;
 

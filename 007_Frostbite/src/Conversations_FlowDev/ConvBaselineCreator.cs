@@ -13,7 +13,7 @@ namespace Frostbite.Conversations_FlowDev;
 [Sdk.Reflection.ArraySignatureAttribute(4158024464)]
 [Sdk.Reflection.ArrayNameAttribute("ConvBaselineCreator[]")]
 [Sdk.Reflection.IsAbstractAttribute]
-public class ConvBaselineCreator : Frostbite.Reflection.DataContainer
+public class ConvBaselineCreator : Jallara.Reflection.DataContainer
 {
 
     public ConvBaselineCreator() { }

@@ -10,7 +10,7 @@ namespace Frostbite.Conversations_FlowDev
     [Sdk.Reflection.ArrayGuidAttribute("fd02f808-83dd-d93e-8bb9-664142543413")]
     [Sdk.Reflection.ArrayNameAttribute("ConvClientFacialAnimationANTControlTrack[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class ConvClientFacialAnimationANTControlTrack : Frostbite.TimelineGameplay.ANTControlTrack
+    public class ConvClientFacialAnimationANTControlTrack : Frostbite.GameplayTimeline.ANTControlTrack
     {
     }
 }

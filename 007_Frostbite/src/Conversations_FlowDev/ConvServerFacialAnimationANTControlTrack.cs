@@ -10,7 +10,7 @@ namespace Frostbite.Conversations_FlowDev
     [Sdk.Reflection.ArrayGuidAttribute("5f91026a-206e-96e2-96b2-fd338e71d66c")]
     [Sdk.Reflection.ArrayNameAttribute("ConvServerFacialAnimationANTControlTrack[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class ConvServerFacialAnimationANTControlTrack : Frostbite.TimelineGameplay.ANTControlTrack
+    public class ConvServerFacialAnimationANTControlTrack : Frostbite.GameplayTimeline.ANTControlTrack
     {
     }
 }

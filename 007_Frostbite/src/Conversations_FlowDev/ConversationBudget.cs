@@ -16,7 +16,7 @@ namespace Frostbite.Conversations_FlowDev {
     [Sdk.Reflection.ArrayGuidAttribute(arrayGuidString="1babbc0d-9eaa-8304-d3ea-205487019cb5")]
     [Sdk.Reflection.ArraySignatureAttribute(arraySignature=((System.UInt32)(1014346746u)))]
     [Sdk.Reflection.ArrayNameAttribute(arrayName="ConversationBudget[]")]
-    public class ConversationBudget : Frostbite.Reflection.Asset {
+    public class ConversationBudget : Jallara.Reflection.Asset {
         
         /// <summary>
         /// Paths to conversations to budget

@@ -16,7 +16,7 @@ namespace Frostbite.Conversations_FlowDev {
     [Sdk.Reflection.ArrayGuidAttribute(arrayGuidString="cf10daec-1471-15a9-2d99-6d9778dcd791")]
     [Sdk.Reflection.ArraySignatureAttribute(arraySignature=((System.UInt32)(1640592372u)))]
     [Sdk.Reflection.ArrayNameAttribute(arrayName="ConversationConditionData[]")]
-    public class ConversationConditionData : Frostbite.Reflection.DataContainer {
+    public class ConversationConditionData : Jallara.Reflection.DataContainer {
         
         /// <summary>
         /// Starts as an empty list, so a new instance has no activation conditions instead of a

@@ -17,7 +17,7 @@ namespace Frostbite.Conversations_FlowDev {
     [Sdk.Reflection.ArrayGuidAttribute(arrayGuidString="893eed21-341d-97ab-dc4e-7e1b1fe95ba1")]
     [Sdk.Reflection.ArraySignatureAttribute(arraySignature=((System.UInt32)(3798785229u)))]
     [Sdk.Reflection.ArrayNameAttribute(arrayName="ConversationTimerData[]")]
-    public class ConversationTimerData : Frostbite.Reflection.DataContainer {
+    public class ConversationTimerData : Jallara.Reflection.DataContainer {
         
         private String _TimerName;
 

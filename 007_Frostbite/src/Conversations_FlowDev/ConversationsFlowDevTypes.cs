@@ -122,7 +122,7 @@ namespace Frostbite.Conversations_FlowDev
 	[ArrayGuid("958d3187-d1b8-9fe1-12b7-622782027a32")]
 	[ArrayName("ConversationVoiceOverBinding[]")]
 	[ArraySignature(2855227794)]
-	public class ConversationVoiceOverBinding : Frostbite.Reflection.DataContainer
+	public class ConversationVoiceOverBinding : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Holds a reference to a LocalizedWaveAsset, as the FieldTypeInfo type argument says; the
@@ -162,7 +162,7 @@ namespace Frostbite.Conversations_FlowDev
 	[ArrayGuid("82daa3ee-5a2e-4ed9-4905-5082d3d89dd4")]
 	[ArrayName("ConversationSettingsManagerData[]")]
 	[ArraySignature(2816353832)]
-	public class ConversationSettingsManagerData : Frostbite.Reflection.DataContainer
+	public class ConversationSettingsManagerData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// These initializers are the defaults a new record gets before any stored values are read
@@ -458,7 +458,7 @@ namespace Frostbite.Conversations_FlowDev
 	[ArrayGuid("6b9b3fe8-c9e7-b11d-2b70-15f4ecfb5812")]
 	[ArrayName("ConversationTypeSettings[]")]
 	[ArraySignature(3559034107)]
-	public class ConversationTypeSettings : Frostbite.Reflection.DataContainer
+	public class ConversationTypeSettings : Jallara.Reflection.DataContainer
 	{
 		private List<PointerRef> _Aspects = new List<PointerRef>();
 

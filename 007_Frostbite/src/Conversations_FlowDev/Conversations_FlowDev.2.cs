@@ -383,7 +383,7 @@ namespace Frostbite.Conversations_FlowDev
 	[Sdk.Reflection.ArrayGuidAttribute("9fba55f0-c2e5-7631-c38d-bc3a31074d27")]
 	[Sdk.Reflection.ArraySignatureAttribute(2655206311u)]
 	[Sdk.Reflection.ArrayNameAttribute("AudioCurveType[]")]
-	public class AudioCurveType : Frostbite.Reflection.DataContainer
+	public class AudioCurveType : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Defaults to 0 until assigned.
@@ -445,7 +445,7 @@ namespace Frostbite.Conversations_FlowDev
 	[Sdk.Reflection.ArrayGuidAttribute("748633f5-0dcf-3509-6308-8e9851a9d54c")]
 	[Sdk.Reflection.ArraySignatureAttribute(614925519u)]
 	[Sdk.Reflection.ArrayNameAttribute("TimeCurveValueParameter[]")]
-	public class TimeCurveValueParameter : Frostbite.Reflection.DataContainer
+	public class TimeCurveValueParameter : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Starts as a new AntRef instance, and the setter may replace it with null.
@@ -496,7 +496,7 @@ namespace Frostbite.Conversations_FlowDev
 	[Sdk.Reflection.ArrayGuidAttribute("16f93550-3a79-da13-90f4-e54e0ed7cfaf")]
 	[Sdk.Reflection.ArraySignatureAttribute(1058469135u)]
 	[Sdk.Reflection.ArrayNameAttribute("AudioCurveDataMapping[]")]
-	public class AudioCurveDataMapping : Frostbite.Reflection.DataContainer
+	public class AudioCurveDataMapping : Jallara.Reflection.DataContainer
 	{
 		private Sdk.Ebx.PointerRef _AudioCurveType;
 

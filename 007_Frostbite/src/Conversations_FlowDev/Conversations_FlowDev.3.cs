@@ -106,7 +106,7 @@ namespace Frostbite.Conversations_FlowDev {
   [Sdk.Reflection.ArraySignature(signature = 2050436594)]
   [Sdk.Reflection.ArrayName(Name = "EventTimeCalculator[]")]
   [Sdk.Reflection.IsAbstract]
-  public class EventTimeCalculator : Frostbite.Reflection.DataContainer {
+  public class EventTimeCalculator : Jallara.Reflection.DataContainer {
     public EventTimeCalculator() {
     }
   }

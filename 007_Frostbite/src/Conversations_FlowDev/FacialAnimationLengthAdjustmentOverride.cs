@@ -15,7 +15,7 @@ namespace Frostbite.Conversations_FlowDev {
 	[Sdk.Reflection.ArrayGuidAttribute("78cc3acd-8286-1f91-b627-2cc15065ce2f")]
 	[Sdk.Reflection.ArraySignatureAttribute(2764990802u)]
 	[Sdk.Reflection.ArrayNameAttribute("FacialAnimationLengthAdjustmentOverride[]")]
-	public class FacialAnimationLengthAdjustmentOverride : Frostbite.Reflection.DataContainer {
+	public class FacialAnimationLengthAdjustmentOverride : Jallara.Reflection.DataContainer {
 		/// <summary>
 		/// Language is field index 0, ahead of the tuning values, marking it as the key that
 		/// selects the override.

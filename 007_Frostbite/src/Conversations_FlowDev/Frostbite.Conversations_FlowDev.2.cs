@@ -105,7 +105,7 @@ namespace Frostbite.Conversations_FlowDev
     [Sdk.Reflection.ArrayGuid("6447dbca-e5e3-7047-0400-1dadc6fda49b")]
     [Sdk.Reflection.ArraySignature((uint)0x64B54A8AU)]
     [Sdk.Reflection.ArrayName("CustomGesture[]")]
-    public class CustomGesture : global::Frostbite.Reflection.DataContainer
+    public class CustomGesture : global::Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The stored value is a generic PointerRef. The GestureGameStateMapping named in the
@@ -146,7 +146,7 @@ namespace Frostbite.Conversations_FlowDev
     [Sdk.Reflection.ArrayGuid("20ff7db9-df1a-b8af-3f43-cab6c9d90443")]
     [Sdk.Reflection.ArraySignature((uint)0x84D443BEU)]
     [Sdk.Reflection.ArrayName("PoseGestureRestriction[]")]
-    public class PoseGestureRestriction : global::Frostbite.Reflection.DataContainer
+    public class PoseGestureRestriction : global::Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Pose is typed through AttitudeGameStateMapping, not a gesture mapping. The gesture side
@@ -658,7 +658,7 @@ namespace Frostbite.Conversations_FlowDev
     [Sdk.Reflection.ArrayGuid("c98bc80e-71ea-f16f-9285-18102a228959")]
     [Sdk.Reflection.ArraySignature((uint)0xF390724DU)]
     [Sdk.Reflection.ArrayName("ConversationComponentSpawnData[]")]
-    public class ConversationComponentSpawnData : global::Frostbite.Reflection.DataContainer
+    public class ConversationComponentSpawnData : global::Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// In the spawn data the hashes have index 0 and the positions index 1, the reverse of

@@ -536,7 +536,7 @@ public class ConvSyncRequestNetOp : ConvNetOp
 [Sdk.Reflection.ArrayGuidAttribute("5dc5e1ee-2843-3d3a-a29b-ec08b8754f4a")]
 [Sdk.Reflection.ArraySignatureAttribute(908007846)]
 [Sdk.Reflection.ArrayNameAttribute("ConvConditionSubItem[]")]
-public class ConvConditionSubItem : Frostbite.Reflection.DataContainer
+public class ConvConditionSubItem : Jallara.Reflection.DataContainer
 {
 };
 

@@ -16,6 +16,6 @@ namespace Frostbite.Conversations_FlowDev {
     [Sdk.Reflection.ArrayGuidAttribute(arrayGuidString="902b6389-ef16-dacb-351b-d38c7acfbda4")]
     [Sdk.Reflection.ArraySignatureAttribute(arraySignature=((System.UInt32)(3904766897u)))]
     [Sdk.Reflection.ArrayNameAttribute(arrayName="ScopeCategory[]")]
-    public class ScopeCategory : Frostbite.Reflection.DataContainer {
+    public class ScopeCategory : Jallara.Reflection.DataContainer {
     }
 }

@@ -14,7 +14,7 @@ namespace Frostbite.Conversations_FlowDev
 	[Sdk.Reflection.ArrayGuidAttribute("6e30bdf9-df80-b2fe-a918-bb972d935563")]
 	[Sdk.Reflection.ArraySignatureAttribute(1163630517u)]
 	[Sdk.Reflection.ArrayNameAttribute("TransactableSelectedModelData[]")]
-	public class TransactableSelectedModelData : global::Frostbite.Reflection.DataContainer
+	public class TransactableSelectedModelData : global::Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Typed only as DataContainer, so any container type may be referenced.
@@ -22,7 +22,7 @@ namespace Frostbite.Conversations_FlowDev
 		private global::Sdk.Ebx.PointerRef _Model;
 		[Sdk.Reflection.NameHashAttribute(969480692u)]
 		[Sdk.Reflection.FieldIndexAttribute(0)]
-		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 24u, typeof(global::Frostbite.Reflection.DataContainer))]
+		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 24u, typeof(global::Jallara.Reflection.DataContainer))]
 		public global::Sdk.Ebx.PointerRef Model
 		{
 			get

@@ -13,7 +13,7 @@ namespace Frostbite.Conversations_FlowDev
 	[Sdk.Reflection.ArrayGuidAttribute("b92bd698-6076-a50e-ae16-e273f74856dc")]
 	[Sdk.Reflection.ArraySignatureAttribute(1960385369u)]
 	[Sdk.Reflection.ArrayNameAttribute("TransactableSelectionData[]")]
-	public class TransactableSelectionData : global::Frostbite.Reflection.Asset
+	public class TransactableSelectionData : global::Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Starts empty, never null. Stored at offset 32, and each entry points to a

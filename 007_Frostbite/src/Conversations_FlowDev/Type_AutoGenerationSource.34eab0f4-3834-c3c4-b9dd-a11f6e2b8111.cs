@@ -7,7 +7,7 @@ namespace Frostbite.Conversations_FlowDev {
     [Sdk.Reflection.ArrayGuidAttribute("34eab0f4-3834-c3c4-b9dd-a11f6e2b8112")]
     [Sdk.Reflection.ArraySignatureAttribute(3036968691u)]
     [Sdk.Reflection.ArrayNameAttribute("AutoGenerationSource[]")]
-    public class AutoGenerationSource : Frostbite.Reflection.DataContainer {
+    public class AutoGenerationSource : Jallara.Reflection.DataContainer {
         /// <summary>
         /// SourceId is field 0 at offset 24; AspectAutoGenerationSource places its own string right
         /// after it, at offset 32.

@@ -10,7 +10,7 @@ namespace Frostbite.Conversations_FlowDev {
     [Sdk.Reflection.ArrayGuidAttribute("7937a90a-27c9-fcc8-c868-debb9d1f8a03")]
     [Sdk.Reflection.ArraySignatureAttribute(535051416u)]
     [Sdk.Reflection.ArrayNameAttribute("ConvOncePerWing[]")]
-    public class ConvOncePerWing : Frostbite.Reflection.DataContainer {
+    public class ConvOncePerWing : Jallara.Reflection.DataContainer {
         public ConvOncePerWing() {
         }
     }

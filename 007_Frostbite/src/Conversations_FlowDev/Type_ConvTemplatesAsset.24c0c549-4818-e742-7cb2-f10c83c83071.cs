@@ -7,7 +7,7 @@ namespace Frostbite.Conversations_FlowDev {
     [Sdk.Reflection.ArrayGuidAttribute("24c0c549-4818-e742-7cb2-f10c83c83072")]
     [Sdk.Reflection.ArraySignatureAttribute(1359591261u)]
     [Sdk.Reflection.ArrayNameAttribute("ConvTemplatesAsset[]")]
-    public class ConvTemplatesAsset : Frostbite.Reflection.Asset {
+    public class ConvTemplatesAsset : Jallara.Reflection.Asset {
         /// <summary>
         /// Starts empty so an asset with no templates still holds a list rather than null.
         /// </summary>

@@ -12,7 +12,7 @@ namespace Frostbite.Conversations_FlowDev {
     [Sdk.Reflection.ArraySignatureAttribute(647535365u)]
     [Sdk.Reflection.ArrayNameAttribute("NodeTemplateBase[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class NodeTemplateBase : Frostbite.Reflection.DataContainer {
+    public class NodeTemplateBase : Jallara.Reflection.DataContainer {
         private string _DisplayName;
 
         /// <summary>

@@ -34,6 +34,7 @@ namespace Frostbite.Core {
 	}
 }
 namespace Frostbite.ZenbeNor {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Rigging.RigamateDynamicState, which is built instead
 	/// <summary>
 	/// Each ArrayGuid in this file equals its TypeGuid with the final hex group incremented by one,
 	/// for example ...b63f796f becomes ...b63f7970. Changing one without the other breaks the
@@ -74,7 +75,9 @@ namespace Frostbite.ZenbeNor {
 		/// </summary>
 		public RigamateDynamicState() { _CurrSimLod = 0; _FieldFlagChanged0 = 0; }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Rigging.RigamateStaticState, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)0x0045U, (byte)8, (ushort)0x0040U)] // SerializeType=Struct, Alignment=8, Size=0x40
 	[Sdk.Reflection.TypeInternalFlags((ushort)0x1000)]
 	[Sdk.Reflection.NameHash(0x25CD096EU)]
@@ -106,6 +109,7 @@ namespace Frostbite.ZenbeNor {
 		/// </summary>
 		public RigamateStaticState() { _FieldFlagChanged0 = 0; _Objects = new RigamateObjects(); }
 	}
+#endif
 }
 namespace Frostbite.Ecs {
 	[Sdk.Reflection.TypeInfo((ushort)0x0063U, (byte)8, (ushort)0x0030U)] // SerializeType=Struct, Alignment=8, Size=0x30
@@ -131,6 +135,7 @@ namespace Frostbite.Ecs {
 }
 
 namespace Frostbite.EcsIntegration {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.EcsCameraTriggerStateComponent, which is built instead
 	/// <summary>
 	/// ArraySignature 0xFFFFFFFF appears on the types in this file that declare no fields of their
 	/// own. Those types also use internal flags 0x40 rather than 0x240 or 0x2C0.
@@ -146,7 +151,9 @@ namespace Frostbite.EcsIntegration {
 	public class EcsCameraTriggerStateComponent : Frostbite.Ecs.EcsComponent
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.EcsCameraTriggerComponent, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)0x0063U, (byte)8, (ushort)0x0028U)] // SerializeType=Struct, Alignment=8, Size=0x28
 	[Sdk.Reflection.TypeInternalFlags((ushort)0x2C0)]
 	[Sdk.Reflection.NameHash(0x382C4411U)]
@@ -175,9 +182,11 @@ namespace Frostbite.EcsIntegration {
 		[Sdk.Reflection.NameHash(0xBC7C39F8U)]
 		public float threshold { get => _threshold; set => _threshold = value; }
 	}
+#endif
 }
 
 namespace Frostbite.EcsInterop {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.OnEffectBlueprintStopped, which is built instead
 	/// <summary>
 	/// This type declares no fields yet reports Size 0x1, because an empty struct still occupies
 	/// one byte.
@@ -194,7 +203,9 @@ namespace Frostbite.EcsInterop {
 	{
 		public OnEffectBlueprintStopped() { }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.OnEffectBlueprintStarted, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)0x8045U, (byte)1, (ushort)0x0001U)] // SerializeType=Struct, Alignment=1, Size=0x1
 	[Sdk.Reflection.TypeInternalFlags((ushort)0x1000)]
 	[Sdk.Reflection.NameHash(0x6AE7782DU)]
@@ -207,7 +218,9 @@ namespace Frostbite.EcsInterop {
 	{
 		public OnEffectBlueprintStarted() { }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.EcsEffectBlueprintComponent, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)0x0063U, (byte)0x10, (ushort)0x0070U)] // SerializeType=Struct, Alignment=16, Size=0x70
 	[Sdk.Reflection.TypeInternalFlags((ushort)0x240)]
 	[Sdk.Reflection.NameHash(0xF4DD57C7U)]
@@ -251,7 +264,9 @@ namespace Frostbite.EcsInterop {
 		[Sdk.Reflection.NameHash(0xD72B2823U)]
 		public Frostbite.Ecs.EcsPropertyBagEdit ExtendableStoragePrototype { get => _ExtendableStoragePrototype; set => _ExtendableStoragePrototype = value; }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.EcsEffectBlueprintParameters, which is built instead
 	/// <summary>
 	/// FieldIndex numbers do not follow declaration or offset order. EmitterParameter1 is index 0
 	/// but sits at 0x14, while EmitterParameterVec is index 4 at offset 0. Reordering the
@@ -321,7 +336,9 @@ namespace Frostbite.EcsInterop {
 			_EmitterParameter3 = 0f;
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.EcsEffectBlueprintSystemImpl, which is built instead
 	/// <summary>
 	/// This class acts only as a scope. The nested type's OriginalName keeps the
 	/// "EcsEffectBlueprintSystemImpl::InternalSystemData" form, including the separator, for name
@@ -341,9 +358,11 @@ namespace Frostbite.EcsInterop {
 		{
 		}
 	}
+#endif
 }
 
 namespace Frostbite.EcsInterop {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.EcsEffectBlueprintRuntimeComponent, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)0x0063U, (byte)8, (ushort)0x0040U)] // SerializeType=Struct, Alignment=8, Size=0x40
 	[Sdk.Reflection.TypeInternalFlags((ushort)0x40)]
 	[Sdk.Reflection.NameHash(0x08C29869U)]
@@ -355,6 +374,7 @@ namespace Frostbite.EcsInterop {
 	public class EcsEffectBlueprintRuntimeComponent : Frostbite.Ecs.EcsComponent
 	{
 	}
+#endif
 }
 namespace Frostbite.EcsTerrainDecals {
 	/// <summary>
@@ -462,6 +482,7 @@ namespace Frostbite.Entity {
 	}
 }
 namespace Frostbite.ExampleGameplayClient {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientMessageEntity, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)0x0063U, (byte)0x0000, (ushort)0x0040U)] // SerializeType=Struct, Alignment=0, Size=0x40
 	[Sdk.Reflection.NameHash(0x84916C02U)]
 	[Sdk.Reflection.TypeGuid("bc2dbc8b-ec91-6027-d98a-99f61f41c0e9")]
@@ -471,7 +492,9 @@ namespace Frostbite.ExampleGameplayClient {
 	public class ClientMessageEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.UI.UIMessageEntityMessage, which is built instead
 	/// <summary>
 	/// This struct has a TypeGuid but no ArrayGuid, ArrayName or signatures, unlike the other
 	/// structs here.
@@ -484,8 +507,10 @@ namespace Frostbite.ExampleGameplayClient {
 	{
 		public UIMessageEntityMessage() { }
 	}
+#endif
 }
 namespace Frostbite.ExampleGameplayCommon {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayWorldSim.TestPartDestroyedMessageEntityData, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)0x0063U, (byte)8, (ushort)0x0028U)] // SerializeType=Struct, Alignment=8, Size=0x28
 	[Sdk.Reflection.TypeInternalFlags((ushort)0x2C0)]
 	[Sdk.Reflection.NameHash(0x42177966U)]
@@ -515,8 +540,10 @@ namespace Frostbite.ExampleGameplayCommon {
 		[Sdk.Reflection.NameHash(0x46F9E55FU)]
 		public bool PartsWithVolume { get => _PartsWithVolume; set => _PartsWithVolume = value; }
 	}
+#endif
 }
 namespace Frostbite.ExampleGameplayServer {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerAreaQueryEntity, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)0x0063U, (byte)0x0000, (ushort)0x0090U)] // SerializeType=Struct, Alignment=0, Size=0x90
 	[Sdk.Reflection.NameHash(0x9C89C659U)]
 	[Sdk.Reflection.TypeGuid("43e99319-62d1-218f-c5d5-a03076f8cd5c")]
@@ -526,8 +553,10 @@ namespace Frostbite.ExampleGameplayServer {
 	public class ServerAreaQueryEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 }
 namespace Frostbite.ExampleGameplayShared {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.VehicleComponentData, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)0x0063U, (byte)0x0010U, (ushort)0x00E0U)] // SerializeType=Struct, Alignment=16, Size=0xE0
 	[Sdk.Reflection.TypeInternalFlags((ushort)0x1240)]
 	[Sdk.Reflection.NameHash(0xF4F32AF2U)]
@@ -539,4 +568,5 @@ namespace Frostbite.ExampleGameplayShared {
 	public class VehicleComponentData : ChassisComponentData
 	{
 	}
+#endif
 }

@@ -28,6 +28,7 @@ namespace Frostbite.CraniumRuntime
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumRuntime.CraniumTeltaRoPropertiesHelperEntity, which is built instead
     [TypeInfo(99, 0x00, 0xB8)]
     [NameHash(0x516362C7)]
     [TypeGuid("4664b798-8d2b-f2ea-46b6-22f078f301fd")]
@@ -37,7 +38,9 @@ namespace Frostbite.CraniumRuntime
     public class CraniumTeltaRoPropertiesHelperEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumRuntime.CraniumTeltaRoAppearanceEntity, which is built instead
     [TypeInfo(99, 0x00, 0x01F8)]
     [NameHash(0x5C0781E6)]
     [TypeGuid("260b678a-213b-c218-bfa1-2fce242be694")]
@@ -47,7 +50,9 @@ namespace Frostbite.CraniumRuntime
     public class CraniumTeltaRoAppearanceEntity : TeltaRoAppearanceEntity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumRuntime.CraniumEventsEntity, which is built instead
     [TypeInfo(99, 0x00, 0x48)]
     [NameHash(0xC9E7FBDF)]
     [TypeGuid("e4dd3c3b-9dc6-b346-e8d0-4b8901baab06")]
@@ -57,7 +62,9 @@ namespace Frostbite.CraniumRuntime
     public class CraniumEventsEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreRuntime.CraniumCryoTranslatorEntity, which is built instead
     [TypeInfo(99, 0x00, 0x88)]
     [NameHash(0x70514B49)]
     [TypeGuid("8ca139cb-8f12-2cf6-1d67-b4cf007063ff")]
@@ -67,7 +74,9 @@ namespace Frostbite.CraniumRuntime
     public class CraniumCryoTranslatorEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumRuntime.CraniumControllerVisibilityEntity, which is built instead
     [TypeInfo(99, 0x00, 0x70)]
     [NameHash(0xE72FC03F)]
     [TypeGuid("2099faeb-c000-e9a3-0489-e6406de2d218")]
@@ -77,7 +86,9 @@ namespace Frostbite.CraniumRuntime
     public class CraniumControllerVisibilityEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumRuntime.CraniumCameraPresets, which is built instead
     [TypeInfo(99, 0x00, 0x90)]
     [NameHash(0xC03D24CB)]
     [TypeGuid("84af32c8-a70e-2cbb-4273-b4a6062e69e7")]
@@ -87,7 +98,9 @@ namespace Frostbite.CraniumRuntime
     public class CraniumCameraPresets : Frostbite.Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumRuntime.CraniumBackendServiceEntity, which is built instead
     [TypeInfo(99, 0x00, 0x70)]
     [NameHash(0x295D431A)]
     [TypeGuid("bdfc0583-ad3e-4edd-7ac2-916ed6becaef")]
@@ -97,6 +110,7 @@ namespace Frostbite.CraniumRuntime
     public class CraniumBackendServiceEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
     [TypeInfo(99, 0x00, 0x120)]
     [NameHash(0x6E47D253)]
@@ -109,6 +123,7 @@ namespace Frostbite.CraniumRuntime
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumUIRuntime.HeadPresetDataAccessor, which is built instead
     [TypeInfo(99, 0x00, 0x78)]
     [NameHash(0x1F931A30)]
     [TypeGuid("f18a2293-2d37-cc21-4be6-f4798821b139")]
@@ -133,7 +148,9 @@ namespace Frostbite.CraniumRuntime
         [FieldIndex(-1)]
         public EbxInstanceId InstanceId { get => __InstanceId; set => __InstanceId = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SyvaNiaCoreUIRuntime.GenericDataAccessor, which is built instead
     [TypeInfo(99, 0x00, 0x78)]
     [NameHash(0x3099C663)]
     [TypeGuid("77ba4521-8bd6-10e5-3321-1d6e11c37438")]
@@ -150,7 +167,9 @@ namespace Frostbite.CraniumRuntime
         [FieldIndex(-1)]
         public EbxInstanceId InstanceId { get => __InstanceId; set => __InstanceId = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumUIRuntime.CraniumSculptDataAccessor, which is built instead
     [TypeInfo(99, 0x00, 0x0180)]
     [NameHash(0x0F5F0D7C)]
     [TypeGuid("0c4fa757-18c3-d251-6137-db5bb1778a0b")]
@@ -167,7 +186,9 @@ namespace Frostbite.CraniumRuntime
         [FieldIndex(-1)]
         public EbxInstanceId InstanceId { get => __InstanceId; set => __InstanceId = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumUIRuntime.CraniumTextureList, which is built instead
     [TypeInfo(99, 0x08, 0x28)]
     [TypeInternalFlags(0x0240)]
     [NameHash(0xE6421938)]
@@ -189,7 +210,9 @@ namespace Frostbite.CraniumRuntime
         [NameHash(0x4E7EF084)]
         public List<CraniumTextureData> Textures { get => _Textures; set => _Textures = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumUIRuntime.CraniumTextureData, which is built instead
     [TypeInfo(0x45, 0x08, 0x10)]
     [TypeInternalFlags(0x1000)]
     [NameHash(0xFC12B45C)]
@@ -216,7 +239,9 @@ namespace Frostbite.CraniumRuntime
         [NameHash(0x8C37E848)]
         public PointerRef Texture { get => _Texture; set => _Texture = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SyvaNiaCraniumRuntime.MorphHandle, which is built instead
     [TypeInfo(0x45, 0x04, 0x08)]
     [NameHash(0x577B7FFD)]
     [TypeGuid("e82319ea-05ef-fb89-d748-db2e9b11b9bb")]
@@ -227,7 +252,9 @@ namespace Frostbite.CraniumRuntime
     public struct MorphHandle
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SyvaNiaCraniumRuntime.MorphDynamicState, which is built instead
     [TypeInfo(0x8045, 0x04, 0x08)]
     [TypeInternalFlags(0x1000)]
     [NameHash(0x77A984CC)]
@@ -258,7 +285,9 @@ namespace Frostbite.CraniumRuntime
         [NameHash(0x0135776B)]
         public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumUIRuntime.TabMenu, which is built instead
     [TypeInfo(0x45, 0x08, 0x18)]
     [TypeInternalFlags(0x1000)]
     [NameHash(0x7E9378F6)]
@@ -290,7 +319,9 @@ namespace Frostbite.CraniumRuntime
         [NameHash(0xE017BE16)]
         public string Label { get => _Label; set => _Label = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCraniumUIRuntime.GridCell, which is built instead
     [TypeInfo(0x45, 0x08, 0x20)]
     [TypeInternalFlags(0x1000)]
     [NameHash(0x2DA245F3)]
@@ -326,7 +357,9 @@ namespace Frostbite.CraniumRuntime
         [NameHash(0xEAFE8EBD)]
         public int IconId { get => _IconId; set => _IconId = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreRuntime.DecalToRecipeEntity, which is built instead
     [TypeInfo(99, 0x00, 0x0B0)]
     [NameHash(0xC82A5A05)]
     [TypeGuid("38a2340a-2414-661a-8c99-c09c3c72692a")]
@@ -336,7 +369,9 @@ namespace Frostbite.CraniumRuntime
     public class DecalToRecipeEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SyvaNiaCraniumRuntime.CraniumTransformSpaceComponent, which is built instead
     [TypeInfo(99, 0x00, 0x58)]
     [NameHash(0x811AF000)]
     [TypeGuid("a09515da-9518-c504-0e61-377f98eb67f9")]
@@ -346,6 +381,7 @@ namespace Frostbite.CraniumRuntime
     public class CraniumTransformSpaceComponent : TransformSpaceComponent
     {
     }
+#endif
 }
 
 namespace Frostbite.CraniumShared
@@ -358,7 +394,7 @@ namespace Frostbite.CraniumShared
     [ArrayGuid("92251304-6432-6b82-01b2-972c69ed5cb2")]
     [ArrayName("CraniumBasicSculptingShapeMapping[]")]
     [ArraySignature(0x2CBC3ADE)]
-    public class CraniumBasicSculptingShapeMapping : Frostbite.Reflection.Asset
+    public class CraniumBasicSculptingShapeMapping : Jallara.Reflection.Asset
     {
         List<CraniumBasicSculptingShape> _ControlShapes = new List<CraniumBasicSculptingShape>();
 
@@ -412,6 +448,7 @@ namespace Frostbite.CraniumShared
         public string PresetSlotTag { get => _PresetSlotTag; set => _PresetSlotTag = value; }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumControlShapeMapping, which is built instead
     [TypeInfo(99, 0x08, 0x48)]
     [TypeInternalFlags(0x0240)]
     [NameHash(0x712FD392)]
@@ -459,4 +496,5 @@ namespace Frostbite.CraniumShared
         [NameHash(0x614BFC12)]
         public float GlobalConstraintMultiplier { get => _GlobalConstraintMultiplier; set => _GlobalConstraintMultiplier = value; }
     }
+#endif
 }

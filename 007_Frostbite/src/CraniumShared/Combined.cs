@@ -36,6 +36,7 @@ namespace Frostbite.CraniumShared
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.UIEyebrowDecal, which is built instead
     /// <summary>
     /// NameTag is at offset 32 and the OptionTags list at 40, each 8 bytes, which gives the
     /// declared size of 48.
@@ -75,7 +76,9 @@ namespace Frostbite.CraniumShared
             set => this._OptionTags = value;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.EyebrowWidgetConfig, which is built instead
     [Sdk.Reflection.TypeInfo((ushort)99, (byte)8, (ushort)40)]
     [Sdk.Reflection.TypeInternalFlags((ushort)576)]
     [Sdk.Reflection.NameHash(1352817996U)]
@@ -101,7 +104,9 @@ namespace Frostbite.CraniumShared
             set => this._Options = value;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.UIOptionTag, which is built instead
     /// <summary>
     /// Struct fields begin at offset 0 with FieldIndex 0, unlike the Asset classes, which begin at
     /// 32 and 1. Name at 0 and Tags at 8 make 16 bytes.
@@ -148,7 +153,9 @@ namespace Frostbite.CraniumShared
             this._Tags = new System.Collections.Generic.List<string>();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumUIPreset, which is built instead
     /// <summary>
     /// UniqueId is at 32, PresetLabel at 40, the enum Preset at 48 and the bool IsVisible at 52.
     /// The size of 56 pads past the single bool byte.
@@ -212,7 +219,9 @@ namespace Frostbite.CraniumShared
             set => this._IsVisible = value;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.UIEditHeadCategories, which is built instead
     [Sdk.Reflection.TypeInfo((ushort)99, (byte)8, (ushort)40)]
     [Sdk.Reflection.TypeInternalFlags((ushort)576)]
     [Sdk.Reflection.NameHash(3066832260U)]
@@ -238,7 +247,9 @@ namespace Frostbite.CraniumShared
             set => this._Categories = value;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.UIEditHeadCategory, which is built instead
     /// <summary>
     /// This has the same layout as CraniumUIPreset: two strings at 32 and 40, an enum at 48 and a
     /// bool at 52, for 56 bytes.
@@ -297,7 +308,9 @@ namespace Frostbite.CraniumShared
             set => this._IsVisible = value;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.PresetSubcategory, which is built instead
     [Sdk.Reflection.TypeInfo((ushort)69, (byte)8, (ushort)16)]
     [Sdk.Reflection.TypeInternalFlags((ushort)4096)]
     [Sdk.Reflection.NameHash(1276641153U)]
@@ -332,7 +345,9 @@ namespace Frostbite.CraniumShared
             set => this._SubcatId = value;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.UIColorPresetList, which is built instead
     /// <summary>
     /// The only field is an 8-byte list reference at offset 0, so the struct is 8 bytes in size.
     /// </summary>
@@ -366,7 +381,9 @@ namespace Frostbite.CraniumShared
             this._UIColorPresets = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumUIColorPreset, which is built instead
     /// <summary>
     /// This type inherits IconTexture, Index and the two state flags from CraniumUIPresetData,
     /// which fill bytes up to 46. ColorPreset is field 5 at offset 48, so the FieldIndex numbering
@@ -397,7 +414,9 @@ namespace Frostbite.CraniumShared
             set => this._ColorPreset = value;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.UIColorPreset, which is built instead
     /// <summary>
     /// Vec3 forces an alignment of 16. The layout is Color at 0, the two strings at 16 and 24, and
     /// Index at 32, which pads out to a size of 48.
@@ -470,7 +489,9 @@ namespace Frostbite.CraniumShared
             this._Color = new Frostbite.Reflection.Vec3();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.UIPreset, which is built instead
     /// <summary>
     /// With alignment 16, the Vec3 Color at offset 0 takes the first 16 bytes. The strings, the
     /// pointer and the list each take 8 bytes from offset 16 to 48, then two ints and a uint run
@@ -637,7 +658,9 @@ namespace Frostbite.CraniumShared
             this._Tags = new System.Collections.Generic.List<string>();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumUIPresetData, which is built instead
     /// <summary>
     /// Asset-derived classes start their own fields at offset 32 and FieldIndex 1. The space before
     /// that belongs to the Asset base, which is why no type here uses index 0.
@@ -701,7 +724,9 @@ namespace Frostbite.CraniumShared
             set => this._FocusedState = value;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.DisableCraniumInput, which is built instead
     /// <summary>
     /// This has a size and alignment of 1 because the only field is one bool at offset 0.
     /// </summary>
@@ -726,6 +751,7 @@ namespace Frostbite.CraniumShared
             set => this._Enable = value;
         }
     }
+#endif
 
     /// <summary>
     /// This has the same one-byte layout and the same Enable field hash as DisableCraniumInput, but

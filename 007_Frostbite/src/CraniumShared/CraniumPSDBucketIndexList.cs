@@ -12,7 +12,7 @@ namespace Frostbite.CraniumShared
 	Sdk.Reflection.ArrayGuid("0e20d703-ced3-897a-39e4-e40b40e31fd5"),
 	Sdk.Reflection.ArraySignature(3565792831u),
 	Sdk.Reflection.ArrayName("CraniumPSDBucketIndexList[]")]
-	public class CraniumPSDBucketIndexList : Frostbite.Reflection.Asset
+	public class CraniumPSDBucketIndexList : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Indices is a struct, so the getter hands back a copy. Assigning IndexAsset.IndexList on

@@ -12,7 +12,7 @@ namespace Frostbite.CraniumShared
 	Sdk.Reflection.ArrayGuid("d8cbe30a-7bf0-6b92-04e6-504e80ac2874"),
 	Sdk.Reflection.ArraySignature(2744898312u),
 	Sdk.Reflection.ArrayName("CraniumPSDBucketList[]")]
-	public class CraniumPSDBucketList : Frostbite.Reflection.Asset
+	public class CraniumPSDBucketList : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Bucket is a struct, so Buckets[i] gives a copy. Changing a bucket means reading it,

@@ -12,6 +12,7 @@ namespace Frostbite.CraniumShared {
 	using Sdk.Ebx;
 	using Sdk.Reflection;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumDefaultPresetConfig, which is built instead
 	/// <summary>
 	/// Layout metadata for asset reading and writing. The third TypeInfo value (56) matches the
 	/// last field offset (48) plus an 8-byte slot, so adding, removing or retyping a field means
@@ -102,6 +103,7 @@ namespace Frostbite.CraniumShared {
 			_CustomPresetStringId = null;
 		}
 	}
+#endif
 }
 namespace Frostbite.CraniumShared {
 
@@ -346,6 +348,7 @@ namespace Frostbite.CraniumShared {
 	using Sdk.Ebx;
 	using Sdk.Reflection;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumGameModeConfig, which is built instead
 	/// <summary>
 	/// This is a top-level asset, unlike the structs above. Its first field offset (32) begins
 	/// after the data that Asset holds, and the size 64 runs to the end of MaxUndoRedoHeadsSaved
@@ -402,6 +405,7 @@ namespace Frostbite.CraniumShared {
 			set { _MaxUndoRedoHeadsSaved = value; }
 		}
 	}
+#endif
 }
 namespace Frostbite.CraniumShared {
 
@@ -412,6 +416,7 @@ namespace Frostbite.CraniumShared {
 	using System.Collections.Generic;
 	using Frostbite.Reflection;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumCameraOffset, which is built instead
 	/// <summary>
 	/// Alignment 16 (the second TypeInfo value) comes from Vec3. The vector at offset 0 is followed
 	/// by the string at 16, for a size of 32.
@@ -443,6 +448,7 @@ namespace Frostbite.CraniumShared {
 			_Offset = new Frostbite.Reflection.Vec3();
 		}
 	}
+#endif
 }
 namespace Frostbite.CraniumShared {
 
@@ -453,6 +459,7 @@ namespace Frostbite.CraniumShared {
 	using System.Collections.Generic;
 	using Frostbite.Reflection;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumCameraPosition, which is built instead
 	/// <summary>
 	/// This is 16-aligned because of its two Vec3 fields at 0 and 16. The name sits at 32 and the
 	/// enum at 40, for a 48-byte total.
@@ -502,6 +509,7 @@ namespace Frostbite.CraniumShared {
 			_AnimationPreset = Frostbite.CraniumShared.CraniumAnimationPreset.CraniumAnimationPreset_Idle;
 		}
 	}
+#endif
 }
 namespace Frostbite.CraniumShared {
 
@@ -511,6 +519,7 @@ namespace Frostbite.CraniumShared {
 	using System.Collections.Generic;
 	using Frostbite.Reflection;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumCameraPresetList, which is built instead
 	/// <summary>
 	/// The size of 72 runs to ApplyLerp at offset 68, rounded up to 8-byte alignment. The floats
 	/// are packed at 48 through 64 in an order unrelated to FieldIndex.
@@ -605,4 +614,5 @@ namespace Frostbite.CraniumShared {
 			set { _ApplyLerp = value; }
 		}
 	}
+#endif
 }

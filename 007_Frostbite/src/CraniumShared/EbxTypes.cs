@@ -215,6 +215,7 @@ namespace Frostbite.CraniumShared
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumSculptControllerSliderValue, which is built instead
     //b6a2f8bc-6e9b-022a-e0cc-9e55314c7f1c
     //b6a2f8bc-6e9b-022a-e0cc-9e55314c7f1d
     [TypeInfo((ushort) 69, (byte) 8, (ushort) 32)]
@@ -329,6 +330,7 @@ namespace Frostbite.CraniumShared
             this._Side = CraniumSculptSide.NotApplicable;
         }
     }
+#endif
 
     //f745ee71-4dd6-e7a9-7e17-cc78738330c0
     //f745ee71-4dd6-e7a9-7e17-cc78738330c1
@@ -340,7 +342,7 @@ namespace Frostbite.CraniumShared
     [ArrayGuid("f745ee71-4dd6-e7a9-7e17-cc78738330c1")]
     [ArraySignature(4236387363u)]
     [ArrayName("CraniumSculptScreenConfig[]")]
-    public class CraniumSculptScreenConfig : Frostbite.Reflection.Asset
+    public class CraniumSculptScreenConfig : Jallara.Reflection.Asset
     {
         /// <summary>
         /// The list is created at construction, so a new config has zero modes rather than null.
@@ -430,6 +432,7 @@ namespace Frostbite.CraniumShared
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumSculptCyclerValue, which is built instead
     //43bfd146-9e1e-7302-1f53-5b51168d8347
     //43bfd146-9e1e-7302-1f53-5b51168d8348
     [TypeInfo((ushort) 69, (byte) 8, (ushort) 24)]
@@ -514,7 +517,9 @@ namespace Frostbite.CraniumShared
             this._isSelected = false;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumRandomizationToggleMeta, which is built instead
     //336ab463-088a-8d09-765d-e7594f17f76b
     //336ab463-088a-8d09-765d-e7594f17f76c
     [TypeInfo((ushort) 69, (byte) 8, (ushort) 16)]
@@ -569,6 +574,7 @@ namespace Frostbite.CraniumShared
             this._IsActive = false;
         }
     }
+#endif
 
     //defa0d76-1d8d-4de6-a8a7-30e8f4334649
     //defa0d76-1d8d-4de6-a8a7-30e8f433464a
@@ -935,6 +941,7 @@ namespace Frostbite.CraniumShared
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.EditAssetMetadata, which is built instead
     //659c59d1-dbf7-48d9-a69b-141cdb51948e
     //659c59d1-dbf7-48d9-a69b-141cdb51948f
     [TypeInfo((ushort) 69, (byte) 8, (ushort) 64)]
@@ -1150,4 +1157,5 @@ namespace Frostbite.CraniumShared
             this._Event = PresetEventType.event_None;
         }
     }
+#endif
 }

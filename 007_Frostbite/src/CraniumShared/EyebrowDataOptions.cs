@@ -12,7 +12,7 @@ namespace Frostbite.CraniumShared
 	Sdk.Reflection.ArrayGuid("33126de0-8036-49cd-b4a7-66aa9384608b"),
 	Sdk.Reflection.ArraySignature(2372229422u),
 	Sdk.Reflection.ArrayName("EyebrowDataOptions[]")]
-	public class EyebrowDataOptions : Frostbite.Reflection.Asset
+	public class EyebrowDataOptions : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Shares its name hash with EyebrowDecalMapping.Shapes but holds a different element type.

@@ -17,7 +17,7 @@ namespace Frostbite.CraniumShared
     [Sdk.Reflection.ArrayGuidAttribute("d83c1e65-3f40-b5a9-aa1a-21e5e76386ec")]
     [Sdk.Reflection.ArraySignatureAttribute(1590874029u)]
     [Sdk.Reflection.ArrayNameAttribute("CraniumDecalCategory[]")]
-    public class CraniumDecalCategory : Frostbite.Reflection.Asset
+    public class CraniumDecalCategory : Jallara.Reflection.Asset
     {
         /// <summary>
         /// The backing field sits above the property list, but each property's place is set by the
@@ -276,6 +276,7 @@ namespace Frostbite.CraniumShared
 
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.CraniumDecalPresetInfo, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)144)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
     [Sdk.Reflection.NameHashAttribute(2804033447u)]
@@ -403,7 +404,9 @@ namespace Frostbite.CraniumShared
         }
 
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.CraniumDecalGroupAssetImportParams, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)48)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
     [Sdk.Reflection.NameHashAttribute(1559133137u)]
@@ -467,7 +470,9 @@ namespace Frostbite.CraniumShared
         }
 
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.CraniumDecalGroup, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)208)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
     [Sdk.Reflection.NameHashAttribute(2439898636u)]
@@ -518,7 +523,9 @@ namespace Frostbite.CraniumShared
         }
 
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.CraniumDecalGroupLayer, which is built instead
     /// <summary>
     /// This is a value type with TypeInfo 69 and flags 4096, unlike the asset classes, which use 99
     /// and 576. Its fields are laid out from offset 0.
@@ -607,7 +614,9 @@ namespace Frostbite.CraniumShared
             _BlendAdjustments = new CraniumBlendAdjustments();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.CraniumDecal, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)336)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
     [Sdk.Reflection.NameHashAttribute(1043762965u)]
@@ -825,7 +834,9 @@ namespace Frostbite.CraniumShared
             }
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.CraniumDecalBase, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)192)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
     [Sdk.Reflection.NameHashAttribute(2453362543u)]
@@ -873,6 +884,7 @@ namespace Frostbite.CraniumShared
         }
 
     }
+#endif
 
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)56)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
@@ -922,6 +934,7 @@ namespace Frostbite.CraniumShared
 
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.CraniumTextureSwizzleMask, which is built instead
     /// <summary>
     /// Each channel entry is 4 wide, so the struct's size of 16 holds four channels: A at 0, R at
     /// 4, G at 8, B at 12.
@@ -1017,5 +1030,6 @@ namespace Frostbite.CraniumShared
         }
 
     }
+#endif
 
 }

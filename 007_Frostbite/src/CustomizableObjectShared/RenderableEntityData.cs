@@ -13,7 +13,7 @@ namespace Frostbite.CustomizableObjectShared {
 	[Sdk.Reflection.ArrayGuidAttribute("cbc42dcd-84be-621a-19a2-3bdf4382feb5")]
 	[Sdk.Reflection.ArraySignatureAttribute(2789811291u)]
 	[Sdk.Reflection.ArrayNameAttribute("RenderableBlueprintCreatorParameters[]")]
-	public class RenderableBlueprintCreatorParameters : Frostbite.Reflection.DataContainer {
+	public class RenderableBlueprintCreatorParameters : Jallara.Reflection.DataContainer {
 		/// <summary>
 		/// The backing field starts null, so an asset that never sets AssetName reads back as null,
 		/// not an empty string.
@@ -49,7 +49,7 @@ namespace Frostbite.CustomizableObjectShared {
 	[Sdk.Reflection.ArrayGuidAttribute("a604467c-4176-cc7b-e46e-d1ed54eb8900")]
 	[Sdk.Reflection.ArraySignatureAttribute(1607866758u)]
 	[Sdk.Reflection.ArrayNameAttribute("RenderableEntityData[]")]
-	public class RenderableEntityData : global::Jallara.GameplaySim.GameComponentEntityData {
+	public class RenderableEntityData : global::Frostbite.Entity.GameComponentEntityData {
 		/// <summary>
 		/// The list fields start as empty lists, so they are never null unless a caller assigns
 		/// null through the setter.

@@ -156,7 +156,7 @@ namespace Frostbite.DataProviders
 	[Sdk.Reflection.TypeInternalFlags(224)]
 	[Sdk.Reflection.TypeSignature(1283271806u)]
 	[Sdk.Reflection.IsAbstract]
-	public class DataSetterBase : Frostbite.Reflection.DataContainer
+	public class DataSetterBase : Jallara.Reflection.DataContainer
 	{
 	}
 	#endregion
@@ -509,7 +509,7 @@ namespace Frostbite.DataProviders
 	[Sdk.Reflection.TypeInfo(99, 8, 24)]
 	[Sdk.Reflection.TypeInternalFlags(224)]
 	[Sdk.Reflection.TypeSignature(494787765u)]
-	public class VariableTableElementData : Frostbite.Reflection.DataContainer
+	public class VariableTableElementData : Jallara.Reflection.DataContainer
 	{
 	}
 	#endregion

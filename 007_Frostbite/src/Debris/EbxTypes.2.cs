@@ -258,7 +258,7 @@ namespace Frostbite.Debris
     /// base, and run to 42 inside a declared size of 48.
     /// </summary>
     [TypeInfo(99, 8, 48), TypeInternalFlags(224), NameHash(3643012147), TypeGuid("d3c0f7f1-ced8-d439-1127-02f39cd2617e"), TypeSignature(3879838033), ArrayGuid("d3c0f7f1-ced8-d439-1127-02f39cd2617f"), ArraySignature(3879838033), ArrayName("DebrisSystemSettings[]")]
-    public class DebrisSystemSettings : Frostbite.Reflection.DataContainer
+    public class DebrisSystemSettings : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The four 4-byte values occupy offsets 24, 28, 32 and 36. The three bools then follow at

@@ -98,7 +98,7 @@ namespace Frostbite.Debris
 	[Sdk.Reflection.ArrayGuid("5a45d933-e213-3be2-e69e-83766a3fbde2")]
 	[Sdk.Reflection.ArraySignature(63342260)]
 	[Sdk.Reflection.ArrayName("DebrisConnection[]")]
-	public class DebrisConnection : Frostbite.Reflection.DataContainer
+	public class DebrisConnection : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// -1 is the initial value for both ends of the connection. A connection with either part

@@ -11,7 +11,7 @@ namespace Frostbite.DebugStream {
 	[Sdk.Reflection.ArraySignatureAttribute(1538899340u)]
 	[Sdk.Reflection.ArrayNameAttribute("DebugCoreSettings[]")]
 	[Sdk.Reflection.TypeSignatureAttribute(1538899340u)]
-	public class DebugCoreSettings : Frostbite.Reflection.DataContainer {
+	public class DebugCoreSettings : Jallara.Reflection.DataContainer {
 		public DebugCoreSettings() {
 		}
 		/// <summary>

@@ -12,7 +12,7 @@ namespace Frostbite.DebugStream {
 	[Sdk.Reflection.ArraySignatureAttribute(1711651432u)]
 	[Sdk.Reflection.ArrayNameAttribute("DebugLinesSettings[]")]
 	[Sdk.Reflection.TypeSignatureAttribute(1711651432u)]
-	public class DebugLinesSettings : Frostbite.Reflection.DataContainer {
+	public class DebugLinesSettings : Jallara.Reflection.DataContainer {
 		public DebugLinesSettings() {
 		}
 		/// <summary>

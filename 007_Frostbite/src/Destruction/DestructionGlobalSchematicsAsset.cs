@@ -16,7 +16,7 @@ namespace Frostbite.Destruction;
 [Sdk.Reflection.ArrayGuidAttribute("222ecc40-5886-1cf1-2038-0e8fd8f46378")]
 [Sdk.Reflection.ArraySignatureAttribute(0xdd185a61)]
 [Sdk.Reflection.ArrayNameAttribute("DestructionGlobalSchematicsAsset[]")]
-public class DestructionGlobalSchematicsAsset : Reflection.Asset
+public class DestructionGlobalSchematicsAsset : Jallara.Reflection.Asset
 {
     #region Fields
     /// <summary>

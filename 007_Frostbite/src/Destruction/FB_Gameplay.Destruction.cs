@@ -331,7 +331,7 @@ namespace Frostbite.Destruction
 	[Sdk.Reflection.ArrayGuidAttribute("f0bc9b25-b18f-926a-67eb-461325e2a6e2")]
 	[Sdk.Reflection.ArraySignatureAttribute(2567481677u)]
 	[Sdk.Reflection.ArrayNameAttribute("EcsDamageInput[]")]
-	public class EcsDamageInput : Frostbite.Reflection.DataContainer
+	public class EcsDamageInput : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// The three vectors and the two materials start as new instances, so their properties are

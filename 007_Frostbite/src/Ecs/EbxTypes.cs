@@ -646,7 +646,7 @@ namespace Frostbite.Ecs
 	[ArrayGuid("895fa5e6-da7f-6349-875d-7fee2e162634")]
 	[ArraySignature(937973109u)]
 	[ArrayName("EcsVariantEdit[]")]
-	public class EcsVariantEdit : Frostbite.Reflection.DataContainer
+	public class EcsVariantEdit : Jallara.Reflection.DataContainer
 	{
 		private List<EcsVariantMetadataEdit> _MetadataEdits = new List<EcsVariantMetadataEdit>();
 

@@ -15,7 +15,7 @@ namespace Frostbite.Ecs {
     [TypeSignature(2304917677U)]
     [ArrayGuid("4b46bb27-4546-d67a-7d21-2cd4cec59b99")]
     [ArraySignature(2304917677U)]
-    public class EcsEntityPathInfoListNode : Frostbite.Reflection.DataContainer {
+    public class EcsEntityPathInfoListNode : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Points to the path info held by this node.
         /// </summary>

@@ -30,7 +30,7 @@ namespace Frostbite.Ecs {
     [TypeSignature(1581263205U)]
     [ArrayGuid("be62bf1f-54b8-0692-4d16-8ba4fc56c60d")]
     [ArraySignature(1581263205U)]
-    public class EcsEntityPathInfo : Frostbite.Reflection.DataContainer {
+    public class EcsEntityPathInfo : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The field index order is partition, name, root entity guid, and that order differs from
         /// the property order in this class.

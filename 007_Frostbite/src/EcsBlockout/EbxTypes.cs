@@ -13,7 +13,7 @@ namespace Frostbite.EcsBlockout
 	[global::Sdk.Reflection.ArrayGuidAttribute("30417998-60e8-6cf7-fd72-f7110456f0ae")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(266501323u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("BlockoutProceduralDataDefinitionAsset[]")]
-	public class BlockoutProceduralDataDefinitionAsset : global::Frostbite.Reflection.Asset
+	public class BlockoutProceduralDataDefinitionAsset : global::Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// The field index, not the member's place in the source, records the field's position. The
@@ -70,7 +70,7 @@ namespace Frostbite.EcsBlockout
 	[global::Sdk.Reflection.ArrayGuidAttribute("1c7d6052-a642-6bc3-c282-0a43fb9e43a2")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(1688061873u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("BlockoutDebugPreset[]")]
-	public class BlockoutDebugPreset : global::Frostbite.Reflection.Asset
+	public class BlockoutDebugPreset : global::Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// The list may hold any pointer. The attribute only records that the elements are expected
@@ -708,7 +708,7 @@ namespace Frostbite.Ecs
 	[global::Sdk.Reflection.ArrayGuidAttribute("03629a3b-ecf8-a681-bd62-3f886f676971")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(2512187233u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("EcsComponentPropertyCollection[]")]
-	public class EcsComponentPropertyCollection : global::Frostbite.Reflection.DataContainer
+	public class EcsComponentPropertyCollection : global::Jallara.Reflection.DataContainer
 	{
 		[global::Sdk.Reflection.FieldIndexAttribute(0)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(137, 24u, typeof(global::Frostbite.Reflection.NativeTypeInfoAttribute))]
@@ -761,7 +761,7 @@ namespace Frostbite.Ecs
 	[global::Sdk.Reflection.ArrayGuidAttribute("473f52aa-9b89-1446-dd8a-8d7e8dab4090")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(3660405432u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("EcsCachedComponentPropertyCollection[]")]
-	public class EcsCachedComponentPropertyCollection : global::Frostbite.Reflection.DataContainer
+	public class EcsCachedComponentPropertyCollection : global::Jallara.Reflection.DataContainer
 	{
 		[global::Sdk.Reflection.FieldIndexAttribute(0)]
 		[global::Sdk.Reflection.FieldTypeInfoAttribute(137, 24u, null)]
@@ -811,7 +811,7 @@ namespace Frostbite.Ecs
 	[global::Sdk.Reflection.ArraySignatureAttribute(3711213172u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("EcsComponent[]")]
 	[global::Sdk.Reflection.IsAbstractAttribute]
-	public class EcsComponent : global::Frostbite.Reflection.DataContainer
+	public class EcsComponent : global::Jallara.Reflection.DataContainer
 	{
 	}
 

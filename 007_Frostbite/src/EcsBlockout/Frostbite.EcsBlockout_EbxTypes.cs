@@ -11,7 +11,7 @@ namespace Frostbite.EcsBlockout
 [Sdk.Reflection.ArrayGuidAttribute("09d2dd10-1772-37ee-207b-24eb3270a4f9")]
 [Sdk.Reflection.ArraySignatureAttribute(1983005485u)]
 [Sdk.Reflection.ArrayNameAttribute("DebugPropertyBus[]")]
-public class DebugPropertyBus : Frostbite.Reflection.DataContainer
+public class DebugPropertyBus : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// DebugType has field index 0, Name 1 and PropertyValues 2, the reverse of the order the

@@ -13,7 +13,7 @@ namespace Frostbite.EcsIntegration
     [Sdk.Reflection.ArrayGuidAttribute("4c1c7400-c3dc-81fb-78c5-36ee9b68c6b3")]
     [Sdk.Reflection.ArraySignatureAttribute(2599921769u)]
     [Sdk.Reflection.ArrayNameAttribute("EcsTestDataContainerClass[]")]
-    public class EcsTestDataContainerClass : Frostbite.Reflection.DataContainer
+    public class EcsTestDataContainerClass : Jallara.Reflection.DataContainer
     {
         private String _Desc;
 

@@ -1,4 +1,5 @@
 namespace Frostbite.EcsInterop {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.OnEffectStopped, which is built instead
 	/// <summary>
 	/// Size and alignment are both 1 and there are no fields, so this acts as a marker type whose
 	/// presence alone carries the meaning.
@@ -15,7 +16,9 @@ namespace Frostbite.EcsInterop {
 		public OnEffectStopped() {
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.OnEffectStarted, which is built instead
 	/// <summary>
 	/// Same marker layout as OnEffectStopped; the two differ only in guid, hash and name.
 	/// </summary>
@@ -31,7 +34,9 @@ namespace Frostbite.EcsInterop {
 		public OnEffectStarted() {
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.EcsEffectComponent, which is built instead
 	/// <summary>
 	/// Alignment is 16 because EffectParameters, at offset 48, holds a Vec3; the class size is 112.
 	/// </summary>
@@ -94,6 +99,7 @@ namespace Frostbite.EcsInterop {
 			set { _ExtendableStoragePrototype = value; }
 		}
 	}
+#endif
 
 	/// <summary>
 	/// Parameter numbers do not follow offset order: EmitterParameter1 is FieldIndex 0 at offset
@@ -186,6 +192,7 @@ namespace Frostbite.EcsInterop {
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Effect.EcsEffectRuntimeComponent, which is built instead
 	/// <summary>
 	/// Like the cloth runtime component, its array signature differs from the type signature, and
 	/// it has no editable fields.
@@ -200,5 +207,6 @@ namespace Frostbite.EcsInterop {
 	[global::Sdk.Reflection.ArrayName("EcsEffectRuntimeComponent[]")]
 	public class EcsEffectRuntimeComponent : global::Frostbite.Ecs.EcsComponent {
 	}
+#endif
 
 }

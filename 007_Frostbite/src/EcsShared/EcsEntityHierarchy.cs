@@ -17,7 +17,7 @@ namespace Frostbite.EcsShared;
 [ArraySignature(532865049u)]
 [ArrayName("EcsEntityHierarchy[]")]
 [ArrayTypeInfo(137)]
-public class EcsEntityHierarchy : Frostbite.Reflection.DataContainer
+public class EcsEntityHierarchy : Jallara.Reflection.DataContainer
 {
     private EcsEntityPath _Entity = new EcsEntityPath();
     [FieldIndex(0)]
@@ -57,6 +57,7 @@ public class EcsEntityHierarchy : Frostbite.Reflection.DataContainer
 
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Ecs.EcsEntityPath, which is built instead
 /// <summary>
 /// This is a value type that holds a list. Copying the struct copies the list reference, so copies
 /// share one list.
@@ -118,3 +119,4 @@ public struct EcsEntityPath
         _PathToPrefab = new List<Guid>();
     }
 }
+#endif

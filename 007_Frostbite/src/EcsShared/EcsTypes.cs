@@ -1,6 +1,7 @@
 using Sdk.Reflection;
 
 namespace Frostbite.EcsShared {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Ecs.EcsComponentEdit, which is built instead
     [TypeInfo(0x45, 8, 0x20)]
     [TypeInternalFlags(0x1000)]
     [NameHash(3032299154)]
@@ -38,7 +39,9 @@ namespace Frostbite.EcsShared {
             EditType = EcsEditType.EcsEditType_Add;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Ecs.EcsComponentType, which is built instead
     [TypeInfo(0x45, 8, 0x10)]
     [TypeInternalFlags(0x1000)]
     [NameHash(100766474)]
@@ -58,7 +61,9 @@ namespace Frostbite.EcsShared {
             TypeRef = new Frostbite.Reflection.TypeInfoRef();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Ecs.EcsValuePair, which is built instead
     /// <summary>
     /// Key sits at offset 0x10 and Value at 0, matching the declared size of 24 bytes; FieldIndex
     /// still puts Key first.
@@ -90,7 +95,9 @@ namespace Frostbite.EcsShared {
             Key = null;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Ecs.EcsEntityRef, which is built instead
     [TypeInfo(0x45, 8, 8)]
     [TypeInternalFlags(0x1000)]
     [NameHash(1485606641)]
@@ -114,6 +121,7 @@ namespace Frostbite.EcsShared {
             Path = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
         }
     }
+#endif
 
     /// <summary>
     /// Marked abstract, so only derived component data types are meant to be created.
@@ -128,6 +136,6 @@ namespace Frostbite.EcsShared {
     [ArrayName("EcsComponentData[]")]
     [ArrayTypeInfo(0x89)]
     [IsAbstract]
-    public class EcsComponentData : Frostbite.Reflection.DataContainer {
+    public class EcsComponentData : Jallara.Reflection.DataContainer {
     }
 }

@@ -16,7 +16,7 @@ namespace Frostbite.EffectBase
 	{
 		private global::Sdk.Ebx.PointerRef _MeshEmitterAsset;
 		[global::Sdk.Reflection.FieldIndexAttribute(0)]
-		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)0x63, typeof(global::Frostbite.Reflection.Asset))]
+		[global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)0x63, typeof(global::Jallara.Reflection.Asset))]
 		[global::Sdk.Reflection.NameHashAttribute(2943205362u)]
 		public global::Sdk.Ebx.PointerRef MeshEmitterAsset
 		{

@@ -120,7 +120,7 @@ namespace Frostbite.Elrinor {
     [Sdk.Reflection.ArrayGuidAttribute("2cbbd147-8417-673a-9cd2-6b1c57e70c85")]
     [Sdk.Reflection.ArraySignatureAttribute(902897147u)]
     [Sdk.Reflection.ArrayNameAttribute("BorderData[]")]
-    public class BorderData : Frostbite.Reflection.DataContainer {
+    public class BorderData : Jallara.Reflection.DataContainer {
         private Sdk.Ebx.PointerRef _BorderTexture;
         private string _BorderName;
         /// <summary>
@@ -474,7 +474,7 @@ namespace Frostbite.Elrinor {
     [Sdk.Reflection.ArrayGuidAttribute("14774ea5-0ad4-061e-f3ee-e9bcdc33f7da")]
     [Sdk.Reflection.ArraySignatureAttribute(841518935u)]
     [Sdk.Reflection.ArrayNameAttribute("ElrinorGameCameraInputDescriptor[]")]
-    public class ElrinorGameCameraInputDescriptor : Frostbite.Reflection.DataContainer {
+    public class ElrinorGameCameraInputDescriptor : Jallara.Reflection.DataContainer {
         /// <summary>
         /// CurrentValue is not clamped to Min and Max on set. Any code that needs the value inside
         /// the range has to clamp it itself.
@@ -579,7 +579,7 @@ namespace Frostbite.Elrinor {
     [Sdk.Reflection.ArrayGuidAttribute("bb0ddd96-79a6-28ea-c973-a07913768c7e")]
     [Sdk.Reflection.ArraySignatureAttribute(1817045863u)]
     [Sdk.Reflection.ArrayNameAttribute("ElrinorGameCameraInputDescriptorList[]")]
-    public class ElrinorGameCameraInputDescriptorList : Frostbite.Reflection.DataContainer {
+    public class ElrinorGameCameraInputDescriptorList : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The list starts empty rather than null. The setter can still replace it with null.
         /// </summary>
@@ -613,7 +613,7 @@ namespace Frostbite.Elrinor {
     [Sdk.Reflection.ArrayGuidAttribute("7b9a42b8-d127-4fee-90c2-c19cb8165e53")]
     [Sdk.Reflection.ArraySignatureAttribute(2776832190u)]
     [Sdk.Reflection.ArrayNameAttribute("ElrinorCameraDataList[]")]
-    public class ElrinorCameraDataList : Frostbite.Reflection.DataContainer {
+    public class ElrinorCameraDataList : Jallara.Reflection.DataContainer {
         private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _Array = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
         /// <summary>
         /// DefaultIndex is not checked against Array. It can be negative or at least Array.Count,
@@ -662,7 +662,7 @@ namespace Frostbite.Elrinor {
     [Sdk.Reflection.ArrayGuidAttribute("3b6c011c-29d9-a7c5-23b1-8822f87d9841")]
     [Sdk.Reflection.ArraySignatureAttribute(955848058u)]
     [Sdk.Reflection.ArrayNameAttribute("ElrinorCameraDataListEntry[]")]
-    public class ElrinorCameraDataListEntry : Frostbite.Reflection.DataContainer {
+    public class ElrinorCameraDataListEntry : Jallara.Reflection.DataContainer {
         private Sdk.Ebx.PointerRef _GameCameraData;
         /// <summary>
         /// Key is stored without any uniqueness check across the entries of a list. Duplicate or

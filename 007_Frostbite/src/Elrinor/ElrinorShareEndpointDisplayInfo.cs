@@ -9,7 +9,7 @@ namespace Frostbite.Elrinor;
 [Sdk.Reflection.ArrayGuid("104ffacd-b5af-71f3-946b-2cb00ea229f4")]
 [Sdk.Reflection.ArraySignature(211386522u)]
 [Sdk.Reflection.ArrayName("ElrinorShareEndpointDisplayInfo[]")]
-public class ElrinorShareEndpointDisplayInfo : Frostbite.Reflection.DataContainer
+public class ElrinorShareEndpointDisplayInfo : Jallara.Reflection.DataContainer
 {
     /// <see cref="!:Frostbite.Elrinor.ElrinorShareEndpointDisplayInfo.Icon"/>
     [Sdk.Reflection.FieldIndex(3)]

@@ -21,7 +21,7 @@ namespace Frostbite.Elrinor {
 		[ArrayGuid("6d6fa2aa-b288-bd11-4efb-82d71671549b")]
 		[ArraySignature(2929042773u)]
 		[ArrayName("ElrinorGameCameraData[]")]
-		public class ElrinorGameCameraData : Frostbite.Reflection.DataContainer {
+		public class ElrinorGameCameraData : Jallara.Reflection.DataContainer {
 			/// <summary>
 			/// Holds a reference to another asset, declared in FieldTypeInfo as an
 			/// ElrinorGameCameraInputDescriptorList, rather than an embedded copy.
@@ -148,7 +148,7 @@ namespace Frostbite.Elrinor {
 		[ArrayGuid("864c36a1-a904-231b-9e4b-2a78d6f09e25")]
 		[ArraySignature(2417055509u)]
 		[ArrayName("ElrinorGameBoundingBox[]")]
-		public class ElrinorGameBoundingBox : Frostbite.Reflection.DataContainer {
+		public class ElrinorGameBoundingBox : Jallara.Reflection.DataContainer {
 			/// <summary>
 			/// Both corners start as new vectors so a default box is never null.
 			/// </summary>
@@ -357,7 +357,7 @@ namespace Frostbite.Elrinor {
 		[ArrayGuid("afe4a25d-aae4-48ff-adf3-5d5ab8aa73c4")]
 		[ArraySignature(3500832827u)]
 		[ArrayName("RegisteredEffectData[]")]
-		public class RegisteredEffectData : Frostbite.Reflection.DataContainer {
+		public class RegisteredEffectData : Jallara.Reflection.DataContainer {
 			private PointerRef _NegativeVisualEnvironment;
 			private string _DisplayName;
 			private PointerRef _PositiveVisualEnvironment;
@@ -506,7 +506,7 @@ namespace Frostbite.Elrinor {
 		[ArrayGuid("391ce4a0-f643-c62c-a637-a805e6e5d05f")]
 		[ArraySignature(962349030u)]
 		[ArrayName("RegisteredFilterData[]")]
-		public class RegisteredFilterData : Frostbite.Reflection.DataContainer {
+		public class RegisteredFilterData : Jallara.Reflection.DataContainer {
 			private string _DisplayName;
 			private PointerRef _VisualEnvironment;
 			private Guid _Id;
@@ -589,7 +589,7 @@ namespace Frostbite.Elrinor {
 		[ArrayGuid("4b0819a2-46bd-bfd7-8bf9-e1a3463edc25")]
 		[ArraySignature(2241071179u)]
 		[ArrayName("ElrinorCustomEffectList[]")]
-		public class ElrinorCustomEffectList : Frostbite.Reflection.DataContainer {
+		public class ElrinorCustomEffectList : Jallara.Reflection.DataContainer {
 			/// <summary>
 			/// Starts empty rather than null, so code adding items needs no null check. An empty
 			/// list is a valid value.
@@ -622,7 +622,7 @@ namespace Frostbite.Elrinor {
 		[ArrayGuid("6774fac0-51d7-83da-af73-b819b9d8ecf9")]
 		[ArraySignature(1210996868u)]
 		[ArrayName("ElrinorCustomEffectData[]")]
-		public class ElrinorCustomEffectData : Frostbite.Reflection.DataContainer {
+		public class ElrinorCustomEffectData : Jallara.Reflection.DataContainer {
 			private string _DisplayName;
 			private Guid _Id;
 			private float _MaxValue;

@@ -9,7 +9,7 @@ namespace Frostbite.Elrinor;
 [Sdk.Reflection.ArrayGuid("bcff6d30-8b18-7805-32c6-6234999b6b34")]
 [Sdk.Reflection.ArraySignature(948320204u)]
 [Sdk.Reflection.ArrayName("PhotoDisplayInfoArray[]")]
-public class PhotoDisplayInfoArray : Frostbite.Reflection.DataContainer
+public class PhotoDisplayInfoArray : Jallara.Reflection.DataContainer
 {
     /// <see cref="!:Frostbite.Elrinor.PhotoDisplayInfoArray.PhotoArray"/>
     [Sdk.Reflection.FieldIndex(0)]

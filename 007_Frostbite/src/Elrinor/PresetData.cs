@@ -9,7 +9,7 @@ namespace Frostbite.Elrinor;
 [Sdk.Reflection.ArrayGuid("f24c67b6-3979-6a12-8bb5-496f4542bbf7")]
 [Sdk.Reflection.ArraySignature(2689961176u)]
 [Sdk.Reflection.ArrayName("PresetData[]")]
-public class PresetData : Frostbite.Reflection.DataContainer
+public class PresetData : Jallara.Reflection.DataContainer
 {
     /// <see cref="!:Frostbite.Elrinor.PresetData.Features"/>
     [Sdk.Reflection.FieldIndex(2)]

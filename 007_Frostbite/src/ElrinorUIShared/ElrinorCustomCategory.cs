@@ -17,7 +17,7 @@ using global::Sdk.Ebx;
 [ArrayGuid("87e0e188-57e9-106a-f942-9e12ea289cc5")]
 [ArraySignature(76853340u)]
 [ArrayName("ElrinorCustomCategory[]")]
-public class ElrinorCustomCategory : global::Frostbite.Reflection.Asset
+public class ElrinorCustomCategory : global::Jallara.Reflection.Asset
 {
   private String _CategoryTitle;
   private Guid _CategoryGUID;

@@ -17,7 +17,7 @@ using global::Sdk.Reflection;
 [ArrayGuid("e6e98a98-adf5-d058-f62d-d1aedd39d108")]
 [ArraySignature(2722073686u)]
 [ArrayName("ElrinorEffectHighlight[]")]
-public class ElrinorEffectHighlight : global::Frostbite.Reflection.Asset
+public class ElrinorEffectHighlight : global::Jallara.Reflection.Asset
 {
   private Int32 _OnldItem;
   private Single _StartTime;

@@ -17,7 +17,7 @@ using global::Sdk.Reflection;
 [ArrayGuid("459565e3-b830-1eb2-12e9-36697cf6a9a2")]
 [ArraySignature(3847356811u)]
 [ArrayName("ElrinorGridItem[]")]
-public class ElrinorGridItem : global::Frostbite.Reflection.Asset
+public class ElrinorGridItem : global::Jallara.Reflection.Asset
 {
   /// <summary>
   /// Pointer to a texture asset, not inline texture data.

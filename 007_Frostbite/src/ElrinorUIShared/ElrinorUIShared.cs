@@ -12,7 +12,7 @@ namespace Frostbite.ElrinorUIShared {
     [Sdk.Reflection.ArrayGuidAttribute("6ea0dafe-ca73-ddbe-17f7-10d91c3d612d")]
     [Sdk.Reflection.ArraySignatureAttribute(1288978280u)]
     [Sdk.Reflection.ArrayNameAttribute("TopTabData[]")]
-    public class TopTabData : Frostbite.Reflection.Asset {
+    public class TopTabData : Jallara.Reflection.Asset {
         /// <summary>
         /// The backing fields hold only what the asset tool reads or writes. No property validates
         /// or transforms its value, so anything written here is stored as given.

@@ -218,7 +218,7 @@ namespace Frostbite.EmitterBase
 	[Sdk.Reflection.ArraySignature(2052314656)]
 	[Sdk.Reflection.ArrayName("EmitterBaseAsset[]")]
 	[Sdk.Reflection.IsAbstract()]
-	public class EmitterBaseAsset : Frostbite.Reflection.Asset
+	public class EmitterBaseAsset : Jallara.Reflection.Asset
 	{
 	}
 
@@ -231,7 +231,7 @@ namespace Frostbite.EmitterBase
 	[Sdk.Reflection.ArraySignature(1194263087)]
 	[Sdk.Reflection.ArrayName("EmitterGraphBaseAsset[]")]
 	[Sdk.Reflection.IsAbstract()]
-	public class EmitterGraphBaseAsset : Frostbite.Reflection.Asset
+	public class EmitterGraphBaseAsset : Jallara.Reflection.Asset
 	{
 	}
 
@@ -248,7 +248,7 @@ namespace Frostbite.EmitterBase
 	[Sdk.Reflection.ArrayGuid("18739954-977d-94b8-6aac-20a0ff5c423b")]
 	[Sdk.Reflection.ArraySignature(1378248157)]
 	[Sdk.Reflection.ArrayName("EmitterTag[]")]
-	public class EmitterTag : Frostbite.Reflection.DataContainer
+	public class EmitterTag : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// NameHash is tied to the field's name. The same hash 1311829619 appears for Name on
@@ -271,7 +271,7 @@ namespace Frostbite.EmitterBase
 	[Sdk.Reflection.ArrayGuid("a4d17705-240b-a5cd-7b62-e3494b61e9e6")]
 	[Sdk.Reflection.ArraySignature(779286119)]
 	[Sdk.Reflection.ArrayName("EmitterTagList[]")]
-	public class EmitterTagList : Frostbite.Reflection.Asset
+	public class EmitterTagList : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// The list holds PointerRef entries. The typeof(EmitterTag) argument records the element
@@ -418,7 +418,7 @@ namespace Frostbite.EmitterBase
 	[Sdk.Reflection.ArrayGuid("58db0f9e-1403-0315-369c-bb17c8e48577")]
 	[Sdk.Reflection.ArraySignature(2689252992)]
 	[Sdk.Reflection.ArrayName("NearbyInstanceCountTag[]")]
-	public class NearbyInstanceCountTag : Frostbite.Reflection.DataContainer
+	public class NearbyInstanceCountTag : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// These are quality-scalable values, unlike the platform-scalable ints in
@@ -447,7 +447,7 @@ namespace Frostbite.EmitterBase
 	[Sdk.Reflection.ArrayGuid("bbe95701-d12d-5004-4b66-6868551689c9")]
 	[Sdk.Reflection.ArraySignature(1293505865)]
 	[Sdk.Reflection.ArrayName("EmitterPerformanceTagList[]")]
-	public class EmitterPerformanceTagList : Frostbite.Reflection.Asset
+	public class EmitterPerformanceTagList : Jallara.Reflection.Asset
 	{
 		[Sdk.Reflection.FieldIndex(1)]
 		[Sdk.Reflection.FieldTypeInfo(137, 32, typeof(NearbyInstanceCountTag))]

@@ -11,7 +11,7 @@ namespace Frostbite.Emitter
 [Sdk.Reflection.ArrayGuidAttribute("abbe4b9a-c348-2a98-1a2c-37b28be2ed19")]
 [Sdk.Reflection.ArraySignatureAttribute(4270044388u)]
 [Sdk.Reflection.ArrayNameAttribute("EffectSplitPlaneFragment[]")]
-public class EffectSplitPlaneFragment : Frostbite.Reflection.Asset
+public class EffectSplitPlaneFragment : Jallara.Reflection.Asset
 {
 }
 

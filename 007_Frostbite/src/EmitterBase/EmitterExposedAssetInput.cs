@@ -6,7 +6,7 @@ namespace Frostbite.EmitterBase {
 	public struct EmitterExposedAssetInput {
 		private Sdk.Ebx.PointerRef _AssetInput;
 		
-		[Sdk.Reflection.FieldIndex(Index = 0), Sdk.Reflection.FieldTypeInfo(Flags: 99, DataOffset = 0, RefType = typeof(Frostbite.Reflection.Asset)), Sdk.Reflection.NameHash(NameHash = 3837928159)]
+		[Sdk.Reflection.FieldIndex(Index = 0), Sdk.Reflection.FieldTypeInfo(Flags: 99, DataOffset = 0, RefType = typeof(Jallara.Reflection.Asset)), Sdk.Reflection.NameHash(NameHash = 3837928159)]
 		public Sdk.Ebx.PointerRef AssetInput {
 			get {
 				return this._AssetInput;

@@ -16,7 +16,7 @@ namespace Frostbite.EmitterBase {
 		/// A reference to an Asset-typed object; the 8-byte slot at offset 0 is followed by the
 		/// hash at 8.
 		/// </summary>
-		[Sdk.Reflection.FieldIndex(Index = 0), Sdk.Reflection.FieldTypeInfo(Flags: 99, DataOffset = 0, RefType = typeof(Frostbite.Reflection.Asset)), Sdk.Reflection.NameHash(NameHash = 3656724351)]
+		[Sdk.Reflection.FieldIndex(Index = 0), Sdk.Reflection.FieldTypeInfo(Flags: 99, DataOffset = 0, RefType = typeof(Jallara.Reflection.Asset)), Sdk.Reflection.NameHash(NameHash = 3656724351)]
 		public Sdk.Ebx.PointerRef Mesh {
 			get {
 				return this._Mesh;

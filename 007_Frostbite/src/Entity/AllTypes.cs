@@ -400,6 +400,7 @@ namespace Frostbite.Entity
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameCommon.BuildConfigFilterEntity, which is built instead
     /// <summary>
     /// Has the smallest third TypeInfo value in this group, at 64.
     /// </summary>
@@ -412,6 +413,7 @@ namespace Frostbite.Entity
     public class BuildConfigFilterEntity : Entity
     {
     }
+#endif
 
     [TypeInfoAttribute(99, 0, 88)]
     [NameHashAttribute(3486006074)]

@@ -14,6 +14,6 @@ namespace Frostbite.Entity {
     [ArraySignature(3840360549U)]
     [ArrayName("AutopaintOutputBase[]")]
     [IsAbstract]
-    public class AutopaintOutputBase : Frostbite.Reflection.Asset {
+    public class AutopaintOutputBase : Jallara.Reflection.Asset {
     }
 }

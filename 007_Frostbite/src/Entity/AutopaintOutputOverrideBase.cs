@@ -14,6 +14,6 @@ namespace Frostbite.Entity {
     [ArraySignature(1651839602U)]
     [ArrayName("AutopaintOutputOverrideBase[]")]
     [IsAbstract]
-    public class AutopaintOutputOverrideBase : Frostbite.Reflection.DataContainer {
+    public class AutopaintOutputOverrideBase : Jallara.Reflection.DataContainer {
     }
 }

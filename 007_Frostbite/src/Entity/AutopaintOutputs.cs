@@ -14,7 +14,7 @@ namespace Frostbite.Entity {
     [ArrayGuid("e82c446c-5b47-068c-6d8f-e6b6208e097d")]
     [ArraySignature(66756337U)]
     [ArrayName("AutopaintOutputs[]")]
-    public class AutopaintOutputs : Frostbite.Reflection.Asset {
+    public class AutopaintOutputs : Jallara.Reflection.Asset {
         /// <summary>
         /// The element type given in FieldTypeInfo limits the pointers in this list to
         /// AutopaintOutputBase data.

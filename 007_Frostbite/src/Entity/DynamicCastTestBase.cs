@@ -14,7 +14,7 @@ namespace Frostbite.Entity {
     [ArrayGuid("ef8b0000-7a66-918a-0aa6-9c327ac5c426")]
     [ArraySignature(2514868424U)]
     [ArrayName("DynamicCastTestBase[]")]
-    public class DynamicCastTestBase : Frostbite.Reflection.DataContainer {
+    public class DynamicCastTestBase : Jallara.Reflection.DataContainer {
         private string _Foo;
 
         [FieldIndex(0)]

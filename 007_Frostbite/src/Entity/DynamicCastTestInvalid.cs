@@ -14,7 +14,7 @@ namespace Frostbite.Entity {
     [ArrayGuid("7be4c035-f488-2fbd-e95b-7a61a0b4ccb3")]
     [ArraySignature(1665709198U)]
     [ArrayName("DynamicCastTestInvalid[]")]
-    public class DynamicCastTestInvalid : Frostbite.Reflection.DataContainer {
+    public class DynamicCastTestInvalid : Jallara.Reflection.DataContainer {
         private int _Pak;
 
         [FieldIndex(0)]

@@ -14,6 +14,6 @@ namespace Frostbite.Entity {
     [ArraySignature(270797530U)]
     [ArrayName("DynamicInterfaceData[]")]
     [IsAbstract]
-    public class DynamicInterfaceData : Frostbite.Reflection.DataContainer {
+    public class DynamicInterfaceData : Jallara.Reflection.DataContainer {
     }
 }

@@ -529,7 +529,7 @@ namespace Frostbite.Entity {
   [Sdk.Reflection.ArrayGuidAttribute("b13aa63f-4cd3-56a1-71ac-dc5f94c89bb4")]
   [Sdk.Reflection.ArraySignatureAttribute(4206649428U)]
   [Sdk.Reflection.ArrayNameAttribute("SchematicChannelAsset[]")]
-  public class SchematicChannelAsset : Frostbite.Reflection.Asset {
+  public class SchematicChannelAsset : Jallara.Reflection.Asset {
     /// <summary>
     /// Each of the three lists starts empty, never null, on a new asset. The setters store whatever
     /// they are given, including null.

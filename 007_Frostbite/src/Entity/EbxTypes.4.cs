@@ -210,6 +210,7 @@ namespace Frostbite.Entity {
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.BuildConfigFilterEntityData, which is built instead
     /// <summary>
     /// Realm is this record's only own field, so its size equals OrEntityData's size of 0x28.
     /// </summary>
@@ -229,6 +230,7 @@ namespace Frostbite.Entity {
         public BuildConfigFilterEntityData() {
         }
     }
+#endif
 
     /// <summary>
     /// Abstract base of every Compare record. Its fields take indices 1 to 4 and offsets up to

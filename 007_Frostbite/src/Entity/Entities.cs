@@ -495,7 +495,7 @@ namespace Frostbite.Entity
     [TypeSignature(1521823726)]
     [ArraySignature(1521823726)]
     [ArrayName("BlueprintBundleCollection[]")]
-    public class BlueprintBundleCollection : Frostbite.Reflection.Asset
+    public class BlueprintBundleCollection : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Each entry is a full inline BlueprintBundleReference value, so copying an entry copies

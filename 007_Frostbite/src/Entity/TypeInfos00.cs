@@ -319,7 +319,7 @@ namespace Frostbite.Entity {
 		}
 
 		[FieldIndex(32)]
-		[FieldTypeInfo((ushort)137, 272u, typeof(Frostbite.Reflection.Asset))]
+		[FieldTypeInfo((ushort)137, 272u, typeof(Jallara.Reflection.Asset))]
 		[NameHash(750129569u)]
 		public List<PointerRef> ParameterAssets {
 			get {
@@ -439,6 +439,7 @@ namespace Frostbite.Entity {
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.LevelData, which is built instead
 	/// <summary>
 	/// Same size, alignment and flags as WorldBlueprint and adds no fields; it differs only in its
 	/// type identity and signatures.
@@ -453,6 +454,7 @@ namespace Frostbite.Entity {
 	[ArrayName("LevelData[]")]
 	public class LevelData : WorldBlueprint {
 	}
+#endif
 
 	/// <summary>
 	/// Index 28 here repeats the first index of WorldBlueprint because both start right after
@@ -709,7 +711,7 @@ namespace Frostbite.Entity {
 	[ArrayGuid("6f503c4b-3489-56d1-381c-324f6052e55f")]
 	[ArraySignature(2967109023u)]
 	[ArrayName("WorldObjectListData[]")]
-	public class WorldObjectListData : Frostbite.Reflection.DataContainer {
+	public class WorldObjectListData : Jallara.Reflection.DataContainer {
 	}
 
 	[TypeInfo((ushort)99, (byte)8, (ushort)64)]

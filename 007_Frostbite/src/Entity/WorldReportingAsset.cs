@@ -14,7 +14,7 @@ namespace Frostbite.Entity
     [ArrayGuid("907bef6e-c83d-22cd-e527-8a8e8e59d1dc")]
     [ArraySignature(0x252EC14C)]
     [ArrayName("WorldReportingAsset[]")]
-    public class WorldReportingAsset : Frostbite.Reflection.Asset
+    public class WorldReportingAsset : Jallara.Reflection.Asset
     {
         // Field: List<System.Guid> WorldReportingAsset.BuiltWorlds [Index=1, Offset=32, Type=Array]
         [FieldIndex(1)]

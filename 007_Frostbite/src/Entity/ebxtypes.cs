@@ -449,7 +449,7 @@ namespace Frostbite.Entity {
         /// at offset 48.
         /// </summary>
         [FieldIndex(2)]
-        [FieldTypeInfo(99, 48, typeof(Frostbite.Reflection.DataContainer))]
+        [FieldTypeInfo(99, 48, typeof(Jallara.Reflection.DataContainer))]
         [NameHash(1854934372)]
         public PointerRef InData
         {

@@ -2,6 +2,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.ExampleGameplayClient
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.StaticCamera, which is built instead
     /// <summary>
     /// StaticCamera is registered for reflection only and marked abstract, so it is never created
     /// from this declaration. Its layout comes from the TypeInfo attribute rather than from members
@@ -14,7 +15,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("StaticCamera[]")]
     [IsAbstract]
     public class StaticCamera : Frostbite.GameplaySim.TargetCamera { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.VehicleCamera, which is built instead
     [TypeInfo(99, 0, 400)]
     [NameHash(186043885U)]
     [TypeGuid("590ad10f-7ce8-911f-a32d-4aded73de059")]
@@ -22,7 +25,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("VehicleCamera[]")]
     [IsAbstract]
     public class VehicleCamera : Frostbite.GameplaySim.TargetCamera { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientPhysicsDrivenAnimationEntity, which is built instead
     /// <summary>
     /// Each ArrayGuid here is the TypeGuid with its final hex digit group incremented by one, for
     /// example ...9d4f becomes ...9d50. Changing one GUID without the other breaks that pairing.
@@ -34,7 +39,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientPhysicsDrivenAnimationEntity[]")]
     [IsAbstract]
     public class ClientPhysicsDrivenAnimationEntity : Frostbite.ExampleGameplayCommon.PhysicsDrivenAnimationEntity { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientVehicleEntryComponent, which is built instead
     /// <summary>
     /// The entry component both inherits ClientPlayerEntryComponent and takes
     /// IWantsOnUpdateTransformFromSimulation. Dropping the interface removes it from whatever code
@@ -47,7 +54,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientVehicleEntryComponent[]")]
     [IsAbstract]
     public class ClientVehicleEntryComponent : ClientPlayerEntryComponent, Frostbite.Controllable.IWantsOnUpdateTransformFromSimulation { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientVehicleHealthComponent, which is built instead
     [TypeInfo(99, 0, 472)]
     [NameHash(248971171U)]
     [TypeGuid("d0729921-9ef0-959a-9260-c252d63da25d")]
@@ -55,7 +64,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientVehicleHealthComponent[]")]
     [IsAbstract]
     public class ClientVehicleHealthComponent : Frostbite.Controllable.ClientControllableHealthComponent { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientWaterDepthComponent, which is built instead
     [TypeInfo(99, 0, 104)]
     [NameHash(1723510846U)]
     [TypeGuid("ea7d1ad1-b354-1118-266c-54ba6cc52e69")]
@@ -63,7 +74,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientWaterDepthComponent[]")]
     [IsAbstract]
     public class ClientWaterDepthComponent : Frostbite.GameplayClientServer.ClientGameComponentBase { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientWheelComponent, which is built instead
     /// <summary>
     /// ClientWheelComponent is the base of ClientTrackWheelComponent, so base or interface changes
     /// here also reach track wheels.
@@ -75,7 +88,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientWheelComponent[]")]
     [IsAbstract]
     public class ClientWheelComponent : Frostbite.GameplayClientServer.ClientGameComponentBase, Frostbite.Controllable.IWantsOnUpdateTransformFromSimulation { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientAnimatedDriverEntity, which is built instead
     [TypeInfo(99, 0, 200)]
     [NameHash(3964632433U)]
     [TypeGuid("73963b4b-4f52-d401-388b-0e9574ccf882")]
@@ -83,7 +98,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientAnimatedDriverEntity[]")]
     [IsAbstract]
     public class ClientAnimatedDriverEntity : Frostbite.Entity.Entity { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientVehicleEntity, which is built instead
     /// <summary>
     /// ClientVehicleEntity takes the client controllable base and the shared VehicleEntity type
     /// from ExampleGameplayCommon. Renaming either breaks the resolution of both.
@@ -95,7 +112,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientVehicleEntity[]")]
     [IsAbstract]
     public class ClientVehicleEntity : Frostbite.Controllable.ClientControllableEntity, Frostbite.ExampleGameplayCommon.VehicleEntity { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientDynamicAvoidanceEntity, which is built instead
     [TypeInfo(99, 0, 88)]
     [NameHash(2571719134U)]
     [TypeGuid("095c6a8f-3d2b-ed64-71f8-71e319c5c892")]
@@ -103,7 +122,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientDynamicAvoidanceEntity[]")]
     [IsAbstract]
     public class ClientDynamicAvoidanceEntity : Frostbite.Entity.Entity { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientExplosionEntity, which is built instead
     [TypeInfo(99, 0, 576)]
     [NameHash(961974680U)]
     [TypeGuid("99ffb4cf-d32d-c70f-ac3d-eaefd2034ec1")]
@@ -111,7 +132,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientExplosionEntity[]")]
     [IsAbstract]
     public class ClientExplosionEntity : Frostbite.ExampleGameplayCommon.ExplosionEntity { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientLadderComponent, which is built instead
     [TypeInfo(99, 0, 64)]
     [NameHash(4101562735U)]
     [TypeGuid("2850f6f9-26bf-bf9c-bdbe-39b230465634")]
@@ -119,7 +142,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientLadderComponent[]")]
     [IsAbstract]
     public class ClientLadderComponent : Frostbite.GameplayClientServer.ClientGameComponentBase { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientTeamEntity, which is built instead
     [TypeInfo(99, 0, 64)]
     [NameHash(3978909041U)]
     [TypeGuid("1671ebc5-581f-f43e-3a44-f38db812f18e")]
@@ -127,7 +152,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientTeamEntity[]")]
     [IsAbstract]
     public class ClientTeamEntity : Frostbite.Entity.Entity { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientFadeEntity, which is built instead
     [TypeInfo(99, 0, 144)]
     [NameHash(775636900U)]
     [TypeGuid("7fb003ae-8a1f-06ce-7c48-f876119cc7f6")]
@@ -135,7 +162,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientFadeEntity[]")]
     [IsAbstract]
     public class ClientFadeEntity : Frostbite.Entity.Entity { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientComponentTargetCameraCallback, which is built instead
     [TypeInfo(99, 0, 80)]
     [NameHash(1757616021U)]
     [TypeGuid("b6e1a399-b42e-1414-5416-5102f90737a8")]
@@ -143,7 +172,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientComponentTargetCameraCallback[]")]
     [IsAbstract]
     public class ClientComponentTargetCameraCallback : Frostbite.GameplaySim.TargetCameraCallback { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientCameraComponent, which is built instead
     [TypeInfo(99, 0, 544)]
     [NameHash(3604603886U)]
     [TypeGuid("8748bea7-e23b-c25a-68af-ce91b8822628")]
@@ -151,7 +182,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientCameraComponent[]")]
     [IsAbstract]
     public class ClientCameraComponent : Frostbite.GameplayClientServer.ClientGameComponentBase { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientChassisComponent, which is built instead
     /// <summary>
     /// Only the chassis derives from ClientPartComponent; the other vehicle parts here use
     /// ClientGameComponentBase or ClientMeshComponent.
@@ -163,7 +196,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientChassisComponent[]")]
     [IsAbstract]
     public class ClientChassisComponent : Frostbite.GameplayClientServer.ClientPartComponent, Frostbite.Controllable.IWantsOnUpdateTransformFromSimulation { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientChildBarrelComponent, which is built instead
     /// <summary>
     /// Barrel components inherit ClientChildComponent and so also receive the simulation transform
     /// interface. The two declare the same size of 240.
@@ -175,7 +210,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientChildBarrelComponent[]")]
     [IsAbstract]
     public class ClientChildBarrelComponent : ClientChildComponent { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientChildComponent, which is built instead
     [TypeInfo(99, 0, 240)]
     [NameHash(3290579911U)]
     [TypeGuid("715487f2-50af-b505-581d-02d38ed0c407")]
@@ -183,7 +220,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientChildComponent[]")]
     [IsAbstract]
     public class ClientChildComponent : Frostbite.GameplayClientServer.ClientGameComponentBase, Frostbite.Controllable.IWantsOnUpdateTransformFromSimulation { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientEngineComponent, which is built instead
     [TypeInfo(99, 0, 200)]
     [NameHash(998611078U)]
     [TypeGuid("91f17386-c50e-3343-f6c2-8af6c753e290")]
@@ -191,6 +230,7 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientEngineComponent[]")]
     [IsAbstract]
     public class ClientEngineComponent : Frostbite.GameplayClientServer.ClientGameComponentBase { }
+#endif
 
     /// <summary>
     /// The fake physics mesh and track components extend ClientMeshComponent rather than the plain
@@ -202,8 +242,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayGuid("32335c95-3ca7-d265-1803-0ef88f049074")]
     [ArrayName("ClientFakePhysicsMeshComponent[]")]
     [IsAbstract]
-    public class ClientFakePhysicsMeshComponent : Frostbite.GameplayClientServer.ClientMeshComponent { }
+    public class ClientFakePhysicsMeshComponent : Frostbite.GameClient.ClientMeshComponent { }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientIKComponent, which is built instead
     [TypeInfo(99, 0, 80)]
     [NameHash(3316063384U)]
     [TypeGuid("63e0d5e9-f07d-9b8f-0e81-a2b3b885d2e3")]
@@ -211,7 +252,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientIKComponent[]")]
     [IsAbstract]
     public class ClientIKComponent : Frostbite.GameplayClientServer.ClientGameComponentBase { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientRotorComponent, which is built instead
     [TypeInfo(99, 0, 128)]
     [NameHash(303564182U)]
     [TypeGuid("e8bfd952-4168-14dc-e68b-45964b2e5c8b")]
@@ -219,7 +262,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientRotorComponent[]")]
     [IsAbstract]
     public class ClientRotorComponent : Frostbite.GameplayClientServer.ClientGameComponentBase { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientStanceFilterComponent, which is built instead
     [TypeInfo(99, 0, 192)]
     [NameHash(3808042465U)]
     [TypeGuid("231d4083-bbc3-ac80-a4cf-5945b45c01a0")]
@@ -227,7 +272,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientStanceFilterComponent[]")]
     [IsAbstract]
     public class ClientStanceFilterComponent : Frostbite.GameplayClientServer.ClientGameComponentBase { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientTrackComponent, which is built instead
     [TypeInfo(99, 0, 256)]
     [NameHash(4226918255U)]
     [TypeGuid("d5e42982-83a5-19bb-bcb0-dace54551af9")]
@@ -235,7 +282,9 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientTrackComponent[]")]
     [IsAbstract]
     public class ClientTrackComponent : Frostbite.GameplayClientServer.ClientMeshComponent { }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientTrackWheelComponent, which is built instead
     /// <summary>
     /// ClientTrackWheelComponent reports the same size, 240, as ClientChildComponent and
     /// ClientChildBarrelComponent, and it inherits its interface through ClientWheelComponent.
@@ -247,4 +296,5 @@ namespace Frostbite.ExampleGameplayClient
     [ArrayName("ClientTrackWheelComponent[]")]
     [IsAbstract]
     public class ClientTrackWheelComponent : ClientWheelComponent { }
+#endif
 }

@@ -13,6 +13,7 @@ public class ClientBlendShapesEntity : Frostbite.Entity.Entity
 {
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.CameraEnterAreaTriggerEntity, which is built instead
 /// <summary>
 /// Abstract runtime type with no editable fields; the 240-byte size comes from the type info.
 /// </summary>
@@ -25,7 +26,9 @@ public class ClientBlendShapesEntity : Frostbite.Entity.Entity
 public class CameraEnterAreaTriggerEntity : Frostbite.Entity.Entity
 {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientObjectAreaQueryEntity, which is built instead
 /// <summary>
 /// Derives from ObjectAreaQueryEntity in the common namespace, not from Entity directly.
 /// </summary>
@@ -38,7 +41,9 @@ public class CameraEnterAreaTriggerEntity : Frostbite.Entity.Entity
 public class ClientObjectAreaQueryEntity : global::Frostbite.ExampleGameplayCommon.ObjectAreaQueryEntity
 {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientEventSyncEntity, which is built instead
 /// <summary>
 /// Abstract type with a size of 64 bytes and no fields.
 /// </summary>
@@ -51,6 +56,7 @@ public class ClientObjectAreaQueryEntity : global::Frostbite.ExampleGameplayComm
 public class ClientEventSyncEntity : Frostbite.Entity.Entity
 {
 }
+#endif
 
 // ReSharper restore InconsistentNaming
 

@@ -3,6 +3,7 @@ using Frostbite.GameServer;
 
 namespace Frostbite.ExampleGameplayServer
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerCameraComponent, which is built instead
     /// <summary>
     /// The array GUID is always the type GUID with its last byte raised by one, so ...b477 becomes
     /// ...b478. Keep the two in step if either is regenerated, since tools resolve the element type
@@ -20,7 +21,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerChassisComponent, which is built instead
     /// <summary>
     /// The third TypeInfo value is the size carried for lookup. Here it is 848, while the base
     /// ServerPartComponent is not described in this file, so this figure cannot be compared against
@@ -33,7 +36,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerChildBarrelComponent, which is built instead
     /// <summary>
     /// This type is declared before its base, ServerChildComponent. C# does not care about
     /// declaration order, so the file can be reordered freely. Both carry the size 400, so the
@@ -46,7 +51,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerChildComponent, which is built instead
     /// <summary>
     /// ServerChildBarrelComponent derives from this type. Changing this size without revisiting the
     /// derived size would let the derived figure fall below its base's.
@@ -58,7 +65,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerEngineComponent, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(208)), NameHash((uint)(1837811604)), TypeGuid("e4d8f282-45df-fab1-44da-5234c6c29f6b"), ArrayGuid("e4d8f282-45df-fab1-44da-5234c6c29f6c"), ArrayName("ServerEngineComponent[]"), IsAbstract]
     public class ServerEngineComponent : Frostbite.GameplayClientServer.ServerGameComponentBase
     {
@@ -66,7 +75,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerMeshComponent, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(64)), NameHash((uint)(3986449983)), TypeGuid("1b76da33-b548-806e-7951-c27cfd88747c"), ArrayGuid("1b76da33-b548-806e-7951-c27cfd88747d"), ArrayName("ServerMeshComponent[]"), IsAbstract]
     public class ServerMeshComponent : Frostbite.GameplayClientServer.ServerGameComponentBase
     {
@@ -74,7 +85,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerRotorComponent, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(96)), NameHash((uint)(972028829)), TypeGuid("1af8918a-f24a-1fe3-ed31-e32c74463584"), ArrayGuid("1af8918a-f24a-1fe3-ed31-e32c74463585"), ArrayName("ServerRotorComponent[]"), IsAbstract]
     public class ServerRotorComponent : Frostbite.GameplayClientServer.ServerGameComponentBase
     {
@@ -82,7 +95,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerStanceFilterComponent, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(176)), NameHash((uint)(3319185510)), TypeGuid("a8b3c8cb-128d-85f3-39fb-81604ac41cd9"), ArrayGuid("a8b3c8cb-128d-85f3-39fb-81604ac41cda"), ArrayName("ServerStanceFilterComponent[]"), IsAbstract]
     public class ServerStanceFilterComponent : Frostbite.GameplayClientServer.ServerGameComponentBase
     {
@@ -90,7 +105,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerTrackComponent, which is built instead
     /// <summary>
     /// This type derives from ServerMeshComponent, whose size is 64. That leaves 72 - 64 = 8 for
     /// this type's own data, so the derived size should never drop below the base's.
@@ -102,7 +119,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerTrackWheelComponent, which is built instead
     /// <summary>
     /// This type derives from ServerWheelComponent, which is sized 240. The difference is 256 - 240
     /// = 16.
@@ -114,7 +133,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerVehicleEntryComponent, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(632)), NameHash((uint)(1526259278)), TypeGuid("a86f5486-8bfa-9652-efff-38f6092676c2"), ArrayGuid("a86f5486-8bfa-9652-efff-38f6092676c3"), ArrayName("ServerVehicleEntryComponent[]"), IsAbstract]
     public class ServerVehicleEntryComponent : ServerPlayerEntryComponent
     {
@@ -122,7 +143,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerVehicleHealthComponent, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(624)), NameHash((uint)(2022839751)), TypeGuid("56925937-9713-73b9-8317-8538fc482c86"), ArrayGuid("56925937-9713-73b9-8317-8538fc482c87"), ArrayName("ServerVehicleHealthComponent[]"), IsAbstract]
     public class ServerVehicleHealthComponent : Frostbite.Controllable.ServerControllableHealthComponent
     {
@@ -130,7 +153,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerWheelComponent, which is built instead
     /// <summary>
     /// ServerTrackWheelComponent derives from this type, so a size change here also bounds that
     /// type's 256 from below.
@@ -142,7 +167,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerVehicleEntity, which is built instead
     /// <summary>
     /// The second name in the base list must be an interface, because a C# class can have only one
     /// base class. ServerControllableEntity is the class base, and VehicleEntity is the interface
@@ -155,7 +182,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerExplosionEntity, which is built instead
     /// <summary>
     /// ExplosionEntity is the only name in the base list, so it may be a class base. Nothing else
     /// in this file constrains its layout.
@@ -167,7 +196,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerLadderComponent, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(64)), NameHash((uint)(2053316354)), TypeGuid("0c18787f-6bb3-2038-bde7-43162f37809c"), ArrayGuid("0c18787f-6bb3-2038-bde7-43162f37809d"), ArrayName("ServerLadderComponent[]"), IsAbstract]
     public class ServerLadderComponent : Frostbite.GameplayClientServer.ServerGameComponentBase
     {
@@ -175,7 +206,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerPredestructionEntity, which is built instead
     /// <summary>
     /// This type derives directly from DamageVolumeQueryInterface. Despite the name, C# requires it
     /// to be a class or an interface, and the shown code does not settle which.
@@ -187,7 +220,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerCustomizeCharacterEntity, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(64)), NameHash((uint)(2407745260)), TypeGuid("f5af8217-07f4-a3a6-c1b2-fa00b719a50a"), ArrayGuid("f5af8217-07f4-a3a6-c1b2-fa00b719a50b"), ArrayName("ServerCustomizeCharacterEntity[]"), IsAbstract]
     public class ServerCustomizeCharacterEntity : Frostbite.Entity.Entity
     {
@@ -195,7 +230,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerEventIfSwitchEntity, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(72)), NameHash((uint)(3480974886)), TypeGuid("5cc5b905-b6f7-6f3b-cdac-408744ec49ac"), ArrayGuid("5cc5b905-b6f7-6f3b-cdac-408744ec49ad"), ArrayName("ServerEventIfSwitchEntity[]"), IsAbstract]
     public class ServerEventIfSwitchEntity : Frostbite.Entity.Entity
     {
@@ -203,7 +240,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerHumanPlayerProxyEntity, which is built instead
     /// <summary>
     /// ServerHumanPlayerEntity derives from this type and carries the same size, 64. The pair must
     /// move together if either figure changes.
@@ -215,7 +254,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerHumanPlayerEntity, which is built instead
     /// <summary>
     /// The size equals its base's 64, so this type adds no size of its own over
     /// ServerHumanPlayerProxyEntity.
@@ -227,7 +268,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerInputRestrictionEntity, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(112)), NameHash((uint)(1271002511)), TypeGuid("f82a320c-6147-bf82-807b-1a04ea973428"), ArrayGuid("f82a320c-6147-bf82-807b-1a04ea973429"), ArrayName("ServerInputRestrictionEntity[]"), IsAbstract]
     public class ServerInputRestrictionEntity : Frostbite.Entity.Entity
     {
@@ -235,7 +278,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerLevelControlEntity, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(144)), NameHash((uint)(2823918468)), TypeGuid("ceac100e-4a38-7bab-247e-164a35d50bd4"), ArrayGuid("ceac100e-4a38-7bab-247e-164a35d50bd5"), ArrayName("ServerLevelControlEntity[]"), IsAbstract]
     public class ServerLevelControlEntity : Frostbite.Entity.Entity
     {
@@ -243,7 +288,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerMapMarkerEntity, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(1056)), NameHash((uint)(1534133023)), TypeGuid("7adc3927-8e87-5ea0-3dbf-0fc61a3de7a7"), ArrayGuid("7adc3927-8e87-5ea0-3dbf-0fc61a3de7a8"), ArrayName("ServerMapMarkerEntity[]"), IsAbstract]
     public class ServerMapMarkerEntity : Frostbite.Entity.SpatialEntity
     {
@@ -251,7 +298,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerObjectiveEntity, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(296)), NameHash((uint)(749023912)), TypeGuid("bd39bd35-5ff5-524d-f04f-fb276116981c"), ArrayGuid("bd39bd35-5ff5-524d-f04f-fb276116981d"), ArrayName("ServerObjectiveEntity[]"), IsAbstract]
     public class ServerObjectiveEntity : Frostbite.Entity.Entity
     {
@@ -259,7 +308,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerPlayerFilterEntity, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(64)), NameHash((uint)(3979118378)), TypeGuid("92831886-63f3-4830-3389-79ebdb38d116"), ArrayGuid("92831886-63f3-4830-3389-79ebdb38d117"), ArrayName("ServerPlayerFilterEntity[]"), IsAbstract]
     public class ServerPlayerFilterEntity : Frostbite.Entity.Entity
     {
@@ -267,7 +318,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerSpeedEventGateEntity, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(72)), NameHash((uint)(635439224)), TypeGuid("290c101f-0094-481f-345f-d2ef2a39b71b"), ArrayGuid("290c101f-0094-481f-345f-d2ef2a39b71c"), ArrayName("ServerSpeedEventGateEntity[]"), IsAbstract]
     public class ServerSpeedEventGateEntity : Frostbite.Entity.Entity
     {
@@ -275,6 +328,7 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
     /// <summary>
     /// Four trigger types in this file derive from this one, sized 224, 320, 184 and 368 against
@@ -288,6 +342,7 @@ namespace Frostbite.ExampleGameplayServer
         }
     }
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerCharacterLookAtTriggerEntity, which is built instead
     /// <summary>
     /// 224 - 136 = 88 over ServerTriggerEntity.
     /// </summary>
@@ -298,7 +353,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerUnderFireTriggerEntity, which is built instead
     /// <summary>
     /// 320 - 136 = 184 over ServerTriggerEntity.
     /// </summary>
@@ -309,7 +366,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerVehicleStateTriggerEntity, which is built instead
     /// <summary>
     /// 184 - 136 = 48 over ServerTriggerEntity.
     /// </summary>
@@ -320,6 +379,7 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(176)), NameHash((uint)(2584102780)), TypeGuid("bcc72944-b7d3-9de5-36eb-ea2b8dccd596"), ArrayGuid("bcc72944-b7d3-9de5-36eb-ea2b8dccd597"), ArrayName("ServerTestCorrectionComponent[]"), IsAbstract]
     public class ServerTestCorrectionComponent : Frostbite.GameplayClientServer.ServerGameComponentBase
@@ -329,6 +389,7 @@ namespace Frostbite.ExampleGameplayServer
         }
     }
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerGameSubView, which is built instead
     /// <summary>
     /// This type and ServerSpectatorSubView share the base ServerSubView but carry different sizes,
     /// 208 and 96. Sibling types do not need matching sizes.
@@ -340,7 +401,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerSpectatorSubView, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(96)), NameHash((uint)(2273749400)), TypeGuid("3baa85b8-1dd5-24cf-c6ad-3cc52dab35d0"), ArrayGuid("3baa85b8-1dd5-24cf-c6ad-3cc52dab35d1"), ArrayName("ServerSpectatorSubView[]"), IsAbstract]
     public class ServerSpectatorSubView : Frostbite.GameplayClientServer.ServerSubView
     {
@@ -348,7 +411,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerWaterHealthComponent, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(256)), NameHash((uint)(2760549642)), TypeGuid("94b3245f-416b-7ca0-3dc2-3ca2f2c77ac9"), ArrayGuid("94b3245f-416b-7ca0-3dc2-3ca2f2c77aca"), ArrayName("ServerWaterHealthComponent[]"), IsAbstract]
     public class ServerWaterHealthComponent : Frostbite.GameplayClientServer.ServerGameHealthComponent
     {
@@ -356,7 +421,9 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerSyncedSequenceEntity, which is built instead
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(152)), NameHash((uint)(359582332)), TypeGuid("7b17601e-c973-2dd5-cec8-cdda9700b5aa"), ArrayGuid("7b17601e-c973-2dd5-cec8-cdda9700b5ab"), ArrayName("ServerSyncedSequenceEntity[]"), IsAbstract]
     public class ServerSyncedSequenceEntity : Frostbite.Entity.SequenceEntity
     {
@@ -364,6 +431,7 @@ namespace Frostbite.ExampleGameplayServer
         {
         }
     }
+#endif
     
     [TypeInfo((ushort)(99), (byte)(0), (ushort)(136)), NameHash((uint)(826105213)), TypeGuid("4255a54c-c744-cf62-8886-e0230e699bc6"), ArrayGuid("4255a54c-c744-cf62-8886-e0230e699bc7"), ArrayName("ServerTacticalObjectiveEntity[]"), IsAbstract]
     public class ServerTacticalObjectiveEntity : Frostbite.Entity.Entity

@@ -6,6 +6,7 @@ using Frostbite.Entity;
 using Frostbite.Core;
 namespace Frostbite.ExampleGameplayShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.BlendShapesEntityData, which is built instead
 /// <summary>
 /// Blend-shape data: a DOF set reference and two lists of named channel weights, one applied
 /// additively and one as overrides.
@@ -86,7 +87,9 @@ public class BlendShapesEntityData : EntityData
     private Frostbite.AnimationBase.AntRef _DofSet;
     private System.Collections.Generic.List<ChannelEntry> _OverrideChannels;
 } // BlendShapesEntityData
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ChannelEntry, which is built instead
 /// <summary>
 /// Value type, so copying an entry out of one of the lists and changing it does not alter the entry
 /// still in the list; write it back by index.
@@ -142,6 +145,7 @@ public struct ChannelEntry
     private String _ChannelName;
     private Single _Weight;
 } // ChannelEntry
+#endif
 
 /// <summary>
 /// Data for an area query defined by a transform and a radius. It defaults to the server realm,
@@ -237,6 +241,7 @@ public class ObjectAreaQueryEntityData : EntityData
     private Boolean _CheckRenderTransform;
 } // ObjectAreaQueryEntityData
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.EventSyncReachedClientMessage, which is built instead
 /// <summary>
 /// Empty message type, so only its arrival carries meaning, with no payload.
 /// </summary>
@@ -250,7 +255,9 @@ public struct EventSyncReachedClientMessage
     {
     }
 } // EventSyncReachedClientMessage
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.EventSyncEntityData, which is built instead
 /// <summary>
 /// Event-sync data tied to one local player. OutClientAndServer is false by default.
 /// </summary>
@@ -302,4 +309,5 @@ public class EventSyncEntityData : EntityData
     private Frostbite.Core.LocalPlayerId _LocalPlayerId;
     private Boolean _OutClientAndServer;
 } // EventSyncEntityData
+#endif
 } // namespace Frostbite.ExampleGameplayShared

@@ -12,6 +12,7 @@ using Frostbite.GameShared;
 
 namespace Frostbite.ExampleGameplayShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.GameShared.LicenseeGameSettings, which is built instead
     /// <summary>
     /// Field indexes are not in offset order; the serializer walks fields by offset, so FieldIndex
     /// only ties each property to its slot in the type's field list and must stay unique within the
@@ -354,7 +355,9 @@ namespace Frostbite.ExampleGameplayShared
         }
         private bool _AimAssistEnabled = true;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.UIPartProperties, which is built instead
     /// <summary>
     /// Value type stored inline in arrays: size 16 and alignment 4 come from an enum, two floats
     /// and a bool at 0, 4, 8 and 12, with three padding bytes after the bool.
@@ -432,7 +435,9 @@ namespace Frostbite.ExampleGameplayShared
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.UIPartPropertyList, which is built instead
     /// <summary>
     /// Container for the per-part settings list at offset 24, after the DataContainer base data.
     /// </summary>
@@ -458,7 +463,9 @@ namespace Frostbite.ExampleGameplayShared
         /// </summary>
         private List<UIPartProperties> _HudPropertyList = new List<UIPartProperties>();
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CrosshairTypeAsset, which is built instead
     /// <summary>
     /// Marker types with no own fields: their size equals the base Asset size, and they exist so
     /// other data can reference them by type.
@@ -467,12 +474,16 @@ namespace Frostbite.ExampleGameplayShared
     public class CrosshairTypeAsset : Asset
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.LockingTypeAsset, which is built instead
     [TypeInfo(99, 8, 32), TypeInternalFlags(96), TypeGuid("8e36f2d2-5431-9ec3-b6c8-6918c5ff610e"), TypeSignature(2485920163u), ArrayGuid("8e36f2d2-5431-9ec3-b6c8-6918c5ff610f"), ArraySignature(2485920163u), ArrayName("LockingTypeAsset[]"), NameHash(2643916215u)]
     public class LockingTypeAsset : Asset
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.UIPartData, which is built instead
     /// <summary>
     /// Internal flag 224, unlike 96 on the plain assets, is shared by the entity-related types in
     /// this file; it is kept exactly as read.
@@ -481,16 +492,21 @@ namespace Frostbite.ExampleGameplayShared
     public class UIPartData : DataContainer
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.UIWorldIconBehavior, which is built instead
     [TypeInfo(99, 8, 32), TypeInternalFlags(96), TypeGuid("925ebd7b-fedf-d100-2186-4189fc50dad9"), TypeSignature(3624928895u), ArrayGuid("925ebd7b-fedf-d100-2186-4189fc50dada"), ArraySignature(3624928895u), ArrayName("UIWorldIconBehavior[]"), NameHash(1109833070u)]
     public class UIWorldIconBehavior : Asset
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.KinectServiceData, which is built instead
     [TypeInfo(99, 8, 32), TypeInternalFlags(224), TypeGuid("25c3c853-5876-e8c3-0b76-eb415b8c4f1e"), TypeSignature(4023011703u), ArrayGuid("25c3c853-5876-e8c3-0b76-eb415b8c4f1f"), ArraySignature(4023011703u), ArrayName("KinectServiceData[]"), NameHash(1561225273u)]
     public class KinectServiceData : EntityData
     {
     }
+#endif
 
     /// <summary>
     /// Offsets 32 to 56 continue past GameplayTeamData; the 64-byte size covers the four-byte
@@ -567,11 +583,14 @@ namespace Frostbite.ExampleGameplayShared
         private FactionId _Faction = default(FactionId);
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.TeamEntityData, which is built instead
     [TypeInfo(99, 8, 48), TypeInternalFlags(96), TypeGuid("db3cf431-f635-aaa8-9e8f-3ae16e19d52a"), TypeSignature(3266976387u), ArrayGuid("db3cf431-f635-aaa8-9e8f-3ae16e19d52b"), ArraySignature(3266976387u), ArrayName("TeamEntityData[]"), NameHash(2302922324u)]
     public class TeamEntityData : global::Jallara.GameplaySim.GameplayTeamEntityData
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.HumanPlayerProxyEntityData, which is built instead
     /// <summary>
     /// The two event switches are single bytes at 32 and 33, and the 40-byte size is padding to
     /// eight; the derived player type starts its own fields at 40.
@@ -608,7 +627,9 @@ namespace Frostbite.ExampleGameplayShared
         }
         private bool _EnableOnDiedInWaterEvent = default(bool);
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.HumanPlayerEntityData, which is built instead
     /// <summary>
     /// Inherits the two event flags, so its own fields begin at offset 40 and the type grows to 56.
     /// </summary>
@@ -666,7 +687,9 @@ namespace Frostbite.ExampleGameplayShared
         }
         private float _PostReviveShortRespawnTime = 5f;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.DeathAreaTriggerEntityData, which is built instead
     /// <summary>
     /// Sixteen-byte alignment comes from the trigger base data, which is why the own fields only
     /// start at 112 and the size rounds to 128.
@@ -707,9 +730,12 @@ namespace Frostbite.ExampleGameplayShared
         }
         private float _TimeToReturn = 2f;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AllowedVehiclesData, which is built instead
     [TypeInfo(99, 8, 24), TypeInternalFlags(224), TypeGuid("a2b0455e-af97-5e89-c7ab-20b13c4d8f86"), TypeSignature(1999730894u), ArrayGuid("a2b0455e-af97-5e89-c7ab-20b13c4d8f87"), ArraySignature(1999730894u), ArrayName("AllowedVehiclesData[]"), NameHash(3869218539u)]
     public class AllowedVehiclesData : DataContainer
     {
     }
+#endif
 }

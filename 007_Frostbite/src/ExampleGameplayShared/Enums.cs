@@ -4,6 +4,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.ExampleGameplayShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.IntersectionTriggerCondition, which is built instead
     /// <summary>
     /// ArrayGuid is TypeGuid with its final byte raised by one (…126c to …126d), ArraySignature
     /// repeats TypeSignature, and ArrayName is the type name plus "[]". Every enum below keeps this
@@ -28,7 +29,9 @@ namespace Frostbite.ExampleGameplayShared
         IntersectionTriggerCondition_OneObjectIntersects,
         IntersectionTriggerCondition_AllObjectsIntersect
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.KillAllPlayerEnum, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0x1900757E)]
@@ -43,7 +46,9 @@ namespace Frostbite.ExampleGameplayShared
         KillAllPlayer_HumanOnly,
         KillAllPlayer_AIOnly
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.MapMarkerColorType, which is built instead
     /// <summary>
     /// This is the same attribute with the same flag value as on the other enums. It is written
     /// with its full name and an explicit UInt16 cast.
@@ -62,6 +67,7 @@ namespace Frostbite.ExampleGameplayShared
         MMCTBlue,
         MMCTGreen
     }
+#endif
 
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
@@ -78,6 +84,7 @@ namespace Frostbite.ExampleGameplayShared
         MeshStateControlType_ModelRenderFlags
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.MessageReciever, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0x7D875B86)]
@@ -93,7 +100,9 @@ namespace Frostbite.ExampleGameplayShared
         MrTeamAndSquad,
         MrPlayer
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ModelAnimationTransformType, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0xEA31E11D)]
@@ -108,7 +117,9 @@ namespace Frostbite.ExampleGameplayShared
         ModelAnimationTransformType_Model,
         ModelAnimationTransformType_Local
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ModelAnimationUpdateOrder, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0xA726C61D)]
@@ -128,7 +139,9 @@ namespace Frostbite.ExampleGameplayShared
         /// </summary>
         ModelAnimationUpdateOrder_PreFrame = 1
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ObjectiveType, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0x017E1E82)]
@@ -143,7 +156,9 @@ namespace Frostbite.ExampleGameplayShared
         OTTactical,
         OTChildMisson
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.PersonViewMode, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0x5B329253)]
@@ -169,6 +184,7 @@ namespace Frostbite.ExampleGameplayShared
         /// </summary>
         PersonViewModeCount
     }
+#endif
 
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
@@ -184,6 +200,7 @@ namespace Frostbite.ExampleGameplayShared
         PropellerType_Rotor
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.RotationAxisEnum, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0xF83E6561)]
@@ -198,6 +215,7 @@ namespace Frostbite.ExampleGameplayShared
         RAUp,
         RADof
     }
+#endif
 
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
@@ -214,6 +232,7 @@ namespace Frostbite.ExampleGameplayShared
         RotationChannel_Roll
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.SKU, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0xD9AC8EAA)]
@@ -232,7 +251,9 @@ namespace Frostbite.ExampleGameplayShared
         RU,
         EN
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ScoringVisibilityType, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0x58558267)]
@@ -247,6 +268,7 @@ namespace Frostbite.ExampleGameplayShared
         ScoringVisibilityType_Minor,
         ScoringVisibilityType_Hidden
     }
+#endif
 
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
@@ -338,6 +360,7 @@ namespace Frostbite.ExampleGameplayShared
         SPZPosition
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.TargetMode, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0x0C9B3497)]
@@ -352,7 +375,9 @@ namespace Frostbite.ExampleGameplayShared
         TargetMode_ThirdPerson,
         TargetMode_Index
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.TestCullIdCullableEffectMode, which is built instead
     [TypeInfo(0x810B, 4, 4)]
     [TypeInternalFlags(0x0010)]
     [NameHash(0x33789D9F)]
@@ -367,4 +392,5 @@ namespace Frostbite.ExampleGameplayShared
         FirstViewOnly,
         Any
     }
+#endif
 }

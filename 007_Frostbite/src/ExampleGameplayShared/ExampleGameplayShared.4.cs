@@ -5,6 +5,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.ExampleGameplayShared;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.MeshEmitterStaticState, which is built instead
 /// <summary>
 /// Value type; TypeInfo's second and third numbers look like alignment 8 and size 24 bytes,
 /// matching the field offsets 0, 8 and 12 plus padding to a multiple of 8.
@@ -86,7 +87,9 @@ public struct MeshEmitterStaticState
 		_TransformSpace = new global::Frostbite.StateStream.TransformSpaceHandle();
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.MeshEmitterDynamicState, which is built instead
 /// <summary>
 /// Empty struct with size 1 and alignment 1, the smallest size a type can have, so it still takes
 /// space when embedded in another record.
@@ -101,7 +104,9 @@ public struct MeshEmitterStaticState
 public struct MeshEmitterDynamicState
 {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.TransformSnapToGroundEntityData, which is built instead
 /// <summary>
 /// Reference type with alignment 16 and size 128. Its own fields start at offset 32, after the
 /// inherited EntityData part.
@@ -249,7 +254,9 @@ public class TransformSnapToGroundEntityData : global::Frostbite.Entity.EntityDa
 
 	private bool _AlignWithGroundNormal;
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.WaterDepthEntityData, which is built instead
 /// <summary>
 /// Fields start at offset 96, after the SpatialEntityData part. Realm uses 4 bytes at 96 and
 /// DefaultEnabled 1 byte at 100, padded to 112.
@@ -296,7 +303,9 @@ public class WaterDepthEntityData : global::Frostbite.Entity.SpatialEntityData
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.BillboardTransformEntityData, which is built instead
 /// <summary>
 /// The transform at 96 ends at 160, so Realm is at 160, RotationAxis at 164 and IgnoreTranslation
 /// at 168. Padding brings the size to 176.
@@ -378,6 +387,7 @@ public class BillboardTransformEntityData : global::Frostbite.Entity.SpatialEnti
 
 	private global::Frostbite.Reflection.LinearTransform _In = new global::Frostbite.Reflection.LinearTransform();
 }
+#endif
 
 /// <summary>
 /// The string field is at offset 32, right after the EntityData part. The size of 40 leaves 8 bytes
@@ -468,6 +478,7 @@ public class MeshStateControlEntityData : global::Frostbite.Entity.EntityData
 	}
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraComponentSoundData, which is built instead
 [TypeInfo(99, 8, 40)]
 [TypeInternalFlags(96)]
 [NameHash(962496110u)]
@@ -510,7 +521,9 @@ public class CameraComponentSoundData : global::Frostbite.Reflection.DataContain
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.StanceSwitchSoundData, which is built instead
 /// <summary>
 /// Size 16: an 8-byte reference at offset 0 and an 8-byte list reference at offset 8.
 /// </summary>
@@ -566,7 +579,9 @@ public struct StanceSwitchSoundData
 		_ValidStances = new List<int>();
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.EntryComponentSoundData, which is built instead
 [TypeInfo(99, 8, 40)]
 [TypeInternalFlags(96)]
 [NameHash(2093542360u)]
@@ -613,7 +628,9 @@ public class EntryComponentSoundData : global::Frostbite.Reflection.DataContaine
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.VehicleEntryComponentData, which is built instead
 /// <summary>
 /// Indices 35 to 37 follow the inherited PlayerEntryComponentData fields. The pointer at 288, int
 /// at 296 and bool at 300 fill out the 304-byte size.
@@ -679,7 +696,9 @@ public class VehicleEntryComponentData : PlayerEntryComponentData
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ChildComponentData, which is built instead
 [TypeInfo(99, 16, 256)]
 [TypeInternalFlags(96)]
 [NameHash(2182901809u)]
@@ -850,7 +869,9 @@ public class ChildComponentData : global::Frostbite.Entity.BoneComponentData
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.EngineComponentData, which is built instead
 [TypeInfo(99, 16, 144)]
 [TypeInternalFlags(96)]
 [NameHash(2479013117u)]
@@ -929,3 +950,4 @@ public class EngineComponentData : global::Frostbite.Entity.GameComponentData
 		}
 	}
 }
+#endif

@@ -13,7 +13,7 @@ namespace Frostbite.ExampleGameplayShared
       [Sdk.Reflection.ArrayGuid("dab5c626-94b6-7a1f-b0ea-bdf9c1e4dbb6")]
       [Sdk.Reflection.ArraySignature(2344330477)]
       [Sdk.Reflection.ArrayName("MotionDampingData[]")]
-      public class MotionDampingData : Frostbite.Reflection.DataContainer
+      public class MotionDampingData : Jallara.Reflection.DataContainer
     {
                         /// <summary>
                         /// The second FieldTypeInfo value is the byte offset in the binary layout.
@@ -110,6 +110,7 @@ namespace Frostbite.ExampleGameplayShared
         private float _Pitch;
         private float _Yaw;
       }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Physics.VehicleInputTweakData, which is built instead
   /// <summary>
   /// In every type in this file, ArrayGuid is TypeGuid with the final digit raised by one, and
   /// ArraySignature repeats TypeSignature. Change them together.
@@ -210,6 +211,8 @@ namespace Frostbite.ExampleGameplayShared
         private float _MinSpeed = 11.1111116F;
         private float _MaxSpeed = 33.3333359F;
       }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Physics.Boost, which is built instead
   /// <summary>
   /// Six floats at offsets 0 to 20 fill the 24 bytes given in TypeInfo. EngineConfigData relies on
   /// this size: Boost at 56 plus 24 puts EnginePowerMultiplier at 80. Growing this struct shifts
@@ -337,7 +340,9 @@ namespace Frostbite.ExampleGameplayShared
                                     _RecoveryTime = 1;
                               }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Physics.EngineConfigData, which is built instead
   /// <summary>
   /// Base engine tuning type. CombustionEngineConfigData derives from it and shares its 112-byte
   /// size.
@@ -565,6 +570,7 @@ namespace Frostbite.ExampleGameplayShared
         private float _RpmMax = 10000;
         private float _InternalAccelerationFactor = 0.5F;
       }
+#endif
   /// <summary>
   /// Adds no fields, so its TypeInfo size stays at the base's 112. The base's last float sits at
   /// offset 108, so any field added here would start at 112 or later.
@@ -577,7 +583,7 @@ namespace Frostbite.ExampleGameplayShared
       [Sdk.Reflection.ArrayGuid("f23cd943-0286-798a-798d-e53c3838cdf4")]
       [Sdk.Reflection.ArraySignature(1395996500)]
       [Sdk.Reflection.ArrayName("CombustionEngineConfigData[]")]
-      public class CombustionEngineConfigData : Frostbite.ExampleGameplayShared.EngineConfigData
+      public class CombustionEngineConfigData : Frostbite.Physics.EngineConfigData
     {
       }
 }

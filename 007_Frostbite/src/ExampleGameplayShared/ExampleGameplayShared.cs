@@ -9,6 +9,7 @@ using Frostbite.Physics;
 
 namespace Frostbite.ExampleGameplayShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.UnlockValuePair, which is built instead
     /// <summary>
     /// ArrayGuid differs from TypeGuid only in the last hex digit, one higher, and every type in
     /// this file follows that rule. Keep the two in step when either is edited.
@@ -37,6 +38,8 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(1663446398)]
         public string Id { get => _Id; set => _Id = value; }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.FloatUnlockValuePair, which is built instead
     [TypeInfo(99, 8, 40)]
     [TypeInternalFlags(96)]
     [NameHash(2894841302U)]
@@ -71,6 +74,8 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(498847285)]
         public float UnlockedValue { get => _UnlockedValue; set => _UnlockedValue = value; }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.IntUnlockValuePair, which is built instead
     [TypeInfo(99, 8, 40)]
     [TypeInternalFlags(96)]
     [NameHash(3522244482U)]
@@ -97,6 +102,8 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(498847285)]
         public int UnlockedValue { get => _UnlockedValue; set => _UnlockedValue = value; }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.BoolUnlockValuePair, which is built instead
     [TypeInfo(99, 8, 40)]
     [TypeInternalFlags(96)]
     [NameHash(4064739521U)]
@@ -127,6 +134,8 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(498847285)]
         public bool UnlockedValue { get => _UnlockedValue; set => _UnlockedValue = value; }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ValueUnlockAsset, which is built instead
     [TypeInfo(99, 8, 80)]
     [TypeInternalFlags(96)]
     [NameHash(237936228U)]
@@ -152,6 +161,8 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(1655693005)]
         public List<PointerRef> UnlockValues { get => _UnlockValues; set => _UnlockValues = value; }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.BasicUnlockInfo, which is built instead
     /// <summary>
     /// BasicUnlockInfo is a struct, so every copy carries its own GUID and numbers but shares the
     /// two license lists with the original. FieldIndex does not follow declaration or offset order
@@ -227,6 +238,8 @@ namespace Frostbite.ExampleGameplayShared
         public uint Identifier { get => _Identifier; set => _Identifier = value; }
 
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.UnlockIdTable, which is built instead
     /// <summary>
     /// Two 8-byte list references at offsets 0 and 8 give this struct its size of 16.
     /// </summary>
@@ -260,6 +273,8 @@ namespace Frostbite.ExampleGameplayShared
         public List<uint> NonSharedIdentifiers { get => _NonSharedIdentifiers; set => _NonSharedIdentifiers = value; }
 
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.UnlockLevelData, which is built instead
     [TypeInfo(99, 8, 40)]
     [TypeInternalFlags(96)]
     [NameHash(3511758894U)]
@@ -285,7 +300,9 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(3570539809)]
         public UnlockIdTable UnlockIdTable { get => _UnlockIdTable; set => _UnlockIdTable = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.MeshAndVariationPairTemplate, which is built instead
     /// <summary>
     /// This template declares no fields of its own, so it keeps the layout of
     /// ObjectBlueprintTemplate.
@@ -304,7 +321,9 @@ namespace Frostbite.ExampleGameplayShared
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.RecordRootTransformTrackData, which is built instead
     [TypeInfo(99, 8, 104)]
     [TypeInternalFlags(96)]
     [NameHash(1421858017U)]
@@ -335,7 +354,9 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(1826749090)]
         public PointerRef KeyedTransformTrack { get => _KeyedTransformTrack; set => _KeyedTransformTrack = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Timeline.RecordTrackBaseData, which is built instead
     [TypeInfo(99, 8, 88)]
     [TypeInternalFlags(96)]
     [NameHash(3022840651U)]
@@ -362,7 +383,9 @@ namespace Frostbite.ExampleGameplayShared
         public int FramesToSkipPerKey { get => _FramesToSkipPerKey; set => _FramesToSkipPerKey = value; }
 
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Timeline.RecordTrackChildrenData, which is built instead
     /// <summary>
     /// This type adds no fields, so it keeps its parent's size of 88. It still marks which tracks
     /// may appear in ChildrenTracks of RecordVehicleTrackData.
@@ -382,7 +405,9 @@ namespace Frostbite.ExampleGameplayShared
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.RecordVehicleTrackData, which is built instead
     [TypeInfo(99, 8, 96)]
     [TypeInternalFlags(96)]
     [NameHash(625020324U)]
@@ -407,8 +432,10 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(3410901104)]
         public List<PointerRef> ChildrenTracks { get => _ChildrenTracks; set => _ChildrenTracks = value; }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.AimingConstraintsData, which is built instead
     /// <summary>
     /// The four floats take 4 bytes each, at offsets 0, 4, 8 and 12, for a size of 16. FieldIndex
     /// runs MinYaw, MaxYaw, MinPitch, MaxPitch, while memory order starts with MaxPitch.
@@ -463,7 +490,9 @@ namespace Frostbite.ExampleGameplayShared
         public float MinPitch { get => _MinPitch; set => _MinPitch = value; }
 
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.GameAIEntryData, which is built instead
     [TypeInfo(99, 8, 40)]
     [TypeInternalFlags(96)]
     [NameHash(1315510780U)]
@@ -484,7 +513,9 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(814478370)]
         public PointerRef Ai2Data { get => _Ai2Data; set => _Ai2Data = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.GameAIWeaponData, which is built instead
     [TypeInfo(99, 8, 32)]
     [TypeInternalFlags(96)]
     [NameHash(3956427764U)]
@@ -499,7 +530,9 @@ namespace Frostbite.ExampleGameplayShared
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.GameAISystem, which is built instead
     [TypeInfo(99, 8, 32)]
     [TypeInternalFlags(96)]
     [NameHash(2510561784U)]
@@ -514,7 +547,9 @@ namespace Frostbite.ExampleGameplayShared
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AISystemWorldComponent, which is built instead
     [TypeInfo(99, 8, 40)]
     [TypeInternalFlags(96)]
     [NameHash(2013459615U)]
@@ -545,6 +580,7 @@ namespace Frostbite.ExampleGameplayShared
         [NameHash(3804509033)]
         public PointerRef AI2System { get => _AI2System; set => _AI2System = value; }
     }
+#endif
 
     [TypeInfo(99, 8, 48)]
     [TypeInternalFlags(96)]

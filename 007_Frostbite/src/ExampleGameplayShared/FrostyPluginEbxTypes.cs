@@ -10,6 +10,7 @@ using Frostbite.GameplaySim;
 using Frostbite.Controllable;
 using Frostbite.Core;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.GameSensingTemplateData, which is built instead
 /// <summary>
 /// Has no fields of its own. It serves as the declared target type for
 /// CharacterSpawnTemplateData.Sensing, as GameBehaviourTemplateData does for Behaviour.
@@ -24,7 +25,9 @@ using Frostbite.Core;
 [ArrayName("GameSensingTemplateData[]")]
 public class GameSensingTemplateData : Asset {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.GameBehaviourTemplateData, which is built instead
 [TypeInfo(99, 0x8, 0x20)]
 [TypeInternalFlags(0x60)]
 [NameHash(2925439096)]
@@ -35,7 +38,9 @@ public class GameSensingTemplateData : Asset {
 [ArrayName("GameBehaviourTemplateData[]")]
 public class GameBehaviourTemplateData : Asset {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AlternateSpawnEntityData, which is built instead
 [TypeInfo(99, 0x10, 0x70)]
 [TypeInternalFlags(0xE0)]
 [NameHash(1816398840)]
@@ -83,7 +88,9 @@ public class AlternateSpawnEntityData : SpatialEntityData {
         set => _Enabled = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CharacterSpawnTemplateData, which is built instead
 [TypeInfo(99, 0x8, 0x48)]
 [TypeInternalFlags(0x60)]
 [NameHash(4086474381)]
@@ -151,7 +158,9 @@ public class CharacterSpawnTemplateData : Asset {
         set => _Behaviour = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CharacterToComponentsSpawnTemplateMessage, which is built instead
 /// <summary>
 /// Empty here, yet declared with a size of 0x30, so its contents are not exposed for editing.
 /// </summary>
@@ -161,7 +170,9 @@ public class CharacterSpawnTemplateData : Asset {
 [TypeGuid("86bf0651-5164-aa3e-d346-5dbd31b6c899")]
 public struct CharacterToComponentsSpawnTemplateMessage {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CharacterSpawnReferenceObjectData, which is built instead
 [TypeInfo(99, 0x10, 0x200)]
 [TypeInternalFlags(0x60)]
 [NameHash(3567432045)]
@@ -281,7 +292,9 @@ public class CharacterSpawnReferenceObjectData : GameControllableSpawnReferenceO
         set => _HumanTargetPreference = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.VehicleSpawnReferenceObjectData, which is built instead
 [TypeInfo(99, 0x10, 0x220)]
 [TypeInternalFlags(0x60)]
 [NameHash(2536476029)]
@@ -482,6 +495,7 @@ public class VehicleSpawnReferenceObjectData : GameControllableSpawnReferenceObj
         set => _AIAllowedToFollowHumanInVehicle = value;
     }
 }
+#endif
 
 /// <summary>
 /// These template types add no fields and keep the base size of 0x38. They exist so that references
@@ -498,6 +512,7 @@ public class VehicleSpawnReferenceObjectData : GameControllableSpawnReferenceObj
 public class GameControllableSpawnReferenceObjectDataTemplate : ControllableSpawnReferenceObjectDataTemplate {
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CharacterSpawnReferenceObjectDataTemplate, which is built instead
 [TypeInfo(99, 0x8, 0x38)]
 [TypeInternalFlags(0x60)]
 [NameHash(152750125)]
@@ -508,7 +523,9 @@ public class GameControllableSpawnReferenceObjectDataTemplate : ControllableSpaw
 [ArrayName("CharacterSpawnReferenceObjectDataTemplate[]")]
 public class CharacterSpawnReferenceObjectDataTemplate : GameControllableSpawnReferenceObjectDataTemplate {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.VehicleSpawnReferenceObjectDataTemplate, which is built instead
 [TypeInfo(99, 0x8, 0x38)]
 [TypeInternalFlags(0x60)]
 [NameHash(2623895549)]
@@ -519,7 +536,9 @@ public class CharacterSpawnReferenceObjectDataTemplate : GameControllableSpawnRe
 [ArrayName("VehicleSpawnReferenceObjectDataTemplate[]")]
 public class VehicleSpawnReferenceObjectDataTemplate : GameControllableSpawnReferenceObjectDataTemplate {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.SubLevelPreloadEntityData, which is built instead
 [TypeInfo(99, 0x8, 0x30)]
 [TypeInternalFlags(0x60)]
 [NameHash(3017740012)]
@@ -555,7 +574,9 @@ public class SubLevelPreloadEntityData : EntityData {
         set => _Realm = value;
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.SpectatorSubViewData, which is built instead
 /// <summary>
 /// These add no fields beyond SubViewData. They differ only in type identity, so the hash and GUID
 /// attributes must stay matched to the game's data.
@@ -570,7 +591,9 @@ public class SubLevelPreloadEntityData : EntityData {
 [ArrayName("SpectatorSubViewData[]")]
 public class SpectatorSubViewData : SubViewData {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.GameSubViewData, which is built instead
 [TypeInfo(99, 0x8, 0x18)]
 [TypeInternalFlags(0xE0)]
 [NameHash(1131298318)]
@@ -581,7 +604,9 @@ public class SpectatorSubViewData : SubViewData {
 [ArrayName("GameSubViewData[]")]
 public class GameSubViewData : SubViewData {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.SyncedSequenceEntityData, which is built instead
 [TypeInfo(99, 0x8, 0x58)]
 [TypeInternalFlags(0x60)]
 [NameHash(1864412861)]
@@ -602,3 +627,4 @@ public class SyncedSequenceEntityData : global::Jallara.Entity.SequenceEntityDat
         ClientUpdatePass = UpdatePass.UpdatePass_PostSim;
     }
 }
+#endif

@@ -19,7 +19,7 @@ namespace Frostbite.ExampleGameplayShared
     [Sdk.Reflection.ArrayGuid("fc005065-6d84-231e-8de4-2cca09209f17")]
     [Sdk.Reflection.ArraySignature(2050946915u)]
     [Sdk.Reflection.ArrayName("GeometryTriggerEntityData[]")] 
-    public class GeometryTriggerEntityData : Frostbite.ExampleGameplayShared.TriggerEntityData
+    public class GeometryTriggerEntityData : Frostbite.GameShared.TriggerEntityData
     {
         /// <summary>
         /// Each instance gets its own transform object, which spans offsets 112 to 175.

@@ -13,7 +13,7 @@ namespace Frostbite.ExampleGameplayShared
     [global::Sdk.Reflection.ArrayGuidAttribute("1b39fdaa-95e3-c465-c243-06f97c377629")]
     [global::Sdk.Reflection.ArraySignatureAttribute(2542365289u)]
     [global::Sdk.Reflection.ArrayNameAttribute("VehicleEntityData[]")]
-    public class VehicleEntityData : global::Frostbite.Controllable.ControllableEntityData
+    public class VehicleEntityData : global::Frostbite.GameplaySim.ControllableEntityData
     {
         /// <summary>
         /// Fields are declared in ascending Offset order, not FieldIndex order. FieldIndex values
@@ -61,7 +61,7 @@ namespace Frostbite.ExampleGameplayShared
         /// The five health zones sit 32 bytes apart, from 304 to 432, and end at 464 where Mesh
         /// begins. A change to the zone type's size moves every offset after this one.
         /// </summary>
-        private global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData _LeftHealthZone = new global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData();
+        private global::Frostbite.GameShared.VehicleHealthZoneData _LeftHealthZone = new global::Frostbite.GameShared.VehicleHealthZoneData();
         /// <summary>
         /// The zone indices run 22 to 26 in front, rear, left, right, top order, while the offsets
         /// are ordered left, right, rear, top, front. The two orders are independent.
@@ -69,30 +69,30 @@ namespace Frostbite.ExampleGameplayShared
         [global::Sdk.Reflection.FieldIndexAttribute(Index = 24)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute(TypeInfo = (ushort)(0 | 69), Offset = 304u)]
         [global::Sdk.Reflection.NameHashAttribute(905533740u)]
-        public global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData LeftHealthZone { get { return _LeftHealthZone; } set { _LeftHealthZone = value; } }
-        private global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData _RightHealthZone = new global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData();
+        public global::Frostbite.GameShared.VehicleHealthZoneData LeftHealthZone { get { return _LeftHealthZone; } set { _LeftHealthZone = value; } }
+        private global::Frostbite.GameShared.VehicleHealthZoneData _RightHealthZone = new global::Frostbite.GameShared.VehicleHealthZoneData();
         [global::Sdk.Reflection.FieldIndexAttribute(Index = 25)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute(TypeInfo = (ushort)(0 | 69), Offset = 336u)]
         [global::Sdk.Reflection.NameHashAttribute(3343298345u)]
-        public global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData RightHealthZone { get { return _RightHealthZone; } set { _RightHealthZone = value; } }
-        private global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData _RearHealthZone = new global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData();
+        public global::Frostbite.GameShared.VehicleHealthZoneData RightHealthZone { get { return _RightHealthZone; } set { _RightHealthZone = value; } }
+        private global::Frostbite.GameShared.VehicleHealthZoneData _RearHealthZone = new global::Frostbite.GameShared.VehicleHealthZoneData();
         [global::Sdk.Reflection.FieldIndexAttribute(Index = 23)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute(TypeInfo = (ushort)(0 | 69), Offset = 368u)]
         [global::Sdk.Reflection.NameHashAttribute(2852806692u)]
-        public global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData RearHealthZone { get { return _RearHealthZone; } set { _RearHealthZone = value; } }
-        private global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData _TopHealthZone = new global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData();
+        public global::Frostbite.GameShared.VehicleHealthZoneData RearHealthZone { get { return _RearHealthZone; } set { _RearHealthZone = value; } }
+        private global::Frostbite.GameShared.VehicleHealthZoneData _TopHealthZone = new global::Frostbite.GameShared.VehicleHealthZoneData();
         [global::Sdk.Reflection.FieldIndexAttribute(Index = 26)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute(TypeInfo = (ushort)(0 | 69), Offset = 400u)]
         [global::Sdk.Reflection.NameHashAttribute(4002109737u)]
-        public global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData TopHealthZone { get { return _TopHealthZone; } set { _TopHealthZone = value; } }
+        public global::Frostbite.GameShared.VehicleHealthZoneData TopHealthZone { get { return _TopHealthZone; } set { _TopHealthZone = value; } }
         /// <summary>
         /// Front has the lowest field index of the zones but the highest offset.
         /// </summary>
-        private global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData _FrontHealthZone = new global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData();
+        private global::Frostbite.GameShared.VehicleHealthZoneData _FrontHealthZone = new global::Frostbite.GameShared.VehicleHealthZoneData();
         [global::Sdk.Reflection.FieldIndexAttribute(Index = 22)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute(TypeInfo = (ushort)(0 | 69), Offset = 432u)]
         [global::Sdk.Reflection.NameHashAttribute(2494934122u)]
-        public global::Frostbite.ExampleGameplayShared.VehicleHealthZoneData FrontHealthZone { get { return _FrontHealthZone; } set { _FrontHealthZone = value; } }
+        public global::Frostbite.GameShared.VehicleHealthZoneData FrontHealthZone { get { return _FrontHealthZone; } set { _FrontHealthZone = value; } }
         /// <summary>
         /// Pointer references are eight bytes apart, from 464 up to 528. The Type argument records
         /// which asset class the reference is expected to point at. The reference itself does not
@@ -136,7 +136,7 @@ namespace Frostbite.ExampleGameplayShared
         /// </summary>
         private global::Sdk.Ebx.PointerRef _VoiceOverInfo;
         [global::Sdk.Reflection.FieldIndexAttribute(Index = 93)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute(TypeInfo = (ushort)99, Offset = 504u, Type = typeof(global::Frostbite.Reflection.DataContainer))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute(TypeInfo = (ushort)99, Offset = 504u, Type = typeof(global::Jallara.Reflection.DataContainer))]
         [global::Sdk.Reflection.NameHashAttribute(1143410872u)]
         public global::Sdk.Ebx.PointerRef VoiceOverInfo { get { return _VoiceOverInfo; } set { _VoiceOverInfo = value; } }
         private global::Sdk.Ebx.PointerRef _CriticallyDamagedEffect;

@@ -7,6 +7,7 @@ namespace Frostbite.ExampleGameplayShared
   using global::Sdk.Ebx;
   using global::Frostbite.GameplaySim;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.SurroundingGeometryEntityData, which is built instead
   #region > TypeInfo Attributes
   // The third TypeInfo value equals the end of the last field rounded up to the second value. Here
   // Enabled sits at offset 52 and is 1 byte, so 53 rounds up to a multiple of 8 and gives 56.
@@ -104,7 +105,9 @@ namespace Frostbite.ExampleGameplayShared
     private bool _Enabled = true;
     #endregion
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CombatAreaTriggerEntityData, which is built instead
   #region > TypeInfo Attributes
   // The second value is 16 here, not the 8 used elsewhere, so the size rounds to 16. The last
   // field ends at 107, which becomes 112.
@@ -220,7 +223,9 @@ namespace Frostbite.ExampleGameplayShared
     private bool _IsAiAllowedOutside = true;
     #endregion
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.KillAllEntityData, which is built instead
   #region > TypeInfo Attributes
   [global::Sdk.Reflection.TypeInfoAttribute(99, 8, 40), global::Sdk.Reflection.TypeInternalFlagsAttribute(224), global::Sdk.Reflection.NameHashAttribute(879671662u), global::Sdk.Reflection.TypeGuidAttribute("e4bd1a5a-cc0b-2a98-5fd5-0d31f32d6ac3"), global::Sdk.Reflection.TypeSignatureAttribute(554697663u), global::Sdk.Reflection.ArrayGuidAttribute("e4bd1a5a-cc0b-2a98-5fd5-0d31f32d6ac4"), global::Sdk.Reflection.ArraySignatureAttribute(554697663u), global::Sdk.Reflection.ArrayNameAttribute("KillAllEntityData[]")] 
   #endregion
@@ -271,6 +276,7 @@ namespace Frostbite.ExampleGameplayShared
     private global::Frostbite.ExampleGameplayShared.KillAllPlayerEnum _KillPlayers;
     #endregion
   }
+#endif
 
   #region > TypeInfo Attributes
   // The bool run covers bytes 60 to 67. The end at 68 rounds up to 72, so there is no spare byte
@@ -540,6 +546,7 @@ namespace Frostbite.ExampleGameplayShared
     #endregion
   }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.MissionObjectiveHudData, which is built instead
   #region > TypeInfo Attributes
   // The alignment here is 16 and the last float ends at 72, so the size rounds up to 80. The Vec3
   // at 32 is followed by a Vec2 at 48, which leaves room for 16 bytes at the Vec3 slot.
@@ -697,7 +704,9 @@ namespace Frostbite.ExampleGameplayShared
     private float _CameraLookDistance = 150f;
     #endregion
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ObjectiveEntityData, which is built instead
   #region > TypeInfo Attributes
   [global::Sdk.Reflection.TypeInfoAttribute(99, 8, 96), global::Sdk.Reflection.TypeInternalFlagsAttribute(96), global::Sdk.Reflection.NameHashAttribute(3997294728u), global::Sdk.Reflection.TypeGuidAttribute("5d39434a-79f9-2d25-d1ca-92a8afdf32c1"), global::Sdk.Reflection.TypeSignatureAttribute(693956921u), global::Sdk.Reflection.ArrayGuidAttribute("5d39434a-79f9-2d25-d1ca-92a8afdf32c2"), global::Sdk.Reflection.ArraySignatureAttribute(693956921u), global::Sdk.Reflection.ArrayNameAttribute("ObjectiveEntityData[]")] 
   #endregion
@@ -946,7 +955,9 @@ namespace Frostbite.ExampleGameplayShared
     private bool _Tutorial;
     #endregion
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.LevelControlEntityData, which is built instead
   #region > TypeInfo Attributes
   [global::Sdk.Reflection.TypeInfoAttribute(99, 8, 72), global::Sdk.Reflection.TypeInternalFlagsAttribute(96), global::Sdk.Reflection.NameHashAttribute(2417827761u), global::Sdk.Reflection.TypeGuidAttribute("2bb70f47-d18a-64b9-cc5e-60870be69fc3"), global::Sdk.Reflection.TypeSignatureAttribute(180504739u), global::Sdk.Reflection.ArrayGuidAttribute("2bb70f47-d18a-64b9-cc5e-60870be69fc4"), global::Sdk.Reflection.ArraySignatureAttribute(180504739u), global::Sdk.Reflection.ArrayNameAttribute("LevelControlEntityData[]")] 
   #endregion
@@ -1081,7 +1092,9 @@ namespace Frostbite.ExampleGameplayShared
     private bool _DoPersistentSave;
     #endregion
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.TacticalObjectiveEntityData, which is built instead
   #region > TypeInfo Attributes
   [global::Sdk.Reflection.TypeInfoAttribute(99, 8, 64), global::Sdk.Reflection.TypeInternalFlagsAttribute(96), global::Sdk.Reflection.NameHashAttribute(2104498848u), global::Sdk.Reflection.TypeGuidAttribute("b2fdbd79-9113-abb4-c319-929d4dd51cf5"), global::Sdk.Reflection.TypeSignatureAttribute(1282175626u), global::Sdk.Reflection.ArrayGuidAttribute("b2fdbd79-9113-abb4-c319-929d4dd51cf6"), global::Sdk.Reflection.ArraySignatureAttribute(1282175626u), global::Sdk.Reflection.ArrayNameAttribute("TacticalObjectiveEntityData[]")] 
   #endregion
@@ -1183,4 +1196,5 @@ namespace Frostbite.ExampleGameplayShared
     private float _Team2Timer;
     #endregion
   }
+#endif
 } // Frostbite.ExampleGameplayShared

@@ -20,7 +20,7 @@ namespace Frostbite.ExpressionStateMachine
     [Sdk.Reflection.ArrayGuidAttribute("bd04fccb-eef7-1f1e-89d5-bb8f4690ba14")]
     [Sdk.Reflection.ArraySignatureAttribute((uint)134235670)]
     [Sdk.Reflection.ArrayNameAttribute("ESMBranch[]")]
-    public class ESMBranch : Frostbite.Reflection.DataContainer
+    public class ESMBranch : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The register starts empty so EntryPointRegister is never null on a new branch.

@@ -14,7 +14,7 @@ namespace Frostbite.ExpressionStateMachine
     [Sdk.Reflection.ArrayGuidAttribute("3f0bd17a-2aa2-e823-8d24-61005f6f633e")]
     [Sdk.Reflection.ArraySignatureAttribute((uint)1437908861)]
     [Sdk.Reflection.ArrayNameAttribute("ESMBranchReference[]")]
-    public class ESMBranchReference : Frostbite.Reflection.DataContainer
+    public class ESMBranchReference : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// ProxyPrefix is null until assigned.

@@ -16,7 +16,7 @@ namespace Frostbite.ExpressionStateMachine
     [Sdk.Reflection.ArrayGuidAttribute("4168f4ba-f22f-5bef-7c44-78279f823abe")]
     [Sdk.Reflection.ArraySignatureAttribute((uint)3764099281)]
     [Sdk.Reflection.ArrayNameAttribute("ExpressionAction[]")]
-    public class ExpressionAction : Frostbite.Reflection.DataContainer
+    public class ExpressionAction : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Each function ref is created empty so none of OnEnd, OnBegin or OnUpdate is null on a

@@ -5,6 +5,7 @@ using Frostbite.Reflection;
 
 namespace Frostbite.FIFAGameModes
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.FifaIndicatorSystem.IndicatorPositionManagerEntity, which is built instead
     /// <summary>
     /// Abstract entity with no fields of its own. Its type metadata, including a 64 in TypeInfo, is
     /// carried only by the attributes.
@@ -17,6 +18,7 @@ namespace Frostbite.FIFAGameModes
     [IsAbstract()]
     public class IndicatorPositionManagerEntity : Frostbite.Entity.Entity
     {}
+#endif
 
     /// <summary>
     /// Abstract too and also without fields, so it only marks the type.

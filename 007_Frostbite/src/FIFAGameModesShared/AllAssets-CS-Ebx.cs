@@ -16,7 +16,7 @@ namespace Frostbite.FIFAGameModesShared
     [Sdk.Reflection.ArrayGuid("b116ebc6-4b78-4ca2-f08b-1c83d4c8d15d")]
     [Sdk.Reflection.ArraySignature(611993300u)]
     [Sdk.Reflection.ArrayName("UIEcsGlobalDataStore[]")]
-    public class UIEcsGlobalDataStore : Frostbite.Reflection.DataContainer
+    public class UIEcsGlobalDataStore : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Each field is initialised with new, which runs the struct's parameterless constructor

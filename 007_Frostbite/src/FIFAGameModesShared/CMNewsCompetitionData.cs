@@ -17,7 +17,7 @@ namespace Frostbite.FIFAGameModesShared {
     [ArrayGuid("86aab8f9-41b7-eee9-ba3c-02a9911c90b1")]
     [ArraySignature(0x5E0EF479)]
     [ArrayName("CMNewsCompetitionData[]")]
-    public class CMNewsCompetitionData : Frostbite.Reflection.DataContainer {
+    public class CMNewsCompetitionData : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Ids default to -1 rather than 0. A record that never sets them keeps -1, which stays
         /// distinct from an id of 0.

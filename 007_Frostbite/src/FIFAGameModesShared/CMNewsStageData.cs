@@ -16,7 +16,7 @@ namespace Frostbite.FIFAGameModesShared {
     [ArrayGuid("9b9b1373-6fe7-be95-9ba6-5d610bdab705")]
     [ArraySignature(0x8690B632)]
     [ArrayName("CMNewsStageData[]")]
-    public class CMNewsStageData : Frostbite.Reflection.DataContainer {
+    public class CMNewsStageData : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The country and language ids are strings and default to null, not empty, so an unset id
         /// stays distinguishable.

@@ -16,7 +16,7 @@ namespace Frostbite.FIFAGameModesShared {
     [ArrayGuid("4009d4b3-f129-0bc9-77e8-a410bb3f44f0")]
     [ArraySignature(0xE3CE71E3)]
     [ArrayName("CMNewsTeamData[]")]
-    public class CMNewsTeamData : Frostbite.Reflection.DataContainer {
+    public class CMNewsTeamData : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Name is a string reference of 8 bytes at 0x18, so the first Vec4 can begin at 0x20.
         /// </summary>

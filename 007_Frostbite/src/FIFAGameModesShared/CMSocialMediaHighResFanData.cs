@@ -15,7 +15,7 @@ namespace Frostbite.FIFAGameModesShared {
     [ArrayGuid("c87583c7-9e21-dc9a-4a00-012e21ebaa30")]
     [ArraySignature(0x2EF418A6)]
     [ArrayName("CMSocialMediaHighResFanData[]")]
-    public class CMSocialMediaHighResFanData : Frostbite.Reflection.DataContainer {
+    public class CMSocialMediaHighResFanData : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Props comes first in memory but has FieldIndex 3, while AssetId at 0x1C has index 0.
         /// </summary>

@@ -15,7 +15,7 @@ namespace Frostbite.FIFAGameModesShared {
     [ArrayGuid("c43ae4cb-de53-9cd5-7ed1-86bb4cd807b9")]
     [ArraySignature(0x091D5EEB)]
     [ArrayName("CMSocialMediaTrophyData[]")]
-    public class CMSocialMediaTrophyData : Frostbite.Reflection.DataContainer {
+    public class CMSocialMediaTrophyData : Jallara.Reflection.DataContainer {
         [FieldIndex(0)] [FieldTypeInfo(0x81E7, 0x18, null)] [NameHash(3094715229)]
         public int TrophyId {
             get => _TrophyId;

@@ -11,7 +11,7 @@ namespace Frostbite.FIFAGameModesShared;
 [Sdk.Reflection.ArrayGuidAttribute("15bd72cb-c80c-4eb9-ac07-193da5f3ba07")]
 [Sdk.Reflection.ArraySignatureAttribute(3294702721u)]
 [Sdk.Reflection.ArrayNameAttribute("ClubHouseMemberDataWrapper[]")]
-public class ClubHouseMemberDataWrapper : Frostbite.Reflection.DataContainer
+public class ClubHouseMemberDataWrapper : Jallara.Reflection.DataContainer
 {
 	/// <summary>
 	/// Starts as an empty list so reads never see null unless a caller assigns null through the

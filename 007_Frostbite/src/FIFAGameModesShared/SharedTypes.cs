@@ -65,7 +65,7 @@ namespace Frostbite.FIFAGameModesShared {
     [Sdk.Reflection.ArrayGuid("a3df0620-6787-0224-01b3-01201d653207")]
     [Sdk.Reflection.ArraySignature(827403760)]
     [Sdk.Reflection.ArrayName("CapturePlayerData[]")]
-    public class CapturePlayerData : Frostbite.Reflection.DataContainer {
+    public class CapturePlayerData : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Field order here follows the offsets in FieldTypeInfo, not FieldIndex. The index of each
         /// field runs out of order (PlayerId is index 1 at 0x2C, BallId is index 20 at 0x24), so a

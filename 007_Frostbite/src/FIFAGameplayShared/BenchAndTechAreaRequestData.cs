@@ -34,7 +34,7 @@ namespace Frostbite.FIFAGameplayShared
     [Sdk.Reflection.ArrayGuidAttribute("b61a1893-8f57-fbbf-cfd8-5ce527094d66")]
     [Sdk.Reflection.ArraySignatureAttribute(2988683758u)]
     [Sdk.Reflection.ArrayNameAttribute("BenchAndTechAreaRequestData[]")]
-    public class BenchAndTechAreaRequestData : Frostbite.Reflection.DataContainer
+    public class BenchAndTechAreaRequestData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The context defaults to the explicit None member. The animation speed defaults to 1.0,

@@ -35,7 +35,7 @@ namespace Frostbite.FIFAGameplayShared
     [Sdk.Reflection.ArrayGuidAttribute("a2c3e6c0-db96-be17-ede9-4eedb22444bb")]
     [Sdk.Reflection.ArraySignatureAttribute(1825755275u)]
     [Sdk.Reflection.ArrayNameAttribute("HiResCrowdRequestData[]")]
-    public class HiResCrowdRequestData : Frostbite.Reflection.DataContainer
+    public class HiResCrowdRequestData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Several fields default to -1 rather than 0, which reads as "not set" for ids and team

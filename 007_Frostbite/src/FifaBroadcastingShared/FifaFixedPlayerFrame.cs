@@ -13,7 +13,7 @@ namespace Frostbite.FifaBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("408f2860-e8fc-63b6-d865-f1fc32d80c37")]
     [Sdk.Reflection.ArraySignatureAttribute(2068018102u)]
     [Sdk.Reflection.ArrayNameAttribute("FifaFixedPlayerFrame[]")]
-    public class FifaFixedPlayerFrame : Frostbite.Reflection.DataContainer
+    public class FifaFixedPlayerFrame : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Offset 24 is the first field slot; the data before it belongs to the DataContainer base

@@ -12,7 +12,7 @@ namespace Frostbite.FifaBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("b3fe453e-f709-0774-f72e-1a7645ed5f7e")]
     [Sdk.Reflection.ArraySignatureAttribute(2518539950u)]
     [Sdk.Reflection.ArrayNameAttribute("FifaFixedPlayerFrameArrayWrapper[]")]
-    public class FifaFixedPlayerFrameArrayWrapper : Frostbite.Reflection.DataContainer
+    public class FifaFixedPlayerFrameArrayWrapper : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Entries are pointer references rather than inline values; the attribute ties the element

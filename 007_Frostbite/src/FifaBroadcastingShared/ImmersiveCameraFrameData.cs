@@ -13,7 +13,7 @@ namespace Frostbite.FifaBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("ccdb9732-035c-e3de-e7a4-2b517b43f476")]
     [Sdk.Reflection.ArraySignatureAttribute(1390034685u)]
     [Sdk.Reflection.ArrayNameAttribute("ImmersiveCameraFrameData[]")]
-    public class ImmersiveCameraFrameData : Frostbite.Reflection.DataContainer
+    public class ImmersiveCameraFrameData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The DevSetting values are ints rather than bools even where the name reads as an on/off

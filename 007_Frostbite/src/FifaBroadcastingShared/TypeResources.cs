@@ -12,7 +12,7 @@ namespace Frostbite.FifaBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute ("8a41d716-0cc4-eb7a-47b3-d915bf30f43c")]
     [Sdk.Reflection.ArraySignatureAttribute (528136696)]
     [Sdk.Reflection.ArrayNameAttribute ("TugOfWarIndicatorFrame[]")]
-    public class TugOfWarIndicatorFrame : Frostbite.Reflection.DataContainer
+    public class TugOfWarIndicatorFrame : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Fields are declared in offset order, starting at 24, and not in FieldIndex order. The
@@ -75,7 +75,7 @@ namespace Frostbite.FifaBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute ("9a6a1661-0d6b-a94d-d2ee-84d63412c9b4")]
     [Sdk.Reflection.ArraySignatureAttribute (1690895423)]
     [Sdk.Reflection.ArrayNameAttribute ("UserTransientLockFrame[]")]
-    public class UserTransientLockFrame : Frostbite.Reflection.DataContainer
+    public class UserTransientLockFrame : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Ids and team side start at -1, so a fresh frame refers to no team and no player. Code
@@ -120,7 +120,7 @@ namespace Frostbite.FifaBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute ("33870e6d-5820-9873-4060-1452c65d79b2")]
     [Sdk.Reflection.ArraySignatureAttribute (293718406)]
     [Sdk.Reflection.ArrayNameAttribute ("PassAndMoveIndicatorFrameArrayWrapper[]")]
-    public class PassAndMoveIndicatorFrameArrayWrapper : Frostbite.Reflection.DataContainer
+    public class PassAndMoveIndicatorFrameArrayWrapper : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The list holds untyped pointer references. Only the third FieldTypeInfo argument ties
@@ -147,7 +147,7 @@ namespace Frostbite.FifaBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute ("d734dd1e-3808-d56b-ed0d-4527566ba49e")]
     [Sdk.Reflection.ArraySignatureAttribute (2075259264)]
     [Sdk.Reflection.ArrayNameAttribute ("PassAndMoveIndicatorFrame[]")]
-    public class PassAndMoveIndicatorFrame : Frostbite.Reflection.DataContainer
+    public class PassAndMoveIndicatorFrame : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// UserId and PlayerId fill offsets 24 and 28, which puts PlayerPosition on the 16-byte
@@ -202,7 +202,7 @@ namespace Frostbite.FifaBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute ("84b533ff-db06-7c43-e5be-4632073809cf")]
     [Sdk.Reflection.ArraySignatureAttribute (1780433894)]
     [Sdk.Reflection.ArrayNameAttribute ("PingIndicatorFrame[]")]
-    public class PingIndicatorFrame : Frostbite.Reflection.DataContainer
+    public class PingIndicatorFrame : Jallara.Reflection.DataContainer
     {
         private System.Int32 _IntentionType = -1;
         private System.Int32 _PlayerId = -1;
@@ -270,7 +270,7 @@ namespace Frostbite.FifaBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute ("1281fd24-e301-b817-4c82-3a4d7f35e45a")]
     [Sdk.Reflection.ArraySignatureAttribute (3197413527)]
     [Sdk.Reflection.ArrayNameAttribute ("PenaltyAimIndicatorFrame[]")]
-    public class PenaltyAimIndicatorFrame : Frostbite.Reflection.DataContainer
+    public class PenaltyAimIndicatorFrame : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The three composure values start at -1 rather than 0, so a frame whose composure fields

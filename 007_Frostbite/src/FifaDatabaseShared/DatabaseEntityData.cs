@@ -20,7 +20,7 @@ namespace Frostbite.FifaDatabaseShared
         /// </summary>
         private Sdk.Ebx.PointerRef _Db;
         [global::Sdk.Reflection.FieldIndexAttribute(3)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Frostbite.TormetroDatabaseTablesShared.DatabaseData))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Frostbite.TormetroDatabaseShared.DatabaseData))]
         [global::Sdk.Reflection.NameHashAttribute(2679161306u)]
         public Sdk.Ebx.PointerRef Db
         {

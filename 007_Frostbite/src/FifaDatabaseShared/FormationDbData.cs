@@ -15,7 +15,7 @@ namespace Frostbite.FifaDatabaseShared
     [global::Sdk.Reflection.ArrayGuidAttribute("910d10f8-c303-4226-cd5d-1d5f7da9f315")]
     [global::Sdk.Reflection.ArraySignatureAttribute(1094651270u)]
     [global::Sdk.Reflection.ArrayNameAttribute("FormationDbData[]")]
-    public class FormationDbData : Frostbite.Reflection.DataContainer
+    public class FormationDbData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The list is created up front so a new instance never exposes a null list. The setter can

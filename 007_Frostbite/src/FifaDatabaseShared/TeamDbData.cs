@@ -15,7 +15,7 @@ namespace Frostbite.FifaDatabaseShared
     [global::Sdk.Reflection.ArrayGuidAttribute("d3552855-7915-5742-d95c-18d4d495e650")]
     [global::Sdk.Reflection.ArraySignatureAttribute(332219844u)]
     [global::Sdk.Reflection.ArrayNameAttribute("TeamDbData[]")]
-    public class TeamDbData : Frostbite.Reflection.DataContainer
+    public class TeamDbData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The entries are references, not FormationDbData values. The typeof in FieldTypeInfo

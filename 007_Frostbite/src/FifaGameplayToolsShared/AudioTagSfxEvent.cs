@@ -22,7 +22,7 @@ namespace Frostbite.FifaGameplayToolsShared {
     [ArrayNameAttribute("AudioTagSfxEvent[]")]
     public class AudioTagSfxEvent : GamePlay_MessageBase {
         private Vec3 _Position = new Vec3();
-        private Frostbite.TormetroGameplayToolsShared.BallTouchType _ballTouchType;
+        private Frostbite.RalteRenBaseShared.BallTouchType _ballTouchType;
         private AudioTagSfx _AudioTagSfx;
         private float _Force;
         
@@ -41,7 +41,7 @@ namespace Frostbite.FifaGameplayToolsShared {
         [FieldIndexAttribute(4)]
         [FieldTypeInfoAttribute(0x810B, 0x30, null)]
         [NameHashAttribute(0xC0D53E45)]
-        public Frostbite.TormetroGameplayToolsShared.BallTouchType ballTouchType { get { return _ballTouchType; } set { _ballTouchType = value; } }
+        public Frostbite.RalteRenBaseShared.BallTouchType ballTouchType { get { return _ballTouchType; } set { _ballTouchType = value; } }
 
         [FieldIndexAttribute(1)]
         [FieldTypeInfoAttribute(0x810B, 0x34, null)]

@@ -11,7 +11,7 @@ namespace Frostbite.FifaGameplayToolsShared
     /// so change both together.
     /// </summary>
     [TypeInfo(99, 16, 64), NameHash(3365980586), TypeInternalFlags(224), TypeGuid("7b247d18-4f0a-54a3-89b7-b91b419628e9"), TypeSignature(2696139443), ArrayGuid("7b247d18-4f0a-54a3-89b7-b91b419628ea"), ArraySignature(2696139443), ArrayName("VoltaMinigameSFXEvent[]")]
-    public class VoltaMinigameSFXEvent : SolneFen.GamePlay_MessageBase
+    public class VoltaMinigameSFXEvent : Jallara.SolneFen.GamePlay_MessageBase
     {
         #region Fields
 
@@ -105,7 +105,7 @@ namespace Frostbite.FifaGameplayToolsShared
     /// 32 ends at 36, which rounds up to the size 40.
     /// </summary>
     [TypeInfo(99, 8, 40), NameHash(3852936674), TypeInternalFlags(224), TypeGuid("0b53f89d-af5f-7619-0049-1c002633a218"), TypeSignature(2719051484u), ArrayGuid("0b53f89d-af5f-7619-0049-1c002633a219"), ArraySignature(2719051484), ArrayName("VoltaMinigameBGMusicVolumeEvent[]")]
-    public class VoltaMinigameBGMusicVolumeEvent : SolneFen.GamePlay_MessageBase
+    public class VoltaMinigameBGMusicVolumeEvent : Jallara.SolneFen.GamePlay_MessageBase
     {
         #region Fields
 
@@ -149,7 +149,7 @@ namespace Frostbite.FifaGameplayToolsShared
     /// that gives the size 80.
     /// </summary>
     [TypeInfo(99, 16, 80), NameHash(2332590005), TypeInternalFlags(96), TypeGuid("a17194b8-caa9-ea63-6c67-1176b7d59232"), TypeSignature(2543380951), ArrayGuid("a17194b8-caa9-ea63-6c67-1176b7d59233"), ArraySignature(2543380951), ArrayName("ShotResultEvaluationEvent[]")]
-    public class ShotResultEvaluationEvent : SolneFen.GamePlay_MessageBase
+    public class ShotResultEvaluationEvent : Jallara.SolneFen.GamePlay_MessageBase
     {
         #region Fields
 
@@ -487,7 +487,7 @@ namespace Frostbite.FifaGameplayToolsShared
     /// the size 56 with the alignment of 8.
     /// </summary>
     [TypeInfo(99, 8, 56), NameHash(2468923688), TypeInternalFlags(96), TypeGuid("2151ae83-511e-7078-425d-9650151097c9"), TypeSignature(3369582842), ArrayGuid("2151ae83-511e-7078-425d-9650151097ca"), ArraySignature(3369582842), ArrayName("TacticsChangeNotification[]")]
-    public class TacticsChangeNotification : SolneFen.GamePlay_MessageBase
+    public class TacticsChangeNotification : Jallara.SolneFen.GamePlay_MessageBase
     {
         #region Fields
 
@@ -588,7 +588,7 @@ namespace Frostbite.FifaGameplayToolsShared
     /// The data ends with the int at 56, so it reaches 60 and rounds up to the size 64.
     /// </summary>
     [TypeInfo(99, 16, 64), NameHash(466714310), TypeInternalFlags(224), TypeGuid("8037d4ed-9829-94ac-6ae5-2fcfc5ff5ef8"), TypeSignature(3653055692), ArrayGuid("8037d4ed-9829-94ac-6ae5-2fcfc5ff5ef9"), ArraySignature(3653055692), ArrayName("CloseOffside[]")]
-    public class CloseOffside : SolneFen.GamePlay_MessageBase
+    public class CloseOffside : Jallara.SolneFen.GamePlay_MessageBase
     {
         #region Fields
 
@@ -674,7 +674,7 @@ namespace Frostbite.FifaGameplayToolsShared
     /// The data ends with the float at 72, so it reaches 76 and rounds up to 80.
     /// </summary>
     [TypeInfo(99, 16, 80), NameHash(3421825544), TypeInternalFlags(224), TypeGuid("d96339c7-a369-9b21-3a73-f8d1052f643f"), TypeSignature(1836540913), ArrayGuid("d96339c7-a369-9b21-3a73-f8d1052f6440"), ArraySignature(1836540913), ArrayName("AudioBreakawayEvent[]")]
-    public class AudioBreakawayEvent : SolneFen.GamePlay_MessageBase
+    public class AudioBreakawayEvent : Jallara.SolneFen.GamePlay_MessageBase
     {
         #region Fields
 
@@ -824,7 +824,7 @@ namespace Frostbite.FifaGameplayToolsShared
     /// The Vec3 at 32 is followed by three 4-byte fields ending at 60, which rounds up to 64.
     /// </summary>
     [TypeInfo(99, 16, 64), NameHash(2921527175), TypeInternalFlags(224), TypeGuid("df0fc3f7-97af-af31-b914-1b113d20c88f"), TypeSignature(1559978705), ArrayGuid("df0fc3f7-97af-af31-b914-1b113d20c890"), ArraySignature(1559978705), ArrayName("AudioClearShootingChanceEvent[]")]
-    public class AudioClearShootingChanceEvent : SolneFen.GamePlay_MessageBase
+    public class AudioClearShootingChanceEvent : Jallara.SolneFen.GamePlay_MessageBase
     {
         #region Fields
 
@@ -909,7 +909,7 @@ namespace Frostbite.FifaGameplayToolsShared
     /// The data ends with the bool at 52, so it reaches 53 and is padded to 64.
     /// </summary>
     [TypeInfo(99, 16, 64), NameHash(620462148), TypeInternalFlags(224), TypeGuid("b60c5ab3-2e73-0916-f418-dd1b5fa93926"), TypeSignature(723988561), ArrayGuid("b60c5ab3-2e73-0916-f418-dd1b5fa93927"), ArraySignature(723988561), ArrayName("CPUAICounterAttackStarted[]")]
-    public class CPUAICounterAttackStarted : SolneFen.GamePlay_MessageBase
+    public class CPUAICounterAttackStarted : Jallara.SolneFen.GamePlay_MessageBase
     {
         #region Fields
 
@@ -977,7 +977,7 @@ namespace Frostbite.FifaGameplayToolsShared
     /// The three bools at 52, 53 and 54 end the data at 55, which rounds up to 64.
     /// </summary>
     [TypeInfo(99, 16, 64), NameHash(2056661424), TypeInternalFlags(224), TypeGuid("24eb724c-2027-2a7e-68bf-94a958fbd8c2"), TypeSignature(1473973963), ArrayGuid("24eb724c-2027-2a7e-68bf-94a958fbd8c3"), ArraySignature(1473973963), ArrayName("DribbleProgress[]")]
-    public class DribbleProgress : SolneFen.GamePlay_MessageBase
+    public class DribbleProgress : Jallara.SolneFen.GamePlay_MessageBase
     {
         #region Fields
 

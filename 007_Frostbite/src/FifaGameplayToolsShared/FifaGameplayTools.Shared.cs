@@ -19,7 +19,7 @@ namespace Frostbite.FifaGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("c2bb2912-6afb-5191-5974-876b14d4c704")]
     [Sdk.Reflection.ArraySignature(1229207085u)]
     [Sdk.Reflection.ArrayName("PlayerBallTeleportation[]")]
-    public class PlayerBallTeleportation : Frostbite.SolneFen.GamePlay_MessageBase
+    public class PlayerBallTeleportation : Jallara.SolneFen.GamePlay_MessageBase
     {
         /// <summary>
         /// Derived fields start at offset 32, which sits after whatever GamePlay_MessageBase
@@ -82,7 +82,7 @@ namespace Frostbite.FifaGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("9b9de437-2fd6-0af5-fda5-36629648cff4")]
     [Sdk.Reflection.ArraySignature(3525769994u)]
     [Sdk.Reflection.ArrayName("Substitution[]")]
-    public class Substitution : Frostbite.SolneFen.GamePlay_MessageBase
+    public class Substitution : Jallara.SolneFen.GamePlay_MessageBase
     {
         [Sdk.Reflection.FieldIndex(3)]
         [Sdk.Reflection.FieldTypeInfo((ushort)33255, 32U)]
@@ -112,7 +112,7 @@ namespace Frostbite.FifaGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("32204175-b740-2121-62f7-ba4f17158b9a")]
     [Sdk.Reflection.ArraySignature(3194091308u)]
     [Sdk.Reflection.ArrayName("ChoreoSubstitutionStart[]")]
-    public class ChoreoSubstitutionStart : Frostbite.SolneFen.GamePlay_MessageBase
+    public class ChoreoSubstitutionStart : Jallara.SolneFen.GamePlay_MessageBase
     {
         [Sdk.Reflection.FieldIndex(5)]
         [Sdk.Reflection.FieldTypeInfo((ushort)33255, 32U)]
@@ -266,7 +266,7 @@ namespace Frostbite.FifaGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("febbe48a-7e64-d246-ceb1-d373c9775bda")]
     [Sdk.Reflection.ArraySignature(3665944032u)]
     [Sdk.Reflection.ArrayName("SubstitutionStart[]")]
-    public class SubstitutionStart : Frostbite.SolneFen.GamePlay_MessageBase
+    public class SubstitutionStart : Jallara.SolneFen.GamePlay_MessageBase
     {
         /// <summary>
         /// The list field uses type code 137 rather than a value type code. It takes 8 bytes, from

@@ -64,7 +64,7 @@ namespace Frostbite.FifaGameplayToolsShared
     }
 
     [NameHash(3518974485), TypeGuid("876353fd-3905-05d5-07af-d42d005d0cc7"), TypeSignature(3933714456), TypeInternalFlags((ushort)224), TypeInfo((ushort)99, (byte)8, (ushort)32), ArrayGuid("876353fd-3905-05d5-07af-d42d005d0cc8"), ArrayName("MatchNisSettings[]"), ArraySignature(3933714456)]
-    public class MatchNisSettings : Frostbite.Reflection.DataContainer
+    public class MatchNisSettings : Jallara.Reflection.DataContainer
     {
         [NameHash(957795632), FieldIndex(0), FieldTypeInfo((ushort)32837, 24u, null)]
         public ChoreoSetup ChoreoSetup { get; set; } = new ChoreoSetup();

@@ -13,7 +13,7 @@ namespace Frostbite.FifaGameplayToolsShared
 	[Sdk.Reflection.ArrayGuidAttribute("7f7b22ce-8bab-9144-2103-62a76eecf24c")]
 	[Sdk.Reflection.ArraySignatureAttribute(425832495u)]
 	[Sdk.Reflection.ArrayNameAttribute("VoltaArcadeObjectiveEvent[]")]
-	public class VoltaArcadeObjectiveEvent : Frostbite.SolneFen.GamePlay_MessageBase
+	public class VoltaArcadeObjectiveEvent : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		private int _Count;
 		private int _UserId;

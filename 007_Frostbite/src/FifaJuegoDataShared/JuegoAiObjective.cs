@@ -92,7 +92,7 @@ namespace Frostbite.FifaJuegoDataShared
     [ArrayGuid("847fa7cc-cd9a-3cbf-7777-aac686a3035b")]
     [ArraySignature(1691214556u)]
     [ArrayName("JuegoAttribulatorOverrides[]")]
-    public class JuegoAttribulatorOverrides : Frostbite.Reflection.DataContainer
+    public class JuegoAttribulatorOverrides : Jallara.Reflection.DataContainer
     {
         [FieldIndex(0)]
         [FieldTypeInfo(32837, 48, null)]

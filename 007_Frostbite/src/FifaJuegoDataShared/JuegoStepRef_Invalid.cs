@@ -40,6 +40,7 @@ namespace Frostbite.FifaJuegoDataShared
         private JuegoStep_Invalid _Data = new JuegoStep_Invalid();
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.ObjectiveAttribute, which is built instead
     /// <summary>
     /// Name/value pair attached to an AI objective. Both parts are plain strings, and any parsing
     /// of Value is left to the reader.
@@ -94,4 +95,5 @@ namespace Frostbite.FifaJuegoDataShared
             _Value = null;
         }
     }
+#endif
 }

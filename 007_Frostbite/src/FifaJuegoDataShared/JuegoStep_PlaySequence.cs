@@ -6,6 +6,7 @@ using Frostbite.RalteRenBaseShared;
 
 namespace Frostbite.FifaJuegoDataShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.JuegoStep_PlaySequence, which is built instead
     /// <summary>
     /// Scripted step that plays a named sequence. Field indexes do not follow declaration order:
     /// Urgency is index 8, ShouldOverrideUrgency 7, IsNormalHintPriority 6, so keep the attributes
@@ -185,7 +186,9 @@ namespace Frostbite.FifaJuegoDataShared
             _Urgency = 1f;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.JuegoStepRef_PlaySequence, which is built instead
     /// <summary>
     /// Reference wrapper for a play-sequence step. Its payload is a struct, so Data returns a copy,
     /// and changing a field on the result leaves the stored step untouched.
@@ -220,6 +223,7 @@ namespace Frostbite.FifaJuegoDataShared
         /// </summary>
         private JuegoStep_PlaySequence _Data = new JuegoStep_PlaySequence();
     }
+#endif
 
     /// <summary>
     /// Ball size overrides. FieldFlagChanged0 sits after the two floats and appears to record which

@@ -121,6 +121,7 @@ public struct JuegoSkillGameProperties
     public JuegoSkillGameProperties() { }
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoSkillGameScores, which is built instead
 /// <summary>
 /// There are six 4-byte ints at offsets 0 to 20. That gives 24 bytes with 4-byte alignment, as the
 /// meta states.
@@ -153,7 +154,9 @@ public struct JuegoSkillGameScores
     public int ProScore { get; set; } = 1500;
     public JuegoSkillGameScores() { }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoSkillGameOptions, which is built instead
 /// <summary>
 /// There are three one-byte bools at offsets 0, 1 and 2. That gives a 3-byte struct with 1-byte
 /// alignment.
@@ -180,6 +183,7 @@ public struct JuegoSkillGameOptions
     public bool UseInPMA { get; set; } = false;
     public JuegoSkillGameOptions() { }
 }
+#endif
 
 /// <summary>
 /// The list at 0 takes 8 bytes and ActorId starts at 8. With the 24-byte total, this leaves 16
@@ -210,6 +214,7 @@ public struct JuegoPMAAttributesData
 
 #region -- Classes --
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoActiveSkillGameSetup, which is built instead
 /// <summary>
 /// The declared fields start at offset 24. Lower offsets are not described by this class.
 /// </summary>
@@ -261,6 +266,7 @@ public class JuegoActiveSkillGameSetup : DataContainer
     [FieldIndex(8)][EbxFieldMeta(33095, 174u, null)][NameHash(2232484533u)]
     public bool UEFASkillGame { get; set; }
 }
+#endif
 
 /// <summary>
 /// The fields are sparse. The list at 24, the ulong at 32, the list at 40 and ScoringSetup at 48
@@ -294,6 +300,7 @@ public class JuegoSkillGameSetupData : DataContainer
     public List<JuegoSkillGameProperties> SkillGameConfigs { get; set; } = new List<JuegoSkillGameProperties>();
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoSkillGameModeConfig, which is built instead
 /// <summary>
 /// This class derives from Asset rather than DataContainer. Its lists begin at offset 32 in a
 /// 48-byte layout.
@@ -317,6 +324,7 @@ public class JuegoSkillGameModeConfig : Asset
     [FieldIndex(2)][EbxFieldMeta(137, 40u, typeof(JuegoSkillGameLevel))][NameHash(976120094u)]
     public List<PointerRef> Levels { get; set; } = new List<PointerRef>();
 }
+#endif
 #endregion
 
 }

@@ -108,7 +108,7 @@ namespace Frostbite.FifaOverlaySystemShared
     [Sdk.Reflection.ArrayGuidAttribute("c403c56e-63cf-55d2-06ff-b7b21c6e1fda")]
     [Sdk.Reflection.ArraySignatureAttribute(444026632U)]
     [Sdk.Reflection.ArrayNameAttribute("FifaRimeOverlayTestSuite[]")]
-    public class FifaRimeOverlayTestSuite : Frostbite.Reflection.Asset
+    public class FifaRimeOverlayTestSuite : Jallara.Reflection.Asset
     {
         /// <summary>
         /// A string field with null as its type argument, since strings need no referenced type.

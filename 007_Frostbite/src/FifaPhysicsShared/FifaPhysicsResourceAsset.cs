@@ -16,7 +16,7 @@ namespace Frostbite.FifaPhysicsShared {
     [Sdk.Reflection.ArrayGuidAttribute("713e8de5-bbaa-d244-ca2d-4e0a4dbe81d7")]
     [Sdk.Reflection.ArraySignatureAttribute(1329662989u)]
     [Sdk.Reflection.ArrayNameAttribute("FifaPhysicsResourceAsset[]")]
-    public class FifaPhysicsResourceAsset : Frostbite.Reflection.Asset {
+    public class FifaPhysicsResourceAsset : Jallara.Reflection.Asset {
 
         /// <summary>
         /// Material is initialized, but PhysicsData is left at the ResourceRef default.

@@ -23,7 +23,7 @@ namespace Frostbite.FifaRenderingShared
     [ArrayGuid("4fd2c425-6259-a31e-f4ac-0c7a80d0a9fd")]
     [ArraySignature(0x838b2ac7)]
     [ArrayName("ModularBlockLuaInputParametes[]")]
-    public class ModularBlockLuaInputParametes : Frostbite.Reflection.Asset
+    public class ModularBlockLuaInputParametes : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Field offsets in FieldTypeInfo (0x20 and 0x28 here) rise in declaration order, but
@@ -236,7 +236,7 @@ namespace Frostbite.FifaRenderingShared
     [ArrayGuid("22e7ee65-fbeb-2ff7-a618-3387108c39a0")]
     [ArraySignature(0xda100635)]
     [ArrayName("ModularStadiumLocatorDataAsset[]")]
-    public class ModularStadiumLocatorDataAsset : Frostbite.Reflection.Asset
+    public class ModularStadiumLocatorDataAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// The initializer runs the struct's parameterless constructor, so the nested crowd-locator
@@ -458,7 +458,7 @@ namespace Frostbite.FifaRenderingShared
     [ArrayGuid("271d7f88-b792-e1a5-607a-799ed86f9fe1")]
     [ArraySignature(0x6bb8a88d)]
     [ArrayName("FootPlantInstanceArray[]")]
-    public class FootPlantInstanceArray : Frostbite.Reflection.DataContainer
+    public class FootPlantInstanceArray : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The list handle sits at 0x18 in a 0x20-byte container. The setter accepts null and

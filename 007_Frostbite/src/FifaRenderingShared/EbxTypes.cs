@@ -613,7 +613,7 @@ namespace Frostbite.FifaRenderingShared
     [ArrayGuid("66081c16-542a-0fd0-db1d-3b475efb91f2")]
     [ArraySignature(2705647088)]
     [ArrayName("FifaModularStadiumBuiltinJsonRecipe[]")]
-    public class FifaModularStadiumBuiltinJsonRecipe : Reflection.Asset
+    public class FifaModularStadiumBuiltinJsonRecipe : Jallara.Reflection.Asset
     {
         /// <summary>
         /// The recipe is held as one raw string. Nothing in this class parses or checks it, so a

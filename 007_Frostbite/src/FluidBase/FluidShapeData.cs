@@ -11,7 +11,7 @@ namespace Frostbite.FluidBase
 	[Sdk.Reflection.ArrayGuid("166627e8-5173-cfba-84bc-250573913f7a")]
 	[Sdk.Reflection.ArraySignature(3648573065)]
 	[Sdk.Reflection.ArrayName("FluidShapeData[]")]
-	public class FluidShapeData : Frostbite.Reflection.DataContainer
+	public class FluidShapeData : Jallara.Reflection.DataContainer
 	{
 		[Sdk.Reflection.FieldTypeInfo(49479, 24)]
 		[Sdk.Reflection.FieldIndex(1)]

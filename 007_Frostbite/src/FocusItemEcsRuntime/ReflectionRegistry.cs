@@ -334,7 +334,7 @@ namespace Frostbite.FileSystemInitFactoryShared
     [ArrayGuid("f263a287-facb-6411-b6cf-54ef4d0d6b16")]
     [ArraySignature(0x5f803bbf)]
     [ArrayName("FileSystemSettings[]")]
-    public class FileSystemSettings : Frostbite.Reflection.DataContainer
+    public class FileSystemSettings : Jallara.Reflection.DataContainer
     {
         private string _RootPath;
         [FieldIndex(0)]

@@ -359,7 +359,7 @@ namespace Frostbite.Galmelin
   [Sdk.Reflection.ArrayGuid("016e979d-f701-f364-72db-b8d26e233ed4")]
   [Sdk.Reflection.ArraySignature(3167558592u)]
   [Sdk.Reflection.ArrayName("GalmelinEntityNetReplicationState[]")]
-  public class GalmelinEntityNetReplicationState : Reflection.DataContainer
+  public class GalmelinEntityNetReplicationState : Jallara.Reflection.DataContainer
   {
     /// <summary>
     /// SyncRate starts at 1 rather than 0; as a byte it ranges 0 to 255 and wraps on overflow in

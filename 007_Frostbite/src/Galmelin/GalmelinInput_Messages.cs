@@ -15,7 +15,7 @@ namespace Frostbite.Galmelin
   [Sdk.Reflection.ArrayGuid("42921ebe-0a46-fa77-3dd3-958d590b3362")]
   [Sdk.Reflection.ArraySignature(3602476803u)]
   [Sdk.Reflection.ArrayName("GalmelinPlayerSpawnUpdatePayload[]")]
-  public class GalmelinPlayerSpawnUpdatePayload : Reflection.DataContainer
+  public class GalmelinPlayerSpawnUpdatePayload : Jallara.Reflection.DataContainer
   {
     /// <summary>
     /// SpawnState is left at the enum's zero value until set.
@@ -84,7 +84,7 @@ namespace Frostbite.Galmelin
   [Sdk.Reflection.ArrayGuid("1c78f2bf-4a32-7560-2feb-984d112af7bd")]
   [Sdk.Reflection.ArraySignature(2433434145u)]
   [Sdk.Reflection.ArrayName("GalmelinPlayerReadyPayload[]")]
-  public class GalmelinPlayerReadyPayload : Reflection.DataContainer
+  public class GalmelinPlayerReadyPayload : Jallara.Reflection.DataContainer
   {
     /// <summary>
     /// The handle starts as a default instance, not null; it takes offset 24, pushing PlayerId to

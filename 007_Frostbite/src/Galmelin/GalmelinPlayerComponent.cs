@@ -98,7 +98,7 @@ namespace Frostbite.Galmelin
 	[ArrayGuid("6b2240e9-57a1-a6fa-30e9-da687b728178")]
 	[ArraySignature(626145803)]
 	[ArrayName("GalmelinPlayerSetAppearancePayload[]")]
-	public class GalmelinPlayerSetAppearancePayload : Frostbite.Reflection.DataContainer
+	public class GalmelinPlayerSetAppearancePayload : Jallara.Reflection.DataContainer
 	{
 		public GalmelinPlayerSetAppearancePayload() {}
 
@@ -178,7 +178,7 @@ namespace Frostbite.Galmelin
 	[ArrayGuid("6a605f5f-61d4-e673-09e6-504e851e7c82")]
 	[ArraySignature(2274771363)]
 	[ArrayName("GalmelinSpawnerNativeDataContext[]")]
-	public class GalmelinSpawnerNativeDataContext : Frostbite.Reflection.DataContainer
+	public class GalmelinSpawnerNativeDataContext : Jallara.Reflection.DataContainer
 	{
 		public GalmelinSpawnerNativeDataContext() {}
 	}
@@ -198,7 +198,7 @@ namespace Frostbite.Galmelin
 		/// Container follow at offsets 8 and 16.
 		/// </summary>
 		[FieldIndex(2)]
-		[FieldTypeInfo(99, 0, typeof(Frostbite.Reflection.DataContainer))]
+		[FieldTypeInfo(99, 0, typeof(Jallara.Reflection.DataContainer))]
 		[NameHash(412896548)]
 		public Sdk.Ebx.PointerRef DataContext { get => _DataContext; set => _DataContext = value; }
 		private Sdk.Ebx.PointerRef _DataContext;
@@ -248,7 +248,7 @@ namespace Frostbite.Galmelin
 		/// it sits at index 1, offset 8.
 		/// </summary>
 		[FieldIndex(1)]
-		[FieldTypeInfo(99, 8, typeof(Frostbite.Reflection.DataContainer))]
+		[FieldTypeInfo(99, 8, typeof(Jallara.Reflection.DataContainer))]
 		[NameHash(412896548)]
 		public Sdk.Ebx.PointerRef DataContext { get => _DataContext; set => _DataContext = value; }
 		private Sdk.Ebx.PointerRef _DataContext;

@@ -12,7 +12,7 @@ namespace Frostbite.GalmelinShared {
 	[Sdk.Reflection.ArrayGuid("84bf13a0-20a2-d7e7-a8eb-45bd3b2d54ef")]
 	[Sdk.Reflection.ArraySignature(0xB123357B)]
 	[Sdk.Reflection.ArrayName("GalmelinIds[]")]
-	public class GalmelinIds : Frostbite.Reflection.DataContainer {
+	public class GalmelinIds : Jallara.Reflection.DataContainer {
 		public GalmelinIds() { }
 	}
 }

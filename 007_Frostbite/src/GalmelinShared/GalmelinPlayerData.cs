@@ -11,7 +11,7 @@ namespace Frostbite.GalmelinShared {
 	[Sdk.Reflection.ArrayGuid("f0f4956e-678a-4372-ae62-ed68cc3e562d")]
 	[Sdk.Reflection.ArraySignature(0x98EE5D9E)]
 	[Sdk.Reflection.ArrayName("GalmelinPlayerData[]")]
-	public class GalmelinPlayerData : Frostbite.Reflection.DataContainer {
+	public class GalmelinPlayerData : Jallara.Reflection.DataContainer {
 		/// <summary>
 		/// Field declaration order here is independent of serialization; the offsets and FieldIndex
 		/// values in the attributes decide layout.

@@ -10,6 +10,6 @@ namespace Frostbite.GalmelinShared {
   [global::Sdk.Reflection.ArrayName("GalmelinStreamingObjectFilteringData[]")]
   [global::Sdk.Reflection.NameHash(1704248782)]
   [global::Sdk.Reflection.TypeGuid("fd672cb4-3d09-6358-9f69-6d0516d879d9")]
-  public class GalmelinStreamingObjectFilteringData : Frostbite.Reflection.DataContainer {
+  public class GalmelinStreamingObjectFilteringData : Jallara.Reflection.DataContainer {
   }
 }

@@ -13,7 +13,7 @@ namespace Frostbite.GalmelinShared {
 	[Sdk.Reflection.ArraySignature(0xC65B5DFA)]
 	[Sdk.Reflection.ArrayName("ProtoGen[]")]
 	[Sdk.Reflection.IsAbstract]
-	public class ProtoGen : Frostbite.Reflection.DataContainer {
+	public class ProtoGen : Jallara.Reflection.DataContainer {
 		public ProtoGen() { }
 	}
 }

@@ -3,6 +3,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.GameBase
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.LegacyUIBase.UIImTextCommandConfig, which is built instead
     /// <summary>
     /// Struct layout comes from TypeInfo, so the attribute's third argument (40) must cover the
     /// highest field offset plus its width: the last bool sits at 36 and the size pads to a
@@ -216,6 +217,7 @@ namespace Frostbite.GameBase
 
         private bool _Wordwrap;
     }
+#endif
 
     /// <summary>
     /// Size 16 is the 8-byte pointer at 0, the ushort at 8, and padding up to the 8-byte alignment.
@@ -266,6 +268,7 @@ namespace Frostbite.GameBase
         private ushort _Compartment;
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.LegacyUIBase.UIElementFontEffectBaseAsset, which is built instead
     /// <summary>
     /// Abstract asset bases exist so the PointerRef fields above can name a target type; only
     /// concrete subclasses ever appear in content.
@@ -276,18 +279,21 @@ namespace Frostbite.GameBase
     public class UIElementFontEffectBaseAsset : Frostbite.Reflection.Asset
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.LegacyUIBase.UIElementFontStyleBaseAsset, which is built instead
     [TypeInfo(0x0063, 8, 32), TypeInternalFlags((ushort)0x0240), NameHash(3944307280u), TypeGuid("0da4357d-1672-177c-4ef2-707b46215c40"), TypeSignature(1707482364u), ArrayGuid("0da4357d-1672-177c-4ef2-707b46215c41"), ArraySignature(1707482364u), ArrayName("UIElementFontStyleBaseAsset[]")]
     [ArrayTypeInfo(0x0089)]
     [IsAbstract()]
     public class UIElementFontStyleBaseAsset : Frostbite.Reflection.Asset
     {
     }
+#endif
 
     [TypeInfo(0x0063, 8, 32), TypeInternalFlags((ushort)0x0240), NameHash(1168853126u), TypeGuid("f2992ced-cd53-8dff-490f-eaf8cdfb5e2c"), TypeSignature(2290750557u), ArrayGuid("f2992ced-cd53-8dff-490f-eaf8cdfb5e2d"), ArraySignature(2290750557u), ArrayName("UITextureMappingBaseAsset[]")]
     [ArrayTypeInfo(0x0089)]
     [IsAbstract()]
-    public class UITextureMappingBaseAsset : Frostbite.Reflection.Asset
+    public class UITextureMappingBaseAsset : Jallara.Reflection.Asset
     {
     }
 }

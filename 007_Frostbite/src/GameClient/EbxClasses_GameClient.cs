@@ -276,6 +276,7 @@ namespace Frostbite.GameClient
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.PhysicalCameraTrack, which is built instead
     [NameHash(905647328)]
     [TypeGuid("031414d2-714e-3657-4631-0ac3f6e728f5")]
     [ArrayGuid("031414d2-714e-3657-4631-0ac3f6e728f6")]
@@ -286,6 +287,7 @@ namespace Frostbite.GameClient
     public class PhysicalCameraTrack : CameraTrackWithSceneCamera
     {
     }
+#endif
 
     [NameHash(278297554)]
     [TypeGuid("2bae2d67-c85d-08bd-a8c8-2f860ce3accf")]
@@ -336,6 +338,7 @@ namespace Frostbite.GameClient
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ClientGameplayCameraTrack, which is built instead
     [NameHash(3776645663)]
     [TypeGuid("ee09bf51-2dae-d816-1fa0-8ca096b93862")]
     [ArrayGuid("ee09bf51-2dae-d816-1fa0-8ca096b93863")]
@@ -346,6 +349,7 @@ namespace Frostbite.GameClient
     public class ClientGameplayCameraTrack : CameraTrackBase
     {
     }
+#endif
 
     [NameHash(1381355083)]
     [TypeGuid("7b777af3-cc53-54ae-d9f3-31f4dc33f417")]
@@ -385,6 +389,7 @@ namespace Frostbite.GameClient
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayWorldSim.ClientStaticModelHealthComponent, which is built instead
     [NameHash(3749220719)]
     [TypeGuid("5885fe44-993d-046b-194e-9d26332c5b58")]
     [ArrayGuid("5885fe44-993d-046b-194e-9d26332c5b59")]
@@ -395,6 +400,7 @@ namespace Frostbite.GameClient
     public class ClientStaticModelHealthComponent : ClientGameHealthComponent
     {
     }
+#endif
 
     /// <summary>
     /// The box and sphere reflection volumes both give 64 as the last TypeInfo value, more than the

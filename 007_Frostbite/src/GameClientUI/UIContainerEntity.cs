@@ -12,7 +12,7 @@ namespace Frostbite.GameClientUI {
 	[ArrayName("UIContainerEntity[]")]
 	[ArrayTypeInfo(137)]
 	[IsAbstract]
-	public class UIContainerEntity : Frostbite.GameClientUI.UIElementEntity {
+	public class UIContainerEntity : Frostbite.LegacyUIClient.UIElementEntity {
 		public UIContainerEntity() {}
 	}
 }

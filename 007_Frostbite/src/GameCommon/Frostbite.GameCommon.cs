@@ -15,6 +15,7 @@ namespace Frostbite.GameCommon {
     [Sdk.Reflection.TypeGuid("218a3b63-5e19-cfc6-3378-4f03d03d66a8")]
     public struct DebugSpawnGameEntityMessage {
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.NetworkJuiceSessionMessage, which is built instead
     /// <summary>
     /// This type and the other messages built with the casted (ushort)32837 form differ from the
     /// 69-based messages only in that first TypeInfo argument. Keep it as written when editing.
@@ -25,6 +26,7 @@ namespace Frostbite.GameCommon {
     [Sdk.Reflection.TypeGuid("e4ede3c3-ac5b-9225-4f65-8e53c33f7705")]
     public struct NetworkJuiceSessionMessage {
     }
+#endif
     [Sdk.Reflection.TypeInfo((ushort)32837, (byte)8, (ushort)96)]
     [Sdk.Reflection.TypeInternalFlags(4096)]
     [Sdk.Reflection.NameHash(548435136U)]
@@ -132,7 +134,7 @@ namespace Frostbite.GameCommon {
     [Sdk.Reflection.ArraySignature(3342771319U)]
     [Sdk.Reflection.ArrayName("CameraCutSettings[]")]
     [Sdk.Reflection.ArrayTypeInfo((ushort)137)]
-    public class CameraCutSettings : Frostbite.Reflection.DataContainer {
+    public class CameraCutSettings : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The fields are declared in a different order from both their FieldIndex and their
         /// offsets. The properties below follow offset order (24, 28, 32, 36, 40, 44), and
@@ -308,6 +310,7 @@ namespace Frostbite.GameCommon {
             }
         }
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayCommon.TestRayCastEntityData, which is built instead
     [Sdk.Reflection.TypeInfo(99, 16, 144)]
     [Sdk.Reflection.TypeInternalFlags(704)]
     [Sdk.Reflection.NameHash(2786658883U)]
@@ -730,6 +733,7 @@ namespace Frostbite.GameCommon {
             }
         }
     }
+#endif
     /// <summary>
     /// This type shares its TypeInfo and Realm layout with TestStaticModelGroupEntityData, but
     /// declares only the Realm field.

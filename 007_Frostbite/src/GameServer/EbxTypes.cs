@@ -320,6 +320,7 @@ namespace Frostbite.GameServer
 namespace Frostbite.GameServer
 {
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayWorldSim.ServerStaticModelDamagedPartByPlayerMessage, which is built instead
 	/// <summary>
 	/// Empty in C#, with engine metadata only.
 	/// </summary>
@@ -330,11 +331,13 @@ namespace Frostbite.GameServer
 	public struct ServerStaticModelDamagedPartByPlayerMessage
 	{
 	}
+#endif
 }
 
 namespace Frostbite.GameServer
 {
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayWorldSim.ServerStaticModelDestroyedPartMessage, which is built instead
 	/// <summary>
 	/// Its second TypeInfo value is 16, whereas most messages here use 8. Keep it as given.
 	/// </summary>
@@ -345,11 +348,13 @@ namespace Frostbite.GameServer
 	public struct ServerStaticModelDestroyedPartMessage
 	{
 	}
+#endif
 }
 
 namespace Frostbite.GameServer
 {
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayWorldSim.ServerStaticModelDestroyedAllCollapsablePartsMessage, which is built instead
 	/// <summary>
 	/// Same TypeInfo values as the spawn message, but a separate identity.
 	/// </summary>
@@ -360,11 +365,13 @@ namespace Frostbite.GameServer
 	public struct ServerStaticModelDestroyedAllCollapsablePartsMessage
 	{
 	}
+#endif
 }
 
 namespace Frostbite.GameServer
 {
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayWorldSim.ServerStaticModelSpawnMessage, which is built instead
 	/// <summary>
 	/// Same TypeInfo values as the collapsable-parts message.
 	/// </summary>
@@ -375,6 +382,7 @@ namespace Frostbite.GameServer
 	public struct ServerStaticModelSpawnMessage
 	{
 	}
+#endif
 }
 
 namespace Frostbite.GameServer

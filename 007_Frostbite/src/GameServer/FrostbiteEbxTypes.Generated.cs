@@ -95,6 +95,7 @@ public class ServerAntInputComponent : global::Frostbite.GameplayClientServer.Se
     }
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerStartedFireMessage, which is built instead
 /// <summary>
 /// Each message struct carries the same internal-flags value and has no array GUID or array name,
 /// unlike the component and entity classes in this file.
@@ -113,7 +114,9 @@ public struct ServerPlayerStartedFireMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerOnPickupMessage, which is built instead
 [TypeInfo(32837, 8, 64)]
 [TypeInternalFlags(4096)]
 [NameHash(1838411577u)]
@@ -124,7 +127,9 @@ public struct ServerPlayerOnPickupMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerChatMessage, which is built instead
 [TypeInfo(69, 8, 88)]
 [TypeInternalFlags(4096)]
 [NameHash(2276615800u)]
@@ -135,7 +140,9 @@ public struct ServerPlayerChatMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerTickMessage, which is built instead
 [TypeInfo(32837, 8, 72)]
 [TypeInternalFlags(4096)]
 [NameHash(2565498411u)]
@@ -146,7 +153,9 @@ public struct ServerPlayerTickMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerAboutToClearCharacterMessage, which is built instead
 [TypeInfo(32837, 8, 56)]
 [TypeInternalFlags(4096)]
 [NameHash(464710854u)]
@@ -157,7 +166,9 @@ public struct ServerPlayerAboutToClearCharacterMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerInstantSuicideMessage, which is built instead
 [TypeInfo(32837, 8, 72)]
 [TypeInternalFlags(4096)]
 [NameHash(1675621977u)]
@@ -168,7 +179,9 @@ public struct ServerPlayerInstantSuicideMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerManuallySelectedSpawnPointMessage, which is built instead
 [TypeInfo(32837, 8, 56)]
 [TypeInternalFlags(4096)]
 [NameHash(530831134u)]
@@ -179,7 +192,9 @@ public struct ServerPlayerManuallySelectedSpawnPointMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerChangeChatChannelMessage, which is built instead
 [TypeInfo(32837, 8, 64)]
 [TypeInternalFlags(4096)]
 [NameHash(1844084224u)]
@@ -190,7 +205,9 @@ public struct ServerPlayerChangeChatChannelMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerKitPickedupMessage, which is built instead
 [TypeInfo(32837, 8, 64)]
 [TypeInternalFlags(4096)]
 [NameHash(2032218473u)]
@@ -201,7 +218,9 @@ public struct ServerPlayerKitPickedupMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerKitReplacedMessage, which is built instead
 [TypeInfo(32837, 8, 72)]
 [TypeInternalFlags(4096)]
 [NameHash(2247609498u)]
@@ -214,7 +233,9 @@ public struct ServerPlayerKitReplacedMessage
     /// </summary>
     public ServerPlayerKitReplacedMessage() { }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerChangedCharacterMessage, which is built instead
 [TypeInfo(32837, 8, 80)]
 [TypeInternalFlags(4096)]
 [NameHash(1932919908u)]
@@ -225,7 +246,9 @@ public struct ServerPlayerChangedCharacterMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerReviveRefusedMessage, which is built instead
 [TypeInfo(32837, 8, 56)]
 [TypeInternalFlags(4096)]
 [NameHash(2583333495u)]
@@ -236,7 +259,9 @@ public struct ServerPlayerReviveRefusedMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerReviveAcceptedMessage, which is built instead
 [TypeInfo(32837, 8, 64)]
 [TypeInternalFlags(4096)]
 [NameHash(3508816844u)]
@@ -247,7 +272,9 @@ public struct ServerPlayerReviveAcceptedMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerReviveMessage, which is built instead
 [TypeInfo(32837, 8, 64)]
 [TypeInternalFlags(4096)]
 [NameHash(4053269694u)]
@@ -258,7 +285,9 @@ public struct ServerPlayerReviveMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerRespawnMessage, which is built instead
 [TypeInfo(32837, 8, 56)]
 [TypeInternalFlags(4096)]
 [NameHash(2213764922u)]
@@ -269,7 +298,9 @@ public struct ServerPlayerRespawnMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerCharacterCharacterDamageMessage, which is built instead
 [TypeInfo(32837, 8, 80)]
 [TypeInternalFlags(4096)]
 [NameHash(684499824u)]
@@ -280,7 +311,9 @@ public struct ServerCharacterCharacterDamageMessage
     {
     }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerCharacterKilledMessage, which is built instead
 [TypeInfo(32837, 8, 56)]
 [TypeInternalFlags(4096)]
 [NameHash(2401982784u)]
@@ -291,6 +324,7 @@ public struct ServerCharacterKilledMessage
     {
     }
 }
+#endif
 
 /// <summary>
 /// The array GUID's last byte wraps from ff to 00 without carrying: ...0aff becomes ...0a00, and
@@ -433,6 +467,7 @@ public class ServerStaticModelPhysicsComponent : global::Frostbite.Physics.PartP
     }
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayWorldSim.ServerStaticModelHealthComponent, which is built instead
 [TypeInfo(99, 0, 48)]
 [NameHash(774352193u)]
 [TypeGuid("fd4dd48f-3f88-4b0d-08f1-2d505f1d9b09")]
@@ -446,6 +481,7 @@ public class ServerStaticModelHealthComponent : global::Frostbite.GameplayClient
     {
     }
 }
+#endif
 
 [TypeInfo(99, 0, 168)]
 [NameHash(1536009508u)]

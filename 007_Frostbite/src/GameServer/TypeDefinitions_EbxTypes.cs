@@ -1,5 +1,6 @@
 namespace Frostbite.GameServer
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerCollisionProjectileImpactMessage, which is built instead
 	/// <summary>
 	/// These message structs declare no members. The editor gets everything it knows about them
 	/// from the attributes, so each value has to stay exactly as written for the type to resolve
@@ -13,7 +14,9 @@ namespace Frostbite.GameServer
 	public struct ServerCollisionProjectileImpactMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerCollisionProjectileFireMessage, which is built instead
 	/// <summary>
 	/// The last TypeInfo argument differs from the ImpactMessage above (96 against 112) even though
 	/// the names are close. Copy these per type, not from a neighbour.
@@ -25,7 +28,9 @@ namespace Frostbite.GameServer
 	public struct ServerCollisionProjectileFireMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerCollisionGrenadeCollisionMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)16, (ushort)80)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(1033888984U)]
@@ -33,7 +38,9 @@ namespace Frostbite.GameServer
 	public struct ServerCollisionGrenadeCollisionMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerCollisionGrenadeThrowMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)16, (ushort)96)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(682206434U)]
@@ -41,7 +48,9 @@ namespace Frostbite.GameServer
 	public struct ServerCollisionGrenadeThrowMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerWeaponComponentWeaponOnUnspawnMessage, which is built instead
 	/// <summary>
 	/// From here on the middle TypeInfo argument is 8 instead of the 16 used by the collision
 	/// messages. Keep each type's own value when adding similar messages.
@@ -53,7 +62,9 @@ namespace Frostbite.GameServer
 	public struct ServerWeaponComponentWeaponOnUnspawnMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerWeaponComponentWeaponOnSpawnMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)64)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(1381756821U)]
@@ -61,7 +72,9 @@ namespace Frostbite.GameServer
 	public struct ServerWeaponComponentWeaponOnSpawnMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerEntityPickupOnUnspawnMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(1643523583U)]
@@ -69,7 +82,9 @@ namespace Frostbite.GameServer
 	public struct ServerEntityPickupOnUnspawnMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerEntityPickupOnSpawnMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(2321096716U)]
@@ -77,7 +92,9 @@ namespace Frostbite.GameServer
 	public struct ServerEntityPickupOnSpawnMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayWorldSim.ServerEntityBangerEntityOnUnspawnMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(627739365U)]
@@ -85,7 +102,9 @@ namespace Frostbite.GameServer
 	public struct ServerEntityBangerEntityOnUnspawnMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayWorldSim.ServerEntityBangerEntityOnSpawnMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(2196526642U)]
@@ -93,7 +112,9 @@ namespace Frostbite.GameServer
 	public struct ServerEntityBangerEntityOnSpawnMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerClubMemberDeletedMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(2883189820U)]
@@ -101,7 +122,9 @@ namespace Frostbite.GameServer
 	public struct ServerClubMemberDeletedMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerClubMemberCreatedMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(3387205223U)]
@@ -109,7 +132,9 @@ namespace Frostbite.GameServer
 	public struct ServerClubMemberCreatedMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleLockableMessage, which is built instead
 	/// <summary>
 	/// Lockable and Destroyed share 72 as the last TypeInfo argument, while most other vehicle
 	/// messages use 64 or 56. Values are per type, not per family.
@@ -121,7 +146,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleLockableMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleExitMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)64)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(1049266926U)]
@@ -129,7 +156,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleExitMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleEnterMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)64)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(379040390U)]
@@ -137,7 +166,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleEnterMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleDisabledMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)64)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(2793252038U)]
@@ -145,7 +176,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleDisabledMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleDamageMessage, which is built instead
 	/// <summary>
 	/// The damage message alone in its group carries 80 as the last TypeInfo argument.
 	/// </summary>
@@ -156,7 +189,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleDamageMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleEnterRestrictionMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)64)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(1318065947U)]
@@ -164,7 +199,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleEnterRestrictionMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleUnspawnMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(3962852868U)]
@@ -172,7 +209,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleUnspawnMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleSpawnDoneMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(4022076823U)]
@@ -180,7 +219,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleSpawnDoneMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleForceArmamentReturnMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(2057901384U)]
@@ -188,7 +229,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleForceArmamentReturnMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleSwitchTeamMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)56)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(1047870350U)]
@@ -196,7 +239,9 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleSwitchTeamMessage
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerVehicleDestroyedMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)8, (ushort)72)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)4096)]
 	[Sdk.Reflection.NameHash(873744135U)]
@@ -204,6 +249,7 @@ namespace Frostbite.GameServer
 	public struct ServerVehicleDestroyedMessage
 	{
 	}
+#endif
 
 	/// <summary>
 	/// The class definitions switch to a different first TypeInfo value (99) and middle argument 0.
@@ -336,6 +382,7 @@ namespace Frostbite.GameServer
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerTriggerEntity, which is built instead
 	/// <summary>
 	/// This is the shared base for the trigger entities above and below. Changing its metadata
 	/// affects how they all resolve.
@@ -350,6 +397,7 @@ namespace Frostbite.GameServer
 	public class ServerTriggerEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
 	/// <summary>
 	/// Despite its name, this type derives from SpatialEntity rather than ServerTriggerEntity. The

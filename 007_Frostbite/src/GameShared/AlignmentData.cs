@@ -31,7 +31,7 @@ namespace Frostbite.GameShared {
 	[ArraySignature(277165554)]
 	[ArrayName("AlignmentData[]")]
 	[ArrayTypeInfo((ushort)137)]
-	public class AlignmentData : Frostbite.Reflection.DataContainer {
+	public class AlignmentData : Jallara.Reflection.DataContainer {
 		private float _Speed = 0.05F;
 		private EntryInputAction _AlignAction = EntryInputAction.EIAUndefined;
 		private float _StopTolerance = 15.0F;

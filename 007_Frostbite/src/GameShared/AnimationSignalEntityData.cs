@@ -150,6 +150,7 @@ namespace Frostbite.GameShared
 			}
 		}
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.RawFileDataAsset, which is built instead
 	/// <summary>
 	/// Holds a raw file's contents inline as bytes, unlike RawFileResourceAsset, which refers to
 	/// them through a resource link.
@@ -204,6 +205,7 @@ namespace Frostbite.GameShared
 			}
 		}
 	}
+#endif
 	/// <summary>
 	/// Holds a raw file through a resource link instead of inline bytes. It is 8 bytes smaller than
 	/// RawFileDataAsset (40 against 48) because only the link is stored at offset 32.
@@ -252,7 +254,7 @@ namespace Frostbite.GameShared
 	[ArrayGuid("cfd04fc2-a781-eb28-7b40-d55688fb11c5")]
 	[ArrayTypeInfo(137)]
 	[ArrayName("RawFileAsset[]")]
-	public class RawFileAsset : Reflection.Asset
+	public class RawFileAsset : Jallara.Reflection.Asset
 	{
 	}
 	/// <summary>

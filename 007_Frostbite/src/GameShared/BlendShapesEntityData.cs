@@ -47,7 +47,7 @@ namespace Frostbite.GameShared
         /// This reference is at offset 48 and ends the record. It has field index 1.
         /// </summary>
         [FieldIndex(1), FieldTypeInfo(0x8045, 48, null), NameHash(1149272923u /* DofSet */)]
-        public Frostbite.Ant.AntRef DofSet { get => _DofSet; set => _DofSet = value; }
+        public Frostbite.AnimationBase.AntRef DofSet { get => _DofSet; set => _DofSet = value; }
     
         /// <summary>
         /// Both lists start empty rather than null, so code can add to them without a null check on
@@ -61,6 +61,6 @@ namespace Frostbite.GameShared
         /// <summary>
         /// A fresh AntRef is assigned here so that DofSet is never null on a new object.
         /// </summary>
-        private Frostbite.Ant.AntRef _DofSet = new Frostbite.Ant.AntRef();
+        private Frostbite.AnimationBase.AntRef _DofSet = new Frostbite.AnimationBase.AntRef();
     }
 }

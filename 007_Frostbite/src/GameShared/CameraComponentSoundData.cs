@@ -15,7 +15,7 @@ namespace Frostbite.GameShared
 	[Sdk.Reflection.ArraySignature((uint)3120243751)]
 	[Sdk.Reflection.ArrayName("CameraComponentSoundData[]")]
 	[Sdk.Reflection.ArrayTypeInfo((ushort)137)]
-	public class CameraComponentSoundData : Frostbite.Reflection.DataContainer
+	public class CameraComponentSoundData : Jallara.Reflection.DataContainer
 	{
 		#region Field[0] SwitchToAlternateViewSound
 		#region Field backers
@@ -27,7 +27,7 @@ namespace Frostbite.GameShared
 		/// in the same way.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(0)]
-		[Sdk.Reflection.FieldTypeInfo((ushort)99, 24, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+		[Sdk.Reflection.FieldTypeInfo((ushort)99, 24, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
 		[Sdk.Reflection.NameHash((uint)905308685)]
 		public Sdk.Ebx.PointerRef SwitchToAlternateViewSound {
 			get { return _SwitchToAlternateViewSound; }
@@ -42,7 +42,7 @@ namespace Frostbite.GameShared
 		#endregion
 		#region Field accessors
 		[Sdk.Reflection.FieldIndex(1)]
-		[Sdk.Reflection.FieldTypeInfo((ushort)99, 32, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+		[Sdk.Reflection.FieldTypeInfo((ushort)99, 32, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
 		[Sdk.Reflection.NameHash((uint)21030790)]
 		public Sdk.Ebx.PointerRef SwitchToNormalViewSound {
 			get { return _SwitchToNormalViewSound; }

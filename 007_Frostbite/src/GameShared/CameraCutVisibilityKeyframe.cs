@@ -178,6 +178,7 @@ namespace Frostbite.GameShared
 			}
 		}
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTSignalTrackData, which is built instead
 	[TypeInfo(99, 8, 80), TypeInternalFlags(576), NameHash(235682990u), TypeGuid("a220d88e-388c-0fef-e81a-bdbb33790274"), TypeSignature(2079653828u), ArrayGuid("a220d88e-388c-0fef-e81a-bdbb33790275"), ArraySignature(2079653828u), ArrayName("ANTSignalTrackData[]"), ArrayTypeInfo(137)]
 	public class ANTSignalTrackData : LinkTrackData
 	{
@@ -200,6 +201,7 @@ namespace Frostbite.GameShared
 			}
 		}
 	}
+#endif
 	[TypeInfo(99, 8, 120), TypeInternalFlags(576), NameHash(1984730240u), TypeGuid("ce12831b-0abe-9b36-cb36-62afbfe26e55"), TypeSignature(3132101511u), ArrayGuid("ce12831b-0abe-9b36-cb36-62afbfe26e56"), ArraySignature(3132101511u), ArrayName("ANTEnumTrackData[]"), ArrayTypeInfo(137)]
 	public class ANTEnumTrackData : PropertyTrackBaseData
 	{
@@ -558,10 +560,12 @@ namespace Frostbite.GameShared
 			}
 		}
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.SharedLockGateEntityData, which is built instead
 	[TypeInfo(99, 8, 48), TypeInternalFlags(576), NameHash(2009975217u), TypeGuid("0808fca2-6320-362c-806e-14eabf2c93a1"), TypeSignature(3825797767u), ArrayGuid("0808fca2-6320-362c-806e-14eabf2c93a2"), ArraySignature(3825797767u), ArrayName("SharedLockGateEntityData[]"), ArrayTypeInfo(137)]
 	public class SharedLockGateEntityData : SharedLockBaseEntityData
 	{
 	}
+#endif
 	[TypeInfo(99, 8, 48), TypeInternalFlags(576), NameHash(2136846401u), TypeGuid("3c715de4-7bd4-cc1d-ac49-78cc8fee6973"), TypeSignature(1339999572u), ArrayGuid("3c715de4-7bd4-cc1d-ac49-78cc8fee6974"), ArraySignature(1339999572u), ArrayName("SharedLockObserverEntityData[]"), ArrayTypeInfo(137)]
 	public class SharedLockObserverEntityData : SharedLockBaseEntityData
 	{
@@ -615,6 +619,7 @@ namespace Frostbite.GameShared
 			}
 		}
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.SharedLockAsset, which is built instead
 	[TypeInfo(99, 8, 40), TypeInternalFlags(576), NameHash(973315618u), TypeGuid("46ebfb10-20c2-38a2-4cf7-63edf81adbba"), TypeSignature(262022220u), ArrayGuid("46ebfb10-20c2-38a2-4cf7-63edf81adbbb"), ArraySignature(262022220u), ArrayName("SharedLockAsset[]"), ArrayTypeInfo(137)]
 	public class SharedLockAsset : Asset
 	{
@@ -633,6 +638,7 @@ namespace Frostbite.GameShared
 			}
 		}
 	}
+#endif
 	/// <summary>
 	/// Alignment 16 and size 112 are inherited from the base health component layout, since no
 	/// fields are added.

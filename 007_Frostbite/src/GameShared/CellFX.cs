@@ -13,7 +13,7 @@ namespace Frostbite.GameShared {
     [Sdk.Reflection.ArraySignatureAttribute(3803535500u)]
     [Sdk.Reflection.ArrayNameAttribute("CellFX[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137)]
-    public class CellFX : Frostbite.Reflection.DataContainer {
+    public class CellFX : Jallara.Reflection.DataContainer {
         /// <summary>
         /// These backing fields are declared before their properties. The rest, which carry
         /// non-zero defaults, are declared after the last property. Declaration order here does not

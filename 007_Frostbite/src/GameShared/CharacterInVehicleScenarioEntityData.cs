@@ -18,7 +18,7 @@ namespace Frostbite.GameShared
         /// <summary>
         /// Starts as a fresh AntRef, not null, so reads before assignment get an empty reference.
         /// </summary>
-        private Frostbite.Ant.AntRef _ScenarioAntRef = new Frostbite.Ant.AntRef();
+        private Frostbite.AnimationBase.AntRef _ScenarioAntRef = new Frostbite.AnimationBase.AntRef();
         
         /// <summary>
         /// Defaults to running on both client and server, unlike ObjectHighlightEntityData, whose
@@ -46,7 +46,7 @@ namespace Frostbite.GameShared
         [Sdk.Reflection.FieldIndex(2)]
         [Sdk.Reflection.FieldTypeInfo((ushort)32837, 32u, null)]
         [Sdk.Reflection.NameHash(3180338063u)]
-        public Frostbite.Ant.AntRef ScenarioAntRef
+        public Frostbite.AnimationBase.AntRef ScenarioAntRef
         {
             get
             {

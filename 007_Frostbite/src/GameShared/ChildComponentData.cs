@@ -60,7 +60,7 @@ namespace Frostbite.GameShared
 		#endregion
 		#region Field accessors
 		[Sdk.Reflection.FieldIndex(6)]
-		[Sdk.Reflection.FieldTypeInfo((ushort)99, 208, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+		[Sdk.Reflection.FieldTypeInfo((ushort)99, 208, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
 		[Sdk.Reflection.NameHash((uint)607896170)]
 		public Sdk.Ebx.PointerRef SoundEffect {
 			get { return _SoundEffect; }

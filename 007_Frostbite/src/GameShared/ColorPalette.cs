@@ -24,7 +24,7 @@ namespace Frostbite.GameShared
 	[Sdk.Reflection.ArraySignature(458636268)]
 	[Sdk.Reflection.ArrayName("ColorPalette[]")]
 	[Sdk.Reflection.ArrayTypeInfo(137)]
-	public class ColorPalette : Frostbite.Reflection.Asset
+	public class ColorPalette : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Offsets start at 0x20 because the Asset base occupies the lower bytes. SourcePath is at

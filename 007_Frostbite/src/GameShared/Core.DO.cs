@@ -95,6 +95,7 @@ public class GroundAttachTransformLayerData : Frostbite.Timeline.TransformLayerD
     private bool _AllowAboveGround = false;
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.GameSplineTransformLayerData, which is built instead
 [Sdk.Reflection.TypeInfo((ushort)99, (byte)16, (ushort)192), Sdk.Reflection.TypeInternalFlags((ushort)576), Sdk.Reflection.NameHash((uint)2744654739u), Sdk.Reflection.TypeGuid("ea6bb5f4-c09b-db79-2037-b717f8ba7ebe"), Sdk.Reflection.TypeSignature((uint)2482793226u), Sdk.Reflection.ArrayGuid("ea6bb5f4-c09b-db79-2037-b717f8ba7ebf"), Sdk.Reflection.ArraySignature((uint)2482793226u), Sdk.Reflection.ArrayName("GameSplineTransformLayerData[]"), Sdk.Reflection.ArrayTypeInfo((ushort)137)]
 public class GameSplineTransformLayerData : Frostbite.Timeline.TransformLayerData
 {
@@ -157,6 +158,7 @@ public class GameSplineTransformLayerData : Frostbite.Timeline.TransformLayerDat
     private System.Guid _PathEntityGuid;
     private bool _ForceUpright = false;
 }
+#endif
 
 [Sdk.Reflection.TypeInfo((ushort)99, (byte)8, (ushort)80), Sdk.Reflection.TypeInternalFlags((ushort)576), Sdk.Reflection.NameHash((uint)3363339626u), Sdk.Reflection.TypeGuid("92c01e40-e4e4-afb3-0120-533207ed5110"), Sdk.Reflection.TypeSignature((uint)4287985637u), Sdk.Reflection.ArrayGuid("92c01e40-e4e4-afb3-0120-533207ed5111"), Sdk.Reflection.ArraySignature((uint)4287985637u), Sdk.Reflection.ArrayName("FadeTrackData[]"), Sdk.Reflection.ArrayTypeInfo((ushort)137)]
 public class FadeTrackData : Frostbite.Timeline.TimelineTrackData

@@ -1,5 +1,6 @@
 namespace Frostbite.GameShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CustomizationUnlockParts, which is built instead
     /// <summary>
     /// Each Array* attribute describes the array form of this type. The array GUID is the type GUID
     /// with its last byte plus one (…8794 becomes …8795), and the array signature repeats the type
@@ -65,7 +66,9 @@ namespace Frostbite.GameShared
         private uint _DefaultSelectionIndex;
 
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CustomizationTable, which is built instead
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 32)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(576)]
     [Sdk.Reflection.NameHashAttribute(1750349585)]
@@ -93,6 +96,7 @@ namespace Frostbite.GameShared
         private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _UnlockParts = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
 
     }
+#endif
 
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 48)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(576)]
@@ -103,7 +107,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(2740183371)]
     [Sdk.Reflection.ArrayNameAttribute("VehicleVisualCustomizationAsset[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class VehicleVisualCustomizationAsset : Frostbite.Reflection.Asset
+    public class VehicleVisualCustomizationAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// The FieldIndex values start at 1 here, and no field of this class uses index 0.
@@ -148,7 +152,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(3809146685)]
     [Sdk.Reflection.ArrayNameAttribute("TextUnlockPartData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class TextUnlockPartData : Frostbite.Reflection.DataContainer
+    public class TextUnlockPartData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// This shares its name hash with ShaderCustomizationUnlockPartCollection.ShaderNodeName
@@ -291,7 +295,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(2475824578)]
     [Sdk.Reflection.ArrayNameAttribute("ShaderCustomizationUnlockPartCollection[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class ShaderCustomizationUnlockPartCollection : Frostbite.Reflection.DataContainer
+    public class ShaderCustomizationUnlockPartCollection : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Unlike the PointerRef lists, this holds CustomizedMeshMaterialsData values inline as
@@ -402,7 +406,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(2159181188)]
     [Sdk.Reflection.ArrayNameAttribute("UnlockableTextureSliceCollection[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class UnlockableTextureSliceCollection : Frostbite.Reflection.DataContainer
+    public class UnlockableTextureSliceCollection : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// PossibleValues is index 1, after DefaultValue at 0.
@@ -448,7 +452,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(1074136007)]
     [Sdk.Reflection.ArrayNameAttribute("UnlockableTextureCollection[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class UnlockableTextureCollection : Frostbite.Reflection.DataContainer
+    public class UnlockableTextureCollection : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// This DefaultValue is a texture reference, while the slice collection's DefaultValue is
@@ -476,7 +480,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(1649674773)]
     [Sdk.Reflection.ArrayNameAttribute("UnlockableColorCollection[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class UnlockableColorCollection : Frostbite.Reflection.DataContainer
+    public class UnlockableColorCollection : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// DefaultValue and PossibleValues point at different types: ColorReference here,
@@ -518,7 +522,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(1779854068)]
     [Sdk.Reflection.ArrayNameAttribute("UnlockableShaderParameterValueCollection[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class UnlockableShaderParameterValueCollection : Frostbite.Reflection.DataContainer
+    public class UnlockableShaderParameterValueCollection : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Starts null on a new instance.
@@ -549,7 +553,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(2001039322)]
     [Sdk.Reflection.ArrayNameAttribute("TextureSliceUnlockPartData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class TextureSliceUnlockPartData : Frostbite.Reflection.DataContainer
+    public class TextureSliceUnlockPartData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// A plain int. It is not checked against any texture's slice count here.
@@ -576,7 +580,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(803169160)]
     [Sdk.Reflection.ArrayNameAttribute("TextureAssetUnlockPartData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class TextureAssetUnlockPartData : Frostbite.Reflection.DataContainer
+    public class TextureAssetUnlockPartData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Points straight at a texture asset, while TextureUnlockPartData goes through a
@@ -604,7 +608,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(1426961485)]
     [Sdk.Reflection.ArrayNameAttribute("TextureUnlockPartData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class TextureUnlockPartData : Frostbite.Reflection.DataContainer
+    public class TextureUnlockPartData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The property has the same name as the TextureReference type. Inside this class, the bare
@@ -637,7 +641,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(1475288523)]
     [Sdk.Reflection.ArrayNameAttribute("TextureReference[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class TextureReference : Frostbite.Reflection.Asset
+    public class TextureReference : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Index 1 is the first field declared here. As an Asset, index 0 is outside the fields
@@ -665,7 +669,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignatureAttribute(4271660995)]
     [Sdk.Reflection.ArrayNameAttribute("ColorUnlockPartData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class ColorUnlockPartData : Frostbite.Reflection.DataContainer
+    public class ColorUnlockPartData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The property shares its name with the ColorReference type. The typeof in the attribute

@@ -182,6 +182,7 @@ namespace Frostbite.GameShared
     #endregion
 
     #region TeamData
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.TeamData, which is built instead
     /// <summary>
     /// Team record that points at a character blueprint and at lists of customization assets.
     /// </summary>
@@ -233,6 +234,7 @@ namespace Frostbite.GameShared
         [NameHash(4165872470)]
         public List<Sdk.Ebx.PointerRef> SoldierCustomization { get => _SoldierCustomization; set => _SoldierCustomization = value; }
     }
+#endif
     #endregion
 
     #region LightDimmerEntityData

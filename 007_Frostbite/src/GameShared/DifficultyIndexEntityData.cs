@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace Frostbite.GameShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.DifficultyIndexEntityData, which is built instead
     /// <summary>
     /// 40 bytes: the 4-byte Realm enum sits at offset 32, followed by 4 bytes of padding to reach
     /// the 8-byte alignment.
@@ -28,6 +29,7 @@ namespace Frostbite.GameShared
         [NameHash(1006414986, "Realm")]
         public Frostbite.Core.Realm Realm { get { return _Realm; } set { _Realm = value; } }
     }
+#endif
 
     /// <summary>
     /// Also 40 bytes: the list occupies 8 bytes at offset 32. With no IsInstantiable flag, the type

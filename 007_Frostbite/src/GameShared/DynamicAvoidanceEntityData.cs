@@ -135,10 +135,10 @@ namespace Frostbite.GameShared {
     [Sdk.Reflection.ArrayNameAttribute("AntDynamicAvoidanceBinding[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137)]
     public struct AntDynamicAvoidanceBinding {
-        private Frostbite.Ant.AntRef _Speed;
-        private Frostbite.Ant.AntRef _TimeUntilCollision;
-        private Frostbite.Ant.AntRef _DistanceUntilCollision;
-        private Frostbite.Ant.AntRef _NormalizedVelocity;
+        private Frostbite.AnimationBase.AntRef _Speed;
+        private Frostbite.AnimationBase.AntRef _TimeUntilCollision;
+        private Frostbite.AnimationBase.AntRef _DistanceUntilCollision;
+        private Frostbite.AnimationBase.AntRef _NormalizedVelocity;
         /// <summary>
         /// Speed is at offset 0 but has index 3. Its serialized order follows FieldIndex, not
         /// position.
@@ -146,7 +146,7 @@ namespace Frostbite.GameShared {
         [Sdk.Reflection.FieldIndexAttribute(3)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 0u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(2710930427u)]
-        public Frostbite.Ant.AntRef Speed {
+        public Frostbite.AnimationBase.AntRef Speed {
             get {
                 return _Speed;
             }
@@ -157,7 +157,7 @@ namespace Frostbite.GameShared {
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 20u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(474117439u)]
-        public Frostbite.Ant.AntRef TimeUntilCollision {
+        public Frostbite.AnimationBase.AntRef TimeUntilCollision {
             get {
                 return _TimeUntilCollision;
             }
@@ -168,7 +168,7 @@ namespace Frostbite.GameShared {
         [Sdk.Reflection.FieldIndexAttribute(1)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 40u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(1681486903u)]
-        public Frostbite.Ant.AntRef DistanceUntilCollision {
+        public Frostbite.AnimationBase.AntRef DistanceUntilCollision {
             get {
                 return _DistanceUntilCollision;
             }
@@ -179,7 +179,7 @@ namespace Frostbite.GameShared {
         [Sdk.Reflection.FieldIndexAttribute(2)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 60u, (System.Type)null)]
         [Sdk.Reflection.NameHashAttribute(3502032082u)]
-        public Frostbite.Ant.AntRef NormalizedVelocity {
+        public Frostbite.AnimationBase.AntRef NormalizedVelocity {
             get {
                 return _NormalizedVelocity;
             }
@@ -192,10 +192,10 @@ namespace Frostbite.GameShared {
         /// called. `default(AntDynamicAvoidanceBinding)` skips it and leaves the refs unset.
         /// </summary>
         public AntDynamicAvoidanceBinding() {
-            _Speed = new Frostbite.Ant.AntRef();
-            _TimeUntilCollision = new Frostbite.Ant.AntRef();
-            _DistanceUntilCollision = new Frostbite.Ant.AntRef();
-            _NormalizedVelocity = new Frostbite.Ant.AntRef();
+            _Speed = new Frostbite.AnimationBase.AntRef();
+            _TimeUntilCollision = new Frostbite.AnimationBase.AntRef();
+            _DistanceUntilCollision = new Frostbite.AnimationBase.AntRef();
+            _NormalizedVelocity = new Frostbite.AnimationBase.AntRef();
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Frostbite.GameShared
 
         /// <summary>Sound to play when we have a medium fire.</summary>
         [Sdk.Reflection.FieldIndexAttribute(35)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 200u, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 200u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
         [Sdk.Reflection.NameHashAttribute(2543789104u)]
         public PointerRef MediumFireSound
         {
@@ -53,7 +53,7 @@ namespace Frostbite.GameShared
 
         /// <summary>Sound to play when we have a large fire.</summary>
         [Sdk.Reflection.FieldIndexAttribute(32)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 208u, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 208u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
         [Sdk.Reflection.NameHashAttribute(790475632u)]
         public PointerRef LargeFireSound
         {
@@ -70,7 +70,7 @@ namespace Frostbite.GameShared
 
         /// <summary>Sound to play when we have a small fire.</summary>
         [Sdk.Reflection.FieldIndexAttribute(36)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 216u, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 216u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
         [Sdk.Reflection.NameHashAttribute(1504184917u)]
         public PointerRef SmallFireSound
         {

@@ -483,6 +483,7 @@ namespace Frostbite.GameShared
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.NetworkPlayerSelectedUnlockAssetsMessage, which is built instead
 	/// <summary>
 	/// This message type has a type guid but no array metadata, so it is never described as an
 	/// array element.
@@ -494,6 +495,7 @@ namespace Frostbite.GameShared
 	public struct NetworkPlayerSelectedUnlockAssetsMessage
 	{
 	}
+#endif
 
 	[TypeInfo((ushort)69, 8, 16)]
 	[TypeInternalFlags((ushort)0x1000)]
@@ -530,6 +532,7 @@ namespace Frostbite.GameShared
 		private int _Category;
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.VehicleCustomizationAsset, which is built instead
 	[TypeInfo((ushort)0x63, 0x8, 0x28)]
 	[TypeInternalFlags((ushort)0x240)]
 	[NameHash(0xfce6d351)]
@@ -551,7 +554,9 @@ namespace Frostbite.GameShared
 		}
 		private PointerRef _Customization;
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CharacterCustomizationAsset, which is built instead
 	[TypeInfo((ushort)0x63, 0x8, 0x50)]
 	[TypeInternalFlags((ushort)0x240)]
 	[NameHash(0x883d2f06)]
@@ -627,5 +632,6 @@ namespace Frostbite.GameShared
 		private PointerRef _VisualTable;
 		private UIHudIcon _UIHudIcon;
 	}
+#endif
 	#pragma warning restore 1591
 }

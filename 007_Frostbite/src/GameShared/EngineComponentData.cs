@@ -46,7 +46,7 @@ namespace Frostbite.GameShared
 		/// names give matching hashes.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(7)]
-		[Sdk.Reflection.FieldTypeInfo((ushort)99, 120, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+		[Sdk.Reflection.FieldTypeInfo((ushort)99, 120, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
 		[Sdk.Reflection.NameHash((uint)607896170)]
 		public Sdk.Ebx.PointerRef SoundEffect {
 			get { return _SoundEffect; }
@@ -61,7 +61,7 @@ namespace Frostbite.GameShared
 		#endregion
 		#region Field accessors
 		[Sdk.Reflection.FieldIndex(8)]
-		[Sdk.Reflection.FieldTypeInfo((ushort)99, 128, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+		[Sdk.Reflection.FieldTypeInfo((ushort)99, 128, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
 		[Sdk.Reflection.NameHash((uint)2743616441)]
 		public Sdk.Ebx.PointerRef SurfaceSoundEffect {
 			get { return _SurfaceSoundEffect; }

@@ -15,7 +15,7 @@ namespace Frostbite.GameShared
 	[Sdk.Reflection.ArraySignature((uint)2070354225)]
 	[Sdk.Reflection.ArrayName("EntryComponentSoundData[]")]
 	[Sdk.Reflection.ArrayTypeInfo((ushort)137)]
-	public class EntryComponentSoundData : Frostbite.Reflection.DataContainer
+	public class EntryComponentSoundData : Jallara.Reflection.DataContainer
 	{
 		#region Field[0] StanceSounds
 		#region Field backers
@@ -41,7 +41,7 @@ namespace Frostbite.GameShared
 		#endregion
 		#region Field accessors
 		[Sdk.Reflection.FieldIndex(1)]
-		[Sdk.Reflection.FieldTypeInfo((ushort)99, 32, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+		[Sdk.Reflection.FieldTypeInfo((ushort)99, 32, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
 		[Sdk.Reflection.NameHash((uint)470420451)]
 		public Sdk.Ebx.PointerRef StanceSwitchSound {
 			get { return _StanceSwitchSound; }
@@ -72,7 +72,7 @@ namespace Frostbite.GameShared
 		#endregion
 		#region Field accessors
 		[Sdk.Reflection.FieldIndex(0)]
-		[Sdk.Reflection.FieldTypeInfo((ushort)99, 0, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+		[Sdk.Reflection.FieldTypeInfo((ushort)99, 0, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
 		[Sdk.Reflection.NameHash((uint)470420451)]
 		public Sdk.Ebx.PointerRef StanceSwitchSound {
 			get { return _StanceSwitchSound; }

@@ -22,6 +22,7 @@ namespace Frostbite.GameShared {
         CameraMovementActionMode_StartAndStop = 2
     };
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CameraRelativeControlEnum, which is built instead
     /// <summary>
     /// Type: GameShared CameraRelativeControlEnum
     /// </summary>
@@ -40,6 +41,7 @@ namespace Frostbite.GameShared {
         UseProfileOptions = 0,
         ForceCameraRelative = 1
     };
+#endif
 
     /// <summary>
     /// Type: GameShared CharacterCameraForwardAxis
@@ -62,6 +64,7 @@ namespace Frostbite.GameShared {
         CharacterCameraForwardAxisCount = 3
     };
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CharacterEntityDeathType, which is built instead
     /// <summary>
     /// Type: GameShared CharacterEntityDeathType
     /// </summary>
@@ -78,7 +81,9 @@ namespace Frostbite.GameShared {
         CharacterEntityDeathType_ShotInVehicleEntry = 1,
         CharacterEntityDeathType_InsideExplodingVehicle = 2
     };
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CharacterEntityHitDirection, which is built instead
     /// <summary>
     /// Type: GameShared CharacterEntityHitDirection
     /// </summary>
@@ -101,7 +106,9 @@ namespace Frostbite.GameShared {
         /// </summary>
         CharacterEntityHitDirection_None = 4
     };
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CharacterPoseAction, which is built instead
     /// <summary>
     /// Type: GameShared CharacterPoseAction
     /// </summary>
@@ -122,7 +129,9 @@ namespace Frostbite.GameShared {
         CPTForceToCroch = 2,
         CPTForceToProne = 3
     };
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CollisionMethodEnum, which is built instead
     /// <summary>
     /// Type: GameShared CollisionMethodEnum
     /// </summary>
@@ -138,6 +147,7 @@ namespace Frostbite.GameShared {
         CMESimple = 0,
         CMEDetailed = 1
     };
+#endif
 
     /// <summary>
     /// Type: GameShared ConsumableGroup
@@ -166,6 +176,7 @@ namespace Frostbite.GameShared {
         ConsumableGroup_Count = 8
     };
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CustomizationConstants, which is built instead
     /// <summary>
     /// Type: GameShared CustomizationConstants
     /// </summary>
@@ -185,7 +196,9 @@ namespace Frostbite.GameShared {
         MaxVisualSockets = 16,
         MaxAttachedSockets = 4
     };
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CutsceneActorType, which is built instead
     /// <summary>
     /// Type: GameShared CutsceneActorType
     /// </summary>
@@ -213,7 +226,9 @@ namespace Frostbite.GameShared {
         /// </summary>
         Max = 4
     };
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CutsceneQualityLevel, which is built instead
     /// <summary>
     /// Type: GameShared CutsceneQualityLevel
     /// </summary>
@@ -237,6 +252,7 @@ namespace Frostbite.GameShared {
         CutsceneQualityLevel_VeryHigh = 3,
         CutsceneQualityLevel_Uncompressed = 4
     };
+#endif
 
     /// <summary>
     /// Type: GameShared CutsceneSavedSettings_PathType

@@ -16,7 +16,7 @@ namespace Frostbite.GameShared
 	[Sdk.Reflection.ArraySignature((UInt32)4279621081)]
 	[Sdk.Reflection.ArrayName("InputRecorderData[]")]
 	[Sdk.Reflection.ArrayTypeInfo((UInt16)137)]
-	public class InputRecorderData : Frostbite.Reflection.DataContainer
+	public class InputRecorderData : Jallara.Reflection.DataContainer
 	{
 		#region [Fields]
 		/// <summary>

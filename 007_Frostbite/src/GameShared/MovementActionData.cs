@@ -15,6 +15,6 @@ namespace Frostbite.GameShared
 	[Sdk.Reflection.ArraySignature((UInt32)2257813730)]
 	[Sdk.Reflection.ArrayName("MovementActionData[]")]
 	[Sdk.Reflection.ArrayTypeInfo((UInt16)137)]
-	public class MovementActionData : Frostbite.Reflection.DataContainer
+	public class MovementActionData : Jallara.Reflection.DataContainer
 	{}
 }

@@ -15,7 +15,7 @@ namespace Frostbite.GameShared
 	[Sdk.Reflection.ArraySignature((UInt32)2439631064)]
 	[Sdk.Reflection.ArrayName("MovementActionRoot[]")]
 	[Sdk.Reflection.ArrayTypeInfo((UInt16)137)]
-	public class MovementActionRoot : Frostbite.Reflection.Asset
+	public class MovementActionRoot : Jallara.Reflection.Asset
 	{
 		#region [Fields]
 		private Sdk.Ebx.PointerRef _StartSequence;

@@ -75,6 +75,7 @@ public class PlayerFilterEntityData : EntityData
 	private bool _InvertFilter;
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.ObjectAreaQueryEntityData, which is built instead
 /// <summary>
 /// Without data, Realm starts at Realm_Server, the transform as a new instance and Radius at zero.
 /// </summary>
@@ -144,3 +145,4 @@ public class ObjectAreaQueryEntityData : EntityData
 
 	private Realm _Realm = Realm.Realm_Server;
 }
+#endif

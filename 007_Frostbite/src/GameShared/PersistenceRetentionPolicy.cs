@@ -14,7 +14,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignature(729138707u)]
     [Sdk.Reflection.ArrayName("PersistenceRetentionPolicy[]")]
     [Sdk.Reflection.ArrayTypeInfo((ushort)137)]
-    public class PersistenceRetentionPolicy : Frostbite.Reflection.Asset
+    public class PersistenceRetentionPolicy : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Stored at offset 32 but serialized as field index 3; the three counts default to zero.

@@ -53,7 +53,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArrayName("AbstractPersistentStatRef[]")]
     [Sdk.Reflection.ArrayTypeInfo((ushort)137)]
     [Sdk.Reflection.IsAbstract]
-    public class AbstractPersistentStatRef : Frostbite.Reflection.DataContainer
+    public class AbstractPersistentStatRef : Jallara.Reflection.DataContainer
     {
     }
     
@@ -70,7 +70,7 @@ namespace Frostbite.GameShared
     [Sdk.Reflection.ArraySignature(2271623639u)]
     [Sdk.Reflection.ArrayName("PersistentValueTemplate[]")]
     [Sdk.Reflection.ArrayTypeInfo((ushort)137)]
-    public class PersistentValueTemplate : Frostbite.Reflection.DataContainer
+    public class PersistentValueTemplate : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Initialized by the explicit struct constructor, so a new template starts with

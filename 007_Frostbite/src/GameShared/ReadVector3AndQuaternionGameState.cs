@@ -21,7 +21,7 @@ namespace Frostbite.GameShared
         [Sdk.Reflection.FieldIndex(1)]
         [Sdk.Reflection.FieldTypeInfo(32837, 32u, null)]
         [Sdk.Reflection.NameHash(619733897u)]
-        public Frostbite.Ant.AntRef GameStateVec
+        public Frostbite.AnimationBase.AntRef GameStateVec
         {
             get { return _GameStateVec; }
             set { _GameStateVec = value; }
@@ -34,7 +34,7 @@ namespace Frostbite.GameShared
         [Sdk.Reflection.FieldIndex(2)]
         [Sdk.Reflection.FieldTypeInfo(32837, 52u, null)]
         [Sdk.Reflection.NameHash(3821894974u)]
-        public Frostbite.Ant.AntRef GameStateQuat
+        public Frostbite.AnimationBase.AntRef GameStateQuat
         {
             get { return _GameStateQuat; }
             set { _GameStateQuat = value; }
@@ -46,7 +46,7 @@ namespace Frostbite.GameShared
         /// <summary>
         /// Both references start non-null.
         /// </summary>
-        private Frostbite.Ant.AntRef _GameStateVec = new Frostbite.Ant.AntRef();
-        private Frostbite.Ant.AntRef _GameStateQuat = new Frostbite.Ant.AntRef();
+        private Frostbite.AnimationBase.AntRef _GameStateVec = new Frostbite.AnimationBase.AntRef();
+        private Frostbite.AnimationBase.AntRef _GameStateQuat = new Frostbite.AnimationBase.AntRef();
     }
 }

@@ -66,7 +66,7 @@ namespace Frostbite.GameShared
 	[Sdk.Reflection.ArraySignature(2954047857)]
 	[Sdk.Reflection.ArrayName("SkeletonCollisionData[]")]
 	[Sdk.Reflection.ArrayTypeInfo(137)]
-	public class SkeletonCollisionData : Frostbite.Reflection.DataContainer
+	public class SkeletonCollisionData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// The pointer sits at reflected offset 0x18 and the list at 0x20. Fields below that belong
@@ -84,7 +84,7 @@ namespace Frostbite.GameShared
 		/// compiler does not enforce what it points at.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(0)]
-		[Sdk.Reflection.FieldTypeInfo(99, 0x18, typeof(Frostbite.MeshBase.SkeletonAsset))]
+		[Sdk.Reflection.FieldTypeInfo(99, 0x18, typeof(Frostbite.Skeleton.SkeletonAsset))]
 		[Sdk.Reflection.NameHash(3354470943)]
 		public Sdk.Ebx.PointerRef SkeletonAsset { get { return _SkeletonAsset; } set { _SkeletonAsset = value; } }
 
@@ -261,7 +261,7 @@ namespace Frostbite.GameShared
 	[Sdk.Reflection.ArraySignature(425477412)]
 	[Sdk.Reflection.ArrayName("AimAssistCollisionBoneData[]")]
 	[Sdk.Reflection.ArrayTypeInfo(137)]
-	public class AimAssistCollisionBoneData : Frostbite.Reflection.DataContainer
+	public class AimAssistCollisionBoneData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// A LengthScale of 1.0 leaves length unscaled by default. The field sits at 0x3C, right

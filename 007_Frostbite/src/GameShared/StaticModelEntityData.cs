@@ -21,7 +21,7 @@ namespace Frostbite.GameShared
     [ArraySignature(4005099085u)]
     [ArrayName("StaticModelEntityData[]")]
     [ArrayTypeInfo((ushort)137)]
-    public class StaticModelEntityData : Frostbite.Physics.GamePhysicsEntityData
+    public class StaticModelEntityData : Frostbite.GameplaySim.GamePhysicsEntityData
     {
         /// <summary>
         /// Created up front so the transforms are non-null on a new record.

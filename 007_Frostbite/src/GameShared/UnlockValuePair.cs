@@ -34,7 +34,7 @@ public struct UnlockAssetPair
 /// Base for the typed value pairs below, which add their values from offset 32 onward.
 /// </summary>
 [TypeInfo(99, 8, 32), TypeInternalFlags(576), NameHash(2032981545), TypeGuid("de985605-4ba6-8054-23d0-68dda17fc87d"), TypeSignature(138821491), ArrayGuid("de985605-4ba6-8054-23d0-68dda17fc87e"), ArraySignature(138821491), ArrayName("UnlockValuePair[]"), ArrayTypeInfo(137) ]
-public class UnlockValuePair : Frostbite.Reflection.DataContainer
+public class UnlockValuePair : Jallara.Reflection.DataContainer
 {
     string _Id;
 

@@ -9,7 +9,7 @@ using Sdk.Ebx;
 /// A 32-byte container whose only field sits at offset 24, after the base DataContainer's own data.
 /// </summary>
 [TypeInfo(99, 8, 32), TypeInternalFlags(576), NameHash(2641348003), TypeGuid("c13ef7df-b720-79bc-7d1f-0b537b69b017"), TypeSignature(1716366908), ArrayGuid("c13ef7df-b720-79bc-7d1f-0b537b69b018"), ArraySignature(1716366908), ArrayName("VisualUnlockAntData[]"), ArrayTypeInfo(137) ]
-public class VisualUnlockAntData : Frostbite.Reflection.DataContainer
+public class VisualUnlockAntData : Jallara.Reflection.DataContainer
 {
     List<PointerRef> _AntEnumerations = new ();
 

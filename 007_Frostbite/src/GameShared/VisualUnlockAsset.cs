@@ -17,7 +17,7 @@ public class VisualUnlockAsset : Frostbite.GameShared.UnlockAsset
     PointerRef _VisualUnlockAntData;
     PointerRef _OutObjectBlueprint;
     List<PointerRef> _VisualUnlockAssets = new ();
-    Frostbite.Ant.AntRef _FacePoserLibrary = new ();
+    Frostbite.AnimationBase.AntRef _FacePoserLibrary = new ();
     bool _RenderIn1p;
     bool _OnDemandLoaded;
 
@@ -48,7 +48,7 @@ public class VisualUnlockAsset : Frostbite.GameShared.UnlockAsset
     public List<PointerRef> VisualUnlockAssets { get => _VisualUnlockAssets; set => _VisualUnlockAssets = value; }
 
     [FieldIndex(14), FieldTypeInfo(32837, 208), NameHash(2256891150)]
-    public Frostbite.Ant.AntRef FacePoserLibrary { get => _FacePoserLibrary; set => _FacePoserLibrary = value; }
+    public Frostbite.AnimationBase.AntRef FacePoserLibrary { get => _FacePoserLibrary; set => _FacePoserLibrary = value; }
 
     /// <summary>
     /// The two flags sit one byte each at offsets 228 and 229, packed after the 20-byte

@@ -21,7 +21,7 @@ namespace Frostbite.GameShared
         [Sdk.Reflection.FieldIndex(1)]
         [Sdk.Reflection.FieldTypeInfo(32837, 32u, null)]
         [Sdk.Reflection.NameHash(2983934856u)]
-        public Frostbite.Ant.AntRef GameState
+        public Frostbite.AnimationBase.AntRef GameState
         {
             get { return _GameState; }
             set { _GameState = value; }
@@ -42,7 +42,7 @@ namespace Frostbite.GameShared
 
         public WriteAnimatableIdGameState() { }
 
-        private Frostbite.Ant.AntRef _GameState = new Frostbite.Ant.AntRef();
+        private Frostbite.AnimationBase.AntRef _GameState = new Frostbite.AnimationBase.AntRef();
         /// <summary>
         /// Starts at -1 rather than 0, so an unset node carries -1 and not id 0.
         /// </summary>

@@ -41,19 +41,19 @@ namespace Frostbite.GameShared
         /// spans 20 bytes.
         /// </summary>
         [FieldIndex(1), FieldTypeInfo(0x8045, 96, null), NameHash(619733897u /* GameStateVec */)]
-        public Frostbite.Ant.AntRef GameStateVec { get => _GameStateVec; set => _GameStateVec = value; }
+        public Frostbite.AnimationBase.AntRef GameStateVec { get => _GameStateVec; set => _GameStateVec = value; }
         /// <summary>
         /// This reference at offset 116 runs to byte 136. The remaining bytes up to 144 are
         /// padding.
         /// </summary>
         [FieldIndex(2), FieldTypeInfo(0x8045, 116, null), NameHash(3821894974u /* GameStateQuat */)]
-        public Frostbite.Ant.AntRef GameStateQuat { get => _GameStateQuat; set => _GameStateQuat = value; }
+        public Frostbite.AnimationBase.AntRef GameStateQuat { get => _GameStateQuat; set => _GameStateQuat = value; }
     
         /// <summary>
         /// All three fields get new instances here, so none of them is null on a new object.
         /// </summary>
         private LinearTransform _Value = new LinearTransform();
-        private Frostbite.Ant.AntRef _GameStateVec = new Frostbite.Ant.AntRef();
-        private Frostbite.Ant.AntRef _GameStateQuat = new Frostbite.Ant.AntRef();
+        private Frostbite.AnimationBase.AntRef _GameStateVec = new Frostbite.AnimationBase.AntRef();
+        private Frostbite.AnimationBase.AntRef _GameStateQuat = new Frostbite.AnimationBase.AntRef();
     }
 }

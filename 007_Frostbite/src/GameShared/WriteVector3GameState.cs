@@ -33,7 +33,7 @@ namespace Frostbite.GameShared
         [Sdk.Reflection.FieldIndex(1)]
         [Sdk.Reflection.FieldTypeInfo(32837, 48u, null)]
         [Sdk.Reflection.NameHash(2983934856u)]
-        public Frostbite.Ant.AntRef GameState
+        public Frostbite.AnimationBase.AntRef GameState
         {
             get { return _GameState; }
             set { _GameState = value; }
@@ -47,6 +47,6 @@ namespace Frostbite.GameShared
         /// null.
         /// </summary>
         private Frostbite.Reflection.Vec3 _Value = new Frostbite.Reflection.Vec3();
-        private Frostbite.Ant.AntRef _GameState = new Frostbite.Ant.AntRef();
+        private Frostbite.AnimationBase.AntRef _GameState = new Frostbite.AnimationBase.AntRef();
     }
 }

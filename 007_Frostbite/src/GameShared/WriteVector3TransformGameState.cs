@@ -34,7 +34,7 @@ namespace Frostbite.GameShared
         [Sdk.Reflection.FieldIndex(1)]
         [Sdk.Reflection.FieldTypeInfo(32837, 96u, null)]
         [Sdk.Reflection.NameHash(2983934856u)]
-        public Frostbite.Ant.AntRef GameState
+        public Frostbite.AnimationBase.AntRef GameState
         {
             get { return _GameState; }
             set { _GameState = value; }
@@ -48,6 +48,6 @@ namespace Frostbite.GameShared
         /// data is loaded into it.
         /// </summary>
         private Frostbite.Reflection.LinearTransform _Value = new Frostbite.Reflection.LinearTransform();
-        private Frostbite.Ant.AntRef _GameState = new Frostbite.Ant.AntRef();
+        private Frostbite.AnimationBase.AntRef _GameState = new Frostbite.AnimationBase.AntRef();
     }
 }

@@ -8,6 +8,7 @@ using Frostbite.Entity;
 using Frostbite.GameplaySim;
 
 namespace Frostbite.GameSharedUI {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.LegacyUIShared.UIImmediateModeFontLookup, which is built instead
     /// <summary>
     /// The third TypeInfo value is the size in bytes (16) and the second is the alignment (8).
     /// FontAssetPath at offset 0 takes 8 bytes and Language at offset 8 fills the rest, so 8 + 8 =
@@ -54,6 +55,7 @@ namespace Frostbite.GameSharedUI {
         [FieldIndex(0), NameHash(650654827), FieldTypeInfo(49419, 8, null)]
         public Frostbite.Core.LanguageFormat Language { get { return _Language; } set { _Language = value; } }
     }
+#endif
 
     /// <summary>
     /// Size 24 with alignment 8 gives three 8-byte slots: TtfAssets at 0, BundlePath at 8 and
@@ -223,6 +225,7 @@ namespace Frostbite.GameplayClientServer {
     public class ClientGameComponent : GameComponent {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerKilledMessage, which is built instead
     /// <summary>
     /// Message structs carry only a size and alignment, here 128 bytes at 16. No members are
     /// modelled, so the empty constructor is the whole value.
@@ -235,7 +238,9 @@ namespace Frostbite.GameplayClientServer {
         public ServerPlayerKilledMessage() {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerPlayerDebugFriendZoneSpawnMessage, which is built instead
     [TypeInfo(32837,16,96)]
     [TypeInternalFlags(4096)]
     [NameHash(2837622308)]
@@ -244,6 +249,7 @@ namespace Frostbite.GameplayClientServer {
         public ServerPlayerDebugFriendZoneSpawnMessage() {
         }
     }
+#endif
 
     [TypeInfo(32837,8,48)]
     [TypeInternalFlags(4096)]
@@ -419,6 +425,7 @@ namespace Frostbite.GameplaySim {
         public bool AutoSpawn { get { return _AutoSpawn; } set { _AutoSpawn = value; } }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Controllable.ExtraSpawnData, which is built instead
     /// <summary>
     /// This is an abstract DataContainer base with size 24. Concrete subclasses are what
     /// ExtraSpawnData lists actually point to.
@@ -434,6 +441,7 @@ namespace Frostbite.GameplaySim {
     [IsAbstract]
     public class ExtraSpawnData : DataContainer {
     }
+#endif
 
     /// <summary>
     /// The three ControllableCorrection messages differ only in size: End is 48 bytes, while Tick

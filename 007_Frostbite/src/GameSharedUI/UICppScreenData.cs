@@ -5,7 +5,7 @@ namespace Frostbite.GameSharedUI
 {
 	/* Attributes */
     [Sdk.Reflection.NameHashAttribute(3417537745),Sdk.Reflection.TypeInfoAttribute(99, 8, 72 ),Sdk.Reflection.TypeInternalFlagsAttribute(576),Sdk.Reflection.TypeGuidAttribute("27b9b828-cbdd-989a-39de-0b2eb512b47c"),Sdk.Reflection.TypeSignatureAttribute(3038916199),Sdk.Reflection.ArrayGuidAttribute("27b9b828-cbdd-989a-39de-0b2eb512b47d") , Sdk.Reflection.ArraySignatureAttribute(3038916199), Sdk.Reflection.ArrayNameAttribute("UICppScreenData[]") ,Sdk.Reflection.ArrayTypeInfoAttribute(137)]
-    public class UICppScreenData  : Frostbite.Reflection.Asset
+    public class UICppScreenData  : Jallara.Reflection.Asset
     {
 		/// <summary>
 		/// Starts as a new settings instance rather than the type's default value. The 16 bytes it

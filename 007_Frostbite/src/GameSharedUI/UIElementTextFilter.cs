@@ -14,7 +14,7 @@ namespace Frostbite.GameSharedUI
     [ArraySignature(3865396255u)]
     [ArrayName("UIElementTextFilter[]")]
     [ArrayTypeInfo(137)]
-    public class UIElementTextFilter : Frostbite.Reflection.DataContainer
+    public class UIElementTextFilter : Jallara.Reflection.DataContainer
     {
     }
 }

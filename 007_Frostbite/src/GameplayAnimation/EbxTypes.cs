@@ -72,6 +72,7 @@ namespace Frostbite.GameplayAnimation
 
 namespace Frostbite.GameplayClientServer
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacyGameplay.SoundListenerEntity, which is built instead
     [NameHash(3027409826u)]
     [IsAbstract]
     [TypeInfo((ushort)99, (byte)0, (ushort)184)]
@@ -81,7 +82,9 @@ namespace Frostbite.GameplayClientServer
     public class SoundListenerEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacyGameplay.SoundAreaEntity, which is built instead
     [NameHash(1383658771u)]
     [IsAbstract]
     [TypeInfo((ushort)99, (byte)0, (ushort)400)]
@@ -91,7 +94,9 @@ namespace Frostbite.GameplayClientServer
     public class SoundAreaEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacyGameplay.ProceduralLevelSoundEntity, which is built instead
     [NameHash(4138450610u)]
     [IsAbstract]
     [TypeInfo((ushort)99, (byte)0, (ushort)56)]
@@ -101,6 +106,7 @@ namespace Frostbite.GameplayClientServer
     public class ProceduralLevelSoundEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
     /// <summary>
     /// ArraySignature repeats TypeSignature, so a change to the type's layout changes both values
@@ -114,7 +120,7 @@ namespace Frostbite.GameplayClientServer
     [ArraySignature(851052902u)]
     [ArrayName("SoundSettings[]")]
     [TypeInfo((ushort)99, (byte)8, (ushort)24)]
-    public class SoundSettings : Frostbite.Reflection.DataContainer
+    public class SoundSettings : Jallara.Reflection.DataContainer
     {
     }
 
@@ -137,12 +143,13 @@ namespace Frostbite.GameplayClientServer
         /// This NameHash is the same value used for every field named Sound in this file, so the
         /// hash identifies the field name and not the owning type.
         /// </summary>
-        [FieldTypeInfo((ushort)99, 32u, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+        [FieldTypeInfo((ushort)99, 32u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
         [FieldIndex(1)]
         [NameHash(3180553403u)]
         public PointerRef Sound { get { return _Sound; } set { _Sound = value; } }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacyGameplay.SoundAreaEntityData, which is built instead
     [NameHash(422512301u)]
     [TypeInternalFlags((ushort)(0x200 | 0x40))]
     [TypeGuid("2c5d3ac7-0a22-f349-2f09-d43c1fd688f8")]
@@ -247,6 +254,7 @@ namespace Frostbite.GameplayClientServer
         [NameHash(3934176545u)]
         public bool UseLegacyBehavior { get { return _UseLegacyBehavior; } set { _UseLegacyBehavior = value; } }
     }
+#endif
 
     [NameHash(1183777720u)]
     [TypeInternalFlags((ushort)(0x200 | 0x80 | 0x40))]
@@ -314,6 +322,7 @@ namespace Frostbite.GameplayClientServer
         public bool PreserveVelocity { get { return _PreserveVelocity; } set { _PreserveVelocity = value; } }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacyGameplay.BigWorldSettingsAsset, which is built instead
     [NameHash(3825477226u)]
     [TypeInternalFlags((ushort)(0x200 | 0x40))]
     [TypeGuid("0d8bcdcb-ff1d-6390-5859-d3c7055119ca")]
@@ -339,7 +348,9 @@ namespace Frostbite.GameplayClientServer
         [NameHash(1006203450u)]
         public List<PointerRef> Settings { get { return _Settings; } set { _Settings = value; } }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacyGameplay.BigWorldSetting, which is built instead
     [NameHash(599602999u)]
     [TypeInternalFlags((ushort)(0x200 | 0x40))]
     [TypeGuid("9262e2ab-6aaa-4850-0ef6-286217302b8a")]
@@ -417,10 +428,12 @@ namespace Frostbite.GameplayClientServer
         [NameHash(3831311808u)]
         public bool TriggerDefaultStopEventOnLeave { get { return _TriggerDefaultStopEventOnLeave; } set { _TriggerDefaultStopEventOnLeave = value; } }
     }
+#endif
 }
 
 namespace Frostbite.GameplaySim
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacyGameplay.MaterialRelationSoundData, which is built instead
     [NameHash(3863820698u)]
     [TypeInternalFlags((ushort)(0x200 | 0x40))]
     [TypeGuid("3f04727c-16b0-9965-867c-9e725358cde4")]
@@ -471,7 +484,9 @@ namespace Frostbite.GameplaySim
         [NameHash(3650553312u)]
         public float ScrapeLength { get { return _ScrapeLength; } set { _ScrapeLength = value; } }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacyGameplay.MaterialPropertySoundData, which is built instead
     [NameHash(3252892166u)]
     [TypeInternalFlags((ushort)(0x200 | 0x40))]
     [TypeGuid("76e09143-6519-c510-485d-b4ecc068e9f6")]
@@ -527,4 +542,5 @@ namespace Frostbite.GameplaySim
         [NameHash(3650553312u)]
         public float ScrapeLength { get { return _ScrapeLength; } set { _ScrapeLength = value; } }
     }
+#endif
 }

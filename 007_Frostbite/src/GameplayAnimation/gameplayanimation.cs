@@ -238,6 +238,7 @@ public class PlayAnimationEntityData : Frostbite.Entity.EntityData
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.ServerPlayAnimationStartedMessage, which is built instead
 /// <summary>
 /// A message type with no fields. It still records a 56-byte size and 8-byte alignment so the
 /// layout matches the engine's.
@@ -256,7 +257,9 @@ public struct ServerPlayAnimationStartedMessage
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.ClientPlayAnimationStartedMessage, which is built instead
 [TypeInfo(32837, 8, 56)]
 [NameHash(2746467462u)]
 [TypeInternalFlags(4096)]
@@ -267,6 +270,7 @@ public struct ClientPlayAnimationStartedMessage
 		{
 		}
 	}
+#endif
 
 [TypeInfo(99, 8, 48)]
 [NameHash(3809330316u)]
@@ -276,17 +280,17 @@ public struct ClientPlayAnimationStartedMessage
 [ArrayGuid("eac1e126-2ae4-ffc8-fa0a-370e0df0f0ce")]
 [ArraySignature(2942647853u)]
 [ArrayName("PlayAnimationData[]")]
-public class PlayAnimationData : Frostbite.Reflection.DataContainer
+public class PlayAnimationData : Jallara.Reflection.DataContainer
 	{
 	/// <summary>
 	/// Starts as a fresh AntRef rather than the type default, so a new container never holds an
 	/// unset reference.
 	/// </summary>
-	private Frostbite.Ant.AntRef _Controller = new Frostbite.Ant.AntRef();
+	private Frostbite.AnimationBase.AntRef _Controller = new Frostbite.AnimationBase.AntRef();
 	[FieldIndex(0)]
 	[FieldTypeInfo(32837, 24, null)]
 	[NameHash(110005415u)]
-	public Frostbite.Ant.AntRef Controller
+	public Frostbite.AnimationBase.AntRef Controller
 		{
 		get
 			{

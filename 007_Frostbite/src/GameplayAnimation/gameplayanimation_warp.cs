@@ -85,11 +85,11 @@ public class WarpAnimationEntityData : Frostbite.Entity.EntityData
 	/// Defaults to the connect bone, not the enum's first value, so zero-filled data differs from a
 	/// new instance.
 	/// </summary>
-	private Frostbite.MeshBase.GameplayBones _BoneToAlign = Frostbite.MeshBase.GameplayBones.GameplayBones_ConnectBone;
+	private Frostbite.Skeleton.GameplayBones _BoneToAlign = Frostbite.Skeleton.GameplayBones.GameplayBones_ConnectBone;
 	[FieldIndex(4)]
 	[FieldTypeInfo(49419, 180, null)]
 	[NameHash(3085874195u)]
-	public Frostbite.MeshBase.GameplayBones BoneToAlign
+	public Frostbite.Skeleton.GameplayBones BoneToAlign
 		{
 		get
 			{
@@ -240,11 +240,11 @@ public class WarpAnimationComponentData : Frostbite.Entity.GameComponentData
 			this._WarpBinding = value;
 			}
 		}
-	private Frostbite.MeshBase.GameplayBones _BoneToAlign = Frostbite.MeshBase.GameplayBones.GameplayBones_ConnectBone;
+	private Frostbite.Skeleton.GameplayBones _BoneToAlign = Frostbite.Skeleton.GameplayBones.GameplayBones_ConnectBone;
 	[FieldIndex(9)]
 	[FieldTypeInfo(49419, 432, null)]
 	[NameHash(3085874195u)]
-	public Frostbite.MeshBase.GameplayBones BoneToAlign
+	public Frostbite.Skeleton.GameplayBones BoneToAlign
 		{
 		get
 			{
@@ -338,11 +338,11 @@ public struct CannedAnimationBinding
 	/// Offsets step by 16 in declaration order (0, 16, … 160). FieldIndex values run 0–10 in a
 	/// different order.
 	/// </summary>
-	private Frostbite.Ant.AntRef _TriggerCannedAnimation;
+	private Frostbite.AnimationBase.AntRef _TriggerCannedAnimation;
 	[FieldIndex(4)]
 	[FieldTypeInfo(32837, 0, null)]
 	[NameHash(547855718u)]
-	public Frostbite.Ant.AntRef TriggerCannedAnimation
+	public Frostbite.AnimationBase.AntRef TriggerCannedAnimation
 		{
 		get
 			{
@@ -353,11 +353,11 @@ public struct CannedAnimationBinding
 			this._TriggerCannedAnimation = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _LevelIndex;
+	private Frostbite.AnimationBase.AntRef _LevelIndex;
 	[FieldIndex(0)]
 	[FieldTypeInfo(32837, 16, null)]
 	[NameHash(3186067264u)]
-	public Frostbite.Ant.AntRef LevelIndex
+	public Frostbite.AnimationBase.AntRef LevelIndex
 		{
 		get
 			{
@@ -368,11 +368,11 @@ public struct CannedAnimationBinding
 			this._LevelIndex = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _EnteredLoop;
+	private Frostbite.AnimationBase.AntRef _EnteredLoop;
 	[FieldIndex(9)]
 	[FieldTypeInfo(32837, 32, null)]
 	[NameHash(1958290451u)]
-	public Frostbite.Ant.AntRef EnteredLoop
+	public Frostbite.AnimationBase.AntRef EnteredLoop
 		{
 		get
 			{
@@ -383,11 +383,11 @@ public struct CannedAnimationBinding
 			this._EnteredLoop = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _ExitCannedAnimation;
+	private Frostbite.AnimationBase.AntRef _ExitCannedAnimation;
 	[FieldIndex(5)]
 	[FieldTypeInfo(32837, 48, null)]
 	[NameHash(3066918097u)]
-	public Frostbite.Ant.AntRef ExitCannedAnimation
+	public Frostbite.AnimationBase.AntRef ExitCannedAnimation
 		{
 		get
 			{
@@ -398,11 +398,11 @@ public struct CannedAnimationBinding
 			this._ExitCannedAnimation = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _ScenarioIndex;
+	private Frostbite.AnimationBase.AntRef _ScenarioIndex;
 	[FieldIndex(1)]
 	[FieldTypeInfo(32837, 64, null)]
 	[NameHash(517698064u)]
-	public Frostbite.Ant.AntRef ScenarioIndex
+	public Frostbite.AnimationBase.AntRef ScenarioIndex
 		{
 		get
 			{
@@ -413,11 +413,11 @@ public struct CannedAnimationBinding
 			this._ScenarioIndex = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _AdvanceScenario;
+	private Frostbite.AnimationBase.AntRef _AdvanceScenario;
 	[FieldIndex(8)]
 	[FieldTypeInfo(32837, 80, null)]
 	[NameHash(4099884224u)]
-	public Frostbite.Ant.AntRef AdvanceScenario
+	public Frostbite.AnimationBase.AntRef AdvanceScenario
 		{
 		get
 			{
@@ -428,11 +428,11 @@ public struct CannedAnimationBinding
 			this._AdvanceScenario = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _AlmostFinished;
+	private Frostbite.AnimationBase.AntRef _AlmostFinished;
 	[FieldIndex(10)]
 	[FieldTypeInfo(32837, 96, null)]
 	[NameHash(1023826110u)]
-	public Frostbite.Ant.AntRef AlmostFinished
+	public Frostbite.AnimationBase.AntRef AlmostFinished
 		{
 		get
 			{
@@ -443,11 +443,11 @@ public struct CannedAnimationBinding
 			this._AlmostFinished = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _BlendValue;
+	private Frostbite.AnimationBase.AntRef _BlendValue;
 	[FieldIndex(7)]
 	[FieldTypeInfo(32837, 112, null)]
 	[NameHash(4261718555u)]
-	public Frostbite.Ant.AntRef BlendValue
+	public Frostbite.AnimationBase.AntRef BlendValue
 		{
 		get
 			{
@@ -458,11 +458,11 @@ public struct CannedAnimationBinding
 			this._BlendValue = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _ActorIndex;
+	private Frostbite.AnimationBase.AntRef _ActorIndex;
 	[FieldIndex(2)]
 	[FieldTypeInfo(32837, 128, null)]
 	[NameHash(495135772u)]
-	public Frostbite.Ant.AntRef ActorIndex
+	public Frostbite.AnimationBase.AntRef ActorIndex
 		{
 		get
 			{
@@ -473,11 +473,11 @@ public struct CannedAnimationBinding
 			this._ActorIndex = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _PartIndex;
+	private Frostbite.AnimationBase.AntRef _PartIndex;
 	[FieldIndex(3)]
 	[FieldTypeInfo(32837, 144, null)]
 	[NameHash(1891434379u)]
-	public Frostbite.Ant.AntRef PartIndex
+	public Frostbite.AnimationBase.AntRef PartIndex
 		{
 		get
 			{
@@ -488,7 +488,7 @@ public struct CannedAnimationBinding
 			this._PartIndex = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _ExternalTime;
+	private Frostbite.AnimationBase.AntRef _ExternalTime;
 	/// <summary>
 	/// Same name hash as the float ExternalTime on PlayAnimationEntityData, but stored here as an
 	/// AntRef, not a float.
@@ -496,7 +496,7 @@ public struct CannedAnimationBinding
 	[FieldIndex(6)]
 	[FieldTypeInfo(32837, 160, null)]
 	[NameHash(2852814090u)]
-	public Frostbite.Ant.AntRef ExternalTime
+	public Frostbite.AnimationBase.AntRef ExternalTime
 		{
 		get
 			{
@@ -513,17 +513,17 @@ public struct CannedAnimationBinding
 	/// </summary>
 	public CannedAnimationBinding()
 		{
-		this._TriggerCannedAnimation = new Frostbite.Ant.AntRef();
-		this._LevelIndex = new Frostbite.Ant.AntRef();
-		this._EnteredLoop = new Frostbite.Ant.AntRef();
-		this._ExitCannedAnimation = new Frostbite.Ant.AntRef();
-		this._ScenarioIndex = new Frostbite.Ant.AntRef();
-		this._AdvanceScenario = new Frostbite.Ant.AntRef();
-		this._AlmostFinished = new Frostbite.Ant.AntRef();
-		this._BlendValue = new Frostbite.Ant.AntRef();
-		this._ActorIndex = new Frostbite.Ant.AntRef();
-		this._PartIndex = new Frostbite.Ant.AntRef();
-		this._ExternalTime = new Frostbite.Ant.AntRef();
+		this._TriggerCannedAnimation = new Frostbite.AnimationBase.AntRef();
+		this._LevelIndex = new Frostbite.AnimationBase.AntRef();
+		this._EnteredLoop = new Frostbite.AnimationBase.AntRef();
+		this._ExitCannedAnimation = new Frostbite.AnimationBase.AntRef();
+		this._ScenarioIndex = new Frostbite.AnimationBase.AntRef();
+		this._AdvanceScenario = new Frostbite.AnimationBase.AntRef();
+		this._AlmostFinished = new Frostbite.AnimationBase.AntRef();
+		this._BlendValue = new Frostbite.AnimationBase.AntRef();
+		this._ActorIndex = new Frostbite.AnimationBase.AntRef();
+		this._PartIndex = new Frostbite.AnimationBase.AntRef();
+		this._ExternalTime = new Frostbite.AnimationBase.AntRef();
 		}
 	}
 
@@ -543,11 +543,11 @@ public struct WarpAnimationBinding
 	/// <summary>
 	/// FieldIndex 4 but at offset 0. The index and the offset are independent.
 	/// </summary>
-	private Frostbite.Ant.AntRef _TranslationYWarpTolerance;
+	private Frostbite.AnimationBase.AntRef _TranslationYWarpTolerance;
 	[FieldIndex(4)]
 	[FieldTypeInfo(32837, 0, null)]
 	[NameHash(4123446879u)]
-	public Frostbite.Ant.AntRef TranslationYWarpTolerance
+	public Frostbite.AnimationBase.AntRef TranslationYWarpTolerance
 		{
 		get
 			{
@@ -558,11 +558,11 @@ public struct WarpAnimationBinding
 			this._TranslationYWarpTolerance = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _DisableCulling;
+	private Frostbite.AnimationBase.AntRef _DisableCulling;
 	[FieldIndex(3)]
 	[FieldTypeInfo(32837, 16, null)]
 	[NameHash(3647177983u)]
-	public Frostbite.Ant.AntRef DisableCulling
+	public Frostbite.AnimationBase.AntRef DisableCulling
 		{
 		get
 			{
@@ -573,11 +573,11 @@ public struct WarpAnimationBinding
 			this._DisableCulling = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _ConnectJointGroup;
+	private Frostbite.AnimationBase.AntRef _ConnectJointGroup;
 	[FieldIndex(0)]
 	[FieldTypeInfo(32837, 32, null)]
 	[NameHash(273433649u)]
-	public Frostbite.Ant.AntRef ConnectJointGroup
+	public Frostbite.AnimationBase.AntRef ConnectJointGroup
 		{
 		get
 			{
@@ -588,11 +588,11 @@ public struct WarpAnimationBinding
 			this._ConnectJointGroup = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _ConnectJointWeight;
+	private Frostbite.AnimationBase.AntRef _ConnectJointWeight;
 	[FieldIndex(1)]
 	[FieldTypeInfo(32837, 48, null)]
 	[NameHash(36141368u)]
-	public Frostbite.Ant.AntRef ConnectJointWeight
+	public Frostbite.AnimationBase.AntRef ConnectJointWeight
 		{
 		get
 			{
@@ -603,11 +603,11 @@ public struct WarpAnimationBinding
 			this._ConnectJointWeight = value;
 			}
 		}
-	private Frostbite.Ant.AntRef _EnableAlign;
+	private Frostbite.AnimationBase.AntRef _EnableAlign;
 	[FieldIndex(2)]
 	[FieldTypeInfo(32837, 64, null)]
 	[NameHash(1152477985u)]
-	public Frostbite.Ant.AntRef EnableAlign
+	public Frostbite.AnimationBase.AntRef EnableAlign
 		{
 		get
 			{
@@ -624,11 +624,11 @@ public struct WarpAnimationBinding
 	/// </summary>
 	public WarpAnimationBinding()
 		{
-		this._TranslationYWarpTolerance = new Frostbite.Ant.AntRef();
-		this._DisableCulling = new Frostbite.Ant.AntRef();
-		this._ConnectJointGroup = new Frostbite.Ant.AntRef();
-		this._ConnectJointWeight = new Frostbite.Ant.AntRef();
-		this._EnableAlign = new Frostbite.Ant.AntRef();
+		this._TranslationYWarpTolerance = new Frostbite.AnimationBase.AntRef();
+		this._DisableCulling = new Frostbite.AnimationBase.AntRef();
+		this._ConnectJointGroup = new Frostbite.AnimationBase.AntRef();
+		this._ConnectJointWeight = new Frostbite.AnimationBase.AntRef();
+		this._EnableAlign = new Frostbite.AnimationBase.AntRef();
 		}
 	}
 #endregion

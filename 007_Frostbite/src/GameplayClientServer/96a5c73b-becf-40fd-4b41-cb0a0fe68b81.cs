@@ -342,6 +342,7 @@ namespace Frostbite.GameplayClientServer
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientMeshComponent, which is built instead
 	/// <summary>
 	/// This is an abstract runtime type. The shown declaration lists no fields and only records
 	/// size and identity metadata, and its alignment of 0 means no alignment is declared. The same
@@ -356,6 +357,7 @@ namespace Frostbite.GameplayClientServer
 	public class ClientMeshComponent : ClientGameComponentBase
 	{
 	}
+#endif
 
 	[TypeInfo(99, 0, 96)]
 	[NameHash(1792984437u)]
@@ -477,6 +479,7 @@ namespace Frostbite.GameplayClientServer
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.ConditionalColorEntity, which is built instead
 	[TypeInfo(99, 0, 104)]
 	[NameHash(3907889387u)]
 	[TypeGuid("02bf4000-5a05-d294-8b00-d77b498cde4e")]
@@ -486,7 +489,9 @@ namespace Frostbite.GameplayClientServer
 	public class ConditionalColorEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.SelectColorEntity, which is built instead
 	[TypeInfo(99, 0, 272)]
 	[NameHash(2674769168u)]
 	[TypeGuid("e47ee3ca-098d-a5ea-3c6e-e4b428ea3d23")]
@@ -496,7 +501,9 @@ namespace Frostbite.GameplayClientServer
 	public class SelectColorEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientEventSyncEntity, which is built instead
 	[TypeInfo(99, 0, 64)]
 	[NameHash(3039669845u)]
 	[TypeGuid("40b340ef-20f6-9bee-aef4-2000e27a1cfd")]
@@ -506,6 +513,7 @@ namespace Frostbite.GameplayClientServer
 	public class ClientEventSyncEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 
 	[TypeInfo(99, 0, 32)]
 	[NameHash(3875916324u)]

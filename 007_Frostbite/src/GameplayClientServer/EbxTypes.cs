@@ -1,5 +1,6 @@
 namespace Frostbite.GameplayClientServer
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.EcsIntegration.UnspawnBlueprint, which is built instead
     [Sdk.Reflection.TypeInfoAttribute(32837, 1, 1)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(4096)]
     [Sdk.Reflection.NameHashAttribute(2919889670U)]
@@ -18,7 +19,9 @@ namespace Frostbite.GameplayClientServer
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.EcsIntegration.SpawnBlueprint, which is built instead
     [Sdk.Reflection.TypeInfoAttribute(32837, 1, 1)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(4096)]
     [Sdk.Reflection.NameHashAttribute(1558548497U)]
@@ -37,7 +40,9 @@ namespace Frostbite.GameplayClientServer
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.EcsIntegration.EcsBlueprintComponent, which is built instead
     /// <summary>
     /// The component's three fields sit at the offsets given in their FieldTypeInfo attributes: 24,
     /// 32 and 33.
@@ -105,6 +110,7 @@ namespace Frostbite.GameplayClientServer
         private bool _AutoSpawn = true;
         private bool _IsSpawned;
     }
+#endif
 
     [Sdk.Reflection.TypeInfoAttribute(32837, 8, 56)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(4096)]

@@ -3,6 +3,7 @@
 
 namespace Frostbite.GameplayClientServer
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.EcsIntegration.EcsBlueprintEntityOwnerComponent, which is built instead
     /// <summary>
     /// The ArraySignature here is 4294967295 (uint.MaxValue) rather than a copy of the
     /// TypeSignature, unlike every data type in the other files. Keep the two values distinct.
@@ -11,6 +12,7 @@ namespace Frostbite.GameplayClientServer
     public class EcsBlueprintEntityOwnerComponent : Frostbite.Ecs.EcsComponent
     {
     }
+#endif
 
     /// <summary>
     /// The server and client terrain components share a base class and the value 112, and differ

@@ -153,7 +153,7 @@ namespace Frostbite.GameplayClientServer
     [Sdk.Reflection.ArrayGuid("f2219b30-923c-f8ec-186a-adddf269bf0b")]
     [Sdk.Reflection.ArraySignature(2968096336U)]
     [Sdk.Reflection.ArrayName("SharedLockAsset[]")]
-    public class SharedLockAsset : Frostbite.Reflection.Asset
+    public class SharedLockAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Realm at offset 32 follows the Asset base data; field index 1 leaves index 0 to the base
@@ -167,6 +167,7 @@ namespace Frostbite.GameplayClientServer
         public Frostbite.Core.Realm Realm { get => this._Realm; set => this._Realm = value; }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.SharedLockBaseEntityData, which is built instead
     /// <summary>
     /// Abstract base for the controller, observer and gate entity data; all three share the Realm
     /// and Asset fields declared here and the 48-byte base size.
@@ -198,7 +199,9 @@ namespace Frostbite.GameplayClientServer
         [Sdk.Reflection.NameHash(1826907089U)]
         public Sdk.Ebx.PointerRef Asset { get => this._Asset; set => this._Asset = value; }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.SharedLockControllerEntityData, which is built instead
     /// <summary>
     /// Adds no fields; only its type identity separates it from the observer.
     /// </summary>
@@ -213,7 +216,9 @@ namespace Frostbite.GameplayClientServer
     public class SharedLockControllerEntityData : SharedLockBaseEntityData
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.SharedLockObserverEntityData, which is built instead
     /// <summary>
     /// Adds no fields; same layout as the controller, told apart only by its type metadata.
     /// </summary>
@@ -228,6 +233,7 @@ namespace Frostbite.GameplayClientServer
     public class SharedLockObserverEntityData : SharedLockBaseEntityData
     {
     }
+#endif
 
     /// <summary>
     /// Grows the base by 8 bytes to 56 to hold the FireWhenUnlocked flag at offset 48.

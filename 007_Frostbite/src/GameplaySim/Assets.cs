@@ -173,7 +173,7 @@ namespace Frostbite.GameplaySim {
 		public Frostbite.Ant.AntAnimatableData Animatable { get { return _Animatable; } set { _Animatable = value; } }
 		[FieldTypeInfo(99, 96, typeof(Frostbite.Skeleton.SkeletonAsset)), FieldIndex(2), NameHash(905437969u)]
 		public Sdk.Ebx.PointerRef SkeletonOverride { get; set; }
-		[FieldTypeInfo(99, 88, typeof(Frostbite.Reflection.Asset)), FieldIndex(3), NameHash(4139927378u)]
+		[FieldTypeInfo(99, 88, typeof(Jallara.Reflection.Asset)), FieldIndex(3), NameHash(4139927378u)]
 		public Sdk.Ebx.PointerRef ActorOverride { get; set; }
 	}
 	

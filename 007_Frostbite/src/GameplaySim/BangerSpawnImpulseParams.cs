@@ -19,7 +19,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArrayNameAttribute("BangerSpawnImpulseParams[]")]
     [Sdk.Reflection.ArrayGuidAttribute("a83e8d8e-8d57-3924-2fa1-31e495fa9219")]
     [Sdk.Reflection.ArraySignatureAttribute(922480302u)]
-    public class BangerSpawnImpulseParams : Reflection.DataContainer
+    public class BangerSpawnImpulseParams : Jallara.Reflection.DataContainer
     {
         #region Backing Fields
         private System.Single _LinearDamping;

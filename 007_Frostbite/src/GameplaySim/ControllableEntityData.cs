@@ -15,7 +15,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArrayNameAttribute("ControllableEntityData[]")]
     [Sdk.Reflection.IsAbstractAttribute]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137u)]
-    public class ControllableEntityData : Frostbite.Physics.GamePhysicsEntityData
+    public class ControllableEntityData : Frostbite.GameplaySim.GamePhysicsEntityData
     {
         /// <summary>
         /// Starts as an empty list rather than null, so a freshly built instance serializes an

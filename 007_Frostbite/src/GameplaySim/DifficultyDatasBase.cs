@@ -12,7 +12,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArraySignatureAttribute(2104604117u)]
     [Sdk.Reflection.ArrayNameAttribute("DifficultyDatasBase[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137u)]
-    public class DifficultyDatasBase : Frostbite.Reflection.Asset
+    public class DifficultyDatasBase : Jallara.Reflection.Asset
     {
     }
 

@@ -31,6 +31,7 @@ namespace Frostbite.GameplaySim
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.ColorEntity, which is built instead
     /// <summary>
     /// Marked abstract for reflection with no fields shown. Tools can read the type but the
     /// attribute marks it as not directly instantiable.
@@ -44,6 +45,7 @@ namespace Frostbite.GameplaySim
     public class ColorEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
     [Sdk.Reflection.TypeInfoAttribute(99, 16, 160)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(576)]

@@ -541,6 +541,7 @@ namespace Frostbite.UI
 #pragma warning disable CS0169
 namespace Frostbite.UI
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayClientServer.UIHudDebugPauseMessage, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute(32837, 8, 56)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute(4096)]
 	[Sdk.Reflection.NameHashAttribute(2448409867u)]
@@ -548,6 +549,7 @@ namespace Frostbite.UI
 	public struct UIHudDebugPauseMessage
 	{
 	}
+#endif
 }
 #pragma warning restore CS1591
 #pragma warning restore CS0169

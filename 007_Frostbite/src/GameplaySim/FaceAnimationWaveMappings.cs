@@ -13,7 +13,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArraySignatureAttribute(620809477u)]
     [Sdk.Reflection.ArrayNameAttribute("FaceAnimationWaveMappingsAsset[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137u)]
-    public class FaceAnimationWaveMappingsAsset : Frostbite.Reflection.Asset
+    public class FaceAnimationWaveMappingsAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Each entry is a pointer reference. The attribute's typeof argument records
@@ -53,7 +53,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArraySignatureAttribute(3070598750u)]
     [Sdk.Reflection.ArrayNameAttribute("FaceAnimationWaveMappings[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137u)]
-    public class FaceAnimationWaveMappings : Frostbite.Reflection.DataContainer
+    public class FaceAnimationWaveMappings : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// This has the same name hash as the asset's Mappings field, because both are named
@@ -61,8 +61,8 @@ namespace Frostbite.GameplaySim
         /// there.
         /// </summary>
         private System.Collections.Generic.List<FaceAnimationWaveMapping> _Mappings = new System.Collections.Generic.List<FaceAnimationWaveMapping>();
-        private Frostbite.Ant.AntRef _AntAsset = new Frostbite.Ant.AntRef();
-        private Frostbite.Ant.AntRef _OnStartedTalking = new Frostbite.Ant.AntRef();
+        private Frostbite.AnimationBase.AntRef _AntAsset = new Frostbite.AnimationBase.AntRef();
+        private Frostbite.AnimationBase.AntRef _OnStartedTalking = new Frostbite.AnimationBase.AntRef();
         [Sdk.Reflection.FieldIndexAttribute(2u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)137u, 24u, null)]
         [Sdk.Reflection.NameHashAttribute(2124397109u)]
@@ -85,7 +85,7 @@ namespace Frostbite.GameplaySim
         [Sdk.Reflection.FieldIndexAttribute(0u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 32u, null)]
         [Sdk.Reflection.NameHashAttribute(3345651528u)]
-        public Frostbite.Ant.AntRef AntAsset
+        public Frostbite.AnimationBase.AntRef AntAsset
         {
             get
             {
@@ -101,7 +101,7 @@ namespace Frostbite.GameplaySim
         [Sdk.Reflection.FieldIndexAttribute(1u)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 52u, null)]
         [Sdk.Reflection.NameHashAttribute(2318498611u)]
-        public Frostbite.Ant.AntRef OnStartedTalking
+        public Frostbite.AnimationBase.AntRef OnStartedTalking
         {
             get
             {

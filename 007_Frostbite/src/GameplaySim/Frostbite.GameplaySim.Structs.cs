@@ -6,6 +6,7 @@ using Sdk.Reflection;
 using Sdk.Ebx;
 using Frostbite.Reflection;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.PersistenceData, which is built instead
 /// <summary>
 /// Size 96 is the 32-byte base plus fields laid out from offset 32. The last bool ends at offset
 /// 93, and the size is padded up to the next multiple of the 8-byte alignment.
@@ -75,6 +76,7 @@ public class PersistenceData : AbstractPersistenceData
 	[FieldIndex(8), FieldTypeInfo(33095, 92, null), NameHash(2975476902)]
 	public bool HistoryDaily { get { return _HistoryDaily; } set { _HistoryDaily = value; } }
 }
+#endif
 
 [TypeInfo(CtrId: 99, Alignment: 8, Size: 40), TypeInternalFlags(TypeFlags: 96), NameHash(NameHash: 733203819), TypeGuid("37d10cf5-834d-ed74-6715-ab88e36d1c27"), TypeSignature(39410615)]
 [ArrayGuid("37d10cf5-834d-ed74-6715-ab88e36d1c28"), ArraySignature(39410615)]
@@ -102,6 +104,7 @@ public class RichPresencePresenceString : DataContainer
 	public bool Interpolated { get { return _Interpolated; } set { _Interpolated = value; } }
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.RichPresenceContextValue, which is built instead
 [TypeInfo(CtrId: 99, Alignment: 8, Size: 40), TypeInternalFlags(TypeFlags: 96), NameHash(NameHash: 308713592), TypeGuid("42b8926c-a55a-d3ef-5f1e-ff08ca5cd287"), TypeSignature(1081379532)]
 [ArrayGuid("42b8926c-a55a-d3ef-5f1e-ff08ca5cd288"), ArraySignature(1081379532)]
 [ArrayName("RichPresenceContextValue[]")]
@@ -120,6 +123,7 @@ public class RichPresenceContextValue : DataContainer
 	[FieldIndex(1), FieldTypeInfo(33159, 32, null), NameHash(3891329706)]
 	public byte Index { get { return _Index; } set { _Index = value; } }
 }
+#endif
 
 [TypeInfo(CtrId: 99, Alignment: 8, Size: 56), TypeInternalFlags(TypeFlags: 96), NameHash(NameHash: 1756500214), TypeGuid("e1ead1e3-c18b-29b7-f1a4-8df8da07521d"), TypeSignature(4288330076)]
 [ArrayGuid("e1ead1e3-c18b-29b7-f1a4-8df8da07521e"), ArraySignature(4288330076)]
@@ -144,6 +148,7 @@ public class RichPresenceContextValueWithKey : RichPresenceContextValue
 	public List<string> OtherKeys { get { return _OtherKeys; } set { _OtherKeys = value; } }
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.RichPresenceContext, which is built instead
 [TypeInfo(CtrId: 99, Alignment: 8, Size: 64), TypeInternalFlags(TypeFlags: 96), NameHash(NameHash: 4050200242), TypeGuid("deefd171-498c-47b3-c851-7e076cd1ca83"), TypeSignature(4045201989)]
 [ArrayGuid("deefd171-498c-47b3-c851-7e076cd1ca84"), ArraySignature(4045201989)]
 [ArrayName("RichPresenceContext[]")]
@@ -178,7 +183,9 @@ public class RichPresenceContext : DataContainer
 	[FieldIndex(3), FieldTypeInfo(33159, 56, null), NameHash(3891329706)]
 	public byte Index { get { return _Index; } set { _Index = value; } }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.RichPresenceContextSetting, which is built instead
 /// <summary>
 /// CtrId 69 and TypeFlags 32 appear on the value structs. The DataContainer-derived classes use 99
 /// and 96.
@@ -201,6 +208,7 @@ public struct RichPresenceContextSetting
 	[FieldIndex(1), FieldTypeInfo(99, 8, typeof(RichPresenceContextValue)), NameHash(883009459)]
 	public PointerRef Value { get { return _Value; } set { _Value = value; } }
 }
+#endif
 
 [TypeInfo(CtrId: 69, Alignment: 8, Size: 16), TypeInternalFlags(TypeFlags: 32), NameHash(NameHash: 4111582190), TypeGuid("cfc557e0-aa90-d5bd-67d9-ee0d6e4cdbae"), TypeSignature(2969278645)]
 [ArrayGuid("cfc557e0-aa90-d5bd-67d9-ee0d6e4cdbaf"), ArraySignature(2969278645)]
@@ -270,6 +278,7 @@ public class RichPresenceData : Asset
 	public PointerRef MenusMode { get { return _MenusMode; } set { _MenusMode = value; } }
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.PersistenceGameData, which is built instead
 [TypeInfo(CtrId: 99, Alignment: 8, Size: 40), TypeInternalFlags(TypeFlags: 96), NameHash(NameHash: 2333822509), TypeGuid("dc5eb30b-57c4-844b-65b6-341fd1c8c472"), TypeSignature(3064580274)]
 [ArrayGuid("dc5eb30b-57c4-844b-65b6-341fd1c8c473"), ArraySignature(3064580274)]
 [ArrayName("PersistenceGameData[]")]
@@ -281,7 +290,9 @@ public class PersistenceGameData : Asset
 	[FieldIndex(1), FieldTypeInfo(137, 32, typeof(Asset)), NameHash(2038316291)]
 	public List<PointerRef> Assets { get { return _Assets; } set { _Assets = value; } }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AbstractLeaderboardData, which is built instead
 /// <summary>
 /// IsAbstract appears only on this class. AbstractPersistenceData carries no such attribute despite
 /// its name.
@@ -297,7 +308,9 @@ public class AbstractLeaderboardData : DataContainer
 	[FieldIndex(0), FieldTypeInfo(231, 24, null), NameHash(2103327315)]
 	public string LeaderboardName { get { return _LeaderboardName; } set { _LeaderboardName = value; } }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AbstractPersistenceData, which is built instead
 /// <summary>
 /// This class adds no fields. Size 32 is the Asset base alone, which is why PersistenceData's
 /// fields start at offset 32.
@@ -308,7 +321,9 @@ public class AbstractLeaderboardData : DataContainer
 public class AbstractPersistenceData : Asset
 {
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.PersistenceStatTable, which is built instead
 [TypeInfo(CtrId: 99, Alignment: 8, Size: 40), TypeInternalFlags(TypeFlags: 96), NameHash(NameHash: 4123113606), TypeGuid("237c6283-c84e-7e65-1ddb-917b6ce4f3df"), TypeSignature(2386074645)]
 [ArrayGuid("237c6283-c84e-7e65-1ddb-917b6ce4f3e0"), ArraySignature(2386074645)]
 [ArrayName("PersistenceStatTable[]")]
@@ -327,7 +342,9 @@ public class PersistenceStatTable : DataContainer
 	[FieldIndex(1), FieldTypeInfo(99, 32, typeof(AbstractPersistenceData)), NameHash(949874484)]
 	public PointerRef OwnerPersistenceData { get { return _OwnerPersistenceData; } set { _OwnerPersistenceData = value; } }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.PersistenceStatGroup, which is built instead
 [TypeInfo(CtrId: 99, Alignment: 8, Size: 32), TypeInternalFlags(TypeFlags: 96), NameHash(NameHash: 2659466622), TypeGuid("a6e773ab-3867-8edf-062f-55539d31bc4d"), TypeSignature(1496235768)]
 [ArrayGuid("a6e773ab-3867-8edf-062f-55539d31bc4e"), ArraySignature(1496235768)]
 [ArrayName("PersistenceStatGroup[]")]
@@ -339,6 +356,7 @@ public class PersistenceStatGroup : DataContainer
 	[FieldIndex(0), FieldTypeInfo(231, 24, null), NameHash(2889594842)]
 	public string GroupName { get { return _GroupName; } set { _GroupName = value; } }
 }
+#endif
 
 /// <summary>
 /// This type declares no fields, so the serializer has nothing to read or write for its 24 bytes.

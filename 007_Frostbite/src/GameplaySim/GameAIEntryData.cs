@@ -12,7 +12,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArraySignatureAttribute(906583176u)]
     [Sdk.Reflection.ArrayNameAttribute("GameAIEntryData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137u)]
-    public class GameAIEntryData : Frostbite.Reflection.Asset
+    public class GameAIEntryData : Jallara.Reflection.Asset
     {
         /// <summary>
         /// No initializer is given, so the field keeps PointerRef's default until it is set.

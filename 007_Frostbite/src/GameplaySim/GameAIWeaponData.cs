@@ -12,7 +12,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArraySignatureAttribute(707531378u)]
     [Sdk.Reflection.ArrayNameAttribute("GameAIWeaponData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137u)]
-    public class GameAIWeaponData : Frostbite.Reflection.Asset
+    public class GameAIWeaponData : Jallara.Reflection.Asset
     {
     }
 

@@ -322,7 +322,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArrayGuidAttribute("2162e47f-c661-eef4-81e9-77bae8ab1d75")]
     [Sdk.Reflection.ArraySignatureAttribute(4085030402)]
     [Sdk.Reflection.ArrayNameAttribute("GameSettingsComponent[]")]
-    public class GameSettingsComponent : Frostbite.Reflection.Asset
+    public class GameSettingsComponent : Jallara.Reflection.Asset
     {
     }
     [Sdk.Reflection.TypeInfoAttribute((ushort)69, (byte)8, (ushort)16)]

@@ -391,7 +391,7 @@ namespace Frostbite.GameplaySim
 	[ArrayGuid("2c91af9b-b2b7-b990-c7e2-95f046cd1d94")]
 	[ArraySignature(511955456)]
 	[ArrayName("GameModeViewDefinition[]")]
-	public class GameModeViewDefinition : Reflection.Asset
+	public class GameModeViewDefinition : Jallara.Reflection.Asset
 	{
 		[FieldIndex(1)]
 		[FieldTypeInfo(231, 32)]
@@ -469,7 +469,7 @@ namespace Frostbite.GameplaySim
 	/// <summary>
 	/// The Frostbite.Reflection and Sdk.Reflection namespaces are both imported, so
 	/// Reflection.Asset resolves through the enclosing Frostbite namespace to
-	/// Frostbite.Reflection.Asset.
+	/// Jallara.Reflection.Asset.
 	/// </summary>
 	[TypeInfo(99, 8, 48)]
 	[TypeInternalFlags(96)]
@@ -479,7 +479,7 @@ namespace Frostbite.GameplaySim
 	[ArrayGuid("fed55f1e-c302-280c-83f8-3578a9791307")]
 	[ArraySignature(3310871395)]
 	[ArrayName("CameraBodyPreset[]")]
-	public class CameraBodyPreset : Reflection.Asset
+	public class CameraBodyPreset : Jallara.Reflection.Asset
 	{
 		[FieldIndex(3)]
 		[FieldTypeInfo(99, 32, typeof(WorldSim.VisualEnvironmentBlueprint))]
@@ -546,7 +546,7 @@ namespace Frostbite.GameplaySim
 	[ArrayGuid("8b503040-b80b-443c-dd0b-d7475456796d")]
 	[ArraySignature(2608451385)]
 	[ArrayName("CameraLensPreset[]")]
-	public class CameraLensPreset : Reflection.Asset
+	public class CameraLensPreset : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Same NameHash as CameraBodyPreset.VisualEnvironment, because both fields share a name.

@@ -17,7 +17,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("1edf51f2-db04-11b4-f42d-861f1bfff30e")]
     [ArraySignature(562665844)]
     [ArrayName("PlayerData[]")]
-    public class PlayerData : Frostbite.Reflection.Asset
+    public class PlayerData : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Field index 1 follows the fields that Asset declares. Field indices continue across the
@@ -44,7 +44,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("47c6ee11-1ffe-a46c-32f9-ffc48c115c7f")]
     [ArraySignature(2672093969)]
     [ArrayName("PlayerViewData[]")]
-    public class PlayerViewData : Frostbite.Reflection.DataContainer
+    public class PlayerViewData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The list starts out non-null, so a reader can append sub-views straight away. The setter
@@ -74,7 +74,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("4d91490c-98c9-2567-6fdb-4adf2894d4c2")]
     [ArraySignature(3881428420)]
     [ArrayName("SubViewData[]")]
-    public class SubViewData : Frostbite.Reflection.DataContainer
+    public class SubViewData : Jallara.Reflection.DataContainer
     {
     }
 
@@ -176,6 +176,7 @@ namespace Frostbite.GameplaySim
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.RawFileAsset, which is built instead
     /// <summary>
     /// RawFileAsset adds no fields of its own. It is the common base of the resource-backed and
     /// inline-data forms below.
@@ -191,7 +192,9 @@ namespace Frostbite.GameplaySim
     public class RawFileAsset : Frostbite.Reflection.Asset
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.RawFileResourceAsset, which is built instead
     [TypeInfo(99, 8, 40)]
     [TypeInternalFlags(0x60)]
     [NameHash(4018646411)]
@@ -214,6 +217,7 @@ namespace Frostbite.GameplaySim
             set { _Resource = value; }
         }
     }
+#endif
 
     [TypeInfo(99, 8, 48)]
     [TypeInternalFlags(0x60)]
@@ -459,7 +463,7 @@ namespace Frostbite.GameplaySim
     [ArrayGuid("b6a93141-d593-6804-7998-ed0fd6819faa")]
     [ArraySignature(486129873)]
     [ArrayName("AntEnumeration[]")]
-    public class AntEnumeration : Frostbite.Reflection.DataContainer
+    public class AntEnumeration : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Starts as a fresh AntRef rather than null, so AntAsset can be read without a null check

@@ -30,7 +30,7 @@ namespace Frostbite.GameplaySim {
 	[ArrayGuid("e899b9ed-5e07-a5f9-f0cb-fa9255d6016b")]
 	[ArraySignature(3387748107)]
 	[ArrayName("InputCurveData[]")]
-	public unsafe class InputCurveData : global::Frostbite.Reflection.DataContainer
+	public unsafe class InputCurveData : global::Jallara.Reflection.DataContainer
 	{
 
 		private List<global::Frostbite.InputShared.EntryInputAction> _AffectedInputs = new List<global::Frostbite.InputShared.EntryInputAction>();

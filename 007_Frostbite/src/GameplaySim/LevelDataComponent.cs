@@ -14,7 +14,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArrayNameAttribute("LevelDataComponent[]")]
     [Sdk.Reflection.IsAbstractAttribute]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137u)]
-    public class LevelDataComponent : Frostbite.Reflection.DataContainer
+    public class LevelDataComponent : Jallara.Reflection.DataContainer
     {
     }
 

@@ -18,7 +18,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArrayNameAttribute("PartLinkData[]")]
     [Sdk.Reflection.ArrayGuidAttribute("86a330a4-b241-5d33-7076-903cad61dd77")]
     [Sdk.Reflection.ArraySignatureAttribute(2558062595u)]
-    public class PartLinkData : Reflection.DataContainer
+    public class PartLinkData : Jallara.Reflection.DataContainer
     {
         #region Backing Fields
         /// <summary>

@@ -13,7 +13,7 @@ namespace Frostbite.GameplaySim
     [Sdk.Reflection.ArraySignatureAttribute(3441712339u)]
     [Sdk.Reflection.ArrayNameAttribute("ToolData[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137u)]
-    public class ToolData : Frostbite.Reflection.DataContainer
+    public class ToolData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Defaults to false because no initializer is given.

@@ -12,7 +12,7 @@ namespace Frostbite.GameplaySim;
 [ArrayGuid("ee3340ae-c824-f89e-5df9-12c41b3acc7a")]
 [ArrayName("VersionData[]")]
 [ArraySignature(2694797947u)]
-public class VersionData : Frostbite.Reflection.Asset
+public class VersionData : Jallara.Reflection.Asset
 {
 	/// <summary>
 	/// A new instance defaults to "Frostbite", so a record whose file leaves this field unset still

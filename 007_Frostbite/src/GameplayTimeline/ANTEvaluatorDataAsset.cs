@@ -16,7 +16,7 @@ namespace Frostbite.GameplayTimeline {
     [ArrayGuid("cd66f993-95c7-f0e4-a83c-9f1845beb9c5")]
     [ArraySignature(861936323u)]
     [ArrayName("ANTEvaluatorDataAsset[]")]
-    public class ANTEvaluatorDataAsset : Frostbite.Reflection.Asset {
+    public class ANTEvaluatorDataAsset : Jallara.Reflection.Asset {
         /// <summary>
         /// Each BoneInfo carries its own transform list, which is read against PoseTimes.
         /// </summary>

@@ -12,6 +12,6 @@ namespace Frostbite.GameplayTimeline {
     [ArrayGuid("85fa349f-4f9f-9017-81c9-ab8f4a4947c6")]
     [ArrayName("ClientANTSignalTrack[]")]
     [IsAbstract]
-    public class ClientANTSignalTrack : Frostbite.GameplayTimeline.ANTSignalTrack {
+    public class ClientANTSignalTrack : Frostbite.TimelineGameplay.ANTSignalTrack {
     }
 }

@@ -1,6 +1,7 @@
 namespace Frostbite.GameplayTimeline
 {
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ShotTimelineKeyframe, which is built instead
 	/// <summary>
 	/// The third TypeInfo value is the native size in bytes and the second is the alignment. The
 	/// last field, a bool at offset 96, ends at 97, and rounding up to the 8-byte alignment gives
@@ -267,8 +268,10 @@ namespace Frostbite.GameplayTimeline
 		}
 
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.TimelineReference, which is built instead
 	/// <summary>
 	/// Size 48 comes from the bool at offset 40, rounded up to 8.
 	/// </summary>
@@ -343,8 +346,10 @@ namespace Frostbite.GameplayTimeline
 		}
 
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ShotEntityRefTrackData, which is built instead
 	/// <summary>
 	/// Size 72 comes from the bool at offset 64, rounded up to 8. The fields before offset 56
 	/// belong to TimelineTrackData.
@@ -404,8 +409,10 @@ namespace Frostbite.GameplayTimeline
 		}
 
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.TrackByTimeline, which is built instead
 	[Sdk.Reflection.TypeInfo((ushort)99, (byte)8, (ushort)40)]
 	[Sdk.Reflection.TypeInternalFlags((ushort)96)]
 	[Sdk.Reflection.NameHash(3249297383u)]
@@ -456,8 +463,10 @@ namespace Frostbite.GameplayTimeline
 		}
 
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ShotDirectorTrackData, which is built instead
 	/// <summary>
 	/// Size 120 comes from the last bool at offset 118, ending at 119 and rounded up to 8. The
 	/// three bools at 116 to 118 are packed one byte each.
@@ -717,6 +726,7 @@ namespace Frostbite.GameplayTimeline
 		}
 
 	}
+#endif
 
 
 	/// <summary>
@@ -849,6 +859,7 @@ namespace Frostbite.GameplayTimeline
 	}
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.GroundAttachTransformLayerData, which is built instead
 	/// <summary>
 	/// Size 88 comes from the bool at offset 84, rounded up to 8.
 	/// </summary>
@@ -940,8 +951,10 @@ namespace Frostbite.GameplayTimeline
 			}
 		}
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.GameSplineTransformLayerData, which is built instead
 	/// <summary>
 	/// This type uses 16-byte alignment because of the Vec3 and LinearTransform fields. The last
 	/// bool at 177 ends at 178, which rounds up to 192.
@@ -1073,5 +1086,6 @@ namespace Frostbite.GameplayTimeline
 		}
 
 	}
+#endif
 
 }

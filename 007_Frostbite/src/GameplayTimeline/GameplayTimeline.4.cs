@@ -1,5 +1,6 @@
 namespace Frostbite.GameplayTimeline
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CameraCutBehavior, which is built instead
 	/// <summary>
 	/// Every enum here is declared with an int underlying type and its member values are what gets
 	/// read and written, so renumbering or removing a member changes the meaning of existing data.
@@ -22,8 +23,10 @@ namespace Frostbite.GameplayTimeline
 		CameraCutBehavior_StraightCut = 1,
 		CameraCutBehavior_Continuous = 2,
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CutsceneActorType, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]
 	[Sdk.Reflection.NameHashAttribute(2823541208u)]
@@ -49,8 +52,10 @@ namespace Frostbite.GameplayTimeline
 		/// </summary>
 		Max = 4,
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CutsceneExporterOutput, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]
 	[Sdk.Reflection.NameHashAttribute(3546575178u)]
@@ -69,8 +74,10 @@ namespace Frostbite.GameplayTimeline
 		Raw = 1,
 		Both = 2,
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CutsceneQualityLevel, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]
 	[Sdk.Reflection.NameHashAttribute(4090632361u)]
@@ -96,8 +103,10 @@ namespace Frostbite.GameplayTimeline
 		/// </summary>
 		CutsceneQualityLevel_Uncompressed = 4,
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.DataTypeEnum, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]
 	[Sdk.Reflection.NameHashAttribute(1483877285u)]
@@ -114,8 +123,10 @@ namespace Frostbite.GameplayTimeline
 		DebugData = 0,
 		RetailData = 1,
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.FileFrameNamingEnum, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]
 	[Sdk.Reflection.NameHashAttribute(323481276u)]
@@ -132,8 +143,10 @@ namespace Frostbite.GameplayTimeline
 		Sequential = 0,
 		Absolute = 1,
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.GroundAttachMethod, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]
 	[Sdk.Reflection.NameHashAttribute(154105242u)]
@@ -150,8 +163,10 @@ namespace Frostbite.GameplayTimeline
 		GroundAttachMethod_SyncRaycast = 0,
 		GroundAttachMethod_AsyncRaycast = 1,
 	}
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ImageTypeEnum, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]
 	[Sdk.Reflection.NameHashAttribute(3135950243u)]
@@ -172,6 +187,7 @@ namespace Frostbite.GameplayTimeline
 		exr = 3,
 		jpg = 4,
 	}
+#endif
 
 
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]
@@ -195,6 +211,7 @@ namespace Frostbite.GameplayTimeline
 	}
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.LookAtAxis, which is built instead
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]
 	[Sdk.Reflection.NameHashAttribute(737436342u)]
@@ -216,6 +233,7 @@ namespace Frostbite.GameplayTimeline
 		NegativeY = 4,
 		NegativeZ = 5,
 	}
+#endif
 
 
 	[Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)0x4, (ushort)0x4)]

@@ -12,6 +12,7 @@ namespace Frostbite.GameplayTimeline
 
 	#region -- Complex --
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ServerRenderFramesTrack, which is built instead
 	// Guid: 1bd55a12-94d6-4224-0005-cbd531db1ad5
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(RenderFramesTrack), 0, 0, 136), AssetIndexShift(8)]
 	[NameHash(2319814247u)]
@@ -23,7 +24,9 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.RenderFramesTrack, which is built instead
 	// Guid: 55dedd43-063f-79a9-9dd3-acd15da49ed2
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(TimelineTrack), 0, 0, 136), AssetIndexShift(8)]
 	[NameHash(627108715u)]
@@ -35,7 +38,9 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ClientRenderFramesTrack, which is built instead
 	// Guid: 326b98fb-4db1-4c36-0e3b-6b51b6ca72b5
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(RenderFramesTrack), 0, 0, 160), AssetIndexShift(8)]
 	[NameHash(1907227774u)]
@@ -47,7 +52,9 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.LinkedMasterTimelineTrack, which is built instead
 	// Guid: 64e89f45-9d75-993a-f561-d421b3f49205
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(LinkTrack), 0, 0, 96), AssetIndexShift(8)]
 	[NameHash(3464473122u)]
@@ -59,7 +66,9 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.LightEntityTrack, which is built instead
 	// Guid: ed4c9b38-3ee3-5fa1-0918-d5e579e7b0d0
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(EntityTrack), 0, 0, 160), AssetIndexShift(8)]
 	[NameHash(525796034u)]
@@ -71,7 +80,9 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.LightTrack, which is built instead
 	// Guid: c7588fa7-a6a6-3276-f954-6ac19848b7a2
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(EntityTrackBase), 0, 0, 176), AssetIndexShift(8)]
 	[NameHash(1478247797u)]
@@ -83,6 +94,7 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
 	// Guid: b4ac6adf-0ae7-3d7c-dae1-e9be88fcfbf2
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsReferenced | TypeFlags.IsAbstract, typeof(CameraTrackWithSceneCamera), 0, 0, 576), AssetIndexShift(8)]
@@ -96,6 +108,7 @@ namespace Frostbite.GameplayTimeline
 		#endregion
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.LookAtLayerTrack, which is built instead
 	// Guid: 9a692382-66cd-1dc3-ff8a-560206fd43d4
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(TransformLayer), 0, 0, 176), AssetIndexShift(8)]
 	[NameHash(278297554u)]
@@ -107,6 +120,7 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
 	// Guid: b513c0d2-ace9-315e-c925-cfd6a709c21e
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(ANTControlTrack), 0, 0, 784), AssetIndexShift(8)]
@@ -120,6 +134,7 @@ namespace Frostbite.GameplayTimeline
 		#endregion
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTSlotFloatLayer, which is built instead
 	// Guid: 86fc744d-6a92-a1ed-18e9-d3d757ac98a5
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(FloatLayerTrack), 0, 0, 160), AssetIndexShift(8)]
 	[NameHash(3268003644u)]
@@ -131,7 +146,9 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.AnimationPoseLayerTrackBase, which is built instead
 	// Guid: e1d8dea3-41ad-03e4-a6e4-d49466de824c
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(TimelineTrack), 0, 0, 104), AssetIndexShift(8)]
 	[NameHash(3283049527u)]
@@ -143,7 +160,9 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.AnimationPoseLayerTrack, which is built instead
 	// Guid: cabdd167-7ec1-fa6f-c5dc-6227d9ab932f
 	[TypeInfo(typeof(EbxClassAttributes), TypeFlags.IsAbstract, typeof(AnimationPoseLayerTrackBase), 0, 0, 208), AssetIndexShift(8)]
 	[NameHash(4129505422u)]
@@ -155,7 +174,9 @@ namespace Frostbite.GameplayTimeline
 		#region -- Fields --
 		#endregion
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.PredictedTimelineRefreshServerTimeMessageBase, which is built instead
 	// Guid: 6a091794-5575-7ef2-3fa9-33245bf9790e
 	[TypeInfo(typeof(EbxClassAttributes), ~TypeFlags.IsReferenced | TypeFlags.SelfGuid, 88)]
 	[TypeInternalFlags(TypeInternalFlags.InternalRegistered | TypeInternalFlags.SchemaForcedRegistered)]
@@ -177,7 +198,9 @@ namespace Frostbite.GameplayTimeline
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.PredictedTimelineStateChangeMessageBase, which is built instead
 	// Guid: 100b5b94-d2f7-630d-58e4-816b964ad955
 	[TypeInfo(typeof(EbxClassAttributes), ~TypeFlags.IsReferenced | TypeFlags.SelfGuid, 88)]
 	[TypeInternalFlags(TypeInternalFlags.InternalRegistered | TypeInternalFlags.SchemaForcedRegistered)]
@@ -197,6 +220,7 @@ namespace Frostbite.GameplayTimeline
 		{
 		}
 	}
+#endif
 
 	#endregion // Complex
 	#endregion // Datacontainers

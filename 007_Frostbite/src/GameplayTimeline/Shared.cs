@@ -5,6 +5,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.GameplayTimeline
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTEnumTrack, which is built instead
     /// <summary>
     /// These abstract track types carry only reflection metadata. The ArrayGuid is the TypeGuid
     /// with its last byte one higher, and ArrayName is the type name followed by [], so both must
@@ -19,8 +20,10 @@ namespace Frostbite.GameplayTimeline
     public class ANTEnumTrack : IGenericTypePropertyTrack
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTVec3Track, which is built instead
     [TypeInfo(99, 0, 216)]
     [NameHash(3177820849u)]
     [TypeGuid("0fb0f131-139e-c081-8544-0e307cbf67a0")]
@@ -30,8 +33,10 @@ namespace Frostbite.GameplayTimeline
     public class ANTVec3Track : Vec3Track
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTIntTrack, which is built instead
     [TypeInfo(99, 0, 192)]
     [NameHash(1739555612u)]
     [TypeGuid("beac138e-6f24-a1a8-a2ad-5c01241df447")]
@@ -41,8 +46,10 @@ namespace Frostbite.GameplayTimeline
     public class ANTIntTrack : IntTrack
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTFloatTrack, which is built instead
     [TypeInfo(99, 0, 512)]
     [NameHash(3434879846u)]
     [TypeGuid("39f7ecc9-ae13-eb4e-9d26-69298dc6b510")]
@@ -52,8 +59,10 @@ namespace Frostbite.GameplayTimeline
     public class ANTFloatTrack : FloatTrack
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTBoolTrack, which is built instead
     [TypeInfo(99, 0, 192)]
     [NameHash(2013613327u)]
     [TypeGuid("6bd99a10-dac6-b1e5-735d-a2c5506019cf")]
@@ -63,8 +72,10 @@ namespace Frostbite.GameplayTimeline
     public class ANTBoolTrack : BoolTrack
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTSignalTrack, which is built instead
     [TypeInfo(99, 0, 104)]
     [NameHash(619698296u)]
     [TypeGuid("98554745-ff7f-a4a4-2aa3-77dffb2ad18f")]
@@ -74,8 +85,10 @@ namespace Frostbite.GameplayTimeline
     public class ANTSignalTrack : LinkTrack, IAnimatableProvider
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTEvalTrack, which is built instead
     [TypeInfo(99, 0, 136)]
     [NameHash(3371667608u)]
     [TypeGuid("8978eeb5-6ed3-45fe-159e-f4edda7de1c0")]
@@ -85,6 +98,7 @@ namespace Frostbite.GameplayTimeline
     public class ANTEvalTrack : TimelineTrack
     {
     }
+#endif
 
 
     [TypeInfo(99, 0, 448)]
@@ -98,6 +112,7 @@ namespace Frostbite.GameplayTimeline
     }
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameCommon.ANTBoneTransformLayerTrack, which is built instead
     [TypeInfo(99, 0, 152)]
     [NameHash(111841071u)]
     [TypeGuid("0d22c232-bb12-31fe-22fa-ce8607e09c33")]
@@ -107,8 +122,10 @@ namespace Frostbite.GameplayTimeline
     public class ANTBoneTransformLayerTrack : SimpleTransformLayer
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTBoneTrack, which is built instead
     [TypeInfo(99, 0, 576)]
     [NameHash(658406024u)]
     [TypeGuid("ee956684-55a6-fa8f-1822-6a8659847f2f")]
@@ -118,8 +135,10 @@ namespace Frostbite.GameplayTimeline
     public class ANTBoneTrack : LayeredTransformTrack
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTBoneAnimationTrack, which is built instead
     [TypeInfo(99, 0, 104)]
     [NameHash(1608285724u)]
     [TypeGuid("a04ceda6-fe85-73e6-79b8-5709f10cb9f6")]
@@ -129,8 +148,10 @@ namespace Frostbite.GameplayTimeline
     public class ANTBoneAnimationTrack : TimelineTrack
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CameraDirectorProxyTrack, which is built instead
     [TypeInfo(99, 0, 120)]
     [NameHash(3266894823u)]
     [TypeGuid("dc2d0248-6c3a-c7fd-208f-fd1188bd724c")]
@@ -140,8 +161,10 @@ namespace Frostbite.GameplayTimeline
     public class CameraDirectorProxyTrack : TimelineTrack
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CameraCutVisibilityTrack, which is built instead
     [TypeInfo(99, 0, 128)]
     [NameHash(373257478u)]
     [TypeGuid("d2d03629-4574-e8b1-b11f-4db6426d44b2")]
@@ -151,8 +174,10 @@ namespace Frostbite.GameplayTimeline
     public class CameraCutVisibilityTrack : TimelineTrack
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ServerANTSignalTrack, which is built instead
     [TypeInfo(99, 0, 104)]
     [NameHash(3964035746u)]
     [TypeGuid("f0db8b46-374a-bede-e06b-070c2cfd1628")]
@@ -162,6 +187,7 @@ namespace Frostbite.GameplayTimeline
     public class ServerANTSignalTrack : ANTSignalTrack
     {
     }
+#endif
 
 
     [TypeInfo(99, 0, 456)]
@@ -175,6 +201,7 @@ namespace Frostbite.GameplayTimeline
     }
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.LookAtLayerData, which is built instead
     [TypeInfo(99, 16, 160)]
     [TypeInternalFlags(96)]
     [NameHash(542732078u)]
@@ -243,8 +270,10 @@ namespace Frostbite.GameplayTimeline
             }
         }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.LockedAspectRatioTrackData, which is built instead
     [TypeInfo(99, 8, 72)]
     [TypeInternalFlags(96)]
     [NameHash(489393589u)]
@@ -307,8 +336,10 @@ namespace Frostbite.GameplayTimeline
         [NameHash(3285790977u)]
         public PointerRef CurveData { get; set; }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.GameplayCameraTrackData, which is built instead
     [TypeInfo(99, 8, 64)]
     [TypeInternalFlags(96)]
     [NameHash(2054045019u)]
@@ -320,8 +351,10 @@ namespace Frostbite.GameplayTimeline
     public class GameplayCameraTrackData : CameraTrackBaseData
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CameraTrackData, which is built instead
     [TypeInfo(99, 8, 112)]
     [TypeInternalFlags(96)]
     [NameHash(1143155437u)]
@@ -354,8 +387,10 @@ namespace Frostbite.GameplayTimeline
         [NameHash(1639738704u)]
         public PointerRef LayeredTransformTrack { get; set; }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CameraTrackBaseData, which is built instead
     [TypeInfo(99, 8, 64)]
     [TypeInternalFlags(96)]
     [NameHash(4042565447u)]
@@ -392,8 +427,10 @@ namespace Frostbite.GameplayTimeline
             }
         }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CameraBlendGenericData, which is built instead
     [TypeInfo(99, 8, 24)]
     [TypeInternalFlags(224)]
     [NameHash(3012364224u)]
@@ -406,8 +443,10 @@ namespace Frostbite.GameplayTimeline
     public class CameraBlendGenericData : TimelineGenericData
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraFocusTransformTrackData, which is built instead
     [TypeInfo(99, 8, 72)]
     [TypeInternalFlags(96)]
     [NameHash(3117894432u)]
@@ -444,8 +483,10 @@ namespace Frostbite.GameplayTimeline
         [NameHash(595947866u)]
         public PointerRef FocusTransform { get; set; }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraFocusTrackBaseData, which is built instead
     [TypeInfo(99, 8, 56)]
     [TypeInternalFlags(96)]
     [NameHash(4030806619u)]
@@ -458,8 +499,10 @@ namespace Frostbite.GameplayTimeline
     public class CameraFocusTrackBaseData : TimelineTrackData
     {
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraFocusDistanceTrackData, which is built instead
     [TypeInfo(99, 8, 64)]
     [TypeInternalFlags(96)]
     [NameHash(3613286233u)]
@@ -475,8 +518,10 @@ namespace Frostbite.GameplayTimeline
         [NameHash(1164348854u)]
         public PointerRef FocusDistance { get; set; }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CameraDirectorTrackData, which is built instead
     [TypeInfo(99, 8, 104)]
     [TypeInternalFlags(96)]
     [NameHash(3719686253u)]
@@ -512,8 +557,10 @@ namespace Frostbite.GameplayTimeline
             }
         }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.CameraDirectorTrackBaseData, which is built instead
     [TypeInfo(99, 8, 96)]
     [TypeInternalFlags(96)]
     [NameHash(2579618022u)]
@@ -632,4 +679,5 @@ namespace Frostbite.GameplayTimeline
             }
         }
     }
+#endif
 }

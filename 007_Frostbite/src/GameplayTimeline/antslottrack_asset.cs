@@ -11,6 +11,7 @@ namespace Frostbite.GameplayTimeline
     {
     }
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraFocusANTSlotTrackData, which is built instead
     [TypeInfo((ushort)99, (byte)8, (ushort)64)][TypeInternalFlags((ushort)576)][NameHash(1981215990)][TypeGuid("e87d2c04-b4f7-327b-4902-637a3e705fef")][TypeSignature(3254714972)][ArrayGuid("e87d2c04-b4f7-327b-4902-637a3e705ff0")][ArraySignature(3254714972)][ArrayName("CameraFocusANTSlotTrackData[]")]
     public class CameraFocusANTSlotTrackData : CameraFocusTrackBaseData
     {
@@ -33,7 +34,9 @@ namespace Frostbite.GameplayTimeline
             }
         }
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ANTSlotTrackData, which is built instead
     [TypeInfo((ushort)99, (byte)8, (ushort)96)][TypeInternalFlags((ushort)576)][NameHash(3604532872)][TypeGuid("edf53b33-69b5-5c49-1908-616d921d4a60")][TypeSignature(3677455644)][ArrayGuid("edf53b33-69b5-5c49-1908-616d921d4a61")][ArraySignature(3677455644)][ArrayName("ANTSlotTrackData[]")]
     public class ANTSlotTrackData : Frostbite.Timeline.PropertyTrackBaseData
     {
@@ -56,4 +59,5 @@ namespace Frostbite.GameplayTimeline
             }
         }
     }
+#endif
 }

@@ -65,6 +65,7 @@ public class ApplyTerrainCraterEntity : Frostbite.Entity.Entity
 public class TestGroupEntity : Frostbite.Entity.Entity
 {
 }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayClient.ClientDestroyNearbyEntitiesProcess, which is built instead
 [TypeInfo(99, 0, 56)]
 [NameHash(3088647116u)]
 [TypeGuid("38e2b514-7a56-4aa0-599c-3c35476d35fd")]
@@ -74,6 +75,8 @@ public class TestGroupEntity : Frostbite.Entity.Entity
 public class ClientDestroyNearbyEntitiesProcess : Frostbite.Destruction.DestructionProcess
 {
 }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayCommon.DestroyNearbyEntitiesProcess, which is built instead
 [TypeInfo(99, 0, 56)]
 [NameHash(2553000594u)]
 [TypeGuid("0d9d885f-1c2a-ea21-68a4-1c48de947c38")]
@@ -83,6 +86,8 @@ public class ClientDestroyNearbyEntitiesProcess : Frostbite.Destruction.Destruct
 public class DestroyNearbyEntitiesProcess : Frostbite.Destruction.DestructionProcess
 {
 }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayServer.ServerDestroyNearbyEntitiesProcess, which is built instead
 [TypeInfo(99, 0, 56)]
 [NameHash(2028969883u)]
 [TypeGuid("6e81fc26-f738-84b1-e54c-fa70b0c06464")]
@@ -92,6 +97,7 @@ public class DestroyNearbyEntitiesProcess : Frostbite.Destruction.DestructionPro
 public class ServerDestroyNearbyEntitiesProcess : Frostbite.Destruction.DestructionProcess
 {
 }
+#endif
 [TypeInfo(99, 0, 80)]
 [NameHash(1192279018u)]
 [TypeGuid("650b8ba4-85b6-f983-61f3-659a1506f31c")]
@@ -101,6 +107,7 @@ public class ServerDestroyNearbyEntitiesProcess : Frostbite.Destruction.Destruct
 public class RewindDestructionComponent : Frostbite.Entity.Component
 {
 }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientBangerEntity, which is built instead
 [TypeInfo(99, 0, 752)]
 [NameHash(948994459u)]
 [TypeGuid("5ce37123-2fca-7486-12bb-01f0697b2384")]
@@ -110,6 +117,8 @@ public class RewindDestructionComponent : Frostbite.Entity.Component
 public class ClientBangerEntity : Frostbite.GameplayClientServer.ClientPhysicsEntityBase, BangerEntity
 {
 }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientBangerHealthComponent, which is built instead
 [TypeInfo(99, 0, 272)]
 [NameHash(1360711949u)]
 [TypeGuid("64e6cfbf-ed5a-0602-1a28-68fb87cea402")]
@@ -119,6 +128,8 @@ public class ClientBangerEntity : Frostbite.GameplayClientServer.ClientPhysicsEn
 public class ClientBangerHealthComponent : Frostbite.GameplayClientServer.ClientGameHealthComponent
 {
 }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientDynamicModelEntity, which is built instead
 [TypeInfo(99, 0, 368)]
 [NameHash(1324057649u)]
 [TypeGuid("6ca244ec-04d6-a380-219e-0c666f7f36a4")]
@@ -128,6 +139,8 @@ public class ClientBangerHealthComponent : Frostbite.GameplayClientServer.Client
 public class ClientDynamicModelEntity : Frostbite.GameplayClientServer.ClientPhysicsEntityBase
 {
 }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientDynamicModelHealthComponent, which is built instead
 [TypeInfo(99, 0, 272)]
 [NameHash(1979303692u)]
 [TypeGuid("c5824884-2251-8648-4c70-3fea2d6e6685")]
@@ -137,6 +150,7 @@ public class ClientDynamicModelEntity : Frostbite.GameplayClientServer.ClientPhy
 public class ClientDynamicModelHealthComponent : Frostbite.GameplayClientServer.ClientGameHealthComponent
 {
 }
+#endif
 [TypeInfo(99, 0, 176)]
 [NameHash(1478557204u)]
 [TypeGuid("b22a9e19-5c07-8519-f672-89b396907d88")]
@@ -263,6 +277,7 @@ public class ApplyTerrainCraterEntityData : Frostbite.Entity.SpatialEntityData
 		}
 	}
 }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayCommon.TestDamageEntityData, which is built instead
 /// <summary>
 /// TestDamageEntityData and TestGroupEntityData use internal flags 224, where the non-test data
 /// types use 96. Copy the flag value from the type being matched, not from a neighbour.
@@ -318,6 +333,8 @@ public class TestDamageEntityData : Frostbite.Entity.SpatialEntityData
 		}
 	}
 }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameCommon.TestGroupEntityData, which is built instead
 [TypeInfo(99, 16, 112)]
 [TypeInternalFlags(224)]
 [NameHash(2935108327u)]
@@ -345,6 +362,7 @@ public class TestGroupEntityData : Frostbite.Entity.SpatialEntityData
 		}
 	}
 }
+#endif
 [TypeInfo(99, 8, 40)]
 [TypeInternalFlags(224)]
 [NameHash(1108834662u)]
@@ -665,6 +683,7 @@ public class RewindDestructionComponentData : Frostbite.Entity.ComponentData
 		}
 	}
 }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.BangerEntityData, which is built instead
 /// <summary>
 /// Unlike the other types here, the array signature differs from the type signature. Do not copy
 /// one into the other.
@@ -755,3 +774,4 @@ public class BangerEntityData : DynamicGamePhysicsEntityData
 		}
 	}
 }
+#endif

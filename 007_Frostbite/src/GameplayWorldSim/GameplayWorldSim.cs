@@ -1,4 +1,5 @@
 namespace Frostbite.GameplayWorldSim {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.LightDimmerEntityData, which is built instead
   // TYPE: LightDimmerEntityData
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:99, alignment:8, flags:48)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:224)]
@@ -48,6 +49,7 @@ namespace Frostbite.GameplayWorldSim {
     }
     private float _DistanceToCull;
   }
+#endif
   // TYPE: ObjectHighlightEntityData
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:99, alignment:8, flags:48)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:224)]
@@ -126,6 +128,7 @@ namespace Frostbite.GameplayWorldSim {
     public ServerEntityBangerEntityOnUnspawnMessage() {
     }
   }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CollisionNetState, which is built instead
   // TYPE: CollisionNetState
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:32837, alignment:16, flags:48)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:32)]
@@ -208,6 +211,8 @@ namespace Frostbite.GameplayWorldSim {
       _OwnMaterial = new global::Frostbite.Entity.MaterialDecl();
     }
   }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.StaticModelEntityData, which is built instead
   // TYPE: StaticModelEntityData
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:99, alignment:16, flags:240)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:608)]
@@ -340,6 +345,7 @@ namespace Frostbite.GameplayWorldSim {
     }
     private bool _TerrainShaderNodesEnable;
   }
+#endif
   // TYPE: ServerStaticModelSpawnMessage
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:32837, alignment:16, flags:144)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:32)]
@@ -422,6 +428,7 @@ namespace Frostbite.GameplayWorldSim {
     /// </summary>
     private bool _OnlyNetworkOnTransition = true;
   }
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.GameShared.LightComponentData, which is built instead
   // TYPE: LightComponentData
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:99, alignment:16, flags:128)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:96)]
@@ -445,6 +452,8 @@ namespace Frostbite.GameplayWorldSim {
     }
     private global::Sdk.Ebx.PointerRef _Light;
   }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.GameShared.ReflectionVolumeComponentData, which is built instead
   // TYPE: ReflectionVolumeComponentData
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:99, alignment:16, flags:112)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:96)]
@@ -457,6 +466,8 @@ namespace Frostbite.GameplayWorldSim {
   [global::Sdk.Reflection.IsAbstractAttribute]
   public class ReflectionVolumeComponentData : global::Frostbite.Entity.GameComponentData {
   }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.GameShared.BoxReflectionVolumeComponentData, which is built instead
   // TYPE: BoxReflectionVolumeComponentData
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:99, alignment:16, flags:128)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:96)]
@@ -481,6 +492,8 @@ namespace Frostbite.GameplayWorldSim {
     }
     private global::Sdk.Ebx.PointerRef _ReflectionVolume;
   }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.GameShared.SphereReflectionVolumeComponentData, which is built instead
   // TYPE: SphereReflectionVolumeComponentData
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:99, alignment:16, flags:128)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:96)]
@@ -505,6 +518,8 @@ namespace Frostbite.GameplayWorldSim {
     }
     private global::Sdk.Ebx.PointerRef _ReflectionVolume;
   }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.GameShared.LensFlareComponentData, which is built instead
   // TYPE: LensFlareComponentData
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:99, alignment:16, flags:128)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:96)]
@@ -524,6 +539,7 @@ namespace Frostbite.GameplayWorldSim {
     }
     private global::Sdk.Ebx.PointerRef _LensFlare;
   }
+#endif
   // TYPE: DestructionNetworkTestEntityData
   [global::Sdk.Reflection.TypeInfoAttribute(typeSize:99, alignment:8, flags:40)]
   [global::Sdk.Reflection.TypeInternalFlagsAttribute(flags:224)]

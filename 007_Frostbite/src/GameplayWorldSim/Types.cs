@@ -1,6 +1,7 @@
 using Sdk.Ebx;
 
 namespace Frostbite.GameplayWorldSim {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.BangerHealthComponentData, which is built instead
     /// <summary>
     /// Adds no fields. Everything it stores is inherited from GameHealthComponentData.
     /// </summary>
@@ -14,6 +15,7 @@ namespace Frostbite.GameplayWorldSim {
     [Sdk.Reflection.ArrayNameAttribute("BangerHealthComponentData[]")]
     public class BangerHealthComponentData : GameplaySim.GameHealthComponentData {
     }
+#endif
 
     /// <summary>
     /// A value type with one field. Its only field sits at offset 0, so SpawnTick is the whole
@@ -67,6 +69,7 @@ namespace Frostbite.GameplayWorldSim {
     public class BangerEntitySchematicsInstance : GameplaySim.GameComponentEntitySchematicsInstance {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.BangerHealthModuleData, which is built instead
     /// <summary>
     /// The array GUID is the type GUID with its last hex digit raised by one. The same pattern
     /// holds for every type here, so a new type should follow it.
@@ -121,7 +124,9 @@ namespace Frostbite.GameplayWorldSim {
             }
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.DynamicGamePhysicsEntityData, which is built instead
     /// <summary>
     /// This type is abstract and declares no fields. Its last TypeInfo value, 144, is where
     /// DynamicModelEntityData starts placing its own fields.
@@ -137,7 +142,9 @@ namespace Frostbite.GameplayWorldSim {
     [Sdk.Reflection.IsAbstractAttribute]
     public class DynamicGamePhysicsEntityData : GameplaySim.GamePhysicsEntityData {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.DynamicModelEntityData, which is built instead
     /// <summary>
     /// This is the one type here whose array signature differs from its type signature. Copy both
     /// values as they stand rather than assuming they match.
@@ -202,7 +209,9 @@ namespace Frostbite.GameplayWorldSim {
             }
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.DynamicModelHealthComponentData, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)112)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
     [Sdk.Reflection.NameHashAttribute(1822267570u)]
@@ -213,6 +222,7 @@ namespace Frostbite.GameplayWorldSim {
     [Sdk.Reflection.ArrayNameAttribute("DynamicModelHealthComponentData[]")]
     public class DynamicModelHealthComponentData : GameplaySim.GameHealthComponentData {
     }
+#endif
 
     /// <summary>
     /// The field indices do not follow declaration order. The area factor is declared first but has

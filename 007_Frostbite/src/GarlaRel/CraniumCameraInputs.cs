@@ -13,7 +13,7 @@ namespace Frostbite.GarlaRel {
     [Sdk.Reflection.ArrayGuidAttribute("ea83da18-7c00-7ff6-097c-43a9d4e933b6")]
     [Sdk.Reflection.ArraySignatureAttribute(1558602364u)]
     [Sdk.Reflection.ArrayNameAttribute("CraniumCameraInputs[]")]
-    public class CraniumCameraInputs : Frostbite.Reflection.Asset {
+    public class CraniumCameraInputs : Jallara.Reflection.Asset {
         /// <summary>
         /// The defaults are spread over numpad keys 1, 3 to 9, left Ctrl, the triggers and mouse
         /// buttons 1 and 2. No two actions share a key by default, but nothing here stops a

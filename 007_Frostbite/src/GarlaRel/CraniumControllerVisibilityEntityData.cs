@@ -167,6 +167,7 @@ namespace Frostbite.GarlaRel {
         private int _BlueprintFieldInt;
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.ExampleBlueprintTemplate, which is built instead
     [TypeInfo((ushort)99, (byte)8, (ushort)48)]
     [TypeInternalFlags((ushort)608)]
     [NameHash(3784715979U)]
@@ -178,6 +179,7 @@ namespace Frostbite.GarlaRel {
     public class ExampleBlueprintTemplate : ObjectBlueprintTemplate
     {
     }
+#endif
 
     [TypeInfo((ushort)32837, (byte)4, (ushort)8)]
     [TypeInternalFlags((ushort)32)]
@@ -640,6 +642,7 @@ namespace Frostbite.GarlaRel {
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumCameraUpdatePresetMessage, which is built instead
     [TypeInfo((ushort)69, (byte)8, (ushort)32)]
     [TypeInternalFlags((ushort)32)]
     [NameHash(696892093U)]
@@ -647,6 +650,7 @@ namespace Frostbite.GarlaRel {
     public struct CraniumCameraUpdatePresetMessage
     {
     }
+#endif
 
     [TypeInfo((ushort)69, (byte)8, (ushort)32)]
     [TypeInternalFlags((ushort)32)]
@@ -672,6 +676,7 @@ namespace Frostbite.GarlaRel {
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumUpdateNotificationsStateMessage, which is built instead
     [TypeInfo((ushort)32837, (byte)8, (ushort)40)]
     [TypeInternalFlags((ushort)32)]
     [NameHash(1339453044U)]
@@ -679,6 +684,7 @@ namespace Frostbite.GarlaRel {
     public struct CraniumUpdateNotificationsStateMessage
     {
     }
+#endif
 
     [TypeInfo((ushort)69, (byte)8, (ushort)40)]
     [TypeInternalFlags((ushort)32)]

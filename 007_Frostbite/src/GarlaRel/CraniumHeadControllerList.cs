@@ -14,7 +14,7 @@ namespace Frostbite.GarlaRel
     [ArrayGuid("a59266df-15b8-af33-a177-ab516c89d221")]
     [ArraySignature(2675058494U)]
     [ArrayName("CraniumHeadControllerList[]")]
-    public class CraniumHeadControllerList : Frostbite.Reflection.Asset
+    public class CraniumHeadControllerList : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Starts as an empty list rather than null, so callers can add entries straight away.

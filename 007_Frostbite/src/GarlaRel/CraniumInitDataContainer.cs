@@ -11,7 +11,7 @@ namespace Frostbite.GarlaRel {
     [Sdk.Reflection.ArrayGuidAttribute("b49dc372-c75a-8021-c10c-c6edd0afb01f")]
     [Sdk.Reflection.ArraySignatureAttribute(2351994064u)]
     [Sdk.Reflection.ArrayNameAttribute("CraniumInitDataContainer[]")]
-    public class CraniumInitDataContainer : Frostbite.Reflection.Asset {
+    public class CraniumInitDataContainer : Jallara.Reflection.Asset {
         /// <summary>
         /// The fields are declared in memory order, while their FieldIndex values run 6, 5, 3, 1,
         /// 2, 4. Keep each attribute with its property when reordering.

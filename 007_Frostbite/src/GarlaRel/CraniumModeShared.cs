@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 namespace Frostbite.GarlaRel {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.ConfirmModalText, which is built instead
     /// <summary>
     /// Holds only a localisation string id, so the modal shows localised text looked up by that id.
     /// </summary>
@@ -21,8 +22,10 @@ namespace Frostbite.GarlaRel {
         public string LocStringId { get { return _LocStringId; } set { _LocStringId = value; } }
         public ConfirmModalText() { _LocStringId = null; }
     }
+#endif
 
     #region Classes
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.EditScreenConfigAsset, which is built instead
     /// <summary>
     /// Screen-level configuration; the property order in source differs from field index order
     /// (Title 1, EditGroups 2, PreviewWidgets 3), and serialization follows the indices, not the
@@ -61,6 +64,7 @@ namespace Frostbite.GarlaRel {
         [global::Sdk.Reflection.NameHashAttribute(827617514u)]
         public List<global::Sdk.Ebx.PointerRef> EditGroups { get { return _EditGroups; } set { _EditGroups = value; } }
     }
+#endif
 
     /// <summary>
     /// Per-option metadata linking an edit option to its preset, camera, event and widget; the

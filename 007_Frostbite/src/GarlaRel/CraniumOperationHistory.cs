@@ -18,7 +18,7 @@ namespace Frostbite.GarlaRel
     [ArrayGuid("559648d3-df2e-cecf-2317-bfe910ac6b24")]
     [ArraySignature(2176005770)]
     [ArrayName("CraniumOperationHistory[]")]
-    public class CraniumOperationHistory : Frostbite.Reflection.Asset
+    public class CraniumOperationHistory : Jallara.Reflection.Asset
     {
         private List<Sdk.Ebx.PointerRef> _Heads = new List<Sdk.Ebx.PointerRef>();
         [FieldIndex(1)]

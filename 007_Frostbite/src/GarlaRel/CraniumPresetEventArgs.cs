@@ -17,7 +17,7 @@ namespace Frostbite.GarlaRel
     [ArrayGuid("fff8b819-2fd9-1f37-0a2f-6726e3979222")]
     [ArraySignature(3666988544)]
     [ArrayName("CraniumPresetEventArgs[]")]
-    public class CraniumPresetEventArgs : Frostbite.Reflection.DataContainer
+    public class CraniumPresetEventArgs : Jallara.Reflection.DataContainer
     {
         private string _ControllerType;
         [FieldIndex(5)]

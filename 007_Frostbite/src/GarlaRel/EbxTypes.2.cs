@@ -305,7 +305,7 @@ namespace Frostbite.GarlaRel
 	{
 		private PointerRef _ColorPreset;
 
-		[FieldIndex(5), FieldTypeInfo(0x63, 0x30, typeof(CraniumShared.CraniumColorPreset)), NameHash(0x5E97B9CD)]
+		[FieldIndex(5), FieldTypeInfo(0x63, 0x30, typeof(Frostbite.SportsATGCoreShared.CraniumColorPreset)), NameHash(0x5E97B9CD)]
 		public PointerRef ColorPreset
 		{
 			get
@@ -649,6 +649,7 @@ namespace Frostbite.GarlaRel
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.EyebrowOptionData, which is built instead
 	[TypeInfo(0x45, 0x8, 0x10), TypeInternalFlags(0x20), NameHash(0x7A14F9C7), TypeGuidAttribute("4dcf2933-c88c-460a-ac8f-8f6942c575c5"), TypeSignatureAttribute(0xA0E7CC14), ArrayGuidAttribute("4dcf2933-c88c-460a-ac8f-8f6942c575c6"), ArraySignatureAttribute(0xA0E7CC14), ArrayName("EyebrowOptionData[]")]
 	public struct EyebrowOptionData
 	{
@@ -686,7 +687,9 @@ namespace Frostbite.GarlaRel
 			_Tag = null;
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.EyebrowArchData, which is built instead
 	/// <summary>
 	/// Embeds EyebrowOptionData by value at offset 0, with its two strings taking 0x0 to 0x10. The
 	/// enum follows at 0x10, and the size 0x18 includes padding.
@@ -732,7 +735,9 @@ namespace Frostbite.GarlaRel
 			_ArchType = EyebrowArchType.EyebrowArch_None;
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.EyebrowShapeData, which is built instead
 	/// <summary>
 	/// Same layout as EyebrowArchData, with a different enum at 0x10. Data shares the same name
 	/// hash in both.
@@ -774,7 +779,9 @@ namespace Frostbite.GarlaRel
 			_ShapeType = EyebrowShapeType.EyebrowShape_None;
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.EyebrowDataOptions, which is built instead
 	/// <summary>
 	/// Shapes and Arches are value lists sitting at 0x20 and 0x28. Each element is laid out as the
 	/// 0x18-byte struct defined above.
@@ -810,4 +817,5 @@ namespace Frostbite.GarlaRel
 			}
 		}
 	}
+#endif
 }

@@ -32,6 +32,7 @@ namespace Frostbite.GarlaRel
 		/// </summary>
 		event_Count = 3,
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.SculptSelectorType, which is built instead
 	[TypeInfo(33035, 4, 4)]
 	[TypeInternalFlags(16)]
 	[NameHash(393269700)]
@@ -56,6 +57,7 @@ namespace Frostbite.GarlaRel
 		/// </summary>
 		SculptSelector_Count = 5,
 	}
+#endif
 }
 namespace Frostbite.SportsATGMaterialRecipeRuntime
 {
@@ -148,6 +150,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		AtgCategorySetupMode_Fixed = 0,
 		AtgCategorySetupMode_Dynamic = 1,
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.AtgCryoRecipeTypeIndex, which is built instead
 	[TypeInfo(33035, 4, 4)]
 	[TypeInternalFlags(16)]
 	[NameHash(4228688351)]
@@ -172,6 +175,8 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		/// </summary>
 		AtgCryoRecipeTypeIndex_Max = 4,
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.AtgDecalSourceType, which is built instead
 	[TypeInfo(33035, 4, 4)]
 	[TypeInternalFlags(16)]
 	[NameHash(1142087226)]
@@ -185,6 +190,8 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		AtgDecalSourceType_Textures = 0,
 		AtgDecalSourceType_Recipe = 1,
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.AtgDecalTransformType, which is built instead
 	[TypeInfo(33035, 4, 4)]
 	[TypeInternalFlags(16)]
 	[NameHash(2596592135)]
@@ -198,6 +205,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		AtgDecalTransformType_Quad = 0,
 		AtgDecalTransformType_Projection = 1,
 	}
+#endif
 	[TypeInfo(33035, 4, 4)]
 	[TypeInternalFlags(16)]
 	[NameHash(785082768)]

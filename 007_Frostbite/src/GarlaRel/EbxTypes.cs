@@ -473,7 +473,7 @@ namespace Frostbite.GarlaRel
 		/// argument limits the target to Asset.
 		/// </summary>
 		[FieldIndex(3)]
-		[FieldTypeInfo(99, 24u, typeof(Frostbite.Reflection.Asset))]
+		[FieldTypeInfo(99, 24u, typeof(Jallara.Reflection.Asset))]
 		[NameHash(1115329238)]
 		public PointerRef FlipbookAsset
 		{
@@ -605,7 +605,7 @@ namespace Frostbite.GarlaRel
 	[ArrayGuid("1c935ff8-77b0-35cc-cb04-4fb043c071ec")]
 	[ArraySignature(4265873049u)]
 	[ArrayName("CraniumPopupDefinitions[]")]
-	public class CraniumPopupDefinitions : Frostbite.Reflection.Asset
+	public class CraniumPopupDefinitions : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// The field initializer runs for every instance because this is a class, so CraniumPopups
@@ -797,7 +797,7 @@ namespace Frostbite.GarlaRel
 	[ArrayGuid("eb2ef12d-5710-45fa-affe-42cd96cc7771")]
 	[ArraySignature(2485775342u)]
 	[ArrayName("CraniumUIPresetData[]")]
-	public class CraniumUIPresetData : Frostbite.Reflection.Asset
+	public class CraniumUIPresetData : Jallara.Reflection.Asset
 	{
 		private PointerRef _IconTexture;
 

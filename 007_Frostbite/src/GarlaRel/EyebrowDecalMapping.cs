@@ -14,7 +14,7 @@ namespace Frostbite.GarlaRel {
     [Sdk.Reflection.ArrayGuidAttribute("63447f4c-a8a8-460a-88aa-929d17283f93")]
     [Sdk.Reflection.ArraySignatureAttribute(3431053788u)]
     [Sdk.Reflection.ArrayNameAttribute("EyebrowDecalMapping[]")]
-    public class EyebrowDecalMapping : Frostbite.Reflection.Asset {
+    public class EyebrowDecalMapping : Jallara.Reflection.Asset {
         private string _EyebrowStr;
         private string _NameTag;
         private uint _GlobalHashId;

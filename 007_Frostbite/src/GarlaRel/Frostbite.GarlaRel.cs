@@ -6,6 +6,7 @@ namespace Frostbite.GarlaRel {
     using Sdk.Reflection;
     
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumMorphInputSetting, which is built instead
     /// <summary>
     /// Adds no members of its own; all settings come from the base input setting class.
     /// </summary>
@@ -22,6 +23,7 @@ namespace Frostbite.GarlaRel {
         public CraniumMorphInputSetting() {
         }
     }
+#endif
 
 	[TypeInfo(69, 16, 64)]
     [NameHash(0xC449FC4D)]

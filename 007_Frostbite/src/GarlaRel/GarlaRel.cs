@@ -220,6 +220,7 @@ namespace Frostbite.GarlaRel
         private float _GlobalConstraintMultiplier = 1.0f;
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumBasicSculptingShape, which is built instead
     /// <summary>
     /// 32-byte struct made of four 8-byte string slots at offsets 0, 8, 16 and 24. All four start
     /// as null.
@@ -257,7 +258,9 @@ namespace Frostbite.GarlaRel
             _PresetSlotTag = null;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumPickingEntityData, which is built instead
     /// <summary>
     /// Entity data with an alignment of 16, unlike the other types here, which use 8. The Vec3 at
     /// offset 32 occupies 16 bytes, so the float fields start at 48.
@@ -301,7 +304,9 @@ namespace Frostbite.GarlaRel
         private float _HighlightOpacity = 0.35f;
         private float _HighlightCursorRadius = 0.15f;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.Bucket, which is built instead
     /// <summary>
     /// Eight-byte struct holding a single list reference at offset 0. The list starts empty, never
     /// null.
@@ -319,7 +324,9 @@ namespace Frostbite.GarlaRel
             _Centroids = new List<float>();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumPSDBucketList, which is built instead
     /// <summary>
     /// Asset wrapping a list of Bucket structs, with the list at offset 32 after the base Asset
     /// fields.
@@ -332,7 +339,9 @@ namespace Frostbite.GarlaRel
 
         private List<Bucket> _Buckets = new List<Bucket>();
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.Indices, which is built instead
     /// <summary>
     /// Same shape as Bucket, but the list holds int values instead of float.
     /// </summary>
@@ -349,7 +358,9 @@ namespace Frostbite.GarlaRel
             _IndexList = new List<int>();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumPSDBucketIndexList, which is built instead
     /// <summary>
     /// Holds one Indices struct inline at offset 32. The struct is embedded directly, not
     /// referenced.
@@ -362,6 +373,7 @@ namespace Frostbite.GarlaRel
 
         private Indices _IndexAsset = new Indices();
     }
+#endif
 
     /// <summary>
     /// SurfaceID and Region are not given starting values, so they default to 0 and to the enum's

@@ -24,7 +24,7 @@ namespace Frostbite.GarlaRel
     [ArrayGuid("cec1e488-d15c-cbe4-ae1f-bebf64ecaa10")]
     [ArraySignature(3389565812u)]
     [ArrayName("CraniumSculptingControllerEventArgs[]")]
-    public class CraniumSculptingControllerEventArgs : Frostbite.Reflection.DataContainer
+    public class CraniumSculptingControllerEventArgs : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Declaration order follows the FieldTypeInfo values (0x18, 0x20, 40), not FieldIndex.
@@ -121,7 +121,7 @@ namespace Frostbite.GarlaRel
     [ArrayGuid("d6e6d5cb-2f26-ff59-9df8-82d51562374c")]
     [ArraySignature(881817891u)]
     [ArrayName("CraniumUIData[]")]
-    public class CraniumUIData : Frostbite.Reflection.Asset
+    public class CraniumUIData : Jallara.Reflection.Asset
     {
         /// <summary>
         /// PresetInfoList is declared first and has the lowest offset, 0x20, yet carries FieldIndex
@@ -182,7 +182,7 @@ namespace Frostbite.GarlaRel
     [ArrayGuid("f4e63fc9-5973-a147-4c53-0ac80b9cd759")]
     [ArraySignature(3813190528u)]
     [ArrayName("CraniumUIDatabase[]")]
-    public class CraniumUIDatabase : Frostbite.Reflection.Asset
+    public class CraniumUIDatabase : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Holds references to CraniumPresetUI assets. Starts as an empty list, not null.
@@ -215,6 +215,7 @@ namespace Frostbite.GarlaRel
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumTransformSpaceComponentData, which is built instead
     [TypeInfo(99, 16, 128)]
     [TypeInternalFlags(96)]
     [NameHash(3096837308u)]
@@ -240,4 +241,5 @@ namespace Frostbite.GarlaRel
             set { _Skeleton = value; }
         }
     }
+#endif
 }

@@ -12,7 +12,7 @@ namespace Frostbite.GiGridBase
     [Sdk.Reflection.ArrayGuidAttribute("7a8810ed-fbc8-f7f8-869c-8997a7b53e92")]
     [Sdk.Reflection.ArraySignatureAttribute(35889542U)]
     [Sdk.Reflection.ArrayNameAttribute("GiGridBaseLevelCustomData[]")]
-    public class GiGridBaseLevelCustomData : Frostbite.Reflection.DataContainer
+    public class GiGridBaseLevelCustomData : Jallara.Reflection.DataContainer
     {
     }
 }

@@ -168,7 +168,7 @@ namespace Frostbite.GiGridBase
 	[ArrayGuid("6af838ac-d418-bbb4-dc18-1b737b4013ea")]
 	[ArraySignature(1884565840u)]
 	[ArrayName("GiGridStreamingGroupAsset[]")]
-	public class GiGridStreamingGroupAsset : Frostbite.Reflection.Asset
+	public class GiGridStreamingGroupAsset : Jallara.Reflection.Asset
 	{
 		private ResourceRef _PackedStreamingGroupResource;
 		private string _GiGridAssetPath;
@@ -235,7 +235,7 @@ namespace Frostbite.GiGridBase
 	[ArrayGuid("f2d5457e-9249-f673-ad2f-7dada3651961")]
 	[ArraySignature(2529373527u)]
 	[ArrayName("GiGridTag[]")]
-	public class GiGridTag : Frostbite.Reflection.Asset
+	public class GiGridTag : Jallara.Reflection.Asset
 	{
 	}
 }

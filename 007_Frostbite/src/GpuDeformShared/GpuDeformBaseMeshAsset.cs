@@ -11,7 +11,7 @@ namespace Frostbite.GpuDeformShared
     [Sdk.Reflection.NameHashAttribute(1314363530)]
     [Sdk.Reflection.TypeGuidAttribute("510f5682-bbfc-d5ac-7992-9f0c75816870")]
     [Sdk.Reflection.TypeSignatureAttribute(1618422348)]
-    public class GpuDeformBaseMeshAsset : Frostbite.Reflection.Asset
+    public class GpuDeformBaseMeshAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Initialized empty so an asset with no subsets serializes as an empty list, not as null.

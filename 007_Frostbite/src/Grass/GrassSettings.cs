@@ -15,7 +15,7 @@ namespace Frostbite.Grass {
     [Sdk.Reflection.ArrayGuid("31be392d-3c38-1504-46a3-33128de2a1d5")]
     [Sdk.Reflection.ArraySignature(3122423027u)]
     [Sdk.Reflection.ArrayName("GrassSettings[]")]
-    public class GrassSettings : Frostbite.Reflection.DataContainer {
+    public class GrassSettings : Jallara.Reflection.DataContainer {
         /// <summary>
         /// These backing fields have no initializer, so they start at the language default: 0 for
         /// the uint and int fields and false for the bools. Any other default lives in the

@@ -15,7 +15,7 @@ namespace Frostbite.GrassShared
     [ArrayGuid("4ffd1278-58e8-3d64-cd4e-185480ff614d")]
     [ArraySignature(4191749560u)]
     [ArrayName("GrassSurfaceAppearanceAsset[]")]
-    public class GrassSurfaceAppearanceAsset : Frostbite.Reflection.Asset
+    public class GrassSurfaceAppearanceAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Members are declared in ascending order of the second FieldTypeInfo argument, not in

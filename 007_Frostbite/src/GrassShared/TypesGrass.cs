@@ -211,7 +211,7 @@ namespace Frostbite.GrassShared {
 	[ArrayName("GrassEntityData[]")]
 	[TypeInfo(99, 16, 160)]
 	[TypeInternalFlags(96)]
-	public class GrassEntityData : global::Jallara.GameplaySim.GameComponentEntityData {
+	public class GrassEntityData : global::Frostbite.Entity.GameComponentEntityData {
 		/// <summary>
 		/// Starts as an empty list, never null, on a freshly constructed instance. The setter
 		/// stores whatever reference it is given.

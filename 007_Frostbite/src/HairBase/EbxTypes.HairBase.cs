@@ -1,5 +1,6 @@
 namespace Frostbite.HairBase
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.HairBase.StreamingLodRatios, which is built instead
     /// <summary>
     /// This 4-byte struct holds a single float at offset 0.
     /// </summary>
@@ -39,6 +40,7 @@ namespace Frostbite.HairBase
 
         private float _StrandRatio;
     }
+#endif
 
     [Sdk.Reflection.TypeInfoAttribute(32837, 4, 16)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(4096)]

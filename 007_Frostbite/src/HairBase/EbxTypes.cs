@@ -498,7 +498,7 @@ namespace Frostbite.HairBase {
     [Sdk.Reflection.ArrayGuidAttribute("1e64fba1-5618-1ad0-c86f-34e048955ab1")]
     [Sdk.Reflection.ArraySignatureAttribute(968201355u)]
     [Sdk.Reflection.ArrayNameAttribute("StrandHairAttachment[]")]
-    public class StrandHairAttachment : Frostbite.Reflection.DataContainer {
+    public class StrandHairAttachment : Jallara.Reflection.DataContainer {
         private Sdk.Ebx.PointerRef _AttachmentMesh;
         private uint _StrandRefOrientationIndex;
         private uint _IndexInAsset;
@@ -609,7 +609,7 @@ namespace Frostbite.HairBase {
     [Sdk.Reflection.ArrayGuidAttribute("06a99db4-cd95-8b41-9abd-b3a627901452")]
     [Sdk.Reflection.ArraySignatureAttribute(441998163u)]
     [Sdk.Reflection.ArrayNameAttribute("HairGroupNode[]")]
-    public class HairGroupNode : Frostbite.Reflection.DataContainer {
+    public class HairGroupNode : Jallara.Reflection.DataContainer {
     }
     [Sdk.Reflection.TypeInfoAttribute((ushort)69, (byte)8, (ushort)16)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)32)]
@@ -685,7 +685,7 @@ namespace Frostbite.HairBase {
     [Sdk.Reflection.ArrayGuidAttribute("96daaebe-9c7f-a203-ef87-caab3823c003")]
     [Sdk.Reflection.ArraySignatureAttribute(3058172699u)]
     [Sdk.Reflection.ArrayNameAttribute("ToolGrabbingBall[]")]
-    public class ToolGrabbingBall : Frostbite.Reflection.DataContainer {
+    public class ToolGrabbingBall : Jallara.Reflection.DataContainer {
         private Frostbite.Reflection.Vec3 _Pos = new Frostbite.Reflection.Vec3();
         /// <summary>
         /// Radius and Active have no initializers, so a new ball starts with radius 0 and inactive.
@@ -734,7 +734,7 @@ namespace Frostbite.HairBase {
     [Sdk.Reflection.ArrayGuidAttribute("c1db2ae4-b5a8-e79f-7ecc-013b33d56c8a")]
     [Sdk.Reflection.ArraySignatureAttribute(2868255130u)]
     [Sdk.Reflection.ArrayNameAttribute("StrandHairGroup[]")]
-    public class StrandHairGroup : Frostbite.Reflection.DataContainer {
+    public class StrandHairGroup : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The list starts empty rather than null so callers can add to it at once. The setter can
         /// still swap in any list, including null.
@@ -816,6 +816,6 @@ namespace Frostbite.HairBase {
     [Sdk.Reflection.ArrayGuidAttribute("5e1890a9-006f-2dc6-c1d1-8424288e01c6")]
     [Sdk.Reflection.ArraySignatureAttribute(482243198u)]
     [Sdk.Reflection.ArrayNameAttribute("HairDisplayGroup[]")]
-    public class HairDisplayGroup : Frostbite.Reflection.DataContainer {
+    public class HairDisplayGroup : Jallara.Reflection.DataContainer {
     }
 }

@@ -861,7 +861,7 @@ namespace Frostbite.HairBase {
     [ArrayGuidAttribute("6a816460-fc84-e68b-bc91-872a048cabeb")]
     [ArraySignatureAttribute(1064247103u)]
     [ArrayNameAttribute("StrandHairExternalCollisionLayersAsset[]")]
-    public class StrandHairExternalCollisionLayersAsset : Frostbite.Reflection.Asset {
+    public class StrandHairExternalCollisionLayersAsset : Jallara.Reflection.Asset {
         [FieldIndexAttribute(1)]
         [FieldTypeInfoAttribute(137, 32u, null)]
         [NameHashAttribute(2549054848u)]

@@ -19,7 +19,7 @@ namespace Frostbite.HairBase
     [ArrayGuid("a0a99326-8495-f29a-b467-ab9be4f07b4b")]
     [ArraySignature(3963802901U)]
     [ArrayName("StrandHairBindAsset[]")]
-    public class StrandHairBindAsset : Frostbite.Reflection.Asset
+    public class StrandHairBindAsset : Jallara.Reflection.Asset
     {
         #region -- Raw Fields ---
 

@@ -13,6 +13,6 @@ namespace Frostbite.HairBase;
 [Sdk.Reflection.ArrayGuid("51f3b600-94ce-1d73-78a3-69aa4d9b013b")]
 [Sdk.Reflection.ArraySignature(551429852U)]
 [Sdk.Reflection.ArrayName("StrandHairExpressionShaderWrapper[]")]
-public class StrandHairExpressionShaderWrapper : Frostbite.Reflection.DataContainer
+public class StrandHairExpressionShaderWrapper : Jallara.Reflection.DataContainer
 {
 }

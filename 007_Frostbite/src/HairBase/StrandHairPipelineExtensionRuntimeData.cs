@@ -14,7 +14,7 @@ namespace Frostbite.HairBase;
 [Sdk.Reflection.ArraySignature(3841044352U)]
 [Sdk.Reflection.ArrayName("StrandHairPipelineExtensionRuntimeData[]")]
 [IsAbstract]
-public class StrandHairPipelineExtensionRuntimeData : Frostbite.Reflection.Asset
+public class StrandHairPipelineExtensionRuntimeData : Jallara.Reflection.Asset
 {
     /// <summary>
     /// Reference typed to StrandHairBindAsset, stored at byte offset 32.

@@ -14,6 +14,6 @@ namespace Frostbite.HairBase;
 [Sdk.Reflection.ArraySignature(1425308230U)]
 [Sdk.Reflection.ArrayName("StrandHairPipelineExtensionSettings[]")]
 [IsAbstract]
-public class StrandHairPipelineExtensionSettings : Frostbite.Reflection.Asset
+public class StrandHairPipelineExtensionSettings : Jallara.Reflection.Asset
 {
 }

@@ -14,7 +14,7 @@ using System.Collections.Generic;
 [Sdk.Reflection.ArrayGuid("deb9c1c5-411d-b197-4163-2b30dc1591e1")]
 [Sdk.Reflection.ArraySignature(308379873U)]
 [Sdk.Reflection.ArrayName("StrandHairStreamingLodGroup[]")]
-public class StrandHairStreamingLodGroup : Frostbite.Reflection.Asset
+public class StrandHairStreamingLodGroup : Jallara.Reflection.Asset
 {
     [FieldIndex(1)]
     [FieldTypeInfo((ushort)137, 32u, null)]

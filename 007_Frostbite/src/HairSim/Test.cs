@@ -278,6 +278,7 @@ namespace Frostbite.HairSim {
         public StrandHairComponentDataTemplate() {
         }
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.HairRender.StrandHairVEComponent, which is built instead
     /// <summary>
     /// Carries IsAbstract and no TypeSignature or internal-flags attribute. The C# class itself is
     /// still instantiable.
@@ -292,6 +293,7 @@ namespace Frostbite.HairSim {
         public StrandHairVEComponent() {
         }
     }
+#endif
     /// <summary>
     /// Visual environment settings for hair rendering. Initializers below supply the defaults used
     /// when a file omits a field.

@@ -9,7 +9,7 @@ namespace Frostbite.HapticsShared;
 [Sdk.Reflection.ArrayGuid("b719f859-991f-3ebe-96c2-b11e5cd59529")]
 [Sdk.Reflection.ArraySignature(400200550u)]
 [Sdk.Reflection.ArrayName("AudioVibrationAsset[]")]
-public class AudioVibrationAsset : Frostbite.Reflection.Asset
+public class AudioVibrationAsset : Jallara.Reflection.Asset
 {
     /// <see cref="!:Frostbite.HapticsShared.AudioVibrationAsset.VibrationTypeData"/>
     [Sdk.Reflection.FieldIndex(1)]

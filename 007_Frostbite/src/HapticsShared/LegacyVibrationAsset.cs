@@ -15,7 +15,7 @@ namespace Frostbite.HapticsShared
 	[ArrayGuid("38ef469e-e537-9a22-fc34-56f07a31764c")]
 	[ArraySignature(2294013499u)]
 	[ArrayName("LegacyVibrationAsset[]")]
-	public class LegacyVibrationAsset : Frostbite.Reflection.Asset
+	public class LegacyVibrationAsset : Jallara.Reflection.Asset
 	{
         [FieldTypeInfo(137, 32, null), FieldIndex(1), NameHash(1970613468u)]
 		public List<LegacyVibrationData> VibrationData

@@ -286,7 +286,7 @@ namespace Frostbite.IMGUIRuntime
     [ArrayGuid("349eafe0-4852-d370-4cbd-0256eb0cee1b")]
     [ArraySignature(2272603011u)]
     [ArrayName("ImGuiDebugMenu[]")]
-    public class ImGuiDebugMenu : Frostbite.Reflection.Asset
+    public class ImGuiDebugMenu : Jallara.Reflection.Asset
     {
         /// <summary>
         /// FieldIndex 1 at offset 32 sits ahead of Items at offset 40. Items matches the group's

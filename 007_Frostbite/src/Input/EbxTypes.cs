@@ -307,6 +307,7 @@ namespace Frostbite.MeshBase
 {
 	#region -- BoneMayaTransformData --
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Skeleton.BoneMayaTransformData, which is built instead
 	[TypeInfo(32837, 16, 32)]
 	[TypeInternalFlags(4096)]
 	[NameHash(1212086290u)]
@@ -349,11 +350,13 @@ namespace Frostbite.MeshBase
 			_Rotation = new Frostbite.Reflection.Vec3();
 		}
 	}
+#endif
 
 	#endregion
 
 	#region -- SubSkeleton --
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Skeleton.SubSkeleton, which is built instead
 	[TypeInfo(69, 8, 24)]
 	[TypeInternalFlags(4096)]
 	[NameHash(3863042418u)]
@@ -409,11 +412,13 @@ namespace Frostbite.MeshBase
 			_BoneMap = new List<int>();
 		}
 	}
+#endif
 
 	#endregion
 
 	#region -- BoneNameOverride --
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Skeleton.BoneNameOverride, which is built instead
 	/// <summary>
 	/// There is no constructor, so OverrideBoneName starts as null in every instance, not as an
 	/// empty string.
@@ -450,11 +455,13 @@ namespace Frostbite.MeshBase
 		}
 		private string _OverrideBoneName;
 	}
+#endif
 
 	#endregion
 
 	#region -- GameplayBoneBoneIndexPair --
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Skeleton.GameplayBoneBoneIndexPair, which is built instead
 	[TypeInfo(32837, 4, 8)]
 	[TypeInternalFlags(4096)]
 	[NameHash(2032185950u)]
@@ -497,11 +504,13 @@ namespace Frostbite.MeshBase
 			_GameplayBone = GameplayBones.GameplayBones_UndefinedBone;
 		}
 	}
+#endif
 
 	#endregion
 
 	#region -- SkeletonAsset --
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Skeleton.SkeletonAsset, which is built instead
 	[TypeInfo(99, 8, 144)]
 	[TypeInternalFlags(576)]
 	[NameHash(3354470943u)]
@@ -679,11 +688,13 @@ namespace Frostbite.MeshBase
 		}
 		private List<GameplayBoneBoneIndexPair> _GameplayBonesToServerSkeleton = new List<GameplayBoneBoneIndexPair>();
 	}
+#endif
 
 	#endregion
 
 	#region -- GameplayBone --
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Skeleton.GameplayBone, which is built instead
 	/// <summary>
 	/// GameplayBone shares its name hash with the GameplayBone field of GameplayBoneBoneIndexPair.
 	/// The hash identifies a name, not a type, so the two are not interchangeable.
@@ -727,11 +738,13 @@ namespace Frostbite.MeshBase
 			_Bone = GameplayBones.GameplayBones_UndefinedBone;
 		}
 	}
+#endif
 
 	#endregion
 
 	#region -- BoneSelection --
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Skeleton.BoneSelection, which is built instead
 	[TypeInfo(69, 8, 8)]
 	[TypeInternalFlags(4096)]
 	[NameHash(718380912u)]
@@ -762,6 +775,7 @@ namespace Frostbite.MeshBase
 			_BoneNameHashes = new List<uint>();
 		}
 	}
+#endif
 
 	#endregion
 }

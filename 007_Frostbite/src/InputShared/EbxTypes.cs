@@ -17,7 +17,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("d536f207-f260-858a-e64d-aaddbc4abe8b")]
     [ArraySignatureAttribute(1352792370u)]
     [ArrayNameAttribute("InputProcessorOverrideData[]")]
-    public class InputProcessorOverrideData : Frostbite.Reflection.DataContainer
+    public class InputProcessorOverrideData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The list is created empty, but the setter accepts any list, including null, so readers
@@ -313,7 +313,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("79af802c-a742-e07a-3383-c540bbe4a642")]
     [ArraySignatureAttribute(2966878484u)]
     [ArrayNameAttribute("ButtonPromptOperatorData[]")]
-    public class ButtonPromptOperatorData : Frostbite.Reflection.DataContainer
+    public class ButtonPromptOperatorData : Jallara.Reflection.DataContainer
     {
         private string _LocalizedName;
         /// <summary>
@@ -400,7 +400,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("519153f6-add7-dea9-f99c-94385a3f917a")]
     [ArraySignatureAttribute(259136707u)]
     [ArrayNameAttribute("ButtonPromptMetadataMap[]")]
-    public class ButtonPromptMetadataMap : Frostbite.Reflection.DataContainer
+    public class ButtonPromptMetadataMap : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// All four lists start empty, but each setter accepts null.
@@ -537,7 +537,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("22d1bc86-67b9-5033-630e-ea9e7d594f49")]
     [ArraySignatureAttribute(114829715u)]
     [ArrayNameAttribute("InputHardware[]")]
-    public class InputHardware : Frostbite.Reflection.DataContainer
+    public class InputHardware : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// All lists start empty, but each setter accepts null.
@@ -608,7 +608,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("5177a81f-613f-8d2f-c7e2-426783c6ab0f")]
     [ArraySignatureAttribute(901007950u)]
     [ArrayNameAttribute("SupportedDevice[]")]
-    public class SupportedDevice : Frostbite.Reflection.DataContainer
+    public class SupportedDevice : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Starts empty, but the setter accepts null.
@@ -655,7 +655,7 @@ namespace Frostbite.InputShared
     [ArrayGuidAttribute("c37b0f36-8ccc-57e8-9d7c-43aa7512a3b5")]
     [ArraySignatureAttribute(3693639105u)]
     [ArrayNameAttribute("InputLayerMapping[]")]
-    public class InputLayerMapping : Frostbite.Reflection.DataContainer
+    public class InputLayerMapping : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The initializer is fully qualified because the property named InputLayer would otherwise

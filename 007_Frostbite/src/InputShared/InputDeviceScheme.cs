@@ -9,7 +9,7 @@ namespace Frostbite.InputShared;
 [Sdk.Reflection.ArrayGuid("14e8287d-36fc-dcd9-cc12-01738642d0a1")]
 [Sdk.Reflection.ArraySignature(1922204576u)]
 [Sdk.Reflection.ArrayName("InputDeviceScheme[]")]
-public class InputDeviceScheme : Frostbite.Reflection.DataContainer
+public class InputDeviceScheme : Jallara.Reflection.DataContainer
 {
     /// <see cref="!:Frostbite.InputShared.InputDeviceScheme.Schemes"/>
     [Sdk.Reflection.FieldIndex(2)]

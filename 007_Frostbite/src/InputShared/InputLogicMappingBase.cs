@@ -14,7 +14,7 @@ namespace Frostbite.InputShared
     [ArraySignature(1488842984u)]
     [ArrayName("InputLogicMappingBase[]")]
     [IsAbstract]
-    public class InputLogicMappingBase : Frostbite.Reflection.DataContainer
+    public class InputLogicMappingBase : Jallara.Reflection.DataContainer
     {
     }
 }

@@ -70,7 +70,7 @@ public struct EntryInputActionBinding
 [Sdk.Reflection.ArrayGuid("d475ed0c-aa94-6f50-10ae-e5f9bbfbaead")]
 [Sdk.Reflection.ArraySignature(2768764863U)]
 [Sdk.Reflection.ArrayName("EntryInputActionBindingsData[]")]
-public class EntryInputActionBindingsData : Frostbite.Reflection.Asset
+public class EntryInputActionBindingsData : Jallara.Reflection.Asset
 {
 	/// <summary>
 	/// Counters start at zero and are plain settable values. Nothing in this type keeps them in
@@ -145,7 +145,7 @@ public class EntryInputActionBindingsData : Frostbite.Reflection.Asset
 [Sdk.Reflection.ArraySignature(3727228578U)]
 [Sdk.Reflection.ArrayName("InputActionData[]")]
 [Sdk.Reflection.IsAbstract]
-public class InputActionData : Frostbite.Reflection.DataContainer
+public class InputActionData : Jallara.Reflection.DataContainer
 {
 	/// <summary>
 	/// All three flags default to false, so an entry is digital, unnegated and signed unless data
@@ -466,7 +466,7 @@ public class MotionInputActionData : AxesInputActionData
 [Sdk.Reflection.ArrayGuid("d795e871-dd2a-7d07-4749-5254782c236e")]
 [Sdk.Reflection.ArraySignature(3451879228U)]
 [Sdk.Reflection.ArrayName("InputActionsData[]")]
-public class InputActionsData : Frostbite.Reflection.DataContainer
+public class InputActionsData : Jallara.Reflection.DataContainer
 {
 	/// <summary>
 	/// Holds references, not inline objects. The FieldTypeInfo names InputActionData as the element

@@ -211,7 +211,7 @@ namespace Frostbite.InputShared
     [ArraySignature(0x0CEF3D60)]
     [ArrayName("InputProcessor[]")]
     [IsAbstract]
-    public class InputProcessor : Frostbite.Reflection.Asset
+    public class InputProcessor : Jallara.Reflection.Asset
     {
         #region - Fields -
         
@@ -278,7 +278,7 @@ namespace Frostbite.InputShared
     [ArrayGuid("507c40de-486e-0c9c-21e0-2215a9cdb180")]
     [ArraySignature(0xF28E6439)]
     [ArrayName("PlayerInputActionMapping[]")]
-    public class PlayerInputActionMapping : Frostbite.Reflection.DataContainer
+    public class PlayerInputActionMapping : Jallara.Reflection.DataContainer
     {
         #region - Fields -
         
@@ -341,7 +341,7 @@ namespace Frostbite.InputShared
     [ArrayGuid("7f18d945-66aa-90a8-185d-5648b79d5cf4")]
     [ArraySignature(0xAB4368C3)]
     [ArrayName("InputSchemeDescription[]")]
-    public class InputSchemeDescription : Frostbite.Reflection.Asset
+    public class InputSchemeDescription : Jallara.Reflection.Asset
     {
         #region - Fields -
         
@@ -384,7 +384,7 @@ namespace Frostbite.InputShared
     [ArraySignature(0x53D5D0A1)]
     [ArrayName("InputSchemeBase[]")]
     [IsAbstract]
-    public class InputSchemeBase : Frostbite.Reflection.Asset
+    public class InputSchemeBase : Jallara.Reflection.Asset
     {
         #region - Fields -
         #endregion
@@ -469,7 +469,7 @@ namespace Frostbite.InputShared
     [ArrayGuid("c8790e00-9262-3eb2-40fa-745be1800cc8")]
     [ArraySignature(0x298C3B6D)]
     [ArrayName("DeviceSet[]")]
-    public class DeviceSet : Frostbite.Reflection.DataContainer
+    public class DeviceSet : Jallara.Reflection.DataContainer
     {
         #region - Fields -
         
@@ -557,7 +557,7 @@ namespace Frostbite.InputShared
     [ArrayGuid("44cf538b-5424-6cc9-5936-1220a1870995")]
     [ArraySignature(0x301B5616)]
     [ArrayName("PlayerInputToEntryInputMapping[]")]
-    public class PlayerInputToEntryInputMapping : Frostbite.Reflection.DataContainer
+    public class PlayerInputToEntryInputMapping : Jallara.Reflection.DataContainer
     {
         #region - Fields -
         
@@ -624,7 +624,7 @@ namespace Frostbite.InputShared
     [ArrayGuid("8d8de497-ec34-7d7f-d03d-5b7973794713")]
     [ArraySignature(0x9C378A95)]
     [ArrayName("ProcessorConsumeItem[]")]
-    public class ProcessorConsumeItem : Frostbite.Reflection.DataContainer
+    public class ProcessorConsumeItem : Jallara.Reflection.DataContainer
     {
         #region - Fields -
         
@@ -693,7 +693,7 @@ namespace Frostbite.InputShared
     [ArrayGuid("8a346ed7-5a7c-611d-0c28-4e7f510aa571")]
     [ArraySignature(0x0E8877A2)]
     [ArrayName("InputSchemeConfiguration[]")]
-    public class InputSchemeConfiguration : Frostbite.Reflection.Asset
+    public class InputSchemeConfiguration : Jallara.Reflection.Asset
     {
         #region - Fields -
         
@@ -1063,7 +1063,7 @@ namespace Frostbite.InputShared
     [ArrayGuid("5cc2d5b7-9192-622c-e55b-bf36a79702c9")]
     [ArraySignature(0x2C967FA1)]
     [ArrayName("BaseInputSettings[]")]
-    public class BaseInputSettings : Frostbite.Reflection.DataContainer
+    public class BaseInputSettings : Jallara.Reflection.DataContainer
     {
         #region - Fields -
         #endregion

@@ -144,6 +144,7 @@ namespace Frostbite.LegacyUIBase
 		UIElementAlignment_Count = 8,
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameBase.UIImCommandType, which is built instead
 	/// <summary>
 	/// The values are sparse signed 32-bit numbers rather than a 0-based run, so they can't index
 	/// an array or size a table. Unlike the plain enums, ArraySignature here differs from
@@ -192,7 +193,9 @@ namespace Frostbite.LegacyUIBase
 		UIImCommandType_HitZone = 1959288086,
 		UIImCommandType_LineList = 2052989713,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameBase.UIImReverseDataType, which is built instead
 	/// <summary>
 	/// Like UIImCommandType, the values are sparse and signed, and the array signature differs from
 	/// the type signature.
@@ -224,10 +227,12 @@ namespace Frostbite.LegacyUIBase
 		UIImReverseDataType_Vec3 = 798988937,
 		UIImReverseDataType_Vec4 = 798988942,
 	}
+#endif
 }
 
 namespace Frostbite.LegacyUIClient
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIDrawBlendCommandType, which is built instead
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]
 	[Sdk.Reflection.NameHash(325467901)]
@@ -244,7 +249,9 @@ namespace Frostbite.LegacyUIClient
 		UIDrawBlendCommandType_Push = 0,
 		UIDrawBlendCommandType_Pop = 1,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIDrawColorCommandType, which is built instead
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]
 	[Sdk.Reflection.NameHash(3826697030)]
@@ -258,7 +265,9 @@ namespace Frostbite.LegacyUIClient
 		UIDrawColorCommandType_Push = 0,
 		UIDrawColorCommandType_Pop = 1,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIDrawDepthCommandType, which is built instead
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]
 	[Sdk.Reflection.NameHash(2403249102)]
@@ -272,7 +281,9 @@ namespace Frostbite.LegacyUIClient
 		UIDrawDepthCommandType_Push = 0,
 		UIDrawDepthCommandType_Pop = 1,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIDrawStencilCommandType, which is built instead
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]
 	[Sdk.Reflection.NameHash(2847837258)]
@@ -286,7 +297,9 @@ namespace Frostbite.LegacyUIClient
 		UIDrawStencilCommandType_Push = 0,
 		UIDrawStencilCommandType_Pop = 1,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIDrawStencilMaskCommandType, which is built instead
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]
 	[Sdk.Reflection.NameHash(945909666)]
@@ -300,7 +313,9 @@ namespace Frostbite.LegacyUIClient
 		UIDrawStencilMaskCommandType_Push = 0,
 		UIDrawStencilMaskCommandType_Pop = 1,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIDrawTransformCommandType, which is built instead
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]
 	[Sdk.Reflection.NameHash(2729448608)]
@@ -319,7 +334,9 @@ namespace Frostbite.LegacyUIClient
 		UIDrawTransformCommandType_Replace = 1,
 		UIDrawTransformCommandType_Pop = 2,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIDrawViewportCommandType, which is built instead
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]
 	[Sdk.Reflection.NameHash(1130478184)]
@@ -333,7 +350,9 @@ namespace Frostbite.LegacyUIClient
 		UIDrawViewportCommandType_Push = 0,
 		UIDrawViewportCommandType_Pop = 1,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIInputCommandType, which is built instead
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]
 	[Sdk.Reflection.NameHash(2269309787)]
@@ -352,6 +371,7 @@ namespace Frostbite.LegacyUIClient
 		UIInputCommandType_RequestText = 5,
 		UIInputCommandType_MadeTextInputRequest = 6,
 	}
+#endif
 }
 
 namespace Frostbite.LegacyUIShared
@@ -410,6 +430,7 @@ namespace Frostbite.LegacyUIShared
 		UILayoutMode_PositionExpansion = 1,
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.UIMessageType, which is built instead
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]
 	[Sdk.Reflection.NameHash(1284367657)]
@@ -462,6 +483,7 @@ namespace Frostbite.LegacyUIShared
 		UIMessageType_Killed = 34,
 		UIMessageType_Died = 35,
 	}
+#endif
 
 	[Sdk.Reflection.TypeInfo(33035, 4, 4)]
 	[Sdk.Reflection.TypeInternalFlags(16)]

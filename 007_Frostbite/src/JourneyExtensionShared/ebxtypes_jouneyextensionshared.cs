@@ -2,7 +2,7 @@ namespace Frostbite.JourneyExtensionShared
 {
 	/// <summary>
 	/// Asset record of 40 bytes whose only field of its own, SourceFile, sits at offset 32. The
-	/// lower offsets are laid out by Frostbite.Reflection.Asset.
+	/// lower offsets are laid out by Jallara.Reflection.Asset.
 	/// </summary>
 	[Sdk.Reflection.TypeInfoAttribute(99, 8, 40)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute(96)]
@@ -12,7 +12,7 @@ namespace Frostbite.JourneyExtensionShared
 	[Sdk.Reflection.ArrayGuidAttribute("88e3980d-2cbe-1735-b4a0-e1db792c1583")]
 	[Sdk.Reflection.ArraySignatureAttribute(1822846869)]
 	[Sdk.Reflection.ArrayNameAttribute("JourneyAsset[]")]
-	public class JourneyAsset : Frostbite.Reflection.Asset
+	public class JourneyAsset : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// No default is assigned, so SourceFile stays null until it is read or set.
@@ -51,7 +51,7 @@ namespace Frostbite.JourneyExtensionShared
 	[Sdk.Reflection.ArrayGuidAttribute("7a7b8872-1240-a4e1-653f-e5299af1e53c")]
 	[Sdk.Reflection.ArraySignatureAttribute(1907126241)]
 	[Sdk.Reflection.ArrayNameAttribute("JourneyAssetImportParams[]")]
-	public class JourneyAssetImportParams : Frostbite.Reflection.DataContainer
+	public class JourneyAssetImportParams : Jallara.Reflection.DataContainer
 	{
 		private string _AssetName;
 		private string _SourceFile;

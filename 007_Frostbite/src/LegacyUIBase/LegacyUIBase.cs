@@ -6,6 +6,7 @@ using System;
 namespace Frostbite.LegacyUIBase
 {
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameBase.UITextureMappingBaseAsset, which is built instead
     /// <summary>
     /// Abstract base: asset fields elsewhere point at it through a PointerRef (see
     /// UITextureMappingAssetBinding.Mapping), so any concrete texture mapping asset must derive
@@ -24,6 +25,7 @@ namespace Frostbite.LegacyUIBase
     {
         public UITextureMappingBaseAsset() { }
     }
+#endif
 
 
     /// <summary>
@@ -39,7 +41,7 @@ namespace Frostbite.LegacyUIBase
     [ArraySignature(3760509123)]
     [ArrayName("UIElementFontStyleBaseAsset[]")]
     [IsAbstract]
-    public class UIElementFontStyleBaseAsset : Frostbite.Reflection.Asset
+    public class UIElementFontStyleBaseAsset : Jallara.Reflection.Asset
     {
         public UIElementFontStyleBaseAsset() { }
     }
@@ -58,12 +60,13 @@ namespace Frostbite.LegacyUIBase
     [ArraySignature(3498785973)]
     [ArrayName("UIElementFontEffectBaseAsset[]")]
     [IsAbstract]
-    public class UIElementFontEffectBaseAsset : Frostbite.Reflection.Asset
+    public class UIElementFontEffectBaseAsset : Jallara.Reflection.Asset
     {
         public UIElementFontEffectBaseAsset() { }
     }
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameBase.UITextureMappingAssetBinding, which is built instead
     /// <summary>
     /// Pairs a texture mapping asset reference with a compartment number; Mapping sits at offset 0
     /// and Compartment at offset 8, directly after the 8-byte reference.
@@ -108,6 +111,7 @@ namespace Frostbite.LegacyUIBase
             set { _Compartment = value; }
         }
     }
+#endif
 
 
     /// <summary>
@@ -272,6 +276,7 @@ namespace Frostbite.LegacyUIBase
     }
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameBase.UIImScreenHandle, which is built instead
     /// <summary>
     /// Declares no fields; TypeInfo gives a 2-byte size, so the handle's layout is described only
     /// by these attributes.
@@ -287,8 +292,10 @@ namespace Frostbite.LegacyUIBase
     {
         public UIImScreenHandle() { }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameBase.UIImCommandHandle, which is built instead
     /// <summary>
     /// Declares no fields, like UIImScreenHandle; its 2-byte size comes only from TypeInfo.
     /// </summary>
@@ -303,8 +310,10 @@ namespace Frostbite.LegacyUIBase
     {
         public UIImCommandHandle() { }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameBase.UIImReverseHandle, which is built instead
     /// <summary>
     /// Declares no fields, like UIImScreenHandle; its 2-byte size comes only from TypeInfo.
     /// </summary>
@@ -319,8 +328,10 @@ namespace Frostbite.LegacyUIBase
     {
         public UIImReverseHandle() { }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameBase.UIImScreenStaticState, which is built instead
     /// <summary>
     /// The string sits at offset 0 and takes 8 bytes; the numeric fields follow from offset 8, with
     /// Compartment at 20 and the one-byte FieldFlagChanged0 at 22.
@@ -413,8 +424,10 @@ namespace Frostbite.LegacyUIBase
             set { _FieldFlagChanged0 = value; }
         }
     }
+#endif
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameBase.UIScreenSamplerSettings, which is built instead
     /// <summary>
     /// Four 4-byte fields fill offsets 0, 4, 8 and 12. AnisotropyDegree has index 3 although it is
     /// first by offset, so do not renumber the indices to match offsets.
@@ -481,4 +494,5 @@ namespace Frostbite.LegacyUIBase
             set { _MipFilter = value; }
         }
     }
+#endif
 }

@@ -5,6 +5,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.LegacyUIClient
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIDrawClearCommandDynamicState, which is built instead
     /// <summary>
     /// The second FieldTypeInfo argument tracks each field's byte offset in the 32-byte, 16-aligned
     /// layout: Color at 0 (16 bytes), ClearMask at 16, FieldFlagChanged0 at 20 and Stencil at 21.
@@ -103,7 +104,9 @@ namespace Frostbite.LegacyUIClient
             _Color = new Vec4();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIDrawSectionNameCommandDynamicState, which is built instead
     /// <summary>
     /// The layout is 16 bytes with 8-byte alignment. Name is a string reference at offset 0 and the
     /// flag byte sits at 8.
@@ -154,7 +157,9 @@ namespace Frostbite.LegacyUIClient
             _FieldFlagChanged0 = 0;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIMouseInputCommandStaticState, which is built instead
     /// <summary>
     /// The layout is 6 bytes with 2-byte alignment. The flag byte sits at 0 and ReverseHandle at 2,
     /// though ReverseHandle has FieldIndex 0.
@@ -204,7 +209,9 @@ namespace Frostbite.LegacyUIClient
             _ReverseHandle = new UIImReverseHandle();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIMouseInputCommandDynamicState, which is built instead
     /// <summary>
     /// Offsets add up as follows: ScreenLocalTransform takes 0 to 64, Plane sits at 64, ListenRect
     /// at 80, Tag at 96 (an 8-byte reference), the mask at 104 and the flag at 108. The whole type
@@ -323,7 +330,9 @@ namespace Frostbite.LegacyUIClient
             _ListenRect = new Vec4();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIInputCommandStaticState, which is built instead
     /// <summary>
     /// InputAction sits at 0, CommandType at 4, ZDepth at 8 and the flag at 12. ReverseHandle sits
     /// at 14 to keep its 2-byte alignment, and the 20-byte size rounds 14 + 6 up to a multiple of
@@ -425,7 +434,9 @@ namespace Frostbite.LegacyUIClient
             _ReverseHandle = new UIImReverseHandle();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIScreenProjectionCommandStaticState, which is built instead
     [TypeInfo(69, 2, 6)]
     [NameHash(4059573850)]
     [TypeGuid("5052366c-8b3b-0b52-55fc-6e8e31806551")]
@@ -471,7 +482,9 @@ namespace Frostbite.LegacyUIClient
             _ReverseHandle = new UIImReverseHandle();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIScreenProjectionCommandDynamicState, which is built instead
     /// <summary>
     /// Plane takes 0 to 16, Input 16 to 24, the flag sits at 24 and IsInputNormalized at 25.
     /// Padding brings the size up to 32.
@@ -557,7 +570,9 @@ namespace Frostbite.LegacyUIClient
             _Input = new Vec2();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIHitZoneCommandStaticState, which is built instead
     /// <summary>
     /// This type has the same 6-byte shape as the other static states, but its handle field is
     /// MeasureHandle, with its own name hash.
@@ -607,7 +622,9 @@ namespace Frostbite.LegacyUIClient
             _MeasureHandle = new UIImReverseHandle();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIHitZoneCommandDynamicState, which is built instead
     /// <summary>
     /// Each Mat4 is 64 bytes, so Transform takes 0 to 64 and ViewProjection 64 to 128. Rect sits at
     /// 128, the flag at 144, and padding brings the total to 160.
@@ -690,7 +707,9 @@ namespace Frostbite.LegacyUIClient
             _Rect = new Vec4();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UISystemPostInitCompleteMessage, which is built instead
     /// <summary>
     /// This message declares no fields, yet TypeInfo gives it a size of 24. That size comes from
     /// the metadata, not from anything declared in this struct.
@@ -705,7 +724,9 @@ namespace Frostbite.LegacyUIClient
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientMetricsPushUIScreenMessage, which is built instead
     [TypeInfo(32837, 8, 40)]
     [TypeInternalFlags(32)]
     [NameHash(3945838347)]
@@ -716,7 +737,9 @@ namespace Frostbite.LegacyUIClient
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientMetricsPopUIScreenMessage, which is built instead
     [TypeInfo(32837, 8, 32)]
     [TypeInternalFlags(32)]
     [NameHash(228181504)]
@@ -727,7 +750,9 @@ namespace Frostbite.LegacyUIClient
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientMetricsUIActionMessage, which is built instead
     [TypeInfo(69, 8, 40)]
     [TypeInternalFlags(32)]
     [NameHash(2970929182)]
@@ -738,7 +763,9 @@ namespace Frostbite.LegacyUIClient
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UICppScreen, which is built instead
     /// <summary>
     /// The type is abstract and has a large native size of 1488 bytes but exposes no fields, so
     /// instances come only from concrete subclasses.
@@ -774,6 +801,7 @@ namespace Frostbite.LegacyUIClient
             }
         }
     }
+#endif
 
     /// <summary>
     /// The UI entity types below declare no fields of their own. Their TypeInfo sizes grow down the
@@ -789,6 +817,7 @@ namespace Frostbite.LegacyUIClient
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIContainerEntity, which is built instead
     [TypeInfo(99, 0, 416)]
     [NameHash(2159791843)]
     [TypeGuid("4ee3ca75-b44f-3a0c-a2d4-bea6edceb198")]
@@ -798,7 +827,9 @@ namespace Frostbite.LegacyUIClient
     public class UIContainerEntity : UIElementEntity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIMaskingContainerEntity, which is built instead
     [TypeInfo(99, 0, 576)]
     [NameHash(3467668005)]
     [TypeGuid("8dd04a29-0cef-5380-a9cc-d5844e50c2ac")]
@@ -808,7 +839,9 @@ namespace Frostbite.LegacyUIClient
     public class UIMaskingContainerEntity : UIContainerEntity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIElementWidgetReferenceEntity, which is built instead
     [TypeInfo(99, 0, 368)]
     [NameHash(4118917017)]
     [TypeGuid("afc986ce-2118-4ae5-f7c4-a8d58467a561")]
@@ -818,7 +851,9 @@ namespace Frostbite.LegacyUIClient
     public class UIElementWidgetReferenceEntity : Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIElementLayerEntity, which is built instead
     [TypeInfo(99, 0, 120)]
     [NameHash(790464381)]
     [TypeGuid("6ed8628f-38f1-6f59-a04c-c6afcccfe190")]
@@ -828,6 +863,7 @@ namespace Frostbite.LegacyUIClient
     public class UIElementLayerEntity : Entity.Entity
     {
     }
+#endif
 
     [TypeInfo(99, 0, 312)]
     [NameHash(1984816098)]
@@ -839,6 +875,7 @@ namespace Frostbite.LegacyUIClient
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.ClientUIScreenRenderEntity, which is built instead
     [TypeInfo(99, 0, 240)]
     [NameHash(4029822681)]
     [TypeGuid("e0e8a800-399f-6873-9919-a041af2862e2")]
@@ -848,7 +885,9 @@ namespace Frostbite.LegacyUIClient
     public class ClientUIScreenRenderEntity : Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClientUI.UIScreenRenderTargetEntity, which is built instead
     /// <summary>
     /// The render-target type is 272 bytes, larger than its 240-byte base
     /// ClientUIScreenRenderEntity, which is consistent with it extending that base.
@@ -862,4 +901,5 @@ namespace Frostbite.LegacyUIClient
     public class UIScreenRenderTargetEntity : ClientUIScreenRenderEntity
     {
     }
+#endif
 }

@@ -13,7 +13,7 @@ namespace Frostbite.LegacyUIShared
 	/// members, and keep the TypeSignature and ArraySignature pair equal.
 	/// </summary>
 	[TypeInfo(99, 8, 48), TypeInternalFlags(96), NameHash(3849392531u), TypeGuid("fd9dde27-4d74-1702-62b6-58f5d8c6f012"), TypeSignature(59215956u), ArrayGuid("fd9dde27-4d74-1702-62b6-58f5d8c6f013"), ArraySignature(59215956u), ArrayName("UIElementFontDefinition[]")]
-	public class UIElementFontDefinition : Frostbite.Reflection.DataContainer
+	public class UIElementFontDefinition : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Starts as an empty list, not null; the setter accepts any value, null included, so
@@ -167,6 +167,7 @@ namespace Frostbite.LegacyUIShared
 			}
 		}
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIElementRectExpansion, which is built instead
 	/// <summary>
 	/// The properties are indexed X, Y, Width, Height, yet Height sits at offset 0 and X, Y, Width
 	/// at 4, 8 and 12, filling the 16 bytes the TypeInfo gives. Reads and writes go by these
@@ -235,6 +236,8 @@ namespace Frostbite.LegacyUIShared
 			}
 		}
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIElementOffset, which is built instead
 	[TypeInfo(32837, 4, 8), TypeInternalFlags(32), NameHash(767295223u), TypeGuid("96f87cd9-0491-b974-c6cc-3a798728fa0c"), TypeSignature(3908724018u), ArrayGuid("96f87cd9-0491-b974-c6cc-3a798728fa0d"), ArraySignature(3908724018u), ArrayName("UIElementOffset[]")]
 	public struct UIElementOffset
 	{
@@ -268,6 +271,7 @@ namespace Frostbite.LegacyUIShared
 			}
 		}
 	}
+#endif
 	[TypeInfo(32837, 4, 8), TypeInternalFlags(32), NameHash(40228452u), TypeGuid("7967fb40-3cfd-97cd-f32c-b2ff868e3e18"), TypeSignature(3973167987u), ArrayGuid("7967fb40-3cfd-97cd-f32c-b2ff868e3e19"), ArraySignature(3973167987u), ArrayName("UIElementSize[]")]
 	public struct UIElementSize
 	{
@@ -310,6 +314,7 @@ namespace Frostbite.LegacyUIShared
 			}
 		}
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIElementAnchor, which is built instead
 	[TypeInfo(32837, 4, 8), TypeInternalFlags(32), NameHash(3226764920u), TypeGuid("fb522491-15e6-c824-8a5e-43699e83beec"), TypeSignature(1796985487u), ArrayGuid("fb522491-15e6-c824-8a5e-43699e83beed"), ArraySignature(1796985487u), ArrayName("UIElementAnchor[]")]
 	public struct UIElementAnchor
 	{
@@ -343,6 +348,8 @@ namespace Frostbite.LegacyUIShared
 			}
 		}
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIElementGradient, which is built instead
 	/// <summary>
 	/// Four colors at offsets 0, 32, 64 and 96 fill the 128 bytes the TypeInfo declares, 32 bytes
 	/// each; the indices run TopLeft, TopRight, BottomLeft, BottomRight.
@@ -419,6 +426,7 @@ namespace Frostbite.LegacyUIShared
 			}
 		}
 	}
+#endif
 	/// <summary>
 	/// All six layer flags start true and the invert flag false, so a fresh value excludes a layer
 	/// in no mode until a flag is cleared. The flags take one byte each at offsets 8 to 14, after

@@ -13,7 +13,7 @@ namespace Frostbite.LocalizationShared
     [ArrayGuid("24426833-e000-aaf9-36cb-40112a76b1af")]
     [ArraySignature(3480020709)]
     [ArrayName("LocalizationAsset[]")]
-    public class LocalizationAsset : Frostbite.Reflection.Asset
+    public class LocalizationAsset : Jallara.Reflection.Asset
     {
         // Fields
         private List<PointerRef> _LocalizedTexts = new List<PointerRef>();

@@ -18,7 +18,7 @@ namespace Frostbite.LocalizationShared
     [ArrayGuid("15b3bc8a-80d3-1dec-1fae-55f6a1092504")]
     [ArraySignature(548086266)]
     [ArrayName("UITextDatabase[]")]
-    public class UITextDatabase : Frostbite.Reflection.Asset
+    public class UITextDatabase : Jallara.Reflection.Asset
     {
         // Fields
         private Guid _HistogramChunk;

@@ -12,7 +12,7 @@ namespace Frostbite.LuaAsyncLoadingShared
     [Sdk.Reflection.ArrayGuidAttribute("524f7b81-d446-52f6-f769-104ee687bd3f")]
     [Sdk.Reflection.ArraySignatureAttribute(1545520519u)]
     [Sdk.Reflection.ArrayNameAttribute("LuaAsset[]")]
-    public class LuaAsset : Reflection.Asset
+    public class LuaAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// The resource reference uses its own type code, distinct from the pointer code used for
@@ -51,7 +51,7 @@ namespace Frostbite.LuaAsyncLoadingShared
     [Sdk.Reflection.ArrayGuidAttribute("8888e4d4-d5bb-1c51-fc4f-204bf0a324f4")]
     [Sdk.Reflection.ArraySignatureAttribute(2302913478u)]
     [Sdk.Reflection.ArrayNameAttribute("LuaResult[]")]
-    public class LuaResult : Reflection.Asset
+    public class LuaResult : Jallara.Reflection.Asset
     {
     }
 
@@ -67,14 +67,14 @@ namespace Frostbite.LuaAsyncLoadingShared
     [Sdk.Reflection.ArrayGuidAttribute("215dda07-29ef-4d65-5978-fb8cec7c682e")]
     [Sdk.Reflection.ArraySignatureAttribute(1030363419u)]
     [Sdk.Reflection.ArrayNameAttribute("LuaInitParamTestAsset[]")]
-    public class LuaInitParamTestAsset : Reflection.Asset
+    public class LuaInitParamTestAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// AssetParam has index 5 but the lowest offset, 32. Indices 1 to 5 run from the bool at
         /// the end back to this pointer.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(5)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Reflection.Asset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Jallara.Reflection.Asset))]
         [Sdk.Reflection.NameHashAttribute(3045543327u)]
         public Sdk.Ebx.PointerRef AssetParam
         {
@@ -173,7 +173,7 @@ namespace Frostbite.LuaAsyncLoadingShared
     public class LuaResultTestAsset : LuaResult
     {
         [Sdk.Reflection.FieldIndexAttribute(3)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Reflection.Asset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Jallara.Reflection.Asset))]
         [Sdk.Reflection.NameHashAttribute(2477248885u)]
         public Sdk.Ebx.PointerRef OutAsset
         {
@@ -286,7 +286,7 @@ namespace Frostbite.LuaAsyncLoadingShared
         /// InitData may point at any DataContainer, a wider target than the LuaAsset pointer above.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(3)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(Reflection.DataContainer))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 56u, typeof(Jallara.Reflection.DataContainer))]
         [Sdk.Reflection.NameHashAttribute(1781840567u)]
         public Sdk.Ebx.PointerRef InitData
         {

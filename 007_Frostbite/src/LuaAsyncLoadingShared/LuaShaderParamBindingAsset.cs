@@ -13,7 +13,7 @@ namespace Frostbite.LuaAsyncLoadingShared
     [ArrayGuid("537e4fd0-3ab8-98d6-d759-b24b227bb074")]
     [ArraySignature(3282192805)]
     [ArrayName("LuaShaderParamBindingAsset[]")]
-    public class LuaShaderParamBindingAsset : Frostbite.Reflection.Asset
+    public class LuaShaderParamBindingAsset : Jallara.Reflection.Asset
     {
         // Fields
         private List<LuaShaderParamBindingRuntimeEntry> _RuntimeEntries = new List<LuaShaderParamBindingRuntimeEntry>();

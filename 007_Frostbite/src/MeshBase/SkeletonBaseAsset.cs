@@ -17,7 +17,7 @@ namespace Frostbite.MeshBase
     [ArraySignature(3587344153u)]
     [ArrayName("SkeletonBaseAsset[]")]
     [IsAbstract]
-    public class SkeletonBaseAsset : Frostbite.Reflection.Asset
+    public class SkeletonBaseAsset : Jallara.Reflection.Asset
     {
     }
 }

@@ -14,6 +14,7 @@ namespace Frostbite.MeshScatteringRender
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TerrainRender.MeshScatteringQualityLevel, which is built instead
 	/// <summary>
 	/// A TypeSignature of 4294967295 is UInt32.MaxValue, every bit set. The type adds no fields to
 	/// its 16-byte settings base.
@@ -28,4 +29,5 @@ namespace Frostbite.MeshScatteringRender
 	public class MeshScatteringQualityLevel : Frostbite.Shaders.EsSettingsParameterRtti
 	{
 	}
+#endif
 }

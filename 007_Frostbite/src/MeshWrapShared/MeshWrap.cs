@@ -50,7 +50,7 @@ namespace Frostbite.MeshWrapShared
 	[ArrayGuid("ff1e9adb-0fc2-a8b0-fba1-c754ee85eeca")]
 	[ArraySignature(2043896396u)]
 	[ArrayName("MeshWrapDataAsset[]")]
-	public class MeshWrapDataAsset : Frostbite.Reflection.Asset
+	public class MeshWrapDataAsset : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// The four lists are parallel per-vertex projection data by naming only. Nothing here
@@ -109,7 +109,7 @@ namespace Frostbite.MeshWrapShared
 	[ArrayGuid("8c5069fe-5426-f523-6abd-66853b72a41e")]
 	[ArraySignature(3493961569u)]
 	[ArrayName("MeshWrapBaseDataAsset[]")]
-	public class MeshWrapBaseDataAsset : Frostbite.Reflection.Asset
+	public class MeshWrapBaseDataAsset : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// TriIndices are UInt16, so each one can address at most 65536 distinct vertices.

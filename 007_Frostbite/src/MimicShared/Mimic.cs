@@ -90,6 +90,7 @@ namespace Frostbite.MimicShared
 
 namespace Frostbite.Mimic
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RalteRenCommon.MimicDataResolverEntity, which is built instead
 	[TypeInfo(99, 0, 72)]
 	[NameHash(3070422217u)]
 	[TypeGuid("54b153ba-f80d-85db-d922-5e2855d29ddf")]
@@ -99,4 +100,5 @@ namespace Frostbite.Mimic
 	public class MimicDataResolverEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 }

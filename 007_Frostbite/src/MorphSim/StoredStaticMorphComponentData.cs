@@ -48,7 +48,7 @@ public class StoredStaticMorphComponentData : StoredStaticMorphBaseComponentData
     }
 
     [FieldIndex(6)]
-    [FieldTypeInfo(99, 120u, typeof(Frostbite.Reflection.DataContainer))]
+    [FieldTypeInfo(99, 120u, typeof(Jallara.Reflection.DataContainer))]
     [NameHash(2472269995u)]
     public PointerRef UserData
     {

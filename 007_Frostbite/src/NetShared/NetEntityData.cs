@@ -14,7 +14,7 @@ namespace Frostbite.NetShared
 	[ArrayGuid("ded5c87d-3fa5-2da6-6baa-b71608abbb36")]
 	[ArraySignature(0x94CA1F0E)]
 	[ArrayName("NetEntityData[]")]
-	public class NetEntityData : global::Jallara.GameplaySim.GameComponentEntityData
+	public class NetEntityData : global::Frostbite.Entity.GameComponentEntityData
 	{
 		/// <summary>
 		/// Four connection points exist unless an asset overrides this value.

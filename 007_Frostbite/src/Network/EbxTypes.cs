@@ -307,7 +307,7 @@ namespace Frostbite.Network {
     [Sdk.Reflection.ArrayGuid("b3011790-7a74-4573-de66-9d3147bd5b06")]
     [Sdk.Reflection.ArraySignature(0xBECF4837)]
     [Sdk.Reflection.ArrayName("InterpolationManagerSettings[]")]
-    public class InterpolationManagerSettings : Frostbite.Reflection.DataContainer {
+    public class InterpolationManagerSettings : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Object initializers start from the parameterless constructor and then override only the
         /// named members; the default profile keeps TimeNudge at 0 and turns only

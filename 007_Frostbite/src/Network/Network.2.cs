@@ -142,7 +142,7 @@ namespace Frostbite.Network
     [ArrayGuid("c8589a04-7615-e3fb-e8aa-a12fd26ba86c")]
     [ArraySignature(2028476977)]
     [ArrayName("NetObjectSystemSettings[]")]
-    public class NetObjectSystemSettings : Frostbite.Reflection.DataContainer
+    public class NetObjectSystemSettings : Jallara.Reflection.DataContainer
     {
         private NetObjectSystemDebugSettings _Debug = new NetObjectSystemDebugSettings();
         private StandardProximityFunctionSettings _StandardProximitySettings = new StandardProximityFunctionSettings();
@@ -559,7 +559,7 @@ namespace Frostbite.Network
     [ArrayGuid("eac6902c-a26f-edfb-df7d-7522985631f1")]
     [ArraySignature(2292392564)]
     [ArrayName("NetStateDescriptorAsset[]")]
-    public class NetStateDescriptorAsset : Frostbite.Reflection.Asset
+    public class NetStateDescriptorAsset : Jallara.Reflection.Asset
     {
         private Sdk.Ebx.ResourceRef _Resource;
 
@@ -648,7 +648,7 @@ namespace Frostbite.Network
     [ArrayGuid("398a71ab-4a1f-9216-1879-35dc98bc80b9")]
     [ArraySignature(2953893743)]
     [ArrayName("LevelNetworkRegistryAsset[]")]
-    public class LevelNetworkRegistryAsset : Frostbite.Reflection.Asset
+    public class LevelNetworkRegistryAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Starts as an empty list, but the setter accepts null. Callers that iterate should handle
@@ -703,7 +703,7 @@ namespace Frostbite.Network
     [ArraySignature(1243711282)]
     [ArrayName("NetPackerData[]")]
     [IsAbstract]
-    public class NetPackerData : Frostbite.Reflection.DataContainer
+    public class NetPackerData : Jallara.Reflection.DataContainer
     { }
 
     /// <summary>

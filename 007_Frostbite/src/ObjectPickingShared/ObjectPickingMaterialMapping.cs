@@ -14,7 +14,7 @@ namespace Frostbite.ObjectPickingShared
 	[TypeSignature(1719916579)]
 	[ArraySignature(1719916579)]
 	[TypeInternalFlags(96)]
-	public class ObjectPickingMaterialMapping : Frostbite.Reflection.Asset
+	public class ObjectPickingMaterialMapping : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Initialised to an empty list so callers can add entries without a null check; the setter

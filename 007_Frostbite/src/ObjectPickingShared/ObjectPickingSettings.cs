@@ -13,7 +13,7 @@ namespace Frostbite.ObjectPickingShared
 	[TypeSignature(1822742647)]
 	[ArraySignature(1822742647)]
 	[TypeInternalFlags(224)]
-	public class ObjectPickingSettings : Frostbite.Reflection.DataContainer
+	public class ObjectPickingSettings : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Default bias of 0.001 applies when the asset does not override it.

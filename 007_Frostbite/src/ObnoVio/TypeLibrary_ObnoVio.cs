@@ -10,6 +10,7 @@ namespace Frostbite.ObnoVio
 {
     #region -------- Structs --------
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.WeatherDynamicState, which is built instead
     /// <summary>
     /// This is runtime weather state and a value type, so assigning it copies every field.
     /// </summary>
@@ -79,7 +80,9 @@ namespace Frostbite.ObnoVio
             set { _Active = value; }
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.WeatherHandle, which is built instead
     /// <summary>
     /// This struct has no fields in this file, so any data it carries is handled outside this code.
     /// </summary>
@@ -96,10 +99,12 @@ namespace Frostbite.ObnoVio
         {
         }
     }
+#endif
     #endregion
 
     #region -------- Classes --------
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.WeatherEntity, which is built instead
     /// <summary>
     /// WeatherEntity and the entity classes after it are marked abstract and declare no members
     /// here. They exist so that reflection can refer to these runtime types by name and GUID.
@@ -113,7 +118,9 @@ namespace Frostbite.ObnoVio
     public class WeatherEntity : Frostbite.Entity.Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.WeatherQuery, which is built instead
     [Sdk.Reflection.TypeInfo(99, 0, 96)]
     [Sdk.Reflection.NameHash(759879168u)]
     [Sdk.Reflection.TypeGuid("ee266317-3ef3-92eb-a844-4836b0cb60f3")]
@@ -123,6 +130,7 @@ namespace Frostbite.ObnoVio
     public class WeatherQuery : Frostbite.Entity.Entity
     {
     }
+#endif
 
     [Sdk.Reflection.TypeInfo(99, 0, 320)]
     [Sdk.Reflection.NameHash(650115016u)]
@@ -166,7 +174,7 @@ namespace Frostbite.ObnoVio
     [Sdk.Reflection.ArrayGuid("8d8ce0a8-b83e-8b5d-664d-f05093d76f27")]
     [Sdk.Reflection.ArraySignature(2461163605u)]
     [Sdk.Reflection.ArrayName("ObnoVioQualitySettings[]")]
-    public class ObnoVioQualitySettings : Frostbite.Reflection.DataContainer
+    public class ObnoVioQualitySettings : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// This scale starts at 1, which by the usual meaning of a scale factor leaves the density

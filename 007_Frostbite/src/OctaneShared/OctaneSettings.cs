@@ -14,7 +14,7 @@ namespace Frostbite.OctaneShared
 	[TypeSignature(1129187462)]
 	[ArraySignature(1129187462)]
 	[TypeInternalFlags(96)]
-	public class OctaneSettings : Frostbite.Reflection.DataContainer
+	public class OctaneSettings : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Serialized order follows FieldIndex, not declaration order; TitleName is index 17 yet

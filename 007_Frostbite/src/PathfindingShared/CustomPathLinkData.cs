@@ -11,6 +11,6 @@ namespace Frostbite.PathfindingShared {
     [Sdk.Reflection.ArraySignatureAttribute(2185773503u)]
     [Sdk.Reflection.ArrayNameAttribute("CustomPathLinkData[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class CustomPathLinkData : Frostbite.Reflection.DataContainer {
+    public class CustomPathLinkData : Jallara.Reflection.DataContainer {
     }
 }

@@ -10,7 +10,7 @@ namespace Frostbite.PathfindingShared {
     [Sdk.Reflection.ArrayGuidAttribute("2ce73d4b-c3d3-4de6-52be-9a4c255e01e1")]
     [Sdk.Reflection.ArraySignatureAttribute(727792468u)]
     [Sdk.Reflection.ArrayNameAttribute("LinkFlowTune[]")]
-    public class LinkFlowTune : Frostbite.Reflection.DataContainer {
+    public class LinkFlowTune : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Unsigned, so it cannot be negative; zero is a valid stored value.
         /// </summary>

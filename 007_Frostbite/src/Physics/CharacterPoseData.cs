@@ -322,7 +322,7 @@ namespace Frostbite.Physics
     //    Frostbite.Physics.RotationBodyData
     //      Sdk.Ebx.PointerRef
     //      Frostbite.Physics.ExtendedConstraintsData
-    //        Frostbite.Reflection.DataContainer
+    //        Jallara.Reflection.DataContainer
 
     [TypeInfo(0x0063, 0x08, 0x0050)]
     [TypeInternalFlags(0x0240)]
@@ -495,7 +495,7 @@ namespace Frostbite.Physics
 
     // Types summary
     //    Frostbite.Physics.ExtendedConstraintsData
-    //      Frostbite.Reflection.DataContainer
+    //      Jallara.Reflection.DataContainer
 
     [TypeInfo(0x0063, 0x08, 0x0030)]
     [TypeInternalFlags(0x02C0)]
@@ -573,7 +573,7 @@ namespace Frostbite.Physics
     //        Frostbite.Physics.CollisionData
     //          Frostbite.Physics.CollisionProperties
     //            Frostbite.Physics.CollisionFilter
-    //          Frostbite.Reflection.DataContainer
+    //          Jallara.Reflection.DataContainer
     //          Sdk.Ebx.AssetPtr`1< Frostbite.Physics.CollisionAsset >
     //          Sdk.Ebx.ChunkAssetPtr`1< Frostbite.Physics.CollisionResourceData >
 
@@ -591,7 +591,7 @@ namespace Frostbite.Physics
     //    Frostbite.Physics.LinearMovingBodyData
     //      Frostbite.Physics.MovingBodyData
     //        Sdk.Ebx.PointerRef
-    //        Frostbite.Reflection.DataContainer
+    //        Jallara.Reflection.DataContainer
     //      Frostbite.Reflection.Vec3
     //      Frostbite.Physics.EndPointData
 
@@ -730,7 +730,7 @@ namespace Frostbite.Physics
     // Types summary
     //    Frostbite.Physics.MovingBodyData
     //      Sdk.Ebx.PointerRef
-    //      Frostbite.Reflection.DataContainer
+    //      Jallara.Reflection.DataContainer
 
     [TypeInfo(0x0063, 0x08, 0x0020)]
     [TypeInternalFlags(0x02C0)]
@@ -770,7 +770,7 @@ namespace Frostbite.Physics
     // Types summary
     //    Frostbite.Physics.PhysicsManager
     //      Frostbite.IglooSubsystem
-    //        Frostbite.Reflection.DataContainer
+    //        Jallara.Reflection.DataContainer
 
     [TypeInfo(0x0063, 0x08, 0x0070)]
     [NameHash(0xB2982B85)]
@@ -784,7 +784,7 @@ namespace Frostbite.Physics
     // Types summary
     //    Frostbite.Physics.PhysicsEntityCreator
     //      Frostbite.IglooEntityCreator
-    //        Frostbite.Reflection.DataContainer
+    //        Jallara.Reflection.DataContainer
 
     [TypeInfo(0x0063, 0x00, 0x0040)]
     [NameHash(0x46271749)]
@@ -800,7 +800,7 @@ namespace Frostbite.Physics
     //    Frostbite.Physics.PhysicsEntityFactory
     //      Frostbite.IglooEntityFactory
     //        Sdk.Ebx.PointerRef
-    //        Frostbite.Reflection.DataContainer
+    //        Jallara.Reflection.DataContainer
 
     [TypeInfo(0x0063, 0x08, 0x0028)]
     [NameHash(0xBEACFF6F)]
@@ -812,10 +812,11 @@ namespace Frostbite.Physics
     }
 
     // Types summary
-    //    Frostbite.Physics.ClientDestructionInfo
+    //    Frostbite.Destruction.ClientDestructionInfo
     //      Frostbite.Physics.DestructionInfo
     //        Sdk.Ebx.PointerRef
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Destruction.ClientDestructionInfo, which is built instead
     [TypeInfo(0x0063, 0x00, 0x0078)]
     [NameHash(0x3061A36D)]
     [TypeGuid("41509128-d807-06ba-9f3e-302dd92beeb4")]
@@ -825,4 +826,5 @@ namespace Frostbite.Physics
     public class ClientDestructionInfo : DestructionInfo
     {
     }
+#endif
 }

@@ -5,7 +5,6 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 using Frostbite.Reflection;
 using System.Collections.Generic;
-using Asset = Frostbite.Reflection.Asset;
 using ClassAttribute = Sdk.Reflection.TypeGuidAttribute;
 using StructAttribute = Sdk.Reflection.TypeGuidAttribute;
 using ArrayStorage = Sdk.Reflection.ArrayGuidAttribute;
@@ -196,14 +195,14 @@ namespace Frostbite.Physics
 	[NameHash(2363234690u)]
 	[TypeSignature(892239102u)]
 	[ArraySignature(892239102u)]
-	public class HavokAsset : Frostbite.Reflection.Asset
+	public class HavokAsset : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Each entry refers to a DataContainer, per the element type passed in FieldTypeInfo.
 		/// </summary>
 		private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _ExternalAssets = new System.Collections.Generic.List<Sdk.Ebx.PointerRef>();
 			[FieldIndex(1)]
-			[FieldTypeInfo((ushort)137, 32u, typeof(Frostbite.Reflection.DataContainer))]
+			[FieldTypeInfo((ushort)137, 32u, typeof(Jallara.Reflection.DataContainer))]
 			[NameHash(2496040553u)]
 			public System.Collections.Generic.List<Sdk.Ebx.PointerRef> ExternalAssets { get { return _ExternalAssets; } set { _ExternalAssets = value; } }
 

@@ -17,7 +17,7 @@ namespace Frostbite.Physics;
 [Sdk.Reflection.ArrayGuid("8993c675-38bd-b84a-7017-1e716b142a39")]
 [Sdk.Reflection.ArraySignature((uint) 1241214777)]
 [Sdk.Reflection.ArrayName("EcsPhysicsAsset[]")]
-public class EcsPhysicsAsset : Frostbite.Reflection.Asset
+public class EcsPhysicsAsset : Jallara.Reflection.Asset
 {
 	[Sdk.Reflection.FieldIndex((ushort) 4)]
 	[Sdk.Reflection.FieldTypeInfo((ushort) 32837, (uint) 32, typeof(void))]

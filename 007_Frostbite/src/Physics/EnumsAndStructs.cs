@@ -3,6 +3,7 @@ using Frostbite.Reflection;
 using Sdk.Reflection;
 namespace Frostbite.Physics
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.FrictionScaleAtVelocity, which is built instead
 	/// <summary>
 	/// The two GUIDs differ only in the last digit, one for the type and one for its array form.
 	/// Change them as a pair, never one alone.
@@ -71,6 +72,7 @@ namespace Frostbite.Physics
 			_Velocity = 1f;
 		}
 	}
+#endif
 	[TypeInfo((TypeFlags)32837, 4, 8)]
 	[TypeInternalFlags((ushort)4096)]
 	[NameHash(2486598159u)]
@@ -126,6 +128,7 @@ namespace Frostbite.Physics
 			_Velocity = 1f;
 		}
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.SpringData, which is built instead
 	[TypeInfo((TypeFlags)32837, 4, 32)]
 	[TypeInternalFlags((ushort)4096)]
 	[NameHash(94815642u)]
@@ -298,6 +301,8 @@ namespace Frostbite.Physics
 			_ProgressiveExponent = 5f;
 		}
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.SphereCollisionData, which is built instead
 	[TypeInfo((TypeFlags)32837, 4, 4)]
 	[TypeInternalFlags((ushort)4096)]
 	[NameHash(4018532555u)]
@@ -332,6 +337,7 @@ namespace Frostbite.Physics
 			_CounterNormalBrakeForceMod = 5f;
 		}
 	}
+#endif
 	[TypeInfo((TypeFlags)99, 16, 160)]
 	[TypeInternalFlags((ushort)576)]
 	[NameHash(4238653361u)]

@@ -14,7 +14,7 @@ namespace Frostbite.Physics;
 [Sdk.Reflection.ArrayGuid("3f9549ba-d294-20c1-f113-fd42fb266a8f")]
 [Sdk.Reflection.ArraySignature((uint) 540005142)]
 [Sdk.Reflection.ArrayName("FakePhysicsData[]")]
-public class FakePhysicsData : Frostbite.Reflection.DataContainer
+public class FakePhysicsData : Jallara.Reflection.DataContainer
 {
 	[Sdk.Reflection.FieldIndex((ushort) 0)]
 	[Sdk.Reflection.FieldTypeInfo((ushort) 99, (uint) 24, typeof(FakePhysicsData))]

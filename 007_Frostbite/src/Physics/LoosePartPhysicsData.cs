@@ -16,7 +16,7 @@ namespace Frostbite.Physics;
 [Sdk.Reflection.ArrayGuid("57c464cb-cd18-ddf6-a9d6-fa8b5fdbe0a7")]
 [Sdk.Reflection.ArraySignature((uint) 3721034691)]
 [Sdk.Reflection.ArrayName("LoosePartPhysicsData[]")]
-public class LoosePartPhysicsData : Frostbite.Reflection.DataContainer
+public class LoosePartPhysicsData : Jallara.Reflection.DataContainer
 {
 	[Sdk.Reflection.FieldIndex((ushort) 0)]
 	[Sdk.Reflection.FieldTypeInfo((ushort) 99, (uint) 24, typeof(FakePhysicsData))]

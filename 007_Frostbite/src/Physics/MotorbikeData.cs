@@ -15,7 +15,7 @@ namespace Frostbite.Physics
 	[ArraySignature(3005968254)]
 	[ArrayName("MotorbikeData[]")]
 	[ArrayTypeInfo(137)]
-	public class MotorbikeData : Frostbite.Reflection.DataContainer
+	public class MotorbikeData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Fields are declared in an order unrelated to their FieldIndex. Each property's

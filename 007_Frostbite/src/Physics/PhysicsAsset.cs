@@ -19,7 +19,7 @@ using Frostbite.Entity;
 [ArrayGuid("a5366cb7-5f9d-53b1-81e9-1742f577b042")]
 [ArraySignature(0xB81DE294)]
 [ArrayName("PhysicsAsset[]")]
-public class PhysicsAsset : Frostbite.Reflection.Asset
+public class PhysicsAsset : Jallara.Reflection.Asset
 {
 	/// <summary>
 	/// These lists hold references, not inline data; the referenced objects live elsewhere in the

@@ -15,7 +15,7 @@ namespace Frostbite.Physics
     [global::Sdk.Reflection.ArrayGuidAttribute("121c6cb9-f902-0315-8840-3e556ff3cbf1")]
     [global::Sdk.Reflection.ArraySignatureAttribute(3466274406u)]
     [global::Sdk.Reflection.ArrayNameAttribute("PhysicsCategoryPresetDatabase[]")]
-    public class PhysicsCategoryPresetDatabase : global::Frostbite.Reflection.Asset
+    public class PhysicsCategoryPresetDatabase : global::Jallara.Reflection.Asset
     {
         /// <summary>
         /// This is a struct, so the getter returns a copy. To change a single category, read the

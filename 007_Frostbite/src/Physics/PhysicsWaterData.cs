@@ -18,7 +18,7 @@ namespace Frostbite.Physics
 	[ArrayGuid("022676cd-1bfb-11fa-7b1b-267a2731c40b")]
 	[ArraySignature(1028572412u)]
 	[ArrayName("PhysicsWaterData[]")]
-	public class PhysicsWaterData : Frostbite.Reflection.DataContainer
+	public class PhysicsWaterData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Each entry is a pointer that the field type names as FBPhysicsMeshData.

@@ -13,7 +13,7 @@ namespace Frostbite.Physics{
     [ArrayGuidAttribute("aac61a07-a57b-088e-a481-151950da2a81")]
     [ArrayNameAttribute("ProximityData[]")]
     [ArraySignatureAttribute(2393025894)]
-    public class ProximityData : Frostbite.Reflection.DataContainer{
+    public class ProximityData : Jallara.Reflection.DataContainer{
         /// <summary>
         /// Left at the enum's zero value until it is assigned.
         /// </summary>

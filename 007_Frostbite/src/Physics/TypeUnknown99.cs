@@ -154,7 +154,7 @@ namespace Frostbite.Physics
     [Sdk.Reflection.ArrayGuidAttribute("ccbb653b-b6f2-46be-7286-a0953f720e7a")]
     [Sdk.Reflection.ArraySignatureAttribute(441536801u)]
     [Sdk.Reflection.ArrayNameAttribute("FBPhysicsConvexHullData[]")]
-    public class FBPhysicsConvexHullData : Frostbite.Reflection.DataContainer
+    public class FBPhysicsConvexHullData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Each list field is created up front, so a freshly built hull reads as empty lists rather

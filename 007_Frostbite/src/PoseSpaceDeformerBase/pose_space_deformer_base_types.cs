@@ -154,6 +154,7 @@ namespace Frostbite.PoseSpaceDeformerBase
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.PoseSpaceDeformer.PSDHandle, which is built instead
     /// <summary>
     /// This type has no fields but still declares 8 bytes at alignment 4. Reflection metadata, not
     /// members, sets its size.
@@ -171,6 +172,7 @@ namespace Frostbite.PoseSpaceDeformerBase
         {
         }
     }
+#endif
 
     /// <summary>
     /// The pointer takes offsets 0..8, SubsetId 8, Lod 12 and the flag byte 16. The struct is then
@@ -255,6 +257,7 @@ namespace Frostbite.PoseSpaceDeformerBase
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.PoseSpaceDeformer.PSDStaticState, which is built instead
     /// <summary>
     /// There are six lists at 0..48, then UsePerSubsetOffsets at 48, the flags at 49 and
     /// ChannelsHandle at 52. The handle starts at 52 because of its 4-byte alignment and must fit
@@ -335,7 +338,9 @@ namespace Frostbite.PoseSpaceDeformerBase
             _ChannelsHandle = new ChannelGroupHandle();
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.PoseSpaceDeformer.PSDDynamicState, which is built instead
     /// <summary>
     /// The declared size is 1 byte even though there are no members, because an empty record still
     /// needs a non-zero size.
@@ -354,5 +359,6 @@ namespace Frostbite.PoseSpaceDeformerBase
         {
         }
     }
+#endif
 
 }

@@ -14,7 +14,7 @@ using Sdk.Reflection;
 [ArrayGuid("6c3e8ac9-7a3a-e422-a1d1-1cf82a2ebcdc")]
 [ArraySignature(2300709400u)]
 [ArrayName("DynamicAdboardData[]")]
-public class DynamicAdboardData : Frostbite.Reflection.DataContainer
+public class DynamicAdboardData : Jallara.Reflection.DataContainer
 {
     private string _DynamicData;
     private string _DynamicImage;

@@ -13,7 +13,7 @@ using Sdk.Reflection;
 [ArrayGuid("a3b69e25-6d6f-4ad5-4d18-491da3154a2d")]
 [ArraySignature(4267828584u)]
 [ArrayName("GalmelinInGameCountdown[]")]
-public class GalmelinInGameCountdown : Frostbite.Reflection.DataContainer
+public class GalmelinInGameCountdown : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// Starts at 0. The setter does not clamp the value, so negative numbers pass through

@@ -13,7 +13,7 @@ using Sdk.Reflection;
 [ArrayGuid("c76e3108-a6a2-86bd-0d76-973545ef391d")]
 [ArraySignature(3333262233u)]
 [ArrayName("GalmelinOverlaysData[]")]
-public class GalmelinOverlaysData : Frostbite.Reflection.DataContainer
+public class GalmelinOverlaysData : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// DistrictId defaults to 1, not 0, so a container that was never set still carries district 1.

@@ -13,7 +13,7 @@ using Sdk.Reflection;
 [ArrayGuid("35acbac7-9b1b-eed9-7020-f20585199aa6")]
 [ArraySignature(3344996645u)]
 [ArrayName("IsBeEngineActiveDc[]")]
-public class IsBeEngineActiveDc : Frostbite.Reflection.DataContainer
+public class IsBeEngineActiveDc : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// Defaults to false until it is set.

@@ -15,7 +15,7 @@ using Sdk.Reflection;
 [ArrayGuid("4cf82928-9086-cb45-9e22-d1cc6d6436b7")]
 [ArraySignature(2812362792u)]
 [ArrayName("OverlayDataStore[]")]
-public class OverlayDataStore : Frostbite.Reflection.DataContainer
+public class OverlayDataStore : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// The PointerRef fields are not initialised, so each link stays at its default until it is

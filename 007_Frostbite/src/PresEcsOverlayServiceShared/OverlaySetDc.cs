@@ -13,7 +13,7 @@ using Sdk.Reflection;
 [ArrayGuid("66106a86-8689-58b2-9f20-8ee0cb7e7e0a")]
 [ArraySignature(623678826u)]
 [ArrayName("OverlaySetDc[]")]
-public class OverlaySetDc : Frostbite.Reflection.DataContainer
+public class OverlaySetDc : Jallara.Reflection.DataContainer
 {
     private int _Value;
 

@@ -13,7 +13,7 @@ namespace Frostbite.PresEcsOverlayServiceShared
     [ArrayGuid("a980ade8-7a9b-58be-d38a-0d23546772d9")]
     [ArraySignature(1983783786u)]
     [ArrayName("match_summary[]")]
-    public class match_summary : Frostbite.Reflection.DataContainer
+    public class match_summary : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// These placeholder strings are what a new summary shows until data overrides them.

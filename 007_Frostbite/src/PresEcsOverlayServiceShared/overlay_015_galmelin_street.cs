@@ -15,7 +15,7 @@ using Sdk.Reflection;
 [ArrayGuid("d08f924e-8a7f-fb01-285c-c9dc37825e37")]
 [ArraySignature(1135500236u)]
 [ArrayName("overlay_015_galmelin_street[]")]
-public class overlay_015_galmelin_street : Frostbite.Reflection.DataContainer
+public class overlay_015_galmelin_street : Jallara.Reflection.DataContainer
 {
     private string _MatchName;
     /// <summary>

@@ -162,7 +162,7 @@ namespace Frostbite.RalteRenAiPositioningShared
     [Sdk.Reflection.ArraySignatureAttribute(1858132842u)]
     [Sdk.Reflection.ArrayNameAttribute("BlueLockPlayerRoleData[]")]
     [Sdk.Reflection.IsAbstractAttribute()]
-    public class BlueLockPlayerRoleData : Frostbite.Reflection.Asset {
+    public class BlueLockPlayerRoleData : Jallara.Reflection.Asset {
         private string _RoleName;
         
         private int _RuntimeRoleEnumValue;
@@ -311,7 +311,7 @@ namespace Frostbite.RalteRenAiPositioningShared
     [Sdk.Reflection.ArrayGuidAttribute("b1258fcc-814d-3622-86de-8636a6639800")]
     [Sdk.Reflection.ArraySignatureAttribute(10892793u)]
     [Sdk.Reflection.ArrayNameAttribute("BlueLockRoleShiftMapping[]")]
-    public class BlueLockRoleShiftMapping : Frostbite.Reflection.Asset {
+    public class BlueLockRoleShiftMapping : Jallara.Reflection.Asset {
         /// <summary>
         /// All four lists are created at construction, so they start empty rather than null. Role
         /// has no initialiser and holds the default value of its struct.
@@ -413,7 +413,7 @@ namespace Frostbite.RalteRenAiPositioningShared
     [Sdk.Reflection.ArrayGuidAttribute("d57450ba-2c80-45ff-694c-9b6ae81e075f")]
     [Sdk.Reflection.ArraySignatureAttribute(258264966u)]
     [Sdk.Reflection.ArrayNameAttribute("BlueLockShapeSetData[]")]
-    public class BlueLockShapeSetData : Frostbite.Reflection.Asset {
+    public class BlueLockShapeSetData : Jallara.Reflection.Asset {
         /// <summary>
         /// None of these pointer fields has an initialiser, so each one starts as the default
         /// PointerRef.

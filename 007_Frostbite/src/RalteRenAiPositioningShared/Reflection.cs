@@ -12,7 +12,7 @@ namespace Frostbite.RalteRenAiPositioningShared
     [Sdk.Reflection.ArrayGuidAttribute("d8dee810-f9f4-cac3-b41b-b2fe583c96a7")]
     [Sdk.Reflection.ArraySignatureAttribute(486812866)]
     [Sdk.Reflection.ArrayNameAttribute("BlueLockData[]")]
-    public class BlueLockData : Frostbite.Reflection.Asset
+    public class BlueLockData : Jallara.Reflection.Asset
     {
         /// <summary>
         /// FieldIndex gives the field's place in the serialized asset, not its place in this class.
@@ -467,7 +467,7 @@ namespace Frostbite.RalteRenAiPositioningShared
     [Sdk.Reflection.ArraySignatureAttribute(34988924)]
     [Sdk.Reflection.ArrayNameAttribute("BluShapeKeyPositionData[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class BluShapeKeyPositionData : Frostbite.Reflection.DataContainer
+    public class BluShapeKeyPositionData : Jallara.Reflection.DataContainer
     {
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute(32837, 24, null)]
@@ -532,7 +532,7 @@ namespace Frostbite.RalteRenAiPositioningShared
     [Sdk.Reflection.ArrayGuidAttribute("e59fcbbe-2993-bded-7439-194a47ccdd26")]
     [Sdk.Reflection.ArraySignatureAttribute(63990504)]
     [Sdk.Reflection.ArrayNameAttribute("BluShapeKeyData[]")]
-    public class BluShapeKeyData : Frostbite.Reflection.DataContainer
+    public class BluShapeKeyData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// KeyPositions has index 1 but offset 24, while BallPosition has index 0 but offset 32.
@@ -734,7 +734,7 @@ namespace Frostbite.RalteRenAiPositioningShared
     [Sdk.Reflection.ArrayGuidAttribute("7bae72c1-3ba9-323f-b4d8-bdfcd812479c")]
     [Sdk.Reflection.ArraySignatureAttribute(4224593388)]
     [Sdk.Reflection.ArrayNameAttribute("BlueLockShapeData[]")]
-    public class BlueLockShapeData : Frostbite.Reflection.Asset
+    public class BlueLockShapeData : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Geometry is stored inline (type code 69) rather than as a pointer, so it is created

@@ -14,7 +14,7 @@ namespace Frostbite.RalteRenAiPositioningShared
 	[Sdk.Reflection.ArrayGuidAttribute("21726d6a-8da1-7824-a767-9644e62f84ed")]
 	[Sdk.Reflection.ArraySignatureAttribute(2835477895u)]
 	[Sdk.Reflection.ArrayNameAttribute("BlueLockTacticalRoleData[]")]
-	public class BlueLockTacticalRoleData : Frostbite.Reflection.Asset
+	public class BlueLockTacticalRoleData : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Tasks starts as an empty list rather than null, so code that reads it can enumerate it

@@ -12,7 +12,7 @@ namespace Frostbite.RalteRenBaseShared
     [Sdk.Reflection.ArrayGuid("67455da8-8c79-244b-d212-f7025d03430c")]
     [Sdk.Reflection.ArraySignature(3916018742)]
     [Sdk.Reflection.ArrayName("DifficultySetting[]")]
-    public class DifficultySetting : Frostbite.Reflection.DataContainer
+    public class DifficultySetting : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The offset and index written here must stay in step with the asset layout. Reordering

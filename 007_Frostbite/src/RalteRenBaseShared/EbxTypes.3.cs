@@ -154,6 +154,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 		EmotionType_MemberCounter = 11,
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RalteRenBaseShared.GameOOPState, which is built instead
 	[TypeInfo((ushort)33035, (byte)4, (ushort)4)]
 	[TypeInternalFlags((ushort)16)]
 	[NameHash(3819950485)]
@@ -178,7 +179,9 @@ namespace Frostbite.TormetroGameplayToolsShared
 		GameOOPState_Force_OOP = 7,
 		GameOOPState_Juego_OOP = 8,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RalteRenBaseShared.TestMode, which is built instead
 	[TypeInfo((ushort)33035, (byte)4, (ushort)4)]
 	[TypeInternalFlags((ushort)16)]
 	[NameHash(912369766)]
@@ -195,7 +198,9 @@ namespace Frostbite.TormetroGameplayToolsShared
 		TestMode_Disabled = 0,
 		TestMode_Enabled = 1,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RalteRenBaseShared.WallOptions, which is built instead
 	[TypeInfo((ushort)33035, (byte)4, (ushort)4)]
 	[TypeInternalFlags((ushort)16)]
 	[NameHash(3860009794)]
@@ -215,6 +220,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 		WallOptions_Enable = 1,
 		WallOptions_Disable = 2,
 	}
+#endif
 
 }
 namespace Frostbite.TormetroJuegoShared
@@ -238,6 +244,7 @@ namespace Frostbite.TormetroJuegoShared
 		AardvarkDataType_String = 3,
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.AssignmentFactoryType, which is built instead
 	[TypeInfo((ushort)33035, (byte)4, (ushort)4)]
 	[TypeInternalFlags((ushort)16)]
 	[NameHash(2995256666)]
@@ -266,7 +273,9 @@ namespace Frostbite.TormetroJuegoShared
 		/// </summary>
 		Num_AssignmentFactoryType = 10,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.FailedShotFlag, which is built instead
 	[TypeInfo((ushort)33035, (byte)4, (ushort)4)]
 	[TypeInternalFlags((ushort)16)]
 	[NameHash(493466322)]
@@ -286,7 +295,9 @@ namespace Frostbite.TormetroJuegoShared
 		FailedShotFlag_Miss = 2,
 		FailedShotFlag_Penmalty = 3,
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.GoalInfoFlag, which is built instead
 	[TypeInfo((ushort)33035, (byte)4, (ushort)4)]
 	[TypeInternalFlags((ushort)16)]
 	[NameHash(4046403428)]
@@ -304,6 +315,7 @@ namespace Frostbite.TormetroJuegoShared
 		GoalInfoFlag_OwnGoal = 0,
 		GoalInfoFlag_Penalty = 1,
 	}
+#endif
 
 	[TypeInfo((ushort)33035, (byte)4, (ushort)4)]
 	[TypeInternalFlags((ushort)16)]
@@ -481,6 +493,7 @@ namespace Frostbite.TormetroJuegoShared
 		Num_ShotTimingOverrideTypes = 4,
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RalteRenBaseShared.ShotTypeOverrideType, which is built instead
 	[TypeInfo((ushort)33035, (byte)4, (ushort)4)]
 	[TypeInternalFlags((ushort)16)]
 	[NameHash(979360982)]
@@ -509,6 +522,7 @@ namespace Frostbite.TormetroJuegoShared
 		/// </summary>
 		Num_ShotTypeOverrideTypes = 10,
 	}
+#endif
 
 	[TypeInfo((ushort)33035, (byte)4, (ushort)4)]
 	[TypeInternalFlags((ushort)16)]

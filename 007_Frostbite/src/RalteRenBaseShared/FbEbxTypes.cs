@@ -130,6 +130,7 @@ namespace Frostbite.RalteRenBaseShared
         ShotTimingMechanicType_Invalid = -1,
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.ShotTimingOverrideType, which is built instead
     /// <summary>
     /// Override for the timing result. None is 0, so a zero-filled record means no override is
     /// applied.
@@ -153,6 +154,7 @@ namespace Frostbite.RalteRenBaseShared
         /// </summary>
         Num_ShotTimingOverrideTypes = 4,
     }
+#endif
 
     /// <summary>
     /// Override for the shot type. None is 0, so an all-zero record leaves the shot type unchanged.

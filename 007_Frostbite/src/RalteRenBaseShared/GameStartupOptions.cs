@@ -12,7 +12,7 @@ namespace Frostbite.RalteRenBaseShared
     [Sdk.Reflection.ArrayGuid("05d67ee4-1c9e-9f53-ca0e-20339031a21c")]
     [Sdk.Reflection.ArraySignature(1191836970)]
     [Sdk.Reflection.ArrayName("GameStartupOptions[]")]
-    public class GameStartupOptions : Frostbite.Reflection.Asset
+    public class GameStartupOptions : Jallara.Reflection.Asset
     {
         /// <summary>
         /// These pointer references start unset. The object carries no DifficultySetting or

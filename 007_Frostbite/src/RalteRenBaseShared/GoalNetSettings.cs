@@ -12,7 +12,7 @@ namespace Frostbite.RalteRenBaseShared
     [Sdk.Reflection.ArrayGuid("bb391535-fb96-b91d-921e-797cbb0bb681")]
     [Sdk.Reflection.ArraySignature(427290347)]
     [Sdk.Reflection.ArrayName("GoalNetSettings[]")]
-    public class GoalNetSettings : Frostbite.Reflection.DataContainer
+    public class GoalNetSettings : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// No initializers are given, so a newly built object holds each enum's zero value,

@@ -15,7 +15,7 @@ namespace Frostbite.RalteRenBaseShared {
     [Sdk.Reflection.ArrayGuidAttribute("6ef96efe-62e5-4f4d-d711-8a7d1384f83c")]
     [Sdk.Reflection.ArraySignatureAttribute(4100913988U)]
     [Sdk.Reflection.ArrayNameAttribute("PlayerState[]")]
-    public class PlayerState : Frostbite.Reflection.DataContainer {
+    public class PlayerState : Jallara.Reflection.DataContainer {
         
         private string _Name;
 

@@ -12,7 +12,7 @@ namespace Frostbite.RalteRenBaseShared
     [Sdk.Reflection.ArrayGuid("5c3a08f1-f127-9c59-07d7-0017fb677938")]
     [Sdk.Reflection.ArraySignature(1871299578)]
     [Sdk.Reflection.ArrayName("UserState[]")]
-    public class UserState : Frostbite.Reflection.DataContainer
+    public class UserState : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// FieldIndex gives the field's reflection order, and it does not follow the offset order.

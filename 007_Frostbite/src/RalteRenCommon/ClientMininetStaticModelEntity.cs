@@ -33,6 +33,7 @@ namespace Frostbite.RalteRenCommon
     public class ClientMininetEntity : Frostbite.Entity.Entity
     {
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GoalNet.MininetHandle, which is built instead
     /// <summary>
     /// This is an 8-byte value type with no fields exposed. Its bytes are not modelled and are not
     /// round-tripped through properties.
@@ -54,6 +55,8 @@ namespace Frostbite.RalteRenCommon
         {
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GoalNet.MininetDynamicState, which is built instead
     /// <summary>
     /// This is a 16-byte struct. The point array handle takes bytes 0 to 7, the change flag is at
     /// byte 8, and the remaining 7 bytes are padding.
@@ -96,6 +99,8 @@ namespace Frostbite.RalteRenCommon
         [NameHash(20281195 /*0x01357c2b*/)]
         public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GoalNet.MininetStaticState, which is built instead
     /// <summary>
     /// This is a 24-byte struct. It holds two array handles at 0 and 8, an int at 16, and a flag
     /// byte at 20, then 3 bytes of padding.
@@ -144,4 +149,5 @@ namespace Frostbite.RalteRenCommon
         [NameHash(20281195 /*0x01357c2b*/)]
         public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
     }
+#endif
 }

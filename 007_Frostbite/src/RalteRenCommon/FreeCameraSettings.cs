@@ -13,7 +13,7 @@ namespace Frostbite.RalteRenCommon
 	[Sdk.Reflection.ArraySignature(0x20751C70u)]
 	[Sdk.Reflection.ArrayGuid("9ef5487e-a98d-db34-5cd9-185c220615d1")]
 	[Sdk.Reflection.TypeGuid("9ef5487e-a98d-db34-5cd9-185c220615d0")]
-	public class FreeCameraSettings : Frostbite.Reflection.DataContainer
+	public class FreeCameraSettings : Jallara.Reflection.DataContainer
 	{
 		[Sdk.Reflection.NameHash(0x36F50D17u)]
 		[Sdk.Reflection.FieldIndex(0)]

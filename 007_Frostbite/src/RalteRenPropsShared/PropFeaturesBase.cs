@@ -13,7 +13,7 @@ namespace Frostbite.RalteRenPropsShared
     [Sdk.Reflection.ArraySignatureAttribute((uint)475033735)]
     [Sdk.Reflection.ArrayNameAttribute("PropFeaturesBase[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class PropFeaturesBase : Frostbite.Reflection.DataContainer
+    public class PropFeaturesBase : Jallara.Reflection.DataContainer
     {
     }
 }

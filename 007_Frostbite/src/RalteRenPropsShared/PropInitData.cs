@@ -11,7 +11,7 @@ namespace Frostbite.RalteRenPropsShared;
 [Sdk.Reflection.ArrayNameAttribute("PropInitData[]")]
 [Sdk.Reflection.TypeInfoAttribute(99, 8, 40)]
 [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
-public class PropInitData : Frostbite.Reflection.Asset
+public class PropInitData : Jallara.Reflection.Asset
 {
 	[Sdk.Reflection.NameHashAttribute(2700671853u)]
 	[Sdk.Reflection.FieldIndexAttribute(1)]

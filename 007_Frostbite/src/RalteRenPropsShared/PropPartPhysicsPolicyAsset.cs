@@ -13,7 +13,7 @@ namespace Frostbite.RalteRenPropsShared;
 [Sdk.Reflection.IsAbstractAttribute]
 [Sdk.Reflection.TypeInfoAttribute(99, 16, 96)]
 [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
-public class PropPartPhysicsPolicyAsset : Frostbite.Reflection.Asset
+public class PropPartPhysicsPolicyAsset : Jallara.Reflection.Asset
 {
 	/// <summary>
 	/// Set by the field initializer, so MapToRenderable is populated on every construction.

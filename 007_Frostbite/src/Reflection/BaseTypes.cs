@@ -3,13 +3,15 @@ using Sdk.Ebx;
 using Sdk.Reflection;
 
 // Engine base types the generated files derive from or point at, which no generated file holds.
-// DataContainer, Asset, TypeInfoAttribute_ and GamePlay_MessageBase carry the identity the other
-// SDK version (Jallara.*) gives them. The others are stand-ins: their identity is unknown and
-// their size is the offset where their subclasses' fields start; regenerating the SDK from the
-// game replaces them with the real types.
+// DataContainer, Asset, TypeInfoAttribute_ and GamePlay_MessageBase repeat the first-commit
+// Jallara.* types of those names, which are built instead (#if REPEATED_ENGINE_TYPE; the
+// generated files reach them through RepeatedEngineTypes.cs). The others are stand-ins: their
+// identity is unknown and their size is the offset where their subclasses' fields start;
+// regenerating the SDK from the game replaces them with the real types.
 
 namespace Frostbite.Reflection
 {
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.Reflection.DataContainer, which is built instead
 	[TypeGuid("5c4423ca-66e2-afdf-fc19-5cd92e74a880")]
 	[NameHash(3826010496)]
 	[TypeInfo(99, 8, 24)]
@@ -26,7 +28,9 @@ namespace Frostbite.Reflection
 		[IsHidden]
 		public EbxInstanceId InstanceId { get { return __InstanceId; } set { __InstanceId = value; } }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.Reflection.Asset, which is built instead
 	[TypeGuid("508cbff6-922a-96cb-839f-a9738a0fab57")]
 	[NameHash(1826907089)]
 	[TypeInfo(99, 8, 32)]
@@ -45,7 +49,9 @@ namespace Frostbite.Reflection
 		[IsHidden]
 		public string Name { get { return _Name; } set { _Name = value; } }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.Reflection.TypeInfoAttribute_, which is built instead
 	/// <summary>
 	/// The engine class named TypeInfoAttribute; renamed so it does not hide
 	/// <see cref="Sdk.Reflection.TypeInfoAttribute"/> in files that import this namespace.
@@ -63,6 +69,7 @@ namespace Frostbite.Reflection
 	public class TypeInfoAttribute_ : DataContainer
 	{
 	}
+#endif
 }
 
 namespace Frostbite.Core
@@ -76,7 +83,7 @@ namespace Frostbite.Core
 
 	[TypeInfo(99, 8, 32)]
 	[IsAbstract]
-	public class DataContainerPolicyAsset : Frostbite.Reflection.Asset
+	public class DataContainerPolicyAsset : Jallara.Reflection.Asset
 	{
 	}
 }
@@ -109,21 +116,23 @@ namespace Frostbite.TelemetryShared
 {
 	[TypeInfo(99, 8, 24)]
 	[IsAbstract]
-	public class TelemetryLogEvent : Frostbite.Reflection.DataContainer
+	public class TelemetryLogEvent : Jallara.Reflection.DataContainer
 	{
 	}
 
 	[TypeInfo(99, 8, 40)]
 	[IsAbstract]
-	public class TelemetrySdk3Event : Frostbite.Reflection.DataContainer
+	public class TelemetrySdk3Event : Jallara.Reflection.DataContainer
 	{
 	}
 }
 
 namespace Frostbite.SolneFen
 {
+#if REPEATED_ENGINE_TYPE // repeat of Jallara.SolneFen.GamePlay_MessageBase, which is built instead
 	[TypeInfo(99, 8, 32), TypeInternalFlags(224), NameHash(701225061u), IsAbstract, TypeGuid("3ea92df5-b988-ce4d-117b-9741af4f6dff"), TypeSignature(122787011u), ArrayGuid("3ea92df5-b988-ce4d-117b-9741af4f6d00"), ArraySignature(122787011u), ArrayName("GamePlay_MessageBase[]")]
 	public class GamePlay_MessageBase : Frostbite.MessageCenterShared.MessageCenter_MessageBase
 	{
 	}
+#endif
 }

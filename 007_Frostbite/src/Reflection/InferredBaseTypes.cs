@@ -266,31 +266,31 @@ namespace Frostbite.AnimationCore
 	{
 	}
 
-	public class EntityAsset : Frostbite.Reflection.DataContainer
+	public class EntityAsset : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class RigOpAsset : Frostbite.Reflection.DataContainer
+	public class RigOpAsset : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class IsFrostbiteGameAsset : Frostbite.Reflection.DataContainer
+	public class IsFrostbiteGameAsset : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class MatrixAsset : Frostbite.Reflection.DataContainer
+	public class MatrixAsset : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class QuaternionAsset : Frostbite.Reflection.DataContainer
+	public class QuaternionAsset : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class RandomValueAsset : Frostbite.Reflection.DataContainer
+	public class RandomValueAsset : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class RigOpListAsset : Frostbite.Reflection.DataContainer
+	public class RigOpListAsset : Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -308,15 +308,17 @@ namespace Frostbite.AnimationExpressions
 
 namespace Frostbite.AnimationFIFA
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationTORMETRO.IGateNodeDistillPolicy, which is built instead
 	public interface IGateNodeDistillPolicy
 	{
 	}
+#endif
 
-	public class MBWarpFIFAGenericContactCommonData : Frostbite.Reflection.DataContainer
+	public class MBWarpFIFAGenericContactCommonData : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class MBWarpFIFAGenericContactCoverageConfigData : Frostbite.Reflection.DataContainer
+	public class MBWarpFIFAGenericContactCoverageConfigData : Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -342,9 +344,11 @@ namespace Frostbite.AnimationInteractionToolKit
 
 namespace Frostbite.AnimationLocomotion
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationStateflow.IMoveGroupAsset, which is built instead
 	public interface IMoveGroupAsset
 	{
 	}
+#endif
 
 	public interface IWarpInitializer
 	{
@@ -389,9 +393,11 @@ namespace Frostbite.AnimationMotionSynthesis
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationStateflow.ISuperLayersEntryProvider, which is built instead
 	public interface ISuperLayersEntryProvider
 	{
 	}
+#endif
 }
 
 namespace Frostbite.AnimationMusculature
@@ -418,11 +424,11 @@ namespace Frostbite.AnimationSbu
 	{
 	}
 
-	public class JointState : Frostbite.Reflection.DataContainer
+	public class JointState : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class ProxyBankAsset : Frostbite.Reflection.DataContainer
+	public class ProxyBankAsset : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -441,7 +447,7 @@ namespace Frostbite.AnimationStateflow
 	{
 	}
 
-	public class StateFlowNodeControllerAsset : Frostbite.Reflection.DataContainer
+	public class StateFlowNodeControllerAsset : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -452,7 +458,7 @@ namespace Frostbite.AnimationTORMETRO
 	{
 	}
 
-	public class SignalAsset : Frostbite.Reflection.DataContainer
+	public class SignalAsset : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -466,21 +472,23 @@ namespace Frostbite.AnimationTORMETRODataCodeGen
 
 namespace Frostbite.AnimationTORMETROPhysicsBase
 {
-	public class TORMETROPhysicsCallbacksAsset : Frostbite.Reflection.DataContainer
+	public class TORMETROPhysicsCallbacksAsset : Jallara.Reflection.DataContainer
 	{
 	}
 }
 
 namespace Frostbite.AssetGraphEntityShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Core.PropertyConnection, which is built instead
 	public struct PropertyConnection
 	{
 	}
+#endif
 }
 
 namespace Frostbite.Audio
 {
-	public class DataContainerMetadata : Frostbite.Reflection.DataContainer
+	public class DataContainerMetadata : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -505,7 +513,7 @@ namespace Frostbite.AudioLegacy
 
 namespace Frostbite.BundleLoadingShared
 {
-	public class AssetGatherer : Frostbite.Reflection.DataContainer
+	public class AssetGatherer : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -516,7 +524,7 @@ namespace Frostbite.Cameras
 	{
 	}
 
-	public class AimAssistTargetService : Frostbite.Reflection.DataContainer
+	public class AimAssistTargetService : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -552,7 +560,7 @@ namespace Frostbite.Conversations_FlowDev
 
 namespace Frostbite.Core
 {
-	public class GameDataContainer : Frostbite.Reflection.DataContainer
+	public class GameDataContainer : Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -571,9 +579,11 @@ namespace Frostbite.Destruction
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.HealthComponent, which is built instead
 	public interface HealthComponent
 	{
 	}
+#endif
 
 	public interface IDynamicSpawnCallback
 	{
@@ -582,7 +592,7 @@ namespace Frostbite.Destruction
 
 namespace Frostbite.Elrinor
 {
-	public class ElrinorGameHighlightData : Frostbite.Reflection.DataContainer
+	public class ElrinorGameHighlightData : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -616,11 +626,11 @@ namespace Frostbite.Emitter
 
 namespace Frostbite.Entity
 {
-	public class Part : Frostbite.Reflection.DataContainer
+	public class Part : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class SpatialEntity : Frostbite.Reflection.DataContainer
+	public class SpatialEntity : Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -631,9 +641,11 @@ namespace Frostbite.Entity
 
 namespace Frostbite.ExampleGameplayClient
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameCommon.CharacterEntity, which is built instead
 	public interface CharacterEntity
 	{
 	}
+#endif
 
 	public interface IHasPersonView
 	{
@@ -650,28 +662,34 @@ namespace Frostbite.ExampleGameplayCommon
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameCommon.ExplosionEntity, which is built instead
 	public class ExplosionEntity : Frostbite.Reflection.DataContainer
 	{
 	}
+#endif
 }
 
 namespace Frostbite.ExampleGameplayShared
 {
-	public class RotorParameters : Frostbite.Reflection.DataContainer
+	public class RotorParameters : Jallara.Reflection.DataContainer
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AntEntryIdEnum, which is built instead
 	public enum AntEntryIdEnum
 	{
 	}
+#endif
 
 	public enum FactionId
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.FadeTrackKeyframeType, which is built instead
 	public enum FadeTrackKeyframeType
 	{
 	}
+#endif
 
 	public enum MapMarkerType
 	{
@@ -702,7 +720,7 @@ namespace Frostbite.FIFAGame
 
 namespace Frostbite.FIFAGameModesShared
 {
-	public class FIFALoadDataEntityData : Frostbite.Reflection.DataContainer
+	public class FIFALoadDataEntityData : Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -720,18 +738,18 @@ namespace Frostbite.FIFAGameplayTestbedShared
 
 namespace Frostbite.FifaAssetDataShared
 {
-	public class FifaAsset : Frostbite.Reflection.DataContainer
+	public class FifaAsset : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class FifaPlayerInitData : Frostbite.Reflection.DataContainer
+	public class FifaPlayerInitData : Jallara.Reflection.DataContainer
 	{
 	}
 }
 
 namespace Frostbite.FifaBroadcastingShared
 {
-	public class FifaBeAGoalkeeperFrame : Frostbite.Reflection.DataContainer
+	public class FifaBeAGoalkeeperFrame : Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -742,11 +760,11 @@ namespace Frostbite.FifaBroadcastingShared
 
 namespace Frostbite.FifaIndicatorSystemShared
 {
-	public class FifaRadarFrame : Frostbite.Reflection.DataContainer
+	public class FifaRadarFrame : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class NetworkLatencyIconsStateFrame : Frostbite.Reflection.DataContainer
+	public class NetworkLatencyIconsStateFrame : Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -775,7 +793,7 @@ namespace Frostbite.GameCommon
 	{
 	}
 
-	public class ExplosionEntity : Frostbite.Reflection.DataContainer
+	public class ExplosionEntity : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -862,9 +880,11 @@ namespace Frostbite.GameplaySim
 
 namespace Frostbite.GameplayTimeline
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.IAnimatableProvider, which is built instead
 	public interface IAnimatableProvider
 	{
 	}
+#endif
 }
 
 namespace Frostbite.GameplayWorldSim
@@ -887,9 +907,11 @@ namespace Frostbite.Interact
 
 namespace Frostbite.LegacyUIShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIAutoScrollTextSettings, which is built instead
 	public struct UIAutoScrollTextSettings
 	{
 	}
+#endif
 }
 
 namespace Frostbite.LiveStream
@@ -1037,7 +1059,7 @@ namespace Frostbite.SolneFen
 
 namespace Frostbite.SportsATGCoreShared
 {
-	public class AtgItemCategoryId : Frostbite.Reflection.DataContainer
+	public class AtgItemCategoryId : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -1051,37 +1073,37 @@ namespace Frostbite.SportsCrowdShared
 
 namespace Frostbite.SportsZALLENIXCoreShared
 {
-	public class ZallenixTextureAsset : Frostbite.Reflection.DataContainer
+	public class ZallenixTextureAsset : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class ZallenixUvRegionId : Frostbite.Reflection.DataContainer
+	public class ZallenixUvRegionId : Jallara.Reflection.DataContainer
 	{
 	}
 }
 
 namespace Frostbite.Swarm
 {
-	public class CrowdVariationComponent : Frostbite.Reflection.DataContainer
+	public class CrowdVariationComponent : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class SwarmEntity : Frostbite.Reflection.DataContainer
+	public class SwarmEntity : Jallara.Reflection.DataContainer
 	{
 	}
 }
 
 namespace Frostbite.TelemetryShared
 {
-	public class FixedEventStreamFormat : Frostbite.Reflection.DataContainer
+	public class FixedEventStreamFormat : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class FixedTransactionalStreamFormat : Frostbite.Reflection.DataContainer
+	public class FixedTransactionalStreamFormat : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class VariableEventStreamFormat : Frostbite.Reflection.DataContainer
+	public class VariableEventStreamFormat : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -1145,19 +1167,19 @@ namespace Frostbite.TimelineRelativeIKShared
 
 namespace Frostbite.TormetroBroadcastingShared
 {
-	public class TormetroFixedPlayerFrameArrayWrapper : Frostbite.Reflection.DataContainer
+	public class TormetroFixedPlayerFrameArrayWrapper : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class TormetroManagerData : Frostbite.Reflection.DataContainer
+	public class TormetroManagerData : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class TormetroMatchEvent : Frostbite.Reflection.DataContainer
+	public class TormetroMatchEvent : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class TormetroModuleLoadingData : Frostbite.Reflection.DataContainer
+	public class TormetroModuleLoadingData : Jallara.Reflection.DataContainer
 	{
 	}
 }
@@ -1183,19 +1205,19 @@ namespace Frostbite.TormetroIndicatorSystemShared
 
 namespace Frostbite.TormetroRenderingShared
 {
-	public class TormetroBaseSpawnerBaseData : Frostbite.Reflection.DataContainer
+	public class TormetroBaseSpawnerBaseData : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class TormetroPlayerBaseSpawnerBaseData : Frostbite.Reflection.DataContainer
+	public class TormetroPlayerBaseSpawnerBaseData : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class TormetroPlayerSpawnerData : Frostbite.Reflection.DataContainer
+	public class TormetroPlayerSpawnerData : Jallara.Reflection.DataContainer
 	{
 	}
 
-	public class TormetroPlayerSpawnerDataTemplate : Frostbite.Reflection.DataContainer
+	public class TormetroPlayerSpawnerDataTemplate : Jallara.Reflection.DataContainer
 	{
 	}
 
@@ -1233,9 +1255,11 @@ namespace Frostbite.WorldBase
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.LensFlareElement, which is built instead
 	public struct LensFlareElement
 	{
 	}
+#endif
 }
 
 namespace Frostbite.WorldSim
@@ -1300,16 +1324,20 @@ namespace Frostbite.Elrinor
 
 namespace Frostbite.ExampleGameplayShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.PersistenceGameType, which is built instead
 	public enum PersistenceGameType
 	{
 	}
+#endif
 }
 
 namespace Frostbite.FifaIndicatorSystemShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroIndicatorSystemShared.CommonWidgetData, which is built instead
 	public struct CommonWidgetData
 	{
 	}
+#endif
 
 	public struct PrecisionPassIndicatorFrame
 	{

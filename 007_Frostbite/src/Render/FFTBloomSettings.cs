@@ -13,7 +13,7 @@ namespace Frostbite.Render;
 [Sdk.Reflection.ArrayGuidAttribute("c968739b-8a5e-95e3-603b-f6d0e9b9fc6f")]
 [Sdk.Reflection.ArraySignatureAttribute(2066162312U)]
 [Sdk.Reflection.ArrayNameAttribute("FFTBloomSettings[]")]
-public class FFTBloomSettings : Frostbite.Reflection.DataContainer
+public class FFTBloomSettings : Jallara.Reflection.DataContainer
 {
   /// <summary>
   /// These initializers run on every construction of this class, so a new instance enables bloom

@@ -459,7 +459,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.TypeSignature(3708856882u)]
 	[Sdk.Reflection.ArraySignature(3708856882u)]
 	[Sdk.Reflection.ArrayName("ProceduralAnimationTypeSimple[]")]
-	public class ProceduralAnimationTypeSimple : Frostbite.Reflection.DataContainer
+	public class ProceduralAnimationTypeSimple : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Both shader overrides are pointer references of 8 bytes each, at 24 and 32, ahead of the

@@ -12,7 +12,7 @@ namespace Frostbite.Render
 	[ArraySignature(((uint)498830458))]
 	[ArrayName("GetGiGlobalPipelineSettingsParams[]")]
 	[TypeInternalFlags(((ushort)224))]
-	public class GetGiGlobalPipelineSettingsParams: Frostbite.Reflection.DataContainer
+	public class GetGiGlobalPipelineSettingsParams: Jallara.Reflection.DataContainer
 	{
 	}
 }

@@ -53,7 +53,7 @@ namespace Frostbite.Render {
     [Sdk.Reflection.ArrayGuidAttribute("9cf43560-2775-47e3-5386-42b01b05c3d0")]
     [Sdk.Reflection.ArraySignatureAttribute(4237048078u)]
     [Sdk.Reflection.ArrayNameAttribute("EmitterGraphAtlasTextureInputGroup[]")]
-    public class EmitterGraphAtlasTextureInputGroup : Frostbite.Reflection.Asset {
+    public class EmitterGraphAtlasTextureInputGroup : Jallara.Reflection.Asset {
         /// <summary>
         /// Field index 1 at offset 32, after the data inherited from Asset; the list starts empty
         /// so new groups never serialize a null list unless one is assigned.

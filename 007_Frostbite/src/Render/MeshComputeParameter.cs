@@ -12,7 +12,7 @@ namespace Frostbite.Render;
 [Sdk.Reflection.ArrayGuidAttribute("639b8f76-40a5-6b48-9350-534b761de2f6")]
 [Sdk.Reflection.ArraySignatureAttribute(1214999136u)]
 [Sdk.Reflection.ArrayNameAttribute("MeshComputeParameter[]")]
-public class MeshComputeParameter : Frostbite.Reflection.DataContainer
+public class MeshComputeParameter : Jallara.Reflection.DataContainer
 {
 	/// <summary>
 	/// The stored type tag. Nothing here checks it against the subclass that holds the value.

@@ -183,7 +183,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuid("047c101e-a6d1-970b-b5d0-daefce447eff")]
 	[Sdk.Reflection.ArraySignature(607012710u)]
 	[Sdk.Reflection.ArrayName("BlendShapeCompressionSettings[]")]
-	public class BlendShapeCompressionSettings : Frostbite.Reflection.DataContainer
+	public class BlendShapeCompressionSettings : Jallara.Reflection.DataContainer
 	{
 	}
 	[Sdk.Reflection.TypeInfo((ushort)99,8,(ushort)80)]

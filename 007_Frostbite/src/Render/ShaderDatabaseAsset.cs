@@ -12,7 +12,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuidAttribute("6b9720cc-42a8-c691-b80c-a64cdefeb64e")]
 	[Sdk.Reflection.ArraySignatureAttribute(3499981424u)]
 	[Sdk.Reflection.ArrayNameAttribute("ShaderDatabaseAsset[]")]
-	public class ShaderDatabaseAsset : Frostbite.Reflection.Asset
+	public class ShaderDatabaseAsset : Jallara.Reflection.Asset
 	{
 		#region Fields
 

@@ -12,7 +12,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuidAttribute("bafdde88-3cfe-bb93-f684-86229f4c4eb3")]
 	[Sdk.Reflection.ArraySignatureAttribute(948903534u)]
 	[Sdk.Reflection.ArrayNameAttribute("ShaderDebugDatabaseAsset[]")]
-	public class ShaderDebugDatabaseAsset : Frostbite.Reflection.Asset
+	public class ShaderDebugDatabaseAsset : Jallara.Reflection.Asset
 	{
 		#region Fields
 

@@ -13,7 +13,7 @@ namespace Frostbite.Render
     [ArrayGuid("e50801f3-c471-3849-dff9-d25ea9d33472")]
     [ArraySignature(0x0c1fc6af)]
     [ArrayName("ShaderLiveBuildMeshReference[]")]
-    public class ShaderLiveBuildMeshReference : Frostbite.Reflection.DataContainer
+    public class ShaderLiveBuildMeshReference : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// GUID fields take 16 bytes each, at offsets 0x18, 0x28 and 0x38.

@@ -13,7 +13,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuidAttribute("4d953b7d-7391-ffb5-3163-7aafca4fe540")]
 	[Sdk.Reflection.ArraySignatureAttribute(1838233168u)]
 	[Sdk.Reflection.ArrayNameAttribute("SurfaceShaderInstanceData[]")]
-	public class SurfaceShaderInstanceData : Frostbite.Reflection.DataContainer
+	public class SurfaceShaderInstanceData : Jallara.Reflection.DataContainer
 	{
 		#region Fields
 

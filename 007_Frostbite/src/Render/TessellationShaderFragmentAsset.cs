@@ -14,7 +14,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuidAttribute("414b040d-29ed-11dc-5385-d5baea5a2d60")]
 	[Sdk.Reflection.ArraySignatureAttribute(2663789642u)]
 	[Sdk.Reflection.ArrayNameAttribute("TessellationShaderFragmentAsset[]")]
-	public class TessellationShaderFragmentAsset : Frostbite.Reflection.Asset
+	public class TessellationShaderFragmentAsset : Jallara.Reflection.Asset
 	{
 		#region Fields
 

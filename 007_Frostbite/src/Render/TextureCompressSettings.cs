@@ -14,7 +14,7 @@ namespace Frostbite.Render
 	[ArraySignature(((uint)3883620386))]
 	[ArrayName("TextureCompressSettings[]")]
 	[TypeInternalFlags(((ushort)224))]
-	public class TextureCompressSettings: Frostbite.Reflection.DataContainer
+	public class TextureCompressSettings: Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Private fields are declared in binary offset order (24, 28, 32, 36), not FieldIndex

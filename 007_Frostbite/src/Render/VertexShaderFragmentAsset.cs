@@ -14,7 +14,7 @@ namespace Frostbite.Render
 	[Sdk.Reflection.ArrayGuidAttribute("8e0c830c-28d3-24d2-6c81-6d6fd2048a01")]
 	[Sdk.Reflection.ArraySignatureAttribute(2673579398u)]
 	[Sdk.Reflection.ArrayNameAttribute("VertexShaderFragmentAsset[]")]
-	public class VertexShaderFragmentAsset : Frostbite.Reflection.Asset
+	public class VertexShaderFragmentAsset : Jallara.Reflection.Asset
 	{
 		#region Fields
 

@@ -16,7 +16,7 @@ namespace Frostbite.Render
     [ArraySignature(0xbfae78ee)]
     [ArrayName("GpuGraphParamUiBase[]")]
     [IsAbstract]
-    public class GpuGraphParamUiBase : Frostbite.Reflection.DataContainer
+    public class GpuGraphParamUiBase : Jallara.Reflection.DataContainer
     {
     };
 

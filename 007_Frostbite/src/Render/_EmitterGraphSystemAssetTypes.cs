@@ -14,7 +14,7 @@ namespace Frostbite.Render
     [ArrayGuid("416a6572-8ad9-6c50-44e4-0c27f00ea10e")]
     [ArraySignature(0x53c84055)]
     [ArrayName("VolumeTag[]")]
-    public class VolumeTag : Frostbite.Reflection.DataContainer
+    public class VolumeTag : Jallara.Reflection.DataContainer
     {
         [FieldIndex(0)]
         [FieldTypeInfo(0xe7, 0x18, null)]
@@ -34,7 +34,7 @@ namespace Frostbite.Render
     [ArrayGuid("9600722b-e7db-9293-7161-c039d68e2be7")]
     [ArraySignature(0x7c35bcd0)]
     [ArrayName("ExclusionVolumeTagSettings[]")]
-    public class ExclusionVolumeTagSettings : Frostbite.Reflection.Asset
+    public class ExclusionVolumeTagSettings : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Entries are pointer references typed as VolumeTag; the list starts empty rather than
@@ -67,7 +67,7 @@ namespace Frostbite.Render
     [ArrayGuid("23963a4e-39ae-2f53-a260-2df7ee57a654")]
     [ArraySignature(0x5e4f27e9)]
     [ArrayName("ExclusionVolumeSystemSettings[]")]
-    public class ExclusionVolumeSystemSettings : Frostbite.Reflection.DataContainer
+    public class ExclusionVolumeSystemSettings : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// An int, not a bool, so the value may carry more than on or off.
@@ -91,7 +91,7 @@ namespace Frostbite.Render
     [ArrayGuid("396807a6-5831-2e69-bdbe-42b12658d52e")]
     [ArraySignature(0x85d5c728)]
     [ArrayName("GetExclusionVolumeTagsResult[]")]
-    public class GetExclusionVolumeTagsResult : Frostbite.Reflection.DataContainer
+    public class GetExclusionVolumeTagsResult : Jallara.Reflection.DataContainer
     {
         [FieldIndex(0)]
         [FieldTypeInfo(0x89, 0x18, typeof(Frostbite.Render.VolumeTag))]

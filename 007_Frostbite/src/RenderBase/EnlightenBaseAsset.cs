@@ -19,7 +19,7 @@ namespace Frostbite.RenderBase
     [ArraySignature(4085697204)]
     [ArrayName("EnlightenBaseAsset[]")]
     [IsAbstract]
-    public class EnlightenBaseAsset : Frostbite.Reflection.Asset
+    public class EnlightenBaseAsset : Jallara.Reflection.Asset
     {
         private RadiosityMixMode _MixFeatureMode;
         private int _SynchronizationCountdown;

@@ -15,7 +15,7 @@ namespace Frostbite.RenderBase
     [ArraySignature(2349759630)]
     [ArrayName("EnlightenRuntimeConfigBaseAsset[]")]
     [IsAbstract]
-    public class EnlightenRuntimeConfigBaseAsset : Frostbite.Reflection.Asset
+    public class EnlightenRuntimeConfigBaseAsset : Jallara.Reflection.Asset
     {
     }
 }

@@ -16,7 +16,7 @@ namespace Frostbite.RenderBase
     [ArraySignature(2975235550)]
     [ArrayName("EnlightenShaderDatabaseBaseAsset[]")]
     [IsAbstract]
-    public class EnlightenShaderDatabaseBaseAsset : Frostbite.Reflection.Asset
+    public class EnlightenShaderDatabaseBaseAsset : Jallara.Reflection.Asset
     {
     }
 }

@@ -17,7 +17,7 @@ namespace Frostbite.RenderBase
     [ArraySignature(1264508420)]
     [ArrayName("MeshLodGroupBaseAsset[]")]
     [IsAbstract]
-    public class MeshLodGroupBaseAsset : Frostbite.Reflection.Asset
+    public class MeshLodGroupBaseAsset : Jallara.Reflection.Asset
     {
     }
 }

@@ -16,7 +16,7 @@ namespace Frostbite.RenderBase
     [ArraySignature(1208477513)]
     [ArrayName("MeshVariationBaseAsset[]")]
     [IsAbstract]
-    public class MeshVariationBaseAsset : Frostbite.Reflection.Asset
+    public class MeshVariationBaseAsset : Jallara.Reflection.Asset
     {
     }
 }

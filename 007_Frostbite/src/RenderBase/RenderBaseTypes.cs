@@ -465,7 +465,7 @@ namespace Frostbite.RenderBase
     [ArrayGuid("4940cdd6-1bea-95d7-5631-a9bafddc07f8")]
     [ArraySignature(1347186460u)]
     [ArrayName("ExternalShaderConditionalAsset[]")]
-    public class ExternalShaderConditionalAsset : Frostbite.Reflection.Asset
+    public class ExternalShaderConditionalAsset : Jallara.Reflection.Asset
     {
         private string _DefaultValue;
 
@@ -664,7 +664,7 @@ namespace Frostbite.RenderBase
     [ArrayGuid("dd0f3bcf-c269-0f07-7230-d76d6f649a8c")]
     [ArraySignature(2061142937u)]
     [ArrayName("ExternalShaderConditionalFilterAsset[]")]
-    public class ExternalShaderConditionalFilterAsset : Frostbite.Reflection.Asset
+    public class ExternalShaderConditionalFilterAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// The list starts empty, so a new filter asset includes no selections until entries are

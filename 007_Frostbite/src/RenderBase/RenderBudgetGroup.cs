@@ -14,7 +14,7 @@ namespace Frostbite.RenderBase
     [Sdk.Reflection.ArrayGuidAttribute("686dfb3c-86e9-3990-5281-a78fcccde09c")]
     [Sdk.Reflection.ArraySignatureAttribute(0x75FB982F)]
     [Sdk.Reflection.ArrayNameAttribute("RenderBudgetGroup[]")]
-    public class RenderBudgetGroup : Frostbite.Reflection.Asset
+    public class RenderBudgetGroup : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Both are created up front, so a new asset never holds an unset budget value.

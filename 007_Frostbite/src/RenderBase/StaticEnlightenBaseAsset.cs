@@ -16,7 +16,7 @@ namespace Frostbite.RenderBase
     [ArraySignature(3787300634)]
     [ArrayName("StaticEnlightenBaseAsset[]")]
     [IsAbstract]
-    public class StaticEnlightenBaseAsset : Frostbite.Reflection.Asset
+    public class StaticEnlightenBaseAsset : Jallara.Reflection.Asset
     {
     }
 }

@@ -19,7 +19,7 @@ namespace Frostbite.RiggingShared
      ArrayGuid("21f28820-9f0f-a783-248a-24d2389cf1c7"),
      ArraySignature(0xCF108877),
      ArrayName("RiggingLodGroup[]")]
-    public class RiggingLodGroup : Frostbite.Reflection.Asset
+    public class RiggingLodGroup : Jallara.Reflection.Asset
     {
         [FieldIndex(1), FieldTypeInfo((ushort)137, 32), NameHash(0x88278B7B)]
         public List<RiggingLodParam> Lods
@@ -49,7 +49,7 @@ namespace Frostbite.RiggingShared
      ArrayGuid("7c69f27f-e9ac-ba36-24ee-72f5543556f9"),
      ArraySignature(0x2D1D07F7),
      ArrayName("RiggingLodPolicy[]")]
-    public class RiggingLodPolicy : Frostbite.Reflection.Asset
+    public class RiggingLodPolicy : Jallara.Reflection.Asset
     {
         [FieldIndex(1), FieldTypeInfo((ushort)137, 32), NameHash(0xF4F4870F)]
         public List<bool> ActiveLods
@@ -79,7 +79,7 @@ namespace Frostbite.RiggingShared
      ArrayGuid("5955503e-4b17-0717-ace2-0950d47dbff3"),
      ArraySignature(0x996B3F27),
      ArrayName("RiggingBoundingJoints[]")]
-    public class RiggingBoundingJoints : Frostbite.Reflection.Asset
+    public class RiggingBoundingJoints : Jallara.Reflection.Asset
     {
         [FieldIndex(1), FieldTypeInfo((ushort)137, 32), NameHash(0x5918D86E)]
         public List<string> Joints

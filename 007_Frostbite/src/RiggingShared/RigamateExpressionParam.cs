@@ -212,7 +212,7 @@ namespace Frostbite.RiggingShared
     [ArrayGuid("b7b01c82-76eb-d715-7fe3-622dfcb98bd9")]
     [ArraySignature(2048231666)]
     [ArrayName("VirtualJointBaseAsset[]")]
-    public class VirtualJointBaseAsset : Frostbite.Reflection.DataContainer
+    public class VirtualJointBaseAsset : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The field starts as a fresh instance, so Transform is never null on a new asset unless a
@@ -532,7 +532,7 @@ namespace Frostbite.RiggingShared
     [ArrayGuid("2cf319c6-07e6-e047-987d-8843062528b3")]
     [ArraySignature(3906150822)]
     [ArrayName("RigamateExpressionUnitAsset[]")]
-    public class RigamateExpressionUnitAsset : Frostbite.Reflection.Asset
+    public class RigamateExpressionUnitAsset : Jallara.Reflection.Asset
     {
         [FieldIndex(1)]
         [FieldTypeInfo(33035, 32, null)]
@@ -553,7 +553,7 @@ namespace Frostbite.RiggingShared
     [ArrayGuid("15eb64c1-82d8-027c-c58e-6ac105864f51")]
     [ArraySignature(2087371687)]
     [ArrayName("RigamateMeshListAsset[]")]
-    public class RigamateMeshListAsset : Frostbite.Reflection.Asset
+    public class RigamateMeshListAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// The metadata ties each pointer in this list to ObjectBlueprint. Entries are expected to

@@ -12,7 +12,7 @@ namespace Frostbite.Rime
     [Sdk.Reflection.ArrayGuid("420e6e5b-3819-4446-74b2-04aac7aa2842")]
     [Sdk.Reflection.ArraySignature(1541315372)]
     [Sdk.Reflection.ArrayName("RimeViewSlotHandle[]")]
-    public class RimeViewSlotHandle : Frostbite.Reflection.DataContainer
+    public class RimeViewSlotHandle : Jallara.Reflection.DataContainer
     {
 
     }

@@ -331,6 +331,7 @@ public struct CraniumUniqueIdInfo
 
     private uint _IdHash;
   }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumSecondaryForm, which is built instead
 /// <summary>
 /// The array GUID is the type GUID with its last hex digit raised by one, for example ...e653
 /// becomes ...e654. The same rule holds for every type in this file.
@@ -419,6 +420,8 @@ public class CraniumSecondaryForm : Frostbite.Core.DataContainerPolicyAsset
     private Frostbite.SportsATGCoreShared.CraniumSecondaryFormRegion _Region;
     private int _Variant;
   }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GarlaRel.CraniumSurfacePack, which is built instead
 [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)56)]
 [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
 [Sdk.Reflection.NameHashAttribute(3374901059u)]
@@ -500,6 +503,7 @@ public class CraniumSurfacePack : Frostbite.Core.DataContainerPolicyAsset
     private uint _SurfaceID;
     private Frostbite.SportsATGCoreShared.CraniumSurfacePackRegion _Region;
   }
+#endif
 [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)88)]
 [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
 [Sdk.Reflection.NameHashAttribute(1755880157u)]
@@ -608,7 +612,7 @@ public class CraniumMaterialRecipeCategory : Frostbite.Core.DataContainerPolicyA
 public class CraniumMaterialRecipe : Frostbite.Core.DataContainerPolicyAsset
   {
     [Sdk.Reflection.FieldIndexAttribute(4)]
-    [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Frostbite.SportsATGCoreShared.MaterialRecipeCompatibilityId))]
+    [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 32u, typeof(Frostbite.SportsATGMaterialRecipeShared.MaterialRecipeCompatibilityId))]
     [Sdk.Reflection.NameHashAttribute(1490970062u)]
     public Sdk.Ebx.PointerRef CompatibilityId
     {
@@ -679,6 +683,7 @@ public class CraniumMaterialRecipe : Frostbite.Core.DataContainerPolicyAsset
     private Sdk.Ebx.PointerRef _DecalLibraryId;
     private string _MaterialName;
   }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumMaterialDecalLibrary, which is built instead
 /// <summary>
 /// This declares six numbered fields (1 to 6). The offset order (32 to 72) runs opposite to the
 /// index order for most of them.
@@ -794,5 +799,6 @@ public class CraniumMaterialDecalLibrary : Frostbite.Core.DataContainerPolicyAss
     private Sdk.Ebx.PointerRef _DecalLibraryId;
     private string _MaterialName;
   }
+#endif
 
 }

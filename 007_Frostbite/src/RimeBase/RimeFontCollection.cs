@@ -8,7 +8,7 @@ namespace Frostbite.RimeBase
     [Sdk.Reflection.ArrayGuid("0b0dab61-33eb-88d4-1718-4fcd68532f33")]
     [Sdk.Reflection.ArraySignature(3968289139)]
     [Sdk.Reflection.ArrayName("RimeFontCollection[]")]
-    public class RimeFontCollection : Frostbite.Reflection.Asset
+    public class RimeFontCollection : Jallara.Reflection.Asset
     {
         #region -- Fields --
 

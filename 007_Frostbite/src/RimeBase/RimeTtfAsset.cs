@@ -8,7 +8,7 @@ namespace Frostbite.RimeBase
     [Sdk.Reflection.ArrayGuid("6d9e1bcf-9988-109a-0746-35b6efc90d48")]
     [Sdk.Reflection.ArraySignature(1096211216)]
     [Sdk.Reflection.ArrayName("RimeTtfAsset[]")]
-    public class RimeTtfAsset : Frostbite.Reflection.Asset
+    public class RimeTtfAsset : Jallara.Reflection.Asset
     {
         #region -- Fields --
 

@@ -13,7 +13,7 @@ namespace Frostbite.RimeElementsShared
 	[Sdk.Reflection.ArrayGuid("1aea2f67-ab05-f5ea-149d-e7dc345acc03")]
 	[Sdk.Reflection.ArraySignature((uint)0xb7526090)]
 	[Sdk.Reflection.ArrayName("RimeStackContainerElementData[]")]
-	public class RimeStackContainerElementData : Frostbite.RimeShared.RimeContainerBaseData
+	public class RimeStackContainerElementData : Frostbite.RimeElementsShared.RimeContainerBaseData
 	{
 		/// <summary>
 		/// FieldIndex values 0x14 through 0x1A are declared out of order, and offsets rise from

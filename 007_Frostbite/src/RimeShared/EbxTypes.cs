@@ -5,6 +5,7 @@ namespace Frostbite.RimeShared
     using Frostbite.RenderBase;
     using Sdk.Reflection;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RimeBase.RimeTextOverflowSettingsAsset, which is built instead
     /// <summary>
     /// Reflected description of the text overflow settings asset. The attributes give the layout
     /// the toolkit reads and writes, so a field's offset, index or name hash must stay as it is or
@@ -56,6 +57,8 @@ namespace Frostbite.RimeShared
         private float _PixelsPerSecond = 200f;
         private float _MinimumTextScale = 0.25f;
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RimeBase.RimeTextOverflowSettings, which is built instead
     /// <summary>
     /// Struct form of the overflow settings. It has the same nine fields with the same name hashes,
     /// each index one lower than in the asset, and offsets starting at 0 instead of 32. The 36-byte
@@ -117,6 +120,7 @@ namespace Frostbite.RimeShared
             _MinimumTextScale = 0.25f;
         }
     }
+#endif
     /// <summary>
     /// Screen asset with a size of 80 bytes. The embedded sampler settings struct takes offsets 32
     /// to 47, matching its 16-byte size, and the scalar fields start right after it at 48.
@@ -182,6 +186,7 @@ namespace Frostbite.RimeShared
         private bool _LayoutWithSafeZone = false;
         private bool _ScaleUpAndKeepAspectRatio = false;
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RimeBase.RimeScreenSamplerSettings, which is built instead
     /// <summary>
     /// Sampler settings: four 4-byte enums, 4 x 4 = 16 bytes, matching the 16-byte slot reserved in
     /// RimeScreenData.
@@ -219,6 +224,7 @@ namespace Frostbite.RimeShared
             _MipFilter = TextureFilter.TfLinear;
         }
     }
+#endif
 }
 namespace Frostbite.RimeElements
 {

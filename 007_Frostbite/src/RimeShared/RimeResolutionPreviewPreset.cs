@@ -13,7 +13,7 @@ namespace Frostbite.RimeShared
     [Sdk.Reflection.ArrayGuidAttribute("a16eed83-3372-183f-ce5f-2e49f991fe73")]
     [Sdk.Reflection.ArraySignatureAttribute(3946805039u)]
     [Sdk.Reflection.ArrayNameAttribute("RimeResolutionPreviewPreset[]")]
-    public class RimeResolutionPreviewPreset : Frostbite.Reflection.Asset
+    public class RimeResolutionPreviewPreset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// PresetName starts null; only Orientations gets an initializer.

@@ -37,6 +37,7 @@ namespace Frostbite.RuntimeCore
             }
         }
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Core.DataBusPeer, which is built instead
     /// <summary>
     /// Bus participant whose unique id and type flags live packed in a single stored 32-bit value.
     /// </summary>
@@ -118,6 +119,7 @@ namespace Frostbite.RuntimeCore
             }
         }
     }
+#endif
     /// <summary>
     /// Base of all profile options; Category defaults to GstDebug, so an option whose category is
     /// never set is filed under it.

@@ -11,7 +11,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared;
 [Sdk.Reflection.ArrayGuid("9589403b-fd41-4464-1e01-a11025dc83b7")]
 [Sdk.Reflection.ArraySignature(2456257228)]
 [Sdk.Reflection.ArrayName("AdvancedCompositeTextureAsset[]")]
-public class AdvancedCompositeTextureAsset : Frostbite.Reflection.Asset
+public class AdvancedCompositeTextureAsset : Jallara.Reflection.Asset
 {
     /// <summary>
     /// Starts as an empty list rather than null. Its elements are structs, so changing a layer

@@ -9,7 +9,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared;
 [GenerateSdkType("f288e346-7a88-53ca-2c65-e057782ada7f", 946206516)]
 [GenerateSdkArrayType("f288e346-7a88-53ca-2c65-e057782ada80", 946206516)]
 [GenerateSdkArrayName("CryoCompositeRecipePreset[]")]
-public partial class CryoCompositeRecipePreset : Frostbite.Reflection.Asset
+public partial class CryoCompositeRecipePreset : Jallara.Reflection.Asset
 {
     private string _DisplayName;
     [GenerateSdkField()]

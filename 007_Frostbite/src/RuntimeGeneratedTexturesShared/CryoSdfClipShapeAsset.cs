@@ -9,7 +9,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared;
 [GenerateSdkType("7e818431-04d4-4d52-e88c-fe67380bf3ec", 461428228)]
 [GenerateSdkArrayType("7e818431-04d4-4d52-e88c-fe67380bf3ed", 461428228)]
 [GenerateSdkArrayName("CryoSdfClipShapeAsset[]")]
-public partial class CryoSdfClipShapeAsset : Frostbite.Reflection.DataContainer
+public partial class CryoSdfClipShapeAsset : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// A clip shape stores only its shape, fill mode and transform, and none of the Params,

@@ -9,7 +9,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared;
 [GenerateSdkType("231f6991-7087-a9e6-76a0-388de425d4ab", 3475504337)]
 [GenerateSdkArrayType("231f6991-7087-a9e6-76a0-388de425d4ac", 3475504337)]
 [GenerateSdkArrayName("CryoSdfShapeAsset[]")]
-public partial class CryoSdfShapeAsset : Frostbite.Reflection.DataContainer
+public partial class CryoSdfShapeAsset : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// Only CryoSdfClipShapeAsset instances are valid targets for these references. Replacing the

@@ -92,7 +92,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 	[ArrayGuid("b98aec38-722d-3f25-bd84-953ed68ee018")]
 	[ArraySignature(677140090u)]
 	[ArrayName("TextureTransformParameters[]")]
-	public class TextureTransformParameters : Frostbite.Reflection.Asset {
+	public class TextureTransformParameters : Jallara.Reflection.Asset {
 		/// <summary>
 		/// Only z and w start at 1. For HotSpot = (0, 0, 1, 1), x and y are 0 while the other two
 		/// are 1.
@@ -483,7 +483,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared {
 	[ArrayGuid("4c2f566a-1527-9c3a-a7eb-518cc3feb996")]
 	[ArraySignature(1185657923u)]
 	[ArrayName("TrueTypeFontAsset[]")]
-	public class TrueTypeFontAsset : Frostbite.Reflection.Asset {
+	public class TrueTypeFontAsset : Jallara.Reflection.Asset {
 		/// <summary>
 		/// ResourceRef points at separate resource data rather than holding the font bytes inline.
 		/// </summary>

@@ -12,7 +12,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared;
 [Sdk.Reflection.ArrayGuid("1d61a3f5-1338-f140-127c-56cbb095856c")]
 [Sdk.Reflection.ArraySignature(3073554085)]
 [Sdk.Reflection.ArrayName("TextureTransformAdvancedParameters[]")]
-public class TextureTransformAdvancedParameters : Frostbite.Reflection.Asset
+public class TextureTransformAdvancedParameters : Jallara.Reflection.Asset
 {
     /// <summary>
     /// The default is opaque white (1,1,1,1), so multiplying by it leaves the source colour

@@ -12,7 +12,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared;
 [Sdk.Reflection.ArrayGuid("79b0f66b-3442-4a6d-08e8-5fa876f528c1")]
 [Sdk.Reflection.ArraySignature(212563774)]
 [Sdk.Reflection.ArrayName("TypeSetter[]")]
-public class TypeSetter : Frostbite.Reflection.Asset
+public class TypeSetter : Jallara.Reflection.Asset
 {
     /// <summary>
     /// Starts as an empty list rather than null, so callers can add to it straight away without

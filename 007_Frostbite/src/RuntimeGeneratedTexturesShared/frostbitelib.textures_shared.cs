@@ -603,7 +603,7 @@ namespace Frostbite.RuntimeGeneratedTexturesShared
 	[ArrayGuid("02efdb79-fff7-a4fa-fd60-8990778605ed")]
 	[ArraySignature(1434470689)]
 	[ArrayName("TextStyle[]")]
-	public class TextStyle : Frostbite.Reflection.Asset
+	public class TextStyle : Jallara.Reflection.Asset
 	{
 		private Frostbite.Reflection.Vec3 _HighLightColor = new Frostbite.Reflection.Vec3 { };
 		private TextJustify _Justify;

@@ -104,7 +104,7 @@ namespace Frostbite.SavedInputsShared {
     [global::Sdk.Reflection.ArrayGuidAttribute("00240a69-c0cb-6fad-18ab-96dd25a30cd9")]
     [global::Sdk.Reflection.ArraySignatureAttribute(1571723547u)]
     [global::Sdk.Reflection.ArrayNameAttribute("SavedInputTOC[]")]
-    public class SavedInputTOC : Frostbite.Reflection.DataContainer {
+    public class SavedInputTOC : Jallara.Reflection.DataContainer {
         [global::Sdk.Reflection.FieldIndexAttribute(0)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute(137, 24)]
         [global::Sdk.Reflection.NameHashAttribute(927025919u)]
@@ -166,7 +166,7 @@ namespace Frostbite.SavedInputsShared {
     [global::Sdk.Reflection.ArrayGuidAttribute("0081e23a-95cc-9b6d-ca9e-421312556d50")]
     [global::Sdk.Reflection.ArraySignatureAttribute(60206576u)]
     [global::Sdk.Reflection.ArrayNameAttribute("FileHeader[]")]
-    public class FileHeader : Frostbite.Reflection.DataContainer {
+    public class FileHeader : Jallara.Reflection.DataContainer {
         [global::Sdk.Reflection.FieldIndexAttribute(0)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute(32837, 24)]
         [global::Sdk.Reflection.NameHashAttribute(1533280507u)]
@@ -278,7 +278,7 @@ namespace Frostbite.SavedInputsShared {
     [global::Sdk.Reflection.ArrayGuidAttribute("26816291-73ac-5045-da16-e6875552ce9d")]
     [global::Sdk.Reflection.ArraySignatureAttribute(2185906462u)]
     [global::Sdk.Reflection.ArrayNameAttribute("SavedInputRecipe[]")]
-    public class SavedInputRecipe : Frostbite.Reflection.DataContainer {
+    public class SavedInputRecipe : Jallara.Reflection.DataContainer {
         [global::Sdk.Reflection.FieldIndexAttribute(0)]
         [global::Sdk.Reflection.FieldTypeInfoAttribute(137, 24)]
         [global::Sdk.Reflection.NameHashAttribute(339342056u)]

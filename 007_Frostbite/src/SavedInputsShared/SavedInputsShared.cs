@@ -120,7 +120,7 @@ namespace Frostbite.SavedInputsShared
         private PointerRef _ContextData;
         
         [FieldIndex(0)]
-        [FieldTypeInfo(99, 0, typeof(Frostbite.Reflection.DataContainer))]
+        [FieldTypeInfo(99, 0, typeof(Jallara.Reflection.DataContainer))]
         [NameHash(832382612u)]
         public PointerRef ContextData
         {
@@ -244,7 +244,7 @@ namespace Frostbite.SavedInputsShared
     [ArrayGuid("b2e5de0b-245b-0100-8cf3-e155d5c1612a")]
     [ArraySignature(3053199963u)]
     [ArrayName("SavedInputCommands[]")]
-    public class SavedInputCommands : Frostbite.Reflection.Asset
+    public class SavedInputCommands : Jallara.Reflection.Asset
     {
     }
     
@@ -356,7 +356,7 @@ namespace Frostbite.SavedInputsShared
         private PointerRef _Context;
         
         [FieldIndex(0)]
-        [FieldTypeInfo(99, 0, typeof(Frostbite.Reflection.DataContainer))]
+        [FieldTypeInfo(99, 0, typeof(Jallara.Reflection.DataContainer))]
         [NameHash(1593681019u)]
         public PointerRef Context
         {

@@ -15,7 +15,7 @@ namespace Frostbite.SentencePlayerShared
 [ArraySignature(2682079687u)]
 [ArrayName("SentenceDatabaseCreatorParameters[]")]
 [ArrayTypeInfo(137)]
-public class SentenceDatabaseCreatorParameters : Frostbite.Reflection.DataContainer
+public class SentenceDatabaseCreatorParameters : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// A null value here is kept as it is, because the setter does no checking.

@@ -833,7 +833,7 @@ namespace Frostbite.Shaders
 	[ArraySignature(3426323017u)]
 	[ArrayName("ShaderExpressionBase[]")]
 	[IsAbstract]
-	public class ShaderExpressionBase : Frostbite.Reflection.Asset, Frostbite.Expression.IExpressionSubgraph
+	public class ShaderExpressionBase : Jallara.Reflection.Asset, Frostbite.Expression.IExpressionSubgraph
 	{
 	}
 

@@ -5,6 +5,7 @@ using Sdk.Ebx;
 using Frostbite.Ecs;
 namespace Frostbite.Shaders
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ShadersBase.ShaderExpressionParameter, which is built instead
     /// <summary>
     /// Field indices here run in a different order from the declaration order. FriendlyName is 1,
     /// Default 2, Mutable 3, StaticHint 4 and AllowedValues 5, while the offsets follow the
@@ -101,6 +102,7 @@ namespace Frostbite.Shaders
             }
         }
     }
+#endif
     /// <summary>
     /// This is a struct. Copies are independent, and the constructor below sets every field
     /// explicitly.

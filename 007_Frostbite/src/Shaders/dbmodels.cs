@@ -533,7 +533,7 @@ namespace Frostbite.Shaders
 	/// <summary>Sdk.Reflection.IsAbstractAttribute</summary>
 	[Sdk.Reflection.IsAbstractAttribute]
 	public class ShaderExpressionInterfaceBase :
-		Frostbite.Reflection.Asset
+		Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Created up front so a new interface starts with an empty port list rather than null.

@@ -14,7 +14,7 @@ namespace Frostbite.SmartBundlingShared;
 [Sdk.Reflection.ArrayGuidAttribute("2982f2d4-acb3-21cc-7dc9-df7545d59be0")]
 [Sdk.Reflection.ArraySignatureAttribute(3577192096u)]
 [Sdk.Reflection.ArrayNameAttribute("RefTableAsset[]")]
-public class RefTableAsset : Frostbite.Reflection.Asset
+public class RefTableAsset : Jallara.Reflection.Asset
 {
 	[Sdk.Reflection.FieldIndexAttribute(1)]
 	[Sdk.Reflection.FieldTypeInfoAttribute((ushort)743, 32u, (Type)null)]

@@ -15,7 +15,7 @@ namespace Frostbite.SocketsShared;
 [Sdk.Reflection.ArrayGuidAttribute("f8dff02c-8aad-bc48-068a-e9916fc93554")]
 [Sdk.Reflection.ArraySignatureAttribute(596123378u)]
 [Sdk.Reflection.ArrayNameAttribute("SocketAsset[]")]
-public class SocketAsset : Frostbite.Reflection.Asset
+public class SocketAsset : Jallara.Reflection.Asset
 {
 	/// <summary>
 	/// Entries are pointer references whose target type is SocketInfo, as the field type info

@@ -14,7 +14,7 @@ namespace Frostbite.SolneFen
 	[Sdk.Reflection.ArrayGuidAttribute("47ca8958-bb2a-ea5a-9513-363c96072e8a")]
 	[Sdk.Reflection.ArraySignatureAttribute((uint)4153568141u)]
 	[Sdk.Reflection.ArrayNameAttribute("DCamInitCollection[]")]
-	public class DCamInitCollection : Frostbite.Reflection.DataContainer
+	public class DCamInitCollection : Jallara.Reflection.DataContainer
 	{
 		#region Properties
 

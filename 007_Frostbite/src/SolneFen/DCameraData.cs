@@ -13,7 +13,7 @@ namespace Frostbite.SolneFen
 	[Sdk.Reflection.ArrayGuidAttribute("6878a9d2-c91e-cc50-a05b-1d115a1c070d")]
 	[Sdk.Reflection.ArraySignatureAttribute((uint)4224032273u)]
 	[Sdk.Reflection.ArrayNameAttribute("DCameraData[]")]
-	public class DCameraData : Frostbite.Reflection.DataContainer
+	public class DCameraData : Jallara.Reflection.DataContainer
 	{
 		#region Properties
 
@@ -23,7 +23,7 @@ namespace Frostbite.SolneFen
 		[Sdk.Reflection.FieldIndexAttribute((sbyte)1)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, (uint)24)]
 		[Sdk.Reflection.NameHashAttribute((uint)4275038735u)]
-		public Frostbite.Ant.AntRef ActorController
+		public Frostbite.AnimationBase.AntRef ActorController
 		{
 			get
 			{
@@ -54,7 +54,7 @@ namespace Frostbite.SolneFen
 
 		#region Fields
 
-		private Frostbite.Ant.AntRef _ActorController = new Frostbite.Ant.AntRef();
+		private Frostbite.AnimationBase.AntRef _ActorController = new Frostbite.AnimationBase.AntRef();
 		/// <summary>
 		/// Defaults to -1, not 0, so an unset id differs from a real id of 0.
 		/// </summary>

@@ -94,7 +94,7 @@ namespace Frostbite.SolneFen
     [Sdk.Reflection.ArrayGuidAttribute("bad8fc0d-aaaa-4104-1a73-b67d4eb91fe8")]
     [Sdk.Reflection.ArraySignatureAttribute(1097441307u)]
     [Sdk.Reflection.ArrayNameAttribute("DebugSettings[]")]
-    public class DebugSettings : Frostbite.Reflection.DataContainer
+    public class DebugSettings : Jallara.Reflection.DataContainer
     {
 
     }
@@ -148,7 +148,7 @@ namespace Frostbite.SolneFen
     [Sdk.Reflection.ArrayGuidAttribute("8554cedd-4510-583e-ac6b-d67b5bc9b46a")]
     [Sdk.Reflection.ArraySignatureAttribute(2626699524u)]
     [Sdk.Reflection.ArrayNameAttribute("NisAnimatableIdGSTrackData[]")]
-    public class NisAnimatableIdGSTrackData : Frostbite.TimelineGameplay.ANTLayerData
+    public class NisAnimatableIdGSTrackData : Frostbite.GameplayTimeline.ANTLayerData
     {
         /// <summary>
         /// FieldIndex 11 implies that ANTLayerData already supplies indices below it. Offset 72
@@ -181,7 +181,7 @@ namespace Frostbite.SolneFen
     [Sdk.Reflection.ArrayGuidAttribute("9fac4b43-c616-7dea-e98b-8d7b9e45df61")]
     [Sdk.Reflection.ArraySignatureAttribute(358811845u)]
     [Sdk.Reflection.ArrayNameAttribute("ElectricMayhemItem[]")]
-    public class ElectricMayhemItem : Frostbite.Reflection.DataContainer
+    public class ElectricMayhemItem : Jallara.Reflection.DataContainer
     {
 
     }

@@ -201,8 +201,8 @@ namespace Frostbite.SportsATGCoreShared
         /// Both placement blocks always exist. TransformType and SourceType are stored separately,
         /// so an asset keeps the parameters of the mode it is not using.
         /// </summary>
-        private global::Frostbite.SportsATGCoreShared.AtgProjectionParams _ProjectionParams = new global::Frostbite.SportsATGCoreShared.AtgProjectionParams();
-        private global::Frostbite.SportsATGCoreShared.AtgQuadParams _QuadParams = new global::Frostbite.SportsATGCoreShared.AtgQuadParams();
+        private global::Frostbite.SportsATGMaterialRecipeShared.AtgProjectionParams _ProjectionParams = new global::Frostbite.SportsATGMaterialRecipeShared.AtgProjectionParams();
+        private global::Frostbite.SportsATGMaterialRecipeShared.AtgQuadParams _QuadParams = new global::Frostbite.SportsATGMaterialRecipeShared.AtgQuadParams();
         /// <summary>
         /// The pointer references below default to empty, so any texture or id can be absent in an
         /// unedited asset.
@@ -235,21 +235,21 @@ namespace Frostbite.SportsATGCoreShared
         /// The mask channel and mask mode fields have no initializer and start at their enum zero
         /// values.
         /// </summary>
-        private global::Frostbite.SportsATGCoreShared.CraniumTextureRGBAChannel _SecondaryMaskChannel;
+        private global::Frostbite.SportsATGMaterialRecipeShared.CraniumTextureRGBAChannel _SecondaryMaskChannel;
         private global::Frostbite.SportsATGCoreShared.CraniumTextureMaskMode _SecondaryMaskMode;
         private global::Frostbite.SportsATGCoreShared.AtgDecalTransformType _TransformType;
         /// <summary>
         /// Starts at 0 because it has no initializer.
         /// </summary>
         private float _AlphaCutout;
-        private global::Frostbite.SportsATGCoreShared.CraniumTextureRGBAChannel _PrimaryMaskChannel;
+        private global::Frostbite.SportsATGMaterialRecipeShared.CraniumTextureRGBAChannel _PrimaryMaskChannel;
         private global::Frostbite.SportsATGCoreShared.CraniumTextureMaskMode _PrimaryMaskMode;
         private global::Frostbite.SportsATGCoreShared.AtgDecalSourceType _SourceType;
 
         [Sdk.Reflection.FieldIndexAttribute(6)]
         [Sdk.Reflection.FieldTypeInfoAttribute(32837, 176, null)]
         [Sdk.Reflection.NameHashAttribute(653541596)]
-        public global::Frostbite.SportsATGCoreShared.AtgProjectionParams ProjectionParams
+        public global::Frostbite.SportsATGMaterialRecipeShared.AtgProjectionParams ProjectionParams
         {
             get
             {
@@ -268,7 +268,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(5)]
         [Sdk.Reflection.FieldTypeInfoAttribute(69, 256, null)]
         [Sdk.Reflection.NameHashAttribute(3074129050)]
-        public global::Frostbite.SportsATGCoreShared.AtgQuadParams QuadParams
+        public global::Frostbite.SportsATGMaterialRecipeShared.AtgQuadParams QuadParams
         {
             get
             {
@@ -463,7 +463,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(23)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 428, null)]
         [Sdk.Reflection.NameHashAttribute(3738351035)]
-        public global::Frostbite.SportsATGCoreShared.CraniumTextureRGBAChannel SecondaryMaskChannel
+        public global::Frostbite.SportsATGMaterialRecipeShared.CraniumTextureRGBAChannel SecondaryMaskChannel
         {
             get
             {
@@ -523,7 +523,7 @@ namespace Frostbite.SportsATGCoreShared
         [Sdk.Reflection.FieldIndexAttribute(20)]
         [Sdk.Reflection.FieldTypeInfoAttribute(33035, 444, null)]
         [Sdk.Reflection.NameHashAttribute(1579399431)]
-        public global::Frostbite.SportsATGCoreShared.CraniumTextureRGBAChannel PrimaryMaskChannel
+        public global::Frostbite.SportsATGMaterialRecipeShared.CraniumTextureRGBAChannel PrimaryMaskChannel
         {
             get
             {
@@ -570,6 +570,7 @@ namespace Frostbite.SportsATGCoreShared
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGMaterialRecipeShared.AtgProjectionParams, which is built instead
     /// <summary>
     /// Parameters used when a decal is projected. The initializers run only through the explicit
     /// constructor; `default(AtgProjectionParams)` gives a zeroed struct with a default transform
@@ -625,7 +626,9 @@ namespace Frostbite.SportsATGCoreShared
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGMaterialRecipeShared.AtgQuadParams, which is built instead
     /// <summary>
     /// Parameters used when a decal is placed as a quad.
     /// </summary>
@@ -705,7 +708,9 @@ namespace Frostbite.SportsATGCoreShared
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGMaterialRecipeShared.AtgUvRegionId, which is built instead
     /// <summary>
     /// The identifier classes below add no members. They differ only in type identity, so a
     /// reference typed for one id kind does not match another even though the data is the same.
@@ -721,7 +726,9 @@ namespace Frostbite.SportsATGCoreShared
     public class AtgUvRegionId : Frostbite.SportsATGCoreShared.CraniumUniqueId
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGMaterialRecipeShared.MaterialRecipeCompatibilityId, which is built instead
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 40)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(96)]
     [Sdk.Reflection.NameHashAttribute(1797928069)]
@@ -733,6 +740,7 @@ namespace Frostbite.SportsATGCoreShared
     public class MaterialRecipeCompatibilityId : Frostbite.SportsATGCoreShared.CraniumUniqueId
     {
     }
+#endif
 
     [Sdk.Reflection.TypeInfoAttribute(99, 8, 40)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(96)]

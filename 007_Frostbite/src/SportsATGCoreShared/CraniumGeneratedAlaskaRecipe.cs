@@ -16,7 +16,7 @@ namespace Frostbite.SportsATGCoreShared
     [ArrayGuidAttribute("85d334a4-12e1-4e9a-69c1-722ac6187d8b")]
     [ArraySignatureAttribute(1398104838u)]
     [ArrayNameAttribute("CraniumGeneratedAlaskaRecipe[]")]
-    public class CraniumGeneratedAlaskaRecipe : Frostbite.Reflection.Asset
+    public class CraniumGeneratedAlaskaRecipe : Jallara.Reflection.Asset
     {
 
         #region -- Fields --

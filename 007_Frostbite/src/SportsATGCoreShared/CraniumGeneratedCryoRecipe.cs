@@ -17,7 +17,7 @@ namespace Frostbite.SportsATGCoreShared
     [ArrayGuidAttribute("447c8f06-384f-29ba-ea77-11893ca71ffa")]
     [ArraySignatureAttribute(3136619129u)]
     [ArrayNameAttribute("CraniumGeneratedCryoRecipe[]")]
-    public class CraniumGeneratedCryoRecipe : Frostbite.Reflection.Asset
+    public class CraniumGeneratedCryoRecipe : Jallara.Reflection.Asset
     {
 
         #region -- Fields --

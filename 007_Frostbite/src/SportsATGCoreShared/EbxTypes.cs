@@ -117,7 +117,7 @@ public struct CraniumShapeBlendPair
 [global::Sdk.Reflection.ArrayGuidAttribute("bf17fac6-2290-9172-20bd-c88ab61d6c69")]
 [global::Sdk.Reflection.ArraySignatureAttribute(1411240073u)]
 [global::Sdk.Reflection.ArrayNameAttribute("CraniumDecalGroupAssetImportParams[]")]
-public class CraniumDecalGroupAssetImportParams : global::Frostbite.Reflection.DataContainer
+public class CraniumDecalGroupAssetImportParams : global::Jallara.Reflection.DataContainer
 {
     private string _RawSourcePath;
     private string _AssetName;
@@ -370,6 +370,7 @@ public class CraniumColorPreset : global::Frostbite.Core.DataContainerPolicyAsse
     private global::Frostbite.Reflection.Vec3 _UiColor = new global::Frostbite.Reflection.Vec3();
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.CraniumGenericColorPreset, which is built instead
 /// <summary>
 /// Adds HSL at index 4, the next index after the base class's highest index (3).
 /// </summary>
@@ -400,6 +401,7 @@ public class CraniumGenericColorPreset : global::Frostbite.SportsATGCoreShared.C
     /// </summary>
     private global::Frostbite.SportsATGMaterialRecipeShared.AtgAdjustmentHSL _HSL = new global::Frostbite.SportsATGMaterialRecipeShared.AtgAdjustmentHSL();
 }
+#endif
 
 /// <summary>
 /// Also starts at index 4 after the base class. Its own DefaultTiling is 4 and PatternTexture is 5,
@@ -451,6 +453,7 @@ public class CraniumPatternColorPreset : global::Frostbite.SportsATGCoreShared.C
     private global::Frostbite.SportsATGMaterialRecipeShared.AtgTilingParameters _DefaultTiling = new global::Frostbite.SportsATGMaterialRecipeShared.AtgTilingParameters();
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumShared.DecalToRecipeEntityData, which is built instead
 /// <summary>
 /// Entity data linking a decal library with a bundle reference table. Index 0 is not declared here;
 /// the indices used start at 1.
@@ -496,3 +499,4 @@ public class DecalToRecipeEntityData : global::Frostbite.Entity.EntityData
         }
     }
 }
+#endif

@@ -403,7 +403,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
     [Sdk.Reflection.ArrayGuidAttribute("e49ecc62-8c51-4b4a-b535-362b1043de59")]
     [Sdk.Reflection.ArraySignatureAttribute(1210674649)]
     [Sdk.Reflection.ArrayNameAttribute("AtgMeshMaterialTranslatorConfig[]")]
-    public class AtgMeshMaterialTranslatorConfig : Frostbite.Reflection.DataContainer
+    public class AtgMeshMaterialTranslatorConfig : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Both lists start empty so the config can be filled in by appending.
@@ -549,7 +549,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
     [Sdk.Reflection.ArrayGuidAttribute("c4c40d0c-15a9-4338-82ce-ad65ce14c516")]
     [Sdk.Reflection.ArraySignatureAttribute(1815426848)]
     [Sdk.Reflection.ArrayNameAttribute("AtgDecalReplacementMap[]")]
-    public class AtgDecalReplacementMap : Frostbite.Reflection.DataContainer
+    public class AtgDecalReplacementMap : Jallara.Reflection.DataContainer
     {
         public AtgDecalReplacementMap()
         {

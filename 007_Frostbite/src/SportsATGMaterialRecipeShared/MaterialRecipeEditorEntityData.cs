@@ -89,7 +89,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 	[global::Sdk.Reflection.ArraySignature(1398104838u)]
 	[global::Sdk.Reflection.NameHash(519052732u)]
 	[global::Sdk.Reflection.ArrayName("AtgGeneratedAlaskaRecipe[]")]
-	public class AtgGeneratedAlaskaRecipe : global::Frostbite.Reflection.Asset
+	public class AtgGeneratedAlaskaRecipe : global::Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// These entries are typed by the attribute as BundleRefTable references. The list starts
@@ -150,6 +150,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		private global::System.Collections.Generic.List<global::Frostbite.SportsATGMaterialRecipeShared.AtgAlaskaTextureUsages> _AlaskaTextureUsages = new global::System.Collections.Generic.List<global::Frostbite.SportsATGMaterialRecipeShared.AtgAlaskaTextureUsages>();
 		private global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> _AlaskaTextureRecipes = new global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef>();
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.CraniumAlaskaTranslatorEntityData, which is built instead
 	/// <summary>
 	/// Carries one flag. It has the same shape as CraniumCryoTranslatorEntityData, including the
 	/// same NameHash on SecondaryLane.
@@ -183,6 +184,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		}
 		private bool _SecondaryLane;
 	}
+#endif
 	/// <summary>
 	/// Generated asset for Cryo recipes. The backing-field order differs from the FieldIndex order:
 	/// RecipeBRTs is declared first but has index 5.
@@ -195,7 +197,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 	[global::Sdk.Reflection.ArraySignature(3136619129u)]
 	[global::Sdk.Reflection.NameHash(191922616u)]
 	[global::Sdk.Reflection.ArrayName("AtgGeneratedCryoRecipe[]")]
-	public class AtgGeneratedCryoRecipe : global::Frostbite.Reflection.Asset
+	public class AtgGeneratedCryoRecipe : global::Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// This shares its NameHash with the same-named field on AtgGeneratedAlaskaRecipe but has a
@@ -291,6 +293,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		private global::System.Collections.Generic.List<global::Frostbite.RuntimeGeneratedTexturesShared.CryoColorEncoding> _CryoTextureEncodings = new global::System.Collections.Generic.List<global::Frostbite.RuntimeGeneratedTexturesShared.CryoColorEncoding>();
 		private global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef> _CryoTextureRecipes = new global::System.Collections.Generic.List<global::Sdk.Ebx.PointerRef>();
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.SportsATGCoreShared.CraniumCryoTranslatorEntityData, which is built instead
 	/// <summary>
 	/// Mirrors CraniumAlaskaTranslatorEntityData: one flag, defaulting to false.
 	/// </summary>
@@ -320,6 +323,7 @@ namespace Frostbite.SportsATGMaterialRecipeShared
 		}
 		private bool _SecondaryLane;
 	}
+#endif
 	/// <summary>
 	/// Four independent wrap flags. Each property's FieldIndex differs from its declaration order;
 	/// for example, WrapPositiveYCoords is index 3 but declared first.

@@ -28,7 +28,7 @@ namespace Frostbite.SportsCoreShared
         private bool _UpdateOnTriggerOnly;
 
         [FieldIndex(3)]
-        [FieldTypeInfo(99, 32, typeof(Frostbite.Reflection.DataContainer))]
+        [FieldTypeInfo(99, 32, typeof(Jallara.Reflection.DataContainer))]
         [NameHash(2265023333)]
         public PointerRef InData_0 { get => _InData_0; set => _InData_0 = value; }
 

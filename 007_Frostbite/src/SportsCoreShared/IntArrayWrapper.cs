@@ -15,7 +15,7 @@ namespace Frostbite.SportsCoreShared
     [ArrayGuid("9c529abb-4f36-6853-956a-bab989eb0379")]
     [ArraySignature(767552986)]
     [ArrayName("IntArrayWrapper[]")]
-    public class IntArrayWrapper : Frostbite.Reflection.DataContainer
+    public class IntArrayWrapper : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Empty by default so an unfilled wrapper serializes as a zero-length array.

@@ -16,7 +16,7 @@ namespace Frostbite.SportsCoreShared
     [ArrayGuid("8ca7fb51-f33d-fce6-0678-d2db76411453")]
     [ArraySignature(477484527)]
     [ArrayName("SportsCoreDataFieldDefinition[]")]
-    public class SportsCoreDataFieldDefinition : Frostbite.Reflection.DataContainer
+    public class SportsCoreDataFieldDefinition : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Starts as an empty list rather than null, so a definition with no children still has a

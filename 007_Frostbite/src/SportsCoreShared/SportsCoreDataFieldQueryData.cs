@@ -37,7 +37,7 @@ namespace Frostbite.SportsCoreShared
         /// Typed as the base DataContainer, so any container asset may be pointed at.
         /// </summary>
         [FieldIndex(1)]
-        [FieldTypeInfo(99, 40, typeof(Frostbite.Reflection.DataContainer))]
+        [FieldTypeInfo(99, 40, typeof(Jallara.Reflection.DataContainer))]
         [NameHash(1854934372)]
         public PointerRef InData { get => _InData; set => _InData = value; }
 

@@ -16,7 +16,7 @@ namespace Frostbite.SportsCoreShared
     [ArrayGuid("f30d8cf1-0e92-4aa7-549f-3172ed57cf24")]
     [ArraySignature(3745807947)]
     [ArrayName("Vec3ArrayWrapper[]")]
-    public class Vec3ArrayWrapper : Frostbite.Reflection.DataContainer
+    public class Vec3ArrayWrapper : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Empty by default so an unfilled wrapper serializes as a zero-length array.

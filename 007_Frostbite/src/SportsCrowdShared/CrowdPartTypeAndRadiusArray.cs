@@ -12,7 +12,7 @@ namespace Frostbite.SportsCrowdShared
     [Sdk.Reflection.ArrayGuidAttribute("8c75dcbd-ca58-1a6a-70d7-1f2e62f7d3d7")]
     [Sdk.Reflection.ArraySignatureAttribute(2362181403)]
     [Sdk.Reflection.ArrayNameAttribute("CrowdPartTypeAndRadiusArray[]")]
-    public class CrowdPartTypeAndRadiusArray : Frostbite.Reflection.DataContainer
+    public class CrowdPartTypeAndRadiusArray : Jallara.Reflection.DataContainer
     {
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute(137, 24)]

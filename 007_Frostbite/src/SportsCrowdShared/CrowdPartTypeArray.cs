@@ -12,7 +12,7 @@ namespace Frostbite.SportsCrowdShared
 	[global::Sdk.Reflection.ArrayGuid("1485e36e-dd92-eaad-1a2b-607738d2ad34")]
 	[global::Sdk.Reflection.ArrayName("CrowdPartTypeArray[]")]
 	[global::Sdk.Reflection.ArraySignature((uint)2882064137u)]
-	public class CrowdPartTypeArray : global::Frostbite.Reflection.DataContainer
+	public class CrowdPartTypeArray : global::Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Created empty at declaration so a new container never holds a null list.

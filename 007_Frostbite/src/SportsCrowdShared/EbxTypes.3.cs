@@ -21,7 +21,7 @@ namespace Frostbite.SportsCrowdShared
 	[TypeInfo(0x0063,0x08,0x0058)]
 	[TypeInternalFlags(0x0060)]
 	[NameHash(0xAAA8510C)]
-	public class SportsCrowdSettings : Frostbite.Reflection.DataContainer
+	public class SportsCrowdSettings : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// FieldIndex is the declared field order and is independent of the order of the properties

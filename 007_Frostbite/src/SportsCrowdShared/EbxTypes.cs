@@ -387,7 +387,7 @@ namespace Frostbite.SportsCrowdShared
 
     [TypeInfo(99, 8, 40), TypeInternalFlags(96), NameHash(4187760694u), TypeSignature(547110147u),
         TypeGuid("29404a46-bc77-874f-cf5d-16093f062de1"), ArrayGuid("29404a46-bc77-874f-cf5d-16093f062de2"), ArraySignature(547110147u), ArrayName("ReactionsAnimationsAsset[]")]
-    public class ReactionsAnimationsAsset : Frostbite.Reflection.Asset
+    public class ReactionsAnimationsAsset : Jallara.Reflection.Asset
     {
         /// <summary>
         /// This lowercase property shares NameHash 833223906 with Activity.Animations.

@@ -12,7 +12,7 @@ namespace Frostbite.SportsCrowdShared
     [Sdk.Reflection.ArrayGuidAttribute("d4485fd0-1bca-ac0e-05ce-6906c62554ec")]
     [Sdk.Reflection.ArraySignatureAttribute(2806550450)]
     [Sdk.Reflection.ArrayNameAttribute("PlacementVisibilityArray[]")]
-    public class PlacementVisibilityArray : Frostbite.Reflection.DataContainer
+    public class PlacementVisibilityArray : Jallara.Reflection.DataContainer
     {
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute(137, 24)]

@@ -175,7 +175,7 @@ namespace Frostbite.SportsCrowdShared
     [Sdk.Reflection.ArrayGuid("0b9609b6-1fce-0c25-deb4-6a741e684754")]
     [Sdk.Reflection.ArraySignature(52452106U)]
     [Sdk.Reflection.ArrayName("CrowdDataWrapper[]")]
-    public class CrowdDataWrapper : Frostbite.Reflection.DataContainer
+    public class CrowdDataWrapper : Jallara.Reflection.DataContainer
     {
         [Sdk.Reflection.FieldIndex(0)]
         [Sdk.Reflection.FieldTypeInfo((ushort)137, (ushort)24, (System.Type)null)]

@@ -11,7 +11,7 @@ namespace Frostbite.Swarm {
     [Sdk.Reflection.ArrayGuidAttribute("9b28cae6-6a07-64e9-bf06-db1b75068c70")]
     [Sdk.Reflection.ArraySignatureAttribute(2871512842u)]
     [Sdk.Reflection.ArrayNameAttribute("BaseCrowdSubregionEntityData[]")]
-    public class BaseCrowdSubregionEntityData : global::Jallara.GameplaySim.GameComponentEntityData {
+    public class BaseCrowdSubregionEntityData : global::Frostbite.Entity.GameComponentEntityData {
         public BaseCrowdSubregionEntityData() { }
     }
 }

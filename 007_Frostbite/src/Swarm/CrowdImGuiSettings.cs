@@ -12,7 +12,7 @@ namespace Frostbite.Swarm
 	[Sdk.Reflection.ArrayGuidAttribute("45c8f4c2-bcd7-623a-e797-083624de1ad8")]
 	[Sdk.Reflection.ArraySignatureAttribute(3199681202)]
 	[Sdk.Reflection.ArrayNameAttribute("CrowdImGuiSettings[]")]
-	public class CrowdImGuiSettings : Frostbite.Reflection.DataContainer
+	public class CrowdImGuiSettings : Jallara.Reflection.DataContainer
 	{
 		public CrowdImGuiSettings()
 		{

@@ -13,7 +13,7 @@ namespace Frostbite.Swarm
 	[Sdk.Reflection.ArrayGuidAttribute("d18ae878-1d2c-361b-57ca-f4b7d85f4d5a")]
 	[Sdk.Reflection.ArraySignatureAttribute(3772579852)]
 	[Sdk.Reflection.ArrayNameAttribute("CrowdSettings[]")]
-	public class CrowdSettings : Frostbite.Reflection.DataContainer
+	public class CrowdSettings : Jallara.Reflection.DataContainer
 	{
 		public CrowdSettings()
 		{

@@ -388,7 +388,7 @@ namespace Frostbite.Swarm
 	[Sdk.Reflection.ArrayGuidAttribute("21d1b458-e130-b779-3661-06264836a174")]
 	[Sdk.Reflection.ArraySignatureAttribute(1127870222u)]
 	[Sdk.Reflection.ArrayNameAttribute("ExtractSwarmTextureAssetBuildResult[]")]
-	public class ExtractSwarmTextureAssetBuildResult : Frostbite.Reflection.DataContainer
+	public class ExtractSwarmTextureAssetBuildResult : Jallara.Reflection.DataContainer
 	{
 		private System.Guid _ExtractedPartition;
 		
@@ -564,7 +564,7 @@ namespace Frostbite.Swarm
 	[Sdk.Reflection.ArrayGuidAttribute("d0c8d3c2-5489-9fb7-6083-3d453eaf3c42")]
 	[Sdk.Reflection.ArraySignatureAttribute(1643405966u)]
 	[Sdk.Reflection.ArrayNameAttribute("SwarmTintableTextureArrayAsset[]")]
-	public class SwarmTintableTextureArrayAsset : Frostbite.Reflection.Asset
+	public class SwarmTintableTextureArrayAsset : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// The lists are created per instance here because this is a class. Every new asset then
@@ -787,7 +787,7 @@ namespace Frostbite.Swarm
 	[Sdk.Reflection.ArrayGuidAttribute("5f4a7702-f7e4-1986-7ae1-43041d4f6d12")]
 	[Sdk.Reflection.ArraySignatureAttribute(3662584509u)]
 	[Sdk.Reflection.ArrayNameAttribute("SwarmWeightedTintPaletteAsset[]")]
-	public class SwarmWeightedTintPaletteAsset : Frostbite.Reflection.Asset
+	public class SwarmWeightedTintPaletteAsset : Jallara.Reflection.Asset
 	{
 		private System.Collections.Generic.List<SwarmWeightedTintColorSet> _Colors = new System.Collections.Generic.List<SwarmWeightedTintColorSet>();
 		

@@ -19,7 +19,7 @@ namespace Frostbite.Swarm
 	[ArrayGuid("857db385-bd40-4442-ef04-10a4bfe394f5")]
 	[ArraySignature(1715896505)]
 	[ArrayName("PerPartAnimatable[]")]
-	public class PerPartAnimatable : Frostbite.Reflection.DataContainer
+	public class PerPartAnimatable : Jallara.Reflection.DataContainer
 	{
 		private Frostbite.GameplaySim.AntAnimationHandlerData _PartAnimatableStreamTemplate = new Frostbite.GameplaySim.AntAnimationHandlerData();
 		private List<AnimatableStreamStates> _TemplateGamestates = new List<AnimatableStreamStates>();

@@ -514,7 +514,7 @@ namespace Frostbite.Swarm
     [ArrayGuid("5d5d2b29-8b4a-8fdf-6b77-817da3f82342")]
     [ArraySignature(232993260)]
     [ArrayName("BaseLocomotionStrategy[]")]
-    public class BaseLocomotionStrategy : Frostbite.Reflection.DataContainer
+    public class BaseLocomotionStrategy : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The defaults are a slope threshold of 10, a speed threshold of 1 and a rotation

@@ -12,7 +12,7 @@ namespace Frostbite.Swarm {
     [Sdk.Reflection.ArraySignatureAttribute(1753348763u)]
     [Sdk.Reflection.ArrayNameAttribute("UserDataBaseMap[]")]
     [Sdk.Reflection.IsAbstractAttribute]
-    public class UserDataBaseMap : Frostbite.Reflection.DataContainer {
+    public class UserDataBaseMap : Jallara.Reflection.DataContainer {
         private string _Name;
         private int _Id;
         [Sdk.Reflection.FieldIndexAttribute(1)]

@@ -350,6 +350,7 @@ namespace Frostbite.SyreRa
         List<IntStringMapItem> _IntStringMapItems = new List<IntStringMapItem>();
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.PlanarShadowComponent, which is built instead
     /// <summary>
     /// This type declares no members and carries no TypeSignature or TypeInternalFlags attributes,
     /// unlike the other types in this file.
@@ -363,4 +364,5 @@ namespace Frostbite.SyreRa
     public class PlanarShadowComponent : Component
     {
     }
+#endif
 }

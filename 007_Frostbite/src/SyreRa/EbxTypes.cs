@@ -379,6 +379,7 @@ namespace Frostbite.SyreRa
 		#endregion
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.ShadowOnlyLightEntityData, which is built instead
 	[TypeInfo(99, 16, 112)]
 	[TypeInternalFlags(224)]
 	[NameHash(2981452171u)]
@@ -443,6 +444,7 @@ namespace Frostbite.SyreRa
 		}
 		#endregion
 	}
+#endif
 
 	[TypeInfo(69, 8, 16)]
 	[TypeInternalFlags(32)]
@@ -658,6 +660,7 @@ namespace Frostbite.SyreRa
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.PlanarShadowLocatorStaticState, which is built instead
 	[TypeInfo(32837, 1, 1)]
 	[TypeInternalFlags(32)]
 	[NameHash(1850934766u)]
@@ -676,7 +679,9 @@ namespace Frostbite.SyreRa
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.PlanarShadowLocatorDynamicState, which is built instead
 	[TypeInfo(32837, 16, 80)]
 	[TypeInternalFlags(32)]
 	[NameHash(2273218725u)]
@@ -741,7 +746,9 @@ namespace Frostbite.SyreRa
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.PlanarShadowLightStaticState, which is built instead
 	[TypeInfo(32837, 4, 8)]
 	[TypeInternalFlags(32)]
 	[NameHash(3901159756u)]
@@ -791,7 +798,9 @@ namespace Frostbite.SyreRa
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.PlanarShadowLightDynamicState, which is built instead
 	[TypeInfo(32837, 16, 96)]
 	[TypeInternalFlags(32)]
 	[NameHash(2958410155u)]
@@ -939,6 +948,7 @@ namespace Frostbite.SyreRa
 		{
 		}
 	}
+#endif
 
 	[TypeInfo(99, 8, 40)]
 	[TypeInternalFlags(96)]

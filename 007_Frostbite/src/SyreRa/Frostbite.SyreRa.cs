@@ -434,6 +434,7 @@ public class LinkSelectEntityData : EntityData
   }
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.PlanarShadowLocatorEntityData, which is built instead
 [TypeInfo((ushort)99, (byte)16, (ushort)112)]
 [TypeInternalFlags((ushort)224)]
 [NameHash(1994566636U)]
@@ -458,7 +459,9 @@ public class PlanarShadowLocatorEntityData : SpatialEntityData
     set => _Enable = value;
   }
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.PlanarShadowLightEntityData, which is built instead
 /// <summary>
 /// Fields run from offset 96 to 118; the last bool ends at 119, padded to 128.
 /// </summary>
@@ -564,6 +567,7 @@ public class PlanarShadowLightEntityData : SpatialEntityData
     set => _Enable = value;
   }
 }
+#endif
 
 [TypeInfo((ushort)99, (byte)8, (ushort)48)]
 [TypeInternalFlags((ushort)96)]

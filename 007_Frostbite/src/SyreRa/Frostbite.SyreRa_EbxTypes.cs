@@ -11,7 +11,7 @@ namespace Frostbite.SyreRa
 [Sdk.Reflection.ArrayGuidAttribute("ed3a7fdd-2a4e-abb2-2466-40ebbaab97ab")]
 [Sdk.Reflection.ArraySignatureAttribute(1745378059u)]
 [Sdk.Reflection.ArrayNameAttribute("RigamateBinaryObjectAsset[]")]
-public class RigamateBinaryObjectAsset : Frostbite.Reflection.Asset
+public class RigamateBinaryObjectAsset : Jallara.Reflection.Asset
 {
     /// <summary>
     /// Data sits at field index 1 and offset 32 and Id at index 2 and offset 40, so the declaration

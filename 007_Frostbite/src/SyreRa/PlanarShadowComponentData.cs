@@ -1,4 +1,5 @@
 namespace Frostbite.SyreRa {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.PlanarShadowComponentData, which is built instead
     /// <summary>
     /// Nothing in this class validates input; each setter stores whatever it is given, including
     /// values such as a negative blur or a FadeEnd below FadeStart. The size value in this
@@ -284,7 +285,9 @@ namespace Frostbite.SyreRa {
         [Sdk.Reflection.NameHash(2300145520u)]
         public byte FieldFlagOverride1 { get { return _FieldFlagOverride1; } set { _FieldFlagOverride1 = value; } }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.PreIntegratedSubSurfaceScatteringComponent, which is built instead
     /// <summary>
     /// This is an abstract component that declares no members. It carries only type metadata.
     /// </summary>
@@ -296,6 +299,7 @@ namespace Frostbite.SyreRa {
     [Sdk.Reflection.IsAbstractAttribute]
     public class PreIntegratedSubSurfaceScatteringComponent : Frostbite.Entity.Component {
     }
+#endif
 
     /// <summary>
     /// The size in this attribute, 676, is two flag bytes at 672 and 673 followed by padding, after
@@ -401,6 +405,7 @@ namespace Frostbite.SyreRa {
         public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.PreIntegratedSubSurfaceScatteringComponentData, which is built instead
     /// <summary>
     /// This class holds seven profiles like the state struct, but its values start at 128 instead
     /// of 0. Its flag byte is at 800, and its size is 816.
@@ -474,4 +479,5 @@ namespace Frostbite.SyreRa {
         [Sdk.Reflection.NameHash(3815727253u)]
         public byte FieldFlagOverride0 { get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; } }
     }
+#endif
 }

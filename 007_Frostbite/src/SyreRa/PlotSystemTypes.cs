@@ -1,5 +1,6 @@
 namespace Frostbite.SyreRa
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ZenbeNor.LinkSelectEntity, which is built instead
     /// <summary>
     /// Abstract entity base with no type signature, no array signature and no internal-flags
     /// attribute. The first TypeInfo value after 99 is 0, where the other types here give 8.
@@ -13,6 +14,7 @@ namespace Frostbite.SyreRa
     public class LinkSelectEntity : Frostbite.Entity.Entity
     {
     }
+#endif
     /// <summary>
     /// Base record for cached shader parameters with size 72. ESParameter at 24 and ParameterName
     /// at 32 take 8 bytes each. ParameterHandle at 40 and ESKey at 56 take 16 bytes each, ending at
@@ -26,7 +28,7 @@ namespace Frostbite.SyreRa
     [Sdk.Reflection.ArrayGuidAttribute("3bcef166-102b-c4a2-1c7b-e55c9a73b3fe")]
     [Sdk.Reflection.ArraySignatureAttribute(3913837178u)]
     [Sdk.Reflection.ArrayNameAttribute("CachedShaderParameter[]")]
-    public class CachedShaderParameter : Frostbite.Reflection.DataContainer
+    public class CachedShaderParameter : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Offsets do not follow FieldIndex: ESParameter is index 3 but sits first at 24, and

@@ -12,7 +12,7 @@ namespace Frostbite.SyreRa
 	[Sdk.Reflection.ArrayGuidAttribute("b3e9c2b8-41c2-2c4d-6f5f-88a3d1816544")]
 	[Sdk.Reflection.ArraySignatureAttribute(3158074078)]
 	[Sdk.Reflection.ArrayNameAttribute("RigamateExpressionKernelAsset[]")]
-	public class RigamateExpressionKernelAsset : Frostbite.Reflection.Asset
+	public class RigamateExpressionKernelAsset : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Starts as an empty list rather than null.

@@ -13,7 +13,7 @@ namespace Frostbite.SyreRa
     [Sdk.Reflection.ArrayGuid("812a3ccc-d90f-d95e-81ec-63017a08ed16")]
     [Sdk.Reflection.ArraySignature(3965839627u)]
     [Sdk.Reflection.ArrayName("SportsRenderSettingsAsset[]")]
-    public class SportsRenderSettingsAsset : Frostbite.Reflection.Asset
+    public class SportsRenderSettingsAsset : Jallara.Reflection.Asset
     {
         /// <summary>FieldIndex: 12</summary>
         [Sdk.Reflection.FieldIndex(12)]

@@ -22,6 +22,7 @@ namespace Frostbite.SyvaNiaCraniumRuntime
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumRuntime.CraniumPresetCustomizationBase, which is built instead
     /// <summary>
     /// This base and the ICranium* service types each declare their own InstanceId backing field
     /// instead of sharing one. They derive only from IEbxInstance, so no common base class supplies
@@ -54,7 +55,9 @@ namespace Frostbite.SyvaNiaCraniumRuntime
             set { __InstanceId = value; }
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumRuntime.CraniumBlendCustomization, which is built instead
     [TypeInfo(99, 0, 32)]
     [NameHash(3025106609u)]
     [TypeGuid("cacac6cc-e091-ec09-24fc-1dd1580824cd")]
@@ -64,6 +67,7 @@ namespace Frostbite.SyvaNiaCraniumRuntime
     public class CraniumBlendCustomization : CraniumPresetCustomizationBase
     {
     }
+#endif
 
     [TypeInfo(99, 0, 32)]
     [NameHash(2127519040u)]
@@ -258,6 +262,7 @@ namespace Frostbite.SyvaNiaCraniumRuntime
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumRuntime.CraniumHairSelectionEntity, which is built instead
     [TypeInfo(99, 0, 88)]
     [NameHash(3053090919u)]
     [TypeGuid("b185bdfc-cfc3-cd6c-25d7-4d0c7366fef6")]
@@ -267,7 +272,9 @@ namespace Frostbite.SyvaNiaCraniumRuntime
     public class CraniumHairSelectionEntity : Entity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumRuntime.CraniumInputEntity, which is built instead
     [TypeInfo(99, 0, 160)]
     [NameHash(3584330979u)]
     [TypeGuid("2d62938a-7fbd-5e8c-a2fe-435ae7d73736")]
@@ -277,6 +284,7 @@ namespace Frostbite.SyvaNiaCraniumRuntime
     public class CraniumInputEntity : Entity
     {
     }
+#endif
 
     [TypeInfo(99, 0, 24)]
     [NameHash(2417012475u)]
@@ -416,6 +424,7 @@ namespace Frostbite.SyvaNiaCraniumRuntime
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.CraniumRuntime.CraniumPickingEntity, which is built instead
     /// <summary>
     /// The picking, hair-selection, input and material-editor entities derive from Entity with no
     /// serialized fields, so tools can reference them but never edit their contents.
@@ -429,4 +438,5 @@ namespace Frostbite.SyvaNiaCraniumRuntime
     public class CraniumPickingEntity : Entity
     {
     }
+#endif
 }

@@ -11,7 +11,7 @@ namespace Frostbite.TORMETROGameModesShared {
 	[Sdk.Reflection.ArrayGuidAttribute("4228d364-03ed-85b5-5ff1-b93fa4ff60a8")]
 	[Sdk.Reflection.ArraySignatureAttribute(2641517409)]
 	[Sdk.Reflection.ArrayNameAttribute("ButtonData[]")]
-	public class ButtonData : Frostbite.Reflection.DataContainer {
+	public class ButtonData : Jallara.Reflection.DataContainer {
 		private string m_ButtonMsg;
 		private string m_ButtonAction;
 

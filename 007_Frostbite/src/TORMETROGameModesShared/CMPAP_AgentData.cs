@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared
     [ArrayGuid("c34fbc91-b2b8-db09-7422-c790f9c74bd3")]
     [ArraySignature(0x7FD57D38)]
     [ArrayName("CMPAP_AgentData[]")]
-    public class CMPAP_AgentData : Frostbite.Reflection.DataContainer
+    public class CMPAP_AgentData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Shares its name hash with CMPAP_TeamListPlayerDataEntry.PlayerId.

@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared
     [ArrayGuid("47deffcf-cf79-a28c-4094-6366255870e4")]
     [ArraySignature(0xF398EDA1)]
     [ArrayName("CMPAP_KitDataEntry[]")]
-    public class CMPAP_KitDataEntry : Frostbite.Reflection.DataContainer
+    public class CMPAP_KitDataEntry : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// FieldIndex 0 keeps KitId first by index even though the colours come before several ids

@@ -16,7 +16,7 @@ namespace Frostbite.TORMETROGameModesShared
     [ArrayGuid("90a27860-9912-b824-0f71-43812479fac8")]
     [ArraySignature(0x0134F82C)]
     [ArrayName("CMPAP_LastMatchData[]")]
-    public class CMPAP_LastMatchData : Frostbite.Reflection.DataContainer
+    public class CMPAP_LastMatchData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Both kit pointers should reference CMPAP_KitDataEntry, at offsets 0x18 and 0x40, with

@@ -16,7 +16,7 @@ namespace Frostbite.TORMETROGameModesShared
     [ArrayGuid("8c8b1964-99de-537c-3763-432c6b6af958")]
     [ArraySignature(0xE43C91B6)]
     [ArrayName("CMPAP_ShoeDataEntry[]")]
-    public class CMPAP_ShoeDataEntry : Frostbite.Reflection.DataContainer
+    public class CMPAP_ShoeDataEntry : Jallara.Reflection.DataContainer
     {
         [FieldIndex(5)]
         [FieldTypeInfo(0x81E7,0x0018)]

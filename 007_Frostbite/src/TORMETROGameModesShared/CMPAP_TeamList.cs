@@ -17,7 +17,7 @@ namespace Frostbite.TORMETROGameModesShared
     [ArrayGuid("7c4403b6-cf95-8ae6-2a4d-2a05e1bce824")]
     [ArraySignature(0xE6E97CD6)]
     [ArrayName("CMPAP_TeamList[]")]
-    public class CMPAP_TeamList : Frostbite.Reflection.DataContainer
+    public class CMPAP_TeamList : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Each element should point to a CMPAP_TeamListPlayerDataEntry; starts as an empty list,

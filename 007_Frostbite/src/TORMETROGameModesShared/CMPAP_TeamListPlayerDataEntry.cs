@@ -16,7 +16,7 @@ namespace Frostbite.TORMETROGameModesShared
     [ArrayGuid("09345477-5a8a-34f9-d5ca-659c54c1e6c0")]
     [ArraySignature(0xF3BB5836)]
     [ArrayName("CMPAP_TeamListPlayerDataEntry[]")]
-    public class CMPAP_TeamListPlayerDataEntry : Frostbite.Reflection.DataContainer
+    public class CMPAP_TeamListPlayerDataEntry : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Points to a CMPAP_ShoeDataEntry; the PointerRef may be left unset.

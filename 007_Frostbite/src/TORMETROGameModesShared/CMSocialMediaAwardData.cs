@@ -12,7 +12,7 @@ namespace Frostbite.TORMETROGameModesShared {
     [Sdk.Reflection.ArrayGuidAttribute(@"4916075f-3f8d-d64f-cc2e-2b72daf87f2a")]
     [Sdk.Reflection.ArraySignatureAttribute(0x1D0094F7)]
     [Sdk.Reflection.ArrayNameAttribute(@"CMSocialMediaAwardData[]")]
-    public class CMSocialMediaAwardData : Frostbite.Reflection.DataContainer {
+    public class CMSocialMediaAwardData : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Defaults to the enum's zero value when an asset leaves the field unset.
         /// </summary>

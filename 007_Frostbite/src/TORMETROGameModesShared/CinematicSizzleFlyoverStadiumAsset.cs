@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared {
 	[Sdk.Reflection.ArrayGuidAttribute("bf14afa3-0521-97b6-9aa7-905a35b21f14")]
 	[Sdk.Reflection.ArraySignatureAttribute(98957040u)]
 	[Sdk.Reflection.ArrayNameAttribute("CinematicSizzleFlyoverStadiumAsset[]")]
-	public class CinematicSizzleFlyoverStadiumAsset : Frostbite.Reflection.Asset {
+	public class CinematicSizzleFlyoverStadiumAsset : Jallara.Reflection.Asset {
 		/// <summary>
 		/// Starts as an empty list, not null. The setter can still replace it with null.
 		/// </summary>

@@ -14,7 +14,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("563402d1-1970-a5e4-ed3b-ced05f9bce6c")]
 	[ArraySignature(1287434227)]
 	[ArrayName("DM_GenericTransferArrivalData[]")]
-	public class DM_GenericTransferArrivalData : Frostbite.Reflection.DataContainer
+	public class DM_GenericTransferArrivalData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

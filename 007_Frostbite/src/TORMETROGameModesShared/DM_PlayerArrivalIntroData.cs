@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("b16b6302-542d-9834-816d-2ec6a52c8399")]
 	[ArraySignature(3214731326)]
 	[ArrayName("DM_PlayerArrivalIntroData[]")]
-	public class DM_PlayerArrivalIntroData : Frostbite.Reflection.DataContainer
+	public class DM_PlayerArrivalIntroData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

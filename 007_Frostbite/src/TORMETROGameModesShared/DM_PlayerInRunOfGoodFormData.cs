@@ -14,7 +14,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("60423a60-5846-142c-71e8-a63d5eee6840")]
 	[ArraySignature(1742805510)]
 	[ArrayName("DM_PlayerInRunOfGoodFormData[]")]
-	public class DM_PlayerInRunOfGoodFormData : Frostbite.Reflection.DataContainer
+	public class DM_PlayerInRunOfGoodFormData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

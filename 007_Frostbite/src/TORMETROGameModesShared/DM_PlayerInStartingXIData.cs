@@ -16,7 +16,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("1ffdb425-1854-e56c-7399-f14e66122911")]
 	[ArraySignature(334357455)]
 	[ArrayName("DM_PlayerInStartingXIData[]")]
-	public class DM_PlayerInStartingXIData : Frostbite.Reflection.DataContainer
+	public class DM_PlayerInStartingXIData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Refers to a DM_NextMatchData and is FieldIndex 2, after both ids.

@@ -14,7 +14,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("a51aa7d7-9d8a-a3bc-98e7-7834d02737bc")]
 	[ArraySignature(636471786)]
 	[ArrayName("DM_PlayerSaleData[]")]
-	public class DM_PlayerSaleData : Frostbite.Reflection.DataContainer
+	public class DM_PlayerSaleData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

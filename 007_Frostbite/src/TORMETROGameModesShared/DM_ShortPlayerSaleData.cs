@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("fb683693-bffc-46d0-ee52-25e32bf20713")]
 	[ArraySignature(546225341)]
 	[ArrayName("DM_ShortPlayerSaleData[]")]
-	public class DM_ShortPlayerSaleData : Frostbite.Reflection.DataContainer
+	public class DM_ShortPlayerSaleData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("7502a288-eb6a-7c6f-698b-8477095e50d3")]
 	[ArraySignature(3677242130)]
 	[ArrayName("DM_SuperstarArrivalHighlightsReelData[]")]
-	public class DM_SuperstarArrivalHighlightsReelData : Frostbite.Reflection.DataContainer
+	public class DM_SuperstarArrivalHighlightsReelData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("0da0d1ca-9f27-79ea-9468-a6a9c64936b2")]
 	[ArraySignature(2962514380)]
 	[ArrayName("DM_TopPlayerTransferArrivalData[]")]
-	public class DM_TopPlayerTransferArrivalData : Frostbite.Reflection.DataContainer
+	public class DM_TopPlayerTransferArrivalData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("d8f319b0-388f-5c2f-8a2c-9179537b24a7")]
 	[ArraySignature(1270377088)]
 	[ArrayName("DM_TransferManagerhowcaseData[]")]
-	public class DM_TransferManagerhowcaseData : Frostbite.Reflection.DataContainer
+	public class DM_TransferManagerhowcaseData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

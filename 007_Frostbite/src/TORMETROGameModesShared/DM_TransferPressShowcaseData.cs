@@ -14,7 +14,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("98351163-37ee-29a8-01d2-b810fb728b53")]
 	[ArraySignature(2409104023)]
 	[ArrayName("DM_TransferPressShowcaseData[]")]
-	public class DM_TransferPressShowcaseData : Frostbite.Reflection.DataContainer
+	public class DM_TransferPressShowcaseData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

@@ -14,7 +14,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("07c7781d-4614-15b1-f71c-76e672f1780b")]
 	[ArraySignature(1399486912)]
 	[ArrayName("DM_TransferStadiumShowcaseData[]")]
-	public class DM_TransferStadiumShowcaseData : Frostbite.Reflection.DataContainer
+	public class DM_TransferStadiumShowcaseData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(1646638844)]

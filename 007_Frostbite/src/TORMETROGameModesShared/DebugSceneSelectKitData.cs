@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("86975305-25be-5335-7adf-0b8b1337dc4d")]
 	[ArraySignature(2931755905)]
 	[ArrayName("DebugSceneSelectKitData[]")]
-	public class DebugSceneSelectKitData : Frostbite.Reflection.DataContainer
+	public class DebugSceneSelectKitData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// FieldIndex gives the serialized field order (0 to 8), which differs from declaration

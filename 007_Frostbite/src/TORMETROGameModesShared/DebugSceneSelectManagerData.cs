@@ -14,7 +14,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("cf7f2c60-c042-f370-5491-9b4f1f10912c")]
 	[ArraySignature(3711172331)]
 	[ArrayName("DebugSceneSelectManagerData[]")]
-	public class DebugSceneSelectManagerData : Frostbite.Reflection.DataContainer
+	public class DebugSceneSelectManagerData : Jallara.Reflection.DataContainer
 	{
 		[FieldTypeInfo(33255, 24, null)]
 		[NameHash(3616099913)]

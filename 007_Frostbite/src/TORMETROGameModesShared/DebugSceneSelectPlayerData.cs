@@ -14,7 +14,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("706cde84-a3fa-0388-8917-7c27f3377c71")]
 	[ArraySignature(3174506782)]
 	[ArrayName("DebugSceneSelectPlayerData[]")]
-	public class DebugSceneSelectPlayerData : Frostbite.Reflection.DataContainer
+	public class DebugSceneSelectPlayerData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Holds a reference to a DebugSceneSelectKitData, as the type argument in the attribute

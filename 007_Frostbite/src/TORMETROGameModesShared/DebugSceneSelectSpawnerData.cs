@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[ArrayGuid("85977b35-4ad0-dff6-7760-d34654010880")]
 	[ArraySignature(257178444)]
 	[ArrayName("DebugSceneSelectSpawnerData[]")]
-	public class DebugSceneSelectSpawnerData : Frostbite.Reflection.DataContainer
+	public class DebugSceneSelectSpawnerData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Each entry refers to a DebugSceneSelectManagerData. The list starts empty, not null.

@@ -537,7 +537,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuidAttribute("86866022-06a7-ae78-17cb-2fd9fe964f95")]
 	[Sdk.Reflection.ArraySignatureAttribute(4065687169u)]
 	[Sdk.Reflection.ArrayNameAttribute("CMNewsKitData[]")]
-	public class CMNewsKitData : Frostbite.Reflection.DataContainer
+	public class CMNewsKitData : Jallara.Reflection.DataContainer
 	{
 		public CMNewsKitData()
 		{
@@ -711,7 +711,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuidAttribute("8825e5f2-7b2b-9457-2ad6-47dae0da6944")]
 	[Sdk.Reflection.ArraySignatureAttribute(1726793417u)]
 	[Sdk.Reflection.ArrayNameAttribute("CMNewsSuitData[]")]
-	public class CMNewsSuitData : Frostbite.Reflection.DataContainer
+	public class CMNewsSuitData : Jallara.Reflection.DataContainer
 	{
 		public CMNewsSuitData()
 		{
@@ -751,7 +751,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuidAttribute("cf070e82-158a-0a76-6e1f-331a849b2f54")]
 	[Sdk.Reflection.ArraySignatureAttribute(2691165175u)]
 	[Sdk.Reflection.ArrayNameAttribute("CMNewsPlayerData[]")]
-	public class CMNewsPlayerData : Frostbite.Reflection.DataContainer
+	public class CMNewsPlayerData : Jallara.Reflection.DataContainer
 	{
 		public CMNewsPlayerData()
 		{
@@ -919,7 +919,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuidAttribute("278eec8d-3bf9-d2bc-4aac-eb9e3dff4e54")]
 	[Sdk.Reflection.ArraySignatureAttribute(1228003128u)]
 	[Sdk.Reflection.ArrayNameAttribute("CMNewsManagerData[]")]
-	public class CMNewsManagerData : Frostbite.Reflection.DataContainer
+	public class CMNewsManagerData : Jallara.Reflection.DataContainer
 	{
 		public CMNewsManagerData()
 		{
@@ -1074,7 +1074,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuidAttribute("8679cede-172c-7147-b3d7-f979f578677c")]
 	[Sdk.Reflection.ArraySignatureAttribute(2303451908u)]
 	[Sdk.Reflection.ArrayNameAttribute("CMNewsLeagueData[]")]
-	public class CMNewsLeagueData : Frostbite.Reflection.DataContainer
+	public class CMNewsLeagueData : Jallara.Reflection.DataContainer
 	{
 		public CMNewsLeagueData()
 		{

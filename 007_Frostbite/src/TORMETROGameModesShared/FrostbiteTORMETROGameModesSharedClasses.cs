@@ -162,7 +162,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuid("c1344b1f-9775-ab81-140d-dfa3aceba648")]
 	[Sdk.Reflection.ArraySignature(2061380316u)]
 	[Sdk.Reflection.ArrayName("CareerRadarFrame[]")]
-	public class CareerRadarFrame : Frostbite.Reflection.DataContainer
+	public class CareerRadarFrame : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// The player list lives at offset 24, ahead of the vectors at 32 and 48, inside the

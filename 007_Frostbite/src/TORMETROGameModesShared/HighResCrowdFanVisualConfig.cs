@@ -435,7 +435,7 @@ namespace Frostbite.TORMETROGameModesShared
     /// at offset 24.
     /// </summary>
     [TypeInfo(99, 8, 32), TypeInternalFlags(96), NameHash(1532006273), TypeGuid("33ae4f91-3ff9-a726-b432-3e5c8f03afdb"), TypeSignature(1580065895), ArrayGuid("33ae4f91-3ff9-a726-b432-3e5c8f03afdc"), ArraySignature(1580065895), ArrayName("AdboardWrapper[]")]
-    public class AdboardWrapper : Frostbite.Reflection.DataContainer
+    public class AdboardWrapper : Jallara.Reflection.DataContainer
     {
         private List<AdboardUvData> _AdboardDataArray = new List<AdboardUvData> ();
         [FieldIndex(0), FieldTypeInfo(137, 24, null), NameHash(2330537356)]

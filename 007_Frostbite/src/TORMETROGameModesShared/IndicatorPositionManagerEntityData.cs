@@ -230,6 +230,7 @@ namespace Frostbite.TORMETROGameModesShared
         private int _SizeHangingKitData;
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.FifaIndicatorSystemShared.IndicatorPositionManagerEntityData, which is built instead
     /// <summary>
     /// Reflection description of an on-screen indicator's placement settings; TypeInfo gives its
     /// size and alignment for the asset layout.
@@ -395,4 +396,5 @@ namespace Frostbite.TORMETROGameModesShared
             }
         }
     }
+#endif
 }

@@ -11,7 +11,7 @@ namespace Frostbite.TORMETROGameModesShared {
     [Sdk.Reflection.ArrayGuidAttribute(@"28265cbf-d012-3611-3694-b9c340d8b872")]
     [Sdk.Reflection.ArraySignatureAttribute(0x8D26A7F8)]
     [Sdk.Reflection.ArrayNameAttribute(@"MainMenu_ShoeInfo[]")]
-    public class MainMenu_ShoeInfo : Frostbite.Reflection.DataContainer {
+    public class MainMenu_ShoeInfo : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Vectors are created eagerly so color reads never hit null on a fresh instance.
         /// </summary>

@@ -117,7 +117,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuid("bd66bfdc-0509-ebaa-f806-2e00b9e2b01a")]
 	[Sdk.Reflection.ArraySignature(1956861895U)]
 	[Sdk.Reflection.ArrayName("PlayerStat[]")]
-	public class PlayerStat : Frostbite.Reflection.DataContainer
+	public class PlayerStat : Jallara.Reflection.DataContainer
 	{
 		private int StatType_;
 		
@@ -187,7 +187,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuid("14b78d0f-50d5-1496-e82c-a2155fb15111")]
 	[Sdk.Reflection.ArraySignature(2355933893U)]
 	[Sdk.Reflection.ArrayName("PlayerEvent[]")]
-	public class PlayerEvent : Frostbite.Reflection.DataContainer
+	public class PlayerEvent : Jallara.Reflection.DataContainer
 	{
 		private int EventType_;
 		
@@ -237,7 +237,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuid("ade8b8b5-1eb0-48eb-ea00-7de3eadb7ed4")]
 	[Sdk.Reflection.ArraySignature(2436736957U)]
 	[Sdk.Reflection.ArrayName("PlayerStruct[]")]
-	public class PlayerStruct : Frostbite.Reflection.DataContainer
+	public class PlayerStruct : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Left unset, so the name is null until assigned, not an empty string.
@@ -574,7 +574,7 @@ namespace Frostbite.TORMETROGameModesShared
 	[Sdk.Reflection.ArrayGuid("270872a2-d379-02ab-0d18-6b6abb3e8fff")]
 	[Sdk.Reflection.ArraySignature(601549280U)]
 	[Sdk.Reflection.ArrayName("PlayerDataList[]")]
-	public class PlayerDataList : Frostbite.Reflection.DataContainer
+	public class PlayerDataList : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Starts empty, never null, on construction. The setter can replace it with any list,

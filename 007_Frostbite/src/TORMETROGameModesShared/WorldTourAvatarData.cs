@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared {
 	[ArraySignatureAttribute(406508419)]
 	[ArrayNameAttribute("WorldTourAvatarData[]")]
 	[NameHashAttribute(1266959716)]
-	public class WorldTourAvatarData : global::Frostbite.Reflection.DataContainer {
+	public class WorldTourAvatarData : global::Jallara.Reflection.DataContainer {
 		private System.Int32 _AvatarGender = 0;
 		private System.Int32 _AvatarOutfitId;
 		private System.Int32 _AvatarPlayerId;

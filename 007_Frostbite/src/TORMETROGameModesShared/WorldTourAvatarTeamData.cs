@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared {
 	[ArraySignatureAttribute(3229836711)]
 	[ArrayNameAttribute("WorldTourAvatarTeamData[]")]
 	[NameHashAttribute(407697793)]
-	public class WorldTourAvatarTeamData : global::Frostbite.Reflection.DataContainer {
+	public class WorldTourAvatarTeamData : global::Jallara.Reflection.DataContainer {
 		private System.Int32 _TeammateGreenGender = 0;
 		private System.Int32 _TeammateBlueGender = 0;
 		private System.Int32 _TeammateRedId;

@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared {
 	[ArraySignatureAttribute(1295594352)]
 	[ArrayNameAttribute("WorldTourPerformanceData[]")]
 	[NameHashAttribute(2422378966)]
-	public class WorldTourPerformanceData : global::Frostbite.Reflection.DataContainer {
+	public class WorldTourPerformanceData : global::Jallara.Reflection.DataContainer {
 		private System.Int32 _CurrentGameHalf;
 		private System.Single _AvatarPlayerRating = 0;
 		private System.Boolean _UserScored4thGoal = false;

@@ -15,7 +15,7 @@ namespace Frostbite.TORMETROGameModesShared {
 	[ArraySignatureAttribute(3452627906)]
 	[ArrayNameAttribute("WorldTourPlayerOfTheMatchData[]")]
 	[NameHashAttribute(2705343551)]
-	public class WorldTourPlayerOfTheMatchData : global::Frostbite.Reflection.DataContainer {
+	public class WorldTourPlayerOfTheMatchData : global::Jallara.Reflection.DataContainer {
 		private System.Int32 _PlayerOfTheMatchTeamSide = 0;
 		private System.Int32 _PlayerOfTheMatchPlayerId;
 		private System.Int32 _PlayerOfTheMatchOutfitId;

@@ -13,7 +13,7 @@ namespace Frostbite.TORMETROGameModesShared {
 	[ArraySignatureAttribute(1156999746)]
 	[ArrayNameAttribute("WorldTourStoryData[]")]
 	[NameHashAttribute(1981109347)]
-	public class WorldTourStoryData : global::Frostbite.Reflection.DataContainer {
+	public class WorldTourStoryData : global::Jallara.Reflection.DataContainer {
 		private System.Boolean _IsMbappeOnPSG = false;
 		private System.Boolean _UserSelectedHighRankTeam = false;
 		

@@ -14,7 +14,7 @@ namespace Frostbite.TORMETROGameModesShared {
 	[ArraySignatureAttribute(1844735849)]
 	[ArrayNameAttribute("WorldTourTrainingData[]")]
 	[NameHashAttribute(938811407)]
-	public class WorldTourTrainingData : global::Frostbite.Reflection.DataContainer {
+	public class WorldTourTrainingData : global::Jallara.Reflection.DataContainer {
 		private System.Int32 _TrainingDrillId;
 		
 		/// <summary>

@@ -78,7 +78,7 @@ namespace Frostbite.TORMETROGameplayGuiShared
     [ArrayGuid("23c2fc4a-e5df-047d-bc0b-caf34b505de4")]
     [ArraySignature(1263202800u)]
     [ArrayName("MoveInfoClass[]")]
-    public class MoveInfoClass : global::Frostbite.Reflection.DataContainer
+    public class MoveInfoClass : global::Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// A field initializer is used because a class has no explicit constructor here. The other
@@ -338,7 +338,7 @@ namespace Frostbite.TORMETROGameplayGuiShared
     [ArrayGuid("925fd963-7bc5-06f6-2b94-8562ab491965")]
     [ArraySignature(2779510771u)]
     [ArrayName("SavedInputTestInfoClass[]")]
-    public class SavedInputTestInfoClass : global::Frostbite.Reflection.DataContainer
+    public class SavedInputTestInfoClass : global::Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The setter accepts any list, including null, and replaces this initial empty list.
@@ -394,7 +394,7 @@ namespace Frostbite.TORMETROGameplayGuiShared
     [ArrayGuid("29985437-66f3-925e-9aa1-d834d46fb4e9")]
     [ArraySignature(1739348785u)]
     [ArrayName("SavedInputHistory[]")]
-    public class SavedInputHistory : global::Frostbite.Reflection.DataContainer
+    public class SavedInputHistory : global::Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Starts empty. Duplicate file names are allowed, since List&lt;string&gt; does not filter

@@ -12,7 +12,7 @@ namespace Frostbite.TORMETROGameplayTestbedShared;
 [Sdk.Reflection.ArrayGuidAttribute("ed12645f-cb63-06cf-822e-5bfa1f5bd818")]
 [Sdk.Reflection.ArraySignatureAttribute(2530674380u)]
 [Sdk.Reflection.ArrayNameAttribute("AITBCameraOutput[]")]
-public class AITBCameraOutput : Frostbite.Reflection.DataContainer
+public class AITBCameraOutput : Jallara.Reflection.DataContainer
 {
 	/// <summary>
 	/// Initialized to a new instance so reads before load never see null; a setter assigning null

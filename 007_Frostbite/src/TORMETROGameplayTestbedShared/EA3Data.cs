@@ -11,7 +11,7 @@ namespace Frostbite.TORMETROGameplayTestbedShared;
 [Sdk.Reflection.ArrayGuidAttribute("fd034fb6-5290-64e5-4877-318f17c9054d")]
 [Sdk.Reflection.ArraySignatureAttribute(1997627296u)]
 [Sdk.Reflection.ArrayNameAttribute("EA3Data[]")]
-public class EA3Data : Frostbite.Reflection.DataContainer
+public class EA3Data : Jallara.Reflection.DataContainer
 {
 	/// <summary>
 	/// Default scene name applied on construction; a loaded value will replace it.

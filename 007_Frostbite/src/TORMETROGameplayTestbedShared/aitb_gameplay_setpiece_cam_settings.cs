@@ -12,7 +12,7 @@ namespace Frostbite.TORMETROGameplayTestbedShared;
 [Sdk.Reflection.ArrayGuidAttribute("3dfbb0f6-f588-0364-47b2-6af2fe2e091c")]
 [Sdk.Reflection.ArraySignatureAttribute(2066998799u)]
 [Sdk.Reflection.ArrayNameAttribute("aitb_gameplay_setpiece_cam_settings[]")]
-public class aitb_gameplay_setpiece_cam_settings : Frostbite.Reflection.Asset
+public class aitb_gameplay_setpiece_cam_settings : Jallara.Reflection.Asset
 {
 	/// <summary>
 	/// Backing fields are declared in offset order, 32 to 114, not in FieldIndex order;

@@ -41,7 +41,7 @@ namespace Frostbite.TORMETROReplayExtShared
     [global::Sdk.Reflection.ArrayGuid("e6ac7137-cbfb-37d4-d1ab-c672db0c6969")]
     [global::Sdk.Reflection.ArrayName("ReplayClipDBSettings[]")]
     [global::Sdk.Reflection.ArraySignature(2224180715u)]
-    public class ReplayClipDBSettings : global::Frostbite.Reflection.DataContainer
+    public class ReplayClipDBSettings : global::Jallara.Reflection.DataContainer
     {
 
         /// <summary>

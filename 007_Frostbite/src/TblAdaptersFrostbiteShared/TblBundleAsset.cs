@@ -10,7 +10,7 @@ namespace Frostbite.TblAdaptersFrostbiteShared {
     [Sdk.Reflection.ArrayGuidAttribute("7333a736-8456-1115-987f-a64c2810a09e")]
     [Sdk.Reflection.ArraySignatureAttribute(2557675683u)]
     [Sdk.Reflection.ArrayNameAttribute("TblBundleAsset[]")]
-    public class TblBundleAsset : Frostbite.Reflection.Asset {
+    public class TblBundleAsset : Jallara.Reflection.Asset {
         /// <summary>
         /// The context string sits last in index order (4) but first in the layout, at offset 32.
         /// </summary>

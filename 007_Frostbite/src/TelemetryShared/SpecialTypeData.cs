@@ -15,7 +15,7 @@ namespace Frostbite.TelemetryShared {
     [TypeInfo(99, (byte)8, 32), ArrayGuidAttribute("93fb0edf-a955-3c83-1ec8-13c9840f57eb"), ArraySignature(3379231390U), ArrayName("SpecialTypeData[]")]
     [TypeInternalFlags(0xe0), NameHash(3427100880U), TypeGuid("93fb0edf-a955-3c83-1ec8-13c9840f57ea"), TypeSignature(3379231390U)]
     [IsAbstract]
-    public class SpecialTypeData : Frostbite.Reflection.DataContainer {
+    public class SpecialTypeData : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Defaults to false when not set, as the backing field has no initializer.
         /// </summary>

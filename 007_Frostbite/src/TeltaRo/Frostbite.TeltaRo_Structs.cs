@@ -221,7 +221,7 @@ namespace Frostbite.TeltaRo
 		/// variant.
 		/// </summary>
 		[Sdk.Reflection.FieldIndexAttribute(3)]
-		[Sdk.Reflection.FieldTypeInfoAttribute(99, 0, typeof(Frostbite.Reflection.DataContainer))]
+		[Sdk.Reflection.FieldTypeInfoAttribute(99, 0, typeof(Jallara.Reflection.DataContainer))]
 		[Sdk.Reflection.NameHashAttribute(883009459u)]
 		public Sdk.Ebx.PointerRef Value { get; set; }
 

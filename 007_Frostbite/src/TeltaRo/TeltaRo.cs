@@ -441,7 +441,7 @@ namespace Frostbite.ExpressionStdLib {
     [Sdk.Reflection.ArrayGuidAttribute("ec0a4d1a-8865-3815-000a-052b3765aa1d")]
     [Sdk.Reflection.ArraySignatureAttribute((UInt32)3418980284)]
     [Sdk.Reflection.ArrayNameAttribute(@"FormatStringData[]")]
-    public class FormatStringData : Frostbite.Reflection.DataContainer {
+    public class FormatStringData : Jallara.Reflection.DataContainer {
         private String _Format;
         /// <summary>
         /// Starts empty rather than null, so Format with no argument types still yields a usable
@@ -647,7 +647,7 @@ namespace Frostbite.ExpressionStateMachine {
     [Sdk.Reflection.ArrayGuidAttribute("0f12f5e6-813b-1c1a-ca65-9f87289db26f")]
     [Sdk.Reflection.ArraySignatureAttribute((UInt32)1337302337)]
     [Sdk.Reflection.ArrayNameAttribute(@"ActionData[]")]
-    public class ActionData : Frostbite.Reflection.DataContainer {
+    public class ActionData : Jallara.Reflection.DataContainer {
         /// <summary>
         /// The default Begin reference names ESMActionData_OnBegin by its TypeGuid; if that
         /// struct's TypeGuidAttribute changes, this literal must change with it or a fresh

@@ -182,7 +182,7 @@ namespace Frostbite.TeltaRoShared
 	[ArrayGuid("a7d45feb-9ee2-adec-1dcc-5f404b81117c")]
 	[ArraySignature(2849171777)]
 	[ArrayName("TeltaRoEntityData[]")]
-	public class TeltaRoEntityData : global::Jallara.GameplaySim.GameComponentEntityData
+	public class TeltaRoEntityData : global::Frostbite.Entity.GameComponentEntityData
 	{
 		/// <summary>
 		/// Both collections hold references whose target types are given in FieldTypeInfo

@@ -12,7 +12,7 @@ namespace Frostbite.TeltaRoShared;
 [global::Sdk.Reflection.ArrayGuidAttribute("727451ae-09f4-7930-dd22-026a92a27107")]
 [global::Sdk.Reflection.ArraySignatureAttribute(917659934U)]
 [global::Sdk.Reflection.ArrayNameAttribute("TeltaRoBlends[]")]
-public class TeltaRoBlends : global::Frostbite.Reflection.DataContainer
+public class TeltaRoBlends : global::Jallara.Reflection.DataContainer
 {
 	private global::Sdk.Ebx.PointerRef _ResourceProvider;
 	private global::System.Collections.Generic.List<float> _Weights = new global::System.Collections.Generic.List<float>();

@@ -11,7 +11,7 @@ namespace Frostbite.TeltaRoShared;
 [global::Sdk.Reflection.ArrayGuidAttribute("b288a3c4-3d90-b096-11f5-eb84e9c44f2b")]
 [global::Sdk.Reflection.ArraySignatureAttribute(1774159370U)]
 [global::Sdk.Reflection.ArrayNameAttribute("TeltaRoBlendsData[]")]
-public class TeltaRoBlendsData : global::Frostbite.Reflection.DataContainer
+public class TeltaRoBlendsData : global::Jallara.Reflection.DataContainer
 {
 	/// <summary>
 	/// VertexCount is presumably expected to hold LodCount entries, but the shown code does not

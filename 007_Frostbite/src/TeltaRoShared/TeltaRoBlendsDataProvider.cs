@@ -12,7 +12,7 @@ namespace Frostbite.TeltaRoShared;
 [global::Sdk.Reflection.ArrayGuidAttribute("0339567e-42e6-ffa6-45ba-2f32fc4b1572")]
 [global::Sdk.Reflection.ArraySignatureAttribute(1355424074U)]
 [global::Sdk.Reflection.ArrayNameAttribute("TeltaRoBlendsDataProvider[]")]
-public class TeltaRoBlendsDataProvider : global::Frostbite.Reflection.DataContainer
+public class TeltaRoBlendsDataProvider : global::Jallara.Reflection.DataContainer
 {
 	private global::Sdk.Ebx.PointerRef _ResourceAsset;
 

@@ -33,7 +33,7 @@ namespace Frostbite.Template {
         /// FieldIndex numbers the fields independently of their order in the source, so moving a
         /// property does not change its index.
         /// </summary>
-        [FieldIndex(0), FieldTypeInfo(99,0,typeof(Frostbite.Reflection.DataContainer)), NameHash(4153994265)]
+        [FieldIndex(0), FieldTypeInfo(99,0,typeof(Jallara.Reflection.DataContainer)), NameHash(4153994265)]
         public PointerRef Object {
             get {
                 return _Object;
@@ -72,12 +72,12 @@ namespace Frostbite.Template {
     [ArrayGuid("b0cda3bf-3305-5444-e39c-a23dd6428563")]
     [ArraySignature(3456696407)]
     [ArrayName("TemplateDescriptorData[]")]
-    public class TemplateDescriptorData : Frostbite.Reflection.DataContainer {
+    public class TemplateDescriptorData : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Each entry is a PointerRef whose field type names DataContainer, so entries are untyped
         /// references rather than TemplateExposedObject values.
         /// </summary>
-        [FieldIndex(2), FieldTypeInfo(137,24,typeof(Frostbite.Reflection.DataContainer)), NameHash(2407015092)]
+        [FieldIndex(2), FieldTypeInfo(137,24,typeof(Jallara.Reflection.DataContainer)), NameHash(2407015092)]
         public List<PointerRef> NetworkedObjects {
             get {
                 return _NetworkedObjects;
@@ -97,7 +97,7 @@ namespace Frostbite.Template {
         /// The field type names Asset, so this reference is declared as pointing at an asset rather
         /// than at any data container.
         /// </summary>
-        [FieldIndex(0), FieldTypeInfo(99,32,typeof(Frostbite.Reflection.Asset)), NameHash(1266932002)]
+        [FieldIndex(0), FieldTypeInfo(99,32,typeof(Jallara.Reflection.Asset)), NameHash(1266932002)]
         public PointerRef TargetAsset {
             get {
                 return _TargetAsset;
@@ -136,7 +136,7 @@ namespace Frostbite.Template {
     [ArrayGuid("d6f8522b-c4c6-8146-aeac-81ba5c153c3f")]
     [ArraySignature(2995400514)]
     [ArrayName("TemplateDescriptorRegistryAsset[]")]
-    public class TemplateDescriptorRegistryAsset : Frostbite.Reflection.Asset {
+    public class TemplateDescriptorRegistryAsset : Jallara.Reflection.Asset {
         /// <summary>
         /// Entries are PointerRefs whose field type names TemplateDescriptorData, but the list
         /// itself does not check the type of what is added.

@@ -1,5 +1,6 @@
 namespace Frostbite.TerrainBase
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TextureCompositorBase.ManualLayerSet, which is built instead
 	/// <summary>
 	/// A type with no fields, yet it is still declared as 1 byte in size, so it keeps a nonzero
 	/// footprint inside arrays.
@@ -19,6 +20,7 @@ namespace Frostbite.TerrainBase
 		}
 
 	}
+#endif
 
 	/// <summary>
 	/// Layer metadata of 80 bytes: an 8-byte id at offset 0, four Uint4 masks of 16 bytes each at

@@ -13,7 +13,7 @@ namespace Frostbite.TerrainBase
     [ArrayGuid("e3186085-9d9b-60fb-049a-2ec4f379ceb5")]
     [ArraySignature(2198701811u)]
     [ArrayName("RasterTreeAsset[]")]
-    public class RasterTreeAsset : Frostbite.Reflection.Asset
+    public class RasterTreeAsset : Jallara.Reflection.Asset
     {
     }
 }

@@ -14,6 +14,6 @@ using SdkList = System.Collections.Generic.List<Sdk.Ebx.BoxedValueRef>;
 [Sdk.Reflection.ArrayGuidAttribute("0454e672-09d4-de75-d48a-53f49f8fdee9")]
 [Sdk.Reflection.ArraySignatureAttribute(2052303071)]
 [Sdk.Reflection.ArrayNameAttribute("TerrainHeightfieldData[]")]
-public class TerrainHeightfieldData : Frostbite.Reflection.DataContainer
+public class TerrainHeightfieldData : Jallara.Reflection.DataContainer
 {
 }

@@ -14,7 +14,7 @@ using SdkList = System.Collections.Generic.List<Sdk.Ebx.BoxedValueRef>;
 [Sdk.Reflection.ArrayGuidAttribute("c4dc300c-bb24-7d07-68e1-1ed78d1859bc")]
 [Sdk.Reflection.ArraySignatureAttribute(1039293060)]
 [Sdk.Reflection.ArrayNameAttribute("TerrainLayerGraphData[]")]
-public class TerrainLayerGraphData : Frostbite.Reflection.Asset
+public class TerrainLayerGraphData : Jallara.Reflection.Asset
 {
      private Sdk.Ebx.PointerRef _LayerGraphs;
 

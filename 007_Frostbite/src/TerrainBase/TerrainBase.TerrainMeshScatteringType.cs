@@ -15,7 +15,7 @@ using SdkList = System.Collections.Generic.List<Sdk.Ebx.BoxedValueRef>;
 [Sdk.Reflection.ArrayGuidAttribute("933b6131-22f9-ce22-48f2-7ca164a7b162")]
 [Sdk.Reflection.ArraySignatureAttribute(2993651033)]
 [Sdk.Reflection.ArrayNameAttribute("TerrainMeshScatteringType[]")]
-public class TerrainMeshScatteringType : Frostbite.Reflection.DataContainer
+public class TerrainMeshScatteringType : Jallara.Reflection.DataContainer
 {
      /// <summary>
      /// All four quality tiers default to 1, so density is unscaled regardless of the quality level

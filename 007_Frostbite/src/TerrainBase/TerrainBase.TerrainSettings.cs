@@ -14,7 +14,7 @@ using SdkList = System.Collections.Generic.List<Sdk.Ebx.BoxedValueRef>;
 [Sdk.Reflection.ArrayGuidAttribute("75c72108-009d-db58-543c-29e04424da3b")]
 [Sdk.Reflection.ArraySignatureAttribute(598809012)]
 [Sdk.Reflection.ArrayNameAttribute("TerrainSettings[]")]
-public class TerrainSettings : Frostbite.Reflection.DataContainer
+public class TerrainSettings : Jallara.Reflection.DataContainer
 {
      /// <summary>
      /// Defaults to 16, as does HeightQueryCacheSize, with 8 applied per frame, out of a capacity

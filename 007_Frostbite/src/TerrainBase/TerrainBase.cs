@@ -232,7 +232,7 @@ namespace Frostbite.TerrainBase
 	[ArrayGuid("2332fbd0-5bc2-828c-d23d-5c8d1843c57f")]
 	[ArraySignature(0xD8C7A2E4)]
 	[ArrayName("TerrainStreamingSettings[]")]
-	public class TerrainStreamingSettings : Reflection.DataContainer
+	public class TerrainStreamingSettings : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Initializers are the values a new instance gets before any asset data is read. Every

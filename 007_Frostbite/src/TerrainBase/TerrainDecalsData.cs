@@ -14,7 +14,7 @@ namespace Frostbite.TerrainBase
     [ArrayGuid("8222c8b3-5c35-7815-c35b-79d8e4ab5988")]
     [ArraySignature(1805109059u)]
     [ArrayName("TerrainDecalsData[]")]
-    public class TerrainDecalsData : Frostbite.Reflection.Asset
+    public class TerrainDecalsData : Jallara.Reflection.Asset
     {
         private ResourceRef _DecalsResource;
 

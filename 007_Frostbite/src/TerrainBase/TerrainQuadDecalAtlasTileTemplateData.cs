@@ -17,7 +17,7 @@ namespace Frostbite.TerrainBase
     [Sdk.Reflection.ArrayGuid("ae94fea0-5a2b-876a-7bff-8a7258c50466")]
     [Sdk.Reflection.ArraySignature(3591091055u)]
     [Sdk.Reflection.ArrayName("TerrainQuadDecalAtlasTileTemplateData[]")]
-    public class TerrainQuadDecalAtlasTileTemplateData : Frostbite.Reflection.Asset
+    public class TerrainQuadDecalAtlasTileTemplateData : Jallara.Reflection.Asset
     {
         [FieldIndex(1)]
         [FieldTypeInfo(32837, 32u, null)]

@@ -15,7 +15,7 @@ namespace Frostbite.TerrainBase
     [ArrayGuid("98f97f42-0765-004e-a731-bd7c6e5add1c")]
     [ArraySignature(3698727820u)]
     [ArrayName("TerrainStreamingTreeAsset[]")]
-    public class TerrainStreamingTreeAsset : Frostbite.Reflection.Asset
+    public class TerrainStreamingTreeAsset : Jallara.Reflection.Asset
     {
         private ResourceRef _GiDebugMeshResource;
         private ResourceRef _TerrainStreamingTreeResource;

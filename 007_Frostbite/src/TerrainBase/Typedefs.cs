@@ -20,7 +20,7 @@ namespace Frostbite.TerrainBase
 	[Sdk.Reflection.ArrayGuidAttribute("711ae1a8-f0d4-e149-64be-e926f546ebac")]
 	[Sdk.Reflection.ArraySignatureAttribute(2716245898u)]
 	[Sdk.Reflection.ArrayNameAttribute("AutopaintCaptureMapping[]")]
-	public class AutopaintCaptureMapping : Frostbite.Reflection.DataContainer
+	public class AutopaintCaptureMapping : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Backing fields hold exactly what the setters get. Nothing is checked or copied, so a

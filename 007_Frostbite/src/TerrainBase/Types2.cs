@@ -136,7 +136,7 @@ namespace Frostbite.TerrainBase {
     [ArrayGuid("a844f7bf-eda2-b2db-7cb9-a381123941c7")]
     [ArraySignature(3928891261u)]
     [ArrayName("TerrainLayerCombinationsData[]")]
-    public class TerrainLayerCombinationsData : Frostbite.Reflection.Asset {
+    public class TerrainLayerCombinationsData : Jallara.Reflection.Asset {
         private ResourceRef _TerrainLayerCombinationsResource;
 
         [FieldIndex(1), FieldTypeInfo(17127, 32u, null), NameHash(3548344290u)]

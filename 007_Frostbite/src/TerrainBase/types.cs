@@ -198,7 +198,7 @@ namespace Frostbite.TerrainBase
 	[ArrayGuid("67a68726-246d-f7bd-4967-3b61668b1203")]
 	[ArraySignature(4103613909u)]
 	[ArrayName("DummyContainer[]")]
-	public class DummyContainer : Frostbite.Reflection.DataContainer
+	public class DummyContainer : Jallara.Reflection.DataContainer
 	{
 		private ResourceRef _DecalsResource;
 

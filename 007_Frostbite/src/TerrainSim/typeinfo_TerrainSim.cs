@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Sdk.Reflection;
-using TerrainShaderParameterDataType = Jallara.TerrainSim.TerrainShaderParameterDataType;
+using TerrainShaderParameterDataType = Jallara.GameplaySim.TerrainShaderParameterDataType;
 
 namespace Frostbite.TerrainSim
 {
@@ -77,6 +77,7 @@ namespace Frostbite.TerrainSim
         private Single _MaxHeightIncrease;
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.TerrainShaderParameter, which is built instead
     /// <summary>
     /// ParameterName is at offset 0 and the handle at 8, with the type at 24, giving a 32-byte
     /// struct aligned to 8; FieldIndex puts the handle first, the type second and the name last.
@@ -112,7 +113,9 @@ namespace Frostbite.TerrainSim
             _ParameterType = TerrainShaderParameterDataType.TerrainShaderParameterDataType_Bool;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.TerrainShaderParameterEntityData, which is built instead
     [TypeInfo((ushort)99, 8, 40)]
     [TypeInternalFlags((ushort)96)]
     [NameHash(3582212974)]
@@ -131,6 +134,7 @@ namespace Frostbite.TerrainSim
         public List<TerrainShaderParameter> ShaderParameters { get => _ShaderParameters; set => _ShaderParameters = value; }
         private List<TerrainShaderParameter> _ShaderParameters = new List<TerrainShaderParameter>();
     }
+#endif
 
     [TypeInfo((ushort)99, 16, 176)]
     [TypeInternalFlags((ushort)96)]

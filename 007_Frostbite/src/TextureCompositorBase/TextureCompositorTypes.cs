@@ -39,7 +39,7 @@ namespace Frostbite.TextureCompositorBase
   /// step with the engine's layout, so edit them only together with it.
   /// </summary>
   [Sdk.Reflection.TypeInfoAttribute(99, 8, 40), Sdk.Reflection.TypeInternalFlagsAttribute(96), Sdk.Reflection.NameHashAttribute(1004593576U), Sdk.Reflection.TypeGuidAttribute("7f18a1db-63b4-50a8-8765-903fd4a9af77"), Sdk.Reflection.TypeSignatureAttribute(3822253968U), Sdk.Reflection.ArrayGuidAttribute("7f18a1db-63b4-50a8-8765-903fd4a9af78"), Sdk.Reflection.ArraySignatureAttribute(3822253968U), Sdk.Reflection.ArrayNameAttribute("LayerGraphData[]")]
-  public class LayerGraphData : Frostbite.Reflection.Asset
+  public class LayerGraphData : Jallara.Reflection.Asset
   {
     /// <summary>
     /// Field index 1 at offset 32. The offsets below 32 appear to belong to the Asset base.
@@ -357,7 +357,7 @@ namespace Frostbite.TextureCompositorBase
   /// 16 = 72, which matches the TypeInfo size.
   /// </summary>
   [Sdk.Reflection.TypeInfoAttribute(99, 8, 72), Sdk.Reflection.TypeInternalFlagsAttribute(96), Sdk.Reflection.NameHashAttribute(628635161U), Sdk.Reflection.TypeGuidAttribute("a777ed88-5274-d1ca-b915-04939db091e7"), Sdk.Reflection.TypeSignatureAttribute(3064418448U), Sdk.Reflection.ArrayGuidAttribute("a777ed88-5274-d1ca-b915-04939db091e8"), Sdk.Reflection.ArraySignatureAttribute(3064418448U), Sdk.Reflection.ArrayNameAttribute("TextureCompositorTextureSetAsset[]")]
-  public class TextureCompositorTextureSetAsset : Frostbite.Reflection.Asset
+  public class TextureCompositorTextureSetAsset : Jallara.Reflection.Asset
   {
     [Sdk.Reflection.FieldIndexAttribute(1), Sdk.Reflection.FieldTypeInfoAttribute(137, 32, null), Sdk.Reflection.NameHashAttribute(1316941956U)]
     public List<TextureCompositorTextureDefinition> Textures { get { return _Textures; } set { _Textures = value; } }

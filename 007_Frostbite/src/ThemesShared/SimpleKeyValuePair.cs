@@ -11,7 +11,7 @@ namespace Frostbite.ThemesShared
     /// order. The offsets are 48, 40 and 24.
     /// </summary>
     [ArrayName("SimpleKeyValuePair[]"), ArrayGuid("bec18cf9-01a1-957b-34f7-9da2444a869a"), TypeGuid("bec18cf9-01a1-957b-34f7-9da2444a8699"), NameHash(1594540280u), TypeInfo(99, 8, 56), TypeInternalFlags(96), TypeSignature(3847479396u), ArraySignature(3847479396u)]
-    public class SimpleKeyValuePair : Frostbite.Reflection.DataContainer
+    public class SimpleKeyValuePair : Jallara.Reflection.DataContainer
     {
         [FieldIndex(2), FieldTypeInfo(839, 24), NameHash(883009459u)]
         public BoxedValueRef Value { get; set; }

@@ -15,7 +15,7 @@ namespace Frostbite.ThemesShared
     [TypeGuid("cdf2382c-817a-724c-b444-854962ef578c")]
     [TypeSignature(3651150295), ArrayGuid("cdf2382c-817a-724c-b444-854962ef578d")]
     [ArraySignature(3651150295), ArrayName("SimpleKeyValuePairSet[]")]
-    public class SimpleKeyValuePairSet : Frostbite.Reflection.DataContainer
+    public class SimpleKeyValuePairSet : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Starts as an empty list, so a record with no pairs reads as an empty list rather than

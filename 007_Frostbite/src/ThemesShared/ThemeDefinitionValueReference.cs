@@ -14,7 +14,7 @@ namespace Frostbite.ThemesShared
     [TypeGuid("65cb88e5-c54d-5ff1-d5f6-9a33fc553a64")]
     [TypeSignature(3610239442), ArrayGuid("65cb88e5-c54d-5ff1-d5f6-9a33fc553a65")]
     [ArraySignature(3610239442), ArrayName("ThemeDefinitionValueReference[]")]
-    public class ThemeDefinitionValueReference : Frostbite.Reflection.DataContainer
+    public class ThemeDefinitionValueReference : Jallara.Reflection.DataContainer
     {
 
         private PointerRef _ThemeDefinition;

@@ -15,7 +15,7 @@ namespace Frostbite.ThemesShared
     [TypeGuid("dba5c143-2a83-1e52-7e5a-7b2714cd5e98")]
     [TypeSignature(2225256541), ArrayGuid("dba5c143-2a83-1e52-7e5a-7b2714cd5e99")]
     [ArraySignature(2225256541), ArrayName("ThemeDefinitionValueReferenceSet[]")]
-    public class ThemeDefinitionValueReferenceSet : Frostbite.Reflection.Asset
+    public class ThemeDefinitionValueReferenceSet : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Empty by default; each entry points to a ThemeDefinitionValueReference, read from offset

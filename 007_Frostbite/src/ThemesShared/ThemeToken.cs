@@ -13,7 +13,7 @@ namespace Frostbite.ThemesShared
     [TypeGuid("03142944-70b3-4913-b0f3-3103796c94fb")]
     [TypeSignature(4177501544), ArrayGuid("03142944-70b3-4913-b0f3-3103796c94fc")]
     [ArraySignature(4177501544), ArrayName("ThemeToken[]")]
-    public class ThemeToken : Frostbite.Reflection.DataContainer
+    public class ThemeToken : Jallara.Reflection.DataContainer
     {
 
         private BoxedValueRef _Value;

@@ -13,7 +13,7 @@ namespace Frostbite.ThemesShared
     [TypeGuid("e6aeb4f1-fbf2-43a2-98c7-50f7fe1a934a")]
     [TypeSignature(84851112), ArrayGuid("e6aeb4f1-fbf2-43a2-98c7-50f7fe1a934b")]
     [ArraySignature(84851112), ArrayName("ThemeTokenReference[]")]
-    public class ThemeTokenReference : Frostbite.Reflection.DataContainer
+    public class ThemeTokenReference : Jallara.Reflection.DataContainer
     {
         private uint _KeyHash;
         /// <summary>

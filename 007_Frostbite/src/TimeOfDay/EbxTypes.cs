@@ -187,7 +187,7 @@ namespace Frostbite.TweenShared
 	}
 
 	[TypeInfoAttribute(99, 8, 32), TypeInternalFlagsAttribute(96), NameHashAttribute(1607179484), TypeGuidAttribute("db760d90-574b-c6fa-4b11-a2362c5e6cd1"), TypeSignatureAttribute(2910558618), ArrayGuidAttribute("db760d90-574b-c6fa-4b11-a2362c5e6cd2"), ArraySignatureAttribute(2910558618), ArrayNameAttribute("TweenInputParameterDescriptionAttribute[]")]
-	public class TweenInputParameterDescriptionAttribute : Frostbite.Reflection.TypeInfoAttribute_
+	public class TweenInputParameterDescriptionAttribute : Jallara.Reflection.TypeInfoAttribute_
 	{
 		private string _Description;
 

@@ -137,7 +137,7 @@ namespace Frostbite.Timeline {
     [TypeSignature(3514308804)]
     [ArraySignature(3514308804)]
     [ArrayName("HasEntityHandleParameter[]")]
-    public class HasEntityHandleParameter : Frostbite.Reflection.DataContainer, Frostbite.Timeline.IHasEcsEntityReference {
+    public class HasEntityHandleParameter : Jallara.Reflection.DataContainer, Frostbite.Timeline.IHasEcsEntityReference {
         /// <summary>
         /// The typeof argument in FieldTypeInfo limits what this reference may point to:
         /// TimelineTrackData here, and TimelineTrackExpressionCondition for the condition below.
@@ -183,7 +183,7 @@ namespace Frostbite.Timeline {
     [TypeSignature(3407303327)]
     [ArraySignature(3407303327)]
     [ArrayName("LinkForwarding[]")]
-    public class LinkForwarding : Frostbite.Reflection.DataContainer {
+    public class LinkForwarding : Jallara.Reflection.DataContainer {
         /// <summary>
         /// SourcePin has no initializer and starts as null until data assigns it.
         /// </summary>

@@ -45,6 +45,7 @@ namespace Frostbite.Timeline
         }
     }
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.UnboundTrackIdentifier, which is built instead
     /// <summary>
     /// UnboundTrackIdentifier shares the TrackId name hash with StringTrackIdentifier but stores a
     /// Guid, so tools must pick the field type by record type, not by name hash.
@@ -67,6 +68,7 @@ namespace Frostbite.Timeline
             }
         }
     }
+#endif
     
     [TypeInfo((ushort)99, (byte)8, (ushort)32)][TypeInternalFlags((ushort)576)][NameHash(2203162909)][TypeGuid("211bfc68-569c-6a10-f0ef-cdd217dcf69b")][TypeSignature(3173179004)][ArrayGuid("211bfc68-569c-6a10-f0ef-cdd217dcf69c")][ArraySignature(3173179004)][ArrayName("EntityRefTrackIdentifier[]")]
     public class EntityRefTrackIdentifier : TrackIdentifier

@@ -13,6 +13,7 @@ using Sdk.Ebx;
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.AttachTransformLayer, which is built instead
 	/// <summary>
 	/// Abstract transform layer with no fields of its own. It adds only a distinct type identity on
 	/// top of SimpleTransformLayer, so assets can tell attach layers apart from other layers.
@@ -29,9 +30,11 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 }
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientLocalPlayerProxyEntityTrack, which is built instead
 	/// <summary>
 	/// Abstract proxy-entity track with no fields. Its TypeGuid and ArrayGuid identify it in
 	/// assets, so changing either would stop existing data from resolving to this type.
@@ -48,6 +51,7 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 }
 namespace Frostbite.TimelineGameplay
 {
@@ -70,6 +74,7 @@ namespace Frostbite.TimelineGameplay
 }
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.GameSplineTransformLayer, which is built instead
 	/// <summary>
 	/// Abstract spline transform layer. Like AttachTransformLayer it derives from
 	/// SimpleTransformLayer and declares nothing beyond its reflection attributes.
@@ -86,4 +91,5 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 }

@@ -21,7 +21,7 @@ namespace Frostbite.TimelineGameplay
     [ArrayGuid("f9b726dc-5f1a-6153-16a4-9db71903dcf3")]
     [ArraySignature(1307598436u)]
     [ArrayName("RenderQueueEntrySettings[]")]
-    public class RenderQueueEntrySettings : Frostbite.Reflection.DataContainer
+    public class RenderQueueEntrySettings : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// A list field at offset 24; its backing list is created with the instance, so a freshly

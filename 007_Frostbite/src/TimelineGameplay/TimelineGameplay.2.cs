@@ -15,6 +15,7 @@ using Frostbite.WorldSim;
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.VisibilitySetTrackData, which is built instead
   /// <summary>
   /// The ArrayGuid of each type equals its TypeGuid with the final hex digit raised by one, and
   /// ArraySignature repeats TypeSignature. Any new type here should keep both pairings in step.
@@ -55,7 +56,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.VisualEnvironmentTrackData, which is built instead
   [TypeInfo((ushort)99, (byte)8, (ushort)88)]
   [TypeInternalFlags((ushort)96)]
   [NameHash(1101973602u)]
@@ -124,7 +127,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTControllerKeyframe, which is built instead
   /// <summary>
   /// FieldIndex runs from 0 (Controller) to 11 (CurveData) in an order unrelated to declaration
   /// order. Check the indices, not the layout, before inserting a field.
@@ -340,7 +345,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTControllerLayerData, which is built instead
   /// <summary>
   /// The Keyframes index 11 follows BlendType (9) and BlendMaskList (10) inherited from
   /// ANTLayerData, so the numbering continues across the class hierarchy.
@@ -372,7 +379,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTLayerData, which is built instead
   /// <summary>
   /// Marked IsAbstract in metadata only. The C# class is not abstract and can still be instantiated
   /// directly.
@@ -425,7 +434,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.BoneInfo, which is built instead
   /// <summary>
   /// A struct, so every read from a List&lt;BoneInfo&gt; yields a copy. Changing BoneIndex through
   /// list[i] does not compile; read the element, change it, and write it back. Copies still share
@@ -504,7 +515,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTEvaluatorData, which is built instead
   [TypeInfo((ushort)99, (byte)8, (ushort)56)]
   [TypeInternalFlags((ushort)96)]
   [NameHash(3727805159u)]
@@ -580,7 +593,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTEvaluatorSerializableData, which is built instead
   /// <summary>
   /// Indices 4 to 6 continue after the four fields of ANTEvaluatorData (0 to 3). The added Guid
   /// fields mirror Actor and SceneOpMatrix, but nothing here keeps the two in sync.
@@ -648,7 +663,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTEvaluatorDataAsset, which is built instead
   [TypeInfo((ushort)99, (byte)8, (ushort)48)]
   [TypeInternalFlags((ushort)96)]
   [NameHash(244207964u)]
@@ -696,7 +713,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AttachTransformLayerData, which is built instead
   [TypeInfo((ushort)99, (byte)16, (ushort)208)]
   [TypeInternalFlags((ushort)96)]
   [NameHash(2027715488u)]
@@ -817,7 +836,9 @@ namespace Frostbite.TimelineGameplay
       }
     }
   }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameClient.ClientLocalPlayerProxyEntityTrackData, which is built instead
   /// <summary>
   /// Adds no fields. It exists so this track kind has its own type identity, hashes, and GUIDs on
   /// top of TemplatedProxyEntityTrackData.
@@ -833,6 +854,7 @@ namespace Frostbite.TimelineGameplay
   public class ClientLocalPlayerProxyEntityTrackData : TemplatedProxyEntityTrackData
   {
   }
+#endif
 
   [TypeInfo((ushort)99, (byte)16, (ushort)192)]
   [TypeInternalFlags((ushort)96)]

@@ -2,6 +2,7 @@
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ANTBoneTransformLayerData, which is built instead
     /// <summary><para>[Sdk.Reflection.TypeInfoAttribute((short)99, 8, (short)80)]</para><para>[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]</para><para>[Sdk.Reflection.NameHashAttribute(3660077044)]</para><para>[Sdk.Reflection.TypeGuidAttribute("7ea18c07-9b27-6bec-2c11-2cb3bd37bdba")]</para><para>[Sdk.Reflection.TypeSignatureAttribute(2979233809)]</para><para>[Sdk.Reflection.ArrayGuidAttribute("7ea18c07-9b27-6bec-2c11-2cb3bd37bdbb")]</para><para>[Sdk.Reflection.ArraySignatureAttribute(2979233809)]</para><para>[Sdk.Reflection.ArrayNameAttribute("ANTBoneTransformLayerData[]")]</para></summary>
     [global::Sdk.Reflection.TypeInfoAttribute((ushort)99, 8, (ushort)80)]
     [global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
@@ -34,6 +35,7 @@ namespace Frostbite.TimelineGameplay
             }
         }
     }
+#endif
 }
 
 namespace Frostbite.TimelineGameplay
@@ -72,9 +74,9 @@ namespace Frostbite.TimelineGameplay
         private global::System.Boolean _IsPrimaryANTControlTrack;
         private global::System.Boolean _HideWhenNoClip;
 
-        /// <summary><para>[Sdk.Reflection.FieldIndexAttribute(13)]</para><para>[Sdk.Reflection.FieldTypeInfoAttribute((short)99, 88, typeof(global::Frostbite.TimelineGameplay.ANTEvaluatorData))]</para><para>[Sdk.Reflection.NameHashAttribute(329357724)]</para></summary>
+        /// <summary><para>[Sdk.Reflection.FieldIndexAttribute(13)]</para><para>[Sdk.Reflection.FieldTypeInfoAttribute((short)99, 88, typeof(global::Frostbite.GameplayTimeline.ANTEvaluatorData))]</para><para>[Sdk.Reflection.NameHashAttribute(329357724)]</para></summary>
         [global::Sdk.Reflection.FieldIndexAttribute(13)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 88, typeof(global::Frostbite.TimelineGameplay.ANTEvaluatorData))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 88, typeof(global::Frostbite.GameplayTimeline.ANTEvaluatorData))]
         [global::Sdk.Reflection.NameHashAttribute(329357724)]
         public global::Sdk.Ebx.PointerRef EvalData
         {
@@ -88,9 +90,9 @@ namespace Frostbite.TimelineGameplay
             }
         }
 
-        /// <summary><para>[Sdk.Reflection.FieldIndexAttribute(14)]</para><para>[Sdk.Reflection.FieldTypeInfoAttribute((short)99, 96, typeof(global::Frostbite.TimelineGameplay.ANTEvaluatorDataAsset))]</para><para>[Sdk.Reflection.NameHashAttribute(2019351438)]</para></summary>
+        /// <summary><para>[Sdk.Reflection.FieldIndexAttribute(14)]</para><para>[Sdk.Reflection.FieldTypeInfoAttribute((short)99, 96, typeof(global::Frostbite.GameplayTimeline.ANTEvaluatorDataAsset))]</para><para>[Sdk.Reflection.NameHashAttribute(2019351438)]</para></summary>
         [global::Sdk.Reflection.FieldIndexAttribute(14)]
-        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96, typeof(global::Frostbite.TimelineGameplay.ANTEvaluatorDataAsset))]
+        [global::Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96, typeof(global::Frostbite.GameplayTimeline.ANTEvaluatorDataAsset))]
         [global::Sdk.Reflection.NameHashAttribute(2019351438)]
         public global::Sdk.Ebx.PointerRef BuiltEvalData
         {
@@ -250,6 +252,7 @@ namespace Frostbite.TimelineGameplay
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTEvalTrackData, which is built instead
     /// <summary><para>[Sdk.Reflection.TypeInfoAttribute((short)99, 8, (short)80)]</para><para>[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]</para><para>[Sdk.Reflection.NameHashAttribute(855016602)]</para><para>[Sdk.Reflection.TypeGuidAttribute("578023ab-a649-5554-38b1-52749fb6916a")]</para><para>[Sdk.Reflection.TypeSignatureAttribute(3384360527)]</para><para>[Sdk.Reflection.ArrayGuidAttribute("578023ab-a649-5554-38b1-52749fb6916b")]</para><para>[Sdk.Reflection.ArraySignatureAttribute(3384360527)]</para><para>[Sdk.Reflection.ArrayNameAttribute("ANTEvalTrackData[]")]</para></summary>
     [global::Sdk.Reflection.TypeInfoAttribute((ushort)99, 8, (ushort)80)]
     [global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
@@ -301,10 +304,12 @@ namespace Frostbite.TimelineGameplay
             }
         }
     }
+#endif
 }
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ANTBoolTrackData, which is built instead
     /// <summary><para>[Sdk.Reflection.TypeInfoAttribute((short)99, 8, (short)128)]</para><para>[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]</para><para>[Sdk.Reflection.NameHashAttribute(2343151488)]</para><para>[Sdk.Reflection.TypeGuidAttribute("4d8d54a0-97c2-d70e-558d-7f35fbdfcce0")]</para><para>[Sdk.Reflection.TypeSignatureAttribute(2748212494)]</para><para>[Sdk.Reflection.ArrayGuidAttribute("4d8d54a0-97c2-d70e-558d-7f35fbdfcce1")]</para><para>[Sdk.Reflection.ArraySignatureAttribute(2748212494)]</para><para>[Sdk.Reflection.ArrayNameAttribute("ANTBoolTrackData[]")]</para></summary>
     [global::Sdk.Reflection.TypeInfoAttribute((ushort)99, 8, (ushort)128)]
     [global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
@@ -377,10 +382,12 @@ namespace Frostbite.TimelineGameplay
             }
         }
     }
+#endif
 }
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ANTFloatTrackData, which is built instead
     /// <summary><para>[Sdk.Reflection.TypeInfoAttribute((short)99, 8, (short)128)]</para><para>[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]</para><para>[Sdk.Reflection.NameHashAttribute(2999177732)]</para><para>[Sdk.Reflection.TypeGuidAttribute("76dad819-4b54-f008-0913-f99052a1e83f")]</para><para>[Sdk.Reflection.TypeSignatureAttribute(3614638896)]</para><para>[Sdk.Reflection.ArrayGuidAttribute("76dad819-4b54-f008-0913-f99052a1e840")]</para><para>[Sdk.Reflection.ArraySignatureAttribute(3614638896)]</para><para>[Sdk.Reflection.ArrayNameAttribute("ANTFloatTrackData[]")]</para></summary>
     [global::Sdk.Reflection.TypeInfoAttribute((ushort)99, 8, (ushort)128)]
     [global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
@@ -448,10 +455,12 @@ namespace Frostbite.TimelineGameplay
             }
         }
     }
+#endif
 }
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ANTIntTrackData, which is built instead
     /// <summary><para>[Sdk.Reflection.TypeInfoAttribute((short)99, 8, (short)144)]</para><para>[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]</para><para>[Sdk.Reflection.NameHashAttribute(346744752)]</para><para>[Sdk.Reflection.TypeGuidAttribute("fffb1c87-0463-979f-7674-72554faa5960")]</para><para>[Sdk.Reflection.TypeSignatureAttribute(3230855896)]</para><para>[Sdk.Reflection.ArrayGuidAttribute("fffb1c87-0463-979f-7674-72554faa5961")]</para><para>[Sdk.Reflection.ArraySignatureAttribute(3230855896)]</para><para>[Sdk.Reflection.ArrayNameAttribute("ANTIntTrackData[]")]</para></summary>
     [global::Sdk.Reflection.TypeInfoAttribute((ushort)99, 8, (ushort)144)]
     [global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
@@ -518,10 +527,12 @@ namespace Frostbite.TimelineGameplay
             }
         }
     }
+#endif
 }
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ANTVec3TrackData, which is built instead
     /// <summary><para>[Sdk.Reflection.TypeInfoAttribute((short)99, 16, (short)176)]</para><para>[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]</para><para>[Sdk.Reflection.NameHashAttribute(1210486026)]</para><para>[Sdk.Reflection.TypeGuidAttribute("9a9b52f8-1033-e395-6c67-cd43b86e4885")]</para><para>[Sdk.Reflection.TypeSignatureAttribute(4005279987)]</para><para>[Sdk.Reflection.ArrayGuidAttribute("9a9b52f8-1033-e395-6c67-cd43b86e4886")]</para><para>[Sdk.Reflection.ArraySignatureAttribute(4005279987)]</para><para>[Sdk.Reflection.ArrayNameAttribute("ANTVec3TrackData[]")]</para></summary>
     [global::Sdk.Reflection.TypeInfoAttribute((ushort)99, 16, (ushort)176)]
     [global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
@@ -590,10 +601,12 @@ namespace Frostbite.TimelineGameplay
             }
         }
     }
+#endif
 }
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ANTEnumKeyframe, which is built instead
     /// <summary><para>[Sdk.Reflection.TypeInfoAttribute((short)32837, 4, (short)8)]</para><para>[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)32)]</para><para>[Sdk.Reflection.NameHashAttribute(2673057242)]</para><para>[Sdk.Reflection.TypeGuidAttribute("17b05cab-3904-c0a2-29ad-5ecc3c08647a")]</para><para>[Sdk.Reflection.TypeSignatureAttribute(2508876082)]</para><para>[Sdk.Reflection.ArrayGuidAttribute("17b05cab-3904-c0a2-29ad-5ecc3c08647b")]</para><para>[Sdk.Reflection.ArraySignatureAttribute(2508876082)]</para><para>[Sdk.Reflection.ArrayNameAttribute("ANTEnumKeyframe[]")]</para></summary>
     [global::Sdk.Reflection.TypeInfoAttribute((ushort)32837, 4, (ushort)8)]
     [global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)32)]
@@ -655,10 +668,12 @@ namespace Frostbite.TimelineGameplay
             _Value = -1;
         }
     }
+#endif
 }
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ANTEnumTrackData, which is built instead
     /// <summary><para>[Sdk.Reflection.TypeInfoAttribute((short)99, 8, (short)120)]</para><para>[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]</para><para>[Sdk.Reflection.NameHashAttribute(1984730240)]</para><para>[Sdk.Reflection.TypeGuidAttribute("da7b0421-dab6-91ad-0a26-90c384a4d2fb")]</para><para>[Sdk.Reflection.TypeSignatureAttribute(4263066032)]</para><para>[Sdk.Reflection.ArrayGuidAttribute("da7b0421-dab6-91ad-0a26-90c384a4d2fc")]</para><para>[Sdk.Reflection.ArraySignatureAttribute(4263066032)]</para><para>[Sdk.Reflection.ArrayNameAttribute("ANTEnumTrackData[]")]</para></summary>
     [global::Sdk.Reflection.TypeInfoAttribute((ushort)99, 8, (ushort)120)]
     [global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
@@ -748,6 +763,7 @@ namespace Frostbite.TimelineGameplay
             }
         }
     }
+#endif
 }
 
 namespace Frostbite.TimelineGameplay
@@ -1042,6 +1058,7 @@ namespace Frostbite.TimelineGameplay
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraAttachTransformLayerData, which is built instead
     /// <summary><para>[Sdk.Reflection.TypeInfoAttribute((short)99, 8, (short)72)]</para><para>[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]</para><para>[Sdk.Reflection.NameHashAttribute(789732116)]</para><para>[Sdk.Reflection.TypeGuidAttribute("e50493c4-39c4-f0ad-9ba1-903ca02b9b8f")]</para><para>[Sdk.Reflection.TypeSignatureAttribute(3612055323)]</para><para>[Sdk.Reflection.ArrayGuidAttribute("e50493c4-39c4-f0ad-9ba1-903ca02b9b90")]</para><para>[Sdk.Reflection.ArraySignatureAttribute(3612055323)]</para><para>[Sdk.Reflection.ArrayNameAttribute("CameraAttachTransformLayerData[]")]</para></summary>
     [global::Sdk.Reflection.TypeInfoAttribute((ushort)99, 8, (ushort)72)]
     [global::Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
@@ -1054,4 +1071,5 @@ namespace Frostbite.TimelineGameplay
     public class CameraAttachTransformLayerData : global::Frostbite.Timeline.TransformLayerData
     {
     }
+#endif
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 namespace Frostbite.TimelineGameplay {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraCutVisibilityKeyframe, which is built instead
   /// <summary>
   /// Keyframe that switches visibility at a point on its track. The attributes are serialization
   /// metadata that editing tools match against stored assets, so hashes, GUIDs, indices and offsets
@@ -59,7 +60,9 @@ namespace Frostbite.TimelineGameplay {
       }
     }
   }
+#endif
   
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraCutVisibilityTrackData, which is built instead
   /// <summary>
   /// Track holding CameraCutVisibilityKeyframe entries plus the start and end times and visibility
   /// flags it applies.
@@ -171,6 +174,7 @@ namespace Frostbite.TimelineGameplay {
       }
     }
   }
+#endif
   
   /// <summary>
   /// Keyframe for a director proxy track. It carries internal flags 224, as does
@@ -526,6 +530,7 @@ namespace Frostbite.TimelineGameplay {
     }
   }
   
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraFocusDistanceTrackData, which is built instead
   /// <summary>
   /// Focus track driven by a layered float track of distances.
   /// </summary>
@@ -556,7 +561,9 @@ namespace Frostbite.TimelineGameplay {
       }
     }
   }
+#endif
   
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraFocusTrackBaseData, which is built instead
   /// <summary>
   /// Abstract focus base with no fields of its own; derived types start their indices at 9 and
   /// their offsets at 64.
@@ -572,7 +579,9 @@ namespace Frostbite.TimelineGameplay {
   [Sdk.Reflection.IsAbstractAttribute()]
   public class CameraFocusTrackBaseData : Frostbite.Timeline.TimelineTrackData, Frostbite.Timeline.IStreamingTargetData {
   }
+#endif
   
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraFocusTransformTrackData, which is built instead
   /// <summary>
   /// Focus track driven by a layered transform, with a fallback distance.
   /// </summary>
@@ -615,6 +624,7 @@ namespace Frostbite.TimelineGameplay {
       }
     }
   }
+#endif
   
   /// <summary>
   /// Abstract generic data with no fields.

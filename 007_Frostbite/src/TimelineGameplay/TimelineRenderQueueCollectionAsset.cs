@@ -16,7 +16,7 @@ namespace Frostbite.TimelineGameplay;
 [ArrayGuid("b2ec321f-11d0-7e25-8d3c-c4a890fa25a5")]
 [ArraySignature(867742922u)]
 [ArrayName("TimelineRenderQueueCollectionAsset[]")]
-public class TimelineRenderQueueCollectionAsset : Reflection.Asset
+public class TimelineRenderQueueCollectionAsset : Jallara.Reflection.Asset
 {
 	private List<PointerRef> _RenderQueues = new List<PointerRef>();
 

@@ -19,7 +19,7 @@ namespace Frostbite.TimelineGameplay
     [ArrayGuid("3c4ca971-41c7-7a3b-c0e9-d72194ff7a75")]
     [ArraySignature(790221408u)]
     [ArrayName("TimelineRenderQueueEntry[]")]
-    public class TimelineRenderQueueEntry : Frostbite.Reflection.DataContainer
+    public class TimelineRenderQueueEntry : Jallara.Reflection.DataContainer
     {
         private PointerRef _Timeline;
 
@@ -146,7 +146,7 @@ namespace Frostbite.TimelineGameplay
     [ArrayGuid("8bedb254-c673-6213-06bd-4a05a2d324a7")]
     [ArraySignature(1156334794u)]
     [ArrayName("TimelineRenderQueueAsset[]")]
-    public class TimelineRenderQueueAsset : Frostbite.Reflection.Asset
+    public class TimelineRenderQueueAsset : Jallara.Reflection.Asset
     {
         private List<PointerRef> _TimelinesToRender = new List<PointerRef>();
 
@@ -216,6 +216,7 @@ namespace Frostbite.TimelineGameplay
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameCommon.ANTBoneTransformLayerTrack, which is built instead
     [TypeInfo((ushort)99, (byte)0, (ushort)176)]
     [NameHash(111841071u)]
     [TypeGuid("6721b7ec-2592-7272-e03d-7b798ec09974")]
@@ -225,7 +226,9 @@ namespace Frostbite.TimelineGameplay
     public class ANTBoneTransformLayerTrack : Frostbite.Timeline.SimpleTransformLayer
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTControlTrack, which is built instead
     [TypeInfo((ushort)99, (byte)0, (ushort)456)]
     [NameHash(4143791008u)]
     [TypeGuid("0e43e9ed-ad24-7031-f2ab-c589e1029b41")]
@@ -235,6 +238,7 @@ namespace Frostbite.TimelineGameplay
     public class ANTControlTrack : Frostbite.Timeline.LinkTrack
     {
     }
+#endif
 
     [TypeInfo((ushort)99, (byte)0, (ushort)144)]
     [NameHash(3371667608u)]
@@ -306,6 +310,7 @@ namespace Frostbite.TimelineGameplay
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ClientAnimationPoseTrack, which is built instead
     /// <summary>
     /// The client and server variants below repeat the base type's size where they add nothing.
     /// ClientShotDirectorTrack lists 864 against 296 for ShotDirectorTrack, so sizes must come from
@@ -320,7 +325,9 @@ namespace Frostbite.TimelineGameplay
     public class ClientAnimationPoseTrack : AnimationPoseTrack
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ClientANTSignalTrack, which is built instead
     [TypeInfo((ushort)99, (byte)0, (ushort)112)]
     [NameHash(3739799964u)]
     [TypeGuid("5ea03ec4-a109-4593-4529-865cd410e506")]
@@ -330,7 +337,9 @@ namespace Frostbite.TimelineGameplay
     public class ClientANTSignalTrack : ANTSignalTrack
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ServerAnimationPoseTrack, which is built instead
     [TypeInfo((ushort)99, (byte)0, (ushort)864)]
     [NameHash(2341023475u)]
     [TypeGuid("01478b5a-96d7-34d1-c86c-befda38a830f")]
@@ -340,6 +349,7 @@ namespace Frostbite.TimelineGameplay
     public class ServerAnimationPoseTrack : AnimationPoseTrack
     {
     }
+#endif
 
     [TypeInfo((ushort)99, (byte)0, (ushort)112)]
     [NameHash(3964035746u)]
@@ -404,6 +414,7 @@ namespace Frostbite.TimelineGameplay
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.VisualEnvironmentTrack, which is built instead
     [TypeInfo((ushort)99, (byte)0, (ushort)176)]
     [NameHash(1390742382u)]
     [TypeGuid("843519cf-2ac8-9264-b791-a0ae02bdef63")]
@@ -413,4 +424,5 @@ namespace Frostbite.TimelineGameplay
     public class VisualEnvironmentTrack : Frostbite.Timeline.TimelineScopedTrack
     {
     }
+#endif
 }

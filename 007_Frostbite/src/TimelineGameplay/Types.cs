@@ -4,6 +4,7 @@ using Ebx = Sdk.Ebx;
 
 namespace Frostbite.TimelineGameplay
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.GroundAttachTransformLayer, which is built instead
 	/// <summary>
 	/// Abstract types here declare only identity metadata and their size; they add no fields, so
 	/// their layout is the base type's, padded to the stated size.
@@ -20,7 +21,9 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ProxyAnimatableEntityTrack, which is built instead
 	[TypeInfo(99, 0, 176)]
 	[NameHash(915793457)]
 	[TypeGuid("47e9099f-602b-2520-4748-79c04a8f1737")]
@@ -33,7 +36,9 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTSlotFloatLayerData, which is built instead
 	[TypeInfo(99, 8, 80)]
 	[TypeInternalFlags(96)]
 	[NameHash(270248488)]
@@ -64,7 +69,9 @@ namespace Frostbite.TimelineGameplay
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.AnimationPoseLayerBaseData, which is built instead
 	[TypeInfo(99, 8, 96)]
 	[TypeInternalFlags(96)]
 	[NameHash(3883330607)]
@@ -135,7 +142,9 @@ namespace Frostbite.TimelineGameplay
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.SqtData, which is built instead
 	/// <summary>
 	/// Struct layout is 48 bytes with 16-byte alignment: Translation at 0, Scale at 16, QuatValue
 	/// at 32. Each Vec3 takes a full 16-byte slot, so adding or reordering fields must keep these
@@ -225,7 +234,9 @@ namespace Frostbite.TimelineGameplay
 			_QuatValue = quatValue;
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.AnimationPoseKeyframe, which is built instead
 	[TypeInfo(99, 8, 64)]
 	[TypeInternalFlags(96)]
 	[NameHash(4183665858)]
@@ -346,7 +357,9 @@ namespace Frostbite.TimelineGameplay
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.AnimationPoseLayerData, which is built instead
 	[TypeInfo(99, 8, 240)]
 	[TypeInternalFlags(64)]
 	[NameHash(1140488346)]
@@ -399,6 +412,7 @@ namespace Frostbite.TimelineGameplay
 			}
 		}
 	}
+#endif
 
 	[TypeInfo(99, 8, 168)]
 	[TypeInternalFlags(96)]
@@ -490,6 +504,7 @@ namespace Frostbite.TimelineGameplay
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.CameraFocusDistanceTrack, which is built instead
 	[TypeInfo(99, 0, 120)]
 	[NameHash(2359777256)]
 	[TypeGuid("89b4d70d-22bd-4f9f-ec68-bf81aa3cdffa")]
@@ -502,7 +517,9 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.CameraFocusTrackBase, which is built instead
 	[TypeInfo(99, 0, 112)]
 	[NameHash(2810697612)]
 	[TypeGuid("f2e5614d-e746-4604-baf5-bef1fd3e044e")]
@@ -515,7 +532,9 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.CameraFocusTransformTrack, which is built instead
 	[TypeInfo(99, 0, 120)]
 	[NameHash(1416905169)]
 	[TypeGuid("af66184b-e7d2-9a8a-e376-06c62ace88bf")]
@@ -528,6 +547,7 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
 	[TypeInfo(99, 0, 264)]
 	[NameHash(1788173459)]
@@ -542,6 +562,7 @@ namespace Frostbite.TimelineGameplay
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.CameraTrackWithSceneCamera, which is built instead
 	[TypeInfo(99, 0, 344)]
 	[NameHash(353095827)]
 	[TypeGuid("7a10c62c-a025-515c-53ea-4c546b505269")]
@@ -572,7 +593,9 @@ namespace Frostbite.TimelineGameplay
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ClientCameraAttachTransformLayer, which is built instead
 	[TypeInfo(99, 0, 104)]
 	[NameHash(2116069458)]
 	[TypeGuid("51b5cfb5-e765-86b8-314e-1c659267c869")]
@@ -585,7 +608,9 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ClientCameraDirectorTrack, which is built instead
 	[TypeInfo(99, 0, 784)]
 	[NameHash(1158594547)]
 	[TypeGuid("fa8e0122-956a-bf7b-b441-a8c023c5044b")]
@@ -598,7 +623,9 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ClientCameraTrack, which is built instead
 	[TypeInfo(99, 0, 672)]
 	[NameHash(2762664663)]
 	[TypeGuid("2177804f-0a1e-c072-0e5d-a68eb8ca7bf3")]
@@ -611,6 +638,7 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
 	[TypeInfo(99, 0, 264)]
 	[NameHash(3776645663)]
@@ -625,6 +653,7 @@ namespace Frostbite.TimelineGameplay
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ClientLockedAspectRatioTrack, which is built instead
 	[TypeInfo(99, 0, 176)]
 	[NameHash(1081190858)]
 	[TypeGuid("b3d2f16c-57b1-4dec-2235-ad4a442b3c64")]
@@ -637,6 +666,7 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
 	[TypeInfo(99, 0, 136)]
 	[NameHash(373257478)]
@@ -664,6 +694,7 @@ namespace Frostbite.TimelineGameplay
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.CameraDirectorTrackBase, which is built instead
 	[TypeInfo(99, 0, 168)]
 	[NameHash(4116876947)]
 	[TypeGuid("e76fed24-fde6-b205-babf-1ff388c9e41c")]
@@ -676,7 +707,9 @@ namespace Frostbite.TimelineGameplay
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTBoneAnimationTrackData, which is built instead
 	[TypeInfo(99, 8, 80)]
 	[TypeInternalFlags(96)]
 	[NameHash(196297483)]
@@ -742,7 +775,9 @@ namespace Frostbite.TimelineGameplay
 			}
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.ANTBoneTrackData, which is built instead
 	[TypeInfo(99, 16, 208)]
 	[TypeInternalFlags(96)]
 	[NameHash(1948134934)]
@@ -829,4 +864,5 @@ namespace Frostbite.TimelineGameplay
 			}
 		}
 	}
+#endif
 }

@@ -11,7 +11,7 @@ namespace Frostbite.TimelineRelativeIKShared
     /// Holds the list of GUID to game-state pairs that RelativeIKSharedState refers to.
     /// </summary>
     [ArrayName("RelativeIKBindingContext[]"), ArrayGuid("0e654b4c-3bc8-88bf-db3d-c96adc9a8280"), TypeGuid("0e654b4c-3bc8-88bf-db3d-c96adc9a827f"), NameHash(1550526602u), TypeInfo(99, 8, 32), TypeInternalFlags(96), TypeSignature(1687079261u), ArraySignature(1687079261u)]
-    public class RelativeIKBindingContext : Frostbite.Reflection.DataContainer
+    public class RelativeIKBindingContext : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Each pointer should reference a RelativeIKBindingContextEntry. A new instance starts

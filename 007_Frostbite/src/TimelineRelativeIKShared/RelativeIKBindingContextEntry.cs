@@ -12,7 +12,7 @@ namespace Frostbite.TimelineRelativeIKShared
     /// from the 96 that its sibling containers use.
     /// </summary>
     [ArrayName("RelativeIKBindingContextEntry[]"), ArrayGuid("ca367cd5-b6d7-72a9-88df-37912a9e5844"), TypeGuid("ca367cd5-b6d7-72a9-88df-37912a9e5843"), NameHash(840240643u), TypeInfo(99, 8, 48), TypeInternalFlags(224), TypeSignature(1773024387u), ArraySignature(1773024387u)]
-    public class RelativeIKBindingContextEntry : Frostbite.Reflection.DataContainer
+    public class RelativeIKBindingContextEntry : Jallara.Reflection.DataContainer
     {
         [FieldIndex(0), FieldTypeInfo(33447, 24), NameHash(1701203606u)]
         public Guid EntityTrackGuid { get; set; }

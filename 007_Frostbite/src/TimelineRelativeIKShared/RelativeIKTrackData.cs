@@ -11,7 +11,7 @@ namespace Frostbite.TimelineRelativeIKShared
     /// Extends ANTLayerData, so its fields start at offset 72 of a 120-byte record.
     /// </summary>
     [ArrayName("RelativeIKTrackData[]"), ArrayGuid("fe62f49c-37e0-3ff9-ef01-5236f21ababb"), TypeGuid("fe62f49c-37e0-3ff9-ef01-5236f21ababa"), NameHash(878695140u), TypeInfo(99, 8, 120), TypeInternalFlags(96), TypeSignature(2127491543u), ArraySignature(2127491543u)]
-    public class RelativeIKTrackData : Frostbite.TimelineGameplay.ANTLayerData
+    public class RelativeIKTrackData : Frostbite.GameplayTimeline.ANTLayerData
     {
         [FieldIndex(16), FieldTypeInfo(231, 72), NameHash(3253834686u)]
         public string ActorName { get; set; }

@@ -275,6 +275,7 @@ namespace Frostbite.TimelineTestableTypes
     {
     }
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AssertTimeBombBlueprint, which is built instead
     [NameHash(1361538767),TypeGuid("75503fed-c883-8934-8664-dd3a83a892ca"),ArrayGuid("75503fed-c883-8934-8664-dd3a83a892cb")]
     [TypeInfo(99,8,112)]
     [TypeInternalFlags(608)]
@@ -284,7 +285,9 @@ namespace Frostbite.TimelineTestableTypes
     public class AssertTimeBombBlueprint : Frostbite.Entity.ObjectBlueprint
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AssertTimeBombEntityData, which is built instead
     /// <summary>
     /// Entity data for the delayed-assert test entity. It adds a delay and an arm flag to the
     /// spatial entity fields.
@@ -337,7 +340,9 @@ namespace Frostbite.TimelineTestableTypes
         /// </summary>
         private bool _AutoArm;
     }
+#endif
     
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AssertTimeBombBlueprintTemplate, which is built instead
     /// <summary>
     /// Blueprint template paired with AssertTimeBombBlueprint. Its TypeSignature and ArraySignature
     /// differ, as they do on the blueprint.
@@ -351,5 +356,6 @@ namespace Frostbite.TimelineTestableTypes
     public class AssertTimeBombBlueprintTemplate : Frostbite.Entity.ObjectBlueprintTemplate
     {
     }
+#endif
 }
 #pragma warning restore 1591

@@ -68,7 +68,7 @@ namespace Frostbite.TormetroAudioBridgeShared
     [NameHash(1511154923u)]
     [TypeGuid("81f5649c-6524-12a1-be4e-76e88a55e593")]
     [TypeSignature(2163887830u)]
-    public class AudioCrowdAnimationMap : Frostbite.Reflection.Asset
+    public class AudioCrowdAnimationMap : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Each lookup starts as an empty list, so reading one never yields null unless a caller

@@ -15,5 +15,5 @@ namespace Frostbite.TormetroBroadcastingShared {
     [ArraySignature(2204168392)]
     [ArrayName("AttribsysDataAsset[]")]
     [IsAbstract]
-    public class AttribsysDataAsset : Frostbite.Reflection.Asset { }
+    public class AttribsysDataAsset : Jallara.Reflection.Asset { }
 }

@@ -11,7 +11,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("4ddd688a-2d2a-16c8-2dcd-3627235246e9")]
     [Sdk.Reflection.ArraySignatureAttribute(2374203107)]
     [Sdk.Reflection.ArrayNameAttribute("CMPlayerStatusStory[]")]
-    public class CMPlayerStatusStory : Frostbite.Reflection.DataContainer
+    public class CMPlayerStatusStory : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// AdditionalPlayerDBID is serialized last, at index 6, even though it sits at the first

@@ -25,7 +25,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [ArrayGuid("4f2ca93b-c25f-8c47-879e-57f983a527a3")]
     [ArraySignature(1335599121u)]
     [ArrayName("SkillGameScoringGroup[]")]
-    public class SkillGameScoringGroup : Frostbite.Reflection.DataContainer
+    public class SkillGameScoringGroup : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Starts as an empty list, not null, so a record built in code has a list to add to. The
@@ -121,7 +121,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [ArrayGuid("04830728-03af-8e60-ec7e-e7094c8ed1e6")]
     [ArraySignature(2094412191u)]
     [ArrayName("SkillGameData[]")]
-    public class SkillGameData : Frostbite.Reflection.DataContainer
+    public class SkillGameData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Entries are PointerRef, not SkillGameScoringGroup objects. The group type is named only
@@ -235,7 +235,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [ArrayGuid("56793965-3204-38b7-3440-5d9617bf2bd8")]
     [ArraySignature(3916438318u)]
     [ArrayName("PadSlotData[]")]
-    public class PadSlotData : Frostbite.Reflection.DataContainer
+    public class PadSlotData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// This is the only field in the file with a non-zero initial value. A fresh slot has
@@ -432,7 +432,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [ArrayGuid("3c6321b8-52e4-68b7-1139-70c0563c56c1")]
     [ArraySignature(1437890464u)]
     [ArrayName("OnlineFrameData[]")]
-    public class OnlineFrameData : Frostbite.Reflection.DataContainer
+    public class OnlineFrameData : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Holds PointerRefs to PadSlotData records, as the typeof on the field states. The list

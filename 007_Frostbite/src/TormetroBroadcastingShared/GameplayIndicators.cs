@@ -557,7 +557,7 @@ namespace Frostbite.TormetroBroadcastingShared {
     [ArrayGuid("960c5690-e412-7c6e-a6a0-c147e853d031")]
     [ArraySignature(2649850321u)]
     [ArrayName("GameplayIndicatorsFrameData[]")]
-    public class GameplayIndicatorsFrameData : Frostbite.Reflection.DataContainer
+    public class GameplayIndicatorsFrameData : Jallara.Reflection.DataContainer
     {
         [FieldIndex(9)]
         [FieldTypeInfo(137, 24u, null)]

@@ -13,7 +13,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [global::Sdk.Reflection.ArrayGuidAttribute(field:"d4835d06-69fa-5a13-97da-b1810ed42c3e")]
     [global::Sdk.Reflection.ArraySignatureAttribute(signature:(global::System.UInt32)1321905970)]
     [global::Sdk.Reflection.ArrayNameAttribute(name:"HotjoinOverlayData[]")]
-    public class HotjoinOverlayData:global::Frostbite.Reflection.DataContainer
+    public class HotjoinOverlayData:global::Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// FieldIndex fixes reflection order and is independent of declaration order: this field is

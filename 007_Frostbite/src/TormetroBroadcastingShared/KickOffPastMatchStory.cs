@@ -12,7 +12,7 @@ namespace Frostbite.TormetroBroadcastingShared
 	[ArrayGuid("4ae18143-c780-8b92-7135-bbd56aa21b89")]
 	[ArrayNameAttribute("KickOffPastMatchStory[]")]
 	[TypeSignature(170829271u)]
-	public class KickOffPastMatchStory : Frostbite.Reflection.DataContainer
+	public class KickOffPastMatchStory : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// The two gamertag strings occupy 8 bytes each at offsets 24 and 32. The ints follow from

@@ -13,7 +13,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("6d6df0e6-a913-64ee-0a1c-0915553de5b9")]
     [Sdk.Reflection.ArraySignatureAttribute(3002507186)]
     [Sdk.Reflection.ArrayNameAttribute("KickOffRecordStory[]")]
-    public class KickOffRecordStory : Frostbite.Reflection.DataContainer
+    public class KickOffRecordStory : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// FieldIndex gives the serialized order, and it is independent of the order of declaration

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("43cbbabc-a266-21dd-97e6-ee9e9d4db68c")]
     [Sdk.Reflection.ArraySignatureAttribute(4137221031)]
     [Sdk.Reflection.ArrayNameAttribute("KickOffStreakStory[]")]
-    public class KickOffStreakStory : Frostbite.Reflection.DataContainer
+    public class KickOffStreakStory : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The Gamertag string is the only 8-byte field, at offset 24. Every Int32 after it

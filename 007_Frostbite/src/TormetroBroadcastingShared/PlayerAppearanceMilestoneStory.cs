@@ -12,7 +12,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("3f07743f-229f-2355-5d67-eac38956b458")]
     [Sdk.Reflection.ArraySignatureAttribute(495748277)]
     [Sdk.Reflection.ArrayNameAttribute("PlayerAppearanceMilestoneStory[]")]
-    public class PlayerAppearanceMilestoneStory : Frostbite.Reflection.DataContainer
+    public class PlayerAppearanceMilestoneStory : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// PlayerDBID comes first, at index 0 and offset 24, as it does in the other player

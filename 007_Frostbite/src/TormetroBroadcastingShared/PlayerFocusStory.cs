@@ -12,7 +12,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("9bdf0d32-27c8-9a5a-50d8-3d04ba2f06cc")]
     [Sdk.Reflection.ArraySignatureAttribute(670601246)]
     [Sdk.Reflection.ArrayNameAttribute("PlayerFocusStory[]")]
-    public class PlayerFocusStory : Frostbite.Reflection.DataContainer
+    public class PlayerFocusStory : Jallara.Reflection.DataContainer
     {
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute((System.UInt16) 33255, (System.UInt32) 24)]

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("bdd32fa1-8898-4cb2-9ab1-97b957108b9c")]
     [Sdk.Reflection.ArraySignatureAttribute(3388199440)]
     [Sdk.Reflection.ArrayNameAttribute("PlayerGoalMilestoneStory[]")]
-    public class PlayerGoalMilestoneStory : Frostbite.Reflection.DataContainer
+    public class PlayerGoalMilestoneStory : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// NumGoals has index 2 but the lowest offset. Serialization order follows the index:

@@ -13,7 +13,7 @@ namespace Frostbite.TormetroBroadcastingShared
 	[ArraySignature(2516947173u)]
 	[ArrayNameAttribute("PlayerTransferRumorStory[]")]
 	[TypeInfo(99, 8, 112)]
-	public class PlayerTransferRumorStory : Frostbite.Reflection.DataContainer
+	public class PlayerTransferRumorStory : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// The field and property names are spelled this way in the metadata. A rename changes the

@@ -11,7 +11,7 @@ namespace Frostbite.TormetroBroadcastingShared
     [Sdk.Reflection.ArrayGuidAttribute("ee63b1da-ddc2-31e3-85a3-a201972d6e6d")]
     [Sdk.Reflection.ArraySignatureAttribute(2201193023)]
     [Sdk.Reflection.ArrayNameAttribute("TableAnalysisStory[]")]
-    public class TableAnalysisStory : Frostbite.Reflection.DataContainer
+    public class TableAnalysisStory : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// FocusTeamBID has the lowest offset but index 5. FocusTeamAID is index 4, so A is

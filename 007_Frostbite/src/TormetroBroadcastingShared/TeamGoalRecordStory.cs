@@ -14,7 +14,7 @@ namespace Frostbite.TormetroBroadcastingShared
 	[ArrayGuid("9237f859-fde4-65ae-ec1c-172de815131f")]
 	[NameHash(1795752260u)]
 	[ArraySignature(655567283u)]
-	public class TeamGoalRecordStory : Frostbite.Reflection.DataContainer
+	public class TeamGoalRecordStory : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// The fields are not listed in FieldIndex order. The reflection metadata on each property

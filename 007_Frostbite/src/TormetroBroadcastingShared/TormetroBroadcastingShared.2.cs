@@ -339,6 +339,7 @@ public class TormetroBCGameEnumEntityData : BCGameEnumEntityData
 
 #region ElrinorHighlightsDataList.cs
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Elrinor.ElrinorHighlightsDataList, which is built instead
 /// <summary>
 /// ArrayGuid on every type shown is the TypeGuid with its last hex digit raised by one.
 /// ArraySignature repeats TypeSignature.
@@ -363,6 +364,7 @@ public class ElrinorHighlightsDataList : DataContainer
 		set { _Array = value; }
 	}
 }
+#endif
 
 #endregion // ElrinorHighlightsDataList.cs
 

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroBroadcastingShared {
     [Sdk.Reflection.ArrayGuidAttribute("e97af570-f179-96c1-338d-6fa896b4738b")]
     [Sdk.Reflection.ArraySignatureAttribute(423897758u)]
     [Sdk.Reflection.ArrayNameAttribute("SetPieceIndicatorFrame[]")]
-    public class SetPieceIndicatorFrame : Frostbite.Reflection.DataContainer {
+    public class SetPieceIndicatorFrame : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Fields are declared grouped by kind, not in layout or index order. Layout comes only
         /// from the offset in each property's FieldTypeInfo, and index from FieldIndex, so
@@ -486,7 +486,7 @@ namespace Frostbite.TormetroBroadcastingShared {
     [Sdk.Reflection.ArrayGuidAttribute("f7837d2b-28e0-b2c8-6622-15b21884c69b")]
     [Sdk.Reflection.ArraySignatureAttribute(193666946u)]
     [Sdk.Reflection.ArrayNameAttribute("PadIndicatorFrame[]")]
-    public class PadIndicatorFrame : Frostbite.Reflection.DataContainer {
+    public class PadIndicatorFrame : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Stick and button values come in pairs with suffix 0 and 1. Their offsets interleave, so
         /// the suffix does not follow the layout order.

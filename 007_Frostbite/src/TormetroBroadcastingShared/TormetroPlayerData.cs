@@ -17,7 +17,7 @@ namespace Frostbite.TormetroBroadcastingShared;
 [ArrayGuid("12200334-529f-d635-0b6d-a53510f5bc95")]
 [ArraySignature(55979111u)]
 [ArrayName("TormetroPlayerData[]")]
-public class TormetroPlayerData : Frostbite.Reflection.DataContainer
+public class TormetroPlayerData : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// FieldIndex is the logical slot the engine uses to find this field; it is independent of

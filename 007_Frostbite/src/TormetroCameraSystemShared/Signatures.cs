@@ -20,7 +20,7 @@ namespace Frostbite.TormetroCameraSystemShared
     [ArrayGuid("023ae76a-ccb7-beac-ebd5-90e02a440226")]
     [ArraySignature(2679417726U)]
     [ArrayName("TormetroCameraPlatformSettings[]")]
-    public class TormetroCameraPlatformSettings : Frostbite.Reflection.DataContainer
+    public class TormetroCameraPlatformSettings : Jallara.Reflection.DataContainer
     {
         [FieldIndex(0), FieldTypeInfo(33095, 24U, null), NameHash(2377229488U)]
         public bool HideBenchedPlayersInSetPieceCameras
@@ -44,7 +44,7 @@ namespace Frostbite.TormetroCameraSystemShared
     [ArrayGuid("3e26a53e-27fd-bb34-77fe-a2762e7cac1a")]
     [ArraySignature(3756710638U)]
     [ArrayName("TormetroCameraSettings[]")]
-    public class TormetroCameraSettings : Frostbite.Reflection.DataContainer
+    public class TormetroCameraSettings : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Members here are declared in ascending order of the second FieldTypeInfo value (24, 32,

@@ -21,7 +21,7 @@ namespace Frostbite.TormetroCameraSystemShared
 	[Sdk.Reflection.ArrayGuid("ed37856f-e53d-2296-82b0-dc506312b06b")]
 	[Sdk.Reflection.ArraySignature(0x99CE704C)]
 	[Sdk.Reflection.ArrayName("TormetroCameraDebugRotatorInputData[]")]
-	public class TormetroCameraDebugRotatorInputData :  Frostbite.Reflection.DataContainer
+	public class TormetroCameraDebugRotatorInputData :  Jallara.Reflection.DataContainer
 	{
 		#region Properties
 		/// <summary>

@@ -5,6 +5,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.TormetroCrowd
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.FifaRendering.FifaSlcRenderComponent, which is built instead
     /// <summary>
     /// Abstract marker for a reflected engine type; the TypeInfo size of 344 describes the native
     /// object and is unrelated to this empty managed class.
@@ -18,6 +19,7 @@ namespace Frostbite.TormetroCrowd
     public class TormetroSlcRenderComponent : BaseSwarmComponent
     {
     }
+#endif
 
     /// <summary>
     /// Declared only to give the reflected type a name, guid and hash; it has no editable fields
@@ -71,6 +73,7 @@ namespace Frostbite.TormetroCrowd
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRendering.TormetroSlcVariationComponent, which is built instead
     [TypeInfo(99, 0, 488)]
     [ArrayName("TormetroSlcVariationComponent[]")]
     [TypeGuid("50146258-040d-9982-b9f7-438f72b48825")]
@@ -80,6 +83,7 @@ namespace Frostbite.TormetroCrowd
     public class TormetroSlcVariationComponent : CrowdVariationComponent
     {
     }
+#endif
 
     [TypeInfo(99, 0, 504)]
     [ArrayName("SSFCrowdVariationComponent[]")]
@@ -115,6 +119,7 @@ namespace Frostbite.TormetroCrowd
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.FifaRendering.FifaAttendanceEntity, which is built instead
     /// <summary>
     /// A large native size of 8336, yet nothing is serialized from this managed type.
     /// </summary>
@@ -127,6 +132,7 @@ namespace Frostbite.TormetroCrowd
     public class TormetroAttendanceEntity : Entity.Entity
     {
     }
+#endif
 
     /// <summary>
     /// Runtime counterpart, by name, of SetPieceActorTagEntityData; the link is not expressed in
@@ -155,6 +161,7 @@ namespace Frostbite.TormetroCrowd
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRendering.TormetroSlcAnimationComponent, which is built instead
     [TypeInfo(99, 0, 376)]
     [ArrayName("TormetroSlcAnimationComponent[]")]
     [TypeGuid("9342ac30-d29f-c14c-2ac7-8b696c7c54e9")]
@@ -164,7 +171,9 @@ namespace Frostbite.TormetroCrowd
     public class TormetroSlcAnimationComponent : CrowdAnimationComponent
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRendering.TormetroSlcAnimationEntity, which is built instead
     [TypeInfo(99, 0, 64)]
     [ArrayName("TormetroSlcAnimationEntity[]")]
     [TypeGuid("e033db1b-1d74-9c4f-4f89-597346403fa8")]
@@ -174,6 +183,7 @@ namespace Frostbite.TormetroCrowd
     public class TormetroSlcAnimationEntity : Entity.Entity
     {
     }
+#endif
 
     /// <summary>
     /// Distribution components derive straight from BaseSwarmComponent rather than a crowd-specific
@@ -267,6 +277,7 @@ namespace Frostbite.TormetroCrowd
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRendering.TormetroSlcLocator, which is built instead
     /// <summary>
     /// Derives from SpatialEntity, so it carries a transform on the native side, unlike the plain
     /// Entity types here.
@@ -280,7 +291,9 @@ namespace Frostbite.TormetroCrowd
     public class TormetroSlcLocator : SpatialEntity
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRendering.TormetroSlcPlacementComponent, which is built instead
     [TypeInfo(99, 0, 256)]
     [ArrayName("TormetroSlcPlacementComponent[]")]
     [TypeGuid("a9ee1153-48ff-636a-0ef4-b86bd443f91a")]
@@ -290,7 +303,9 @@ namespace Frostbite.TormetroCrowd
     public class TormetroSlcPlacementComponent : CrowdPlacementComponent
     {
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRendering.TormetroSlcPlacementIndividualEntity, which is built instead
     /// <summary>
     /// The largest native size in the file at 26208 bytes; the managed class still holds nothing.
     /// </summary>
@@ -303,6 +318,7 @@ namespace Frostbite.TormetroCrowd
     public class TormetroSlcPlacementIndividualEntity : CrowdPlacementIndividualEntity
     {
     }
+#endif
 
     [TypeInfo(99, 0, 328)]
     [ArrayName("SSFCrowdPlacementPointCloudEntity[]")]

@@ -649,6 +649,7 @@ namespace Frostbite.TormetroCrowdShared
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRenderingShared.TormetroDebugCrowdVariationComponentData, which is built instead
     /// <summary>
     /// Debug variant of crowd variation; the two references are typed by FieldTypeInfo to
     /// CrowdColorList and SportsCrowdVariationSettingsList.
@@ -716,4 +717,5 @@ namespace Frostbite.TormetroCrowdShared
             }
         }
     }
+#endif
 }

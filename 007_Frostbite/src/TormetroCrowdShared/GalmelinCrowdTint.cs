@@ -89,7 +89,7 @@ namespace Frostbite.TormetroCrowdShared {
     [ArrayGuid("e5275426-c568-3c59-e835-320d10c64f39")]
     [ArraySignature(4072487244)]
     [ArrayName("GalmelinCrowdTint[]")]
-    public class GalmelinCrowdTint : Frostbite.Reflection.Asset {
+    public class GalmelinCrowdTint : Jallara.Reflection.Asset {
         private System.Collections.Generic.List<GalmelinCrowdTintData> _Colors = new System.Collections.Generic.List<GalmelinCrowdTintData>();
 
         [FieldIndex(1)]

@@ -255,7 +255,7 @@ namespace Frostbite.TormetroCrowdShared {
     [ArrayGuid("192f0eea-88e7-9ed6-aa5f-9b17a1aac2f2")]
     [ArraySignature(983843908)]
     [ArrayName("GalmelinCrowdVariationDatabase[]")]
-    public class GalmelinCrowdVariationDatabase : Frostbite.Reflection.Asset {
+    public class GalmelinCrowdVariationDatabase : Jallara.Reflection.Asset {
         private System.Collections.Generic.List<TintQueryFilter> _TintFilters = new System.Collections.Generic.List<TintQueryFilter>();
         private System.Collections.Generic.List<DatabaseQueryFilterSet> _QueryFilterSets = new System.Collections.Generic.List<DatabaseQueryFilterSet>();
         /// <summary>

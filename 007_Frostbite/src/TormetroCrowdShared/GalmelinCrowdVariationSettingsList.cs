@@ -125,7 +125,7 @@ namespace Frostbite.TormetroCrowdShared {
     [ArrayGuid("701b01c6-1048-b7ff-9c52-9fba41d0a5e7")]
     [ArraySignature(46968522)]
     [ArrayName("GalmelinCrowdVariationSettingsList[]")]
-    public class GalmelinCrowdVariationSettingsList : Frostbite.Reflection.Asset {
+    public class GalmelinCrowdVariationSettingsList : Jallara.Reflection.Asset {
         private System.Collections.Generic.List<GalmelinCrowdVariationSettingsListItem> _SettingsList = new System.Collections.Generic.List<GalmelinCrowdVariationSettingsListItem>();
         /// <summary>
         /// Left as default(PointerRef) unless set; no reference is created automatically.

@@ -7,6 +7,7 @@ using Frostbite.Reflection;
 
 namespace Frostbite.TormetroCrowdShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRenderingShared.TormetroSlcAnimationEntityData, which is built instead
     /// <summary>
     /// Each type's array GUID is its type GUID plus one in the last hex digits, with any carry. For
     /// example, ...8523 becomes ...8524, and ...224f becomes ...2250. The array signature repeats
@@ -43,6 +44,7 @@ namespace Frostbite.TormetroCrowdShared
         public PointerRef AnimationPool { get => _AnimationPool; set => _AnimationPool = value; }
         private PointerRef _AnimationPool;
     }
+#endif
 
     [TypeInfo(0x0063, 16, 112)]
     [TypeInternalFlags(96)]
@@ -225,6 +227,7 @@ namespace Frostbite.TormetroCrowdShared
 
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRenderingShared.TormetroSlcPlacementComponentData, which is built instead
     [TypeInfo(0x0063, 16, 128)]
     [TypeInternalFlags(96)]
     [NameHash(3637542933)]
@@ -237,6 +240,7 @@ namespace Frostbite.TormetroCrowdShared
     {
 
     }
+#endif
 
     [TypeInfo(99, 16, 160)]
     [TypeInternalFlags(96)]

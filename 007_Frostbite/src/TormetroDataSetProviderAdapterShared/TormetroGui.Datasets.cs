@@ -8,7 +8,7 @@ namespace Frostbite.TormetroDataSetProviderAdapterShared
 	[Sdk.Reflection.ArraySignature(581299291u)]
 	[Sdk.Reflection.NameHash(2379031015u)]
 	[Sdk.Reflection.ArrayName("ExampleDataSetProviderSubSet[]")]
-	public class ExampleDataSetProviderSubSet : Frostbite.Reflection.DataContainer
+	public class ExampleDataSetProviderSubSet : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Default is 11, unlike the parent's 1 and 2, so each value stays distinct when stored.

@@ -16,7 +16,7 @@ namespace Frostbite.TormetroDatabaseShared;
 [ArrayGuid("71f5e4db-c3ba-0ab6-1875-ebe8d437c87b")]
 [ArraySignature(373952470)]
 [ArrayName("DatabaseExtensionAsset[]")]
-public class DatabaseExtensionAsset : Frostbite.Reflection.Asset
+public class DatabaseExtensionAsset : Jallara.Reflection.Asset
 {
 	private PointerRef _Extension;
 

@@ -17,7 +17,7 @@ namespace Frostbite.TormetroDatabaseShared {
     [ArrayGuid("24b9a865-ddb2-552d-602a-5503a059579f")]
     [ArraySignature(1244326976)]
     [ArrayName("PlayerList[]")]
-    public class PlayerList : Frostbite.Reflection.DataContainer {
+    public class PlayerList : Jallara.Reflection.DataContainer {
         // Frostbite.TormetroDatabaseShared.PlayerList
         [FieldIndex(0)]
         [FieldTypeInfo(137, 24, null)]

@@ -17,7 +17,7 @@ namespace Frostbite.TormetroDatabaseShared {
     [ArrayGuid("dc673b1a-a9c2-5320-1a83-bae7690556df")]
     [ArraySignature(714656892)]
     [ArrayName("StadiumDbData[]")]
-    public class StadiumDbData : Frostbite.Reflection.DataContainer {
+    public class StadiumDbData : Jallara.Reflection.DataContainer {
         // Frostbite.TormetroDatabaseShared.StadiumDbData
         [FieldIndex(5)]
         [FieldTypeInfo(32837, 24, null)]

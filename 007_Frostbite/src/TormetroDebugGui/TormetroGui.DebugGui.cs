@@ -108,7 +108,7 @@ namespace Frostbite.TormetroDebugGui
 	[Sdk.Reflection.ArraySignature(223341627u)]
 	[Sdk.Reflection.NameHash(1040929777u)]
 	[Sdk.Reflection.ArrayName("DialogSettings[]")]
-	public class DialogSettings : Frostbite.Reflection.DataContainer
+	public class DialogSettings : Jallara.Reflection.DataContainer
 	{
 
 		/// <summary>
@@ -256,7 +256,7 @@ namespace Frostbite.TormetroDebugGui
 	[Sdk.Reflection.ArraySignature(948644218u)]
 	[Sdk.Reflection.NameHash(3718570028u)]
 	[Sdk.Reflection.ArrayName("GuiSaveLoadData[]")]
-	public class GuiSaveLoadData : Frostbite.Reflection.DataContainer
+	public class GuiSaveLoadData : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Layouts starts empty and never null. Each GuiLayout is stored inline by value, so
@@ -343,7 +343,7 @@ namespace Frostbite.TormetroDebugGui
 	[Sdk.Reflection.ArraySignature(844689598u)]
 	[Sdk.Reflection.NameHash(3341907493u)]
 	[Sdk.Reflection.ArrayName("MainWindowLayouts[]")]
-	public class MainWindowLayouts : Frostbite.Reflection.DataContainer
+	public class MainWindowLayouts : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Layouts starts empty and never null. Entries are copied by value, so write a changed

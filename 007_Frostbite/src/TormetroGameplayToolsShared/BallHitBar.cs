@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared {
 	[global::Sdk.Reflection.ArrayGuidAttribute("73425f8f-6621-0122-ce02-ad98998aeec0")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(2042926078u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("BallHitBar[]")]
-	public class BallHitBar : global::Frostbite.SolneFen.GamePlay_MessageBase {
+	public class BallHitBar : global::Jallara.SolneFen.GamePlay_MessageBase {
 		private int _ShooterId;
 		private int _EventClockTimeSec;
 		private int _EventClockHalfType;

@@ -16,7 +16,7 @@ namespace Frostbite.TormetroGameplayToolsShared {
 	[global::Sdk.Reflection.ArrayGuidAttribute("8dcb00af-2e94-75a0-1a6c-1434b0d1095b")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(640555537u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("BallHitGrass[]")]
-	public class BallHitGrass : global::Frostbite.SolneFen.GamePlay_MessageBase {
+	public class BallHitGrass : global::Jallara.SolneFen.GamePlay_MessageBase {
 		private int _BallId;
 		private float _VelocityY;
 		/// <summary>

@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared {
 	[global::Sdk.Reflection.ArrayGuidAttribute("f84a1392-f2ed-ccbd-f331-2f9b1eb73feb")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(1735728952u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("BallHitPost[]")]
-	public class BallHitPost : global::Frostbite.SolneFen.GamePlay_MessageBase {
+	public class BallHitPost : global::Jallara.SolneFen.GamePlay_MessageBase {
 		private int _ShooterId;
 		private int _EventClockTimeSec;
 		private int _EventClockHalfType;

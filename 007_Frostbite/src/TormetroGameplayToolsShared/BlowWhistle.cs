@@ -4,7 +4,7 @@ namespace Frostbite.TormetroGameplayToolsShared;
 /// Whistle message whose audio tag fields describe the sound. The Vec3 at offset 32 gives the type
 /// its 16 alignment and 80 byte size. The six ints fill offsets 48 through 68.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)80)][Sdk.Reflection.TypeInternalFlagsAttribute((ushort)224)][Sdk.Reflection.NameHashAttribute(2369807867)][Sdk.Reflection.TypeGuidAttribute("03f9fbaa-c673-fcc4-b06b-bd1045b8544e")][Sdk.Reflection.TypeSignatureAttribute(2615757876)][Sdk.Reflection.ArrayGuidAttribute("03f9fbaa-c673-fcc4-b06b-bd1045b8544f")][Sdk.Reflection.ArraySignatureAttribute(2615757876)][Sdk.Reflection.ArrayNameAttribute("BlowWhistle[]")]public class BlowWhistle : Frostbite.SolneFen.GamePlay_MessageBase
+[Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)80)][Sdk.Reflection.TypeInternalFlagsAttribute((ushort)224)][Sdk.Reflection.NameHashAttribute(2369807867)][Sdk.Reflection.TypeGuidAttribute("03f9fbaa-c673-fcc4-b06b-bd1045b8544e")][Sdk.Reflection.TypeSignatureAttribute(2615757876)][Sdk.Reflection.ArrayGuidAttribute("03f9fbaa-c673-fcc4-b06b-bd1045b8544f")][Sdk.Reflection.ArraySignatureAttribute(2615757876)][Sdk.Reflection.ArrayNameAttribute("BlowWhistle[]")]public class BlowWhistle : Jallara.SolneFen.GamePlay_MessageBase
 {
 	/// <summary>
 	/// The position is created so it is never null on a new message. Every int field starts at

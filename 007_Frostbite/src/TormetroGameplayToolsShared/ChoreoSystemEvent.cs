@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("ca6bdf76-c724-04ed-6241-8745a54f257d")]
     [Sdk.Reflection.ArraySignature(3660008484)]
     [Sdk.Reflection.ArrayName("ChoreoSystemEvent[]")]
-    public class ChoreoSystemEvent : Frostbite.SolneFen.GamePlay_MessageBase
+    public class ChoreoSystemEvent : Jallara.SolneFen.GamePlay_MessageBase
     {
         /// <summary>
         /// Starts as an empty list rather than null, so callers can add actors without a null

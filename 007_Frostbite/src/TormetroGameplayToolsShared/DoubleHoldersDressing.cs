@@ -4,7 +4,7 @@ namespace Frostbite.TormetroGameplayToolsShared;
 /// Dressing message for double holders. It uses the same three fields, offsets and name hashes as
 /// the other flag dressing types, so only the type hashes and guids tell them apart.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(99, 8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(3638800777)][Sdk.Reflection.TypeGuidAttribute("48229308-2c83-93e7-49eb-922af124c796")][Sdk.Reflection.TypeSignatureAttribute(29029574)][Sdk.Reflection.ArrayGuidAttribute("48229308-2c83-93e7-49eb-922af124c797")][Sdk.Reflection.ArraySignatureAttribute(29029574)][Sdk.Reflection.ArrayNameAttribute("DoubleHoldersDressing[]")]public class DoubleHoldersDressing : Frostbite.SolneFen.GamePlay_MessageBase
+[Sdk.Reflection.TypeInfoAttribute(99, 8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(3638800777)][Sdk.Reflection.TypeGuidAttribute("48229308-2c83-93e7-49eb-922af124c796")][Sdk.Reflection.TypeSignatureAttribute(29029574)][Sdk.Reflection.ArrayGuidAttribute("48229308-2c83-93e7-49eb-922af124c797")][Sdk.Reflection.ArraySignatureAttribute(29029574)][Sdk.Reflection.ArrayNameAttribute("DoubleHoldersDressing[]")]public class DoubleHoldersDressing : Jallara.SolneFen.GamePlay_MessageBase
 {
 	private float _Distribution;
 	

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("1e1ea3ec-bd41-5b5b-3c67-3190e84ba72d")]
     [Sdk.Reflection.ArraySignature(764947111)]
     [Sdk.Reflection.ArrayName("EnableUCCHighResCrowd[]")]
-    public class EnableUCCHighResCrowd : Frostbite.SolneFen.GamePlay_MessageBase
+    public class EnableUCCHighResCrowd : Jallara.SolneFen.GamePlay_MessageBase
     {
     }
 }

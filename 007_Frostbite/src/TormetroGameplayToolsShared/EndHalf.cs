@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [ArrayGuid("56944dd8-7990-1c45-8b28-db76d84422e6")]
     [ArraySignature(835782145u)]
     [ArrayName("EndHalf[]")]
-    public class EndHalf : Frostbite.SolneFen.GamePlay_MessageBase //835782145
+    public class EndHalf : Jallara.SolneFen.GamePlay_MessageBase //835782145
     {
         /// <summary>
         /// NextHalfType is a plain int with a default of 0, and this class puts no range check on

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("ce1d572e-36ce-29a2-cfd8-29f9153d331f")]
     [Sdk.Reflection.ArraySignatureAttribute(4139224191u)]
     [Sdk.Reflection.ArrayNameAttribute("Foul[]")]
-    public class Foul : Frostbite.SolneFen.GamePlay_MessageBase
+    public class Foul : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _ContentiousFoulSeqType;
         private int _FoulPlayerId;

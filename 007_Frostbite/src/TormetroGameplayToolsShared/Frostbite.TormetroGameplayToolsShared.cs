@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared {
     [Sdk.Reflection.ArrayGuidAttribute("1fd2a205-3346-be8c-7267-11da6b3729e5")]
     [Sdk.Reflection.ArraySignatureAttribute(1361978106u)]
     [Sdk.Reflection.ArrayNameAttribute("EndPlayEvaluation[]")]
-    public class EndPlayEvaluation : Frostbite.SolneFen.GamePlay_MessageBase {
+    public class EndPlayEvaluation : Jallara.SolneFen.GamePlay_MessageBase {
         /// <summary>
         /// The backing fields are declared in the same order as their reflection offsets. The int
         /// and float fields take 4 bytes each, from offset 96 through 660, and the bools take 1

@@ -13,7 +13,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("5fa7853d-0df6-d23a-7e5b-d4d6a674b8e2")]
 	[Sdk.Reflection.ArraySignature(3255773404)]
 	[Sdk.Reflection.ArrayName("AudioBAGQuadrantSelection[]")]
-	public class AudioBAGQuadrantSelection : Frostbite.SolneFen.GamePlay_MessageBase
+	public class AudioBAGQuadrantSelection : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		private int _BAGQuadrantSelection;
 
@@ -56,7 +56,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("361e94e0-28f5-06f7-01ac-1569b1386c66")]
 	[Sdk.Reflection.ArraySignature(284919940)]
 	[Sdk.Reflection.ArrayName("AudioBAGHushMoment[]")]
-	public class AudioBAGHushMoment : Frostbite.SolneFen.GamePlay_MessageBase
+	public class AudioBAGHushMoment : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		public AudioBAGHushMoment()
 		{
@@ -75,7 +75,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("b54a6105-64ee-6413-5702-6407f8b6a1e0")]
 	[Sdk.Reflection.ArraySignature(2313053883)]
 	[Sdk.Reflection.ArrayName("EmotionalReaction[]")]
-	public class EmotionalReaction : Frostbite.SolneFen.GamePlay_MessageBase
+	public class EmotionalReaction : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		private int _ReactionType;
 		private float _Intensity;
@@ -249,7 +249,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("2e61b395-1789-6cbc-8afd-b9e2589420ba")]
 	[Sdk.Reflection.ArraySignature(2259914672)]
 	[Sdk.Reflection.ArrayName("EmotionalInfluence[]")]
-	public class EmotionalInfluence : Frostbite.SolneFen.GamePlay_MessageBase
+	public class EmotionalInfluence : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		private int _Count;
 		private int _PlayerId;
@@ -331,7 +331,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("554b90dc-267d-084e-b9fe-692638f5f762")]
 	[Sdk.Reflection.ArraySignature(3092561593)]
 	[Sdk.Reflection.ArrayName("ContentiousGoalEvaluation[]")]
-	public class ContentiousGoalEvaluation : Frostbite.SolneFen.GamePlay_MessageBase
+	public class ContentiousGoalEvaluation : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		/// <summary>
 		/// The _SSF fields sit beside their plain counterparts under separate NameHashes and
@@ -501,7 +501,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("de0fe908-0acf-fa2c-727b-879eaf690dd8")]
 	[Sdk.Reflection.ArraySignature(2416421182)]
 	[Sdk.Reflection.ArrayName("ShirtPullAction[]")]
-	public class ShirtPullAction : Frostbite.SolneFen.GamePlay_MessageBase
+	public class ShirtPullAction : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		/// <summary>
 		/// Initialised to a new Vec3 so the getter does not return null unless null is assigned
@@ -734,7 +734,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("7e5a0a1f-e359-fbb1-420c-e6b389df113f")]
 	[Sdk.Reflection.ArraySignature(3580882652)]
 	[Sdk.Reflection.ArrayName("SetPieceThrowInSwitch[]")]
-	public class SetPieceThrowInSwitch : Frostbite.SolneFen.GamePlay_MessageBase
+	public class SetPieceThrowInSwitch : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		private int _UserId;
 		private int _PlayerId;
@@ -783,7 +783,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("4a06909a-109f-5309-2939-b70c272494b3")]
 	[Sdk.Reflection.ArraySignature(1948810375)]
 	[Sdk.Reflection.ArrayName("ThrowIn[]")]
-	public class ThrowIn : Frostbite.SolneFen.GamePlay_MessageBase
+	public class ThrowIn : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		public ThrowIn()
 		{
@@ -800,7 +800,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("40453645-4662-7cbe-7a62-f4aa1932dd3b")]
 	[Sdk.Reflection.ArraySignature(3607073908)]
 	[Sdk.Reflection.ArrayName("PrepareNewGame[]")]
-	public class PrepareNewGame : Frostbite.SolneFen.GamePlay_MessageBase
+	public class PrepareNewGame : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		/// <summary>
 		/// Initialised to a new Vec3 so SiteTranslation does not start out null.
@@ -869,7 +869,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("eaf30d65-cbe6-951d-0e85-21b569583bd4")]
 	[Sdk.Reflection.ArraySignature(3263655456)]
 	[Sdk.Reflection.ArrayName("PointingDeviceRenderEvent[]")]
-	public class PointingDeviceRenderEvent : Frostbite.SolneFen.GamePlay_MessageBase
+	public class PointingDeviceRenderEvent : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		private Frostbite.Reflection.Vec3 _PlayerPos = new Frostbite.Reflection.Vec3();
 		private Frostbite.Reflection.Vec3 _PointerPos = new Frostbite.Reflection.Vec3();
@@ -1008,7 +1008,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("6e82154a-54c2-b8e1-1f23-b30ed68c1bdf")]
 	[Sdk.Reflection.ArraySignature(489241007)]
 	[Sdk.Reflection.ArrayName("SkillGameStart[]")]
-	public class SkillGameStart : Frostbite.SolneFen.GamePlay_MessageBase
+	public class SkillGameStart : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		public SkillGameStart()
 		{
@@ -1022,7 +1022,7 @@ namespace Frostbite.TormetroGameplayToolsShared
 	[Sdk.Reflection.ArrayGuid("2eaa576c-0bb5-77b7-c212-0910892a1aea")]
 	[Sdk.Reflection.ArraySignature(3553546712)]
 	[Sdk.Reflection.ArrayName("SkillGameEnded[]")]
-	public class SkillGameEnded : Frostbite.SolneFen.GamePlay_MessageBase
+	public class SkillGameEnded : Jallara.SolneFen.GamePlay_MessageBase
 	{
 		public SkillGameEnded()
 		{

@@ -13,7 +13,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("16e2b658-d96b-2598-f62d-9c60902b53ba")]
     [Sdk.Reflection.ArraySignatureAttribute(2526524555u)]
     [Sdk.Reflection.ArrayNameAttribute("GameOver[]")]
-    public class GameOver : Frostbite.SolneFen.GamePlay_MessageBase
+    public class GameOver : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _GameType;
         /// <summary>

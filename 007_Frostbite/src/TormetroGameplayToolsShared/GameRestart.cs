@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("b1b25f27-c228-8ca7-b90c-1aed2cb6fa60")]
     [Sdk.Reflection.ArraySignatureAttribute(2604187635u)]
     [Sdk.Reflection.ArrayNameAttribute("GameRestart[]")]
-    public class GameRestart : Frostbite.SolneFen.GamePlay_MessageBase
+    public class GameRestart : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _GameType;
         private int _GameplaySeed;

@@ -13,7 +13,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("8902fc6c-3af2-9fe1-7faa-9ac42552b495")]
     [Sdk.Reflection.ArraySignatureAttribute(4005350296u)]
     [Sdk.Reflection.ArrayNameAttribute("GameRestartMatch[]")]
-    public class GameRestartMatch : Frostbite.SolneFen.GamePlay_MessageBase
+    public class GameRestartMatch : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _GameType;
         private int _GameplaySeed;

@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [ArrayGuid("9ee24982-9bf9-f817-7d8f-4aa86c86e7e0")]
     [ArraySignature(2749589352u)]
     [ArrayName("GameStarted[]")]
-    public class GameStarted : Frostbite.SolneFen.GamePlay_MessageBase //2749589352
+    public class GameStarted : Jallara.SolneFen.GamePlay_MessageBase //2749589352
     {
         /// <summary>
         /// GameType and PMAType are unchecked ints with a default of 0.

@@ -14,7 +14,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("6da02355-0fe5-3038-8350-34237f7d5bd2")]
     [Sdk.Reflection.ArraySignatureAttribute(1027725159)]
     [Sdk.Reflection.ArrayNameAttribute("InterestOrderedSubList[]")]
-    public class InterestOrderedSubList : Frostbite.SolneFen.GamePlay_MessageBase
+    public class InterestOrderedSubList : Jallara.SolneFen.GamePlay_MessageBase
     {
         /// <summary>
         /// TeamSide, SubType and the two counts get no initializer, so they start at 0. The

@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [ArrayGuid("b34fe71c-dd36-1dd5-d091-5db89e3c5ca1")]
     [ArraySignature(3600246033u)]
     [ArrayName("JuegoHighlightCompleted[]")]
-    public class JuegoHighlightCompleted : Frostbite.SolneFen.GamePlay_MessageBase //3600246033
+    public class JuegoHighlightCompleted : Jallara.SolneFen.GamePlay_MessageBase //3600246033
     {
     }
 }

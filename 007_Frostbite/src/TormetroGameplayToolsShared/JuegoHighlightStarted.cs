@@ -14,7 +14,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [ArrayGuid("47d34548-13ae-bd66-c910-4230144eef0f")]
     [ArraySignature(3182943396u)]
     [ArrayName("JuegoHighlightStarted[]")]
-    public class JuegoHighlightStarted : Frostbite.SolneFen.GamePlay_MessageBase //3182943396
+    public class JuegoHighlightStarted : Jallara.SolneFen.GamePlay_MessageBase //3182943396
     {
     }
 }

@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [ArrayGuid("73448b0b-cb68-f1a7-60d4-217c1bfb5d9a")]
     [ArraySignature(1011044632u)]
     [ArrayName("JuegoRewindStarted[]")]
-    public class JuegoRewindStarted : Frostbite.SolneFen.GamePlay_MessageBase //1011044632
+    public class JuegoRewindStarted : Jallara.SolneFen.GamePlay_MessageBase //1011044632
     {
         /// <summary>
         /// Nothing here keeps AiTimestamp and MasterTimestamp consistent with each other.

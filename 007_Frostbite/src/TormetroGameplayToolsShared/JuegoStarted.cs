@@ -14,7 +14,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [ArrayGuid("b0d62165-4e7a-ce3b-2e04-0c959585a95d")]
     [ArraySignature(2428047837u)]
     [ArrayName("JuegoStarted[]")]
-    public class JuegoStarted : Frostbite.SolneFen.GamePlay_MessageBase //2428047837
+    public class JuegoStarted : Jallara.SolneFen.GamePlay_MessageBase //2428047837
     {
     }
 }

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("23886cb9-b3c8-6c79-e2bd-4108292fb11d")]
     [Sdk.Reflection.ArraySignature(2801277609)]
     [Sdk.Reflection.ArrayName("LoadHighResCrowd[]")]
-    public class LoadHighResCrowd : Frostbite.SolneFen.GamePlay_MessageBase
+    public class LoadHighResCrowd : Jallara.SolneFen.GamePlay_MessageBase
     {
         [Sdk.Reflection.FieldIndex(3)]
         [Sdk.Reflection.FieldTypeInfo(33255, 32)]

@@ -4,7 +4,7 @@ namespace Frostbite.TormetroGameplayToolsShared;
 /// Flag dressing message with the same CrowdSide and Enable fields as the scarf message plus a
 /// Distribution value. The larger 48 byte size covers the extra float.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(99, 8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(1469154022)][Sdk.Reflection.TypeGuidAttribute("b788d9d4-2688-1431-7a4f-b78e3846d6e8")][Sdk.Reflection.TypeSignatureAttribute(4212640133)][Sdk.Reflection.ArrayGuidAttribute("b788d9d4-2688-1431-7a4f-b78e3846d6e9")][Sdk.Reflection.ArraySignatureAttribute(4212640133)][Sdk.Reflection.ArrayNameAttribute("LongNarrowFlagsDressing[]")]public class LongNarrowFlagsDressing : Frostbite.SolneFen.GamePlay_MessageBase
+[Sdk.Reflection.TypeInfoAttribute(99, 8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(1469154022)][Sdk.Reflection.TypeGuidAttribute("b788d9d4-2688-1431-7a4f-b78e3846d6e8")][Sdk.Reflection.TypeSignatureAttribute(4212640133)][Sdk.Reflection.ArrayGuidAttribute("b788d9d4-2688-1431-7a4f-b78e3846d6e9")][Sdk.Reflection.ArraySignatureAttribute(4212640133)][Sdk.Reflection.ArrayNameAttribute("LongNarrowFlagsDressing[]")]public class LongNarrowFlagsDressing : Jallara.SolneFen.GamePlay_MessageBase
 {
 	private float _Distribution;
 	

@@ -17,7 +17,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [ArrayGuid("a38a6d56-4bb5-edaa-93a5-c0e221cf5a10")]
     [ArraySignature(3530823825u)]
     [ArrayName("PossessionEvaluation[]")]
-    public class PossessionEvaluation : Frostbite.SolneFen.GamePlay_MessageBase //3530823825
+    public class PossessionEvaluation : Jallara.SolneFen.GamePlay_MessageBase //3530823825
     {
         /// <summary>
         /// FieldIndex values run from 1 to 46 but do not follow declaration order. Keep each

@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared {
 	[global::Sdk.Reflection.ArrayGuidAttribute("74ca7884-aedf-0796-f711-5374aecd3a90")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(4068185013u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("PreGoal[]")]
-	public class PreGoal : global::Frostbite.SolneFen.GamePlay_MessageBase {
+	public class PreGoal : global::Jallara.SolneFen.GamePlay_MessageBase {
 		private float _TimeOfGoal;
 		/// <summary>
 		/// TimeOfGoal is the only field, at offset 32, directly after the data the base message

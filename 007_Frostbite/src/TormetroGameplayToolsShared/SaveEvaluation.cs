@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared {
 	[global::Sdk.Reflection.ArrayGuidAttribute("75760852-f355-f20e-b81e-0baf2f8b849a")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(841434430u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("SaveEvaluation[]")]
-	public class SaveEvaluation : global::Frostbite.SolneFen.GamePlay_MessageBase {
+	public class SaveEvaluation : global::Jallara.SolneFen.GamePlay_MessageBase {
 		private float _ChanceToScore;
 		private int _SaveFactTimestamp;
 		private int _GoalKeeperId;

@@ -4,7 +4,7 @@ namespace Frostbite.TormetroGameplayToolsShared;
 /// Message that turns scarf dressing on or off for one crowd side. The three reflected fields are
 /// registered as indices 1 and 2, so both numbers must stay as they are for existing data to match.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(99, 8, 40)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(3389310333)][Sdk.Reflection.TypeGuidAttribute("3464a6c5-c659-510c-c0ee-3095dbf56a0b")][Sdk.Reflection.TypeSignatureAttribute(668648589)][Sdk.Reflection.ArrayGuidAttribute("3464a6c5-c659-510c-c0ee-3095dbf56a0c")][Sdk.Reflection.ArraySignatureAttribute(668648589)][Sdk.Reflection.ArrayNameAttribute("ScarvesDressing[]")]public class ScarvesDressing : Frostbite.SolneFen.GamePlay_MessageBase
+[Sdk.Reflection.TypeInfoAttribute(99, 8, 40)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(3389310333)][Sdk.Reflection.TypeGuidAttribute("3464a6c5-c659-510c-c0ee-3095dbf56a0b")][Sdk.Reflection.TypeSignatureAttribute(668648589)][Sdk.Reflection.ArrayGuidAttribute("3464a6c5-c659-510c-c0ee-3095dbf56a0c")][Sdk.Reflection.ArraySignatureAttribute(668648589)][Sdk.Reflection.ArrayNameAttribute("ScarvesDressing[]")]public class ScarvesDressing : Jallara.SolneFen.GamePlay_MessageBase
 {
 	private int _CrowdSide;
 	

@@ -33,7 +33,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [TypeGuidAttribute("aa019665-a0c7-0a90-48b7-ae7039e7eb51")]
     [TypeInfoAttribute(99, 16, 64)]
     [TypeInternalFlagsAttribute(704)]
-    public class ScenarioModeStart : Frostbite.SolneFen.GamePlay_MessageBase
+    public class ScenarioModeStart : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _ScoreValue;
         /// <summary>

@@ -4,7 +4,7 @@ namespace Frostbite.TormetroGameplayToolsShared;
 /// Training feedback message. The 16 alignment and 112 byte size come from the two Vec3 fields at
 /// the front. It also differs from the other messages in its internal flags of 96 instead of 224.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(99, (byte)16, (ushort)112)][Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)][Sdk.Reflection.NameHashAttribute(1169911391)][Sdk.Reflection.TypeGuidAttribute("81e4047f-70b5-df25-8d6e-ee98315bcd8b")][Sdk.Reflection.TypeSignatureAttribute((uint)2410105126)][Sdk.Reflection.ArrayGuidAttribute("81e4047f-70b5-df25-8d6e-ee98315bcd8c")][Sdk.Reflection.ArraySignatureAttribute((uint)2410105126)][Sdk.Reflection.ArrayNameAttribute("SchoolFeedbackTriggered[]")]public class SchoolFeedbackTriggered : Frostbite.SolneFen.GamePlay_MessageBase
+[Sdk.Reflection.TypeInfoAttribute(99, (byte)16, (ushort)112)][Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)][Sdk.Reflection.NameHashAttribute(1169911391)][Sdk.Reflection.TypeGuidAttribute("81e4047f-70b5-df25-8d6e-ee98315bcd8b")][Sdk.Reflection.TypeSignatureAttribute((uint)2410105126)][Sdk.Reflection.ArrayGuidAttribute("81e4047f-70b5-df25-8d6e-ee98315bcd8c")][Sdk.Reflection.ArraySignatureAttribute((uint)2410105126)][Sdk.Reflection.ArrayNameAttribute("SchoolFeedbackTriggered[]")]public class SchoolFeedbackTriggered : Jallara.SolneFen.GamePlay_MessageBase
 {
 	/// <summary>
 	/// Both vectors are created up front, so Color and Pos are never null on a fresh instance.

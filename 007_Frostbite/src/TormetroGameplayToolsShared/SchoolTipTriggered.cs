@@ -4,7 +4,7 @@ namespace Frostbite.TormetroGameplayToolsShared;
 /// Training tip message. Field indices run in reverse of storage order: CanRewind is index 1 but
 /// sits last, at offset 40.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(99, 8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(4060085973)][Sdk.Reflection.TypeGuidAttribute("0ceda100-b0ef-d9ae-050e-08d2b75c8040")][Sdk.Reflection.TypeSignatureAttribute(223808599)][Sdk.Reflection.ArrayGuidAttribute("0ceda100-b0ef-d9ae-050e-08d2b75c8041")][Sdk.Reflection.ArraySignatureAttribute(223808599)][Sdk.Reflection.ArrayNameAttribute("SchoolTipTriggered[]")]public class SchoolTipTriggered : Frostbite.SolneFen.GamePlay_MessageBase
+[Sdk.Reflection.TypeInfoAttribute(99, 8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(4060085973)][Sdk.Reflection.TypeGuidAttribute("0ceda100-b0ef-d9ae-050e-08d2b75c8040")][Sdk.Reflection.TypeSignatureAttribute(223808599)][Sdk.Reflection.ArrayGuidAttribute("0ceda100-b0ef-d9ae-050e-08d2b75c8041")][Sdk.Reflection.ArraySignatureAttribute(223808599)][Sdk.Reflection.ArrayNameAttribute("SchoolTipTriggered[]")]public class SchoolTipTriggered : Jallara.SolneFen.GamePlay_MessageBase
 {
 	/// <summary>
 	/// RewindTick is unsigned, so it cannot hold the -1 sentinel the feedback message uses for its

@@ -4,7 +4,7 @@ namespace Frostbite.TormetroGameplayToolsShared;
 /// Per-pad haptics settings. The defaults are high trigger force and enhanced vibration, so a
 /// message that only sets PadId selects those.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute((ushort)224)][Sdk.Reflection.NameHashAttribute(186731538)][Sdk.Reflection.TypeGuidAttribute("0722d9a7-1aff-1db9-fa67-b47b9caaf920")][Sdk.Reflection.TypeSignatureAttribute(2480251560)][Sdk.Reflection.ArrayGuidAttribute("0722d9a7-1aff-1db9-fa67-b47b9caaf921")][Sdk.Reflection.ArraySignatureAttribute(2480251560)][Sdk.Reflection.ArrayNameAttribute("SetControllerConfig[]")]public class SetControllerConfig : Frostbite.SolneFen.GamePlay_MessageBase
+[Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute((ushort)224)][Sdk.Reflection.NameHashAttribute(186731538)][Sdk.Reflection.TypeGuidAttribute("0722d9a7-1aff-1db9-fa67-b47b9caaf920")][Sdk.Reflection.TypeSignatureAttribute(2480251560)][Sdk.Reflection.ArrayGuidAttribute("0722d9a7-1aff-1db9-fa67-b47b9caaf921")][Sdk.Reflection.ArraySignatureAttribute(2480251560)][Sdk.Reflection.ArrayNameAttribute("SetControllerConfig[]")]public class SetControllerConfig : Jallara.SolneFen.GamePlay_MessageBase
 {
 	private Frostbite.HapticsShared.PadTriggerForce _PadTriggerForce = Frostbite.HapticsShared.PadTriggerForce.PadTriggerForce_High;
 	

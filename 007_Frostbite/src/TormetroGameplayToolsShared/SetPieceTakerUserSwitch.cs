@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("4082f015-a71b-ee7d-aa90-ce45859d2f8d")]
     [Sdk.Reflection.ArraySignatureAttribute(125359600u)]
     [Sdk.Reflection.ArrayNameAttribute("SetPieceTakerUserSwitch[]")]
-    public class SetPieceTakerUserSwitch : Frostbite.SolneFen.GamePlay_MessageBase
+    public class SetPieceTakerUserSwitch : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _ShouldSwitchToGameplayCam;
         /// <summary>

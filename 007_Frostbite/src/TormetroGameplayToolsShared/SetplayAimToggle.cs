@@ -11,7 +11,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("7dece65e-cec0-19e4-5fa9-43c3236b1ad4")]
     [Sdk.Reflection.ArraySignatureAttribute(1671960545u)]
     [Sdk.Reflection.ArrayNameAttribute("SetplayAimToggle[]")]
-    public class SetplayAimToggle : Frostbite.SolneFen.GamePlay_MessageBase
+    public class SetplayAimToggle : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _AimType;
         [Sdk.Reflection.FieldIndexAttribute(1)]

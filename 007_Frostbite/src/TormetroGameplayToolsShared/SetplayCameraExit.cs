@@ -11,7 +11,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("bd377d25-5a97-94d6-f665-d19a9ce3c061")]
     [Sdk.Reflection.ArraySignatureAttribute(1832653620u)]
     [Sdk.Reflection.ArrayNameAttribute("SetplayCameraExit[]")]
-    public class SetplayCameraExit : Frostbite.SolneFen.GamePlay_MessageBase
+    public class SetplayCameraExit : Jallara.SolneFen.GamePlay_MessageBase
     {
     }
 }

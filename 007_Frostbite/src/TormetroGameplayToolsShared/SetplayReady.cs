@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("95af1e7f-ac9a-79c4-e425-5da260540db0")]
     [Sdk.Reflection.ArraySignatureAttribute(1206730390u)]
     [Sdk.Reflection.ArrayNameAttribute("SetplayReady[]")]
-    public class SetplayReady : Frostbite.SolneFen.GamePlay_MessageBase
+    public class SetplayReady : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _SetplayType;
         [Sdk.Reflection.FieldIndexAttribute(1)]

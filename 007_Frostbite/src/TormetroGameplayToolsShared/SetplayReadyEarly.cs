@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("17e828b5-4ec6-ebc9-0523-35c6abc33691")]
     [Sdk.Reflection.ArraySignatureAttribute(2321579542u)]
     [Sdk.Reflection.ArrayNameAttribute("SetplayReadyEarly[]")]
-    public class SetplayReadyEarly : Frostbite.SolneFen.GamePlay_MessageBase
+    public class SetplayReadyEarly : Jallara.SolneFen.GamePlay_MessageBase
     {
     }
 }

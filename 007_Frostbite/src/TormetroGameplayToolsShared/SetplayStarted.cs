@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("1f1e1577-9ac5-955b-fef7-f758f7b6ca7b")]
     [Sdk.Reflection.ArraySignatureAttribute(1056968356u)]
     [Sdk.Reflection.ArrayNameAttribute("SetplayStarted[]")]
-    public class SetplayStarted : Frostbite.SolneFen.GamePlay_MessageBase
+    public class SetplayStarted : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _SetPlayType;
         private bool _IsSyncPointJump;

@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared {
 	[global::Sdk.Reflection.ArrayGuidAttribute("500c700e-3cc2-0c8d-44b9-9b90d3423a06")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(2697130889u)]
 	[global::Sdk.Reflection.ArrayNameAttribute("ShotMissed[]")]
-	public class ShotMissed : global::Frostbite.SolneFen.GamePlay_MessageBase {
+	public class ShotMissed : global::Jallara.SolneFen.GamePlay_MessageBase {
 		private float _ContentiousBallHitTicksFloat;
 		private int _ShooterId;
 		private int _ContentiousDefender;

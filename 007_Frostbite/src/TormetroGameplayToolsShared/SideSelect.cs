@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("a8520223-2244-9f21-b5c8-283b08c482c4")]
     [Sdk.Reflection.ArraySignatureAttribute(3289813236u)]
     [Sdk.Reflection.ArrayNameAttribute("SideSelect[]")]
-    public class SideSelect : Frostbite.SolneFen.GamePlay_MessageBase
+    public class SideSelect : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _teamChanged;
         [Sdk.Reflection.FieldIndexAttribute(1)]

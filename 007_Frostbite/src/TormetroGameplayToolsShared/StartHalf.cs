@@ -15,7 +15,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [ArrayGuid("ff345cb5-1fd1-b390-4027-44cc84f751ef")]
     [ArraySignature(2121851998u)]
     [ArrayName("StartHalf[]")]
-    public class StartHalf : Frostbite.SolneFen.GamePlay_MessageBase //2121851998
+    public class StartHalf : Jallara.SolneFen.GamePlay_MessageBase //2121851998
     {
         /// <summary>
         /// HalfType is a plain int with a default of 0, and no range is enforced here.

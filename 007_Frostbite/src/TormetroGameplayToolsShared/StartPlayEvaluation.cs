@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("8b569f80-a6b9-7b26-2c06-16ffb34ba3f1")]
     [Sdk.Reflection.ArraySignatureAttribute(2848870191u)]
     [Sdk.Reflection.ArrayNameAttribute("StartPlayEvaluation[]")]
-    public class StartPlayEvaluation : Frostbite.SolneFen.GamePlay_MessageBase
+    public class StartPlayEvaluation : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _WasGoalKick;
         private int _WasGoal;

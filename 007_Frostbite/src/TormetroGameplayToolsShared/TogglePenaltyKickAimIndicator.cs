@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("e9b8fd47-46fe-cbf2-4775-fd1e1c3e71dd")]
     [Sdk.Reflection.ArraySignatureAttribute(1125380190u)]
     [Sdk.Reflection.ArrayNameAttribute("TogglePenaltyKickAimIndicator[]")]
-    public class TogglePenaltyKickAimIndicator : Frostbite.SolneFen.GamePlay_MessageBase
+    public class TogglePenaltyKickAimIndicator : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _UserIdToToggle;
         /// <summary>

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuidAttribute("928ab369-1a1c-7518-6e46-f52d5c646aa1")]
     [Sdk.Reflection.ArraySignatureAttribute(3816631599u)]
     [Sdk.Reflection.ArrayNameAttribute("ToggleSetplayAimIndicator[]")]
-    public class ToggleSetplayAimIndicator : Frostbite.SolneFen.GamePlay_MessageBase
+    public class ToggleSetplayAimIndicator : Jallara.SolneFen.GamePlay_MessageBase
     {
         private int _UserIdToToggle;
         private bool _IsFreeKickToggle;

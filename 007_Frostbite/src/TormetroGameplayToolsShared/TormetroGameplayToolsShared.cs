@@ -18,7 +18,7 @@ namespace Frostbite.TormetroGameplayToolsShared;
 [ArrayGuid("f2c65351-dabc-6d35-5fd8-67c0885630c9")]
 [ArraySignature(0xD87D9D96)]
 [ArrayName("HalfwayPenalty[]")]
-public class HalfwayPenalty : Frostbite.SolneFen.GamePlay_MessageBase
+public class HalfwayPenalty : Jallara.SolneFen.GamePlay_MessageBase
 {
     #region Fields
     /// <summary>
@@ -61,7 +61,7 @@ public class HalfwayPenalty : Frostbite.SolneFen.GamePlay_MessageBase
 [ArrayGuid("36d216cf-bd1e-1209-de54-39cbb49d3dfb")]
 [ArraySignature(0x3B46621F)]
 [ArrayName("ShotEvaluation[]")]
-public class ShotEvaluation : Frostbite.SolneFen.GamePlay_MessageBase
+public class ShotEvaluation : Jallara.SolneFen.GamePlay_MessageBase
 {
     #region Fields
     /// <summary>
@@ -227,7 +227,7 @@ public class ShotEvaluation : Frostbite.SolneFen.GamePlay_MessageBase
 [ArrayGuid("cff666f9-576f-041f-dcd5-29764c3a9876")]
 [ArraySignature(0x22FAAF13)]
 [ArrayName("ShotAttempt[]")]
-public class ShotAttempt : Frostbite.SolneFen.GamePlay_MessageBase
+public class ShotAttempt : Jallara.SolneFen.GamePlay_MessageBase
 {
     #region Fields
     /// <summary>
@@ -311,7 +311,7 @@ public class ShotAttempt : Frostbite.SolneFen.GamePlay_MessageBase
 [ArrayGuid("43d3f5ec-d309-7a8d-245f-c792aee22665")]
 [ArraySignature(0xD9934217)]
 [ArrayName("ShotFact[]")]
-public class ShotFact : Frostbite.SolneFen.GamePlay_MessageBase
+public class ShotFact : Jallara.SolneFen.GamePlay_MessageBase
 {
     #region Fields
     /// <summary>
@@ -362,7 +362,7 @@ public class ShotFact : Frostbite.SolneFen.GamePlay_MessageBase
 [ArrayGuid("baeabc95-2a24-fc05-c317-645c327163fb")]
 [ArraySignature(0x7D251067)]
 [ArrayName("PassEvaluation[]")]
-public class PassEvaluation : Frostbite.SolneFen.GamePlay_MessageBase
+public class PassEvaluation : Jallara.SolneFen.GamePlay_MessageBase
 {
     #region Fields
     /// <summary>
@@ -553,7 +553,7 @@ public class PassEvaluation : Frostbite.SolneFen.GamePlay_MessageBase
 [ArrayGuid("d584a5f2-cad4-c70a-0cc1-b265d93d3e69")]
 [ArraySignature(0x2FD6FEA2)]
 [ArrayName("PassAttempt[]")]
-public class PassAttempt : Frostbite.SolneFen.GamePlay_MessageBase
+public class PassAttempt : Jallara.SolneFen.GamePlay_MessageBase
 {
 }
 
@@ -570,7 +570,7 @@ public class PassAttempt : Frostbite.SolneFen.GamePlay_MessageBase
 [ArrayGuid("a711e42c-c4cd-a72b-9112-ef890c3393ad")]
 [ArraySignature(0x2731D374)]
 [ArrayName("Kickoff[]")]
-public class Kickoff : Frostbite.SolneFen.GamePlay_MessageBase
+public class Kickoff : Jallara.SolneFen.GamePlay_MessageBase
 {
     #region Fields
     /// <summary>
@@ -680,7 +680,7 @@ public class Kickoff : Frostbite.SolneFen.GamePlay_MessageBase
 [ArrayGuid("481df958-0b64-1e8e-7f12-53c2464e5eb4")]
 [ArraySignature(0xCDD0E2D9)]
 [ArrayName("AudioPlayerReaction[]")]
-public class AudioPlayerReaction : Frostbite.SolneFen.GamePlay_MessageBase
+public class AudioPlayerReaction : Jallara.SolneFen.GamePlay_MessageBase
 {
     #region Fields
     /// <summary>

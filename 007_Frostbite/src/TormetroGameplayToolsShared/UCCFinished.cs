@@ -11,7 +11,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("f1f86345-0cb4-7780-8c7e-8a78a211b61e")]
     [Sdk.Reflection.ArraySignature(1237967896)]
     [Sdk.Reflection.ArrayName("UCCFinished[]")]
-    public class UCCFinished : Frostbite.SolneFen.GamePlay_MessageBase
+    public class UCCFinished : Jallara.SolneFen.GamePlay_MessageBase
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("78a05c76-9954-2c42-8190-6b755ca14408")]
     [Sdk.Reflection.ArraySignature(3401373426)]
     [Sdk.Reflection.ArrayName("UCCMoveTriggered[]")]
-    public class UCCMoveTriggered : Frostbite.SolneFen.GamePlay_MessageBase
+    public class UCCMoveTriggered : Jallara.SolneFen.GamePlay_MessageBase
     {
         /// <summary>
         /// Both transforms and both vectors are created per instance, so a new message never shares

@@ -11,7 +11,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("a1301c90-314c-d2ef-3103-7c5356b7289f")]
     [Sdk.Reflection.ArraySignature(3926599787)]
     [Sdk.Reflection.ArrayName("UCCScorerPosition[]")]
-    public class UCCScorerPosition : Frostbite.SolneFen.GamePlay_MessageBase
+    public class UCCScorerPosition : Jallara.SolneFen.GamePlay_MessageBase
     {
         /// <summary>
         /// A fresh Vec3 is made for each message, so Pos is not null unless null is assigned.

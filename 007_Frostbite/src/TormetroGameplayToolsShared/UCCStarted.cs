@@ -11,7 +11,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("c520e6e2-f935-fa32-78a7-c338d08593be")]
     [Sdk.Reflection.ArraySignature(2179118590)]
     [Sdk.Reflection.ArrayName("UCCStarted[]")]
-    public class UCCStarted : Frostbite.SolneFen.GamePlay_MessageBase
+    public class UCCStarted : Jallara.SolneFen.GamePlay_MessageBase
     {
     }
 }

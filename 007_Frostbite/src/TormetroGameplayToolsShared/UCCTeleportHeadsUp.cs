@@ -8,7 +8,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("08d1239c-d7c9-a9a1-291a-b46b2521a2f5")]
     [Sdk.Reflection.ArraySignature(2874458424)]
     [Sdk.Reflection.ArrayName("UCCTeleportHeadsUp[]")]
-    public class UCCTeleportHeadsUp : Frostbite.SolneFen.GamePlay_MessageBase
+    public class UCCTeleportHeadsUp : Jallara.SolneFen.GamePlay_MessageBase
     {
         /// <summary>
         /// This is the only field. As a float it defaults to 0, and this type sets no range or unit

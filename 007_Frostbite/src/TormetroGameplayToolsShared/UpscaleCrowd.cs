@@ -11,7 +11,7 @@ namespace Frostbite.TormetroGameplayToolsShared
     [Sdk.Reflection.ArrayGuid("9eda4ec4-eb7a-1701-bef4-86dc7f1d8ea7")]
     [Sdk.Reflection.ArraySignature(799606943)]
     [Sdk.Reflection.ArrayName("UpscaleCrowd[]")]
-    public class UpscaleCrowd : Frostbite.SolneFen.GamePlay_MessageBase
+    public class UpscaleCrowd : Jallara.SolneFen.GamePlay_MessageBase
     {
     }
 }

@@ -4,7 +4,7 @@ namespace Frostbite.TormetroGameplayToolsShared;
 /// Waving flag dressing. Its layout matches LongNarrowFlagsDressing field for field, differing only
 /// in type identity hashes and guids.
 /// </summary>
-[Sdk.Reflection.TypeInfoAttribute(99, 8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(2578183062)][Sdk.Reflection.TypeGuidAttribute("7d326307-b4b8-da9b-00cd-fbb3a0ecfa5b")][Sdk.Reflection.TypeSignatureAttribute(3660171210)][Sdk.Reflection.ArrayGuidAttribute("7d326307-b4b8-da9b-00cd-fbb3a0ecfa5c")][Sdk.Reflection.ArraySignatureAttribute(3660171210)][Sdk.Reflection.ArrayNameAttribute("WavingFlagsDressing[]")]public class WavingFlagsDressing : Frostbite.SolneFen.GamePlay_MessageBase
+[Sdk.Reflection.TypeInfoAttribute(99, 8, (ushort)48)][Sdk.Reflection.TypeInternalFlagsAttribute(224)][Sdk.Reflection.NameHashAttribute(2578183062)][Sdk.Reflection.TypeGuidAttribute("7d326307-b4b8-da9b-00cd-fbb3a0ecfa5b")][Sdk.Reflection.TypeSignatureAttribute(3660171210)][Sdk.Reflection.ArrayGuidAttribute("7d326307-b4b8-da9b-00cd-fbb3a0ecfa5c")][Sdk.Reflection.ArraySignatureAttribute(3660171210)][Sdk.Reflection.ArrayNameAttribute("WavingFlagsDressing[]")]public class WavingFlagsDressing : Jallara.SolneFen.GamePlay_MessageBase
 {
 	private float _Distribution;
 	

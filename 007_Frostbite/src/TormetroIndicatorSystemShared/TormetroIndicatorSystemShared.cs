@@ -11,7 +11,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	[Sdk.Reflection.ArrayGuidAttribute("e9da708d-5664-aba4-4e68-30dacc872d6e")]
 	[Sdk.Reflection.ArraySignatureAttribute(3672435973u)]
 	[Sdk.Reflection.ArrayNameAttribute("ShotIndicatorFrame[]")]
-	public class ShotIndicatorFrame : Frostbite.Reflection.DataContainer {
+	public class ShotIndicatorFrame : Jallara.Reflection.DataContainer {
 	
 		/// <summary>
 		/// Field info for TormetroIndicatorSystemShared.ShotIndicatorFrame:ShotXZAngle
@@ -256,7 +256,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	[Sdk.Reflection.ArrayGuidAttribute("2d2b689c-2633-5baa-4891-6b5bb627794b")]
 	[Sdk.Reflection.ArraySignatureAttribute(916759877u)]
 	[Sdk.Reflection.ArrayNameAttribute("ShotTimingFrame[]")]
-	public class ShotTimingFrame : Frostbite.Reflection.DataContainer {
+	public class ShotTimingFrame : Jallara.Reflection.DataContainer {
 	
 		/// <summary>
 		/// Field info for TormetroIndicatorSystemShared.ShotTimingFrame:ShootingPlayerId
@@ -585,7 +585,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	[Sdk.Reflection.ArrayGuidAttribute("3da0bfaa-d1ba-0719-e9ce-7bc26b66b656")]
 	[Sdk.Reflection.ArraySignatureAttribute(1106020188u)]
 	[Sdk.Reflection.ArrayNameAttribute("FUTIntroFrame[]")]
-	public class FUTIntroFrame : Frostbite.Reflection.DataContainer {
+	public class FUTIntroFrame : Jallara.Reflection.DataContainer {
 	
 		/// <summary>
 		/// Field info for TormetroIndicatorSystemShared.FUTIntroFrame:FUTSeasonalId
@@ -615,7 +615,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	[Sdk.Reflection.ArrayGuidAttribute("eaad0132-6f80-346b-58f0-09368e4bd830")]
 	[Sdk.Reflection.ArraySignatureAttribute(3487145671u)]
 	[Sdk.Reflection.ArrayNameAttribute("HoldToSkipIndicatorFrame[]")]
-	public class HoldToSkipIndicatorFrame : Frostbite.Reflection.DataContainer {
+	public class HoldToSkipIndicatorFrame : Jallara.Reflection.DataContainer {
 	
 		/// <summary>
 		/// Field info for TormetroIndicatorSystemShared.HoldToSkipIndicatorFrame:AssignedKeyboardKey

@@ -435,6 +435,7 @@ namespace Frostbite.TormetroRendering
 #pragma warning disable CS1591
 namespace Frostbite.TormetroRendering
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRenderingShared.TormetroRenderingSettings, which is built instead
 	/// <summary>
 	/// Field initializers set the defaults a new settings container starts with: slot count 45,
 	/// override -1, and every feature flag on.
@@ -507,6 +508,7 @@ namespace Frostbite.TormetroRendering
 		[Sdk.Reflection.FieldTypeInfo(49479, 36, null)]
 		public bool HighResCrowdFanEnabled { get => _HighResCrowdFanEnabled; set => _HighResCrowdFanEnabled = value; }
 	}
+#endif
 }
 #pragma warning restore CS1591
 #pragma warning disable CS1591

@@ -2,6 +2,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.TormetroJuegoDataShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.JuegoAttribute, which is built instead
     /// <summary>
     /// Every enum in this file carries the same attribute pattern: a name hash, a type GUID and
     /// signature, and a matching array GUID and signature that the data format uses to find the
@@ -31,7 +32,9 @@ namespace Frostbite.TormetroJuegoDataShared
         /// </summary>
         Num_JuegoAttribute,
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.JuegoGameplayOption, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(2267425371u)]
@@ -62,7 +65,9 @@ namespace Frostbite.TormetroJuegoDataShared
         /// </summary>
         Num_JuegoGameplayOption,
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.SkillGameCareerCategories, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(3909137092u)]
@@ -88,6 +93,7 @@ namespace Frostbite.TormetroJuegoDataShared
         SkillGameCareerCategories_AttackingScenarios,
         Num_SkillGameCareerCategories,
     }
+#endif
 
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
@@ -155,6 +161,7 @@ namespace Frostbite.TormetroJuegoDataShared
         Num_SkillGameCategories,
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.SkilGameUniversalEducationLevels, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(2342242521u)]
@@ -178,7 +185,9 @@ namespace Frostbite.TormetroJuegoDataShared
         SKILLGAME_UNIVERSAL_EDUCATION_LEVEL6,
         NUM_SKILL_GAME_UNIVERSAL_EDUCATION_LEVELS,
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.SkillGameBeginnerLevels, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(3467214458u)]
@@ -195,7 +204,9 @@ namespace Frostbite.TormetroJuegoDataShared
         SKILLGAME_BEGINNER_BRONZE,
         NUM_SKILL_GAME_BEGINNER_LEVELS,
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.SkillGameBeginnerCategories, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(4081501496u)]
@@ -216,7 +227,9 @@ namespace Frostbite.TormetroJuegoDataShared
         SkillGameBeginnerCategories_Scrimmage,
         Num_SkillGameBeginnerCategories,
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.SkilGameTrainingLessonLevels, which is built instead
     /// <summary>
     /// The single-l "Skil" spelling in this name and its ArrayName is part of the stored type name,
     /// as with the universal education levels.
@@ -248,6 +261,7 @@ namespace Frostbite.TormetroJuegoDataShared
         /// </summary>
         NUM_SKILL_GAME_TRAINING_LESSON_LEVELS = 20,
     }
+#endif
 
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
@@ -356,6 +370,7 @@ namespace Frostbite.TormetroJuegoDataShared
         NUM_SKILL_GAME_CAREER_LEVELS,
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.JuegoLoopType, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(1593624259u)]
@@ -375,6 +390,7 @@ namespace Frostbite.TormetroJuegoDataShared
         JuegoLoopType_OnFail,
         JuegoLoopType_Time,
     }
+#endif
 
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
@@ -402,6 +418,7 @@ namespace Frostbite.TormetroJuegoDataShared
         SkillGameHudElement_Invalid = -1,
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.JuegoSwitchType, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(4191116733u)]
@@ -416,7 +433,9 @@ namespace Frostbite.TormetroJuegoDataShared
         JuegoSwitchType_Manual,
         Num_JuegoSwitchType,
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.JuegoTeamOption, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(3976013958u)]
@@ -431,7 +450,9 @@ namespace Frostbite.TormetroJuegoDataShared
         JuegoTeamOption_EnableTacticState,
         Num_JuegoTeamOption,
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.JuegoPadConfigType, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(1697947649u)]
@@ -453,7 +474,9 @@ namespace Frostbite.TormetroJuegoDataShared
         /// </summary>
         JuegoPadConfigType_Invalid = -1,
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoShared.JuegoStepEndTrigger, which is built instead
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]
     [NameHash(3465482376u)]
@@ -474,6 +497,7 @@ namespace Frostbite.TormetroJuegoDataShared
         JuegoStepEndTrigger_Infinite,
         JuegoStepEndTrigger_Pass,
     }
+#endif
 
     [TypeInfo((ushort)33035, (byte)4, (ushort)4)]
     [TypeInternalFlags((ushort)16)]

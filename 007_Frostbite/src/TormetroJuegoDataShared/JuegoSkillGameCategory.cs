@@ -11,7 +11,7 @@ namespace Frostbite.TormetroJuegoDataShared {
     [Sdk.Reflection.ArrayGuidAttribute("a39e22f1-c26d-3051-5966-7a9514e86d37")]
     [Sdk.Reflection.ArraySignatureAttribute((uint)0x74ce8fb9)]
     [Sdk.Reflection.ArrayNameAttribute("JuegoSkillGameCategory[]")]
-    public class JuegoSkillGameCategory : Frostbite.Reflection.Asset {
+    public class JuegoSkillGameCategory : Jallara.Reflection.Asset {
         
         [Sdk.Reflection.FieldIndexAttribute((uint)0x00000001)]
         [Sdk.Reflection.NameHashAttribute((uint)0xf6d8a094)]

@@ -40,7 +40,7 @@ public struct JuegoStep_CpuAi
 	/// above.
 	/// </summary>
 	[FieldIndex(1), FieldTypeInfo(33035, 8u, null), NameHash(4191116733u)]
-	public JuegoSwitchType JuegoSwitchType { get; set; } = Frostbite.TormetroJuegoDataShared.JuegoSwitchType.JuegoSwitchType_Auto;
+	public JuegoSwitchType JuegoSwitchType { get; set; } = Frostbite.TormetroJuegoShared.JuegoSwitchType.JuegoSwitchType_Auto;
 
 	/// <summary>
 	/// In this struct the two bools swap indices compared with the three-field steps: this one is 3

@@ -46,7 +46,7 @@ namespace Frostbite.TormetroJuegoDataShared
         [Sdk.Reflection.FieldIndex(Index = 13)]
         [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 8)]
         [Sdk.Reflection.NameHashAttribute(0x6534A001)]
-        public Frostbite.TormetroJuegoDataShared.JuegoPadConfigType JuegoPadConfigType
+        public Frostbite.TormetroJuegoShared.JuegoPadConfigType JuegoPadConfigType
         {
             get
             {
@@ -136,7 +136,7 @@ namespace Frostbite.TormetroJuegoDataShared
         [Sdk.Reflection.FieldIndex(Index = 10)]
         [Sdk.Reflection.FieldTypeInfo(Flags: 33035, TypeOffset = 32)]
         [Sdk.Reflection.NameHashAttribute(0xF9CF5DBD)]
-        public Frostbite.TormetroJuegoDataShared.JuegoSwitchType JuegoSwitchType
+        public Frostbite.TormetroJuegoShared.JuegoSwitchType JuegoSwitchType
         {
             get
             {
@@ -257,13 +257,13 @@ namespace Frostbite.TormetroJuegoDataShared
             // Each constructed instance starts with its own empty list, so readers can append
             // without a null check.
             this._GamePadStates = new List<Frostbite.RalteRenBaseShared.GamePad_State>();
-            this._JuegoPadConfigType = Frostbite.TormetroJuegoDataShared.JuegoPadConfigType.JuegoPadConfigType_Classic;
+            this._JuegoPadConfigType = Frostbite.TormetroJuegoShared.JuegoPadConfigType.JuegoPadConfigType_Classic;
             this._ShotAssistantType = Frostbite.RalteRenBaseShared.ShotAssistantType.ShotAssistantType_FullyManual;
             this._DefendingSwitchingType = global::Jallara.RalteRenBaseShared.DefendingSwitchingType.DefendingSwitchingType_Off;
             this._PlayerSwitchAssistantType = Frostbite.RalteRenBaseShared.PlayerSwitchAssistantType.PlayerSwitchAssistantType_NeverSwitch;
             this._SwitchingSidePreferenceType = Frostbite.RalteRenBaseShared.SwitchingSidePreferenceType.SwitchingSidePreferenceType_Auto;
             this._PlayerSwitchType = Frostbite.RalteRenBaseShared.PlayerSwitchType.PlayerSwitchType_Free;
-            this._JuegoSwitchType = Frostbite.TormetroJuegoDataShared.JuegoSwitchType.JuegoSwitchType_Auto;
+            this._JuegoSwitchType = Frostbite.TormetroJuegoShared.JuegoSwitchType.JuegoSwitchType_Auto;
             // Default of 1 instead of the zero a default(T) value would carry.
             this._Urgency = 1f;
             this._RightStickSwitchingType = Frostbite.RalteRenBaseShared.RightStickSwitchingType.RightStickSwitchingType_Adaptive;
@@ -272,13 +272,13 @@ namespace Frostbite.TormetroJuegoDataShared
         }
 
         private List<Frostbite.RalteRenBaseShared.GamePad_State> _GamePadStates;
-        private Frostbite.TormetroJuegoDataShared.JuegoPadConfigType _JuegoPadConfigType;
+        private Frostbite.TormetroJuegoShared.JuegoPadConfigType _JuegoPadConfigType;
         private Frostbite.RalteRenBaseShared.ShotAssistantType _ShotAssistantType;
         private global::Jallara.RalteRenBaseShared.DefendingSwitchingType _DefendingSwitchingType;
         private Frostbite.RalteRenBaseShared.PlayerSwitchAssistantType _PlayerSwitchAssistantType;
         private Frostbite.RalteRenBaseShared.SwitchingSidePreferenceType _SwitchingSidePreferenceType;
         private Frostbite.RalteRenBaseShared.PlayerSwitchType _PlayerSwitchType;
-        private Frostbite.TormetroJuegoDataShared.JuegoSwitchType _JuegoSwitchType;
+        private Frostbite.TormetroJuegoShared.JuegoSwitchType _JuegoSwitchType;
         private float _Urgency;
         private Frostbite.RalteRenBaseShared.RightStickSwitchingType _RightStickSwitchingType;
         private System.UInt16 _CameraHeading;

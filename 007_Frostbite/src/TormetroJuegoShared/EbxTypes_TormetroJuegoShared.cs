@@ -206,6 +206,7 @@ public struct JuegoStep_PlaySequence
 	}
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.FifaJuegoDataShared.JuegoStepRef_GkRush, which is built instead
 /// <summary>
 /// This is the reference-type wrapper for a goalkeeper rush step. Field index 1 is Data, at offset
 /// 32, which suggests that the base JuegoStepRef occupies index 0 and the bytes before it. The
@@ -243,7 +244,9 @@ public class JuegoStepRef_GkRush : JuegoStepRef
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStep_GkRush, which is built instead
 /// <summary>
 /// Declared size 8, alignment 4: Urgency takes bytes 0 to 3, and the two bools take bytes 4 and 5.
 /// The remaining two bytes are padding.
@@ -317,7 +320,9 @@ public struct JuegoStep_GkRush
 		_Urgency = 1f;
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStepRef_GkMoveToSavePos, which is built instead
 [Sdk.Reflection.TypeInfo(99, 16, 80)]
 [Sdk.Reflection.TypeInternalFlags(224)]
 [Sdk.Reflection.NameHash(3388494537u)]
@@ -349,7 +354,9 @@ public class JuegoStepRef_GkMoveToSavePos : JuegoStepRef
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStep_GkMoveToSavePos, which is built instead
 /// <summary>
 /// Declared size 48, alignment 16. Position is a Vec3 at offset 0 and takes 16 bytes, so Urgency
 /// starts at 16. The floats follow at 16, 20 and 24, GamePadState starts at 28, and the two bools
@@ -499,7 +506,9 @@ public struct JuegoStep_GkMoveToSavePos
 		_GamePadState = new Frostbite.RalteRenBaseShared.GamePad_State();
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStepRef_GkSave, which is built instead
 [Sdk.Reflection.TypeInfo(99, 8, 64)]
 [Sdk.Reflection.TypeInternalFlags(224)]
 [Sdk.Reflection.NameHash(15667432u)]
@@ -527,7 +536,9 @@ public class JuegoStepRef_GkSave : JuegoStepRef
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStep_GkSave, which is built instead
 /// <summary>
 /// Declared size 28, alignment 4. Five floats fill offsets 0 to 19, the ushort mask takes 20 and
 /// 21, the bools take 22 and 23, and the byte mask sits at 24.
@@ -715,7 +726,9 @@ public struct JuegoStep_GkSave
 		_SaveTypeBM = byte.MaxValue;
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStepRef_CpuAi, which is built instead
 [Sdk.Reflection.TypeInfo(99, 8, 48)]
 [Sdk.Reflection.TypeInternalFlags(224)]
 [Sdk.Reflection.NameHash(1114636991u)]
@@ -743,7 +756,9 @@ public class JuegoStepRef_CpuAi : JuegoStepRef
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStep_CpuAi, which is built instead
 /// <summary>
 /// Declared size 16, alignment 4. Urgency is at 0, the two enums take 4 bytes each at offsets 4 and
 /// 8, and the bools sit at 12 and 13.
@@ -854,7 +869,9 @@ public struct JuegoStep_CpuAi
 		_JuegoSwitchType = JuegoSwitchType.JuegoSwitchType_Auto;
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStepRef_InGameAi, which is built instead
 /// <summary>
 /// This is the wrapper for an in-game AI step, with the same base-plus-Data layout as the other
 /// wrappers. Its size is 40 because the InGameAi payload is 8 bytes.
@@ -886,7 +903,9 @@ public class JuegoStepRef_InGameAi : JuegoStepRef
 		}
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStep_InGameAi, which is built instead
 /// <summary>
 /// This has the same 8-byte layout as the GkRush payload: Urgency at 0, then the two bools at 4 and
 /// 5.
@@ -959,7 +978,9 @@ public struct JuegoStep_InGameAi
 		_Urgency = 1f;
 	}
 }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoStepRef_ForceStumble, which is built instead
 /// <summary>
 /// This is the wrapper for a forced stumble step. It follows the same pattern as the others: Data
 /// at offset 32 with FieldIndex 1, and a total size of 40.
@@ -991,3 +1012,4 @@ public class JuegoStepRef_ForceStumble : JuegoStepRef
 		}
 	}
 }
+#endif

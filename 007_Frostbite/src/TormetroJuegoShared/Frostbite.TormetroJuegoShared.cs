@@ -446,6 +446,7 @@ namespace Frostbite.TormetroJuegoShared
             _Value = null;
         }
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.FifaJuegoDataShared.JuegoStepRef_Invalid, which is built instead
     /// <summary>
     /// JuegoStepRef_Invalid wraps a struct payload in a class. Data returns a copy, so
     /// "stepRef.Data.Urgency = 2" does not compile. Assign a whole modified JuegoStep_Invalid back
@@ -475,6 +476,8 @@ namespace Frostbite.TormetroJuegoShared
             set { _Data = value; }
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.FifaJuegoDataShared.JuegoStep_Invalid, which is built instead
     [Sdk.Reflection.TypeInfoAttribute(32837, 4, 8)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(32)]
     [Sdk.Reflection.NameHashAttribute(799947256)]
@@ -526,6 +529,8 @@ namespace Frostbite.TormetroJuegoShared
             _Urgency = 1F;
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.FifaJuegoDataShared.JuegoStepRef_KitSelect, which is built instead
     /// <summary>
     /// Same wrapper shape as JuegoStepRef_Invalid. Data is a struct copy, so replace it whole when
     /// changing any member.
@@ -553,6 +558,8 @@ namespace Frostbite.TormetroJuegoShared
             set { _Data = value; }
         }
     }
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.FifaJuegoDataShared.JuegoStep_KitSelect, which is built instead
     [Sdk.Reflection.TypeInfoAttribute(32837, 4, 8)]
     [Sdk.Reflection.TypeInternalFlagsAttribute(32)]
     [Sdk.Reflection.NameHashAttribute(1561427845)]
@@ -601,6 +608,7 @@ namespace Frostbite.TormetroJuegoShared
             _Urgency = 1F;
         }
     }
+#endif
     /// <summary>
     /// The PlaySequence wrapper follows the same copy rule. Assign a full JuegoStep_PlaySequence to
     /// Data rather than editing members through the property.

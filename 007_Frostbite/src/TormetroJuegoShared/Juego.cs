@@ -4,6 +4,7 @@ using Frostbite.Reflection;
 
 namespace Frostbite.TormetroJuegoShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoLoopControl, which is built instead
     /// <summary>
     /// Twelve bytes at 4-byte alignment: the uint at 0, the int at 4, and two bytes at 8 and 9,
     /// then two bytes of padding.
@@ -68,7 +69,9 @@ namespace Frostbite.TormetroJuegoShared
             _MaxRestarts = 0;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroJuegoDataShared.JuegoModeConfigData, which is built instead
     // TypeInfo2 Size: 56
     // TypeInfo2 Alignment: 8
     [TypeInfo(99, 8, 56)]
@@ -137,6 +140,7 @@ namespace Frostbite.TormetroJuegoShared
         /// </summary>
         private uint _PlayListIndex;
     }
+#endif
 
     /// <summary>
     /// Twelve bytes: two uint words at 0 and 4, then the flag byte at 8, padded.

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroJuegoShared
 	[ArrayGuid("59bbf30d-738c-f4c1-2713-22c9cd7129d8")]
 	[ArraySignature(2593290550)]
 	[ArrayName("JuegoFileData[]")]
-	public class JuegoFileData : Frostbite.Reflection.Asset
+	public class JuegoFileData : Jallara.Reflection.Asset
 	{
 		/// <summary>
 		/// Declaration order here follows neither FieldIndex nor offset; the serialized layout

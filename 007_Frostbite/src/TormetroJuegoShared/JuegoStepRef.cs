@@ -11,7 +11,7 @@ namespace Frostbite.TormetroJuegoShared;
 [Sdk.Reflection.ArrayGuidAttribute("1fdc5203-c90c-821a-fe89-58a7732047c2")]
 [Sdk.Reflection.ArraySignatureAttribute(1542808235u)]
 [Sdk.Reflection.ArrayNameAttribute("JuegoStepRef[]")]
-public class JuegoStepRef : Frostbite.Reflection.DataContainer
+public class JuegoStepRef : Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// `new()` runs the JuegoStepEndInfo constructor, so every new JuegoStepRef starts with the

@@ -7,6 +7,7 @@ using Sdk.Reflection;
 
 namespace Frostbite.TormetroRendering
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RenderBase.RenderModeDynamicState, which is built instead
     /// <summary>
     /// Serialized layout is 36 bytes with 4-byte alignment; the FieldTypeInfo offsets below place
     /// each field inside that block, so reordering the C# fields does not move them on disk.
@@ -179,6 +180,7 @@ namespace Frostbite.TormetroRendering
             _WorldRenderingEnabled = true;
         }
     }
+#endif
 
     /// <summary>
     /// An empty handle struct declared as 8 bytes with 4-byte alignment; the C# type carries no

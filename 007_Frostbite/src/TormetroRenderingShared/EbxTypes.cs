@@ -481,6 +481,7 @@ public class TormetroGrassCollisionComponentData : GameComponentData {
 	public bool IsGoalie { get => _IsGoalie; set => _IsGoalie = value; }
 }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.GrassCinematicAdjustComponent, which is built instead
 /// <summary>
 /// The type is abstract and declares no fields, so its 0x40 size comes from Component alone.
 /// </summary>
@@ -492,3 +493,4 @@ public class TormetroGrassCollisionComponentData : GameComponentData {
 [IsAbstract]
 public class GrassCinematicAdjustComponent : Component {
 }
+#endif

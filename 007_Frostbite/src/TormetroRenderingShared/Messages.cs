@@ -490,7 +490,7 @@ namespace Frostbite.TormetroRenderingShared
     [Sdk.Reflection.ArrayGuid("44c05424-7e59-166c-4b00-d268c3bd5aba")]
     [Sdk.Reflection.ArraySignature(2843412880)]
     [Sdk.Reflection.ArrayName("CreatePlayerTransforms[]")]
-    public class CreatePlayerTransforms : Frostbite.Reflection.DataContainer
+    public class CreatePlayerTransforms : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Each transform is created up front, so a freshly built instance never holds a null

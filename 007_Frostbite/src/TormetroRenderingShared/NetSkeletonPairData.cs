@@ -14,7 +14,7 @@ namespace Frostbite.TormetroRenderingShared
     [ArrayGuid("745fc06d-ec3c-469a-f4de-d07209880336")]
     [ArraySignature(0xE352AF57)]
     [ArrayName("NetSkeletonPairData[]")]
-    public class NetSkeletonPairData : Frostbite.Reflection.DataContainer
+    public class NetSkeletonPairData : Jallara.Reflection.DataContainer
     {
         [FieldIndex(1)]
         [FieldTypeInfo(0x63, 0x18, typeof(Frostbite.Skeleton.SkeletonAsset))]

@@ -12,7 +12,7 @@ namespace Frostbite.TormetroRenderingShared
 	[Sdk.Reflection.ArrayGuidAttribute(arrayGuid = "cc978e50-3a39-09c1-0325-b0c48e27a3e0")]
 	[Sdk.Reflection.ArraySignatureAttribute(arraySignature = 1287709247)]
 	[Sdk.Reflection.ArrayNameAttribute(arrayName = "PhotographerData[]")]
-	public class PhotographerData : Frostbite.Reflection.Asset
+	public class PhotographerData : Jallara.Reflection.Asset
 	{
 
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Frostbite.TormetroRenderingShared {
     [global::Sdk.Reflection.ArrayGuid("35ffe2d8-0e42-c77c-64da-1e9ae7d22e6e")]
     [global::Sdk.Reflection.ArraySignature(546264977)]
     [global::Sdk.Reflection.ArrayName("TormetroPlayerLodGroup[]")]
-    public class TormetroPlayerLodGroup : global::Frostbite.Reflection.Asset {
+    public class TormetroPlayerLodGroup : global::Jallara.Reflection.Asset {
         /// <summary>
         /// The list is created empty, so Lods is never null after construction. Its setter accepts
         /// null, however.
@@ -34,7 +34,7 @@ namespace Frostbite.TormetroRenderingShared {
     [global::Sdk.Reflection.ArrayGuid("6193c7b4-3a64-fb48-81d6-fb6bde4dd626")]
     [global::Sdk.Reflection.ArraySignature(625377221)]
     [global::Sdk.Reflection.ArrayName("PhotographerPlayerInfo[]")]
-    public class PhotographerPlayerInfo : global::Frostbite.Reflection.DataContainer {
+    public class PhotographerPlayerInfo : global::Jallara.Reflection.DataContainer {
         /// <summary>
         /// outputfile has no initializer and stays null until set. Every int field below starts at
         /// 0.

@@ -7,7 +7,7 @@ namespace Frostbite.TormetroRenderingShared {
     [global::Sdk.Reflection.ArrayGuid("b6ba8dd3-d53c-7d74-7457-0982c25cd530")]
     [global::Sdk.Reflection.ArraySignature(4010223201)]
     [global::Sdk.Reflection.ArrayName("TormetroTransformSpaceSettings[]")]
-    public class TormetroTransformSpaceSettings : global::Frostbite.Reflection.DataContainer {
+    public class TormetroTransformSpaceSettings : global::Jallara.Reflection.DataContainer {
         /// <summary>
         /// The three rig and DOF strings have no initializer, so they are null, not empty, until
         /// set.
@@ -249,6 +249,7 @@ namespace Frostbite.TormetroRenderingShared {
             }
         }
     }
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.PsdControlComponent, which is built instead
     /// <summary>
     /// Abstract, with no fields of its own. It exists only as a reflected base under
     /// Frostbite.Entity.Component.
@@ -261,6 +262,7 @@ namespace Frostbite.TormetroRenderingShared {
     [global::Sdk.Reflection.IsAbstract]
     public class PsdControlComponent : global::Frostbite.Entity.Component {
     }
+#endif
 
     [global::Sdk.Reflection.TypeInfo(32837, 4, 12)]
     [global::Sdk.Reflection.TypeInternalFlags(32)]
@@ -337,6 +339,7 @@ namespace Frostbite.TormetroRenderingShared {
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.PsdControlComponentData, which is built instead
     [global::Sdk.Reflection.TypeInfo(99, 16, 144)]
     [global::Sdk.Reflection.TypeInternalFlags(96)]
     [global::Sdk.Reflection.NameHash(1433528610)]
@@ -383,6 +386,7 @@ namespace Frostbite.TormetroRenderingShared {
             }
         }
     }
+#endif
 
     [global::Sdk.Reflection.TypeInfo(99, 8, 40)]
     [global::Sdk.Reflection.TypeInternalFlags(224)]

@@ -11,7 +11,7 @@ namespace Frostbite.TormetroRenderingShared
     [Sdk.Reflection.ArrayGuid("b1c313ea-e1f6-e8ea-239f-c1a527c62bcf")]
     [Sdk.Reflection.ArraySignature(1635868594)]
     [Sdk.Reflection.ArrayName("TormetroRenderingSettings[]")]
-    public class TormetroRenderingSettings : Frostbite.Reflection.DataContainer
+    public class TormetroRenderingSettings : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Declaration order follows the second FieldTypeInfo argument, which rises with each

@@ -1,5 +1,6 @@
 namespace Frostbite.TormetroRenderingShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroRendering.ChunkTextureAssetQueue, which is built instead
     /// <summary>
     /// Queue and loader have no serialized fields. The instance id has index -1 and is hidden and
     /// transient, so it identifies the instance in memory only and is never written out with the
@@ -20,6 +21,7 @@ namespace Frostbite.TormetroRenderingShared
         [global::Sdk.Reflection.IsTransient]
         public global::Sdk.Ebx.EbxInstanceId InstanceId { get => __InstanceId; set => __InstanceId = value; }
     }
+#endif
 
     [global::Sdk.Reflection.TypeInfo((ushort)99, (byte)0, (ushort)24)]
     [global::Sdk.Reflection.NameHash(2748149885u)]

@@ -64,6 +64,7 @@ namespace Frostbite.TormetroRenderingShared
         public float DefaultRotation { get { return _DefaultRotation; } set { _DefaultRotation = value; } }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroCrowdShared.TormetroAttendanceEntityData, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)48, ushort.MinValue)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
     [Sdk.Reflection.NameHashAttribute(437382255)]
@@ -96,6 +97,7 @@ namespace Frostbite.TormetroRenderingShared
         [Sdk.Reflection.NameHashAttribute(917875187)]
         public int Attendance { get { return _Attendance; } set { _Attendance = value; } }
     }
+#endif
 
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)176, ushort.MinValue)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
@@ -135,7 +137,7 @@ namespace Frostbite.TormetroRenderingShared
     [Sdk.Reflection.ArraySignatureAttribute(1902653317)]
     [Sdk.Reflection.ArrayNameAttribute("SlcVariation[]")]
     [Sdk.Reflection.ArrayTypeInfoAttribute((ushort)137)]
-    public class SlcVariation : Frostbite.Reflection.DataContainer
+    public class SlcVariation : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// This enum field is declared first but has field index 0 at offset 32, after the settings
@@ -160,6 +162,7 @@ namespace Frostbite.TormetroRenderingShared
         public TormetroSlcTypeList SlcType { get { return _SlcType; } set { _SlcType = value; } }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroCrowdShared.TormetroSlcRenderComponentData, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)176, ushort.MinValue)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
     [Sdk.Reflection.NameHashAttribute(3131155191)]
@@ -220,7 +223,9 @@ namespace Frostbite.TormetroRenderingShared
         [Sdk.Reflection.NameHashAttribute(3738738313)]
         public float DynamicMemberAngle { get { return _DynamicMemberAngle; } set { _DynamicMemberAngle = value; } }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroCrowdShared.InitVisibilityInfo, which is built instead
     /// <summary>
     /// Both structs in this file carry internal flag 4096 and type code 32837, while the classes
     /// carry 576. Changing a struct into a class changes which TypeInfo values apply.
@@ -266,7 +271,9 @@ namespace Frostbite.TormetroRenderingShared
         [Sdk.Reflection.NameHashAttribute(2522727083)]
         public bool VisibleOnStart { get { return _VisibleOnStart; } set { _VisibleOnStart = value; } }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroCrowdShared.TargetTrackingInfo, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)32837, (byte)16, (ushort)48, ushort.MinValue)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)4096)]
     [Sdk.Reflection.NameHashAttribute(4269862348)]
@@ -335,7 +342,9 @@ namespace Frostbite.TormetroRenderingShared
         [Sdk.Reflection.NameHashAttribute(697326651)]
         public float MaxAngularVelocity { get { return _MaxAngularVelocity; } set { _MaxAngularVelocity = value; } }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroCrowdShared.TormetroSlcIndividualPlacementEntityData, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)16, (ushort)144, ushort.MinValue)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]
     [Sdk.Reflection.NameHashAttribute(942887014)]
@@ -375,6 +384,7 @@ namespace Frostbite.TormetroRenderingShared
         [Sdk.Reflection.NameHashAttribute(2212097858)]
         public bool FanPlacementSwapped { get { return _FanPlacementSwapped; } set { _FanPlacementSwapped = value; } }
     }
+#endif
 
     /// <summary>
     /// This type adds no fields. Its size of 128 matches TormetroCrowdDebugPlacementComponentData's
@@ -393,6 +403,7 @@ namespace Frostbite.TormetroRenderingShared
     {
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroCrowdShared.TormetroSlcLocatorData, which is built instead
     /// <summary>
     /// This is the only class in the file with internal flags 704 instead of 576.
     /// </summary>
@@ -414,6 +425,7 @@ namespace Frostbite.TormetroRenderingShared
         [Sdk.Reflection.NameHashAttribute(688260367)]
         public TormetroSlcTypeList TormetroSlcType { get { return _TormetroSlcType; } set { _TormetroSlcType = value; } }
     }
+#endif
 
     [Sdk.Reflection.TypeInfoAttribute((ushort)99, (byte)8, (ushort)48, ushort.MinValue)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)576)]

@@ -183,6 +183,7 @@ namespace Frostbite.TormetroSystemIdsShared
         Num_InjurySeverity = 4,
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroBroadcastingShared.IntroChoreoOption, which is built instead
     /// <summary>
     /// The three choices are numbered explicitly from 0 to 2 with no gaps, so the underlying int of
     /// each name is fixed by this declaration and not by member order. A new field of this type
@@ -218,7 +219,9 @@ namespace Frostbite.TormetroSystemIdsShared
         /// </summary>
         IntroChoreoOption_Off = 2,
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroBroadcastingShared.LeagueIds, which is built instead
     [Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)4, (ushort)4)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]
     [Sdk.Reflection.NameHashAttribute((uint)1805611117)]
@@ -418,6 +421,7 @@ namespace Frostbite.TormetroSystemIdsShared
         /// </summary>
         LeagueId_INTERNATIONAL_CLUBS = 2138,
     }
+#endif
 
     [Sdk.Reflection.TypeInfoAttribute((ushort)33035, (byte)4, (ushort)4)]
     [Sdk.Reflection.TypeInternalFlagsAttribute((ushort)16)]

@@ -279,6 +279,7 @@ namespace Frostbite.TormetroSystemIdsShared
 		Num_TacticsSlot = 5
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroBroadcastingShared.TeamHomeAway, which is built instead
 	[TypeInfo(33035, 4, 4)]
 	[TypeInternalFlags(16)]
 	[NameHash(2147047803u)]
@@ -301,6 +302,7 @@ namespace Frostbite.TormetroSystemIdsShared
 		/// </summary>
 		TeamHomeAway_MemberCounter
 	}
+#endif
 
 	[TypeInfo(33035, 4, 4)]
 	[TypeInternalFlags(16)]

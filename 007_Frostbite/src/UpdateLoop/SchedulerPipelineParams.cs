@@ -12,7 +12,7 @@ namespace Frostbite.UpdateLoop;
 [Sdk.Reflection.ArrayGuidAttribute("4952be7e-ad82-520c-20a8-62355f81f4dd")]
 [Sdk.Reflection.TypeSignatureAttribute(4245605821)]
 [Sdk.Reflection.ArrayNameAttribute("SchedulerPipelineParams[]")]
-public  class SchedulerPipelineParams : global::Frostbite.Reflection.DataContainer
+public  class SchedulerPipelineParams : global::Jallara.Reflection.DataContainer
 {
     /// <summary>
     /// Same name hash as SchedulerSettings.ForceSerialExecutor, but index 0 at offset 0x18 because

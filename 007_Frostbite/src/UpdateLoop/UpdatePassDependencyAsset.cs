@@ -13,7 +13,7 @@ namespace Frostbite.UpdateLoop;
 [Sdk.Reflection.ArrayGuidAttribute("443aa059-47a2-5a35-5eb7-57318a87ae1b")]
 [Sdk.Reflection.TypeSignatureAttribute(1706538463)]
 [Sdk.Reflection.ArrayNameAttribute("UpdatePassDependencyAsset[]")]
-public  class UpdatePassDependencyAsset : global::Frostbite.Reflection.Asset
+public  class UpdatePassDependencyAsset : global::Jallara.Reflection.Asset
 {
     /// <summary>
     /// A standalone record linking a pass to the passes it depends on; it derives from Asset, so

@@ -13,7 +13,7 @@ namespace Frostbite.UpdateLoop;
 [Sdk.Reflection.ArrayGuidAttribute("6dd266e4-691a-df14-c27d-7b986ac50d17")]
 [Sdk.Reflection.TypeSignatureAttribute(1663517156)]
 [Sdk.Reflection.ArrayNameAttribute("UpdatePassParentAsset[]")]
-public  class UpdatePassParentAsset : global::Frostbite.Reflection.Asset
+public  class UpdatePassParentAsset : global::Jallara.Reflection.Asset
 {
     /// <summary>
     /// Same layout as UpdatePassDependencyAsset, but with a single Parent pointer in place of a

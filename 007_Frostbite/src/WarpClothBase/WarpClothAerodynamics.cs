@@ -12,7 +12,7 @@ namespace Frostbite.WarpClothBase
 	[global::Sdk.Reflection.ArrayGuidAttribute("47554702-2363-24e9-5325-64cc824de589")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(2882303643)]
 	[global::Sdk.Reflection.ArrayNameAttribute("WarpClothAerodynamics[]")]
-	public class WarpClothAerodynamics : global::Frostbite.Reflection.DataContainer
+	public class WarpClothAerodynamics : global::Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Only this field has an initializer, so a new instance starts at 5.0 while the other two

@@ -12,7 +12,7 @@ namespace Frostbite.WarpClothBase
 	[global::Sdk.Reflection.ArrayGuidAttribute("b1544182-52f6-4d6a-9c3b-2bdb692fc556")]
 	[global::Sdk.Reflection.ArraySignatureAttribute(1491505381)]
 	[global::Sdk.Reflection.ArrayNameAttribute("WarpClothAnchoring[]")]
-	public class WarpClothAnchoring : global::Frostbite.Reflection.DataContainer
+	public class WarpClothAnchoring : global::Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// This initializer runs whenever the class is constructed, so new containers start at 0.1

@@ -278,7 +278,7 @@ namespace Frostbite.WarpClothBase
     [global::Sdk.Reflection.ArrayGuid("0e92d73b-8032-16e5-0d1a-bc4620d3316a")]
     [global::Sdk.Reflection.ArraySignature((uint)1781440081u)]
     [global::Sdk.Reflection.ArrayName("WarpClothWrappingAsset[]")]
-    public class WarpClothWrappingAsset : global::Frostbite.Reflection.Asset
+    public class WarpClothWrappingAsset : global::Jallara.Reflection.Asset
     {
         [global::Sdk.Reflection.FieldIndex(1)]
         [global::Sdk.Reflection.FieldTypeInfo(99, 32, typeof(global::Frostbite.RenderBase.TextureBaseAsset))]
@@ -305,7 +305,7 @@ namespace Frostbite.WarpClothBase
     [global::Sdk.Reflection.ArrayGuid("0c881658-9e4c-be61-7add-b9f6a28c73e6")]
     [global::Sdk.Reflection.ArraySignature((uint)434945354u)]
     [global::Sdk.Reflection.ArrayName("WarpClothSystemSettings[]")]
-    public class WarpClothSystemSettings : global::Frostbite.Reflection.DataContainer
+    public class WarpClothSystemSettings : global::Jallara.Reflection.DataContainer
     {
         [global::Sdk.Reflection.FieldIndex(9)]
         [global::Sdk.Reflection.FieldTypeInfo((ushort)33287, 24, null)]

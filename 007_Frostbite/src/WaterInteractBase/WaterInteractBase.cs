@@ -755,7 +755,7 @@ namespace Frostbite.WaterInteractBase
 	[Sdk.Reflection.ArrayGuidAttribute("facfe9b2-ed13-84c9-e79f-b9fb05816f85")]
 	[Sdk.Reflection.ArraySignatureAttribute(1108919599U)]
 	[Sdk.Reflection.ArrayNameAttribute("WaterInteractVisibilityMapProcessedResult[]")]
-	public class WaterInteractVisibilityMapProcessedResult: Frostbite.Reflection.DataContainer
+	public class WaterInteractVisibilityMapProcessedResult: Jallara.Reflection.DataContainer
 	{
 		#region Fields
 		/// <summary>

@@ -7,7 +7,7 @@ namespace Frostbite.WidgetLibrary
    /// bytes aligned to 8. The array GUID is the type GUID plus one in its last byte.
    /// </summary>
    [TypeInfo(99, 8, 88), TypeGuid("4f265106-2f21-820a-a850-08ab514b2c58"), TypeSignature(2063941308u), TypeInternalFlags(64), NameHash(4190444889u), ArrayGuid("4f265106-2f21-820a-a850-08ab514b2c59"), ArraySignature(2063941308u), ArrayName("ListBookkeeper[]")]
-   public class ListBookkeeper:Frostbite.Reflection.DataContainer
+   public class ListBookkeeper:Jallara.Reflection.DataContainer
    {
        /// <summary>
        /// The offset 24 places this field after the base container's own data. Changing it moves

@@ -13,7 +13,7 @@ namespace Frostbite.WindBase
     [global::Sdk.Reflection.ArrayGuid("2cd42239-1f9d-d124-fbbe-0c00dd0fea2c")]
     [global::Sdk.Reflection.ArraySignature(2869749996)]
     [global::Sdk.Reflection.ArrayName("WindSystemSettings[]")]
-    public class WindSystemSettings : global::Frostbite.Reflection.DataContainer
+    public class WindSystemSettings : global::Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// Offsets start at 24 because the first 24 bytes of the declared 32-byte size belong to

@@ -309,7 +309,7 @@ namespace Frostbite.WindBase
     [ArraySignature(0x61D4913A)]
     [ArrayName("VectorFieldData[]")]
     [IsAbstract]
-    public class VectorFieldData : Frostbite.Reflection.Asset
+    public class VectorFieldData : Jallara.Reflection.Asset
     {
         /// <summary>
         /// Unlike the VectorFieldBaseData constructor, these initializers leave the attenuation w

@@ -6,7 +6,7 @@ namespace Frostbite.WorldBase
    /// the base asset.
    /// </summary>
    [TypeInfo(99, 8, 32), TypeGuid("c31708d4-200f-bf9e-257b-a6783acd94f3"), TypeSignature(1040724381u), IsAbstract(), TypeInternalFlags(96), NameHash(3358232368u), ArrayGuid("c31708d4-200f-bf9e-257b-a6783acd94f4"), ArraySignature(1040724381u), ArrayName("DestructionVolumeBaseAsset[]")]
-   public class DestructionVolumeBaseAsset:Frostbite.Reflection.Asset
+   public class DestructionVolumeBaseAsset:Jallara.Reflection.Asset
    {
        public DestructionVolumeBaseAsset()
        {

@@ -12,7 +12,7 @@ namespace Frostbite.WorldBase {
 	/// a check.
 	/// </summary>
 	[TypeInfo(99, 8, 56), TypeInternalFlags(96), NameHash(2363411425u), TypeGuid("e45f9df7-a1bf-e8b0-3133-59455fa8a57f"), TypeSignature(2647828719u), ArrayGuid("e45f9df7-a1bf-e8b0-3133-59455fa8a580"), ArraySignature(2647828719u), ArrayName("EcsMeshAssetPipelineParams[]")]
-	public class EcsMeshAssetPipelineParams : Asset { // Frostbite.Reflection.Asset
+	public class EcsMeshAssetPipelineParams : Asset { // Jallara.Reflection.Asset
 		private List<PointerRef> _Materials = new List<PointerRef>();
 
 		private PointerRef _MeshLodGroup;

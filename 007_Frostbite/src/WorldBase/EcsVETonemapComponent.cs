@@ -4,7 +4,7 @@ using Frostbite.RenderBase;
 using Frostbite.Reflection;
 using Sdk.Ebx;
 using Sdk.Reflection;
-using AutoExposureMethod = Frostbite.RenderBase.AutoExposureMethod;
+using AutoExposureMethod = Frostbite.CameraCoreBase.AutoExposureMethod;
 
 namespace Frostbite.WorldBase
 {

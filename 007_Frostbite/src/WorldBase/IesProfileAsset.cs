@@ -11,7 +11,7 @@ namespace Frostbite.WorldBase {
     [Sdk.Reflection.ArrayGuidAttribute("aeb39385-b692-06d2-74b6-e3e9c59382c1")]
     [Sdk.Reflection.ArraySignatureAttribute(3913289572u)]
     [Sdk.Reflection.ArrayNameAttribute("IesProfileAsset[]")]
-    public class IesProfileAsset: Frostbite.Reflection.Asset {
+    public class IesProfileAsset: Jallara.Reflection.Asset {
         private Sdk.Ebx.ResourceRef _SourceResource;
         [Sdk.Reflection.FieldIndexAttribute(1)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)743, 32u, null)]

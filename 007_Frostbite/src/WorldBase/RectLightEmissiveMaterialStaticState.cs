@@ -87,7 +87,7 @@ namespace Frostbite.WorldBase
         /// </summary>
         [FieldIndex(3)]
         [NameHash(2835512965u)]
-        [FieldTypeInfo(99, 24u, typeof(Frostbite.Reflection.Asset))]
+        [FieldTypeInfo(99, 24u, typeof(Jallara.Reflection.Asset))]
         public PointerRef RenderTargetAsset
         {
             get

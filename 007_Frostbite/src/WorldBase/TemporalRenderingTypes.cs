@@ -632,6 +632,7 @@ namespace Frostbite.WorldBase
 	}
 
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.TextureAssetEntityData, which is built instead
 	/// <summary>
 	/// Texture asset reference entity
 	/// </summary>
@@ -678,6 +679,7 @@ namespace Frostbite.WorldBase
 			set { _Realm = value; }
 		}
 	}
+#endif
 	/// <summary>
 	/// This handle declares no fields here even though TypeInfo lists 8 bytes. Its serialized
 	/// contents are not described by these members.

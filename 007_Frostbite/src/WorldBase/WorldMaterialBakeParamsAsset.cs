@@ -17,7 +17,7 @@ namespace Frostbite.WorldBase
 	[ArrayGuid("f4740157-5fcd-2b67-f6b5-766517074f93")]
 	[ArraySignature(3758578820)]
 	[ArrayName("WorldMaterialBakeParamsAsset[]")]
-	public class WorldMaterialBakeParamsAsset : Frostbite.Reflection.Asset
+	public class WorldMaterialBakeParamsAsset : Jallara.Reflection.Asset
 	{
 		[FieldIndex(1)]
 		[FieldTypeInfo((ushort)137, 32, null)]

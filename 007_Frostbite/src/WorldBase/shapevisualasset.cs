@@ -39,6 +39,7 @@ namespace Frostbite.WorldBase
 		private PointerRef _ObjectVariation;
 	}
 	
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.EcsInterop.EcsMeshComponent, which is built instead
 	/// <summary>
 	/// ECS component whose first field starts at offset 24, right after the base component data.
 	/// </summary>
@@ -69,4 +70,5 @@ namespace Frostbite.WorldBase
 		}
 		private EcsPropertyBagEdit _ExtendableStoragePrototype = new EcsPropertyBagEdit();
 	}
+#endif
 }

@@ -51,7 +51,7 @@ namespace Frostbite.WorldRender {
     [Sdk.Reflection.ArrayGuidAttribute("4e465ce7-deda-aa3a-2b57-e6e083741bd7")]
     [Sdk.Reflection.ArraySignatureAttribute(36471355u)]
     [Sdk.Reflection.ArrayNameAttribute("EnlightenState[]")]
-    public class EnlightenState : Frostbite.Reflection.DataContainer {
+    public class EnlightenState : Jallara.Reflection.DataContainer {
         [Sdk.Reflection.FieldIndexAttribute(0)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)33383, 24u, null)]
         [Sdk.Reflection.NameHashAttribute(2527456786u)]
@@ -512,7 +512,7 @@ namespace Frostbite.WorldRender {
     [Sdk.Reflection.ArrayGuidAttribute("f1bebf9b-9e44-cb7f-0804-c216bd0a4190")]
     [Sdk.Reflection.ArraySignatureAttribute(556700846u)]
     [Sdk.Reflection.ArrayNameAttribute("LightProbeSettings[]")]
-    public class LightProbeSettings : Frostbite.Reflection.DataContainer {
+    public class LightProbeSettings : Jallara.Reflection.DataContainer {
         [Sdk.Reflection.FieldIndexAttribute(8)]
         [Sdk.Reflection.FieldTypeInfoAttribute((ushort)32837, 24u, null)]
         [Sdk.Reflection.NameHashAttribute(4248042121u)]

@@ -12,7 +12,7 @@ namespace Frostbite.WorldRender
     [Sdk.Reflection.ArrayGuidAttribute("5f1896c5-77d8-56ef-c58e-ec1391fc51e0")]
     [Sdk.Reflection.ArraySignatureAttribute(1229041562)]
     [Sdk.Reflection.ArrayNameAttribute("GiMaterialSettings[]")]
-    public class GiMaterialSettings : Frostbite.Reflection.DataContainer
+    public class GiMaterialSettings : Jallara.Reflection.DataContainer
     {
         /// <summary>
         /// The field index is 2, but the byte offset of 24 places this field first in layout, ahead

@@ -13,7 +13,7 @@ namespace Frostbite.WorldRender
 	[Sdk.Reflection.ArrayGuid("4e54cb52-fbc2-5cad-6b37-990390a2e7ff")]
 	[Sdk.Reflection.ArraySignature(4111979007u)]
 	[Sdk.Reflection.ArrayName("PersistentSurfaceDamageSettings[]")]
-	public class PersistentSurfaceDamageSettings : Frostbite.Reflection.DataContainer
+	public class PersistentSurfaceDamageSettings : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// Fields without an initializer here start at the language default (0, 0f, false), so a
@@ -218,7 +218,7 @@ namespace Frostbite.WorldRender
 	[Sdk.Reflection.ArrayGuid("dd4b0061-57ca-01c6-66b8-19b2fd50227b")]
 	[Sdk.Reflection.ArraySignature(1519299507u)]
 	[Sdk.Reflection.ArrayName("DestructionVolumeSettings[]")]
-	public class DestructionVolumeSettings : Frostbite.Reflection.DataContainer
+	public class DestructionVolumeSettings : Jallara.Reflection.DataContainer
 	{
 		/// <summary>
 		/// These debug and force-update flags have no initializer, so they default to false, while

@@ -21,7 +21,7 @@ namespace Frostbite.WorldSim
 		/// are added.
 		/// </summary>
 		[Sdk.Reflection.FieldIndex(1)]
-		[Sdk.Reflection.FieldTypeInfo(137, 32u, typeof(Frostbite.Reflection.Asset))]
+		[Sdk.Reflection.FieldTypeInfo(137, 32u, typeof(Jallara.Reflection.Asset))]
 		[Sdk.Reflection.NameHash(813907036u)]
 		public List<Sdk.Ebx.PointerRef> Models { get => _Models; set => _Models = value; }
 		private List<Sdk.Ebx.PointerRef> _Models = new List<Sdk.Ebx.PointerRef>();

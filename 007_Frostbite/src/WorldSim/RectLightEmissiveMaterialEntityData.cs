@@ -26,7 +26,7 @@ namespace Frostbite.WorldSim
 		public ulong ShaderExpressionInstanceKey { get => _ShaderExpressionInstanceKey; set => _ShaderExpressionInstanceKey = value; }
 		private ulong _ShaderExpressionInstanceKey;
 		[Sdk.Reflection.FieldIndex(4)]
-		[Sdk.Reflection.FieldTypeInfo(99, 40u, typeof(Frostbite.Reflection.Asset))]
+		[Sdk.Reflection.FieldTypeInfo(99, 40u, typeof(Jallara.Reflection.Asset))]
 		[Sdk.Reflection.NameHashAttribute(2835512965u)]
 		public Sdk.Ebx.PointerRef RenderTargetAsset { get => _RenderTargetAsset; set => _RenderTargetAsset = value; }
 		private Sdk.Ebx.PointerRef _RenderTargetAsset;

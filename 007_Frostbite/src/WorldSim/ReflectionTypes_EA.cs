@@ -1,5 +1,6 @@
 namespace Frostbite.WorldSim
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ZenbeNor.ShadowOnlyLightEntity, which is built instead
 	/// <summary>
 	/// Abstract runtime type carried only for reflection; it declares no data and cannot be
 	/// instantiated from tools.
@@ -13,6 +14,7 @@ namespace Frostbite.WorldSim
 	public class ShadowOnlyLightEntity : Frostbite.Entity.Entity
 	{
 	}
+#endif
 	/// <summary>
 	/// Fields begin at offset 128, after the inherited VisualEnvironmentComponentData layout, so
 	/// changes to the base type shift these offsets.

@@ -389,7 +389,7 @@ namespace Frostbite.WorldRender {
     [Sdk.Reflection.ArrayGuidAttribute("85257c24-6508-4b81-2950-9c1d4846d5b2")]
     [Sdk.Reflection.ArraySignatureAttribute(3954528445u)]
     [Sdk.Reflection.ArrayNameAttribute("DenseProbesRuntimeConfiguration[]")]
-    public class DenseProbesRuntimeConfiguration : Frostbite.Reflection.DataContainer {
+    public class DenseProbesRuntimeConfiguration : Jallara.Reflection.DataContainer {
         /// <summary>
         /// Fields without an initializer (MaxProbeVolumePromotionsPerFrame, QualityLevel, Override,
         /// GridOverride) start at the .NET default of zero or false. The initialized fields carry

@@ -101,6 +101,7 @@ namespace Frostbite.WorldSim {
 		/// </summary>
 		private Boolean _Enable = true;
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ZenbeNor.PlanarShadowLocatorEntity, which is built instead
 	/// <summary>
 	/// The abstract runtime types below carry no fields and no TypeSignature. They exist only so
 	/// they can be named in the type system.
@@ -108,9 +109,12 @@ namespace Frostbite.WorldSim {
 	[TypeInfo(99, 0, 96), NameHash(4007845586u), TypeGuid("2f49f104-2ba4-6799-1705-1d20df156027"), ArrayGuid("2f49f104-2ba4-6799-1705-1d20df156028"), ArrayName("PlanarShadowLocatorEntity[]"), IsAbstract]
 	public class PlanarShadowLocatorEntity : Frostbite.Entity.Entity {
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ZenbeNor.PlanarShadowLightEntity, which is built instead
 	[TypeInfo(99, 0, 96), NameHash(3478302111u), TypeGuid("63526a34-d141-172e-9294-76a07dcc79ef"), ArrayGuid("63526a34-d141-172e-9294-76a07dcc79f0"), ArrayName("PlanarShadowLightEntity[]"), IsAbstract]
 	public class PlanarShadowLightEntity : Frostbite.Entity.Entity {
 	}
+#endif
 	[TypeInfo(99, 0, 128), NameHash(39987177u), TypeGuid("a79ee1bd-d0cd-7cce-dbc1-6b3ae4a0de01"), ArrayGuid("a79ee1bd-d0cd-7cce-dbc1-6b3ae4a0de02"), ArrayName("OldSpotLightEntity[]"), IsAbstract]
 	public class OldSpotLightEntity : Frostbite.WorldSim.LocalLightEntity {
 	}
@@ -153,6 +157,7 @@ namespace Frostbite.AnimationPhysics {
 		BodyState_t_Static = 1,
 		BodyState_t_KeyFramed = 2
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.ClumpCullingType, which is built instead
 	/// <summary>
 	/// ALL is 0, so a zeroed culling type means ALL.
 	/// </summary>
@@ -162,6 +167,7 @@ namespace Frostbite.AnimationPhysics {
 		ClumpCullingType_NONE = 1,
 		ClumpCullingType_TABLE = 2
 	}
+#endif
 	/// <summary>
 	/// DriveFrameAnim and DriveFrameAnim_t share the same values 0 to 5 member for member. EnumInfo
 	/// ties them to different owning assets, so they stay distinct types with distinct hashes and
@@ -176,6 +182,7 @@ namespace Frostbite.AnimationPhysics {
 		DriveFrameAnim_DriveFrameAnim_AboutChildDrivePosY = 4,
 		DriveFrameAnim_DriveFrameAnim_AboutChildDrivePosZ = 5
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.DriveFrameAnim_t, which is built instead
 	[TypeInfo(49419, 1, 4), NameHash(1697040103u), TypeGuid("6a40dd9b-8a50-1f40-2901-09ee8747c5d4"), TypeSignature(3110705862u), ArrayGuid("6a40dd9b-8a50-1f40-2901-09ee8747c5d5"), ArraySignature(3110705862u), ArrayName("DriveFrameAnim_t[]"), EnumInfo("PhysicsDriveAsset :: DriveFrameAnim_t", false)]
 	public enum DriveFrameAnim_t {
 		DriveFrameAnim_t_NoAnim = 0,
@@ -185,6 +192,8 @@ namespace Frostbite.AnimationPhysics {
 		DriveFrameAnim_t_AboutChildDrivePosY = 4,
 		DriveFrameAnim_t_AboutChildDrivePosZ = 5
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.DriveFrame_t, which is built instead
 	/// <summary>
 	/// The same 0/1 split as JointFrame, but declared for the drive asset.
 	/// </summary>
@@ -193,6 +202,7 @@ namespace Frostbite.AnimationPhysics {
 		DriveFrame_t_DefinedAsPartSpaceFrames = 0,
 		DriveFrame_t_DefinedAsBodySpaceFrames = 1
 	}
+#endif
 	/// <summary>
 	/// The same values as DriveTwistAxisAnim_t. EnumInfo ties the two enums to different assets.
 	/// </summary>
@@ -201,11 +211,14 @@ namespace Frostbite.AnimationPhysics {
 		DriveTwistAxisAnim_DriveTwistAxisAnim_NoAnim = 0,
 		DriveTwistAxisAnim_DriveTwistAxisAnim_FollowPrincipalForceDir = 1
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.DriveTwistAxisAnim_t, which is built instead
 	[TypeInfo(49419, 1, 4), NameHash(2971474999u), TypeGuid("6329a1f6-c954-d174-25f6-2d07558be30d"), TypeSignature(3459201109u), ArrayGuid("6329a1f6-c954-d174-25f6-2d07558be30e"), ArraySignature(3459201109u), ArrayName("DriveTwistAxisAnim_t[]"), EnumInfo("PhysicsDriveAsset :: DriveTwistAxisAnim_t", false)]
 	public enum DriveTwistAxisAnim_t {
 		DriveTwistAxisAnim_t_NoAnim = 0,
 		DriveTwistAxisAnim_t_FollowPrincipalForceDir = 1
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.DriveVersion_t, which is built instead
 	/// <summary>
 	/// Numbering starts at 1 and no member is 0. A default or zeroed value is not a valid drive
 	/// version.
@@ -215,6 +228,7 @@ namespace Frostbite.AnimationPhysics {
 		DriveVersion_t_Isotropic = 1,
 		DriveVersion_t_Anisotropic = 2
 	}
+#endif
 	[TypeInfo(49419, 1, 4), NameHash(2519984356u), TypeGuid("a0a525af-c979-1ecb-5807-90d763a08401"), TypeSignature(2661841818u), ArrayGuid("a0a525af-c979-1ecb-5807-90d763a08402"), ArraySignature(2661841818u), ArrayName("IKTargetAssetType[]")]
 	public enum IKTargetAssetType {
 		IKTargetAssetType_None = 0,
@@ -245,6 +259,7 @@ namespace Frostbite.AnimationPhysics {
 		MuscleLimitAxisSpace_ChildSpace = 2,
 		MuscleLimitAxisSpace_ParentSpace = 4
 	}
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.PhysicsPartRegion, which is built instead
 	/// <summary>
 	/// Members are not listed in value order. Spine is 0, so default(PhysicsPartRegion) is Spine,
 	/// not Generic.
@@ -256,6 +271,8 @@ namespace Frostbite.AnimationPhysics {
 		PhysicsPartRegion_Shoulder = 2,
 		PhysicsPartRegion_Null = 3
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.PhysicsPartRegionV3, which is built instead
 	[TypeInfo(49419, 1, 4), NameHash(687386166u), TypeGuid("f58f24d9-7748-7710-2aa8-3cea9a24b924"), TypeSignature(276556241u), ArrayGuid("f58f24d9-7748-7710-2aa8-3cea9a24b925"), ArraySignature(276556241u), ArrayName("PhysicsPartRegionV3[]")]
 	public enum PhysicsPartRegionV3 {
 		/// <summary>
@@ -267,6 +284,8 @@ namespace Frostbite.AnimationPhysics {
 		PhysicsPartRegionV3_Shoulder = 2,
 		PhysicsPartRegionV3_Animated = 3
 	}
+#endif
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationDrivenRagdoll.SpyingFlag, which is built instead
 	/// <summary>
 	/// The values are bit flags. Each combined member is the OR of single flags: JOINTS_DRIVES is
 	/// 1|2=3, JOINTS_CONTACTS is 1|4=5, DRIVES_CONTACTS is 2|4=6, and ALL is 1|2|4=7. A new single
@@ -283,6 +302,7 @@ namespace Frostbite.AnimationPhysics {
 		SpyingFlag_SPY_DRIVES_CONTACTS = 6,
 		SpyingFlag_SPY_ALL = 7
 	}
+#endif
 	[TypeInfo(49419, 1, 4), NameHash(2984587377u), TypeGuid("3f90801d-65b8-aa42-0cc2-af2a1268bbef"), TypeSignature(3132515460u), ArrayGuid("3f90801d-65b8-aa42-0cc2-af2a1268bbf0"), ArraySignature(3132515460u), ArrayName("SwingType[]"), EnumInfo("PhysicsJointAsset :: SwingType", false)]
 	public enum SwingType {
 		SwingType_SwingLocked = 0,

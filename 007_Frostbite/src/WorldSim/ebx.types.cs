@@ -282,6 +282,7 @@ namespace Frostbite.WorldSim {
         }
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.ShaderParameterEntity, which is built instead
     /// <summary>
     /// Marked abstract for the engine through IsAbstractAttribute, yet the C# class itself is
     /// concrete and can be instantiated. Code that must respect the engine rule has to check the
@@ -297,6 +298,7 @@ namespace Frostbite.WorldSim {
         public ShaderParameterEntity() {
         }
     }
+#endif
 
     /// <summary>
     /// Like ShaderParameterEntity, this type is abstract only by attribute. Its array GUID again
@@ -333,6 +335,7 @@ namespace Frostbite.Audio {
     using System;
     using Sdk.Reflection;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicManager, which is built instead
     /// <summary>
     /// Serves only as a container for the nested type. OriginalNameAttribute records the qualified
     /// name "MusicManager::ArenaCreationParams" that the nesting stands for.
@@ -351,6 +354,7 @@ namespace Frostbite.Audio {
             }
         }
     }
+#endif
 }
 
 namespace Frostbite.Ant {

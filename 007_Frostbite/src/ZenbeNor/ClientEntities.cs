@@ -317,6 +317,7 @@ namespace Frostbite.ZenbeNor
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.ShadowOnlyLightStaticState, which is built instead
 	/// <summary>
 	/// This struct uses TypeInfo 32837, the same code that FieldTypeInfo gives Vec3 and
 	/// ParamDbKeyData elsewhere in this file. A ushort at offset 0 and a byte at offset 2 end at 3,
@@ -372,7 +373,9 @@ namespace Frostbite.ZenbeNor
 			_FieldFlagChanged0 = 0;
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.ShadowOnlyLightDynamicState, which is built instead
 	/// <summary>
 	/// Vec3 takes offsets 0 to 15. ShadowMask is at 16, Contribution at 20, the flag byte at 24 and
 	/// IsKeyLight at 25. That ends at 26, and rounding up to 16-byte alignment gives 32.
@@ -488,7 +491,9 @@ namespace Frostbite.ZenbeNor
 			_IsKeyLight = false;
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.ShadowOnlyLightHandle, which is built instead
 	/// <summary>
 	/// Unlike the other handles, which are 4 bytes with 4-byte alignment, this one is 2 bytes with
 	/// 2-byte alignment.
@@ -506,6 +511,7 @@ namespace Frostbite.ZenbeNor
 		{
 		}
 	}
+#endif
 
 	/// <summary>
 	/// These abstract entity types carry a size only, with no TypeSignature and no fields listed

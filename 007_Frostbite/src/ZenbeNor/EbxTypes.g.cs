@@ -374,6 +374,7 @@ namespace Frostbite.ZenbeNor
 
 namespace Frostbite.QualaRel
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.WeatherEntityData, which is built instead
     /// <summary>
     /// <para>Size: 0x68</para>
     /// <para>Signature: 0x678823AA</para>
@@ -542,7 +543,9 @@ namespace Frostbite.QualaRel
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.WeatherState, which is built instead
     /// <summary>
     /// <para>Size: 0x30</para>
     /// <para>Signature: 0x1A44EC02</para>
@@ -607,7 +610,9 @@ namespace Frostbite.QualaRel
         {
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.WeatherQueryData, which is built instead
     /// <summary>
     /// <para>Size: 0x20</para>
     /// <para>Signature: 0x510DC1F2</para>
@@ -626,6 +631,7 @@ namespace Frostbite.QualaRel
         {
         }
     }
+#endif
 }
 
 #pragma warning restore 0169, 0649

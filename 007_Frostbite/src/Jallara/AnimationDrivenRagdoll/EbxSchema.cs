@@ -7,6 +7,7 @@ using Frostbite.Skeleton;
 using Frostbite.AnimationDrivenRagdoll;
 
 namespace Jallara.AnimationDrivenRagdoll {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationPhysics.MuscleStateControllerAsset, which is built instead
     /// <summary>
     /// Controller asset that holds raw muscle values and a reference to a DOF set list asset; its
     /// two fields are indexes 2 and 3, after those of the base type.
@@ -48,7 +49,9 @@ namespace Jallara.AnimationDrivenRagdoll {
         /// </summary>
         private List<float> _RawMuscleData = new List<float>();
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationPhysics.MuscleData, which is built instead
     /// <summary>
     /// Flat value type holding one set of muscle settings; it has no list or reference members, so
     /// copying it copies all of its data.
@@ -185,6 +188,7 @@ namespace Jallara.AnimationDrivenRagdoll {
         private float _backwardLimit;
         private float _radialLimit;
     }
+#endif
 
     [TypeInfo(99, 8, 104)]
     [TypeInternalFlags(96)]
@@ -371,6 +375,7 @@ namespace Jallara.AnimationDrivenRagdoll {
         private float _SelfCollisionForceThreshold;
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationPhysics.PhysicsCharacterConstraintsAsset, which is built instead
     /// <summary>
     /// Constraint between a parent and a child body part; identifiers default to -1 and axes to
     /// fixed unit vectors, so only the fields that matter for a given joint need to be set.
@@ -575,4 +580,5 @@ namespace Jallara.AnimationDrivenRagdoll {
         private bool _IsLinearEnabled;
         private bool _IsAngularEnabled;
     }
+#endif
 }

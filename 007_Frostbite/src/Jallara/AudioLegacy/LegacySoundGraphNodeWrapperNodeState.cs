@@ -23,7 +23,7 @@ namespace Jallara.AudioLegacy
 	[TypeInternalFlags((UInt16)32)]
 	public struct LegacySoundGraphNodeWrapperNodeState
 	{
-		private Frostbite.Audio.SoundGraphInfo _GraphInfo;
+		private Frostbite.AudioLegacy.SoundGraphInfo _GraphInfo;
 		private PointerRef _Node;
 		private List<LegacySoundGraphNodeWrapperSignalPortInfo> _SignalOutputs;
 		private List<LegacySoundGraphNodeWrapperSignalPortInfo> _SignalInputs;
@@ -37,7 +37,7 @@ namespace Jallara.AudioLegacy
 		[FieldIndex(2)]
 		[NameHash(1825440262U)]
 		[FieldTypeInfo((UInt16)0x0045, (UInt32)0)]
-		public Frostbite.Audio.SoundGraphInfo GraphInfo { get => _GraphInfo; set => _GraphInfo = value; }
+		public Frostbite.AudioLegacy.SoundGraphInfo GraphInfo { get => _GraphInfo; set => _GraphInfo = value; }
 
 		/// <summary>
 		/// Offset 0x38 means the embedded GraphInfo takes 0x38 bytes; changing its layout would
@@ -100,7 +100,7 @@ namespace Jallara.AudioLegacy
 			_GraphValueCount = 0;
 			// The lists and nested struct are created here so a new instance never holds null
 			// collections when it is written out.
-			_GraphInfo = new Frostbite.Audio.SoundGraphInfo();
+			_GraphInfo = new Frostbite.AudioLegacy.SoundGraphInfo();
 			_SignalOutputs = new List<LegacySoundGraphNodeWrapperSignalPortInfo>();
 			_SignalInputs = new List<LegacySoundGraphNodeWrapperSignalPortInfo>();
 			_OutputGraphValueIndices = new List<UInt16>();

@@ -15,7 +15,7 @@ namespace Jallara.ClothSim {
 	public class ClothInstanceObserverEntityData : global::Frostbite.Entity.EntityData {
 		private global::Sdk.Ebx.PointerRef _RenderMeshForWrapping;
 		private uint _ClothIndexInComponent;
-		private global::Jallara.Core.TimeDeltaType _ForcedTimeDeltaType;
+		private global::Frostbite.Entity.TimeDeltaType _ForcedTimeDeltaType;
 		private uint _PrevColliderTransformIndex;
 		private bool _UseGetClothRootTransformCallback;
 		private bool _ForceProcessingModeCallback;
@@ -47,7 +47,7 @@ namespace Jallara.ClothSim {
 		[global::Sdk.Reflection.FieldIndex(6)]
 		[global::Sdk.Reflection.NameHash(1083617693u)]
 		[global::Sdk.Reflection.FieldTypeInfo(33035, 44u)]
-		public global::Jallara.Core.TimeDeltaType ForcedTimeDeltaType {
+		public global::Frostbite.Entity.TimeDeltaType ForcedTimeDeltaType {
 			get { return _ForcedTimeDeltaType; }
 			set { _ForcedTimeDeltaType = value; }
 		}

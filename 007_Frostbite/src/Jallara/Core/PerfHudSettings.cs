@@ -6,6 +6,7 @@ using Sdk.Ebx;
 
 namespace Jallara.Core
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.RuntimeCore.PerfHudSettings, which is built instead
     /// <summary>
     /// Layout is 8-byte aligned, 80 bytes in size; the two strings take offsets 24 and 32 after the
     /// 24-byte base.
@@ -312,6 +313,7 @@ namespace Jallara.Core
         private bool _SimpleSummaryMode;
         private bool _CategorySetsEnable;
     }
+#endif
     /// <summary>
     /// Message type with no fields shown; TypeInfo declares 48 bytes, and the Internal flag 4096
     /// matches the other struct-only types here.

@@ -429,7 +429,7 @@ namespace Jallara.GameShared {
         /// bools.
         /// </summary>
         [Sdk.Reflection.FieldIndexAttribute(9)]
-        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96u, typeof(Frostbite.Audio.LegacyBaseSoundAsset))]
+        [Sdk.Reflection.FieldTypeInfoAttribute((ushort)99, 96u, typeof(Frostbite.AudioLegacy.LegacyBaseSoundAsset))]
         [Sdk.Reflection.NameHashAttribute(1750117288u)]
         public Sdk.Ebx.PointerRef PreInteractionSoundEffect {
             get {

@@ -15,6 +15,7 @@ using Frostbite.Reflection;
 
 namespace Jallara.GameShared
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.CameraRelativeControlData, which is built instead
     /// <summary>
     /// The nineteen fields below use each FieldIndex from 0x00 to 0x12 exactly once, in an order
     /// unrelated to declaration order. ArrayGuid is TypeGuid with its last digit raised by one, and
@@ -245,7 +246,9 @@ namespace Jallara.GameShared
         }
         private bool _VehicleRelativeStrafe;
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.LandingGearLogicData, which is built instead
     [TypeInfo(0x0063, 0x08, 0x0030)]
     [TypeInternalFlags(0x02C0)]
     [NameHash(0x43D04F1Cu)]
@@ -284,7 +287,9 @@ namespace Jallara.GameShared
         }
         private LandingGearConditionData _DeployCondition = new LandingGearConditionData();
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.LandingGearConditionData, which is built instead
     [TypeInfo(0x8045, 0x04, 0x000C)]
     [TypeInternalFlags(0x1000)]
     [NameHash(0xB69CED08u)]
@@ -342,7 +347,9 @@ namespace Jallara.GameShared
             _Velocity = 0;
         }
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.VehicleWaterEffectData, which is built instead
     [TypeInfo(0x0063, 0x10, 0x0030)]
     [TypeInternalFlags(0x240)]
     [NameHash(0xE3CDEF70u)]
@@ -378,6 +385,7 @@ namespace Jallara.GameShared
         }
         private Vec3 _Position = new Vec3();
     }
+#endif
 
     [TypeInfo(0x0063, 0x10, 0x0090)]
     [TypeInternalFlags(0x240)]

@@ -456,6 +456,7 @@ namespace Jallara.GameplayClientServer
 		}
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerRoundOverMessage, which is built instead
 	/// <summary>
 	/// Local message for round over.
 	/// </summary>
@@ -469,7 +470,9 @@ namespace Jallara.GameplayClientServer
 		{
 		}
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameServer.ServerRoundInterruptedMessage, which is built instead
 	/// <summary>
 	/// Local message for round interrupted.
 	/// </summary>
@@ -483,6 +486,7 @@ namespace Jallara.GameplayClientServer
 		{
 		}
 	}
+#endif
 
 	/// <summary>
 	/// Local message for round reset.

@@ -81,6 +81,7 @@ namespace Jallara.GameplaySim
         ColorMixerColorType_Vec4
     }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.ConsumableGroup, which is built instead
     [global::Sdk.Reflection.ArrayGuid("cdec778a-3469-377f-ad37-907782ab91e8")]
     [global::Sdk.Reflection.ArrayName("ConsumableGroup[]")]
     [global::Sdk.Reflection.ArraySignature(2873398810u)]
@@ -105,6 +106,7 @@ namespace Jallara.GameplaySim
         /// </summary>
         ConsumableGroup_Count
     }
+#endif
 
     [global::Sdk.Reflection.ArrayGuid("f9b32bb7-3140-6977-0e27-04012cacce51")]
     [global::Sdk.Reflection.ArrayName("DamageSourceType[]")]

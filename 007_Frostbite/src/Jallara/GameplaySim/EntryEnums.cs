@@ -2,6 +2,7 @@ namespace Jallara.GameplaySim {
     using Jallara.Render;
     using Sdk.Reflection;
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.EntryClass, which is built instead
     /// <summary>
     /// ArrayGuid is TypeGuid plus one in its last hex digit (…b008 to …b009), and ArraySignature
     /// equals TypeSignature, matching the other enums in this file.
@@ -11,20 +12,26 @@ namespace Jallara.GameplaySim {
         ecPrimary = 0,
         ecSecondary = 1
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Controllable.EntryEnterRestriction, which is built instead
     [TypeInfo(49419, 1, 4), NameHashAttribute(1705272975), TypeGuid("c6873451-2e91-fa23-b9ee-f3d470c13a4a"), TypeSignature(1687259016), ArrayGuid("c6873451-2e91-fa23-b9ee-f3d470c13a4b"), ArraySignature(1687259016), ArrayName("EntryEnterRestriction[]"), ArrayTypeInfo(0x89)]
     public enum EntryEnterRestriction : int {
         EntryEnterRestriction_NoRestriction = 0,
         EntryEnterRestriction_OnlyPrimaryEntry = 1
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.EntrySeatType, which is built instead
     [TypeInfo(49419, 1, 4), NameHash(2910327231), TypeGuid("606357f6-11f7-8863-590a-7ee7e087a0e9"), TypeSignature(542171168), ArrayGuid("606357f6-11f7-8863-590a-7ee7e087a0ea"), ArraySignature(542171168), ArrayName("EntrySeatType[]"), ArrayTypeInfo(0x89)]
     public enum EntrySeatType : int {
         EST_Driver = 0,
         EST_Gunner = 1,
         EST_Passenger = 2
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.EntrySpottingSettings, which is built instead
     [TypeInfo(49419, 1, 4), NameHash(508834069), TypeGuid("8f8e4ef0-28f1-765f-5382-77b8590a27c6"), TypeSignature(3019963410), ArrayGuid("8f8e4ef0-28f1-765f-5382-77b8590a27c7"), ArraySignature(3019963410), ArrayName("EntrySpottingSettings[]"), ArrayTypeInfo(0x89)]
     public enum EntrySpottingSettings : int {
         ESSDefault = 0,
@@ -36,7 +43,9 @@ namespace Jallara.GameplaySim {
         /// </summary>
         ESSCount = 3
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldBase.ShaderParameterDataType, which is built instead
     /// <summary>
     /// Numbering differs from TerrainShaderParameterDataType: Bool is 1 here but 0 there. Casting a
     /// value from one enum to the other therefore changes its meaning.
@@ -49,7 +58,9 @@ namespace Jallara.GameplaySim {
         ShaderParameterDataType_Conditional = 3,
         ShaderParameterDataType_Buffer = 4
     }
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.ExampleGameplayShared.SquadId, which is built instead
     [TypeInfo(49419, 1, 4), NameHashAttribute(1731990852), TypeGuid("874554b1-5c09-f607-9431-7bcdc50cfae9"), TypeSignature(415456644), ArrayGuid("874554b1-5c09-f607-9431-7bcdc50cfaea"), ArraySignature(415456644), ArrayName("SquadId[]"), ArrayTypeInfo(0x89)]
     public enum SquadId : int {
         /// <summary>
@@ -94,6 +105,7 @@ namespace Jallara.GameplaySim {
         /// </summary>
         SquadIdCount = 33
     }
+#endif
 
     [TypeInfo(49419, 1, 4), NameHashAttribute(3177168065), TypeGuid("00d0ec99-912d-212f-5eda-2e067aa1b4ba"), TypeSignature(4062793048), ArrayGuid("00d0ec99-912d-212f-5eda-2e067aa1b4bb"), ArraySignature(4062793048), ArrayName("TerrainShaderParameterDataType[]"), ArrayTypeInfo(0x89)]
     public enum TerrainShaderParameterDataType : int {

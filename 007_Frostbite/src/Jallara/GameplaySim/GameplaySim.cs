@@ -328,6 +328,7 @@ namespace Jallara.GameplaySim
 	{
 	}
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.TriggerEntityData, which is built instead
 	[TypeInfo(99, 16, 112)]
 	[TypeInternalFlags(224)]
 	[NameHash(817052075)]
@@ -368,7 +369,9 @@ namespace Jallara.GameplaySim
 		[NameHash(1863558261)]
 		public _Bool RunOnce { get { return _RunOnce; } set { _RunOnce = value; } }
 	}
+#endif
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.CameraEnterAreaTriggerEntityData, which is built instead
 	[TypeInfo(99, 8, 48)]
 	[TypeInternalFlags(224)]
 	[NameHash(4153668017)]
@@ -420,6 +423,7 @@ namespace Jallara.GameplaySim
 		[NameHash(1699336562)]
 		public _Bool AutoStart { get { return _AutoStart; } set { _AutoStart = value; } }
 	}
+#endif
 
 	[TypeInfo(99, 8, 32)]
 	[TypeInternalFlags(96)]

@@ -96,6 +96,7 @@ namespace Jallara.Reflection
 }
 namespace Jallara.Reflection
 {
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplayTimeline.Sqt, which is built instead
 	[TypeGuid("22a52b4f-8bb4-42e2-86cf-f7cb213b667e")]
 	[NameHash(4099381278)]
 	[Sdk.Reflection.TypeInfo( 32837, 16, 48 )]
@@ -136,6 +137,7 @@ namespace Jallara.Reflection
 			_translation = new Vec3();
 		}
 	}
+#endif
 }
 namespace Jallara.Reflection
 {

@@ -319,6 +319,7 @@ namespace Jallara.WidgetLibraryRuntime
     public bool HighlightRowOnHover { get; set; }
   }
 
+#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WidgetLibrary.ListBookkeeper, which is built instead
   /// <summary>
   /// This is a second container with only two handle slots, at offsets 24 and 32.
   /// </summary>
@@ -346,5 +347,6 @@ namespace Jallara.WidgetLibraryRuntime
     [NameHash(1722570105)]
     public EcsEntityHandle MountEntity { get; set; } = new EcsEntityHandle();
   }
+#endif
   
 }
