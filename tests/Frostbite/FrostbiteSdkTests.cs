@@ -47,6 +47,59 @@ public sealed class FrostbiteSdkTests
         Assert.Equal("TypeInfoAttribute_", ClrType("TypeInfoAttribute").Name);
     }
 
+    /// <summary>
+    /// TypeRegistry keeps the first type of a name or name hash; every SDK type (and its array) must be
+    /// the one it returns, and the asset types must derive from the registered Asset.
+    /// </summary>
+    [Fact]
+    public void EachSdkTypeIsTheOneRegisteredForItsNameAndNameHash()
+    {
+        var shadowed = new List<string>();
+        foreach (Type type in TypeRegistry.SdkAssembly!.GetTypes())
+        {
+            if (type.IsGenericTypeDefinition || type.GetCustomAttribute<TypeInfoAttribute>(false) == null && type.GetCustomAttribute<TypeGuidAttribute>(false) == null)
+                continue;
+            Type[] registered = type.GetCustomAttribute<ArrayGuidAttribute>() != null || type.GetCustomAttribute<ArrayNameAttribute>() != null
+                ? [type, typeof(List<>).MakeGenericType(type)] : [type];
+            foreach (Type t in registered)
+            {
+                if (TypeRegistry.GetType(t.GetName())?.ClrType != t || TypeRegistry.GetType(t.GetNameHash())?.ClrType != t)
+                    shadowed.Add($"{t.FullName} ({t.GetName()}, {t.GetNameHash()})");
+            }
+        }
+
+        Assert.Empty(shadowed);
+        Assert.True(TypeRegistry.IsTypeOrSubclassOf(ClrType("SkeletonAsset"), "Asset"));
+        Assert.True(TypeRegistry.IsTypeOrSubclassOf("SkeletonAsset", "DataContainer"));
+    }
+
+    /// <summary>The reader creates SkeletonAsset's RigAsset (an AntRef) by name hash, so it must be the type of that field.</summary>
+    [Fact]
+    public void SkeletonAssetReadsBackFromItsPartition()
+    {
+        object asset = TypeRegistry.CreateInstance("SkeletonAsset")!;
+        Type type = asset.GetType();
+        type.GetProperty("Name")!.SetValue(asset, "characters/skeleton");
+        type.GetProperty("BoneNames")!.SetValue(asset, new List<string> { "Root", "Hips" });
+        ((IEbxInstance)asset).InstanceId = new EbxInstanceId(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000003"), 0);
+        var partition = new EbxPartition((IEbxInstance)asset);
+        partition.SetPartitionGuid(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000004"));
+
+        using var stream = new MemoryStream();
+        using (var writer = BaseEbxPartitionWriter.CreateWriter(stream, null!, Game.FrostbiteVersion, leaveOpen: true))
+            writer.WritePartition(partition);
+        stream.Position = 0;
+        EbxPartition read;
+        using (var reader = BaseEbxPartitionReader.CreateReader(stream, null!, Game.FrostbiteVersion))
+            read = reader.ReadPartition<EbxPartition>();
+
+        Assert.IsType(type, read.PrimaryInstance);
+        object readAsset = read.PrimaryInstance!;
+        Assert.Equal("characters/skeleton", type.GetProperty("Name")!.GetValue(readAsset));
+        Assert.Equal(["Root", "Hips"], (List<string>)type.GetProperty("BoneNames")!.GetValue(readAsset)!);
+        Assert.IsType(type.GetProperty("RigAsset")!.PropertyType, type.GetProperty("RigAsset")!.GetValue(readAsset));
+    }
+
     /// <summary>Field metadata reads back the same whichever of the generated spellings a file uses.</summary>
     [Theory]
     [InlineData("MessageCenter_DataFieldDefinition", "IsArray", 1, 16u, MemberInfoFlags.TypeCode.Boolean, 1533724579u)] // positional
