@@ -308,11 +308,6 @@ namespace Frostbite.AnimationExpressions
 
 namespace Frostbite.AnimationFIFA
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationTORMETRO.IGateNodeDistillPolicy, which is built instead
-	public interface IGateNodeDistillPolicy
-	{
-	}
-#endif
 
 	public class MBWarpFIFAGenericContactCommonData : Jallara.Reflection.DataContainer
 	{
@@ -344,11 +339,6 @@ namespace Frostbite.AnimationInteractionToolKit
 
 namespace Frostbite.AnimationLocomotion
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationStateflow.IMoveGroupAsset, which is built instead
-	public interface IMoveGroupAsset
-	{
-	}
-#endif
 
 	public interface IWarpInitializer
 	{
@@ -393,11 +383,6 @@ namespace Frostbite.AnimationMotionSynthesis
 	{
 	}
 
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AnimationStateflow.ISuperLayersEntryProvider, which is built instead
-	public interface ISuperLayersEntryProvider
-	{
-	}
-#endif
 }
 
 namespace Frostbite.AnimationMusculature
@@ -479,11 +464,6 @@ namespace Frostbite.AnimationTORMETROPhysicsBase
 
 namespace Frostbite.AssetGraphEntityShared
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.Core.PropertyConnection, which is built instead
-	public struct PropertyConnection
-	{
-	}
-#endif
 }
 
 namespace Frostbite.Audio
@@ -579,12 +559,6 @@ namespace Frostbite.Destruction
 	{
 	}
 
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.HealthComponent, which is built instead
-	public interface HealthComponent
-	{
-	}
-#endif
-
 	public interface IDynamicSpawnCallback
 	{
 	}
@@ -641,11 +615,6 @@ namespace Frostbite.Entity
 
 namespace Frostbite.ExampleGameplayClient
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameCommon.CharacterEntity, which is built instead
-	public interface CharacterEntity
-	{
-	}
-#endif
 
 	public interface IHasPersonView
 	{
@@ -662,11 +631,6 @@ namespace Frostbite.ExampleGameplayCommon
 	{
 	}
 
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameCommon.ExplosionEntity, which is built instead
-	public class ExplosionEntity : Frostbite.Reflection.DataContainer
-	{
-	}
-#endif
 }
 
 namespace Frostbite.ExampleGameplayShared
@@ -675,21 +639,9 @@ namespace Frostbite.ExampleGameplayShared
 	{
 	}
 
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AntEntryIdEnum, which is built instead
-	public enum AntEntryIdEnum
-	{
-	}
-#endif
-
 	public enum FactionId
 	{
 	}
-
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.FadeTrackKeyframeType, which is built instead
-	public enum FadeTrackKeyframeType
-	{
-	}
-#endif
 
 	public enum MapMarkerType
 	{
@@ -880,11 +832,6 @@ namespace Frostbite.GameplaySim
 
 namespace Frostbite.GameplayTimeline
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.IAnimatableProvider, which is built instead
-	public interface IAnimatableProvider
-	{
-	}
-#endif
 }
 
 namespace Frostbite.GameplayWorldSim
@@ -907,11 +854,6 @@ namespace Frostbite.Interact
 
 namespace Frostbite.LegacyUIShared
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIAutoScrollTextSettings, which is built instead
-	public struct UIAutoScrollTextSettings
-	{
-	}
-#endif
 }
 
 namespace Frostbite.LiveStream
@@ -1255,11 +1197,6 @@ namespace Frostbite.WorldBase
 	{
 	}
 
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.WorldSim.LensFlareElement, which is built instead
-	public struct LensFlareElement
-	{
-	}
-#endif
 }
 
 namespace Frostbite.WorldSim
@@ -1324,20 +1261,10 @@ namespace Frostbite.Elrinor
 
 namespace Frostbite.ExampleGameplayShared
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.PersistenceGameType, which is built instead
-	public enum PersistenceGameType
-	{
-	}
-#endif
 }
 
 namespace Frostbite.FifaIndicatorSystemShared
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TormetroIndicatorSystemShared.CommonWidgetData, which is built instead
-	public struct CommonWidgetData
-	{
-	}
-#endif
 
 	public struct PrecisionPassIndicatorFrame
 	{

@@ -108,26 +108,7 @@ namespace Frostbite.AnimationCharacterInteraction
 
 namespace Frostbite.Audio
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicPhraseSelectionType, which is built instead
-	public enum MusicPhraseSelectionType
-	{
-		MusicPhraseSelectionType_Sequential,
-	}
-#endif
 
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.MusicPlaylistType, which is built instead
-	public enum MusicPlaylistType
-	{
-		MusicPlaylistType_Shuffle,
-	}
-#endif
-
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.AudioLegacy.SimpleTransformOperation, which is built instead
-	public enum SimpleTransformOperation
-	{
-		SimpleTransformOperation_Multiply,
-	}
-#endif
 }
 
 namespace Frostbite.AudioCore
@@ -256,39 +237,12 @@ namespace Frostbite.Emitter
 
 namespace Frostbite.ExampleGameplayShared
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.AreaTriggerInclude, which is built instead
-	public enum AreaTriggerInclude
-	{
-		ATPlayers,
-		ATAll,
-	}
-#endif
-
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.BuoyantParts, which is built instead
-	public enum BuoyantParts
-	{
-		BuoyantPart_Hips,
-	}
-#endif
 
 	public enum ForceCondition
 	{
 		FCNever,
 	}
 
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.HitReactionType, which is built instead
-	public enum HitReactionType
-	{
-		HRT_Body,
-	}
-#endif
-
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.UIPartIdentifier, which is built instead
-	public enum UIPartIdentifier
-	{
-		HCI_None,
-	}
-#endif
 }
 
 namespace Frostbite.FifaPhysicsShared
@@ -306,12 +260,6 @@ namespace Frostbite.FifaPhysicsShared
 
 namespace Frostbite.GameBase
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIScreenProjectionMode, which is built instead
-	public enum UIScreenProjectionMode
-	{
-		UIScreenProjectionMode_Default,
-	}
-#endif
 }
 
 namespace Frostbite.GameShared
@@ -337,13 +285,6 @@ namespace Frostbite.GameShared
 		PersistentValueHistoryType_None,
 	}
 
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameplaySim.RichPresencePropertyType, which is built instead
-	public enum RichPresencePropertyType
-	{
-		RichPresencePropertyType_Float,
-	}
-#endif
-
 	public enum UIPartIdentifier
 	{
 		HCI_None,
@@ -366,12 +307,6 @@ namespace Frostbite.GameSharedUI
 
 namespace Frostbite.GameplaySim
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameShared.PersistentValueHistoryType, which is built instead
-	public enum PersistentValueHistoryType
-	{
-		PersistentValueHistoryType_None,
-	}
-#endif
 
 	public enum RichPresencePropertyType
 	{
@@ -381,41 +316,15 @@ namespace Frostbite.GameplaySim
 
 namespace Frostbite.GameplayTimeline
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.TimelineGameplay.ANTClipEndRule, which is built instead
-	public enum ANTClipEndRule
-	{
-		ANTClipEndRule_Invalid,
-		ANTClipEndRule_PlayIndefinitely,
-	}
-#endif
 }
 
 namespace Frostbite.LegacyUIBase
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIScreenProjectionMode, which is built instead
-	public enum UIScreenProjectionMode
-	{
-		UIScreenProjectionMode_Default,
-	}
-#endif
 }
 
 namespace Frostbite.LegacyUIShared
 {
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIScreenProjectionMode, which is built instead
-	public enum UIScreenProjectionMode
-	{
-		UIScreenProjectionMode_Default,
-	}
-#endif
 
-#if REPEATED_ENGINE_TYPE // repeat of Frostbite.GameSharedUI.UIScreenRenderingPass, which is built instead
-	public enum UIScreenRenderingPass
-	{
-		UIScreenRenderingPass_BelowFlash,
-		UIScreenRenderingPass_RenderTarget,
-	}
-#endif
 }
 
 namespace Frostbite.RenderBase
