@@ -7,7 +7,8 @@ namespace Editor.Lib.Audio.NewWave;
 /// <summary>
 /// Reads a NewWave resource: a sample bank, then, in banks with the metadata trailer, the EBX
 /// instance GUID and the bank id. The chunk GUIDs are in the Chunks data set; the resource metadata
-/// of such banks (see <see cref="NewWaveResourceWriter"/>) holds the bank size and chunk count.
+/// of such banks (see <see cref="NewWaveResourceWriter"/>) holds the bank size and chunk count, so
+/// <c>meta</c> carries nothing the reader needs.
 /// </summary>
 public static class NewWaveResourceReader
 {
@@ -59,7 +60,7 @@ public static class NewWaveResourceReader
         DataSet? selectionParameters = resource.GetDataSet("SelectionParameters");
         uint[] parameterIds = selectionParameters?.GetColumn("ParameterId")?.Values.Select(value => (uint)NewWaveResource.ToUInt64(value)).ToArray() ?? [];
 
-        var result = new NewWaveResource(bank.BankId, bank.ProjectId, ReadVariations(resource, hasMetadataTrailer ? meta : null), known, unknown)
+        var result = new NewWaveResource(bank.BankId, bank.ProjectId, ReadVariations(resource), known, unknown)
         {
             EbxInstanceGuid = ebxInstanceGuid,
             TrailerBankId = trailerBankId,
@@ -71,28 +72,7 @@ public static class NewWaveResourceReader
         return result;
     }
 
-    /// <summary>
-    /// Chunk GUIDs that metadata longer than its bank size and chunk count carries, 16 bytes per
-    /// chunk; the 16 bytes of a resource's metadata have room for none.
-    /// </summary>
-    internal static Guid[] ReadChunkIds(byte[]? meta)
-    {
-        if (meta is null || meta.Length < 8)
-        {
-            return [];
-        }
-
-        int count = (int)Math.Min(BinaryPrimitives.ReadUInt32LittleEndian(meta.AsSpan(4)), (uint)((meta.Length - 8) / 16));
-        var ids = new Guid[count];
-        for (int i = 0; i < count; i++)
-        {
-            ids[i] = new Guid(meta.AsSpan(8 + i * 16, 16));
-        }
-
-        return ids;
-    }
-
-    private static List<Variation> ReadVariations(NewWaveResource resource, byte[]? meta)
+    private static List<Variation> ReadVariations(NewWaveResource resource)
     {
         var result = new List<Variation>();
         DataSet? variations = resource.GetDataSet("Variations");
@@ -104,7 +84,6 @@ public static class NewWaveResourceReader
 
         DataSet? chunks = resource.GetDataSet("Chunks");
         DataSet? selection = resource.GetDataSet("Selection");
-        Guid[] metaChunkIds = ReadChunkIds(meta);
 
         DataSetColumn? segmentIndexColumn = segments.GetColumn("SegmentIndex");
         DataSetColumn? samplesOffsetColumn = segments.GetColumn("SamplesOffset");
@@ -152,11 +131,6 @@ public static class NewWaveResourceReader
                     chunkReference.ChunkSize = (long)NewWaveResource.ToUInt64(size);
                     break;
                 }
-            }
-
-            if (chunkReference.ChunkId == Guid.Empty && chunkIndex < (ulong)metaChunkIds.Length)
-            {
-                chunkReference.ChunkId = metaChunkIds[chunkIndex];
             }
 
             ulong first = firstSegmentColumn is null ? 0 : NewWaveResource.ToUInt64(firstSegmentColumn.Values[row]);
