@@ -1,6 +1,8 @@
 using System.Text;
+using Editor.Lib.Exporters;
 using Sdk;
 using Sdk.Ebx;
+using Sdk.Games;
 using Sdk.Managers;
 using Sdk.Reflection;
 using Sdk.Resources;
@@ -44,5 +46,41 @@ public sealed class CompiledLuaImporterTests
 
         var stored = new CompiledLuaResource(assets.GetResStream(assets.GetResEntry(rid))!);
         Assert.Equal(("main", "print('new')"), (stored.SignatureName, Encoding.UTF8.GetString(stored.Payload)));
+    }
+
+    /// <summary>A .lua file imported into a bytecode resource of a game on FC26's Frostbite version is
+    /// compiled by LuaDec (its stand-in off Windows) with int and size_t of 8 bytes, and the text export
+    /// gives the source back; a syntax error is refused.</summary>
+    [Fact]
+    public async Task LuaSourceIsCompiledIntoABytecodeResource_AndExportsAsText()
+    {
+        const ulong rid = 0x0fed_cba9_8765_4321;
+        TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);
+        var original = new CompiledLuaResource(new MemoryStream(new byte[26])) { IsByteCode = true, SignatureName = "main", Payload = [0x1b, (byte)'L', (byte)'u', (byte)'a', 0x51] };
+        using var originalData = new MemoryStream();
+        original.Write(originalData);
+
+        using var folder = new GameFolder();
+        folder.SbEbx.Add(new GameFolder.Ebx("test/scripts/main", GameFolder.EbxData("test/scripts/main", out _)));
+        folder.SbRes.Add(new GameFolder.Res("test/scripts/main_lua", (uint)ResourceType.CompiledLuaResource, rid, new byte[16], originalData.ToArray()));
+        folder.Build();
+        var (assets, _, _) = await GameAssetManagerTests.LoadAsync(folder);
+        Assert.Equal(new FC26GameInfo().FrostbiteVersion, assets.FrostbiteVersion);
+
+        string script = Path.Combine(folder.BasePath, "main.lua");
+        await File.WriteAllTextAsync(script, "print('hello')");
+        var partition = new EbxPartition(new EditorTestLuaAsset { CompiledLuaResource = rid, InstanceId = new EbxInstanceId(Guid.NewGuid(), 0) });
+        var entry = assets.GetEbxEntry("test/scripts/main")!;
+        await CompiledLuaImporter.ImportAsync(assets, entry, partition, script);
+
+        var stored = new CompiledLuaResource(assets.GetResStream(assets.GetResEntry(rid))!);
+        Assert.True(stored.IsByteCode);
+        Assert.Equal(new byte[] { 0x1b, (byte)'L', (byte)'u', (byte)'a', 0x51, 0, 1, 8, 8 }, stored.Payload[..9]);
+        using var text = new MemoryStream();
+        await CompiledLuaExporter.ExportAsync(assets, partition, text);
+        Assert.Equal("print('hello')", Encoding.UTF8.GetString(text.ToArray()));
+
+        await File.WriteAllTextAsync(script, "print(");
+        await Assert.ThrowsAsync<InvalidOperationException>(() => CompiledLuaImporter.ImportAsync(assets, entry, partition, script));
     }
 }

@@ -100,7 +100,8 @@ public sealed partial class CompiledLuaResource {
 			reader.Position += nLoadParams * 2 + 2;
 		}
 
-		int size = reader.ReadInt32LittleEndian();
+		// Lua 5.1's header byte 8 gives the size field's width (size_t): 8 bytes from V2020_0 on.
+		int size = fourthByte == 51 && Payload[8] == 8 ? (int)reader.ReadInt64LittleEndian() : reader.ReadInt32LittleEndian();
 
 		// The stored size includes a terminator, which is not read.
 		return reader.ReadSizedAsciiString(size - 1);
