@@ -23,28 +23,33 @@ public sealed class EditorTestLuaAsset : IEbxInstance
 [Collection("TypeRegistry")]
 public sealed class CompiledLuaImporterTests
 {
+    private const ulong Rid = 0x1234_5678_9abc_def0;
+
+    /// <summary>Writes <paramref name="original"/> as the resource of the Lua asset test/scripts/main into
+    /// <paramref name="folder"/> and loads the game the way the editor does.</summary>
+    private static async Task<AssetManager> LoadWithLuaAsync(GameFolder folder, CompiledLuaResource original)
+    {
+        TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);
+        using var originalData = new MemoryStream();
+        original.Write(originalData);
+        folder.SbEbx.Add(new GameFolder.Ebx("test/scripts/main", GameFolder.EbxData("test/scripts/main", out _)));
+        folder.SbRes.Add(new GameFolder.Res("test/scripts/main_lua", (uint)ResourceType.CompiledLuaResource, Rid, new byte[16], originalData.ToArray()));
+        folder.Build();
+        return (await GameAssetManagerTests.LoadAsync(folder)).Assets;
+    }
+
     [Fact]
     public async Task ImportedLuaSourceIsStoredInTheResource()
     {
-        const ulong rid = 0x1234_5678_9abc_def0;
-        TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);
-        var original = new CompiledLuaResource(new MemoryStream(new byte[26])) { SignatureName = "main", Payload = Encoding.UTF8.GetBytes("print('old')") };
-        using var originalData = new MemoryStream();
-        original.Write(originalData);
-
         using var folder = new GameFolder();
-        folder.SbEbx.Add(new GameFolder.Ebx("test/scripts/main", GameFolder.EbxData("test/scripts/main", out _)));
-        folder.SbRes.Add(new GameFolder.Res("test/scripts/main_lua", (uint)ResourceType.CompiledLuaResource, rid, new byte[16], originalData.ToArray()));
-        folder.Build();
-
-        var (assets, _, _) = await GameAssetManagerTests.LoadAsync(folder);
+        var assets = await LoadWithLuaAsync(folder, new CompiledLuaResource(new MemoryStream(new byte[26])) { SignatureName = "main", Payload = Encoding.UTF8.GetBytes("print('old')") });
 
         string script = Path.Combine(folder.BasePath, "main.lua");
         await File.WriteAllTextAsync(script, "print('new')");
-        var partition = new EbxPartition(new EditorTestLuaAsset { CompiledLuaResource = rid, InstanceId = new EbxInstanceId(Guid.NewGuid(), 0) });
+        var partition = new EbxPartition(new EditorTestLuaAsset { CompiledLuaResource = Rid, InstanceId = new EbxInstanceId(Guid.NewGuid(), 0) });
         await CompiledLuaImporter.ImportAsync(assets, assets.GetEbxEntry("test/scripts/main")!, partition, script);
 
-        var stored = new CompiledLuaResource(assets.GetResStream(assets.GetResEntry(rid))!);
+        var stored = new CompiledLuaResource(assets.GetResStream(assets.GetResEntry(Rid))!);
         Assert.Equal(("main", "print('new')"), (stored.SignatureName, Encoding.UTF8.GetString(stored.Payload)));
     }
 
@@ -54,26 +59,17 @@ public sealed class CompiledLuaImporterTests
     [Fact]
     public async Task LuaSourceIsCompiledIntoABytecodeResource_AndExportsAsText()
     {
-        const ulong rid = 0x0fed_cba9_8765_4321;
-        TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);
-        var original = new CompiledLuaResource(new MemoryStream(new byte[26])) { IsByteCode = true, SignatureName = "main", Payload = [0x1b, (byte)'L', (byte)'u', (byte)'a', 0x51] };
-        using var originalData = new MemoryStream();
-        original.Write(originalData);
-
         using var folder = new GameFolder();
-        folder.SbEbx.Add(new GameFolder.Ebx("test/scripts/main", GameFolder.EbxData("test/scripts/main", out _)));
-        folder.SbRes.Add(new GameFolder.Res("test/scripts/main_lua", (uint)ResourceType.CompiledLuaResource, rid, new byte[16], originalData.ToArray()));
-        folder.Build();
-        var (assets, _, _) = await GameAssetManagerTests.LoadAsync(folder);
+        var assets = await LoadWithLuaAsync(folder, new CompiledLuaResource(new MemoryStream(new byte[26])) { IsByteCode = true, SignatureName = "main", Payload = [0x1b, (byte)'L', (byte)'u', (byte)'a', 0x51] });
         Assert.Equal(new FC26GameInfo().FrostbiteVersion, assets.FrostbiteVersion);
 
         string script = Path.Combine(folder.BasePath, "main.lua");
         await File.WriteAllTextAsync(script, "print('hello')");
-        var partition = new EbxPartition(new EditorTestLuaAsset { CompiledLuaResource = rid, InstanceId = new EbxInstanceId(Guid.NewGuid(), 0) });
+        var partition = new EbxPartition(new EditorTestLuaAsset { CompiledLuaResource = Rid, InstanceId = new EbxInstanceId(Guid.NewGuid(), 0) });
         var entry = assets.GetEbxEntry("test/scripts/main")!;
         await CompiledLuaImporter.ImportAsync(assets, entry, partition, script);
 
-        var stored = new CompiledLuaResource(assets.GetResStream(assets.GetResEntry(rid))!);
+        var stored = new CompiledLuaResource(assets.GetResStream(assets.GetResEntry(Rid))!);
         Assert.True(stored.IsByteCode);
         Assert.Equal(new byte[] { 0x1b, (byte)'L', (byte)'u', (byte)'a', 0x51, 0, 1, 8, 8 }, stored.Payload[..9]);
         using var text = new MemoryStream();
