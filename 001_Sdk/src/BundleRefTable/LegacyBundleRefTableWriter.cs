@@ -161,6 +161,10 @@ public static class LegacyBundleRefTableWriter
             }
         }
 
+        // Shared bundles that no bundle ref reaches, with any ancestors not yet emitted.
+        for (int i = 0; i < brt.SharedBundles.Count; i++)
+            EmitSharedChain(i);
+
         // Orphans — assets that no lookup assigns to a bundle ref.
         foreach (int assetIndex in orphans)
         {
