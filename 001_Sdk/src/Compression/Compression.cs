@@ -558,7 +558,7 @@ public static class Compression
     // Mip offsets are only recorded when a block boundary lands exactly on a mip boundary, counted
     // from the texture start. The first mip end sets both slots, so slot 1 keeps that value unless
     // a later boundary matches the end of the second mip.
-    if (totalBytesRead + offset == texture.MipmapSizes[0])
+    if (totalBytesRead - offset == texture.MipmapSizes[0])
     {
       // The value is the compressed byte count up to the boundary, headers included. The checked
       // cast throws if it no longer fits a uint.
@@ -566,7 +566,7 @@ public static class Compression
       texture.CompressedChunkOffsets[0] = compressedOffset;
       texture.CompressedChunkOffsets[1] = compressedOffset;
     }
-    else if (totalBytesRead + offset == texture.MipmapSizes[0] + texture.MipmapSizes[1])
+    else if (totalBytesRead - offset == texture.MipmapSizes[0] + texture.MipmapSizes[1])
     {
       texture.CompressedChunkOffsets[1] = checked((uint)totalBytesWritten);
     }
