@@ -19,8 +19,8 @@ namespace Sdk.Compression.Huffman
         /// </summary>
         public uint[] Data { get { return _buf.AsSpan(0, _wordCount).ToArray(); } }
 
-        // Codes are indexed by symbol in a dense table instead of being hashed; the map is only
-        // used when the tree reports no maximum symbol.
+        // Codes are indexed by symbol in a dense table instead of being hashed; the map is
+        // used when the tree reports no maximum symbol, or for symbols outside the table.
         private readonly Dictionary<int, HuffmanCode> _codeMap = new Dictionary<int, HuffmanCode>();
         private readonly HuffmanCode[] _codeVec = Array.Empty<HuffmanCode>();
         // Symbols whose codes fit in a single 32-bit word are encoded directly in these tables,
@@ -107,7 +107,11 @@ namespace Sdk.Compression.Huffman
             if (_fastLen is not null)
             {
                 if ((uint)symbol >= (uint)_fastLen.Length)
+                {
+                    if (_codeMap.TryGetValue(symbol, out var wideCode))
+                        EmitCode(wideCode);
                     return;
+                }
 
                 int length = _fastLen[symbol];
                 if (length == 0)
@@ -202,6 +206,10 @@ namespace Sdk.Compression.Huffman
                     {
                         // code copy  (copy constructor call)
                         _codeVec[node.Symbol] = new HuffmanCode(code);
+                    }
+                    else
+                    {
+                        _codeMap[node.Symbol] = new HuffmanCode(code);
                     }
                 }
                 else
