@@ -43,7 +43,7 @@ public sealed class HuffmanTree
       return;
     }
 
-    if (_maxSymbol < 0)
+    if (_symbolVec.Length == 0)
     {
       foreach (var ch in text)
       {
@@ -75,7 +75,7 @@ public sealed class HuffmanTree
 
   public void CountSymbol(int symbol)
   {
-    if (_maxSymbol >= 0 && symbol <= _maxSymbol)
+    if (_symbolVec.Length != 0 && symbol <= _maxSymbol)
     {
       _symbolVec[symbol]++;
     }
