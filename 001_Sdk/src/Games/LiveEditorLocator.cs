@@ -65,7 +65,9 @@ public static class LiveEditorLocator
         {
             try
             {
-                using var rootKey = Registry.LocalMachine.OpenSubKey($@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}");
+                using var rootKey = Registry.LocalMachine.OpenSubKey(gameInfo.DataVersion < DataVersion.FC25
+                    ? $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}\Dir"
+                    : $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}");
                 // A missing key gives null here, which ResolveAutorunFolder treats like a missing
                 // "Data Dir".
                 return ResolveAutorunFolder(gameInfo, rootKey);
