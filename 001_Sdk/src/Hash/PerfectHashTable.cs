@@ -137,9 +137,15 @@ public partial class PerfectHashTable<TKey, TValue>
 
         var keys = new TKey[count];
         var values = new TValue[count];
+        var seenKeys = new HashSet<TKey>();
 
         for (int i = 0; i < count; i++)
         {
+            if (!seenKeys.Add(input[i].Key))
+            {
+                throw new ArgumentException($"An item with the same key has already been added. Key: {input[i].Key}", nameof(input));
+            }
+
             keys[i] = input[i].Key;
             values[i] = input[i].Value;
         }
