@@ -485,7 +485,7 @@ public partial class FileReader : IDisposable
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public bool ReadBoolean() => BaseStream.ReadByte() != 0;
+    public bool ReadBoolean() => ReadByte() != 0;
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public byte[] ReadBytes(int count) => BaseStream.ReadBytes(count);
