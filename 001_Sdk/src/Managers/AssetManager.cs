@@ -1246,8 +1246,9 @@ public sealed class AssetManager
         ArgumentNullException.ThrowIfNull(entry);
 
         // A modification that has a partition but no bytes yet has no compressed form to return,
-        // so null is returned instead of falling back to game data.
-        if (entry.Modification != null && entry.Modification.Data == null)
+        // so null is returned instead of falling back to game data, unless the original data of a
+        // game asset was asked for.
+        if (entry.Modification != null && entry.Modification.Data == null && (!originalData || entry.IsAdded))
         {
             return null;
         }
