@@ -399,9 +399,9 @@ public sealed class MeshSubset
             }
             else
             {
-                // For pre-2024.1.2 versions the value read is written back, so its flag bits
-                // survive the round trip.
-                writer.WriteUInt16LittleEndian(_bonesPerVertexAndFlags);
+                // For pre-2024.1.2 versions the upper bits read are written back, so its flag bits
+                // survive the round trip, and the low nibble carries the current bones per vertex.
+                writer.WriteUInt16LittleEndian((ushort)((_bonesPerVertexAndFlags & 0xFFF0) | (_bonesPerVertex & 0xF)));
             }
 
             // Narrowed to 16 bits in the 2020+ layout, while the 2019.0 layout writes all 32 bits.
@@ -414,7 +414,7 @@ public sealed class MeshSubset
             writer.WriteUInt32LittleEndian(VertexCount);
             writer.WriteUInt32LittleEndian(_unknown2);
 
-            if (fbv >= FrostbiteVersions.V2021_2_0)
+            if (fbv == FrostbiteVersions.V2021_2_0 || fbv >= FrostbiteVersions.V2022_2_1)
             {
                 writer.WriteBytes(_unknownAfterVertexData);
 
@@ -499,8 +499,9 @@ public sealed class MeshSubset
                 writer.WriteUInt32LittleEndian(_startIndexCopy);
                 writer.WriteUInt32LittleEndian(MaterialNameHash);
                 writer.WriteBytes(_unknownTrailerData);
-                // Only the low byte is written, matching the single byte read for 2024.1.2+.
-                writer.Write((byte)_bonesPerVertexAndFlags);
+                // Only the low byte is written, matching the single byte read for 2024.1.2+; its
+                // low nibble carries the current bones per vertex.
+                writer.Write((byte)((_bonesPerVertexAndFlags & 0xF0) | (_bonesPerVertex & 0xF)));
                 writer.Write(_unknownBeforeSurfaceArea);
                 writer.WriteSingleLittleEndian(SurfaceArea);
                 writer.WriteBytes(_unknownAfterSurfaceArea);
