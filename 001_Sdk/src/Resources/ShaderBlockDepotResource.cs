@@ -27,7 +27,16 @@ public sealed partial class ShaderBlockDepotResource
 		public ulong KeyHash
 		{
 			get => _owner.ReadUInt64(_offset);
-			set => _owner.WriteUInt64(_offset, value);
+			set
+			{
+				ulong oldKey = _owner.ReadUInt64(_offset);
+				if (oldKey == value)
+					return;
+				if (!_owner._entriesByKey.TryAdd(value, this))
+					throw new InvalidOperationException($"ShaderBlockDepotResource already contains entry key 0x{value:X16}.");
+				_owner._entriesByKey.Remove(oldKey);
+				_owner.WriteUInt64(_offset, value);
+			}
 		}
 
 		public Block Block { get; }
