@@ -55,7 +55,7 @@ namespace Mod_Manager
             : this(name, type, merge)
         {
             AddMod(firstMod!);
-            AddMod(secondMod!);
+            if (secondMod != null) AddMod(secondMod);
         }
 
         /// <summary>
