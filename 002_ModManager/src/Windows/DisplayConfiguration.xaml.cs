@@ -2,6 +2,7 @@ namespace Mod_Manager.Windows
 {
     using System.Windows;
     using System.Windows.Controls;
+    using System.Windows.Media;
     using MahApps.Metro.IconPacks;
     using Mod_Manager.Settings;
     using Sdk;
@@ -100,12 +101,12 @@ namespace Mod_Manager.Windows
         private void RestoreDefaultButton_Click(object sender, RoutedEventArgs e)
         {
             // Only the resolution differs from the GameSettings defaults. SystemParameters reports
-            // device-independent units and the cast truncates: a 2560-pixel-wide screen at 150%
-            // scaling gives 1706.67, stored as 1706.
+            // device-independent units, so they are scaled by the DPI to get the pixel size.
+            DpiScale dpi = VisualTreeHelper.GetDpi(this);
             GameSettings settings = new ()
             {
-                ResolutionWidth = (int)SystemParameters.PrimaryScreenWidth,
-                ResolutionHeight = (int)SystemParameters.PrimaryScreenHeight,
+                ResolutionWidth = (int)System.Math.Round(SystemParameters.PrimaryScreenWidth * dpi.DpiScaleX),
+                ResolutionHeight = (int)System.Math.Round(SystemParameters.PrimaryScreenHeight * dpi.DpiScaleY),
             };
 
             // This control applies nothing itself. Without a subscriber the click has no effect.
