@@ -27,6 +27,7 @@ public sealed class ChunkFileManifestWriter
         ArgumentNullException.ThrowIfNull(manifest);
 
         FileWriter writer = new(stream, leaveOpen: false);
+        long headerPosition = writer.Position;
 
         // Only a capacity hint. Every WriteOffset call adds to offsetPositions, including one per
         // root and per name.
@@ -258,7 +259,7 @@ public sealed class ChunkFileManifestWriter
         uint manifestSize = (uint)(writer.Position - pointerTableOffset);
 
         // Rewind and write offsets
-        writer.Position = 0L;
+        writer.Position = headerPosition;
         writer.WriteInt32LittleEndian(manifest.Roots.Count);
         writer.WriteInt64LittleEndian(rootOffset);
         writer.WriteInt32LittleEndian(fileRecords.Length);
