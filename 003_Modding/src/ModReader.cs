@@ -216,9 +216,9 @@ public static class ModReader
 
         string gameName = reader.ReadLengthPrefixedString();
 
-        // A null expectedGameName never equals a string, so this throws unless the caller names
-        // the game. Case is ignored.
-        if (!gameName.Equals(expectedGameName, StringComparison.OrdinalIgnoreCase))
+        // A null expectedGameName skips this check; otherwise the names must match. Case is
+        // ignored.
+        if (expectedGameName is not null && !gameName.Equals(expectedGameName, StringComparison.OrdinalIgnoreCase))
             throw new InvalidDataException($"Mod game mismatch. Expected {expectedGameName} but got {gameName}.");
 
         uint gameVersion = reader.ReadUInt24LittleEndian();
