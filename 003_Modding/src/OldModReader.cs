@@ -73,7 +73,7 @@ internal static class OldModReader
 
         var gameName = reader.ReadLengthPrefixedString();
 
-        if (!gameName.Equals(expectedGameName, StringComparison.OrdinalIgnoreCase))
+        if (expectedGameName != null && !gameName.Equals(expectedGameName, StringComparison.OrdinalIgnoreCase))
             throw new InvalidDataException("Mod game mismatch.");
 
         var gameVersion = reader.ReadUInt32LittleEndian();
