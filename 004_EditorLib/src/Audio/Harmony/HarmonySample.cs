@@ -30,7 +30,7 @@ namespace Editor.Lib.Audio.Harmony
 
         /// <summary>
         /// RamOffset starts at -1, so a sample counts as streamed until a non-negative RAM offset
-        /// is set. Zero counts as embedded, though TryGetSps then returns false.
+        /// is set. Zero counts as embedded.
         /// </summary>
         public bool IsRamEmbedded      => RamOffset >= 0;
         /// <summary>

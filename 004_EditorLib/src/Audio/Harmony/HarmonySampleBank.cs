@@ -27,13 +27,13 @@ namespace Editor.Lib.Audio.Harmony
         /// <summary>
         /// Finds where a sample's encoded data starts. RAM-embedded samples read the RAM data block
         /// at RamOffset; all others read the stream chunk at StreamOffset. Returns false when the
-        /// offset is zero or negative or the chosen buffer is empty.
+        /// offset is negative or the chosen buffer is empty.
         /// </summary>
         public bool TryGetSps(HarmonySample sample, out byte[] buffer, out long offset)
         {
             buffer = sample.IsRamEmbedded ? RamDataBlock : StreamChunkBytes;
             offset = sample.IsRamEmbedded ? sample.RamOffset : sample.StreamOffset;
-            if (offset <= 0 || buffer.Length == 0) return false;
+            if (offset < 0 || buffer.Length == 0) return false;
 
             // Loader-streamed data carries a slot header before the encoded data, so the offset is
             // moved past it within the stream chunk.
