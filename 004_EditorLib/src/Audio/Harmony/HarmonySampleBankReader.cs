@@ -76,9 +76,9 @@ public static class HarmonySampleBankReader
             if (streamChunkEntry is not null)
             {
                 using var streamChunkBytes = assetManager.GetChunkStream(streamChunkEntry, originalData, true);
-                // GetBuffer returns the stream's underlying array, which can be longer than the
-                // data written to it, so the byte count may exceed the chunk's real length.
-                bank.StreamChunkBytes = streamChunkBytes.GetBuffer();
+                // ToArray copies only the bytes written to the stream, so the byte count matches
+                // the chunk's real length.
+                bank.StreamChunkBytes = streamChunkBytes.ToArray();
             }
         }
 
