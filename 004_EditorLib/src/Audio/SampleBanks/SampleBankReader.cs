@@ -709,8 +709,12 @@ public static class SampleBankReader
             for (int i = 0; i < rowCount; i++)
             {
                 reader.Position = offsetsStart + ((i * bitWidth) / 8);
-                byte offsetsRawByte = reader.ReadByte();
+                int offsetsRawByte = reader.ReadByte();
                 byte offsetBitIndex = (byte)((i * bitWidth) % 8);
+                if (offsetBitIndex + bitWidth > 8)
+                {
+                    offsetsRawByte |= reader.ReadByte() << 8;
+                }
                 int offsetsIndex = (offsetsRawByte >> (offsetBitIndex & 0xF)) & ((1 << bitWidth) - 1);
 
                 reader.Position = columnDataBlockOffset + (width * offsetsIndex);
