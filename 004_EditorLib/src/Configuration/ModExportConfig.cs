@@ -96,11 +96,11 @@ namespace Editor.Lib.Configuration
                     return null;
 
                 // The attribute on the main category's field names the sub-category enum type; the
-                // stored string is parsed as a member of that type, and Enum.Parse throws if the
-                // name is not one of its members.
+                // stored string is parsed as a member of that type, and a name that is not one of
+                // its members gives null.
                 if (fieldInfo.GetCustomAttribute<ModSubCategoryAttribute>(false) is ModSubCategoryAttribute
                     modSubCategoryAttribute)
-                    return (Enum)Enum.Parse(modSubCategoryAttribute.SubCategory, SubCategoryStringType);
+                    return Enum.TryParse(modSubCategoryAttribute.SubCategory, SubCategoryStringType, out object subCategory) ? (Enum)subCategory : null;
 
                 // A main category without the attribute has no sub-categories.
                 return null;
