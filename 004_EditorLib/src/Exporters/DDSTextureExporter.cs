@@ -114,7 +114,8 @@ public sealed class DDSTextureExporter : TextureExporter
                 ddsHeader.ExtendedHeader.DxgiFormat = Vortice.DXGI.Format.BC3_UNorm_SRgb;
                 break;
             case "BC3A_UNORM":
-                ddsHeader.Ddspf.DwFourCC = 0x31495441; // "ATI1"
+                ddsHeader.HasExtendedHeader = true;
+                ddsHeader.ExtendedHeader.DxgiFormat = Vortice.DXGI.Format.BC3_UNorm;
                 break;
             case "BC3_SRGB":
                 ddsHeader.HasExtendedHeader = true;
