@@ -790,7 +790,7 @@ public sealed class EbxToXmlConverter : EbxConverterBase
 			}
 
 			// Check if this is a high surrogate forming a valid surrogate pair with the next character
-			if (char.IsSurrogate(c) && i + 1 < value.Length && XmlConvert.IsXmlSurrogatePair(c, value[i + 1]))
+			if (char.IsSurrogate(c) && i + 1 < value.Length && XmlConvert.IsXmlSurrogatePair(value[i + 1], c))
 			{
 				sanitized.Append(c);
 				sanitized.Append(value[i + 1]);
