@@ -68,7 +68,7 @@ public sealed class IBXReader : FileReader
             var t when t == 0x00 => Data[0].ToString(CultureInfo.InvariantCulture),
             var t when t == 0x10 => Data[0].ToString(CultureInfo.InvariantCulture),
             var t when t == 0x20 => BinaryPrimitives.ReadUInt16BigEndian(Data).ToString(CultureInfo.InvariantCulture),
-            var t when t == 0x30 => BinaryPrimitives.ReadInt32BigEndian(Data).ToString(CultureInfo.InvariantCulture),
+            var t when t == 0x30 => BinaryPrimitives.ReadUInt32BigEndian(Data).ToString(CultureInfo.InvariantCulture),
             var t when t == 0x40 => Data[0] == 1 ? "true" : "false",
             _ => BitConverter.ToString(Data),
         };
