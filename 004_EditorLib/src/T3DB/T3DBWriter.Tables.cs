@@ -326,7 +326,7 @@ public sealed partial class T3DBWriter
                     var isLongString = column.Type == T3DBColumnType.LongCompressedString;
                     // Long strings may use up to 32,767 bytes and short strings up to 255.
                     var maxBytes = isLongString ? short.MaxValue : byte.MaxValue;
-                    var text = (string?)value ?? string.Empty;
+                    var text = value is DBNull ? string.Empty : (string?)value ?? string.Empty;
 
                     // The Huffman encoding is byte-oriented, so check the UTF-8 byte count
                     // rather than the UTF-16 character count.
