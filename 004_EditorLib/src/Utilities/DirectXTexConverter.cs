@@ -637,6 +637,7 @@ public static class DirectXTexConverter
         options ??= ConversionOptions.Default;
 
         List<ScratchImage> images = new(inputData.Length);
+        List<ScratchImage> slices = new();
         int mipLevels = 1;
         int width = 0;
         int height = 0;
@@ -711,7 +712,27 @@ public static class DirectXTexConverter
                     }
 
                     // Generate mipmaps if requested.
-                    if (options.GenerateMipMaps)
+                    if (options.GenerateMipMaps && textureType is TextureType.TT_3d)
+                    {
+                        // A volume chain also halves the depth, so the slices are gathered and the
+                        // chain is built once, when the last slice has been loaded.
+                        if (slices.Count > 0 && image.GetMetadata().Format != slices[0].GetMetadata().Format)
+                        {
+                            intermediaryImage = image.Convert(slices[0].GetMetadata().Format, TEX_FILTER_FLAGS.DEFAULT, 0.5f);
+                            image.Dispose();
+                            image = intermediaryImage;
+                        }
+                        slices.Add(image);
+                        intermediaryImage = null;
+                        image = null;
+                        if (i < inputData.Length - 1)
+                            continue;
+
+                        using (var volume = DirectXTexNet.TexHelper.Instance.InitializeTemporary(slices.Select(slice => slice.GetImage(0)).ToArray(),
+                            new TexMetadata(width, height, slices.Count, 1, 1, 0, 0, slices[0].GetMetadata().Format, TEX_DIMENSION.TEXTURE3D)))
+                            image = volume.GenerateMipMaps3D(TEX_FILTER_FLAGS.DEFAULT, 0);
+                    }
+                    else if (options.GenerateMipMaps)
                     {
                         if (metadata.Dimension == TEX_DIMENSION.TEXTURE3D)
                         {
@@ -728,7 +749,7 @@ public static class DirectXTexConverter
                     }
                     // mipLevels is overwritten on every pass, so the header uses the last image's
                     // count. Every image goes through the same mip step, which gives each image
-                    // its own full chain for its size.
+                    // its own full chain for its size; a mipped volume reaches here once, whole.
                     mipLevels = image.GetMetadata().MipLevels;
 
                     // Save to output format
@@ -833,6 +854,8 @@ public static class DirectXTexConverter
             // Images already added to the list are disposed here even when a later input fails.
             foreach (var image in images)
                 image?.Dispose();
+            foreach (var slice in slices)
+                slice?.Dispose();
         }
     }
 
