@@ -25,10 +25,9 @@ public static class Extensions
         }
 
         int offset = 0;
-        // Reads from the current position to the end of the stream, so a seekable stream
-        // positioned past zero gives a buffer sized to the whole stream that the read loop cannot
-        // fill and ends in EndOfStreamException.
-        int length = (int)stream.Length;
+        // Reads from the current position to the end of the stream, so the buffer is sized to
+        // the bytes that remain after the current position.
+        int length = (int)(stream.Length - stream.Position);
         byte[] bytes = new byte[length];
 
         do
@@ -67,7 +66,7 @@ public static class Extensions
 
         int offset = 0;
         // Stream.Length is cast to int, so a stream over int.MaxValue bytes overflows this length.
-        int length = (int)stream.Length;
+        int length = (int)(stream.Length - stream.Position);
         byte[] bytes = new byte[length];
 
         do
