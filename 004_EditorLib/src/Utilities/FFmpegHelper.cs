@@ -66,6 +66,11 @@ public static class FFmpegHelper
 
         foreach (ZipArchiveEntry? entry in archive.Entries)
         {
+            if (string.IsNullOrEmpty(entry.Name))
+            {
+                continue;
+            }
+
             Stream? entryStream = null;
             try
             {
