@@ -69,8 +69,8 @@ public static class MovieStreamDescriptors
         for (int i = 0; i < webm.VideoTracks.Count; i++)
         {
             WebmVideoTrack track = webm.VideoTracks[i];
-            // A positive fallback rate overrides the rate reported by the track.
-            float fps = fallbackFps > 0 ? fallbackFps : (float)track.Fps;
+            // The track's own positive rate is used; otherwise the fallback rate applies.
+            float fps = track.Fps > 0 ? (float)track.Fps : fallbackFps;
             // A track without its own length uses the file duration; rounded to milliseconds, so
             // 12.34567 becomes 12.346.
             float length = (float)Math.Round(track.LengthSeconds > 0.0 ? track.LengthSeconds : webm.DurationSeconds, 3);
