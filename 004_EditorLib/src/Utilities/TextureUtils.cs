@@ -36,7 +36,7 @@ namespace Editor.Lib.Utilities
 		public static readonly FrozenSet<string> Extensions = FrozenSet.ToFrozenSet([".png", ".dds", ".tga", ".hdr"], StringComparer.OrdinalIgnoreCase);
 
 		private static readonly FrozenDictionary<string, Format> _specialCases = FrozenDictionary.ToFrozenDictionary([
-			KeyValuePair.Create("NormalDXT1", Format.BC5_UNorm),
+			KeyValuePair.Create("NormalDXT1", Format.BC1_UNorm),
 			KeyValuePair.Create("NormalDXN", Format.BC5_UNorm),
 			KeyValuePair.Create("BC1A_SRGB", Format.BC1_UNorm_SRgb),
 			KeyValuePair.Create("BC1A_UNORM", Format.BC1_UNorm),
