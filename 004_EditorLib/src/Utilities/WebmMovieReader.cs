@@ -70,12 +70,14 @@ public static class WebmMovieReader
             {
                 break;
             }
+            long sizeAt = s.Position;
             long elemLen = ReadSize(s);
             if (elemLen < 0)
             {
                 break;
             }
-            long elemEnd = Math.Min(segEnd, s.Position + elemLen);
+            bool unknownSize = elemLen == (1L << (7 * (int)(s.Position - sizeAt))) - 1;
+            long elemEnd = unknownSize ? segEnd : Math.Min(segEnd, s.Position + elemLen);
             if (e.Id == ID_Info)
             {
                 while (s.Position < elemEnd)
@@ -110,6 +112,10 @@ public static class WebmMovieReader
             else if (e.Id == ID_Cluster && sinks != null)
             {
                 ParseCluster(s, elemEnd, rawScale, sinks);
+                if (unknownSize)
+                {
+                    continue;
+                }
             }
             s.Position = elemEnd;
         }
@@ -326,9 +332,15 @@ public static class WebmMovieReader
         long timestamp = 0;
         while (s.Position < end)
         {
+            long idAt = s.Position;
             (long Id, bool Valid) h = ReadId(s);
             if (!h.Valid)
             {
+                break;
+            }
+            if (h.Id == ID_Cluster)
+            {
+                s.Position = idAt;
                 break;
             }
             long len = ReadSize(s);
