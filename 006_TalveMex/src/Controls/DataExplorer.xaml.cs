@@ -90,6 +90,7 @@ public sealed partial class DataExplorer : UserControl, INotifyPropertyChanged
     private readonly AssetPath _rootAssetPath = new(string.Empty, string.Empty, null, false);
     private Sdk.Assets.Collections.IObservableAssetEntryCollection _currentItemsSource;
     private readonly Lock _pendingAssetStateChangesLock = new();
+    private readonly Lock _pendingCollectionChangesLock = new();
     private readonly HashSet<Sdk.Assets.AssetEntry> _pendingAssetStateChanges = new();
 
     public IReadOnlyList<AssetPath> VisibleDataExplorerSource => _rootAssetPath.VisibleChildren;
@@ -766,34 +767,42 @@ public sealed partial class DataExplorer : UserControl, INotifyPropertyChanged
         // them once.
         if (IsRefreshSuspended)
         {
-            // A reset supersedes every queued add and remove, so they are discarded and later adds
-            // are ignored until resume rebuilds.
-            if (e.Action == NotifyCollectionChangedAction.Reset)
+            lock (_pendingCollectionChangesLock)
             {
-                _pendingCollectionReset = true;
-                _pendingAddedAssets?.Clear();
-                _pendingRemovedAssets?.Clear();
-                return;
-            }
-
-            if (!_pendingCollectionReset)
-            {
-                // A Replace is queued as both an add of NewItems and a remove of OldItems.
-                if (e.Action is NotifyCollectionChangedAction.Add or NotifyCollectionChangedAction.Replace)
+                // The suspension may have ended since the check above; the change is then applied
+                // below.
+                if (IsRefreshSuspended)
                 {
-                    _pendingAddedAssets ??= new List<Sdk.Assets.AssetEntry>();
-                    foreach (Sdk.Assets.AssetEntry asset in e.NewItems)
-                        _pendingAddedAssets.Add(asset);
-                }
+                    // A reset supersedes every queued add and remove, so they are discarded and later adds
+                    // are ignored until resume rebuilds.
+                    if (e.Action == NotifyCollectionChangedAction.Reset)
+                    {
+                        _pendingCollectionReset = true;
+                        _pendingAddedAssets?.Clear();
+                        _pendingRemovedAssets?.Clear();
+                        return;
+                    }
 
-                if (e.Action is NotifyCollectionChangedAction.Remove or NotifyCollectionChangedAction.Replace)
-                {
-                    _pendingRemovedAssets ??= new List<Sdk.Assets.AssetEntry>();
-                    foreach (Sdk.Assets.AssetEntry asset in e.OldItems)
-                        _pendingRemovedAssets.Add(asset);
+                    if (!_pendingCollectionReset)
+                    {
+                        // A Replace is queued as both an add of NewItems and a remove of OldItems.
+                        if (e.Action is NotifyCollectionChangedAction.Add or NotifyCollectionChangedAction.Replace)
+                        {
+                            _pendingAddedAssets ??= new List<Sdk.Assets.AssetEntry>();
+                            foreach (Sdk.Assets.AssetEntry asset in e.NewItems)
+                                _pendingAddedAssets.Add(asset);
+                        }
+
+                        if (e.Action is NotifyCollectionChangedAction.Remove or NotifyCollectionChangedAction.Replace)
+                        {
+                            _pendingRemovedAssets ??= new List<Sdk.Assets.AssetEntry>();
+                            foreach (Sdk.Assets.AssetEntry asset in e.OldItems)
+                                _pendingRemovedAssets.Add(asset);
+                        }
+                    }
+                    return;
                 }
             }
-            return;
         }
 
         // Collection events may arrive off the UI thread. Tree state is only mutated on the
@@ -1797,27 +1806,30 @@ public sealed partial class DataExplorer : UserControl, INotifyPropertyChanged
 
     public void SuspendRefresh()
     {
-        _refreshSuspensionDepth++;
-        // Suspensions nest. Only the outermost one resets the pending state and cancels in-flight
-        // work.
-        if (_refreshSuspensionDepth != 1)
-            return;
+        lock (_pendingCollectionChangesLock)
+        {
+            _refreshSuspensionDepth++;
+            // Suspensions nest. Only the outermost one resets the pending state and cancels in-flight
+            // work.
+            if (_refreshSuspensionDepth != 1)
+                return;
 
-        _treeViewAndAssetListRefreshPending = false;
-        // Invalidates any refresh already queued on the dispatcher.
-        _treeViewAndAssetListRefreshGeneration++;
+            _treeViewAndAssetListRefreshPending = false;
+            // Invalidates any refresh already queued on the dispatcher.
+            _treeViewAndAssetListRefreshGeneration++;
 
-        _filterRefreshCts?.Cancel();
-        _filterRefreshCts?.Dispose();
-        _filterRefreshCts = null;
+            _filterRefreshCts?.Cancel();
+            _filterRefreshCts?.Dispose();
+            _filterRefreshCts = null;
 
-        _pendingAddedAssets?.Clear();
-        _pendingRemovedAssets?.Clear();
-        _pendingCollectionReset = false;
-        _pendingFullRefresh = false;
-        lock (_pendingAssetStateChangesLock)
-            _pendingAssetStateChanges.Clear();
-        Interlocked.Exchange(ref _pendingRelevantAssetModification, 0);
+            _pendingAddedAssets?.Clear();
+            _pendingRemovedAssets?.Clear();
+            _pendingCollectionReset = false;
+            _pendingFullRefresh = false;
+            lock (_pendingAssetStateChangesLock)
+                _pendingAssetStateChanges.Clear();
+            Interlocked.Exchange(ref _pendingRelevantAssetModification, 0);
+        }
     }
 
     public void ResumeRefresh()
@@ -1832,7 +1844,8 @@ public sealed partial class DataExplorer : UserControl, INotifyPropertyChanged
         if (_refreshSuspensionDepth == 0)
             return;
 
-        _refreshSuspensionDepth--;
+        lock (_pendingCollectionChangesLock)
+            _refreshSuspensionDepth--;
         if (_refreshSuspensionDepth != 0)
             return;
 
