@@ -33,6 +33,7 @@ namespace TalveMex.Controls.Editors
         }
 
         private HostMode _mode = HostMode.None;
+        private Type _boundType;
         private bool _suppress;
 
         // Editors realized at the moment we keep a reference so we can sync/commit without
@@ -81,15 +82,19 @@ namespace TalveMex.Controls.Editors
         {
             object inner = Inner;
             HostMode desired = DetermineMode(inner);
+            Type boundType = desired == HostMode.Pointer
+                ? (Value is BoxedValueRef box ? box.OriginalTypeRef.ClrType : null)
+                : inner?.GetType();
 
             // Reuse the active editor when the static type matches; just sync the value.
-            if (desired == _mode && _mode != HostMode.None)
+            if (desired == _mode && _mode != HostMode.None && boundType == _boundType)
             {
                 SyncActiveControl(inner);
                 return;
             }
 
             _mode = desired;
+            _boundType = boundType;
             switch (desired)
             {
                 case HostMode.Bool:        BuildCheckBox((bool)inner); break;
@@ -196,6 +201,7 @@ namespace TalveMex.Controls.Editors
             {
                 OverrideBaseType = (Value is BoxedValueRef br ? br.OriginalTypeRef.ClrType : null)
                     ?? TypeRegistry.GetType("Asset")?.ClrType,
+                IsEnabled = !IsReadOnly,
             };
             BindingOperations.SetBinding(editor, PointerRefControl.ValueProperty, new Binding("Value")
             {
