@@ -36,6 +36,8 @@ namespace TalveMex.Controls.Editors
         public static void OnValueChanged(DependencyObject o, DependencyPropertyChangedEventArgs e)
         {
             EnumControl element = (EnumControl)o;
+            if (e.NewValue == null)
+                return;
             Type type = e.NewValue.GetType();
             element._comboBoxValues = type.GetEnumNames();
         }
@@ -76,8 +78,8 @@ namespace TalveMex.Controls.Editors
             public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
             {
                 // For a single member, ToString yields its name, which matches an entry from
-                // GetEnumNames.
-                return value.ToString();
+                // GetEnumNames. A null value selects nothing.
+                return value?.ToString();
             }
 
             public object ConvertBack(object value, Type targetType,
