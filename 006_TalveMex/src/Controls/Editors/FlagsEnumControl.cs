@@ -541,10 +541,16 @@ public sealed class FlagsEnumControl : Control
     }
 
     /// <summary>
-    /// Negative values of signed underlying types make Convert.ToUInt64 throw OverflowException.
+    /// Negative values of signed underlying types make Convert.ToUInt64 throw OverflowException,
+    /// so enums not backed by ulong are read through Int64 and masked to the underlying width.
     /// </summary>
     private static ulong ToUInt64(object enumValue)
     {
+        Type type = enumValue?.GetType();
+        if (type is { IsEnum: true } && Enum.GetUnderlyingType(type) != typeof(ulong))
+        {
+            return MaskToUnderlying(type, unchecked((ulong)Convert.ToInt64(enumValue, CultureInfo.InvariantCulture)));
+        }
         return Convert.ToUInt64(enumValue, CultureInfo.InvariantCulture);
     }
     
