@@ -74,6 +74,7 @@ namespace TalveMex.Controls.PropertyGrid.Windows
         {
             InitializeComponent();
             MaxValue = 1;
+            Adjustment = 1;
             // This runs after InitializeComponent because the setter writes to AmountNud, which is
             // null before then.
             PercentageChange = true;
