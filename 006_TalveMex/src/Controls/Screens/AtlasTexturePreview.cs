@@ -52,7 +52,7 @@ public sealed class AtlasTexturePreview(AtlasTexture atlasTexture) : IPreviewTex
     {
         _atlasTexture.Data.Position = 0;
         // Data must be a MemoryStream, or this cast throws.
-        var dataBytes = ((MemoryStream)_atlasTexture.Data).GetBuffer();
+        var dataBytes = ((MemoryStream)_atlasTexture.Data).ToArray();
 
         // Width and Height are narrowed to ushort, so each must fit in 0 to 65535.
         var texture = new Texture(TextureType.TT_2d, DXGI_FORMAT.BC3_UNORM.ToString(), (ushort)Width, (ushort)Height, 1);
