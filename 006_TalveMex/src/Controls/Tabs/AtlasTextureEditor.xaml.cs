@@ -110,9 +110,9 @@ public sealed partial class AtlasTextureEditor : AssetEditor
                         0, 0, 0, textureHeight));
                 }
             
-                // Integer division: 10 frames in 4 columns gives 2 rows, so a partial last row
-                // gets no separator of its own.
-                int rowCount = primary.AnimationFrameCount / columnCount;
+                // Rounded up: 10 frames in 4 columns gives 3 rows, so a partial last row still
+                // counts as a row of its own.
+                int rowCount = (primary.AnimationFrameCount + columnCount - 1) / columnCount;
                 
                 for (int i = 0; i < rowCount - 1; i++)
                 {
