@@ -741,7 +741,8 @@ namespace TalveMex.Controls.Tabs
         {
             // At this point _selectedScriptIsTextEditable and TextEditor still describe the old
             // item, because LoadSelectedIntoEditor has not run yet.
-            AutorunScriptItem oldItem = e.RemovedItems.Cast<AutorunScriptItem>().FirstOrDefault();
+            AutorunScriptItem oldItem = e.RemovedItems.Cast<AutorunScriptItem>().FirstOrDefault()
+                ?? this.lb.SelectedItems.Cast<AutorunScriptItem>().Except(e.AddedItems.Cast<AutorunScriptItem>()).FirstOrDefault();
             if (oldItem != null && this.HasChanges && this._selectedScriptIsTextEditable)
             {
                 MessageBoxResult result = MessageBox.Show(Application.Current.MainWindow,
