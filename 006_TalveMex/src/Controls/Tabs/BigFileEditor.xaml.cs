@@ -204,7 +204,25 @@ public sealed partial class BigFileEditor : AssetEditor
 		using var cts = new CancellationTokenSource();
 		using var task = await EditorTask.BeginDisposableAsync("Importing files", $"Please wait while the file entries are imported", cancel: cts.Cancel);
 
-		var progress = await BatchImportAsync(items, dialog.FolderName, hierarchical, cts.Token);
+		ImportProgress progress;
+		try
+		{
+			progress = await BatchImportAsync(items, dialog.FolderName, hierarchical, cts.Token);
+		}
+		catch (OperationCanceledException) when (cts.IsCancellationRequested)
+		{
+			return;
+		}
+		catch (Exception ex)
+		{
+			MessageBox.Show(
+				EditorTask.TaskWindow,
+				$"Batch Import failed.\r\n\r\nDetails: {ex.Message}",
+				"Batch Import failed",
+				MessageBoxButton.OK,
+				MessageBoxImage.Error);
+			return;
+		}
 
 		// A warning icon is shown only when nothing at all was imported.
 		MessageBoxImage image = progress.SuccessfulImports == 0 ? MessageBoxImage.Warning : MessageBoxImage.Information;
@@ -225,6 +243,8 @@ public sealed partial class BigFileEditor : AssetEditor
 
 		int successfulImportsCount = 0;
 		int skippedImports = 0;
+		try
+		{
 		foreach (var entry in entries)
 		{
 			// Cancelling stops before the next entry. Entries already imported in this run are
@@ -326,16 +346,19 @@ public sealed partial class BigFileEditor : AssetEditor
 			entry.Size = (uint)data.Length;
 			successfulImportsCount++;
 		}
-
-		// The archive is rebuilt once after the loop rather than per entry. When nothing was
-		// imported, the asset is left unmodified.
-		if (successfulImportsCount > 0)
+		}
+		finally
 		{
-			//Force a rebuild of the archive so that the new data can live forever (in this program session).
-			Reconstruct(AssetEntry);
-			UpdateSelectedEntryDataAsText();
-			RaisePropertyChanged(nameof(SelectedEntryRawData));
-			RaisePropertyChanged(nameof(SelectedTextureRawData));
+			// The archive is rebuilt once after the loop rather than per entry. When nothing was
+			// imported, the asset is left unmodified.
+			if (successfulImportsCount > 0)
+			{
+				//Force a rebuild of the archive so that the new data can live forever (in this program session).
+				Reconstruct(AssetEntry);
+				UpdateSelectedEntryDataAsText();
+				RaisePropertyChanged(nameof(SelectedEntryRawData));
+				RaisePropertyChanged(nameof(SelectedTextureRawData));
+			}
 		}
 
 		return new ImportProgress()
