@@ -88,7 +88,7 @@ namespace TalveMex.Controls.Tabs
         Task IResMenuHost.ImportResAsync(ResAssetEntry entry) => Task.CompletedTask;
 
         AssetMenuExportContext IEbxFolderHost.ExportContext => MenuExportContext;
-        IEnumerable<EbxAssetEntry> IEbxFolderHost.FolderAssets => EbxDataExplorerSource.OfType<EbxAssetEntry>();
+        IEnumerable<EbxAssetEntry> IEbxFolderHost.FolderAssets => (EbxDataExplorer?.ItemsSource as System.Collections.IEnumerable)?.OfType<EbxAssetEntry>() ?? Enumerable.Empty<EbxAssetEntry>();
         Func<EbxAssetEntry, bool>? IEbxFolderHost.ActiveFilter => null;
         /// <summary>
         /// Folders are read-only. There is no active filter, and modified actions stay hidden.
