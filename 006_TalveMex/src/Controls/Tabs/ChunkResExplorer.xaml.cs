@@ -676,7 +676,7 @@ namespace TalveMex.Controls.Tabs
 
                         try
                         {
-                            await using var fileStream = new FileStream(filePathToImport, FileMode.Open);
+                            await using var fileStream = new FileStream(filePathToImport, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                             // A RES file is 16 bytes of metadata followed by the payload. A file
                             // shorter than 16 bytes throws EndOfStreamException and is counted as
                             // invalid instead of stopping the batch.
@@ -730,7 +730,7 @@ namespace TalveMex.Controls.Tabs
                 {
                     await Task.Run(async () =>
                     {
-                        await using var fileStream = new FileStream(dialog.FileName, FileMode.Open);
+                        await using var fileStream = new FileStream(dialog.FileName, FileMode.Open, FileAccess.Read);
                         // Same layout as the batch import: the first 16 bytes are metadata and the
                         // rest is data.
                         byte[] meta = await fileStream.ReadBytesAsync(16, true).ConfigureAwait(true);
