@@ -1126,36 +1126,48 @@ namespace TalveMex.Controls.Tabs
 				paramLookup[ResolveHarmonyHeader(col.Id)] = col;
 
 			int updatedRows = 0;
-			for (int row = 0; row < existingRows; row++)
+			// Overwritten values are recorded so a failing row restores every earlier row.
+			var undo = new List<(DataSetColumn Col, int Row, object? Old)>();
+			try
 			{
-				bool rowChanged = false;
-				foreach (DataColumn tableCol in table.Columns)
+				for (int row = 0; row < existingRows; row++)
 				{
-					if (!paramLookup.TryGetValue(tableCol.ColumnName, out var dsCol))
-						continue;
-
-					object? raw = table.Rows[row][tableCol];
-					// Empty cells leave the existing value unchanged rather than resetting it to a
-					// default.
-					if (raw is DBNull)
-						continue;
-
-					object parsed = ParseValueForColumn(raw, dsCol.DataType);
-					if (!Equals(dsCol.Values[row], parsed))
+					bool rowChanged = false;
+					foreach (DataColumn tableCol in table.Columns)
 					{
-						dsCol.Values[row] = parsed;
-						rowChanged = true;
+						if (!paramLookup.TryGetValue(tableCol.ColumnName, out var dsCol))
+							continue;
+
+						object? raw = table.Rows[row][tableCol];
+						// Empty cells leave the existing value unchanged rather than resetting it to a
+						// default.
+						if (raw is DBNull)
+							continue;
+
+						object parsed = ParseValueForColumn(raw, dsCol.DataType);
+						if (!Equals(dsCol.Values[row], parsed))
+						{
+							undo.Add((dsCol, row, dsCol.Values[row]));
+							dsCol.Values[row] = parsed;
+							rowChanged = true;
+						}
 					}
+
+					// A row must keep a valid (non-zero) SampleId.
+					if (sampleIdColumn != null && row < sampleIdColumn.Values.Count
+						&& Convert.ToUInt32(sampleIdColumn.Values[row]) == 0)
+						throw new InvalidOperationException(
+							$"Row {row}: SampleId 0 is invalid. The runtime rejects SID 0 via IsKeyValid().");
+
+					if (rowChanged)
+						updatedRows++;
 				}
-
-				// A row must keep a valid (non-zero) SampleId.
-				if (sampleIdColumn != null && row < sampleIdColumn.Values.Count
-					&& Convert.ToUInt32(sampleIdColumn.Values[row]) == 0)
-					throw new InvalidOperationException(
-						$"Row {row}: SampleId 0 is invalid. The runtime rejects SID 0 via IsKeyValid().");
-
-				if (rowChanged)
-					updatedRows++;
+			}
+			catch
+			{
+				for (int i = undo.Count - 1; i >= 0; i--)
+					undo[i].Col.Values[undo[i].Row] = undo[i].Old;
+				throw;
 			}
 
 			// Re-sync the HarmonySampleGroup.Samples list's SampleId mirror by index.
