@@ -500,9 +500,9 @@ public sealed partial class InitFsEditor : AssetEditor
             return;
         }
 
-        // This assumes the entry has an extension. For a name without one, GetExtension returns
-        // empty and the range [1..] throws.
-        string extension = Path.GetExtension(SelectedEntry)[1..];
+        // For a name without an extension, GetExtension returns empty and the extension stays
+        // empty.
+        string extension = Path.GetExtension(SelectedEntry).TrimStart('.');
         string filter = $"{extension} Files (*.{extension})|*.{extension}";
 
         var dialog = new SaveFileDialog()
@@ -530,7 +530,7 @@ public sealed partial class InitFsEditor : AssetEditor
             return;
         }
 
-        string extension = Path.GetExtension(SelectedEntry)[1..];
+        string extension = Path.GetExtension(SelectedEntry).TrimStart('.');
         string filter = $"{extension} Files (*.{extension})|*.{extension}|All Files|*.*";
 
         var dialog = new OpenFileDialog()
