@@ -257,7 +257,7 @@ namespace TalveMex.Controls.Tabs
             }
 
             // Inside a TypeExplorer the explorer does the export; otherwise the raw asset stream
-            // is copied to the file.
+            // is copied to the file, or the shown text is written when there is no asset entry.
             var parent = GetParentUserControl();
             if (parent is TypeExplorer typeExplorer)
             {
@@ -268,6 +268,10 @@ namespace TalveMex.Controls.Tabs
                 }
 
                 await typeExplorer.ExportAsync(file).ConfigureAwait(true);
+            }
+            else if (AssetEntry == null)
+            {
+                await File.WriteAllTextAsync(file, TextEditor.Text).ConfigureAwait(true);
             }
             else
             {
