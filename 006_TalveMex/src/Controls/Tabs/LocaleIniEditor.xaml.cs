@@ -165,6 +165,10 @@ public sealed partial class LocaleIniEditor : AssetEditor
 			// Fills only the editor box; the file's Contents change only when Save is pressed.
 			TextEditor.Text = await File.ReadAllTextAsync(openFileDialog.FileName, default(CancellationToken)).ConfigureAwait(continueOnCapturedContext: true);
 		}
+		catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+		{
+			MessageBox.Show(EditorTask.TaskWindow, ex.Message, TalveMex.Properties.Resources.AppTitle, MessageBoxButton.OK, MessageBoxImage.Error);
+		}
 		finally
 		{
 			if (task != null)
@@ -275,7 +279,8 @@ public sealed partial class LocaleIniEditor : AssetEditor
 		LocaleIniFile localeIniFile = (LocaleIniFile)((Button)sender).DataContext;
 		// The removed item shows up in RemovedItems, and its text would differ from the editor, so
 		// the prompt is suppressed.
-		_ignorePreviousSelection = true;
+		bool wasSelected = localeIniFile == SelectedFile;
+		_ignorePreviousSelection = wasSelected;
 		_editorProject.LocaleIniSettings.RemoveLocaleIniFile(localeIniFile);
 		int num = IniFiles.IndexOf(localeIniFile);
 		IniFiles.RemoveAt(num);
@@ -285,7 +290,10 @@ public sealed partial class LocaleIniEditor : AssetEditor
 		{
 			num--;
 		}
-		lb.SelectedItem = ((num >= 0 && num < IniFiles.Count) ? IniFiles[num] : null);
+		if (wasSelected)
+		{
+			lb.SelectedItem = ((num >= 0 && num < IniFiles.Count) ? IniFiles[num] : null);
+		}
 	}
 
 	private void TextEditor_TextChanged(object sender, TextChangedEventArgs e)
