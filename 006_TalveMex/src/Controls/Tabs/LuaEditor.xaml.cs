@@ -167,6 +167,12 @@ public sealed partial class LuaEditor : AssetEditor
 
 	private void SaveChanges_Click(object sender, RoutedEventArgs e)
 	{
+		IGrouping<string, string>? duplicate = Functions.Select((LuaFunctionEditViewModel f) => f.FunctionName?.Trim()).Where((string? n) => !string.IsNullOrEmpty(n)).Select((string? n) => n!).GroupBy((string n) => n, StringComparer.Ordinal).FirstOrDefault((IGrouping<string, string> g) => g.Count() > 1);
+		if (duplicate != null)
+		{
+			MessageBox.Show(Application.Current.MainWindow, "More than one function is named \"" + duplicate.Key + "\". Rename one before saving.", "Save", MessageBoxButton.OK, MessageBoxImage.Information);
+			return;
+		}
 		Dictionary<string, List<string>> dictionary = new Dictionary<string, List<string>>(Functions.Count, StringComparer.Ordinal);
 		foreach (LuaFunctionEditViewModel function in Functions)
 		{
@@ -180,8 +186,8 @@ public sealed partial class LuaEditor : AssetEditor
 				// changed flag.
 				if (list.Count != 0)
                 {
-					// Renaming two functions to the same name keeps only the last one, because the
-					// index assignment overwrites earlier entries.
+					// Names were checked to be unique above, so the index assignment adds each
+					// function once.
 					dictionary[functionName] = list;
 					function.ResetHasChanged();
 				}
