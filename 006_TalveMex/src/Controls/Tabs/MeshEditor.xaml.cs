@@ -264,7 +264,7 @@ public sealed partial class MeshEditor : AssetEditor
                                 
             // The chosen skeleton is remembered for later imports unless it is just the skeleton
             // inferred for this trophy mesh, which should not overwrite the user's usual choice.
-            if (!hasTrophySkeleton || settings.SkeletonAsset != trophySkeleton)
+            if ((!hasTrophySkeleton || settings.SkeletonAsset != trophySkeleton) && Configuration.Current.MeshSetImport != null)
             {
               Configuration.Current.MeshSetImport.Skeleton = settings.SkeletonAsset;
             }
@@ -769,7 +769,7 @@ public sealed partial class MeshEditor : AssetEditor
                       return;
                     }
 
-                    if (!hasTrophySkeleton || settings.SkeletonAsset != trophySkeleton)
+                    if ((!hasTrophySkeleton || settings.SkeletonAsset != trophySkeleton) && Configuration.Current.MeshSetImport != null)
                     {
                       Configuration.Current.MeshSetImport.Skeleton = settings.SkeletonAsset;
                     }
