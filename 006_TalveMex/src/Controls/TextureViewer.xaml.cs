@@ -358,7 +358,9 @@ namespace TalveMex.Controls
         {
             // Any slider move leaves fit mode. When fit is already off, setting it to false again
             // does nothing, so the callback does not run twice.
+            double value = ZoomSlider.Value;
             ZoomToFit = false;
+            ZoomSlider.Value = value;
             UpdateZoom();
             e.Handled = true;
         }
