@@ -447,9 +447,12 @@ namespace TalveMex
 
         private bool AssignUri(Action<string> assignAction, string textUri, string name, string[] requiredHosts = null)
         {
-            // An empty link counts as valid, and the target property is left as it was.
+            // An empty link counts as valid, and the target property is cleared.
             if (String.IsNullOrEmpty(textUri))
+            {
+                assignAction(textUri);
                 return true;
+            }
 
             if (TryCreateValidUri(textUri, out var uri))
             {
