@@ -72,7 +72,7 @@ public sealed class AtlasTextureImporter
             var ddsHeader = new DDSHeader();
             ddsHeader.Read(ddsStream);
 
-            if (ddsHeader.DwMagic != 0x3554_5844 && ddsHeader.HasExtendedHeader && ddsHeader.ExtendedHeader.DxgiFormat != Format.BC3_UNorm)
+            if (ddsHeader.Ddspf.DwFourCC != 0x3554_5844 && (!ddsHeader.HasExtendedHeader || ddsHeader.ExtendedHeader.DxgiFormat != Format.BC3_UNorm))
             {
                 throw new InvalidDataException("Atlas textures must be DXT5 (BC3) format.");
             }
