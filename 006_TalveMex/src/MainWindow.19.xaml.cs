@@ -122,6 +122,10 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 						{
 							context.matchResults["head mesh"] = (file, 1000);
 						}
+						if (!isV2025 && !context.matchResults.ContainsKey("mouthbag mesh"))
+						{
+							context.matchResults["mouthbag mesh"] = (file, 1000);
+						}
 					}
 					if (isFbx && name.StartsWith("untitled", StringComparison.OrdinalIgnoreCase))
 					{
