@@ -186,6 +186,8 @@ namespace TalveMex
                                     throw new InvalidDataException($"Zip entry '{fileName}' resolves outside of the extraction folder.");
                                 }
 
+                                Directory.CreateDirectory(Path.GetDirectoryName(extractedPath)!);
+                                zipArchive.GetEntry(fileName)!.ExtractToFile(extractedPath, overwrite: true);
                                 return extractedPath;
                             }).ToArray();
 
