@@ -189,11 +189,10 @@ namespace TalveMex
 
 		private async Task<AssetEditor> GetEditorFromAssetAsync(AssetEntry entry, bool openOriginal = false)
 		{
-			// Assets the game can't open get a plain AssetEditor with no loaded asset, so they
-			// still count as opened and do not show up in the "not found" list.
+			// Assets the game can't open get no editor, so they show up in the "not found" list.
 			if (!App.GameInfo.CanOpenAsset(entry))
 			{
-				return new AssetEditor(AssetManager, LegacyFileManager);
+				return null;
 			}
 
 			var editor = AssetEditorFactory.Create(entry, AssetManager, LegacyFileManager);
