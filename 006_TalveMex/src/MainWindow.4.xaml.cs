@@ -399,10 +399,22 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 
             List<(string Folder, uint Id)> faceFolders = [];
             foreach (string folder in Directory.EnumerateDirectories(rootFolder)) {
-                // Accepts both bare IDs ("41") and the game's own "player_<n>" names. Folders with
-                // any other name are skipped silently. uint.Parse throws on digit runs that
-                // overflow a uint, and that lands in the outer catch, which aborts the whole
-                // batch.
+                // Accepts both bare IDs ("41") and the game's own "player_<n>" group folders, whose
+                // player subfolders ("alan_shearer_51" or "51") give the ID from their trailing
+                // digits. Folders with any other name are skipped silently. uint.Parse throws on
+                // digit runs that overflow a uint, and that lands in the outer catch, which aborts
+                // the whole batch.
+                if (Regex.IsMatch(Path.GetFileName(folder), @"^player_\d+$", RegexOptions.IgnoreCase)) {
+                    foreach (string playerFolder in Directory.EnumerateDirectories(folder)) {
+                        Match playerMatch = Regex.Match(Path.GetFileName(playerFolder), @"^(?:.*_)?(\d+)$");
+                        if (playerMatch.Success) {
+                            faceFolders.Add((playerFolder, uint.Parse(playerMatch.Groups[1].Value)));
+                        }
+                    }
+
+                    continue;
+                }
+
                 Match faceFolderMatch = Regex.Match(Path.GetFileName(folder), @"^(?:player_)?(\d+)$", RegexOptions.IgnoreCase);
                 if (faceFolderMatch.Success) {
                     faceFolders.Add((folder, uint.Parse(faceFolderMatch.Groups[1].Value)));
