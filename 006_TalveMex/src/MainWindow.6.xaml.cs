@@ -170,8 +170,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
                         var existingTargetEntry = AssetManager.GetEbxEntry(targetSimPath);
 
                         // Only creates the target when the source exists and the target does not.
-                        // If the target already exists, the reference is not repointed to it, so
-                        // changed stays false and the shoe is counted neither fixed nor failed.
+                        // If the target already exists, the reference is repointed to it.
                         if (sourceEntry != null && existingTargetEntry == null)
                         {
                             var duplicationHelper = new DuplicationHelper();
@@ -189,6 +188,12 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 
                                 Log.Information("FixClothAssignments: Created simshoe_{ShoeId}_cloth from simshoe_{SourceId}_cloth", shoeId, simId.Value);
                             }
+                        }
+                        else if (existingTargetEntry != null)
+                        {
+                            var existingPartition = AssetManager.GetEbxPartition(existingTargetEntry);
+                            obj.Cloth = DuplicationHelper.CreatePointerRef(existingPartition.PartitionGuid, existingPartition.PrimaryInstanceGuid);
+                            changed = true;
                         }
                     }
 
@@ -217,6 +222,12 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 
                                 Log.Information("FixClothAssignments: Created shoe_{ShoeId}_cloth_ClothWrappingAsset from shoe_{SourceId}_cloth_ClothWrappingAsset", shoeId, wrapId.Value);
                             }
+                        }
+                        else if (existingTargetEntry != null)
+                        {
+                            var existingPartition = AssetManager.GetEbxPartition(existingTargetEntry);
+                            obj.ClothWrapping = DuplicationHelper.CreatePointerRef(existingPartition.PartitionGuid, existingPartition.PrimaryInstanceGuid);
+                            changed = true;
                         }
                     }
 
