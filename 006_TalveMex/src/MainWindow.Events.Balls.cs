@@ -131,9 +131,9 @@ namespace TalveMex
                             {
                                 string skeletonPath = MeshImporter.GetSkeleton(AssetManager, Configuration.Current.MeshSetImport?.Skeleton);
                                 var meshSettings = new MeshImportSettings { SkeletonAsset = skeletonPath };
-                                // ConfigureAwait(false) can move later balls and the final message
-                                // box off the UI thread.
-                                await MeshImporter.ImportAsync(AssetManager, meshEntry, meshPath, meshSettings).ConfigureAwait(false);
+                                // Resumes on the UI thread, so later balls and the final message
+                                // box stay on it.
+                                await MeshImporter.ImportAsync(AssetManager, meshEntry, meshPath, meshSettings);
                             }
                             else
                             {
