@@ -263,10 +263,9 @@ namespace TalveMex
                                 {
                                     string skel = MeshImporter.GetSkeleton(AssetManager, Configuration.Current.MeshSetImport?.Skeleton);
                                     var settings = new MeshImportSettings { SkeletonAsset = skel };
-                                    // ConfigureAwait(false) can resume later iterations off the UI
-                                    // thread, so the rest of this loop and the final message box
-                                    // may run there.
-                                    await MeshImporter.ImportAsync(AssetManager, ebx, filePath, settings).ConfigureAwait(false);
+                                    // Resumes on the UI thread, so the rest of this loop and the
+                                    // final message box run there.
+                                    await MeshImporter.ImportAsync(AssetManager, ebx, filePath, settings);
                                     Log.Information($"BatchAddGkGloves: Imported mesh {suffix} for GK glove {gloveId}");
                                 }
                                 catch (Exception meshErr)
