@@ -466,8 +466,9 @@ namespace TalveMex
                 {
                     var plan = plans[i];
                     var (modification, error, canceled) = importResults[i];
-                    // A canceled slot is neither a success nor a failure.
-                    if (canceled)
+                    // A canceled slot, or one whose import returned no data, is neither a success
+                    // nor a failure.
+                    if (canceled || (modification is null && error is null))
                         continue;
 
                     // Preparation errors count against existing or added by whether the plan
