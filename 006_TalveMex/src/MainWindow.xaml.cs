@@ -282,7 +282,8 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
                             // The remembered skeleton is updated only when the user chose one
                             // themselves. A referenced trophy skeleton accepted unchanged does not
                             // overwrite the stored preference.
-                            if (!hasReferencedSkeleton || settings.SkeletonAsset != referencedSkeleton)
+                            if ((!hasReferencedSkeleton || settings.SkeletonAsset != referencedSkeleton) &&
+                                Editor.Lib.Configuration.Configuration.Current.MeshSetImport != null)
                             {
                                 Editor.Lib.Configuration.Configuration.Current.MeshSetImport.Skeleton = settings.SkeletonAsset;
                             }
