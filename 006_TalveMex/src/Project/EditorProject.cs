@@ -2845,6 +2845,10 @@ namespace TalveMex.Project
                 ebxEntry.Name = reader.ReadLengthPrefixedString();
                 ebxEntry.PartitionGuid = reader.ReadGuid(Endian.Little);
                 ebxEntry.IsAdded = true;
+                if (!_assetManager.TryAddEbx(ebxEntry))
+                {
+                    Log.Warning($"Project contains added EBX {ebxEntry.Name} that already exists. Skipping...");
+                }
             }
 
             // Load RES resources.
@@ -2859,6 +2863,10 @@ namespace TalveMex.Project
                 resEntry.ResType = reader.ReadUInt32LittleEndian();
                 resEntry.ResMeta = reader.ReadBytes(16);
                 resEntry.IsAdded = true;
+                if (!_assetManager.TryAddRes(resEntry))
+                {
+                    Log.Warning($"Project contains added resource {resEntry.Name} that already exists. Skipping...");
+                }
             }
 
             // Load CHUNKs.
