@@ -343,7 +343,12 @@ public sealed class AssetReimporter
                 }
                 else if (oldChunkEntry.Modification is not null)
                 {
-                    _assetManager.ChangeChunkIdentifier(oldChunkEntry.Id, newChunkId, out newChunkEntry);
+                    if (!_assetManager.ChangeChunkIdentifier(oldChunkEntry.Id, newChunkId, out newChunkEntry))
+                    {
+                        Log.Warning($"Failed to change GUID of chunk {oldChunkEntry.Id} to {newChunkId} for texture asset " +
+                                    $"\"{textureEbxEntry.Name}\". Please reimport the asset.");
+                        return;
+                    }
                 }
                 // The link swap runs in both cases so the res always points at the new id's entry.
                 textureResEntry.RemoveLinkedAsset(oldChunkEntry);
@@ -435,7 +440,13 @@ public sealed class AssetReimporter
                 }
                 else if (oldChunkEntry.Modification is not null)
                 {
-                    _assetManager.ChangeChunkIdentifier(oldChunkEntry.Id, newChunkId, out newChunkEntry);
+                    if (!_assetManager.ChangeChunkIdentifier(oldChunkEntry.Id, newChunkId, out newChunkEntry))
+                    {
+                        Log.Warning($"Failed to change GUID of chunk {oldChunkEntry.Id} to {newChunkId} for mesh asset " +
+                                    $"\"{ebxEntry.Name}\". Please reimport the asset.");
+                        meshResEntry.AddLinkedAsset(oldChunkEntry);
+                        continue;
+                    }
                 }
             }
             else
