@@ -87,7 +87,7 @@ public sealed class AudioPlaybackController : IDisposable
 
         try
         {
-            _mediaPlayer.Stop();
+            Stop(resetProgress: false);
             // Close releases the temp file so the export can overwrite it.
             _mediaPlayer.Close();
 
@@ -109,7 +109,7 @@ public sealed class AudioPlaybackController : IDisposable
 
     public void Pause()
     {
-        if (CurrentItem is null)
+        if (CurrentItem is null || !_timer.IsEnabled)
         {
             return;
         }
