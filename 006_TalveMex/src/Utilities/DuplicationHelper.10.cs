@@ -305,7 +305,9 @@ public sealed partial class DuplicationHelper
     public static void RemoveHairMeshFromFace(AssetManager assetManager, string faceFolderPath)
     {
         RemoveMeshFromFace(assetManager, faceFolderPath, "hair",
-            "No hair mesh found for this face.", "Remove Hair Mesh");
+            "No hair mesh found for this face.", "Remove Hair Mesh",
+            // Only FC27 adds the hair textures with the mesh; before that they belong to the face.
+            assetManager.FrostbiteVersion >= FrostbiteVersions.V2025_1_1_2 ? ["coeff", "color"] : []);
     }
 
     /// <summary>
