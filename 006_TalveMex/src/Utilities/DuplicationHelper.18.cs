@@ -180,7 +180,7 @@ namespace TalveMex.Utilities
 				string newVar0Folder = newRoot + "/" + genderToken + "/textures/var_0";
 				string OldName(string suffix) => $"{oldVar0Folder}/{category}_{oldId}_1_0_{genderIndex}_{suffix}";
 				string NewName(string suffix) => $"{newVar0Folder}/{category}_{newId}_1_0_{genderIndex}_{suffix}";
-				TargetBundle var0Brt = Target(assetManager, bundle, newVar0Folder, WardrobeBrtNameHash_Launch, ContentSB, bundleName);
+				TargetBundle var0Brt = Target(assetManager, var0Bundle, newVar0Folder, WardrobeBrtNameHash_Launch, ContentSB, bundleName);
 				var0Brt.Texture(OldName("color"), NewName("color"));
 				var0Brt.Texture(OldName("coeff"), NewName("coeff"));
 				var0Brt.Texture(OldName("normal"), NewName("normal"));
