@@ -73,17 +73,17 @@ namespace TalveMex.Utilities
 
             int baseBundleId = FirstBundleId(baseEbxEntry);
             // The root EBX is registered before its RES so the RES can carry its instance GUID.
-            assetManager.AddEbx(newBasePath, basePtn, [baseBundleId]);
+            var newBaseEntry = assetManager.AddEbx(newBasePath, basePtn, [baseBundleId]);
 
             // Duplicate base chant RES linked to the new base EBX
             var baseResEntry = assetManager.GetResEntry(baseChantPath);
             // A base chant without a RES is still duplicated; only the EBX copy is made.
             if (baseResEntry != null)
-                CreateNewWaveRes(assetManager,
+                newBaseEntry.AddLinkedAsset(CreateNewWaveRes(assetManager,
                     baseResEntry,
                     newBasePath,
                     baseGuid,
-                    isFC, [baseBundleId]);
+                    isFC, [baseBundleId]));
 
             // Mirror chant into the requested sub-folders
             foreach (var folder in targetFolders)
