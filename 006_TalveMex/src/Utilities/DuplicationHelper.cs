@@ -371,7 +371,7 @@ public sealed partial class DuplicationHelper
         string? templateBrt = FirstExisting(assetManager, "_blueprint",
                 [
                     $"{templateFolder}_launch_body_brt",
-                    $"{BodyTextureDir}/{prefix}_{oldId}_{oldGender}_{oldHeadVariation}_body_brt"
+                    $"{templateFolder}_body_brt"
                 ])
             ?? throw new Exception($"Unable to find tattoo BRT/Blueprint for {templateFolder}.");
 
