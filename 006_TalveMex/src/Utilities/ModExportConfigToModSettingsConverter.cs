@@ -61,7 +61,7 @@ public sealed class ModExportConfigToModSettingsConverter
                 // A relative path given with the data folder prefix has that prefix removed before
                 // the folder is prepended again.
                 if (path.StartsWith(EditorConfiguration.Current.EditorDataFolder, StringComparison.OrdinalIgnoreCase))
-                    path = path.Substring(EditorConfiguration.Current.EditorDataFolder.Length);
+                    path = path.Substring(EditorConfiguration.Current.EditorDataFolder.Length).TrimStart(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
 
                 // A relative data folder resolves against the application base directory, not the
                 // current working directory.
