@@ -163,6 +163,7 @@ public sealed partial class SettingsWindow : MetroWindow, INotifyPropertyChanged
         // Configuration.Current.MeshSetImport; everything else comes from
         // EditorConfiguration.Current.
         LoadImportSettingsFromConfig(EditorConfiguration.Current, Editor.Lib.Configuration.Configuration.Current);
+        LiveEditorLauncherPath = Editor.Lib.Configuration.Configuration.Current.LiveEditorConfig.LauncherPath;
         LoadAdvancedSettingsFromConfig(EditorConfiguration.Current);
     }
 
