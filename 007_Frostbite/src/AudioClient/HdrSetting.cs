@@ -109,6 +109,7 @@ namespace Frostbite.AudioClient
             // times default to 0.1.
             _WindowTopMaxReleaseTime = 1.2f;
             _WindowSize = 40.0f;
+            _WindowBottomAttackTime = 0.1f;
             _WindowTopMinReleaseTime = 0.15f;
             _WindowTopAttackTime = 0.1f;
             _MaxAllowedEnergy = 100.0f;
