@@ -27,7 +27,7 @@ public class FCTelemetrySdkPinEsportsPingEvent : TelemetrySDKPinEvent
 	/// <summary>
 	/// The uint is index 4, ahead of ruleset_used at index 5, though it is stored after it.
 	/// </summary>
-	[FieldIndex(4), FieldTypeInfo(0x8227, 0x110, null), NameHash(339568078u)]
+	[FieldIndex(4), FieldTypeInfo(0x8207, 0x110, null), NameHash(339568078u)]
 	public uint ping_ms { get => _ping_ms; set => _ping_ms = value; }
 
 	[FieldIndex(6), FieldTypeInfo(0x8187, 0x114, null), NameHash(20281195u)]
