@@ -22,7 +22,6 @@ namespace Frostbite.GameShared {
         private Sdk.Ebx.PointerRef _EffectMesh;
         private float _GrowthOffset;
         private float _MinFlickerFreq;
-        private float _SpawnScaleMultiplierY;
         private float _MaxFlickerAmplitude;
         private float _MinFlickerAmplitude;
         private float _MaxFlickerFreq;
@@ -316,6 +315,7 @@ namespace Frostbite.GameShared {
         private Frostbite.Core.QualityScalableInt _MinSpawnCount = new Frostbite.Core.QualityScalableInt(){Low = 1, Medium = 1, High = 1, Ultra = 1};
         private float _BurnTimeMultiplier = 1f;
         private float _SpawnScaleMultiplierX = 1f;
+        private float _SpawnScaleMultiplierY = 1f;
         private float _MaxPeakFlickerPercent = 0.25f;
         private float _PeakGrowthPercent = 0.5f;
         private float _PeakBurnPercent = 0.5f;
