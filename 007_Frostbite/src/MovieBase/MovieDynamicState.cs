@@ -16,7 +16,7 @@ namespace Frostbite.MovieBase
 	/// Runtime playback state. The two lists come first at offsets 0 and 8, each a pointer-sized
 	/// slot.
 	/// </summary>
-	[TypeInfo(Index = 0x0045,Size = 8,Alignment = 96)]
+	[TypeInfo(Index = 0x0045,Size = 96,Alignment = 8)]
 	[TypeInternalFlags(32)]
 	[NameHash(1691522553), TypeGuid("7bcc772c-be2e-8979-59d4-138212cc5097"), TypeSignature(0x5B503CFA)]
 	[ArrayGuid("7bcc772c-be2e-8979-59d4-138212cc5098"), ArraySignature(0x5B503CFA), ArrayName("MovieDynamicState[]")]
