@@ -15,7 +15,7 @@ namespace Frostbite.MovieBase
 	/// Static settings for one clip. FieldIndex order differs from declaration order, so match
 	/// fields by index or name hash, not by position.
 	/// </summary>
-	[TypeInfo(Index = 0x0045,Size = 16,Alignment = 112)]
+	[TypeInfo(Index = 0x0045,Size = 112,Alignment = 16)]
 	[NameHash(4272357880), TypeGuid("74d5d386-ef48-82fd-640e-7a9f1bb593e0"), TypeSignature(0x9E831EB4)]
 	[ArrayGuid("74d5d386-ef48-82fd-640e-7a9f1bb593e1"), ArraySignature(0x9E831EB4), ArrayName("MovieStaticState[]")]
 	public struct MovieStaticState
