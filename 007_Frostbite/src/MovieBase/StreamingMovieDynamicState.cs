@@ -15,7 +15,7 @@ namespace Frostbite.MovieBase
 	/// Seek state for a streaming clip. Three uint fields at offsets 0 to 8 are followed by
 	/// single-byte fields at offsets 12 to 16.
 	/// </summary>
-	[TypeInfo(Index = 0x8045,Size = 4,Alignment = 20)]
+	[TypeInfo(Index = 0x8045,Size = 20,Alignment = 4)]
 	[TypeInternalFlags(32)]
 	[NameHash(456873151), TypeGuid("dbc61cd9-f596-9cb9-8eb6-dd536556c081"), TypeSignature(0x48A3B94E)]
 	[ArrayGuid("dbc61cd9-f596-9cb9-8eb6-dd536556c082"), ArraySignature(0x48A3B94E), ArrayName("StreamingMovieDynamicState[]")]
