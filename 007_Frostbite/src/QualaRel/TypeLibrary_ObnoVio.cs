@@ -64,7 +64,7 @@ namespace Frostbite.QualaRel
         /// GridSize_32m.
         /// </summary>
         private global::Jallara.QualaRel.GridSizeEnum _GridSize = global::Jallara.QualaRel.GridSizeEnum.GridSize_32m;
-        private float _MinSize1 = 2f;
+        private float _MinSize1;
         private RainLightingType _Lighting;
         /// <summary>
         /// MaxParticles and MaxDrawInstances are budgets that start at 4096 and 8.
