@@ -9,7 +9,7 @@ using Sdk.Reflection;
 /// Indexes run from 0 to 136 with no repeats, so any new field needs an unused index. Moving a
 /// declaration changes nothing, but renumbering a field breaks the engine's mapping.
 /// </summary>
-[TypeInfo(typeHash: 99, size: 16, alignment: 688)]
+[TypeInfo(typeHash: 99, size: 688, alignment: 16)]
 [TypeInternalFlags(flags: 96)]
 [NameHash(hash: 355513179)]
 [TypeGuid(guid: "f1ddc158-2c79-5799-7aad-c910ad49c55b")]
