@@ -203,7 +203,7 @@ namespace Frostbite.SportsATGCraniumRuntime
 	/// </summary>
 	[TypeInfo((ushort)99, (byte)0, (ushort)152)]
 	[NameHash(3225232587u)]
-	[TypeGuid("6f0ce1ae-2a94-792c-7bb0-7b20feb9a3ff")]
+	[TypeGuid("6f0ce1ae-2a94-792c-7bb0-7b20feb9a2ff")]
 	[ArrayGuid("6f0ce1ae-2a94-792c-7bb0-7b20feb9a300")]
 	[ArrayName("CraniumCameraPresets[]")]
 	[IsAbstract]
