@@ -129,7 +129,7 @@ namespace Frostbite.StylesShared
         /// </summary>
         private uint _ContingientProp = 123u;
         [FieldIndex(3)]
-        [FieldTypeInfo(33287, 28u)]
+        [FieldTypeInfo(33287, 44u)]
         [NameHash(3924819166u)]
         public uint ContingientProp
         {
