@@ -6,7 +6,7 @@ namespace Frostbite.TORMETROGameModesShared
     /// The offsets start at 32, leaving bytes below that to EcsBaseData; fields declared here must
     /// not move into that range.
     /// </summary>
-    [Sdk.Reflection.TypeInfoAttribute(size: 99, alignment: 8, flags: 256), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 64), Sdk.Reflection.NameHashAttribute(hash: 856750042), Sdk.Reflection.TypeGuidAttribute(guid: "3e651bcf-c032-45f2-bf1d-5075cb1fe410"), Sdk.Reflection.TypeSignatureAttribute(signature: 2826992846), Sdk.Reflection.ArrayGuidAttribute(guid: "3e651bcf-c032-45f2-bf1d-5075cb1fe411"), Sdk.Reflection.ArraySignatureAttribute(signature: 2826992846), Sdk.Reflection.ArrayNameAttribute(name: "EcsCareerOriginStoryData[]")]
+    [Sdk.Reflection.TypeInfoAttribute(size: 256, alignment: 8, flags: 99), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 64), Sdk.Reflection.NameHashAttribute(hash: 856750042), Sdk.Reflection.TypeGuidAttribute(guid: "3e651bcf-c032-45f2-bf1d-5075cb1fe410"), Sdk.Reflection.TypeSignatureAttribute(signature: 2826992846), Sdk.Reflection.ArrayGuidAttribute(guid: "3e651bcf-c032-45f2-bf1d-5075cb1fe411"), Sdk.Reflection.ArraySignatureAttribute(signature: 2826992846), Sdk.Reflection.ArrayNameAttribute(name: "EcsCareerOriginStoryData[]")]
     public class EcsCareerOriginStoryData : EcsBaseData
     {
         /// <summary>
