@@ -92,11 +92,11 @@ namespace Frostbite.Timeline
         }
 
         /// <summary>
-        /// The only array field. Pointer at offset 104, 8 bytes wide, the same as the PointerRef
+        /// The only array field. Array at offset 104, 8 bytes wide, the same as the PointerRef
         /// slots around it.
         /// </summary>
         [FieldIndex(25)]
-        [FieldTypeInfo(TypeCode.Pointer, 104u)]
+        [FieldTypeInfo(TypeCode.Array, 104u)]
         [NameHash(4110643278u)]
         public List<global::Jallara.Timeline.QuatKeyframe> QuatKeyframes
         {
