@@ -3,7 +3,7 @@ namespace Frostbite.TormetroRenderingShared
     /// <summary>
     /// TypeGUID: b1c313ea-e1f6-e8ea-239f-c1a527c62bce
     /// </summary>
-    [Sdk.Reflection.TypeInfo(size = 0x63, flags = 0x8, alignment = 0xB8)]
+    [Sdk.Reflection.TypeInfo(size = 0xB8, flags = 0x63, alignment = 0x8)]
     [Sdk.Reflection.TypeInternalFlags(flags = 0x60)]
     [Sdk.Reflection.NameHash(1287450072)]
     [Sdk.Reflection.TypeGuid("b1c313ea-e1f6-e8ea-239f-c1a527c62bce")]
