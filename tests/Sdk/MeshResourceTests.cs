@@ -57,6 +57,7 @@ public sealed class MeshResourceTests
         var lod0 = new Mesh { Name = "content/test/mesh_lod0", Flags = MeshLayoutFlags.IsBaseLod, IndexUnitSize = 32, VertexDataSize = 24, IndexDataSize = 12 };
         lod0.Subsets.Add(Subset(game, "skin", 0, 6, [0, 1]));
         lod0.Subsets.Add(Subset(game, "hair", 1, 3, [2]));
+        lod0.Subsets[1].BonesPerVertex = 4;
         lod0.SubsetPartIndices.Add([0b101]);
         lod0.SubsetPartIndices.Add([0b010]);
         lod0.CategorySubsetIndices[(int)MeshSubsetCategory.MeshSubsetCategory_Opaque] = [0];
@@ -93,6 +94,7 @@ public sealed class MeshResourceTests
         Assert.Equal([(ushort)0, (ushort)1], lod0.Subsets[0].BoneIndices);
         Assert.Equal([(ushort)2], lod0.Subsets[1].BoneIndices);
         Assert.Equal([6u, 3u], lod0.Subsets.Select(s => s.VertexCount));
+        Assert.Equal([(byte)0, (byte)4], lod0.Subsets.Select(s => s.BonesPerVertex));
         Assert.Equal((32, 24u, 12u, MeshLayoutFlags.IsBaseLod), ((int)lod0.IndexUnitSize, lod0.VertexDataSize, lod0.IndexDataSize, lod0.Flags));
         Assert.Equal(Enumerable.Range(1, 36).Select(i => (byte)i).ToArray(), lod0.GetInlineDataSpan().ToArray());
         Assert.Equal([new byte[] { 0b101 }, new byte[] { 0b010 }], lod0.SubsetPartIndices);
