@@ -223,6 +223,28 @@ public sealed class GameFormatTests
         Assert.Equal(brt.SharedBundles, read.SharedBundles);
     }
 
+    [Fact]
+    public void LegacyBundleRefTableKeepsSharedBundlesNoBundleRefReaches()
+    {
+        var version = FrostbiteVersions.V2021_2_0;
+        var brt = new LegacyBundleRefTable
+        {
+            BrtName = "legacy/brt",
+            Format = LegacyBrtFormat.V2021_2_To_Latest,
+            BundleRefs = [new() { Name = "one", Directory = "legacy/dir", BundleIndex = 0 }, new() { Name = "two", Directory = "legacy/dir", BundleIndex = 2 }],
+            Assets = [],
+            AssetLookups = [],
+            // "spare" is neither a bundle ref's shared bundle nor an ancestor of one.
+            SharedBundles = [new() { Name = "shared", ParentIndex = 0 }, new() { Name = "spare", ParentIndex = 1 }, new() { Name = "other", ParentIndex = 0 }],
+        };
+
+        var (data, _, pointerTableSize) = LegacyBundleRefTableWriter.Write(brt, version);
+
+        Assert.Equal(brt.SharedBundles, LegacyBundleRefTableReader.Read(new MemoryStream(data), version).SharedBundles);
+        // Three pointers per bundle ref, two per shared bundle and six in the header.
+        Assert.Equal((2 * 3 + 3 * 2 + 6) * sizeof(uint), pointerTableSize);
+    }
+
     private sealed class HashedManifestGame : FIFAGameInfo
     {
         public override Version FrostbiteVersion => FrostbiteVersions.V2024_1_2;
