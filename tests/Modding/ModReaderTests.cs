@@ -177,6 +177,16 @@ public sealed class ModReaderTests : IDisposable
     }
 
     [Fact]
+    public void WithoutAnExpectedGameNameBothFormatsRead()
+    {
+        string path = Write("any.fifamod", TestModFile.WriteNewFormat(Game.Name, 3, [1], [2], [3], Guid.NewGuid(), [], TwoSetQuality()));
+        string old = Write("any_old.fifamod", TestModFile.WriteLegacyFormat(Game.Name, [1], [2], [3], Guid.NewGuid()));
+
+        Assert.False(ModReader.Read(path, Game).OldFormat);
+        Assert.True(ModReader.Read(old, Game).OldFormat);
+    }
+
+    [Fact]
     public void PartFilesAreFoundAndDeletedInOrder()
     {
         string path = Write("parts" + Mod.FileExtension, [0]);
