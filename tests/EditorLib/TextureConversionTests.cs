@@ -83,6 +83,18 @@ public class TextureConversionTests
     }
 
     [Fact]
+    public void VolumeFromFourSlicesWithMipsHasOneVolumeChain()
+    {
+        byte[] png = MakePng();
+        byte[] dds = DirectXTexConverter.ConvertMultiImagesToDDS(
+            Enumerable.Repeat(png, 4).ToArray(), Enumerable.Repeat(ImageFormat.PNG, 4).ToArray(),
+            DXGI_FORMAT.BC3_UNORM, TextureType.TT_3d);
+
+        TexMetadata metadata = DirectXTexConverter.GetMetadata(dds);
+        Assert.Equal((16, 16, 4, 5, TEX_DIMENSION.TEXTURE3D), (metadata.Width, metadata.Height, metadata.Depth, metadata.MipLevels, metadata.Dimension));
+    }
+
+    [Fact]
     public void ResizeHalvesTheTextureAndKeepsItsFormat()
     {
         byte[] dds = DirectXTexConverter.ConvertImageToDDS(MakePng(), ImageFormat.PNG, DXGI_FORMAT.BC7_UNORM, TextureType.TT_2d);
