@@ -87,6 +87,16 @@ public sealed class HarmonySampleBankTests
         Assert.Equal(group.Columns[0].Values, reread.DataSets.Single().Columns.Single().Values);
     }
 
+    /// <summary>The first sample of a stream chunk starts at its offset zero.</summary>
+    [Fact]
+    public void StreamSampleAtOffsetZeroIsFound()
+    {
+        var bank = new HarmonySampleBank { StreamChunkBytes = Sps(48000, 3) };
+
+        Assert.True(bank.TryGetSps(new HarmonySample { StreamOffset = 0 }, out byte[] buffer, out long offset));
+        Assert.Equal(1.0, SpsDurationScanner.GetDurationSeconds(buffer, offset));
+    }
+
     /// <summary>A slot rebuilt from its loader's stream data is what the saved bank's slot buffer holds.</summary>
     [Fact]
     public void RebuiltSlotBufferIsSaved()
