@@ -2,6 +2,7 @@ using Xunit;
 using System.Diagnostics;
 using Editor.Lib.Configuration;
 using Editor.Lib.Exporters;
+using Editor.Lib.Utilities;
 using Sdk;
 using Sdk.Ebx;
 using Sdk.Managers;
@@ -76,5 +77,23 @@ public sealed class MovieExportTests
         Xabe.FFmpeg.IVideoStream video = info.VideoStreams.Single();
         Assert.Equal(("h264", 64, 48), (video.Codec, video.Width, video.Height));
         Assert.False(File.Exists(Path.Combine(work, "out-temp.webm")));
+    }
+
+    /// <summary>Clusters of unknown size, as live recorders write them, each end where the next one begins.</summary>
+    [Fact]
+    public void WebmClustersOfUnknownSizeKeepEveryFrame()
+    {
+        static byte[] Cluster(byte milliseconds) => [0x1F, 0x43, 0xB6, 0x75, 0xFF, 0xE7, 0x81, milliseconds, 0xA3, 0x85, 0x81, 0, 0, 0x80, 0xAA];
+        byte[] webm =
+        [
+            0x1A, 0x45, 0xDF, 0xA3, 0x80,
+            0x18, 0x53, 0x80, 0x67, 0x01, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF,
+            0x16, 0x54, 0xAE, 0x6B, 0x90, 0xAE, 0x8E, 0xD7, 0x81, 0x01, 0x83, 0x81, 0x01, 0xE0, 0x86, 0xB0, 0x81, 0x10, 0xBA, 0x81, 0x10,
+            .. Cluster(0), .. Cluster(40), .. Cluster(80),
+        ];
+
+        WebmVideoTrack track = WebmMovieReader.Read(webm).VideoTracks.Single();
+
+        Assert.Equal([0.0, 0.04, 0.08], track.Frames.Select(frame => frame.TimeStamp));
     }
 }
