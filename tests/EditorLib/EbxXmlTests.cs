@@ -128,4 +128,12 @@ public sealed class EbxXmlTests
         Assert.Equal("child <label> & more", Assert.IsType<EditorXmlTestChild>(read.Child.Internal).Label);
         Assert.Equal(xml, ToXml(imported));
     }
+
+    [Fact]
+    public void CharacterOutsideTheBasicPlaneIsExported()
+    {
+        var asset = new EditorXmlTestAsset { InstanceId = new EbxInstanceId(Guid.Parse("e4e1a2b3-aaaa-4000-8000-000000000002"), 0), Name = "goal \U0001F600" };
+
+        Assert.Contains("goal \U0001F600", ToXml(new EbxPartition(asset)));
+    }
 }
