@@ -121,6 +121,58 @@ public sealed class EditorProjectTests : IDisposable
     }
 
     /// <summary>
+    /// A project in the old format (64-bit magic, oldest supported version 16) lists the EBX and
+    /// RES it added by name; loading registers them with the asset manager.
+    /// </summary>
+    [Fact]
+    public async Task OldFormatProjectRegistersItsAddedAssets()
+    {
+        using var folder = GameFolder.CreateDefault();
+        var (assets, fileSystem) = await LoadAsync(folder);
+        var partitionGuid = Guid.NewGuid();
+        string path = Path.Combine(_directory, "old." + EditorProject.FileExtension);
+        using (var writer = new BinaryWriter(File.Create(path)))
+        {
+            writer.Write(5498700893333637446UL);
+            writer.Write(16u);
+            writer.Write(folder.GameInfo.Name);
+            writer.Write(new byte[32]); // startup timestamp, chunk, resource and winning id counts
+            writer.Write(fileSystem.Head);
+            // Mod settings: title, author, two category bytes, twelve more strings, no icon or screenshots.
+            writer.Write("Old Mod");
+            writer.Write("Tester");
+            writer.Write((byte)0);
+            writer.Write((byte)0);
+            for (int i = 0; i < 12; i++)
+                writer.Write("");
+            writer.Write(0);
+            writer.Write(0u);
+
+            writer.Write(0); // bundles
+            writer.Write(1);
+            writer.Write("added/ebx");
+            writer.Write(partitionGuid.ToByteArray());
+            writer.Write(1);
+            writer.Write("added/res");
+            writer.Write(0x1234_5678_9ABCUL);
+            writer.Write(0x5678u);
+            writer.Write(new byte[16]);
+            // Added chunks, modified EBX, RES and chunks, custom handlers.
+            for (int i = 0; i < 5; i++)
+                writer.Write(0);
+        }
+
+        await new EditorProject(folder.GameInfo, assets, assets.LegacyFileManager, fileSystem).LoadAsync(path);
+
+        var ebx = assets.GetEbxEntry("added/ebx");
+        Assert.True(ebx?.IsAdded);
+        Assert.Same(ebx, assets.GetEbxEntry(partitionGuid));
+        var res = assets.GetResEntry("added/res");
+        Assert.True(res?.IsAdded);
+        Assert.Equal(0x5678u, res!.ResType);
+    }
+
+    /// <summary>
     /// The face copy takes the source bundle's res through EnumerateResBundle: a res counts for the
     /// bundles it was added to only when added bundles are included.
     /// </summary>
