@@ -14,7 +14,7 @@ namespace Frostbite.MovieBase
 	/// <summary>
 	/// Maps one Pbr id to a clip length. MovieDynamicState keeps a list of these.
 	/// </summary>
-	[TypeInfo(Index = 0x8045,Size = 4,Alignment = 8)]
+	[TypeInfo(Index = 0x8045,Size = 8,Alignment = 4)]
 	[TypeInternalFlags(32)]
 	[NameHash(4195073638), TypeGuid("b1bcc54d-9793-59e4-06a4-f4e7440fb681"), TypeSignature(0x4120A474)]
 	[ArrayGuid("b1bcc54d-9793-59e4-06a4-f4e7440fb682"), ArraySignature(0x4120A474), ArrayName("MovieLengthInfo[]")]
