@@ -15,7 +15,7 @@ namespace Frostbite.MovieBase
 	/// Holds no fields; the reflection attributes carry its identity, and the parameterless
 	/// constructor exists only so the struct can be built through the same path as the others.
 	/// </summary>
-	[TypeInfo(Index = 0x0045,Size = 2,Alignment = 4)]
+	[TypeInfo(Index = 0x0045,Size = 4,Alignment = 2)]
 	[NameHash(127050029), TypeGuid("1541ba86-b596-e6f3-df31-31d7e9c205d2"), TypeSignature(0xFFB2D255)]
 	[ArrayGuid("1541ba86-b596-e6f3-df31-31d7e9c205d3"), ArraySignature(0xFFB2D255), ArrayName("MovieHandle[]")]
 	public struct MovieHandle
