@@ -5,7 +5,7 @@ namespace Frostbite.TORMETROGameModesShared
     /// source position, fixes each field's index; fieldOffset gives its byte position in the native
     /// struct.
     /// </summary>
-    [Sdk.Reflection.TypeInfoAttribute(size: 69, alignment: 8, flags: 56), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 32), Sdk.Reflection.NameHashAttribute(hash: 2160918622), Sdk.Reflection.TypeGuidAttribute(guid: "20e59592-f51c-4270-90b5-31eb96abb876"), Sdk.Reflection.TypeSignatureAttribute(signature: 2064485678), Sdk.Reflection.ArrayGuidAttribute(guid: "20e59592-f51c-4270-90b5-31eb96abb877"), Sdk.Reflection.ArraySignatureAttribute(signature: 2064485678), Sdk.Reflection.ArrayNameAttribute(name: "OriginStoryPlayerCustom[]")]
+    [Sdk.Reflection.TypeInfoAttribute(size: 56, alignment: 8, flags: 69), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 32), Sdk.Reflection.NameHashAttribute(hash: 2160918622), Sdk.Reflection.TypeGuidAttribute(guid: "20e59592-f51c-4270-90b5-31eb96abb876"), Sdk.Reflection.TypeSignatureAttribute(signature: 2064485678), Sdk.Reflection.ArrayGuidAttribute(guid: "20e59592-f51c-4270-90b5-31eb96abb877"), Sdk.Reflection.ArraySignatureAttribute(signature: 2064485678), Sdk.Reflection.ArrayNameAttribute(name: "OriginStoryPlayerCustom[]")]
     public struct OriginStoryPlayerCustom
     {
         /// <summary>
