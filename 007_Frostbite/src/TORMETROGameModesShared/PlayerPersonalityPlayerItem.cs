@@ -4,7 +4,7 @@ namespace Frostbite.TORMETROGameModesShared
     /// Both lists come before the scalar fields in memory, at offsets 0 and 16, with the name
     /// strings interleaved at 8 and 24.
     /// </summary>
-    [Sdk.Reflection.TypeInfoAttribute(size: 69, alignment: 8, flags: 48), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 32), Sdk.Reflection.NameHashAttribute(hash: 91417670), Sdk.Reflection.TypeGuidAttribute(guid: "9be4c3c7-bc50-49dd-8528-eec9f9e1dffe"), Sdk.Reflection.TypeSignatureAttribute(signature: 590826948), Sdk.Reflection.ArrayGuidAttribute(guid: "9be4c3c7-bc50-49dd-8528-eec9f9e1dfff"), Sdk.Reflection.ArraySignatureAttribute(signature: 590826948), Sdk.Reflection.ArrayNameAttribute(name: "PlayerPersonalityPlayerItem[]")]
+    [Sdk.Reflection.TypeInfoAttribute(size: 48, alignment: 8, flags: 69), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 32), Sdk.Reflection.NameHashAttribute(hash: 91417670), Sdk.Reflection.TypeGuidAttribute(guid: "9be4c3c7-bc50-49dd-8528-eec9f9e1dffe"), Sdk.Reflection.TypeSignatureAttribute(signature: 590826948), Sdk.Reflection.ArrayGuidAttribute(guid: "9be4c3c7-bc50-49dd-8528-eec9f9e1dfff"), Sdk.Reflection.ArraySignatureAttribute(signature: 590826948), Sdk.Reflection.ArrayNameAttribute(name: "PlayerPersonalityPlayerItem[]")]
     public struct PlayerPersonalityPlayerItem
     {
         [Sdk.Reflection.FieldIndexAttribute(index: 6), Sdk.Reflection.FieldTypeInfoAttribute(fieldTypeData: 137, fieldOffset: 0, type: null), Sdk.Reflection.NameHashAttribute(hash: 619283165)]
