@@ -3,7 +3,7 @@ namespace Frostbite.TORMETROGameModesShared
     /// <summary>
     /// Four strings at offsets 0, 8, 16 and 24 come first, then PersonalityType at 32.
     /// </summary>
-    [Sdk.Reflection.TypeInfoAttribute(size: 69, alignment: 8, flags: 40), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 32), Sdk.Reflection.NameHashAttribute(hash: 3913647963), Sdk.Reflection.TypeGuidAttribute(guid: "5e22dfba-ef64-4ec4-96c6-d2194201eea4"), Sdk.Reflection.TypeSignatureAttribute(signature: 2141586116), Sdk.Reflection.ArrayGuidAttribute(guid: "5e22dfba-ef64-4ec4-96c6-d2194201eea5"), Sdk.Reflection.ArraySignatureAttribute(signature: 2141586116), Sdk.Reflection.ArrayNameAttribute(name: "PlayerPersonalityAvatarPersonality[]")]
+    [Sdk.Reflection.TypeInfoAttribute(size: 40, alignment: 8, flags: 69), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 32), Sdk.Reflection.NameHashAttribute(hash: 3913647963), Sdk.Reflection.TypeGuidAttribute(guid: "5e22dfba-ef64-4ec4-96c6-d2194201eea4"), Sdk.Reflection.TypeSignatureAttribute(signature: 2141586116), Sdk.Reflection.ArrayGuidAttribute(guid: "5e22dfba-ef64-4ec4-96c6-d2194201eea5"), Sdk.Reflection.ArraySignatureAttribute(signature: 2141586116), Sdk.Reflection.ArrayNameAttribute(name: "PlayerPersonalityAvatarPersonality[]")]
     public struct PlayerPersonalityAvatarPersonality
     {
         /// <summary>
