@@ -4,7 +4,7 @@ namespace Frostbite.TORMETROGameModesShared
     /// Name and Description take 8 bytes each at offsets 0 and 8, StoryType 4 bytes at 16, and
     /// IsCustom follows at 20.
     /// </summary>
-    [Sdk.Reflection.TypeInfoAttribute(size: 69, alignment: 8, flags: 24), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 32), Sdk.Reflection.NameHashAttribute(hash: 3013022029), Sdk.Reflection.TypeGuidAttribute(guid: "81e5facd-4c73-4836-b749-06b798a9571b"), Sdk.Reflection.TypeSignatureAttribute(signature: 3232426753), Sdk.Reflection.ArrayGuidAttribute(guid: "81e5facd-4c73-4836-b749-06b798a9571c"), Sdk.Reflection.ArraySignatureAttribute(signature: 3232426753), Sdk.Reflection.ArrayNameAttribute(name: "OriginStorySelect[]")]
+    [Sdk.Reflection.TypeInfoAttribute(size: 24, alignment: 8, flags: 69), Sdk.Reflection.TypeInternalFlagsAttribute(flags: 32), Sdk.Reflection.NameHashAttribute(hash: 3013022029), Sdk.Reflection.TypeGuidAttribute(guid: "81e5facd-4c73-4836-b749-06b798a9571b"), Sdk.Reflection.TypeSignatureAttribute(signature: 3232426753), Sdk.Reflection.ArrayGuidAttribute(guid: "81e5facd-4c73-4836-b749-06b798a9571c"), Sdk.Reflection.ArraySignatureAttribute(signature: 3232426753), Sdk.Reflection.ArrayNameAttribute(name: "OriginStorySelect[]")]
     public struct OriginStorySelect
     {
         [Sdk.Reflection.FieldIndexAttribute(index: 1), Sdk.Reflection.FieldTypeInfoAttribute(fieldTypeData: 231, fieldOffset: 0, type: null), Sdk.Reflection.NameHashAttribute(hash: 1311829619)]
