@@ -3,7 +3,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	/// <summary>
 	/// Generated type info for TormetroIndicatorSystemShared.ShotIndicatorFrame
 	/// </summary>
-	[Sdk.Reflection.TypeInfoAttribute(size: 99, alignment: 16, flags: 128)]
+	[Sdk.Reflection.TypeInfoAttribute(size: 128, alignment: 16, flags: 99)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)224)]
 	[Sdk.Reflection.NameHashAttribute(3867832484u)]
 	[Sdk.Reflection.TypeGuidAttribute("e9da708d-5664-aba4-4e68-30dacc872d6d")]
@@ -248,7 +248,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	/// <summary>
 	/// Generated type info for TormetroIndicatorSystemShared.ShotTimingFrame
 	/// </summary>
-	[Sdk.Reflection.TypeInfoAttribute(size: 99, alignment: 16, flags: 112)]
+	[Sdk.Reflection.TypeInfoAttribute(size: 112, alignment: 16, flags: 99)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)224)]
 	[Sdk.Reflection.NameHashAttribute(2694996616u)]
 	[Sdk.Reflection.TypeGuidAttribute("2d2b689c-2633-5baa-4891-6b5bb627794a")]
@@ -409,7 +409,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	/// <summary>
 	/// Generated type info for TormetroIndicatorSystemShared.DefendingTrainerFrame
 	/// </summary>
-	[Sdk.Reflection.TypeInfoAttribute(size: 32837, alignment: 16, flags: 32)]
+	[Sdk.Reflection.TypeInfoAttribute(size: 32, alignment: 16, flags: 32837)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)32)]
 	[Sdk.Reflection.NameHashAttribute(263710274u)]
 	[Sdk.Reflection.TypeGuidAttribute("27574903-f103-82ed-c0c1-a9fd7b8ee20d")]
@@ -499,7 +499,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	/// <summary>
 	/// Generated type info for TormetroIndicatorSystemShared.PentaARTrainerFrame
 	/// </summary>
-	[Sdk.Reflection.TypeInfoAttribute(size: 32837, alignment: 16, flags: 48)]
+	[Sdk.Reflection.TypeInfoAttribute(size: 48, alignment: 16, flags: 32837)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)32)]
 	[Sdk.Reflection.NameHashAttribute(912333970u)]
 	[Sdk.Reflection.TypeGuidAttribute("708528ee-9918-c735-4002-2de4018fba97")]
@@ -577,7 +577,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	/// <summary>
 	/// Generated type info for TormetroIndicatorSystemShared.FUTIntroFrame
 	/// </summary>
-	[Sdk.Reflection.TypeInfoAttribute(size: 99, alignment: 8, flags: 32)]
+	[Sdk.Reflection.TypeInfoAttribute(size: 32, alignment: 8, flags: 99)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)224)]
 	[Sdk.Reflection.NameHashAttribute(2500345320u)]
 	[Sdk.Reflection.TypeGuidAttribute("3da0bfaa-d1ba-0719-e9ce-7bc26b66b655")]
@@ -607,7 +607,7 @@ namespace Frostbite.TormetroIndicatorSystemShared {
 	/// <summary>
 	/// Generated type info for TormetroIndicatorSystemShared.HoldToSkipIndicatorFrame
 	/// </summary>
-	[Sdk.Reflection.TypeInfo(size: 99, alignment: 8, flags: 48)]
+	[Sdk.Reflection.TypeInfo(size: 48, alignment: 8, flags: 99)]
 	[Sdk.Reflection.TypeInternalFlagsAttribute((ushort)96)]
 	[Sdk.Reflection.NameHashAttribute(30512587u)]
 	[Sdk.Reflection.TypeGuidAttribute("eaad0132-6f80-346b-58f0-09368e4bd82f")]
