@@ -3,7 +3,7 @@ namespace Frostbite.TormetroRenderingShared
     /// <summary>
     /// TypeGUID: c1875a07-8164-d200-2c92-874009e61a76
     /// </summary>
-    [Sdk.Reflection.TypeInfo(size = 0x8045, flags = 0x1, alignment = 0x4)]
+    [Sdk.Reflection.TypeInfo(size = 0x4, flags = 0x8045, alignment = 0x1)]
     [Sdk.Reflection.TypeInternalFlags(flags = 0x20)]
     [Sdk.Reflection.NameHash(1821971459)]
     [Sdk.Reflection.TypeGuid("c1875a07-8164-d200-2c92-874009e61a76")]
