@@ -142,6 +142,25 @@ public sealed class FrostbiteSdkTests
         Assert.Equal(true, type.GetProperty("IsChallenge")!.GetValue(readAsset));
     }
 
+    /// <summary>Fields keep their values when the declared field type and type size fit the type's layout.</summary>
+    [Theory]
+    [InlineData("FCTelemetrySdkPinEsportsPingEvent", "ping_ms", 40u, "FieldFlagChanged0", (byte)1)] // uint at 0x110, byte at 0x114
+    [InlineData("TeamState", "Name", "Home", "IsSubOpportunityAvailable", true)] // last field at 671 of 688 bytes
+    public void FieldsKeepTheirValuesThroughWriteAndRead(string typeName, string field1, object value1, string field2, object value2)
+    {
+        object asset = TypeRegistry.CreateInstance(typeName)!;
+        Type type = asset.GetType();
+        type.GetProperty(field1)!.SetValue(asset, value1);
+        type.GetProperty(field2)!.SetValue(asset, value2);
+        ((IEbxInstance)asset).InstanceId = new EbxInstanceId(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000006"), 0);
+        var partition = new EbxPartition((IEbxInstance)asset);
+        partition.SetPartitionGuid(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000007"));
+
+        object readAsset = WriteAndRead(partition).PrimaryInstance!;
+        Assert.Equal(value1, type.GetProperty(field1)!.GetValue(readAsset));
+        Assert.Equal(value2, type.GetProperty(field2)!.GetValue(readAsset));
+    }
+
     private static EbxPartition WriteAndRead(EbxPartition partition)
     {
         using var stream = new MemoryStream();
