@@ -347,7 +347,8 @@ namespace TalveMex
 
                             // The chosen skeleton is stored in the configuration, so later imports
                             // find it and skip the dialog.
-                            Configuration.Current.MeshSetImport!.Skeleton = settings.SkeletonAsset;
+                            if (Configuration.Current.MeshSetImport != null)
+                                Configuration.Current.MeshSetImport.Skeleton = settings.SkeletonAsset;
                             return false;
                         }))
                         {

@@ -33,7 +33,8 @@ public static class CharacterMeshHandler
             }
 
             // Remembered, so later imports skip the dialog.
-            configuration.MeshSetImport!.Skeleton = settings.SkeletonAsset;
+            if (configuration.MeshSetImport != null)
+                configuration.MeshSetImport.Skeleton = settings.SkeletonAsset;
             return true;
         });
 
