@@ -273,8 +273,8 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 				}
 				HarmonySample sample = sampleGroup.Samples[i];
 				// Duplicate ids are skipped, as are samples whose offset for their storage kind is
-				// zero or less.
-				if (!seen.Add(sid) || (sample.IsRamEmbedded ? sample.RamOffset : sample.StreamOffset) <= 0)
+				// negative.
+				if (!seen.Add(sid) || (sample.IsRamEmbedded ? sample.RamOffset : sample.StreamOffset) < 0)
 				{
 					continue;
 				}
