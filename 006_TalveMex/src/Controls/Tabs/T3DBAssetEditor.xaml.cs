@@ -791,17 +791,17 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                                 // Values may come back as boxed ints or as strings. Strings are
                                 // tried with the invariant culture before the current culture, and
                                 // text that fails both is written escaped.
-                                if (value is int i32)
+                                if (value is int intValue)
                                 {
-                                    WriteIntInvariant(writer, i32, intBuf);
+                                    WriteIntInvariant(writer, intValue, intBuf);
                                 }
-                                else if (value is string s && int.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out int s1))
+                                else if (value is string invariantText && int.TryParse(invariantText, NumberStyles.Integer, CultureInfo.InvariantCulture, out int invariantInt))
                                 {
-                                    WriteIntInvariant(writer, s1, intBuf);
+                                    WriteIntInvariant(writer, invariantInt, intBuf);
                                 }
-                                else if (value is string s2 && int.TryParse(s2, NumberStyles.Integer, CultureInfo.CurrentCulture, out int s3))
+                                else if (value is string currentCultureText && int.TryParse(currentCultureText, NumberStyles.Integer, CultureInfo.CurrentCulture, out int currentCultureInt))
                                 {
-                                    WriteIntInvariant(writer, s3, intBuf);
+                                    WriteIntInvariant(writer, currentCultureInt, intBuf);
                                 }
                                 else
                                 {
@@ -890,21 +890,21 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
     private static void WriteFloatInvariant(StreamWriter writer, object value, Span<char> buffer)
     {
-        if (value is float filoat)
+        if (value is float floatValue)
         {
             // "R" formats the float so it round-trips to the same value with the invariant decimal
             // point.
-            if (filoat.TryFormat(buffer, out int charsWritten, "R", CultureInfo.InvariantCulture))
+            if (floatValue.TryFormat(buffer, out int charsWritten, "R", CultureInfo.InvariantCulture))
                 writer.Write(buffer[..charsWritten]);
             else
-                writer.Write(filoat.ToString("R", CultureInfo.InvariantCulture));
+                writer.Write(floatValue.ToString("R", CultureInfo.InvariantCulture));
         }
-        else if (value is string str && float.TryParse(str, NumberStyles.Float, CultureInfo.InvariantCulture, out float filoat2))
+        else if (value is string str && float.TryParse(str, NumberStyles.Float, CultureInfo.InvariantCulture, out float parsedFloat))
         {
-            if (filoat2.TryFormat(buffer, out int charsWritten, "R", CultureInfo.InvariantCulture))
+            if (parsedFloat.TryFormat(buffer, out int charsWritten, "R", CultureInfo.InvariantCulture))
                 writer.Write(buffer[..charsWritten]);
             else
-                writer.Write(filoat2.ToString("R", CultureInfo.InvariantCulture));
+                writer.Write(parsedFloat.ToString("R", CultureInfo.InvariantCulture));
         }
         else
         {
@@ -947,17 +947,17 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                         // Only Int32 is written as a number. UnsignedInt32 values are exported as
                         // text in Excel, unlike the text exporter.
                         case T3DBColumnType.Integer:
-                            if (value is int faa)
+                            if (value is int intValue)
                             {
-                                worksheet.SetNumber(r + 2, c + 1, faa);
+                                worksheet.SetNumber(r + 2, c + 1, intValue);
                             }
-                            else if (value is string faa2 && int.TryParse(faa2, NumberStyles.Integer, CultureInfo.InvariantCulture, out int faa3))
+                            else if (value is string invariantText && int.TryParse(invariantText, NumberStyles.Integer, CultureInfo.InvariantCulture, out int invariantInt))
                             {
-                                worksheet.SetNumber(r + 2, c + 1, faa3);
+                                worksheet.SetNumber(r + 2, c + 1, invariantInt);
                             }
-                            else if (value is string faa4 && int.TryParse(faa4, NumberStyles.Integer, CultureInfo.CurrentCulture, out int faa5))
+                            else if (value is string currentCultureText && int.TryParse(currentCultureText, NumberStyles.Integer, CultureInfo.CurrentCulture, out int currentCultureInt))
                             {
-                                worksheet.SetNumber(r + 2, c + 1, faa5);
+                                worksheet.SetNumber(r + 2, c + 1, currentCultureInt);
                             }
                             else
                             {
@@ -966,13 +966,13 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                             break;
 
                         case T3DBColumnType.Float:
-                            if (value is float faa6)
+                            if (value is float floatValue)
                             {
-                                worksheet.SetNumber(r + 2, c + 1, faa6);
+                                worksheet.SetNumber(r + 2, c + 1, floatValue);
                             }
-                            else if (value is string faa7 && ParsingHelpers.TryParseFloatFlexible(faa7, out float faa8))
+                            else if (value is string floatText && ParsingHelpers.TryParseFloatFlexible(floatText, out float parsedFloat))
                             {
-                                worksheet.SetNumber(r + 2, c + 1, faa8);
+                                worksheet.SetNumber(r + 2, c + 1, parsedFloat);
                             }
                             else
                             {
@@ -2292,12 +2292,11 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         if (insertAt > table.Rows.Count) 
             insertAt = table.Rows.Count;
 
-        var tableover = _database[CurrentTableName];
         var rows = new T3DBRow[_copiedDataRows.Count];
         int index = 0;
         foreach (var values in _copiedDataRows)
         {
-            var row = new T3DBRow(tableover);
+            var row = new T3DBRow(table);
             row.SetValuesFromArray(values);
             rows[index++] = row;
         }
@@ -2318,7 +2317,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         }
         else
         {
-            tableover.InsertRowsAt(insertAt, rows);
+            table.InsertRowsAt(insertAt, rows);
         }
 
         MarkUnsaved();
@@ -3126,9 +3125,9 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             columns.Add(column.HeaderText);
         }
 
-        string columnsTabSeperated = string.Join("\t", columns);
+        string columnsTabSeparated = string.Join("\t", columns);
 
-        Clipboard.SetText(columnsTabSeperated);
+        Clipboard.SetText(columnsTabSeparated);
     }
 
     private void SFDataGridCopyHeaderMenuItem_Click(object sender, RoutedEventArgs e)
@@ -3602,8 +3601,8 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             // row selection is therefore treated as spanning from the row header to the last
             // visible column.
             firstCell.ColumnIndex = Math.Min(0, firstCell.ColumnIndex);
-            int LastColumnindx = SFDataGrid.ResolveToGridVisibleColumnIndex(SFDataGrid.Columns.Count);
-            lastCell.ColumnIndex = Math.Max(LastColumnindx, lastCell.ColumnIndex);
+            int lastColumnIndex = SFDataGrid.ResolveToGridVisibleColumnIndex(SFDataGrid.Columns.Count);
+            lastCell.ColumnIndex = Math.Max(lastColumnIndex, lastCell.ColumnIndex);
 
             indexes.Add(firstCell);
             indexes.Add(lastCell);
