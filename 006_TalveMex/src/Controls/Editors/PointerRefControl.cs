@@ -434,7 +434,7 @@ public class PointerRefControl : Control
 		{
 			Owner = Application.Current.MainWindow
 		};
-		if (dialog.ShowDialog().GetValueOrDefault() && TypeRegistry.CreateInstance(dialog.SelectedClass) is IEbxInstance value)
+		if (dialog.ShowDialog().GetValueOrDefault() && TypeRegistry.CreateInstance(dialog.SelectedClass) is IEbxInstance instance)
 		{
 			EbxInstanceId id = default(EbxInstanceId);
 			if (((PointerRef)Value).Type == PointerRefType.Internal)
@@ -447,7 +447,7 @@ public class PointerRefControl : Control
 			{
 				id = new EbxInstanceId(Guid.NewGuid(), -1);
 			}
-			PointerRef pointer = new PointerRef(value);
+			PointerRef pointer = new PointerRef(instance);
 			pointer.Internal.InstanceId = id;
 			if (TypeRegistry.IsTypeOrSubclassOf(pointer.Internal.GetType(), "DataBusPeer"))
 			{
@@ -455,8 +455,8 @@ public class PointerRefControl : Control
 				// Packs the first three bytes of the instance GUID's byte array into the low 24
 				// bits, with bytes[0] lowest. For example, bytes 0x12, 0x34, 0x56 give 0x563412.
 				// The top byte is always zero.
-				uint value2 = ((uint)bytes[2] << 16) | ((uint)bytes[1] << 8) | bytes[0];
-				pointer.Internal.GetType().GetProperty("Flags", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).SetValue(pointer.Internal, value2);
+				uint flags = ((uint)bytes[2] << 16) | ((uint)bytes[1] << 8) | bytes[0];
+				pointer.Internal.GetType().GetProperty("Flags", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).SetValue(pointer.Internal, flags);
 			}
 			GetParentEditor().AddInstance(pointer.Internal);
 			Value = pointer;
@@ -646,7 +646,7 @@ public class PointerRefControl : Control
 		string refValuePath = RefValuePath;
 		if (!string.IsNullOrEmpty(refValueName))
 		{
-			MenuItem item = new MenuItem
+			MenuItem copyNameItem = new MenuItem
 			{
 				Header = "Copy Name",
 				Icon = new PackIconUnicons
@@ -654,15 +654,15 @@ public class PointerRefControl : Control
 					Kind = PackIconUniconsKind.Text
 				}
 			};
-			item.Click += delegate
+			copyNameItem.Click += delegate
 			{
 				System.Windows.Clipboard.SetText(refValueName);
 			};
-			menu.Items.Add(item);
+			menu.Items.Add(copyNameItem);
 		}
 		if (!string.IsNullOrEmpty(refType))
 		{
-			MenuItem item2 = new MenuItem
+			MenuItem copyTypeItem = new MenuItem
 			{
 				Header = "Copy Type",
 				Icon = new PackIconUnicons
@@ -670,17 +670,17 @@ public class PointerRefControl : Control
 					Kind = PackIconUniconsKind.Text
 				}
 			};
-			item2.Click += delegate
+			copyTypeItem.Click += delegate
 			{
 				System.Windows.Clipboard.SetText(refType);
 			};
-			menu.Items.Add(item2);
+			menu.Items.Add(copyTypeItem);
 		}
 		if (pointer.Type == PointerRefType.External)
 		{
 			EbxImportReference external = pointer.External;
 			string partitionGuid = external.PartitionGuid.ToString();
-			MenuItem item3 = new MenuItem
+			MenuItem copyPartitionGuidItem = new MenuItem
 			{
 				Header = "Copy Partition GUID",
 				Icon = new PackIconUnicons
@@ -688,14 +688,14 @@ public class PointerRefControl : Control
 					Kind = PackIconUniconsKind.Text
 				}
 			};
-			item3.Click += delegate
+			copyPartitionGuidItem.Click += delegate
 			{
 				System.Windows.Clipboard.SetText(partitionGuid);
 			};
-			menu.Items.Add(item3);
+			menu.Items.Add(copyPartitionGuidItem);
 			external = pointer.External;
-			string instanceGuid2 = external.InstanceGuid.ToString();
-			MenuItem item4 = new MenuItem
+			string externalInstanceGuid = external.InstanceGuid.ToString();
+			MenuItem copyExternalInstanceGuidItem = new MenuItem
 			{
 				Header = "Copy Instance GUID",
 				Icon = new PackIconUnicons
@@ -703,16 +703,16 @@ public class PointerRefControl : Control
 					Kind = PackIconUniconsKind.Text
 				}
 			};
-			item4.Click += delegate
+			copyExternalInstanceGuidItem.Click += delegate
 			{
-				System.Windows.Clipboard.SetText(instanceGuid2);
+				System.Windows.Clipboard.SetText(externalInstanceGuid);
 			};
-			menu.Items.Add(item4);
+			menu.Items.Add(copyExternalInstanceGuidItem);
 		}
 		else if (pointer.Internal != null)
 		{
 			string instanceGuid = pointer.Internal.InstanceId.ToString();
-			MenuItem item5 = new MenuItem
+			MenuItem copyInstanceGuidItem = new MenuItem
 			{
 				Header = "Copy Instance GUID",
 				Icon = new PackIconUnicons
@@ -720,15 +720,15 @@ public class PointerRefControl : Control
 					Kind = PackIconUniconsKind.Text
 				}
 			};
-			item5.Click += delegate
+			copyInstanceGuidItem.Click += delegate
 			{
 				System.Windows.Clipboard.SetText(instanceGuid);
 			};
-			menu.Items.Add(item5);
+			menu.Items.Add(copyInstanceGuidItem);
 		}
 		if (!string.IsNullOrEmpty(refValuePath))
 		{
-			MenuItem item6 = new MenuItem
+			MenuItem copyPathItem = new MenuItem
 			{
 				Header = "Copy Path",
 				Icon = new PackIconUnicons
@@ -736,11 +736,11 @@ public class PointerRefControl : Control
 					Kind = PackIconUniconsKind.Text
 				}
 			};
-			item6.Click += delegate
+			copyPathItem.Click += delegate
 			{
 				System.Windows.Clipboard.SetText(refValuePath);
 			};
-			menu.Items.Add(item6);
+			menu.Items.Add(copyPathItem);
 		}
 	}
 
