@@ -139,11 +139,11 @@ namespace TalveMex
             {
                 // Only the file name of the zip entry is kept, so entries in different zip folders
                 // with the same name overwrite each other in extractFolder.
-                string text = Path.Combine(extractFolder, Path.GetFileName(entryName));
+                string extractedPath = Path.Combine(extractFolder, Path.GetFileName(entryName));
                 // GetEntry returns null for an unknown name, so entryName must exist in the
                 // archive.
-                zipArchive.GetEntry(entryName).ExtractToFile(text, true);
-                return text;
+                zipArchive.GetEntry(entryName).ExtractToFile(extractedPath, true);
+                return extractedPath;
             }
 
             internal EbxPartition GetHotspotPartition()
@@ -235,15 +235,15 @@ namespace TalveMex
 
             internal string[] EnumerateImportFiles()
             {
-                List<string> list = new List<string>();
+                List<string> files = new List<string>();
                 foreach (string item in Directory.EnumerateFiles(importFolderPath, "*", searchOption))
                 {
                     // Checks for cancellation per file so a long recursive listing can be stopped
                     // before it finishes.
                     cancellationToken.ThrowIfCancellationRequested();
-                    list.Add(item);
+                    files.Add(item);
                 }
-                return list.ToArray();
+                return files.ToArray();
             }
         }
 
@@ -352,12 +352,12 @@ namespace TalveMex
 
             internal bool Matches(string file)
             {
-                string text = Path.GetFileNameWithoutExtension(file);
-                string object_Name = new string(text.TakeWhile((char c) => !char.IsDigit(c)).ToArray());
+                string fileName = Path.GetFileNameWithoutExtension(file);
+                string namePrefix = new string(fileName.TakeWhile((char c) => !char.IsDigit(c)).ToArray());
                 // A file matches when its leading non-digit part equals kitType and it ends in "_"
                 // plus textureType, or when its whole name is kitType plus textureType. Example:
                 // kit12_color matches kitType "kit" with textureType "color".
-                return object_Name.Equals(kitType, StringComparison.OrdinalIgnoreCase) && text.EndsWith("_" + textureType, StringComparison.OrdinalIgnoreCase) || text.Equals(kitType + textureType, StringComparison.OrdinalIgnoreCase);
+                return namePrefix.Equals(kitType, StringComparison.OrdinalIgnoreCase) && fileName.EndsWith("_" + textureType, StringComparison.OrdinalIgnoreCase) || fileName.Equals(kitType + textureType, StringComparison.OrdinalIgnoreCase);
             }
         }
 
@@ -367,13 +367,13 @@ namespace TalveMex
 
             internal IEnumerable<string> GetFilenames(Editor.Lib.Utilities.TextureUtils.ImageFormat format)
             {
-                string[] value;
-                if (!extensionsToFilename.TryGetValue(format, out value))
+                string[] filenames;
+                if (!extensionsToFilename.TryGetValue(format, out filenames))
                 {
                     // An unknown format yields no names instead of throwing.
                     return Enumerable.Empty<string>();
                 }
-                return value;
+                return filenames;
             }
         }
 
@@ -400,12 +400,12 @@ namespace TalveMex
 
             internal bool MatchesWithSuffix(string file)
             {
-                string text = Path.GetFileNameWithoutExtension(file);
+                string name = Path.GetFileNameWithoutExtension(file);
                 // Drops the last four characters of the name before matching, and names of four
                 // characters or fewer never match.
-                if (text.Length > 4)
+                if (name.Length > 4)
                 {
-                    return MatchesName(text[..^4]);
+                    return MatchesName(name[..^4]);
                 }
                 return false;
             }
