@@ -774,9 +774,9 @@ namespace TalveMex.Controls.PropertyGrid
             if (e.MiddleButton == MouseButtonState.Pressed)
             {
                 if (e.OriginalSource is FrameworkElement { Name: "PART_RefName" } refName
-                    && refName as TextBlock is { Text.Length: > 0 } txtblck)
+                    && refName as TextBlock is { Text.Length: > 0 } textBlock)
                 {
-                    Clipboard.SetText(txtblck.Text);
+                    Clipboard.SetText(textBlock.Text);
                     e.Handled = true;
                     return;
                 }
