@@ -310,7 +310,7 @@ public sealed class FBXImporter(AssetManager assetManager)
         var vertexData = new MemoryStream();
         var indexData = new MemoryStream();
         sections = new MeshBounds.SectionGeometry?[lod.Subsets.Count];
-        Span<byte> value4 = stackalloc byte[4];
+        Span<byte> indexBytes = stackalloc byte[4];
         for (int s = 0; s < lod.Subsets.Count; s++)
         {
             MeshSubset subset = lod.Subsets[s];
@@ -339,10 +339,10 @@ public sealed class FBXImporter(AssetManager assetManager)
             foreach (int index in indices)
             {
                 if (indexSize == 2)
-                    BinaryPrimitives.WriteUInt16LittleEndian(value4, (ushort)index);
+                    BinaryPrimitives.WriteUInt16LittleEndian(indexBytes, (ushort)index);
                 else
-                    BinaryPrimitives.WriteUInt32LittleEndian(value4, (uint)index);
-                indexData.Write(value4[..indexSize]);
+                    BinaryPrimitives.WriteUInt32LittleEndian(indexBytes, (uint)index);
+                indexData.Write(indexBytes[..indexSize]);
             }
         }
         lod.VertexDataSize = (uint)vertexData.Length;
