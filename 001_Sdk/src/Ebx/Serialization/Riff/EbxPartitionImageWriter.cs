@@ -1367,8 +1367,8 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
 
         EbxAllocDescriptor desc = _arrays[index];
 
-        long diff2 = desc.Offset - ms.Position;
-        writer.WriteInt32LittleEndian((int)diff2);
+        long arrayDiff = desc.Offset - ms.Position;
+        writer.WriteInt32LittleEndian((int)arrayDiff);
         writer.WriteInt32LittleEndian(0);
 
         long end = ms.Position;
@@ -1446,37 +1446,37 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
                 return;
             }
 
-            long pos2 = ms.Position;
+            long arrayPos = ms.Position;
             // The data at the boxed value's offset is an array index. A separate reader is used
             // here because it reads from a different position than the shared one.
             using var reader = new FileReader(ms, false, true);
-            int index2 = (int)reader.ReadInt64LittleEndian();
-            ms.Position = pos2;
+            int arrayIndex = (int)reader.ReadInt64LittleEndian();
+            ms.Position = arrayPos;
             if (list.Count == 0)
             {
-                _fixup.PointerOffsets.Add((uint)pos2);
-                long diff2 = _fixup.ArrayOffset + 16 - ms.Position;
-                writer.WriteInt32LittleEndian((int)diff2);
+                _fixup.PointerOffsets.Add((uint)arrayPos);
+                long emptyArrayDiff = _fixup.ArrayOffset + 16 - ms.Position;
+                writer.WriteInt32LittleEndian((int)emptyArrayDiff);
                 writer.WriteInt32LittleEndian(0);
                 ms.Position = end;
                 return;
             }
 
-            if ((uint)index2 >= (uint)_arrays.Count)
+            if ((uint)arrayIndex >= (uint)_arrays.Count)
             {
                 ms.Position = end;
                 return;
             }
 
-            _fixup.PointerOffsets.Add((uint)pos2);
-            EbxAllocDescriptor desc2 = _arrays[index2];
-            long diff3 = desc2.Offset - ms.Position;
-            writer.WriteInt32LittleEndian((int)diff3);
+            _fixup.PointerOffsets.Add((uint)arrayPos);
+            EbxAllocDescriptor arrayDesc = _arrays[arrayIndex];
+            long arrayDiff = arrayDesc.Offset - ms.Position;
+            writer.WriteInt32LittleEndian((int)arrayDiff);
             writer.WriteInt32LittleEndian(0);
 
-            long end2 = ms.Position;
-            ms.Position = desc2.Offset;
-            for (int i = 0; i < desc2.ElementCount; i++)
+            long arrayEnd = ms.Position;
+            ms.Position = arrayDesc.Offset;
+            for (int i = 0; i < arrayDesc.ElementCount; i++)
             {
                 // Element types come from the boxed descriptor, since a boxed array has no field
                 // descriptor.
@@ -1494,7 +1494,7 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
                 }
             }
 
-            ms.Position = end2;
+            ms.Position = arrayEnd;
 
         }
         else if (desc.TypeFlags.GetTypeCode() == MemberInfoFlags.TypeCode.ValueType && desc.TypeId != ushort.MaxValue)
