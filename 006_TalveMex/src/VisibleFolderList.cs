@@ -81,7 +81,7 @@ internal sealed class VisibleFolderList : IList, ICollection, IEnumerable, IRead
 		NotifyCollectionChangedEventHandler? collectionChanged = this.CollectionChanged;
 		// Each Insert or RemoveAt shifts the list, so work grows with changes times length. 1,100
 		// changes on 1,000 items exceeds 1,048,576 and resets, as does keeping nothing.
-		bool useReset = keptCount == 0 || (long)changeCount * (long)Math.Max(_items.Count, visibleCount) > 1048576L;
+		bool useReset = keptCount == 0 || (long)changeCount * Math.Max(_items.Count, visibleCount) > ResetWorkThreshold;
 		// With a listener attached, returning false lets the caller swap in a new list instead of
 		// raising a reset.
 		if (collectionChanged != null && useReset && preferReplacement)
