@@ -86,8 +86,8 @@ public static class BundleRefTableReader
 
         // All offsets are relative to the start of the table.
         // We use direct views of the in-memory stream: no stream seeking, no per-string allocation.
-        ReadOnlySpan<byte> table = stream.TryGetBuffer(out var table2)
-            ? table2.AsSpan(checked((int) headerStart))
+        ReadOnlySpan<byte> table = stream.TryGetBuffer(out var buffer)
+            ? buffer.AsSpan(checked((int) headerStart))
             : stream.ToArray().AsSpan(checked((int) headerStart));
 
         int stringBase = checked((int) stringsOffset);

@@ -496,8 +496,8 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
             switch (inFlags)
             {
                 case MemberInfoFlags.TypeCode.ValueType:
-                    var type2 = _typeResolver.ResolveType((int)inTypeDescriptorRef);
-                    return GetType(type2)!;
+                    var structType = _typeResolver.ResolveType((int)inTypeDescriptorRef);
+                    return GetType(structType)!;
                 case MemberInfoFlags.TypeCode.String:       return typeof(string);
                 case MemberInfoFlags.TypeCode.Int8:         return typeof(sbyte);
                 case MemberInfoFlags.TypeCode.Uint8:        return typeof(byte);
@@ -520,8 +520,8 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
                 case MemberInfoFlags.TypeCode.BoxedValueRef:return typeof(BoxedValueRef);
                 case MemberInfoFlags.TypeCode.Array:        return GetArrayType(inTypeDescriptorRef);
                 case MemberInfoFlags.TypeCode.Enum:
-                    var type = _typeResolver.ResolveType((int)inTypeDescriptorRef);
-                    return GetType(type)!;
+                    var enumType = _typeResolver.ResolveType((int)inTypeDescriptorRef);
+                    return GetType(enumType)!;
                 default: throw new NotSupportedException($"Unsupported boxed value type {inFlags}");
             }
         }
