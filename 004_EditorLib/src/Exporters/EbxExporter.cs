@@ -586,10 +586,10 @@ public static class EbxExporter
         {
             // Only skinned meshes and morph presets can use a skeleton, so trophy lookups and the
             // skinned dialog consider just them.
-            var meshes2 = meshes.Where(mesh => mesh.Type == "TeltaRoPreset" || mesh.IsOfType("SkinnedMeshAsset", true)).ToList();
+            var skinnedMeshes = meshes.Where(mesh => mesh.Type == "TeltaRoPreset" || mesh.IsOfType("SkinnedMeshAsset", true)).ToList();
             var trophySkeletons = new Dictionary<EbxAssetEntry, string>();
 
-            foreach (var mesh in meshes2)
+            foreach (var mesh in skinnedMeshes)
             {
                 var trophySkeleton = MeshImporter.GetTrophyMeshSkeleton(assetManager, mesh.Name);
                 if (!string.IsNullOrEmpty(trophySkeleton))
@@ -598,7 +598,7 @@ public static class EbxExporter
 
             // A trophy skeleton is offered as the default only when every skinned mesh has one and
             // they all agree, ignoring case; otherwise the configured skeleton is used.
-            var sharedTrophySkeleton = trophySkeletons.Count == meshes2.Count
+            var sharedTrophySkeleton = trophySkeletons.Count == skinnedMeshes.Count
                 ? trophySkeletons.Values.Distinct(StringComparer.OrdinalIgnoreCase).Count() == 1
                     ? trophySkeletons.Values.First()
                     : null
@@ -606,7 +606,7 @@ public static class EbxExporter
 
             // Determine export settings ONCE
             var meshExportSettings = await GetMeshAssetExportSettingsAsync(
-                meshes2.Count > 0, // Skinned settings only if at least one skinned mesh
+                skinnedMeshes.Count > 0, // Skinned settings only if at least one skinned mesh
                 exportDialogAction,
                 sharedTrophySkeleton);
             // Cancelling the mesh settings dialog ends the whole batch, including the groups that
@@ -697,8 +697,7 @@ public static class EbxExporter
             // has been chosen yet.
             if (destinationFolder == null)
             {
-                var destinationFolder2 = await GetHotspotDataAssetFilePathAsync(hotspots[0]);
-                destinationFolder = destinationFolder2;
+                destinationFolder = await GetHotspotDataAssetFilePathAsync(hotspots[0]);
             }
 
             if (destinationFolder != null)
@@ -731,8 +730,7 @@ public static class EbxExporter
         {
             if (destinationFolder == null)
             {
-                var destinationFolder2 = await GetPlayerHotspotDataAssetFilePathAsync(playerHotspots[0]);
-                destinationFolder = destinationFolder2;
+                destinationFolder = await GetPlayerHotspotDataAssetFilePathAsync(playerHotspots[0]);
             }
 
             if (destinationFolder != null)

@@ -133,7 +133,7 @@ public sealed class ScuPackage
             var entryIndex = 0;
 
             var ebxBlobs = new ScuBlob<EbxAssetEntry>[manifest.EbxEntries.Length];
-            var bi0 = 0;
+            var ebxBlobIndex = 0;
             foreach (var e in manifest.EbxEntries)
             {
                 // A manifest with more assets than inline entries gives the extras offset 0 and
@@ -141,7 +141,7 @@ public sealed class ScuPackage
                 var entry = entryIndex < inlineBundle.Entries.Count ? inlineBundle.Entries[entryIndex] : null;
                 var blobOffset = entry?.Offset ?? 0u;
                 var blobSize = entry?.Size ?? 0u;
-                ebxBlobs[bi0++] = new ScuBlob<EbxAssetEntry>(e, blobOffset, blobSize);
+                ebxBlobs[ebxBlobIndex++] = new ScuBlob<EbxAssetEntry>(e, blobOffset, blobSize);
                 // Only the first EBX whose name ends in "chunkfilecollector" is used. Later
                 // matches in this or other bundles are ignored.
                 if (chunkFileCollectorBlob == null && e.Name.EndsWith("chunkfilecollector", StringComparison.OrdinalIgnoreCase))
@@ -150,22 +150,22 @@ public sealed class ScuPackage
             }
 
             var resBlobs = new ScuBlob<ResAssetEntry>[manifest.ResEntries.Length];
-            var bi1 = 0;
+            var resBlobIndex = 0;
             foreach (var r in manifest.ResEntries)
             {
                 var entry = entryIndex < inlineBundle.Entries.Count ? inlineBundle.Entries[entryIndex] : null;
-                resBlobs[bi1++] = new ScuBlob<ResAssetEntry>(r, entry?.Offset ?? 0, entry?.Size ?? 0);
+                resBlobs[resBlobIndex++] = new ScuBlob<ResAssetEntry>(r, entry?.Offset ?? 0, entry?.Size ?? 0);
                 entryIndex++;
             }
 
             var chunkBlobs = new ScuBlob<ChunkAssetEntry>[manifest.ChunkEntries.Length];
-            var bi2 = 0;
+            var chunkBlobIndex = 0;
             foreach (var c in manifest.ChunkEntries)
             {
                 var entry = entryIndex < inlineBundle.Entries.Count ? inlineBundle.Entries[entryIndex] : null;
                 var blobOffset = entry?.Offset ?? 0u;
                 var blobSize = entry?.Size ?? 0u;
-                chunkBlobs[bi2++] = new ScuBlob<ChunkAssetEntry>(c, blobOffset, blobSize);
+                chunkBlobs[chunkBlobIndex++] = new ScuBlob<ChunkAssetEntry>(c, blobOffset, blobSize);
 
                 // TOC chunk list often doesn't include chunks that live as inline entries — register this one so ReadChunk can find it.
                 if (blobSize > 0)
