@@ -127,17 +127,17 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 			{
 				return;
 			}
-			catch (Exception exception2)
+			catch (Exception exception)
 			{
-				Log.Error(exception2, "Failed to batch export HarmonySampleBankAssets");
-				MessageBox.Show(this, "An error occurred while exporting HarmonySampleBankAssets.\r\n\r\n" + exception2.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+				Log.Error(exception, "Failed to batch export HarmonySampleBankAssets");
+				MessageBox.Show(this, "An error occurred while exporting HarmonySampleBankAssets.\r\n\r\n" + exception.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
 			}
 		}
 		finally
 		{
 			if (cts != null)
 			{
-				((IDisposable)cts).Dispose();
+				cts.Dispose();
 			}
 		}
 	}
@@ -175,8 +175,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 				DataSetColumn sidField = sampleGroup.RawDataSet.Columns.FirstOrDefault((DataSetColumn f) => f.Id == 777210180);
 				DataSetColumn[] indexParameterColumns = sampleGroup.RawDataSet.IndexParameterColumns;
 				dataTable.Columns.Add("SampleId", typeof(uint));
-				DataSetColumn[] array = indexParameterColumns;
-				foreach (DataSetColumn col in array)
+				foreach (DataSetColumn col in indexParameterColumns)
 				{
 					string columnName = ResolveHarmonyCsvHeader(col.Id);
 					// Column order must stay SampleId, index parameters, AssetName, because values
@@ -342,10 +341,10 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 				{
 					DataRow dataRow = dataTable.NewRow();
 					int j = 0;
-					foreach (DataSetColumn col2 in dataSet.Columns.Concat(dataSet.IndexParameterColumns))
+					foreach (DataSetColumn col in dataSet.Columns.Concat(dataSet.IndexParameterColumns))
 					{
-						object value = col2.Values[i];
-						dataRow[j] = ((col2.DataType == DataType.UInt64) ? ((object)Controls.DataSetGrid.DataSetUInt64Formatter.Format((ulong)value)) : value);
+						object value = col.Values[i];
+						dataRow[j] = ((col.DataType == DataType.UInt64) ? ((object)Controls.DataSetGrid.DataSetUInt64Formatter.Format((ulong)value)) : value);
 						j++;
 					}
 					dataTable.Rows.Add(dataRow);
@@ -412,7 +411,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 	/// </summary>
 	private async void BatchImportNewWaveAssetsMenuItem_Click(object sender, RoutedEventArgs e)
 	{
-		AssetPath assetPath = (AssetPath)((FrameworkElement)(MenuItem)sender).DataContext;
+		AssetPath assetPath = (AssetPath)((FrameworkElement)sender).DataContext;
 		await BatchImportNewWaveAssetsAsync(assetPath).ConfigureAwait(continueOnCapturedContext: true);
 	}
 
@@ -539,7 +538,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 		{
 			if (cts != null)
 			{
-				((IDisposable)cts).Dispose();
+				cts.Dispose();
 			}
 		}
 	}
