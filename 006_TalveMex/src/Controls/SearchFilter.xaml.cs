@@ -146,9 +146,9 @@ namespace TalveMex.Controls
                 case FilterSearchType.IsAdded:
                     // A missing or unparsable value counts as true, so "IsAdded:" or "IsAdded:yes"
                     // both select added assets; only "false" selects the rest.
-                    return new AssetIsAddedFilter(!bool.TryParse(token.Value, out bool b) || b);
+                    return new AssetIsAddedFilter(!bool.TryParse(token.Value, out bool isAdded) || isAdded);
                 case FilterSearchType.IsDirty:
-                    return new AssetEntryIsDirtyFilter(!bool.TryParse(token.Value, out bool b2) || b2);
+                    return new AssetEntryIsDirtyFilter(!bool.TryParse(token.Value, out bool isDirty) || isDirty);
                 case FilterSearchType.Size:
                     // The value must parse as a numeric range spec; otherwise no filter is built
                     // for this token.
