@@ -89,7 +89,7 @@ internal static partial class TeltaRoReferenceMeshCache
             ResAssetEntry meshSetEntry = assetManager.GetResEntry(meshSetName)
                 ?? throw new InvalidDataException($"TeltaRoPreset reference mesh resource '{meshSetName}' could not be found.");
 
-            // The #373 cache asset replicates MeshSet layout/resource/base chunks, but LOD table
+            // The cache asset replicates MeshSet layout/resource/base chunks, but LOD table
             // and payload chunks are region-specific. Reusing them across different Nvidia, AMD,
             // Ps4, Ps5, etc. mesh-set instances is sometimes coincidental but not guaranteed and
             // can shift every TeltaRo source vertex (for example source vertex 0 -> 48848).
