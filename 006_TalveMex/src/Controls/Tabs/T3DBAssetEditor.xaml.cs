@@ -2636,11 +2636,11 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         // This is the search index to start the search from.
         Syncfusion.UI.Xaml.ScrollAxis.RowColumnIndex startSearchedIndex = _searchedIndex;
 
-        bool hasSingleColumnSelection = false;
+        bool hasSingleCellSelection = false;
         bool matchFound = false;
         int columnSearchIndex = 0;
-        int columnStartIndex = 0;
-        int columnEndIndex;
+        int rowStartIndex = 0;
+        int rowEndIndex;
 
         // Get selection bounds.
         var bounds = GetFirstNLastIndex();
@@ -2650,15 +2650,15 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         {
             // When only a single cell is selected, the search covers every record. Grid rows run
             // 1..Records.Count, and the extra +1 row returns a null record, which is skipped.
-            hasSingleColumnSelection = true;
+            hasSingleCellSelection = true;
             // Step to full table search.
-            columnEndIndex = SFDataGrid.View.Records.Count + 1;
+            rowEndIndex = SFDataGrid.View.Records.Count + 1;
         }
         else
         {
             // Get selections ranges. Don't search outside of selection.
-            columnStartIndex = bounds[0].RowIndex;
-            columnEndIndex = bounds[1].RowIndex;
+            rowStartIndex = bounds[0].RowIndex;
+            rowEndIndex = bounds[1].RowIndex;
             // If the previous hit was the last cell of the selection, the next search restarts at
             // the selection's first cell. The column is shifted by +1 to match the 1-based
             // columnSearchIndex.
@@ -2676,12 +2676,11 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             columnNames[i] = SFDataGrid.Columns[i].MappingName;
         }
 
-        for (int columnIndex = columnStartIndex; columnIndex <= columnEndIndex; columnIndex++)
+        for (int rowIndex = rowStartIndex; rowIndex <= rowEndIndex; rowIndex++)
         {
-            var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, columnIndex);
+            var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, rowIndex);
             if (record != null)
             {
-                int rowIndex = columnIndex;
                 for (int i = bounds[0].ColumnIndex; i <= bounds[1].ColumnIndex; i++)
                 {
                     string column = columnNames[i];
@@ -2717,14 +2716,14 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                             matchFound = false;
                         else if (_searchedIndex.RowIndex < startSearchedIndex.RowIndex)
                             matchFound = false;
-                        else if (_searchedIndex.ColumnIndex < startSearchedIndex.ColumnIndex && hasSingleColumnSelection)
+                        else if (_searchedIndex.ColumnIndex < startSearchedIndex.ColumnIndex && hasSingleCellSelection)
                             matchFound = false;
                         else
                         {
                             var nextRecord = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, _searchedIndex.RowIndex);
-                            var column2 = SFDataGrid.Columns[_searchedIndex.ColumnIndex - 1];
-                            SFDataGrid.SelectCell(nextRecord, column2, true);
-                            if (hasSingleColumnSelection) 
+                            var matchColumn = SFDataGrid.Columns[_searchedIndex.ColumnIndex - 1];
+                            SFDataGrid.SelectCell(nextRecord, matchColumn, true);
+                            if (hasSingleCellSelection) 
                                 SFDataGrid.SelectionController.MoveCurrentCell(_searchedIndex, true);
                             else
                                 SFDataGrid.SelectionController.MoveCurrentCell(_searchedIndex, false);
@@ -2745,8 +2744,8 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             // Streams lazily and stops at the first match; does not enumerate all rows/cells.
             bool found = false;
             var propertyProvider = SFDataGrid.View.GetPropertyAccessProvider();
-            int startRow = hasSingleColumnSelection ? 1 : bounds[0].RowIndex;
-            int endRow = hasSingleColumnSelection ? SFDataGrid.View.Records.Count + 1 : bounds[1].RowIndex;
+            int startRow = hasSingleCellSelection ? 1 : bounds[0].RowIndex;
+            int endRow = hasSingleCellSelection ? SFDataGrid.View.Records.Count + 1 : bounds[1].RowIndex;
 
             for (int rowIndex = startRow; rowIndex <= endRow; rowIndex++)
             {
@@ -2795,7 +2794,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             SystemSounds.Exclamation.Play();
             UIHelper.Warning("No matches found in selection.", "Not found");
             // Row 0 is the header row. Storing it makes the next search start again from the top.
-            _searchedIndex = hasSingleColumnSelection ? new Syncfusion.UI.Xaml.ScrollAxis.RowColumnIndex(0, columnSearchIndex) : new Syncfusion.UI.Xaml.ScrollAxis.RowColumnIndex(0, 0);
+            _searchedIndex = hasSingleCellSelection ? new Syncfusion.UI.Xaml.ScrollAxis.RowColumnIndex(0, columnSearchIndex) : new Syncfusion.UI.Xaml.ScrollAxis.RowColumnIndex(0, 0);
         }
     }
 
