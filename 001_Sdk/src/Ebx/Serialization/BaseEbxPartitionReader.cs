@@ -192,8 +192,7 @@ public abstract class BaseEbxPartitionReader : IDisposable
         // Operator precedence makes this (Position + mask) & ~mask, which rounds up to the next
         // multiple of alignment, e.g. position 13 with alignment 8 gives 20 & ~7 = 16. This only
         // holds when alignment is a power of two, and an aligned position stays unchanged.
-        long tmpPos = _stream.Position + mask & ~mask;
-        _stream.Position = tmpPos;
+        _stream.Position = _stream.Position + mask & ~mask;
     }
 
     protected Guid ReadGuid() => _reader.ReadGuid(Endian.Little);
