@@ -1,3 +1,5 @@
+using Sdk.IO;
+
 namespace Sdk.Ebx;
 
 /// <summary>
@@ -10,7 +12,7 @@ public class EbxPartition
     internal List<int> _refCounts = [];
     internal HashSet<Guid> _dependencies = [];
     internal Dictionary<string, Guid> _boxedValueTypeGuids = new();
-    internal uint _riffFourCc = 0x00584245;
+    internal uint _riffFourCc = RiffFourCc.EBX;
     internal Dictionary<uint, string> _originalStringsByOffset = new();
     internal Dictionary<uint, byte[]> _originalFieldBytesByOffset = new();
 

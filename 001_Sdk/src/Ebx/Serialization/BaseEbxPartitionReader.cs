@@ -169,7 +169,7 @@ public abstract class BaseEbxPartitionReader : IDisposable
     /// <summary>
     /// Returns the original RIFF FourCC (LE-encoded "EBX\0").
     /// </summary>
-    public virtual uint GetRiffFourCc() => 0x00584245;
+    public virtual uint GetRiffFourCc() => RiffFourCc.EBX;
 
     /// <summary>
     /// Returns the original type signatures, keyed by hash.

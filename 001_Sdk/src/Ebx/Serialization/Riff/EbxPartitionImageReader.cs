@@ -119,8 +119,8 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
         // Only the plain and the "S" variant of the RIFF form are accepted; any other form throws.
         switch (fourCc)
         {
-            case 0x00584245: // "EBX"
-            case 0x53584245: // "EBXS"
+            case RiffFourCc.EBX:
+            case RiffFourCc.EBXS:
                 _riffFourCc = fourCc;
                 var chunkHandler = new Action<Stream, uint, uint>(ProcessChunk);
                 // The chunks are read in a fixed order. The type resolver needs the fixup's type
@@ -141,13 +141,13 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
     {
         switch (inFourCc)
         {
-            case 0x44584245: // "EBXD"
+            case RiffFourCc.EBXD:
                 ReadDataChunk(inStream);
                 break;
-            case 0x58494645: // "EFIX"
+            case RiffFourCc.EFIX:
                 ReadFixupChunk(inStream, inSize);
                 break;
-            case 0x58584245: // "EBXX"
+            case RiffFourCc.EBXX:
                 ReadBoxedValueAndArrayChunk(inStream);
                 break;
         }

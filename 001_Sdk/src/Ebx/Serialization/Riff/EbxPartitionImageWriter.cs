@@ -101,9 +101,9 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
 
         var riffStream = new RiffStream(_stream);
         riffStream.WriteHeader(
-            0x46464952u,
-            _requiresConversion ? 0x53584245u : 0x00584245u);
-        _writer.WriteUInt32LittleEndian(0x44584245u);
+            RiffFourCc.RIFF,
+            _requiresConversion ? RiffFourCc.EBXS : RiffFourCc.EBX);
+        _writer.WriteUInt32LittleEndian(RiffFourCc.EBXD);
         // The length covers the 12 zero bytes written next as well as the payload.
         _writer.WriteInt32LittleEndian(data.Length + 12);
         _writer.WriteEmpty(12);
@@ -140,7 +140,7 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
                 ? RecalculateEfixExtraFields(data.Span)
                 : [];
             EbxFixup.Write(efixWriter, in _fixup, versionRequiresExtraFields);
-            riffStream.WriteChunk(0x58494645u, efixMs.GetBuffer().AsSpan(0, (int)efixMs.Length));
+            riffStream.WriteChunk(RiffFourCc.EFIX, efixMs.GetBuffer().AsSpan(0, (int)efixMs.Length));
         }
 
         // Write the allocation chunk describing array and boxed value data
@@ -168,7 +168,7 @@ public sealed class EbxPartitionImageWriter : BaseEbxPartitionWriter
                 asocWriter.WriteUInt16LittleEndian((ushort)desc.TypeFlags);
                 asocWriter.WriteUInt16LittleEndian(desc.TypeId);
             }
-            riffStream.WriteChunk(0x58584245u, asocMs.GetBuffer().AsSpan(0, (int)asocMs.Length));
+            riffStream.WriteChunk(RiffFourCc.EBXX, asocMs.GetBuffer().AsSpan(0, (int)asocMs.Length));
         }
 
         riffStream.Fixup();

@@ -1,5 +1,6 @@
 using System.Buffers.Binary;
 using System.Text;
+using Sdk.IO;
 
 namespace Sdk.Ebx.Serialization.Riff;
 
@@ -117,12 +118,12 @@ internal readonly record struct EbxRootInstance(
         payload = fixup = default;
         // The declared size must equal the file length minus the first eight bytes exactly.
         if (data.Length < RiffHeaderSize ||
-            BinaryPrimitives.ReadUInt32LittleEndian(data) != 0x46464952 ||
+            BinaryPrimitives.ReadUInt32LittleEndian(data) != RiffFourCc.RIFF ||
             (int)BinaryPrimitives.ReadUInt32LittleEndian(data.Slice(4)) != data.Length - 8)
             return false;
 
         var type = BinaryPrimitives.ReadUInt32LittleEndian(data.Slice(8));
-        if (type is not (0x00584245 or 0x53584245))
+        if (type is not (RiffFourCc.EBX or RiffFourCc.EBXS))
             return false;
 
         var hasAllocationSize = false;
@@ -142,19 +143,19 @@ internal readonly record struct EbxRootInstance(
             var chunk = new Chunk(offset, (int)chunkSize);
             switch (chunkType)
             {
-                case 0x44584245:
+                case RiffFourCc.EBXD:
                     if (payload.IsPresent)
                         return false;
                     payload = chunk;
                     break;
 
-                case 0x58494645:
+                case RiffFourCc.EFIX:
                     if (fixup.IsPresent)
                         return false;
                     fixup = chunk;
                     break;
 
-                case 0x58584245:
+                case RiffFourCc.EBXX:
                     // A second allocation chunk, or one whose length does not match its counts,
                     // rejects the file.
                     if (hasAllocationSize || !HasValidAllocationCount(data.Slice(offset, (int)chunkSize)))
