@@ -42,11 +42,11 @@ internal sealed partial class AssetManagerCacheReader
 			using var fileReader = new FileReader(stream, false, true);
 
 			// Magic
-			if (fileReader.ReadUInt32LittleEndian() != 0x43544546u)
+			if (fileReader.ReadUInt32LittleEndian() != AssetManagerCacheWriter.CacheMagic)
 				return false;
 
 			// Version
-			if (fileReader.ReadByte() != 4)
+			if (fileReader.ReadByte() != AssetManagerCacheWriter.CurrentCacheVersion)
 				return false;
 
 			// Head
