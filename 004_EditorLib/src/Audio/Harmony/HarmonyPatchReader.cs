@@ -441,16 +441,16 @@ public static class HarmonyPatchReader
 
 	private static int GetControllerAlignment(uint guid) => guid switch
 	{
-		0x30476153 or 0x30707845 or 0x32564341 => 8,
-		0x30616E53 or 0x30767243 => InterfaceHeaderSize,
+		PtcGuids.SampleGroup or PtcGuids.Expression or PtcGuids.AudioCoreVoice => 8,
+		PtcGuids.Snapshot or PtcGuids.Curve => InterfaceHeaderSize,
 		_ => 4,
 	};
 
 	private static bool HasSizePrefix(uint guid) => guid switch
 	{
-		0x30616E53 or 0x30637450 or 0x3067724D or
-		0x30707845 or 0x30746F52 or 0x30747753 or
-		0x30796C44 or 0x30797043 or 0x32564341 => true,
+		PtcGuids.Snapshot or PtcGuids.PatchController or PtcGuids.Merge or
+		PtcGuids.Expression or PtcGuids.Route or PtcGuids.Switch or
+		PtcGuids.Delay or PtcGuids.Copy or PtcGuids.AudioCoreVoice => true,
 		_ => false,
 	};
 
@@ -466,7 +466,7 @@ public static class HarmonyPatchReader
 			uint guid = reader.ReadUInt32LittleEndian();
 			// The list of controller records has no count; it ends at a GUID of 0xFFFFFFFF, and no
 			// size field follows that marker.
-			if (guid == 0xFFFFFFFF) break;
+			if (guid == PtcGuids.Terminal) break;
 			uint size = reader.ReadUInt32LittleEndian();
 
 			long dataStart = reader.Position;
@@ -495,29 +495,29 @@ public static class HarmonyPatchReader
 				// Kinds not listed leave Parsed null; their bytes are still kept in RawData.
 				controller.Parsed = guid switch
 				{
-					0x30476153 => ReadSampleGroup(reader, dataStart, size),
-					0x32564341 => ReadAudioCoreVoice(reader, dataOffset),
-					0x30637450 => ReadPatchController(reader, dataOffset),
-					0x30725442 => ReadBoolTrigger(reader),
-					0x30797043 => ReadCopy(reader),
-					0x30747243 => ReadCreate(reader),
-					0x30767243 => ReadCurve(reader, dataOffset),
-					0x30796C44 => ReadDelay(reader),
-					0x30747344 => ReadDestroy(reader),
-					0x30766E45 => ReadEnvelope(reader),
-					0x30744345 => ReadEventCounter(reader),
-					0x30707845 => ReadExpression(reader, dataOffset),
-					0x304F464C => ReadLFO(reader),
-					0x306D654D => ReadMemory(reader),
-					0x3067724D => ReadMerge(reader, dataOffset),
-					0x3074654D => ReadMetronome(reader),
-					0x30706D52 => ReadRamp(reader),
-					0x30646E52 => ReadRandom(reader),
-					0x30725452 => ReadRangeTrigger(reader),
-					0x30746F52 => ReadRoute(reader, dataOffset),
-					0x30616E53 => ReadSnapshot(reader, dataOffset),
-					0x30747753 => ReadSwitch(reader, dataOffset),
-					0x30726D54 => ReadTimer(reader),
+					PtcGuids.SampleGroup => ReadSampleGroup(reader, dataStart, size),
+					PtcGuids.AudioCoreVoice => ReadAudioCoreVoice(reader, dataOffset),
+					PtcGuids.PatchController => ReadPatchController(reader, dataOffset),
+					PtcGuids.BoolTrigger => ReadBoolTrigger(reader),
+					PtcGuids.Copy => ReadCopy(reader),
+					PtcGuids.Create => ReadCreate(reader),
+					PtcGuids.Curve => ReadCurve(reader, dataOffset),
+					PtcGuids.Delay => ReadDelay(reader),
+					PtcGuids.Destroy => ReadDestroy(reader),
+					PtcGuids.Envelope => ReadEnvelope(reader),
+					PtcGuids.EventCounter => ReadEventCounter(reader),
+					PtcGuids.Expression => ReadExpression(reader, dataOffset),
+					PtcGuids.LFO => ReadLFO(reader),
+					PtcGuids.Memory => ReadMemory(reader),
+					PtcGuids.Merge => ReadMerge(reader, dataOffset),
+					PtcGuids.Metronome => ReadMetronome(reader),
+					PtcGuids.Ramp => ReadRamp(reader),
+					PtcGuids.Random => ReadRandom(reader),
+					PtcGuids.RangeTrigger => ReadRangeTrigger(reader),
+					PtcGuids.Route => ReadRoute(reader, dataOffset),
+					PtcGuids.Snapshot => ReadSnapshot(reader, dataOffset),
+					PtcGuids.Switch => ReadSwitch(reader, dataOffset),
+					PtcGuids.Timer => ReadTimer(reader),
 					_ => null,
 				};
 			}
