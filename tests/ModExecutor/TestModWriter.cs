@@ -67,7 +67,7 @@ internal sealed class TestModWriter
         using MemoryStream stream = new();
         using (FileWriter w = new(stream, leaveOpen: true))
         {
-            w.WriteUInt32LittleEndian(1297368390u);
+            w.WriteUInt32LittleEndian(Tests.Modding.TestModFile.NewMagic);
             w.Write((byte)3);
             w.WriteLengthPrefixedString(gameName);
             w.WriteUInt24LittleEndian(head);
