@@ -457,14 +457,14 @@ public static class BundleRefTableWriter
         {
             // The low 16 bits hold the UTF-16 character and the node index sits above them, so
             // each (node, char) pair gets a unique key.
-            var key = ((long)node << 16) | (int)c;
+            var key = ((long)node << 16) | c;
             var idx = Probe(key);
             return _keys[idx] != -1L ? _children[idx] : -1;
         }
 
         private void SetChild(int node, char c, int child)
         {
-            var key = ((long)node << 16) | (int)c;
+            var key = ((long)node << 16) | c;
             var idx = Probe(key);
             _keys[idx] = key;
             _children[idx] = child;

@@ -236,7 +236,7 @@ public static class Decompression
 
         bool useDictionary = flag != 0;
 
-        return ((int)decompressed, (CodecMethod)method, compressed, useDictionary);
+        return (decompressed, (CodecMethod)method, compressed, useDictionary);
     }
 
     // Decompresses a compressed block into a destination buffer.
@@ -272,7 +272,7 @@ public static class Decompression
     {
         if (codec == CodecMethod.None)
         {
-            inputStream.CopyCountTo(outputStream, (long)compressedSize);
+            inputStream.CopyCountTo(outputStream, compressedSize);
             return;
         }
 

@@ -225,7 +225,7 @@ public sealed partial class TeltaRoBlendsResource
         // The buffer is the data section followed by the 44-byte relocation table. The content key
         // hashes the whole buffer. Before 2025.1.1.2 it stays zero.
         BinaryPrimitives.WriteUInt32LittleEndian(meta, unchecked((uint)(data.Length - ExpectedRelocationSize)));
-        BinaryPrimitives.WriteUInt32LittleEndian(meta.AsSpan(4), (uint)ExpectedRelocationSize);
+        BinaryPrimitives.WriteUInt32LittleEndian(meta.AsSpan(4), ExpectedRelocationSize);
         if (frostbiteVersion >= Sdk.Games.FrostbiteVersions.V2025_1_1_2)
         {
             BinaryPrimitives.WriteUInt64LittleEndian(meta.AsSpan(8), Sdk.Hash.MurmurHash3.Hash128X64Low64(data));

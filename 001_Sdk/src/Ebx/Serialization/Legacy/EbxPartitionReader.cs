@@ -133,7 +133,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
 
         public override string GetRootType()
         {
-            var rootInstanceType = _typeResolver.ResolveType((int)_header.Instances[0].TypeDescriptorRef);
+            var rootInstanceType = _typeResolver.ResolveType(_header.Instances[0].TypeDescriptorRef);
             // When the partition carries a type-name table, the descriptor's own name is used.
             // Otherwise the name is looked up in the registry.
             return _header.TypeNameTableLength > 0 ? rootInstanceType.Name : GetType(rootInstanceType)?.Name ?? string.Empty;
@@ -172,7 +172,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
             _refCounts = new List<int>(totalInstanceCount);
             foreach (var range in _header.Instances)
             {
-                var instanceType = _typeResolver.ResolveType((int)range.TypeDescriptorRef);
+                var instanceType = _typeResolver.ResolveType(range.TypeDescriptorRef);
                 for (int i = 0; i < range.InstanceCount; i++)
                 {
                     // Without a name, the hash is shown in hex. For example, hash 0x1A2B appears
@@ -195,7 +195,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
             int instanceIndex = 0;
             foreach (var range in _header.Instances)
             {
-                var instanceType = _typeResolver.ResolveType((int)range.TypeDescriptorRef);
+                var instanceType = _typeResolver.ResolveType(range.TypeDescriptorRef);
                 for (int i = 0; i < range.InstanceCount; i++)
                 {
                     Pad(instanceType.GetAlignment());
@@ -263,7 +263,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
                     // object from the same base offset.
                     case MemberInfoFlags.TypeCode.Void:
                     {
-                        var instanceTypeDescriptor = _typeResolver.ResolveType(inTypeDescriptor, (int)field.TypeDescriptorRef);
+                        var instanceTypeDescriptor = _typeResolver.ResolveType(inTypeDescriptor, field.TypeDescriptorRef);
                         ReadType(instanceTypeDescriptor, obj, inStartOffset);
                         break;
                     }
@@ -331,7 +331,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
                     {
                         // Refs are resolved against the parent descriptor when there is one. Boxed
                         // values pass null and resolve directly.
-                        var instanceTypeDescriptor = inParentTypeDescriptor.HasValue ? _typeResolver.ResolveType(inParentTypeDescriptor.Value, (int)inTypeDescriptorRef) : _typeResolver.ResolveType((int)inTypeDescriptorRef);
+                        var instanceTypeDescriptor = inParentTypeDescriptor.HasValue ? _typeResolver.ResolveType(inParentTypeDescriptor.Value, inTypeDescriptorRef) : _typeResolver.ResolveType(inTypeDescriptorRef);
                         Pad(instanceTypeDescriptor.GetAlignment());
                         var value = CreateObject(instanceTypeDescriptor)!;
                         ReadType(instanceTypeDescriptor, value, _stream.Position);
@@ -350,7 +350,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
 
         private void ReadArray(EbxPartitionTypeDescriptor? inParentTypeDescriptor, ushort inTypeDescriptorRef, IList outList)
         {
-            var arrayTypeDescriptor = inParentTypeDescriptor.HasValue ? _typeResolver.ResolveType(inParentTypeDescriptor.Value, (int)inTypeDescriptorRef) : _typeResolver.ResolveType((int)inTypeDescriptorRef);
+            var arrayTypeDescriptor = inParentTypeDescriptor.HasValue ? _typeResolver.ResolveType(inParentTypeDescriptor.Value, inTypeDescriptorRef) : _typeResolver.ResolveType(inTypeDescriptorRef);
             // The array field holds an index into the header's array table. The elements live at
             // ArrayOffset plus that entry's offset, and the caller's position is restored
             // afterwards.
@@ -496,7 +496,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
             switch (inFlags)
             {
                 case MemberInfoFlags.TypeCode.ValueType:
-                    var structType = _typeResolver.ResolveType((int)inTypeDescriptorRef);
+                    var structType = _typeResolver.ResolveType(inTypeDescriptorRef);
                     return GetType(structType)!;
                 case MemberInfoFlags.TypeCode.String:       return typeof(string);
                 case MemberInfoFlags.TypeCode.Int8:         return typeof(sbyte);
@@ -520,7 +520,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
                 case MemberInfoFlags.TypeCode.BoxedValueRef:return typeof(BoxedValueRef);
                 case MemberInfoFlags.TypeCode.Array:        return GetArrayType(inTypeDescriptorRef);
                 case MemberInfoFlags.TypeCode.Enum:
-                    var enumType = _typeResolver.ResolveType((int)inTypeDescriptorRef);
+                    var enumType = _typeResolver.ResolveType(inTypeDescriptorRef);
                     return GetType(enumType)!;
                 default: throw new NotSupportedException($"Unsupported boxed value type {inFlags}");
             }
@@ -528,7 +528,7 @@ public sealed class EbxPartitionReader : BaseEbxPartitionReader
 
         private Type GetArrayType(ushort inTypeDescriptorRef)
         {
-            var arrtype = _typeResolver.ResolveType((int)inTypeDescriptorRef);
+            var arrtype = _typeResolver.ResolveType(inTypeDescriptorRef);
             var arrTypeField = _typeResolver.ResolveField(arrtype.FieldIndex);
             var valueType = GetTypeFromEbxField(arrTypeField.Flags.GetTypeCode(), arrTypeField.TypeDescriptorRef);
 

@@ -220,7 +220,7 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
     public override string GetRootType()
     {
         // The first instance is taken as the root; its first two bytes index the type GUID table.
-        _stream.Position = _payloadOffset + (uint)_fixup.InstanceOffsets[0];
+        _stream.Position = _payloadOffset + _fixup.InstanceOffsets[0];
         var instanceRef = (int)_reader.ReadUInt16LittleEndian();
         return TypeRegistry.GetType(_fixup.TypeInfoGuids[instanceRef])?.Name
                ?? throw new Exception("Unknown type");
@@ -257,7 +257,7 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
 
         for (int i = 0; i < count; i++)
         {
-            _stream.Position = _payloadOffset + (uint)_fixup.InstanceOffsets[i];
+            _stream.Position = _payloadOffset + _fixup.InstanceOffsets[i];
             var typeRef = (int)_reader.ReadUInt16LittleEndian();
             typeRefs[i] = typeRef;
             var guid = _fixup.TypeInfoGuids[typeRef];
@@ -702,7 +702,7 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
         // The stored value is relative to the start of the 8-byte field, and the reader has
         // already moved past it, so 8 is subtracted before making the result relative to the
         // payload. A field at payload offset 0x40 holding 0x100 points at instance offset 0x140.
-        var offset = oldPos - 8 + value - (long)_payloadOffset;
+        var offset = oldPos - 8 + value - _payloadOffset;
         // Every internal pointer raises the target instance's reference count; an offset that is
         // not an instance start throws from the lookup.
         _refCounts[_fixup.InstanceIndexByOffset[(uint)offset]]++;
