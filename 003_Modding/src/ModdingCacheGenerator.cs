@@ -411,11 +411,11 @@ public sealed class ModdingCacheGenerator
 	{
 		var ebxHashes = AllocateArray<ulong>(parsed.EbxEntries.Length);
 		for (var i = 0; i < ebxHashes.Length; i++)
-			ebxHashes[i] = AssetNameHash.Compute(((AssetEntry)parsed.EbxEntries[i]).Name);
+			ebxHashes[i] = AssetNameHash.Compute(parsed.EbxEntries[i].Name);
 
 		var resHashes = AllocateArray<ulong>(parsed.ResEntries.Length);
 		for (var i = 0; i < resHashes.Length; i++)
-			resHashes[i] = AssetNameHash.Compute(((AssetEntry)parsed.ResEntries[i]).Name);
+			resHashes[i] = AssetNameHash.Compute(parsed.ResEntries[i].Name);
 
 		var chunkIds = AllocateArray<Guid>(parsed.ChunkEntries.Length);
 		for (var i = 0; i < chunkIds.Length; i++)

@@ -54,5 +54,5 @@ internal sealed class ChunkRangeCache(GameInfo game, Func<CommonIndex, Stream> o
   /// mode.
   /// </summary>
   public (uint Offset, uint Size)? GetBundleRange(ChunkIndexEntry chunk)
-    => (long)chunk.LogicalOffset < _game.MaxBufferSize ? null : Get(chunk);
+    => chunk.LogicalOffset < _game.MaxBufferSize ? null : Get(chunk);
 }
