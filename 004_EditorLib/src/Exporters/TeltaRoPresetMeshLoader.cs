@@ -277,7 +277,7 @@ public static class TeltaRoPresetMeshLoader
                             ? start
                             : start + (subset.VertexCount - 1L) * stream.Stride + elementSize;
 
-                        if (start < 0 || end > (long)meshLod.VertexDataSize || end > lodBuffers[lod].Length)
+                        if (start < 0 || end > meshLod.VertexDataSize || end > lodBuffers[lod].Length)
                             throw new InvalidDataException($"Reference mesh LOD {lod} subset {subsetIndex} {morph.VertexUsage} range is outside its vertex buffer.");
 
                         subsets[subsetIndex] = new SubsetAttributeLayout(

@@ -50,7 +50,7 @@ internal readonly record struct MeshImportGeometry(
         {
             throw new System.IO.InvalidDataException("GPU mesh subset has no positions.");
         }
-        long streamBase = (long)subset.VertexOffset;
+        long streamBase = subset.VertexOffset;
         int stride = 0;
         for (int s = 0; s < declaration.StreamCount; s++)
         {

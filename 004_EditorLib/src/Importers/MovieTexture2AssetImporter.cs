@@ -51,7 +51,7 @@ public sealed class MovieTexture2AssetImporter
             ?? throw new InvalidDataException($"MovieTexture2 chunk {chunkGuid} does not exist.");
 
         using var dataStream = new MemoryStream(data);
-        assetManager.ModifyChunk(chunkEntry, dataStream, (Texture?)null, CodecMethod.Kraken, true);
+        assetManager.ModifyChunk(chunkEntry, dataStream, null, CodecMethod.Kraken, true);
         chunkEntry.Modification.LogicalSize = 0;
 
         var movieInfo = WebmMovieReader.Read(data);

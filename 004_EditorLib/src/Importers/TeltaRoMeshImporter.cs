@@ -166,9 +166,9 @@ internal static partial class TeltaRoMeshImporter
 	{
 		using var stream = resource.ToStream();
 		assets.ModifyRes(channel.Entry, stream, resource.CreateMetadata(), true);
-		((AssetEntry)channel.Owner).AddLinkedAsset(channel.Entry);
+		channel.Owner.AddLinkedAsset(channel.Entry);
 		if (!ReferenceEquals(channel.Owner, entry))
-			((AssetEntry)entry).AddLinkedAsset(channel.Owner);
+			entry.AddLinkedAsset(channel.Owner);
 		assets.NotifyAssetStateChanged(channel.Owner, false);
 	}
 }

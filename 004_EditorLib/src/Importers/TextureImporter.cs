@@ -333,7 +333,7 @@ public sealed class TextureImporter
             {
                 var ddsHeader = new DDSHeader();
                 ddsHeader.Read(textureStream);
-                shouldResize = await resizer.ResizeAsync((int)originalTexture.Height, (int)originalTexture.Width, (int)ddsHeader.DwHeight, (int)ddsHeader.DwWidth, _resizePrompt).ConfigureAwait(false);
+                shouldResize = await resizer.ResizeAsync(originalTexture.Height, originalTexture.Width, ddsHeader.DwHeight, ddsHeader.DwWidth, _resizePrompt).ConfigureAwait(false);
 
                 if (textureStream.CanSeek)
                 {
@@ -342,7 +342,7 @@ public sealed class TextureImporter
             }
             else
             {
-                shouldResize = await resizer.ResizeAsync((int)originalTexture.Height, (int)originalTexture.Width, textureStream, _resizePrompt).ConfigureAwait(false);
+                shouldResize = await resizer.ResizeAsync(originalTexture.Height, originalTexture.Width, textureStream, _resizePrompt).ConfigureAwait(false);
             }
         }
 
@@ -491,7 +491,7 @@ public sealed class TextureImporter
                         Options = FileOptions.Asynchronous
                     }))
                     {
-                        resize = await resizer.ResizeAsync((int)originalTexture.Height, (int)originalTexture.Width, textureStream, _resizePrompt).ConfigureAwait(false);
+                        resize = await resizer.ResizeAsync(originalTexture.Height, originalTexture.Width, textureStream, _resizePrompt).ConfigureAwait(false);
 
                         if (resize == null)
                         {
@@ -561,7 +561,7 @@ public sealed class TextureImporter
         {
             var ddsHeader = new DDSHeader();
             ddsHeader.Read(ddsStream);
-            shouldResize = await resizer.ResizeAsync((int)originalTexture.Height, (int)originalTexture.Width, (int)ddsHeader.DwHeight, (int)ddsHeader.DwWidth, _resizePrompt).ConfigureAwait(false);
+            shouldResize = await resizer.ResizeAsync(originalTexture.Height, originalTexture.Width, ddsHeader.DwHeight, ddsHeader.DwWidth, _resizePrompt).ConfigureAwait(false);
             // The header read moved the stream, so it is rewound before resizing or verification
             // reads from the start.
             ddsStream.Position = 0;

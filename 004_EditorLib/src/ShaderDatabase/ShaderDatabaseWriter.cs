@@ -232,7 +232,7 @@ public static class ShaderDatabaseWriter
 
         // Leave the writer at the end of the block even if the last array ended earlier, so the
         // next block starts at blockStart + Size.
-        writer.Position = blockStart + (long)block.Size;
+        writer.Position = blockStart + block.Size;
     }
 
     /// <summary>

@@ -336,7 +336,7 @@ internal static partial class MeshBounds
                         // Vertex bone slots are subset-local and mapped through the subset's bone
                         // list; an index outside that list is used as a skeleton bone directly.
                         int bone = bones[i] < subsetBoneIndices.Length ? subsetBoneIndices[bones[i]] : bones[i];
-                        byte weight = (byte)weights[i];
+                        byte weight = weights[i];
 
                         if (weight > dominantWeight)
                         {

@@ -72,7 +72,7 @@ public sealed class NewWaveResource
         float number => (ulong)number,
         double number => (ulong)number,
         bool flag => flag ? 1UL : 0UL,
-        int number => (ulong)(uint)number,
+        int number => (uint)number,
         long number => (ulong)number,
         _ => Convert.ToUInt64(value, CultureInfo.InvariantCulture),
     };

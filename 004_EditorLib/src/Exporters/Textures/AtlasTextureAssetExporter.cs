@@ -35,8 +35,8 @@ public sealed class AtlasTextureAssetExporter
 
 		var ddsHeader = new DDSHeader
 		{
-			DwHeight = (int)textureAsset.Header.Height,
-			DwWidth = (int)textureAsset.Header.Width,
+			DwHeight = textureAsset.Header.Height,
+			DwWidth = textureAsset.Header.Width,
 			DwMipMapCount = mipCount,
 			DwPitchOrLinearSize = (int)textureAsset.Data.Length
 		};

@@ -349,7 +349,7 @@ public sealed class IBXWriter : FileWriter
         //if flag to set top bit is set, set it.
         if (setTopBit)
         {
-            dataBytes[0] |= (byte)(1 << (NUM_BITS_IN_ONE_BYTE - 1));
+            dataBytes[0] |= 1 << (NUM_BITS_IN_ONE_BYTE - 1);
         }
 
         WriteBytes(dataBytes[..(numDataBytes + 1)]);
