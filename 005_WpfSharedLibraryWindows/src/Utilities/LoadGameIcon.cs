@@ -23,7 +23,7 @@ public static class LoadGameIcon
 
         var icon = ExtractIcon(IntPtr.Zero, executablePath, 0);
         // ExtractIcon returns 1 for a file that is not an executable, and 0 when there is no icon.
-        if (icon == IntPtr.Zero || icon == (IntPtr)1)
+        if (icon == IntPtr.Zero || icon == 1)
         {
             return null;
         }
