@@ -492,7 +492,7 @@ namespace TalveMex
             FIFAGameInfo fifaGame = gameInfo as FIFAGameInfo;
             // Only FIFA game info says where its save folder is. Any other game falls back to
             // local application data, with "<AppDataFolderName>/scu" under either one.
-            Environment.SpecialFolder saveFolder = fifaGame != null ? (Environment.SpecialFolder)fifaGame.SaveFileLocation : Environment.SpecialFolder.LocalApplicationData;
+            Environment.SpecialFolder saveFolder = fifaGame != null ? fifaGame.SaveFileLocation : Environment.SpecialFolder.LocalApplicationData;
 
             ScuSelectionWindow pick = new ScuSelectionWindow(Path.Combine(Environment.GetFolderPath(saveFolder), gameInfo.AppDataFolderName, "scu")) { Owner = this };
             if (!pick.ShowDialog().GetValueOrDefault() || pick.SelectedScuPaths.Count == 0)

@@ -193,7 +193,7 @@ namespace TalveMex
                     }
                     try
                     {
-                        EditorTask.Update($"Processing {entry.Name} ({processedCount + 1}/{entries.Length})", (double)((float)processedCount / (float)entries.Length), null, null);
+                        EditorTask.Update($"Processing {entry.Name} ({processedCount + 1}/{entries.Length})", (double)((float)processedCount / entries.Length), null, null);
                         string[] dataFiles = [.. Directory.GetFiles(folder, "*.csv"), .. Directory.GetFiles(folder, "*.xlsx")];
                         // Only sound files whose name without extension parses as an int are
                         // taken, such as 12.wav; names like intro.wav are ignored.
@@ -281,7 +281,7 @@ namespace TalveMex
 
             internal void ReportProgress((int CompletedCount, string FileName) state)
             {
-                EditorTask.Update($"{state.CompletedCount}/{plans.Count}: {state.FileName}", (double)state.CompletedCount / (double)plans.Count, null, null);
+                EditorTask.Update($"{state.CompletedCount}/{plans.Count}: {state.FileName}", (double)state.CompletedCount / plans.Count, null, null);
             }
 
             /// <summary>

@@ -49,7 +49,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 			try
 			{
 				string fullPathWithTrailingSlash = fullPathWithoutLeadingSlash + "/";
-				EbxAssetEntry[] entries = ((IEnumerable<EbxAssetEntry>)EbxDataExplorerSource).Where((EbxAssetEntry r) => r.Name.StartsWith(fullPathWithTrailingSlash, StringComparison.OrdinalIgnoreCase) && r.Type == "HarmonySampleBankAsset").ToArray();
+				EbxAssetEntry[] entries = EbxDataExplorerSource.Where((EbxAssetEntry r) => r.Name.StartsWith(fullPathWithTrailingSlash, StringComparison.OrdinalIgnoreCase) && r.Type == "HarmonySampleBankAsset").ToArray();
 				if (entries.Length == 0)
 				{
 					MessageBox.Show(this, "No HarmonySampleBankAsset files found in this folder.", "No assets", MessageBoxButton.OK, MessageBoxImage.Asterisk);
@@ -115,7 +115,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 							// Counted in finally so failed and cancelled assets still advance the
 							// progress bar to N/N.
 							int processed = Interlocked.Increment(ref processedCount);
-							EditorTask.Update($"Processed {processed}/{entries.Length}", (double)((float)processed / (float)entries.Length), null, null);
+							EditorTask.Update($"Processed {processed}/{entries.Length}", (double)((float)processed / entries.Length), null, null);
 						}
 					}).ConfigureAwait(continueOnCapturedContext: true);
 					string message = $"Export completed.\n\nSuccessful: {successCount}\nErrors: {errorCount}\nTotal: {entries.Length}";
@@ -344,7 +344,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 					foreach (DataSetColumn col in dataSet.Columns.Concat(dataSet.IndexParameterColumns))
 					{
 						object value = col.Values[i];
-						dataRow[j] = ((col.DataType == DataType.UInt64) ? ((object)Controls.DataSetGrid.DataSetUInt64Formatter.Format((ulong)value)) : value);
+						dataRow[j] = ((col.DataType == DataType.UInt64) ? Controls.DataSetGrid.DataSetUInt64Formatter.Format((ulong)value) : value);
 						j++;
 					}
 					dataTable.Rows.Add(dataRow);
@@ -448,7 +448,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 				using (await EditorTask.BeginDisposableAsync("Importing NewWaveAssets", "Please wait while the assets are imported", "", cts.Cancel).ConfigureAwait(continueOnCapturedContext: true))
 				{
 					string assetNamePrefix = fullPathWithoutLeadingSlash + "/";
-					(EbxAssetEntry, string)[] entries = await Task.Run(() => ((IEnumerable<EbxAssetEntry>)EbxDataExplorerSource).Where((EbxAssetEntry r) => r.Name.StartsWith(assetNamePrefix, StringComparison.OrdinalIgnoreCase) && r.Type == "NewWaveAsset" && Directory.Exists(Path.Combine(importRootDirectory, r.Name.Substring(assetNamePrefix.Length)))).Select(delegate(EbxAssetEntry r)
+					(EbxAssetEntry, string)[] entries = await Task.Run(() => EbxDataExplorerSource.Where((EbxAssetEntry r) => r.Name.StartsWith(assetNamePrefix, StringComparison.OrdinalIgnoreCase) && r.Type == "NewWaveAsset" && Directory.Exists(Path.Combine(importRootDirectory, r.Name.Substring(assetNamePrefix.Length)))).Select(delegate(EbxAssetEntry r)
 					{
 						string relativePath = r.Name.Substring(assetNamePrefix.Length);
 						return (r, Path.Combine(importRootDirectory, relativePath));
@@ -494,7 +494,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 									// asset shows 0/N because the counter is bumped in the finally
 									// below.
 									int current = processedCount;
-									EditorTask.Update($"Importing {entry.Filename} ({current}/{entries.Length})", (double)((float)current / (float)entries.Length), null, null);
+									EditorTask.Update($"Importing {entry.Filename} ({current}/{entries.Length})", (double)((float)current / entries.Length), null, null);
 									(int importedDatasets, int importedSounds, int addedSounds) = await ImportSingleNewWaveAssetAsync(entry, datasetFiles, audioFiles, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 									Interlocked.Add(ref datasetsImported, importedDatasets);
 									Interlocked.Add(ref soundsImported, importedSounds);

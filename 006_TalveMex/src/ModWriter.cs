@@ -227,7 +227,7 @@ entry.IsDirty = true;
 _writer.WriteSha1Hash(modification.Sha1);
 // The manifest deduplicates by SHA-1, so two assets with identical data share one offset and the
 // bytes are stored once.
-_writer.Write7BitEncodedLong((long)ResourceManifest.Add(modification.Sha1, modification.Data!));
+_writer.Write7BitEncodedLong(ResourceManifest.Add(modification.Sha1, modification.Data!));
 _writer.Write7BitEncodedInt(modification.Data!.Length);
 _writer.Write7BitEncodedInt((int)modification.OriginalSize);
 // The null test is always true at this point, since modification was already dereferenced above;
@@ -294,7 +294,7 @@ if (modification.IsBundleAssignmentOnly)
 resFlags |= ModReader.ResFlags.BundleAssignmentOnly;
 _writer.Write((byte)resFlags);
 _writer.WriteSha1Hash(modification.Sha1);
-_writer.Write7BitEncodedLong((long)ResourceManifest.Add(modification.Sha1, modification.Data!));
+_writer.Write7BitEncodedLong(ResourceManifest.Add(modification.Sha1, modification.Data!));
 _writer.Write7BitEncodedInt(modification.Data!.Length);
 _writer.Write7BitEncodedInt((int)modification.OriginalSize);
 _writer.Write7BitEncodedInt(entry.AddedBundleIds.Count);
@@ -356,7 +356,7 @@ flags |= ChunkFlags.BundleAssignmentOnly;
 _writer.WriteGuid(entry.Id);
 _writer.WriteSha1Hash(modification.Sha1);
 _writer.WriteUInt16LittleEndian((ushort)flags);
-_writer.Write7BitEncodedLong((long)ResourceManifest.Add(modification.Sha1, modification.Data!));
+_writer.Write7BitEncodedLong(ResourceManifest.Add(modification.Sha1, modification.Data!));
 _writer.Write7BitEncodedInt(modification.Data!.Length);
 // Offset and size are cast to int for 7-bit encoding; a flag bit tells the reader whether each
 // field is present, because zero values are left out.

@@ -315,7 +315,7 @@ namespace TalveMex
 
             // Only reserve for stream pool if we actually have one.
             long segmentBlockSize = hasStreamPool 
-                ? encodedSounds.Sum(e => (long)e.spsData.Length + (long)(e.sekData?.Length ?? 0) + 6)
+                ? encodedSounds.Sum(e => (long)e.spsData.Length + (e.sekData?.Length ?? 0) + 6)
                 : 0;
 
             var editor = new NewWaveResourceEditor(AssetManager, soundBank, hasStreamPool, entry.IsAdded ? 0UL : 1UL, superBundle, segmentBlockSize);

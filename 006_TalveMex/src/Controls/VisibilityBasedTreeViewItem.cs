@@ -33,7 +33,7 @@ namespace TalveMex.Controls
 
         internal static FrameworkElement Header(TreeViewItem item)
         {
-            ControlTemplate template = (ControlTemplate)item.Template;
+            ControlTemplate template = item.Template;
             return (template?.FindName("PART_Header", item) as FrameworkElement) ?? item;
         }
 

@@ -262,8 +262,8 @@ internal static class TextureResizer
             using (texture)
             {
                 return texture.Type == TextureType.TT_2d
-                    ? new(entry, (int)texture.Width, (int)texture.Height, null)
-                    : new(entry, (int)texture.Width, (int)texture.Height, $"Only 2D textures can be resized, but it's {texture.Type}.");
+                    ? new(entry, texture.Width, texture.Height, null)
+                    : new(entry, texture.Width, texture.Height, $"Only 2D textures can be resized, but it's {texture.Type}.");
             }
         }
         catch (Exception ex)

@@ -52,7 +52,7 @@ namespace TalveMex.Controls.AssetMenu
                 {
                     // Guards the division when the batch reports zero files. For example, 3 of 12
                     // files processed gives 0.25.
-                    float perc = p.TotalFiles == 0 ? 0.0f : (float)p.ProcessedFiles / (float)p.TotalFiles;
+                    float perc = p.TotalFiles == 0 ? 0.0f : (float)p.ProcessedFiles / p.TotalFiles;
                     EditorTask.Update($"{p.ProcessedFiles}/{p.TotalFiles}. Current: {p.CurrentFileName}", perc);
                 });
                 // A non-null relativeToDirectory makes the batch keep folder structure below that

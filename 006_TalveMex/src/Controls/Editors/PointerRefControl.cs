@@ -309,7 +309,7 @@ public class PointerRefControl : Control
 		{
 			// The popup is built on first use from a template resource. Its template is applied
 			// and laid out at once so that PART_PopupMenu can be found when it first drops down.
-			_popup = (ComboBox)((DataTemplate)((ControlTemplate)base.Template).Resources["PointerRefPopupTemplate"]).LoadContent();
+			_popup = (ComboBox)((DataTemplate)base.Template.Resources["PointerRefPopupTemplate"]).LoadContent();
 			_popupHost.Children.Add(_popup);
 			_popup.SelectionChanged += Popup_SelectionChanged;
 			_popup.DropDownOpened += Popup_DropDownOpened;
@@ -357,7 +357,7 @@ public class PointerRefControl : Control
 		if (_clearPopupButton == null)
 		{
 			StackPanel panel = ((_popup.Template.FindName("PART_PopupMenu", _popup) as Popup).Child as Border).Child as StackPanel;
-			Style style = ((ControlTemplate)base.Template).Resources["MenuButtonStyle"] as Style;
+			Style style = base.Template.Resources["MenuButtonStyle"] as Style;
 			_clearPopupButton = new Button
 			{
 				Content = "Clear assigned object",

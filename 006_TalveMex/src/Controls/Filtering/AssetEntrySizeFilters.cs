@@ -29,7 +29,7 @@ namespace TalveMex.Controls.Filtering
                 return _spec.Matches(item.IsModified ? legacyEntry.Modification.OriginalSize : legacyEntry.Size);
             }
 
-            return _spec.Matches((long)item.OriginalSize);
+            return _spec.Matches(item.OriginalSize);
         }
     }
 
