@@ -657,11 +657,11 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
             return string.Empty;
         }
 
-        var tmp = _stream.Position;
+        var returnPosition = _stream.Position;
         // The offset counts from the start of the 8-byte field, and the reader has already moved
         // past it, hence the 8 subtracted. Cache keys are absolute stream positions, so fields
         // that share a string read it once.
-        var pos = tmp + offset - 8;
+        var pos = returnPosition + offset - 8;
         if (_stringCache.TryGetValue(pos, out var cached))
         {
             return cached;
@@ -669,7 +669,7 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
 
         _stream.Position = pos;
         var result = ReadNullTerminatedString();
-        _stream.Position = tmp;
+        _stream.Position = returnPosition;
 
         _stringCache[pos] = result;
 
@@ -754,17 +754,17 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
     {
         // A boxed value is 16 bytes: an 8-byte type reference, then a 4-byte relative offset and 4
         // bytes of padding.
-        var tmpType = ReadTypeRef();
+        var boxedType = ReadTypeRef();
         var next = _reader.ReadInt32LittleEndian();
         _stream.Position += 4;
         var ptrRef = (long)next;
 
-        if (tmpType.IsNull())
+        if (boxedType.IsNull())
         {
             return new BoxedValueRef();
         }
 
-        var tmp = _stream.Position;
+        var returnPosition = _stream.Position;
         // Like other relative offsets this one counts from the field start, and the reader is 16
         // bytes past it. The 8 taken off offsets for the 8 bytes that follow the type reference.
         _stream.Position += ptrRef - 8;
@@ -776,8 +776,8 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
         if (allocDesc.TypeFlags.GetTypeCategory() == MemberInfoFlags.TypeCategory.ArrayType)
         {
             var elementType = PrimitiveTypes.GetClrType(allocDesc.TypeFlags.GetTypeCode())
-                              ?? tmpType.ClrType ?? typeof(object);
-            // tmpType.ClrType may be the List<T> itself; unwrap it to the element type.
+                              ?? boxedType.ClrType ?? typeof(object);
+            // boxedType.ClrType may be the List<T> itself; unwrap it to the element type.
             if (elementType.IsGenericType
                 && elementType.GetGenericTypeDefinition() == typeof(List<>))
             {
@@ -808,16 +808,16 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
         {
             var intVal = ReadBoxedField(allocDesc.TypeFlags.GetTypeCode(), allocDesc.TypeId);
             // Boxed enums need a known CLR type; the int value is turned into that enum type.
-            val = Enum.ToObject(tmpType.ClrType!, intVal!);
+            val = Enum.ToObject(boxedType.ClrType!, intVal!);
         }
         else
         {
-            var isDelegate = tmpType.ClrType is not null
-                             && typeof(IDelegate).IsAssignableFrom(tmpType.ClrType);
+            var isDelegate = boxedType.ClrType is not null
+                             && typeof(IDelegate).IsAssignableFrom(boxedType.ClrType);
             var readResult = ReadBoxedField(allocDesc.TypeFlags.GetTypeCode(), allocDesc.TypeId);
             if (isDelegate)
             {
-                var del = (IDelegate)Activator.CreateInstance(tmpType.ClrType!)!;
+                var del = (IDelegate)Activator.CreateInstance(boxedType.ClrType!)!;
                 del.FunctionType = (ITypeInfo)readResult!;
                 val = del;
             }
@@ -829,7 +829,7 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
 
         // The stream goes back to just after the 16-byte boxed field, so the containing type goes
         // on reading in order.
-        _stream.Position = tmp;
+        _stream.Position = returnPosition;
 
         // For a boxed class value that is an external pointer ref, record the boxed type GUID
         // against the member path so the writer can preserve it on round-trip.
@@ -837,17 +837,17 @@ public sealed class EbxPartitionImageReader : BaseEbxPartitionReader
             && val is PointerRef)
         {
             if (((PointerRef)val).Type == PointerRefType.External
-                && tmpType.Guid != Guid.Empty)
+                && boxedType.Guid != Guid.Empty)
             {
                 // The stack holds the innermost name on top, so it is reversed to give a
                 // root-first dotted path such as "Type.Field.Sub".
                 var nameBuilder = string.Join(".", _pathStack.Reverse());
                 // Only the first GUID seen for a path is kept.
-                _boxedValueTypeGuidsByPath.TryAdd(nameBuilder, tmpType.Guid);
+                _boxedValueTypeGuidsByPath.TryAdd(nameBuilder, boxedType.Guid);
             }
         }
 
-        return new BoxedValueRef(val, allocDesc.TypeFlags, tmpType);
+        return new BoxedValueRef(val, allocDesc.TypeFlags, boxedType);
     }
 
     private static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, Func<object>> _boxedListFactories = new();
