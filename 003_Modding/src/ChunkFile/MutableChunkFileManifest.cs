@@ -171,20 +171,20 @@ public sealed class MutableChunkFileManifest
                 for (int i = 0; i < fileListCount; i++)
                 {
                     ulong nameHash = reader.ReadUInt64LittleEndian();
-                    uint p1 = reader.ReadUInt32LittleEndian(); // Not too sure what these 2 pointers are
-                    uint p2 = reader.ReadUInt32LittleEndian();
-                    uint p3 = reader.ReadUInt32LittleEndian();
-                    uint p4 = reader.ReadUInt32LittleEndian();
+                    uint compressedStartOffset = reader.ReadUInt32LittleEndian(); // Not too sure what these 2 pointers are
+                    uint compressedEndOffset = reader.ReadUInt32LittleEndian();
+                    uint offset = reader.ReadUInt32LittleEndian();
+                    uint size = reader.ReadUInt32LittleEndian();
                     int chunkIndex = reader.ReadInt32LittleEndian();
 
                     FileRecord record = new()
                     {
                         NameHash = nameHash,
                         Name = null!, // We can't have a name, but since it's not stored in the package manifest we don't lose anyway, don't we?
-                        CompressedStartOffset = p1,
-                        CompressedEndOffset = p2,
-                        Offset = p3,
-                        Size = p4,
+                        CompressedStartOffset = compressedStartOffset,
+                        CompressedEndOffset = compressedEndOffset,
+                        Offset = offset,
+                        Size = size,
                         ChunkId = ChunkIdAt(chunkIds, chunkIndex),
                     };
 
@@ -199,10 +199,10 @@ public sealed class MutableChunkFileManifest
                 {
                     string name = ReadString();
                     // The named format stores 64-bit values; only the low 32 bits are kept.
-                    uint p1 = (uint)reader.ReadInt64LittleEndian();
-                    uint p2 = (uint)reader.ReadInt64LittleEndian();
-                    uint p3 = (uint)reader.ReadInt64LittleEndian();
-                    uint p4 = (uint)reader.ReadInt64LittleEndian();
+                    uint compressedStartOffset = (uint)reader.ReadInt64LittleEndian();
+                    uint compressedEndOffset = (uint)reader.ReadInt64LittleEndian();
+                    uint offset = (uint)reader.ReadInt64LittleEndian();
+                    uint size = (uint)reader.ReadInt64LittleEndian();
                     Guid chunkId = reader.ReadGuid();
                     // Named records are keyed by a hash of the name. Callers of UpdateFileRecord
                     // must pass that hash.
@@ -212,10 +212,10 @@ public sealed class MutableChunkFileManifest
                     {
                         NameHash = nameHash,
                         Name = name,
-                        CompressedStartOffset = p1,
-                        CompressedEndOffset = p2,
-                        Offset = p3,
-                        Size = p4,
+                        CompressedStartOffset = compressedStartOffset,
+                        CompressedEndOffset = compressedEndOffset,
+                        Offset = offset,
+                        Size = size,
                         ChunkId = chunkId,
                     };
 
