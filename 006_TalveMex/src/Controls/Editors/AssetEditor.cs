@@ -106,25 +106,25 @@ public class AssetEditor : UserControl, INotifyPropertyChanged, ITabInputBinding
     {
         if ((bool)e.NewValue)
         {
-            AssetEditor bar = (AssetEditor)o;
+            AssetEditor editor = (AssetEditor)o;
 
             // An open suppress token absorbs the edit: it only records that a change happened, and
             // the store is updated once when the token is disposed.
-            if (bar._suppressUpdateToken is not null && !bar._suppressUpdateToken._disposed)
+            if (editor._suppressUpdateToken is not null && !editor._suppressUpdateToken._disposed)
             {
-                bar._suppressUpdateToken.OnAssetModified();
+                editor._suppressUpdateToken.OnAssetModified();
                 return;
             }
 
-            if (bar.AssetEntry is EbxAssetEntry assetEntry)
+            if (editor.AssetEntry is EbxAssetEntry assetEntry)
             {
-                bar.AssetManager.ModifyEbx(assetEntry, bar._asset);
+                editor.AssetManager.ModifyEbx(assetEntry, editor._asset);
             }
 
-            bar.InvokeOnAssetModified();
+            editor.InvokeOnAssetModified();
 
             // Reset so the next edit can raise AssetModified again.
-            bar.AssetModified = false;
+            editor.AssetModified = false;
         }
     }
 
