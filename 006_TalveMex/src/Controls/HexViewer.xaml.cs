@@ -25,9 +25,9 @@ namespace TalveMex.Controls
 
         private static void DataChanged(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs e)
         {
-            HexViewer query = (HexViewer)dependencyObject;
+            HexViewer viewer = (HexViewer)dependencyObject;
             // A null or non-array value is shown as empty, which clears the list.
-            query.SetData(e.NewValue is byte[] data ? data : []);
+            viewer.SetData(e.NewValue is byte[] data ? data : []);
         }
 
         public void SetData(ReadOnlyMemory<byte> data)
