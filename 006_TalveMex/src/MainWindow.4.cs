@@ -49,7 +49,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 			try
 			{
 				string fullPathWithTrailingSlash = fullPathWithoutLeadingSlash + "/";
-				EbxAssetEntry[] entries = ((IEnumerable<EbxAssetEntry>)EbxDataExplorerSource).Where((EbxAssetEntry r) => r.Name.StartsWith(fullPathWithTrailingSlash, StringComparison.OrdinalIgnoreCase) && r.Type == "HarmonySampleBankAsset").ToArray();
+				EbxAssetEntry[] entries = EbxDataExplorerSource.Where((EbxAssetEntry r) => r.Name.StartsWith(fullPathWithTrailingSlash, StringComparison.OrdinalIgnoreCase) && r.Type == "HarmonySampleBankAsset").ToArray();
 				if (entries.Length == 0)
 				{
 					MessageBox.Show(this, "No HarmonySampleBankAsset files found in this folder.", "No assets", MessageBoxButton.OK, MessageBoxImage.Asterisk);
@@ -115,7 +115,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 							// Counted in finally so failed and cancelled assets still advance the
 							// progress bar to N/N.
 							int processed = Interlocked.Increment(ref processedCount);
-							EditorTask.Update($"Processed {processed}/{entries.Length}", (double)((float)processed / (float)entries.Length), null, null);
+							EditorTask.Update($"Processed {processed}/{entries.Length}", (double)((float)processed / entries.Length), null, null);
 						}
 					}).ConfigureAwait(continueOnCapturedContext: true);
 					string message = $"Export completed.\n\nSuccessful: {successCount}\nErrors: {errorCount}\nTotal: {entries.Length}";
@@ -127,17 +127,17 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 			{
 				return;
 			}
-			catch (Exception exception2)
+			catch (Exception exception)
 			{
-				Log.Error(exception2, "Failed to batch export HarmonySampleBankAssets");
-				MessageBox.Show(this, "An error occurred while exporting HarmonySampleBankAssets.\r\n\r\n" + exception2.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
+				Log.Error(exception, "Failed to batch export HarmonySampleBankAssets");
+				MessageBox.Show(this, "An error occurred while exporting HarmonySampleBankAssets.\r\n\r\n" + exception.Message, "Error", MessageBoxButton.OK, MessageBoxImage.Hand);
 			}
 		}
 		finally
 		{
 			if (cts != null)
 			{
-				((IDisposable)cts).Dispose();
+				cts.Dispose();
 			}
 		}
 	}
@@ -175,8 +175,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 				DataSetColumn sidField = sampleGroup.RawDataSet.Columns.FirstOrDefault((DataSetColumn f) => f.Id == 777210180);
 				DataSetColumn[] indexParameterColumns = sampleGroup.RawDataSet.IndexParameterColumns;
 				dataTable.Columns.Add("SampleId", typeof(uint));
-				DataSetColumn[] array = indexParameterColumns;
-				foreach (DataSetColumn col in array)
+				foreach (DataSetColumn col in indexParameterColumns)
 				{
 					string columnName = ResolveHarmonyCsvHeader(col.Id);
 					// Column order must stay SampleId, index parameters, AssetName, because values
@@ -342,10 +341,10 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 				{
 					DataRow dataRow = dataTable.NewRow();
 					int j = 0;
-					foreach (DataSetColumn col2 in dataSet.Columns.Concat(dataSet.IndexParameterColumns))
+					foreach (DataSetColumn col in dataSet.Columns.Concat(dataSet.IndexParameterColumns))
 					{
-						object value = col2.Values[i];
-						dataRow[j] = ((col2.DataType == DataType.UInt64) ? ((object)Controls.DataSetGrid.DataSetUInt64Formatter.Format((ulong)value)) : value);
+						object value = col.Values[i];
+						dataRow[j] = ((col.DataType == DataType.UInt64) ? Controls.DataSetGrid.DataSetUInt64Formatter.Format((ulong)value) : value);
 						j++;
 					}
 					dataTable.Rows.Add(dataRow);
@@ -412,7 +411,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 	/// </summary>
 	private async void BatchImportNewWaveAssetsMenuItem_Click(object sender, RoutedEventArgs e)
 	{
-		AssetPath assetPath = (AssetPath)((FrameworkElement)(MenuItem)sender).DataContext;
+		AssetPath assetPath = (AssetPath)((FrameworkElement)sender).DataContext;
 		await BatchImportNewWaveAssetsAsync(assetPath).ConfigureAwait(continueOnCapturedContext: true);
 	}
 
@@ -449,7 +448,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 				using (await EditorTask.BeginDisposableAsync("Importing NewWaveAssets", "Please wait while the assets are imported", "", cts.Cancel).ConfigureAwait(continueOnCapturedContext: true))
 				{
 					string assetNamePrefix = fullPathWithoutLeadingSlash + "/";
-					(EbxAssetEntry, string)[] entries = await Task.Run(() => ((IEnumerable<EbxAssetEntry>)EbxDataExplorerSource).Where((EbxAssetEntry r) => r.Name.StartsWith(assetNamePrefix, StringComparison.OrdinalIgnoreCase) && r.Type == "NewWaveAsset" && Directory.Exists(Path.Combine(importRootDirectory, r.Name.Substring(assetNamePrefix.Length)))).Select(delegate(EbxAssetEntry r)
+					(EbxAssetEntry, string)[] entries = await Task.Run(() => EbxDataExplorerSource.Where((EbxAssetEntry r) => r.Name.StartsWith(assetNamePrefix, StringComparison.OrdinalIgnoreCase) && r.Type == "NewWaveAsset" && Directory.Exists(Path.Combine(importRootDirectory, r.Name.Substring(assetNamePrefix.Length)))).Select(delegate(EbxAssetEntry r)
 					{
 						string relativePath = r.Name.Substring(assetNamePrefix.Length);
 						return (r, Path.Combine(importRootDirectory, relativePath));
@@ -495,7 +494,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 									// asset shows 0/N because the counter is bumped in the finally
 									// below.
 									int current = processedCount;
-									EditorTask.Update($"Importing {entry.Filename} ({current}/{entries.Length})", (double)((float)current / (float)entries.Length), null, null);
+									EditorTask.Update($"Importing {entry.Filename} ({current}/{entries.Length})", (double)((float)current / entries.Length), null, null);
 									(int importedDatasets, int importedSounds, int addedSounds) = await ImportSingleNewWaveAssetAsync(entry, datasetFiles, audioFiles, cancellationToken).ConfigureAwait(continueOnCapturedContext: false);
 									Interlocked.Add(ref datasetsImported, importedDatasets);
 									Interlocked.Add(ref soundsImported, importedSounds);
@@ -539,7 +538,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 		{
 			if (cts != null)
 			{
-				((IDisposable)cts).Dispose();
+				cts.Dispose();
 			}
 		}
 	}
