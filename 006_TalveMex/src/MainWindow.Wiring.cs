@@ -608,7 +608,7 @@ public sealed partial class MainWindow
     #region Face import
 
     // State of the face import running now; FaceImportMatchContext hands it to the match and
-    // import helpers in MainWindow.5.cs. Face imports run one at a time.
+    // import helpers in MainWindow.EbxExportAndFaceMatches.cs. Face imports run one at a time.
     private TextureImporter? _textureImporter;
     private StringBuilder? errorStringBuilder;
     private MeshImportContext? _meshImports;
@@ -660,7 +660,7 @@ public sealed partial class MainWindow
 
     /// <summary>
     /// The slots matched so far and the importers of one face import. The matching and importing
-    /// are the window's (MainWindow.5.cs); this hands them the import's state.
+    /// are the window's (MainWindow.EbxExportAndFaceMatches.cs); this hands them the import's state.
     /// </summary>
     private sealed class FaceImportMatchContext
     {
