@@ -46,7 +46,7 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
 
     static MainWindow()
     {
-        // The commands themselves, with their menu text, are declared in MainWindow.15.xaml.cs.
+        // The commands themselves, with their menu text, are declared in MainWindow.Layout.cs.
         SaveIncrementalCommand.InputGestures.Add(new KeyGesture(Key.S, ModifierKeys.Control | ModifierKeys.Alt));
         BatchExportModsCommand.InputGestures.Add(new KeyGesture(Key.B, ModifierKeys.Control | ModifierKeys.Shift));
         CloseAllTabsCommand.InputGestures.Add(new KeyGesture(Key.C, ModifierKeys.Control | ModifierKeys.Shift));
