@@ -31,9 +31,6 @@ using EditorApp = TalveMex.App;
 
 namespace TalveMex
 {
-    /// <summary>
-    /// Interaction logic for MainWindow.xaml
-    /// </summary>
     public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, IDropTarget
     {
         private void AddArmbandMenuItem_Click(object sender, RoutedEventArgs e)

@@ -45,9 +45,6 @@ using Serilog;
 
 namespace TalveMex;
 
-/// <summary>
-/// Interaction logic for MainWindow.xaml
-/// </summary>
 public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, IDropTarget
 {
     private async void BatchAddJerseyFontsMenuItem_Click(object sender, RoutedEventArgs e)

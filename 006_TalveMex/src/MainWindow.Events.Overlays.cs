@@ -41,9 +41,6 @@ using SWIPC = System.Windows.Point;
 
 namespace TalveMex
 {
-    /// <summary>
-    /// Interaction logic for MainWindow.xaml
-    /// </summary>
     public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, IDropTarget
     {
         /// <summary>

@@ -20,9 +20,6 @@ using System.Threading.Tasks;
 
 namespace TalveMex
 {
-    /// <summary>
-    /// Interaction logic for MainWindow.xaml
-    /// </summary>
     public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, IDropTarget
     {
         private sealed class KitFolderScanState

@@ -24,9 +24,6 @@ using System.Windows.Controls;
 
 namespace TalveMex
 {
-    /// <summary>
-    /// Interaction logic for MainWindow.xaml
-    /// </summary>
     public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged
     {
         /// <summary>

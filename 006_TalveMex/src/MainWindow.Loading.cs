@@ -55,9 +55,6 @@ using LibConfiguration = Editor.Lib.Configuration.Configuration;
 
 namespace TalveMex
 {
-    /// <summary>
-    /// Interaction logic for MainWindow.xaml
-    /// </summary>
     public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, IDropTarget
     {
         private async Task<bool> LoadAsync(CancellationToken cancellationToken)

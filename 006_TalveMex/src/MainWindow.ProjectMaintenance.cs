@@ -32,9 +32,6 @@ using TalveMex.Controls.Tabs;
 
 namespace TalveMex
 {
-    /// <summary>
-    /// Interaction logic for MainWindow.xaml
-    /// </summary>
     public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, IDropTarget
     {
         private async void ShrinkProjectFileMenuItem_Click(object sender, RoutedEventArgs e)

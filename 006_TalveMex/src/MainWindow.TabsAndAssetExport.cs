@@ -27,9 +27,6 @@ using WpfSharedLibrary.ViewModels;
 
 namespace TalveMex
 {
-    /// <summary>
-    /// Interaction logic for MainWindow.xaml
-    /// </summary>
     public partial class MainWindow : INotifyPropertyChanged, GongSolutions.Wpf.DragDrop.IDropTarget
     {
         private void CloseCurrentTabCommand_Executed(object sender, ExecutedRoutedEventArgs e)
