@@ -788,13 +788,13 @@ public sealed class AssetManager
             }
             else
             {
-                using var temp = new MemoryStream(entry.Modification.Data);
+                using var compressed = new MemoryStream(entry.Modification.Data);
                 // The capacity is set to the recorded uncompressed size so decompression does not
                 // need to regrow the stream.
-                var next = new MemoryStream((int)entry.Modification.OriginalSize);
-                Decompression.Decompress(temp, next);
-                next.Position = 0;
-                stream = next;
+                var decompressed = new MemoryStream((int)entry.Modification.OriginalSize);
+                Decompression.Decompress(compressed, decompressed);
+                decompressed.Position = 0;
+                stream = decompressed;
             }
         }
 
@@ -831,11 +831,11 @@ public sealed class AssetManager
 
             if (entry.Modification.Data != null)
             {
-                using var temp = new MemoryStream(entry.Modification.Data);
-                var next = new MemoryStream((int)entry.Modification.OriginalSize);
-                Decompression.Decompress(temp, next);
-                next.Position = 0;
-                stream = next;
+                using var compressed = new MemoryStream(entry.Modification.Data);
+                var decompressed = new MemoryStream((int)entry.Modification.OriginalSize);
+                Decompression.Decompress(compressed, decompressed);
+                decompressed.Position = 0;
+                stream = decompressed;
             }
         }
 
@@ -868,11 +868,11 @@ public sealed class AssetManager
             // out; this branch needs Partition to be set when Data is null.
             if (entry.Modification.Data != null)
             {
-                using var temp = new MemoryStream(entry.Modification.Data);
-                var next = new MemoryStream((int)entry.Modification.OriginalSize);
-                Decompression.Decompress(temp, next);
-                next.Position = 0;
-                return next;
+                using var compressed = new MemoryStream(entry.Modification.Data);
+                var decompressed = new MemoryStream((int)entry.Modification.OriginalSize);
+                Decompression.Decompress(compressed, decompressed);
+                decompressed.Position = 0;
+                return decompressed;
             }
             else
             {

@@ -180,11 +180,11 @@ public sealed class HuffmanTree
     var nodeCount = _nodes.Count;
     // In a full tree the leaf count is (nodeCount + 1) / 2. For example, 7 nodes give 4 leaves.
     // The single-symbol tree (2 nodes) also gives 1.
-    var num = (nodeCount + 1) / 2;
+    var leafCount = (nodeCount + 1) / 2;
 
-    var decodingTable = new int[2 * (nodeCount - num)];
+    var decodingTable = new int[2 * (nodeCount - leafCount)];
     var index = 0;
-    for (var j = num; j < nodeCount; ++j)
+    for (var j = leafCount; j < nodeCount; ++j)
     {
       foreach (var child in _nodes[j].Children)
       {
@@ -192,7 +192,7 @@ public sealed class HuffmanTree
         if (child != uint.MaxValue)
         {
           var targetNode = _nodes[(int)child];
-          decodingTable[index] = targetNode.IsLeaf ? -1 - targetNode.Symbol : (int)child - num;
+          decodingTable[index] = targetNode.IsLeaf ? -1 - targetNode.Symbol : (int)child - leafCount;
         }
 
         ++index;
