@@ -292,32 +292,32 @@ public sealed class ChunkFileManifestWriter
 
             for (int i = 0; i < memCount; i++)
             {
-                byte input1 = (byte)x[i];
-                byte input2 = (byte)y[i];
-                if (input1 != input2)
+                byte xByte = (byte)x[i];
+                byte yByte = (byte)y[i];
+                if (xByte != yByte)
                 {
                     // Remembers the first position where exactly one side is uppercase. This only
                     // decides the order when the names are equal apart from case and have the same
                     // length.
-                    if (secondarySort == 0 && (char.IsUpper((char)input1) ^ char.IsUpper((char)input2)))
+                    if (secondarySort == 0 && (char.IsUpper((char)xByte) ^ char.IsUpper((char)yByte)))
                     {
                         // For "Ab" vs "ab", 0x41 against 0x61 gives -1, so the uppercase form
                         // sorts first.
-                        secondarySort = input1.CompareTo(input2);
+                        secondarySort = xByte.CompareTo(yByte);
                     }
-                    if (char.IsUpper((char)input1))
+                    if (char.IsUpper((char)xByte))
                     {
-                        input1 += 0x20; // 32
+                        xByte += 0x20; // 32
                     }
-                    if (char.IsUpper((char)input2))
+                    if (char.IsUpper((char)yByte))
                     {
-                        input2 += 0x20; // 32
+                        yByte += 0x20; // 32
                     }
 
-                    int num = input1.CompareTo(input2);
-                    if (num != 0)
+                    int comparison = xByte.CompareTo(yByte);
+                    if (comparison != 0)
                     {
-                        return num;
+                        return comparison;
                     }
                 }
             }
