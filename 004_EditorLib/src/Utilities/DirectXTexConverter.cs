@@ -177,12 +177,12 @@ public static class DirectXTexConverter
                 throw new InvalidDataException("The source image height must be 1 for 1D textures.");
             // The multiple-of-4 check runs after resizing because it applies to the final
             // top-level size.
-            TexMetadata metadata2 = m_image.GetMetadata();
+            TexMetadata resizedMetadata = m_image.GetMetadata();
             if (DirectXTexNet.TexHelper.Instance.IsCompressed(metadata.Format))
             {
                 // BCn compression needs multiple of 4 dimensions.
-                if ((metadata2.Width % 4) != 0 || (metadata2.Height % 4) != 0)
-                    throw new InvalidDataException($"The image is {metadata2.Width}x{metadata2.Height}, but its width and height must be multiples of 4.");
+                if ((resizedMetadata.Width % 4) != 0 || (resizedMetadata.Height % 4) != 0)
+                    throw new InvalidDataException($"The image is {resizedMetadata.Width}x{resizedMetadata.Height}, but its width and height must be multiples of 4.");
             }
 
             if (generateMipMaps)
@@ -210,7 +210,7 @@ public static class DirectXTexConverter
             // If it's compressed, recompress.
             if (DirectXTexNet.TexHelper.Instance.IsCompressed(metadata.Format))
             {
-                Vortice.Direct3D11.DeviceCreationFlags flag = Vortice.Direct3D11.DeviceCreationFlags.BgraSupport;
+                Vortice.Direct3D11.DeviceCreationFlags deviceFlags = Vortice.Direct3D11.DeviceCreationFlags.BgraSupport;
                 TEX_COMPRESS_FLAGS srgb = TEX_COMPRESS_FLAGS.SRGB;
                 TEX_COMPRESS_FLAGS dithering = TEX_COMPRESS_FLAGS.RGB_DITHER;
                 // Only the BC6H and BC7 formats are compressed on the graphics card; every other
@@ -230,7 +230,7 @@ public static class DirectXTexConverter
                         factory.EnumAdapters(adapter, out var adapt);
                         using (adapt)
                         {
-                            var result = Vortice.Direct3D11.D3D11.D3D11CreateDevice(adapt, Vortice.Direct3D.DriverType.Unknown, flag,
+                            var result = Vortice.Direct3D11.D3D11.D3D11CreateDevice(adapt, Vortice.Direct3D.DriverType.Unknown, deviceFlags,
                                 [
                                     Vortice.Direct3D.FeatureLevel.Level_11_0
                                 ], out var device);
@@ -491,14 +491,14 @@ public static class DirectXTexConverter
             // Check the dimensions of the image after any needed resizes.
             if (textureType is TextureType.TT_1d && image.GetMetadata().Height != 1)
                 throw new InvalidDataException("The source image height must be 1 for 1D textures.");
-            TexMetadata metadata2 = image.GetMetadata();
+            TexMetadata resizedMetadata = image.GetMetadata();
             // The multiple-of-4 check applies only when the output format is block compressed, and
             // it is made before mips are generated.
             if (DirectXTexNet.TexHelper.Instance.IsCompressed(outputFormat))
             {
                 // BCn compression needs multiple of 4 dimensions.
-                if ((metadata2.Width % 4) != 0 || (metadata2.Height % 4) != 0)
-                    throw new InvalidDataException($"The image is {metadata2.Width}x{metadata2.Height}, but its width and height must be multiples of 4.");
+                if ((resizedMetadata.Width % 4) != 0 || (resizedMetadata.Height % 4) != 0)
+                    throw new InvalidDataException($"The image is {resizedMetadata.Width}x{resizedMetadata.Height}, but its width and height must be multiples of 4.");
             }
 
             // Generate mipmaps if requested.
@@ -534,7 +534,7 @@ public static class DirectXTexConverter
                     DXGI_FORMAT.BC7_UNORM or DXGI_FORMAT.BC7_UNORM_SRGB;
                 if (gpuCompress)
                 {
-                    Vortice.Direct3D11.DeviceCreationFlags flag = Vortice.Direct3D11.DeviceCreationFlags.BgraSupport;
+                    Vortice.Direct3D11.DeviceCreationFlags deviceFlags = Vortice.Direct3D11.DeviceCreationFlags.BgraSupport;
                     uint adapter = 0;
 
                     using (var factory = Vortice.DXGI.DXGI.CreateDXGIFactory1<IDXGIFactory1>())
@@ -542,7 +542,7 @@ public static class DirectXTexConverter
                         factory.EnumAdapters(adapter, out var adapt);
                         using (adapt)
                         {
-                            var result = Vortice.Direct3D11.D3D11.D3D11CreateDevice(adapt, Vortice.Direct3D.DriverType.Unknown, flag,
+                            var result = Vortice.Direct3D11.D3D11.D3D11CreateDevice(adapt, Vortice.Direct3D.DriverType.Unknown, deviceFlags,
                                 [
                                     Vortice.Direct3D.FeatureLevel.Level_11_0
                                 ], out var device);
@@ -762,7 +762,7 @@ public static class DirectXTexConverter
                             DXGI_FORMAT.BC7_UNORM or DXGI_FORMAT.BC7_UNORM_SRGB;
                         if (gpuCompress)
                         {
-                            Vortice.Direct3D11.DeviceCreationFlags flag = Vortice.Direct3D11.DeviceCreationFlags.BgraSupport;
+                            Vortice.Direct3D11.DeviceCreationFlags deviceFlags = Vortice.Direct3D11.DeviceCreationFlags.BgraSupport;
                             uint adapter = 0;
 
                             using (var factory = Vortice.DXGI.DXGI.CreateDXGIFactory1<IDXGIFactory1>())
@@ -770,7 +770,7 @@ public static class DirectXTexConverter
                                 factory.EnumAdapters(adapter, out var adapt);
                                 using (adapt)
                                 {
-                                    var result = Vortice.Direct3D11.D3D11.D3D11CreateDevice(adapt, Vortice.Direct3D.DriverType.Unknown, flag,
+                                    var result = Vortice.Direct3D11.D3D11.D3D11CreateDevice(adapt, Vortice.Direct3D.DriverType.Unknown, deviceFlags,
                                         [
                                             Vortice.Direct3D.FeatureLevel.Level_11_0
                                         ], out var device);

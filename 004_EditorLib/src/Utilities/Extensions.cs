@@ -32,14 +32,14 @@ public static class Extensions
 
         do
         {
-            int num = stream.Read(bytes, offset, length - offset);
+            int bytesRead = stream.Read(bytes, offset, length - offset);
             // A zero-byte read before the expected length means the stream ended early; stopping
             // here keeps a partly filled buffer from being returned.
-            if (num == 0)
+            if (bytesRead == 0)
             {
                 throw new EndOfStreamException();
             }
-            offset += num;
+            offset += bytesRead;
         } while (offset < length);
 
         return bytes;
@@ -71,13 +71,13 @@ public static class Extensions
 
         do
         {
-            int num = await stream.ReadAsync(bytes.AsMemory(offset, length - offset), cancellationToken).ConfigureAwait(false);
-            if (num == 0)
+            int bytesRead = await stream.ReadAsync(bytes.AsMemory(offset, length - offset), cancellationToken).ConfigureAwait(false);
+            if (bytesRead == 0)
             {
                 throw new EndOfStreamException();
             }
             
-            offset += num;
+            offset += bytesRead;
         } while (offset < length);
 
         return bytes;

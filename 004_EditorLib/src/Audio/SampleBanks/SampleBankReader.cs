@@ -430,7 +430,7 @@ public static class SampleBankReader
                 // get the keys for each subkey
                 for (int j = 0; j < keyCount; j++)
                 {
-                    uint keyOffset2 = reader.ReadUInt32(endian);
+                    uint columnKey = reader.ReadUInt32(endian);
                     int packed = reader.ReadInt32(endian);
                     byte width = (byte)((packed >> 24) & 0xFF);
                     int size = packed & 0xFFFFFF;
@@ -457,8 +457,8 @@ public static class SampleBankReader
                         loaded = Enumerable.Range(0, size).Select(k => (ulong)(min + k)).ToArray();
                     }
 
-                    subkeys[keyOffset2] = loaded;
-                    entry.ColumnKeys.Add(keyOffset2);
+                    subkeys[columnKey] = loaded;
+                    entry.ColumnKeys.Add(columnKey);
                 }
 
                 long keyRangeProduct = 1;
