@@ -48,15 +48,15 @@ public sealed class IBXReader : FileReader
         // the integer forms render as their decimal value.
         public string TypeName => Type switch
         {
-            var t when t == 0xE0 => "string", // uint16 string index
-            var t when t == 0xD0 => "string", // uint8 string index
-            var t when t == 0xC0 => "string", // string index in the type byte's low 6 bits
-            var t when t == 0xB0 => "float", // 4-byte IEEE-754
-            var t when t == 0x00 => "uint8", // the type byte itself
-            var t when t == 0x10 => "uint8",
-            var t when t == 0x20 => "uint16", // big-endian
-            var t when t == 0x30 => "uint32", // big-endian
-            var t when t == 0x40 => "bool",
+            0xE0 => "string", // uint16 string index
+            0xD0 => "string", // uint8 string index
+            0xC0 => "string", // string index in the type byte's low 6 bits
+            0xB0 => "float", // 4-byte IEEE-754
+            0x00 => "uint8", // the type byte itself
+            0x10 => "uint8",
+            0x20 => "uint16", // big-endian
+            0x30 => "uint32", // big-endian
+            0x40 => "bool",
             _ => throw new NotImplementedException($"Unknown property type: {Type}"),
         };
 
@@ -146,15 +146,15 @@ public sealed class IBXReader : FileReader
             var type = t & 0xF0;
             var data = type switch
             {
-                var t2 when t2 == 0xE0 => Encoding.UTF8.GetBytes(_strings[ReadUInt16BigEndian()]), // 16 bit string index
-                var t2 when t2 == 0xD0 => Encoding.UTF8.GetBytes(_strings[ReadByte()]), // 8 bit string index
-                var t2 when t2 == 0xC0 => Encoding.UTF8.GetBytes(_strings[t & 0x3F]), // inline string index
+                0xE0 => Encoding.UTF8.GetBytes(_strings[ReadUInt16BigEndian()]), // 16 bit string index
+                0xD0 => Encoding.UTF8.GetBytes(_strings[ReadByte()]), // 8 bit string index
+                0xC0 => Encoding.UTF8.GetBytes(_strings[t & 0x3F]), // inline string index
                 0xB0 => ReadBytes(4), // float
-                var t2 when t2 == 0x40 => [(byte)(t & 0x0F)], // bool inline
+                0x40 => [(byte)(t & 0x0F)], // bool inline
                 0x30 => ReadBytes(4), // uint32
                 0x20 => ReadBytes(2), // uint16
-                var t2 when t2 == 0x10 => ReadBytes(1), // uint8
-                var t2 when t2 == 0x00 => [t], // the type byte itself
+                0x10 => ReadBytes(1), // uint8
+                0x00 => [t], // the type byte itself
                 _ => [t], // unknown
             };
 
