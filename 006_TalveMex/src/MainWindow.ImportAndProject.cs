@@ -93,10 +93,10 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
                         await new Editor.Lib.Importers.TextureImporter(TalveMex.Dialogs.LegacyTextureResizerPrompts.CheckIfShouldResizeAsync).ImportAsync(AssetManager, ebxEntry, App.GameInfo, ImportTexturesPrompt);
                     }
                 }
-                catch (Exception ex14)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(this, "Failed to import Texture (" + ex14.ToString() + ")", TalveMex.Properties.Resources.AppTitle);
-                    Log.Error(ex14, "Failed to import Texture");
+                    MessageBox.Show(this, "Failed to import Texture (" + ex.ToString() + ")", TalveMex.Properties.Resources.AppTitle);
+                    Log.Error(ex, "Failed to import Texture");
                 }
 
                 var currentTab = GetTabItemFromAsset(ebxEntry);
@@ -403,12 +403,12 @@ public sealed partial class MainWindow : MetroWindow, INotifyPropertyChanged, ID
             // any other importer that throws this exception.
             UIHelper.Warning("This text database's chunks weren't found. This usually means this specific language hasn't been installed.", "Language not installed");
         }
-        catch (InvalidDataException ex2)
+        catch (InvalidDataException ex)
         {
-            Log.Error(ex2, "Failed to import asset.");
+            Log.Error(ex, "Failed to import asset.");
             // This handler also catches non-texture InvalidDataExceptions, which are reported with
             // the texture message.
-            UIHelper.Error("Failed to import the texture.\r\n\r\nDetails: " + ex2.Message, "Import failed");
+            UIHelper.Error("Failed to import the texture.\r\n\r\nDetails: " + ex.Message, "Import failed");
         }
         finally
         {

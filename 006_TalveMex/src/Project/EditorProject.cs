@@ -155,9 +155,9 @@ namespace TalveMex.Project
                 }
 
                 header.NewFormat = false;
-                var result2 = ReadHeaderOld(reader, header, out fileReader, keepReader);
+                var oldFormatHeader = ReadHeaderOld(reader, header, out fileReader, keepReader);
                 keepCaller = keepReader;
-                return result2;
+                return oldFormatHeader;
             }
             finally
             {
@@ -2101,9 +2101,9 @@ namespace TalveMex.Project
                 var isBundleAssignmentOnly = flags.HasFlag(ChunkFlags.BundleAssignmentOnly);
                 if (flags.HasFlag(ChunkFlags.HasAddedBundles))
                 {
-                    var bundleCount2 = reader.Read7BitEncodedInt();
-                    var addedBundles = new List<int>(bundleCount2);
-                    for (var j = 0; j < bundleCount2; j++)
+                    var addedBundleCount = reader.Read7BitEncodedInt();
+                    var addedBundles = new List<int>(addedBundleCount);
+                    for (var j = 0; j < addedBundleCount; j++)
                     {
                         var bundleNameHash = reader.ReadUInt64LittleEndian();
 
@@ -2251,9 +2251,9 @@ namespace TalveMex.Project
                     var isBundleAssignmentOnly = flags.HasFlag(ResFlags.BundleAssignmentOnly);
                     if (flags.HasFlag(ResFlags.HasAddedBundles))
                     {
-                        var bundleCount2 = reader.Read7BitEncodedInt();
-                        var addedBundles = new List<int>(bundleCount2);
-                        for (var j = 0; j < bundleCount2; j++)
+                        var addedBundleCount = reader.Read7BitEncodedInt();
+                        var addedBundles = new List<int>(addedBundleCount);
+                        for (var j = 0; j < addedBundleCount; j++)
                         {
                             var bundleNameHash = reader.ReadUInt64LittleEndian();
 
@@ -2474,9 +2474,9 @@ namespace TalveMex.Project
 
                         if (flags.HasFlag(EbxFlags.HasAddedBundles))
                         {
-                            var bundleCount2 = reader.Read7BitEncodedInt();
-                            var addedBundles = new List<int>(bundleCount2);
-                            for (var j = 0; j < bundleCount2; j++)
+                            var addedBundleCount = reader.Read7BitEncodedInt();
+                            var addedBundles = new List<int>(addedBundleCount);
+                            for (var j = 0; j < addedBundleCount; j++)
                             {
                                 var bundleNameHash = reader.ReadUInt64LittleEndian();
 
@@ -2928,11 +2928,11 @@ namespace TalveMex.Project
                         assetSha1AtImport = reader.ReadSha1Hash();
                     }
 
-                    var bundleCount2 = reader.ReadInt32LittleEndian();
-                    if (bundleCount2 > 0)
+                    var addedBundleCount = reader.ReadInt32LittleEndian();
+                    if (addedBundleCount > 0)
                     {
-                        var addedBundles = new List<int>(bundleCount2);
-                        for (var j = 0; j < bundleCount2; j++)
+                        var addedBundles = new List<int>(addedBundleCount);
+                        for (var j = 0; j < addedBundleCount; j++)
                         {
                             // The old format stored bundle names with a "Win32/" prefix, which is
                             // stripped to match current names. A shorter name throws here.
@@ -3043,11 +3043,11 @@ namespace TalveMex.Project
                         assetSha1AtImport = reader.ReadSha1Hash();
                     }
 
-                    var bundleCount2 = reader.ReadInt32LittleEndian();
-                    if (bundleCount2 > 0)
+                    var addedBundleCount = reader.ReadInt32LittleEndian();
+                    if (addedBundleCount > 0)
                     {
-                        var addedBundles = new List<int>(bundleCount2);
-                        for (var j = 0; j < bundleCount2; j++)
+                        var addedBundles = new List<int>(addedBundleCount);
+                        for (var j = 0; j < addedBundleCount; j++)
                         {
                             var bundleName = reader.ReadLengthPrefixedString().Substring("Win32/".Length);
                             var bundleId = _assetManager.GetBundleId(bundleName);
@@ -3124,13 +3124,13 @@ namespace TalveMex.Project
                 }
                 else
                 {
-                    var legacyFilePath2 = reader.ReadLengthPrefixedString();
-                    if (!string.IsNullOrEmpty(legacyFilePath2))
+                    var prefixedLegacyPath = reader.ReadLengthPrefixedString();
+                    if (!string.IsNullOrEmpty(prefixedLegacyPath))
                     {
                         const string legacyPrefix = "legacy;";
                         // The first segment is the "legacy;" prefix, which is removed before the
                         // path is examined.
-                        var filePath = legacyFilePath2[legacyPrefix.Length..];
+                        var filePath = prefixedLegacyPath[legacyPrefix.Length..];
                         const string collectorPrefix = "Collector (";
                         if (filePath.StartsWith(collectorPrefix, StringComparison.Ordinal) && filePath.EndsWith(')'))
                         {
@@ -3180,11 +3180,11 @@ namespace TalveMex.Project
                     CompressionLevel = CompressionLevel.None
                 };
 
-                var bundleCount2 = reader.ReadInt32LittleEndian();
-                if (bundleCount2 > 0)
+                var addedBundleCount = reader.ReadInt32LittleEndian();
+                if (addedBundleCount > 0)
                 {
-                    var addedBundles = new List<int>(bundleCount2);
-                    for (var j = 0; j < bundleCount2; j++)
+                    var addedBundles = new List<int>(addedBundleCount);
+                    for (var j = 0; j < addedBundleCount; j++)
                     {
                         var bundleName = reader.ReadLengthPrefixedString();
                         if (string.IsNullOrEmpty(bundleName))

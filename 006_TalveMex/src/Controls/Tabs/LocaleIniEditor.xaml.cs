@@ -282,17 +282,17 @@ public sealed partial class LocaleIniEditor : AssetEditor
 		bool wasSelected = localeIniFile == SelectedFile;
 		_ignorePreviousSelection = wasSelected;
 		_editorProject.LocaleIniSettings.RemoveLocaleIniFile(localeIniFile);
-		int num = IniFiles.IndexOf(localeIniFile);
-		IniFiles.RemoveAt(num);
+		int index = IniFiles.IndexOf(localeIniFile);
+		IniFiles.RemoveAt(index);
 		// Keeps the same index, or the one before it when the last item was removed; for example,
 		// deleting index 2 of 3 selects the new index 1, and deleting the only item selects null.
-		if (num >= IniFiles.Count)
+		if (index >= IniFiles.Count)
 		{
-			num--;
+			index--;
 		}
 		if (wasSelected)
 		{
-			lb.SelectedItem = ((num >= 0 && num < IniFiles.Count) ? IniFiles[num] : null);
+			lb.SelectedItem = ((index >= 0 && index < IniFiles.Count) ? IniFiles[index] : null);
 		}
 	}
 

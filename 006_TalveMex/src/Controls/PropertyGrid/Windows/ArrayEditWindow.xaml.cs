@@ -100,20 +100,20 @@ namespace TalveMex.Controls.PropertyGrid.Windows
                             // convert back. If Min is above Max, Max wins because it is applied
                             // last. Rounding comes after clamping, so it can pass a bound: with
                             // Max 1.06 and 1 digit, 1.06 rounds to 1.1.
-                            var temp = FixedChange ? (array[i].Value.X + Adjustment) : array[i].Value.X * Adjustment;
-                            if (IsMinValueEnabled && temp < MinValue) temp = MinValue;
-                            if (IsMaxValueEnabled && temp > MaxValue) temp = MaxValue;
+                            var adjusted = FixedChange ? (array[i].Value.X + Adjustment) : array[i].Value.X * Adjustment;
+                            if (IsMinValueEnabled && adjusted < MinValue) adjusted = MinValue;
+                            if (IsMaxValueEnabled && adjusted > MaxValue) adjusted = MaxValue;
                             // Math.Round accepts 0 to 15 digits, which matches the spinner's
                             // range. A value outside it throws.
-                            if (IsRoundToValueEnabled) temp = Math.Round(temp, RoundToValue);
+                            if (IsRoundToValueEnabled) adjusted = Math.Round(adjusted, RoundToValue);
                             // The result is converted back to the element's own type so integer
                             // fields stay integers. Convert rounds halves to even, so 2.5 becomes
                             // 2.
-                            temp = Convert.ChangeType(temp, type);
+                            adjusted = Convert.ChangeType(adjusted, type);
                             // X is changed on a local copy of the point and written back through
                             // ForceValue.
                             var currentActivePoint = array[i].Value;
-                            currentActivePoint.X = temp;
+                            currentActivePoint.X = adjusted;
                             array[i].ForceValue(currentActivePoint);
                         }
                         if (CurveYOnly || CurveBoth)
@@ -121,13 +121,13 @@ namespace TalveMex.Controls.PropertyGrid.Windows
                             // The point is read again here, so in Both mode Y is computed after
                             // the new X has already been stored.
                             Type type = array[i].Value.Y.GetType();
-                            var temp = FixedChange ? (array[i].Value.Y + Adjustment) : array[i].Value.Y * Adjustment;
-                            if (IsMinValueEnabled && temp < MinValue) temp = MinValue;
-                            if (IsMaxValueEnabled && temp > MaxValue) temp = MaxValue;
-                            if (IsRoundToValueEnabled) temp = Math.Round(temp, RoundToValue);
-                            temp = Convert.ChangeType(temp, type);
+                            var adjusted = FixedChange ? (array[i].Value.Y + Adjustment) : array[i].Value.Y * Adjustment;
+                            if (IsMinValueEnabled && adjusted < MinValue) adjusted = MinValue;
+                            if (IsMaxValueEnabled && adjusted > MaxValue) adjusted = MaxValue;
+                            if (IsRoundToValueEnabled) adjusted = Math.Round(adjusted, RoundToValue);
+                            adjusted = Convert.ChangeType(adjusted, type);
                             var currentActivePoint = array[i].Value;
-                            currentActivePoint.Y = temp;
+                            currentActivePoint.Y = adjusted;
                             array[i].ForceValue(currentActivePoint);
                         }
                     }
@@ -140,12 +140,12 @@ namespace TalveMex.Controls.PropertyGrid.Windows
                 if (array[i] != null)
                 {
                     Type type = array[i].Value.GetType();
-                    var temp = FixedChange ? (array[i].Value + Adjustment) : array[i].Value * Adjustment;
-                    if (IsMinValueEnabled && temp < MinValue) temp = MinValue;
-                    if (IsMaxValueEnabled && temp > MaxValue) temp = MaxValue;
-                    if (IsRoundToValueEnabled) temp = Math.Round(temp, RoundToValue);
-                    temp = Convert.ChangeType(temp, type);
-                    array[i].Value = temp;
+                    var adjusted = FixedChange ? (array[i].Value + Adjustment) : array[i].Value * Adjustment;
+                    if (IsMinValueEnabled && adjusted < MinValue) adjusted = MinValue;
+                    if (IsMaxValueEnabled && adjusted > MaxValue) adjusted = MaxValue;
+                    if (IsRoundToValueEnabled) adjusted = Math.Round(adjusted, RoundToValue);
+                    adjusted = Convert.ChangeType(adjusted, type);
+                    array[i].Value = adjusted;
                 }
             }
         }
