@@ -637,9 +637,9 @@ public static class ModReader
                     addBundles[j] = reader.ReadUInt64LittleEndian();
             }
 
-            uint superBundleHash = (uint)(flags.HasFlag(ChunkFlags.AddToSupeBundle)
+            uint superBundleHash = flags.HasFlag(ChunkFlags.AddToSupeBundle)
                 ? reader.ReadUInt32LittleEndian()
-                : 0u);
+                : 0u;
 
             chunkEntries[i] = new ChunkIndexEntry
             {

@@ -425,11 +425,11 @@ public static class Compression
     // First word, big-endian: MethodData in the top 8 bits, uncompressed size in the low 24 bits.
     // Example: MethodData 1 with 0x100000 bytes gives 0x01100000. Sizes of 16 MiB or more lose
     // their high bits.
-    uint first = ((uint)block.MethodData << 24) | (uint)(block.UncompressedSize & 0xFF_FFFF);
+    uint first = (block.MethodData << 24) | (uint)(block.UncompressedSize & 0xFF_FFFF);
     // Second word: method in the top 8 bits, GUARD_BITS (7) in bits 20 to 23, stored size in the
     // low 20 bits. Example: method 0 with 0x80000 stored bytes gives 0x00780000. A stored size of
     // 0x100000 or more would collide with the guard field once masked.
-    uint second = ((uint)block.Method << 24) | (GUARD_BITS << 20) | (uint)(block.StoredSize & 0xF_FFFF);
+    uint second = (block.Method << 24) | (GUARD_BITS << 20) | (uint)(block.StoredSize & 0xF_FFFF);
     BinaryPrimitives.WriteUInt32BigEndian(destination, first);
     BinaryPrimitives.WriteUInt32BigEndian(destination[4..], second);
   }

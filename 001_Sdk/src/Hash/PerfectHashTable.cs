@@ -46,7 +46,7 @@ public partial class PerfectHashTable<TKey, TValue>
         for (int i = 0; i < value.Length; i++)
         {
             char currentChar = value[i];
-            uint charValue = (uint)(currentChar < 128 ? currentChar : '?');
+            uint charValue = currentChar < 128 ? currentChar : '?';
 
             accumulator = accumulator * PerfectHashPrime ^ charValue;
         }
