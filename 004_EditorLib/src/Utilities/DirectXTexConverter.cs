@@ -1146,8 +1146,8 @@ public static class DirectXTexConverter
         var rows = new BoxTaps(source.Height, target.Height);
         var sourcePixels = source.Pixels;
         var targetPixels = target.Pixels;
-        var sourcePitch = (long)source.RowPitch;
-        var targetPitch = (long)target.RowPitch;
+        var sourcePitch = source.RowPitch;
+        var targetPitch = target.RowPitch;
         // The horizontal weights sum to source width and the vertical ones to source height, so
         // the full 2D weight for a pixel sums to area. Dividing by area gives the weighted mean.
         var area = (long)source.Width * source.Height;

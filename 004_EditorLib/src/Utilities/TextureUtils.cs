@@ -299,7 +299,7 @@ namespace Editor.Lib.Utilities
 
 			// Volume textures upload Depth * DepthWithPadding slices as array entries. Other types
 			// use Depth directly as the array size.
-			int arrayLevels = (int)(textureAsset.Type == TextureType.TT_3d ? textureAsset.Depth * textureAsset.DepthWithPadding : textureAsset.Depth);
+			int arrayLevels = textureAsset.Type == TextureType.TT_3d ? textureAsset.Depth * textureAsset.DepthWithPadding : textureAsset.Depth;
 			// ToTextureFormat returns typeless formats for most names, so the GPU texture keeps
 			// the same storage regardless of sRGB.
 			Format format = ToTextureFormat(textureAsset.PixelFormat);

@@ -95,7 +95,7 @@ public static class WebmMovieReader
                     long next = s.Position + len;
                     if (n.Id == ID_TimestampScale)
                     {
-                        rawScale = (double)ReadUInt(s, len);
+                        rawScale = ReadUInt(s, len);
                     }
                     else if (n.Id == ID_Duration)
                     {

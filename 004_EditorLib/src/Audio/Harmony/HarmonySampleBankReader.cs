@@ -37,11 +37,11 @@ public static class HarmonySampleBankReader
         // The stream and debug chunks are optional, and a missing or out-of-range index leaves
         // their ids null rather than throwing.
         Guid? streamChunkId = (streamChunkIndex != 255 && streamChunkIndex < chunks.Count) 
-            ? (Guid?)(Guid)((dynamic)chunks[streamChunkIndex]).ChunkId 
+            ? (Guid)((dynamic)chunks[streamChunkIndex]).ChunkId 
             : null;
             
         Guid? debugChunkId = (debugChunkIndex != 255 && debugChunkIndex < chunks.Count) 
-            ? (Guid?)(Guid)((dynamic)chunks[debugChunkIndex]).ChunkId 
+            ? (Guid)((dynamic)chunks[debugChunkIndex]).ChunkId 
             : null;
 
         // 1. Retrieve and read the RAM chunk into a raw SampleBank structure
@@ -155,7 +155,7 @@ public static class HarmonySampleBankReader
                 RamOffset = ramOffset,
                 IsLoaderStreamed = loaderStreamed,
                 StreamPath = streamFileNameColumn is not null ? Convert.ToString(streamFileNameColumn.Values[i], CultureInfo.InvariantCulture) : null,
-                SampleId = physicalSampleIdColumn is not null ? (uint)Convert.ToUInt32(physicalSampleIdColumn.Values[i], CultureInfo.InvariantCulture) : 0u
+                SampleId = physicalSampleIdColumn is not null ? Convert.ToUInt32(physicalSampleIdColumn.Values[i], CultureInfo.InvariantCulture) : 0u
             };
 
             if (populateSelectionValues)

@@ -106,7 +106,7 @@ public static class SampleBankReader
         reader.Pad(alignment);
 
         Dictionary<uint, DataSet> dataSetTable = new(dataSetEntryCount);
-        List<DataSet> dataSets = new((int)dataSetEntryCount);
+        List<DataSet> dataSets = new(dataSetEntryCount);
 
         if (dataSetEntryCount == 0)
         {
