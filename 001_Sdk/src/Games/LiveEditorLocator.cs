@@ -27,9 +27,7 @@ public static class LiveEditorLocator
 
         // Data versions below the threshold keep the install folder in a "Dir" subkey under a
         // "Dir" value. Newer versions read "Install Dir" from the root key.
-        string regPath = gameInfo.DataVersion < DataVersion.FC25
-            ? $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}\Dir"
-            : $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}";
+        string regPath = RegistryPath(gameInfo);
 
         using var rootKey = Registry.LocalMachine.OpenSubKey(regPath);
         if (rootKey is null)
@@ -65,9 +63,7 @@ public static class LiveEditorLocator
         {
             try
             {
-                using var rootKey = Registry.LocalMachine.OpenSubKey(gameInfo.DataVersion < DataVersion.FC25
-                    ? $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}\Dir"
-                    : $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}");
+                using var rootKey = Registry.LocalMachine.OpenSubKey(RegistryPath(gameInfo));
                 // A missing key gives null here, which ResolveAutorunFolder treats like a missing
                 // "Data Dir".
                 return ResolveAutorunFolder(gameInfo, rootKey);
@@ -91,6 +87,10 @@ public static class LiveEditorLocator
         Log.Information($"Live Editor 'Data Dir' not found for {gameInfo.LiveEditorRegistryName}; using fallback autorun path.");
         return FallbackAutorunFolder(gameInfo);
     }
+
+    private static string RegistryPath(GameInfo gameInfo) => gameInfo.DataVersion < DataVersion.FC25
+        ? $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}\Dir"
+        : $@"SOFTWARE\Live Editor\{gameInfo.LiveEditorRegistryName}";
 
     private static string FallbackAutorunFolder(GameInfo gameInfo) => $@"C:\{gameInfo.LiveEditorRegistryName} Live Editor\lua\autorun";
 

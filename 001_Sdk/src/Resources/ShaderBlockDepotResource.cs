@@ -29,7 +29,7 @@ public sealed partial class ShaderBlockDepotResource
 			get => _owner.ReadUInt64(_offset);
 			set
 			{
-				ulong oldKey = _owner.ReadUInt64(_offset);
+				ulong oldKey = KeyHash;
 				if (oldKey == value)
 					return;
 				if (!_owner._entriesByKey.TryAdd(value, this))
