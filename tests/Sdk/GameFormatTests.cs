@@ -224,6 +224,30 @@ public sealed class GameFormatTests
     }
 
     [Fact]
+    public void LegacyBundleRefTableKeepsAnEmptyParentBundleName()
+    {
+        var version = FrostbiteVersions.V2019_0;
+        // The bundle at the root has an empty directory, so the empty string is pooled before
+        // "shared".
+        var brt = new LegacyBundleRefTable
+        {
+            BrtName = "legacy/brt",
+            Format = LegacyBrtFormat.V1_To_V2020_2,
+            ParentBundleName = string.Empty,
+            BundleRefs = [new() { Name = "one", Directory = string.Empty, BundleIndex = 0 }],
+            Assets = [],
+            AssetLookups = [],
+            SharedBundles = [new() { Name = "shared", ParentIndex = 0 }],
+        };
+
+        var (data, _, _) = LegacyBundleRefTableWriter.Write(brt, version);
+        var read = LegacyBundleRefTableReader.Read(new MemoryStream(data), version);
+
+        Assert.Equal(string.Empty, read.ParentBundleName);
+        Assert.Equal(brt.BundleRefs, read.BundleRefs);
+    }
+
+    [Fact]
     public void LegacyBundleRefTableKeepsSharedBundlesNoBundleRefReaches()
     {
         var version = FrostbiteVersions.V2021_2_0;

@@ -230,9 +230,10 @@ public static class LegacyBundleRefTableWriter
 
         int parentOffset = offsets[brt.ParentBundleName ?? string.Empty];
         bool noParent = string.IsNullOrEmpty(brt.ParentBundleName);
-        // For a non-empty parent name placed after the first pool byte, the stored offset is one
-        // less than the pooled offset.
-        WriteU64(buffer, 40, noParent ? parentOffset : parentOffset > headerLen ? parentOffset - 1 : parentOffset);
+        // The reader skips a zero byte at the stored offset, so for a parent name placed after the
+        // first pool byte, or an empty one, the stored offset is one less than the pooled offset:
+        // the byte there is the previous string's terminator or the header's last, unwritten byte.
+        WriteU64(buffer, 40, noParent || parentOffset > headerLen ? parentOffset - 1 : parentOffset);
 
         // The count block follows the GUID at 80 on versioned headers, or sits at 48 otherwise.
         int counts = isVersioned ? 80 : 48;
