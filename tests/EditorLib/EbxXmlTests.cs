@@ -130,6 +130,40 @@ public sealed class EbxXmlTests
     }
 
     [Fact]
+    public void UnknownFieldsInCompactXmlKeepTheFieldsAndInstanceAfterThem()
+    {
+        // No whitespace between elements; "Retired" and "Gone" are not fields of the type, and
+        // "Gone" is the last field of its instance.
+        const string xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?>"
+            + "<partition guid=\"e4e1a2b3-bbbb-4000-8000-000000000003\" primaryInstance=\"e4e1a2b3-aaaa-4000-8000-000000000003\">"
+            + "<instance guid=\"e4e1a2b3-aaaa-4000-8000-000000000003\" type=\"EditorXmlTestAsset\" exported=\"true\">"
+            + "<field name=\"Retired\">old</field><field name=\"Count\">7</field><field name=\"Gone\"/></instance>"
+            + "<instance guid=\"e4e1a2b3-cccc-4000-8000-000000000003\" type=\"EditorXmlTestChild\" exported=\"false\">"
+            + "<field name=\"Label\">kept</field></instance></partition>";
+
+        EbxPartition imported = new XmlToEbxConverter().Import(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)));
+
+        Assert.Equal(7, Assert.IsType<EditorXmlTestAsset>(imported.PrimaryInstance).Count);
+        Assert.Equal("kept", Assert.Single(imported.Instances.OfType<EditorXmlTestChild>()).Label);
+    }
+
+    [Fact]
+    public void NonEmptySkippedElementsInCompactXmlKeepTheFieldAfterThem()
+    {
+        // A pointer field written with an end tag and an element kind the importer does not know,
+        // each followed straight away by another field.
+        const string xml = "<?xml version=\"1.0\" encoding=\"utf-8\"?>"
+            + "<partition guid=\"e4e1a2b3-bbbb-4000-8000-000000000004\" primaryInstance=\"e4e1a2b3-aaaa-4000-8000-000000000004\">"
+            + "<instance guid=\"e4e1a2b3-aaaa-4000-8000-000000000004\" type=\"EditorXmlTestAsset\" exported=\"true\">"
+            + "<field name=\"Child\" ref=\"null\"></field><field name=\"Count\">7</field>"
+            + "<vector name=\"Scale\">2</vector><field name=\"Enabled\">true</field></instance></partition>";
+
+        var read = Assert.IsType<EditorXmlTestAsset>(new XmlToEbxConverter().Import(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml))).PrimaryInstance);
+
+        Assert.Equal((7, true), (read.Count, read.Enabled));
+    }
+
+    [Fact]
     public void CharacterOutsideTheBasicPlaneIsExported()
     {
         var asset = new EditorXmlTestAsset { InstanceId = new EbxInstanceId(Guid.Parse("e4e1a2b3-aaaa-4000-8000-000000000002"), 0), Name = "goal \U0001F600" };

@@ -279,14 +279,15 @@ public sealed class XmlToEbxConverter
 
         PropertyMetadata? propMeta = null;
 
-        // Unknown fields are skipped whole with Skip so that their children are not mistaken for
-        // fields of the owner.
+        // Unknown fields are skipped whole so that their children are not mistaken for fields of
+        // the owner; closing a subtree reader leaves the cursor on the field's end tag, which the
+        // caller's loop then reads past.
         if (!isItemInArray && !string.IsNullOrEmpty(fieldName))
         {
             if (!typeMetadata.Properties.TryGetValue(fieldName, out propMeta))
             {
                 Log.Warning("ReadField: Property '{FieldName}' not found on type '{OwnerTypeName}'. Skipping.", fieldName, ownerType.Name);
-                reader.Skip();
+                reader.ReadSubtree().Close();
                 return;
             }
             fieldTypeCode = propMeta.FieldTypeCode;
@@ -297,7 +298,7 @@ public sealed class XmlToEbxConverter
         if (fieldTargetType == null && !isItemInArray)
         {
             Log.Warning("ReadField: Could not determine target type for field '{FieldName}' on '{OwnerTypeName}'. Skipping.", fieldName, ownerType.Name);
-            reader.Skip();
+            reader.ReadSubtree().Close();
             return;
         }
         
@@ -310,7 +311,7 @@ public sealed class XmlToEbxConverter
         {
             valueToSet = ParsePointerRef(reader, refAttrForCheck);
             if (!reader.IsEmptyElement)
-                reader.Skip(); // Move past the element
+                reader.ReadSubtree().Close(); // Move to the element's end tag
         }
         else
         {
@@ -360,7 +361,7 @@ public sealed class XmlToEbxConverter
                 return ReadDelegate(reader, targetType);
             default:
                 Log.Warning("ReadValueFromElement: Unknown XML element '{ElementName}'. Skipping.", elementName);
-                if (!isEmpty) reader.Skip();
+                if (!isEmpty) reader.ReadSubtree().Close();
                 return null;
         }
     }
@@ -377,7 +378,7 @@ public sealed class XmlToEbxConverter
             var typeRef = new TypeRef();
             if (!string.IsNullOrEmpty(typeGuidStr) && Guid.TryParse(typeGuidStr, out var typeGuid)) typeRef = new TypeRef(typeGuid);
             else if (!string.IsNullOrEmpty(typeName)) typeRef = new TypeRef(typeName);
-            if (!isEmptyElement) reader.Skip();
+            if (!isEmptyElement) reader.ReadSubtree().Close();
             return typeRef;
         }
 
@@ -631,7 +632,7 @@ public sealed class XmlToEbxConverter
         // A missing or "null" typeName yields an empty box.
         if (string.IsNullOrEmpty(typeNameAttr) || typeNameAttr.Equals("null", StringComparison.OrdinalIgnoreCase))
         {
-            if (!reader.IsEmptyElement) reader.Skip();
+            if (!reader.IsEmptyElement) reader.ReadSubtree().Close();
             return new BoxedValueRef();
         }
 
@@ -663,7 +664,7 @@ public sealed class XmlToEbxConverter
         if (refAttr != null)
         {
             boxedElementValue = ParsePointerRef(reader, refAttr);
-            if (!reader.IsEmptyElement) reader.Skip();
+            if (!reader.IsEmptyElement) reader.ReadSubtree().Close();
         }
         else if (!reader.IsEmptyElement)
         {
@@ -749,11 +750,11 @@ public sealed class XmlToEbxConverter
         var typeGuidStr = reader.GetAttribute("typeGuid");
         if (!string.IsNullOrEmpty(typeGuidStr) && Guid.TryParse(typeGuidStr, out var typeGuid))
         {
-            if (!reader.IsEmptyElement) reader.Skip();
+            if (!reader.IsEmptyElement) reader.ReadSubtree().Close();
             return new TypeRef(typeGuid);
         }
         var typeName = reader.GetAttribute("typeName");
-        if (!reader.IsEmptyElement) reader.Skip();
+        if (!reader.IsEmptyElement) reader.ReadSubtree().Close();
         return !string.IsNullOrEmpty(typeName) ? new TypeRef(typeName) : new TypeRef();
     }
     
@@ -762,7 +763,7 @@ public sealed class XmlToEbxConverter
         var typeGuidStr = reader.GetAttribute("typeGuid");
         var typeName = reader.GetAttribute("typeName");
 
-        if (!reader.IsEmptyElement) reader.Skip();
+        if (!reader.IsEmptyElement) reader.ReadSubtree().Close();
         
         // A registry lookup by guid comes first; the name is used only when the guid is missing,
         // empty or not found, and the result is null when neither resolves.
@@ -783,7 +784,7 @@ public sealed class XmlToEbxConverter
         var typeNameAttr = reader.GetAttribute("typeName");
         ITypeInfo? functionType = null;
         if (!string.IsNullOrEmpty(typeNameAttr)) functionType = TypeRegistry.GetType(typeNameAttr);
-        if (!reader.IsEmptyElement) reader.Skip();
+        if (!reader.IsEmptyElement) reader.ReadSubtree().Close();
         
         // The target property type must have a parameterless constructor and implement IDelegate;
         // only the function type is restored, and it stays null when the name is absent or
