@@ -153,6 +153,46 @@ public sealed class SdkGeneratorTests
         Assert.Equal(2.5f, scale.GetValue(Activator.CreateInstance(point)));
     }
 
+    /// <summary>
+    /// A CString or FileRef field holds a pointer to its characters, so its default is the string
+    /// the pointer in the default block points at.
+    /// </summary>
+    [Fact]
+    public void StringDefaultsFollowTheirPointers()
+    {
+        var image = new ImageBuilder();
+        long[] nodes = Enumerable.Range(0, 3).Select(_ => image.Allocate(0x20)).ToArray();
+        long cString = image.TypeData("CString", 1, TypeFlags(Flags.TypeCode.CString, Flags.TypeCategory.PrimitiveType), 8, "Core", 0, 0);
+        long fileRef = image.TypeData("FileRef", 2, TypeFlags(Flags.TypeCode.FileRef, Flags.TypeCategory.PrimitiveType), 8, "Core", 0, 0);
+        long structData = image.TypeData("Names", 3, TypeFlags(Flags.TypeCode.ValueType, Flags.TypeCategory.ValueType), 16, "TestNs", 2, 0x38);
+        long structFields = image.Allocate(48);
+        image.Member(structFields, "Label", 41, new Flags(Flags.TypeCode.CString, Flags.TypeCategory.PrimitiveType, Flags.ModifierFlags.None, Flags.MemberType.Field), 0, nodes[0]);
+        image.Member(structFields + 24, "Path", 42, new Flags(Flags.TypeCode.FileRef, Flags.TypeCategory.PrimitiveType, Flags.ModifierFlags.None, Flags.MemberType.Field), 8, nodes[1]);
+        long defaults = image.Allocate(16);
+        image.Long(defaults, image.String("hello"));
+        image.Long(defaults + 8, image.String("data/file"));
+        image.Long(structData + 56 + 0x28, defaults);
+        image.Long(structData + 56 + 0x30, structFields);
+        long[] data = [cString, fileRef, structData];
+        for (int i = 0; i < nodes.Length; i++)
+        {
+            image.Long(nodes[i] + 8, data[i]);
+            image.Long(nodes[i] + 16, i + 1 < nodes.Length ? nodes[i + 1] : 0);
+        }
+
+        var generator = new TypeInfoSdkGenerator(FrostbiteVersions.V2021_0);
+        using var reader = new BufferMemoryReader(image.ToArray(), Base);
+        string source = generator.CreateSource(generator.ReadTypes(reader, nodes[0]), versionKey: 1);
+        string path = Path.Combine(Directory.CreateTempSubdirectory("sdkgen").FullName, "TESTSDK.dll");
+        var errors = TypeInfoSdkGenerator.Compile(source, "TESTSDK", path);
+        Assert.True(errors.Count == 0, string.Join("\n", errors) + "\n" + source);
+
+        var names = new AssemblyLoadContext("sdk", isCollectible: true).LoadFromAssemblyPath(path).GetType("Frostbite.TestNs.Names")!;
+        object instance = Activator.CreateInstance(names)!;
+        Assert.Equal("hello", names.GetProperty("Label")!.GetValue(instance));
+        Assert.Equal(new global::Sdk.Ebx.FileRef("data/file"), names.GetProperty("Path")!.GetValue(instance));
+    }
+
     [Fact]
     public void ListWalkStopsAtACycleAndUnknownPatternIsRefused()
     {

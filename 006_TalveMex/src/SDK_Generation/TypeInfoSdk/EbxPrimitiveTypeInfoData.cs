@@ -90,14 +90,14 @@ internal sealed class EbxPrimitiveTypeInfoData : EbxTypeInfoData
 
     private static EbxDefaultValue ReadPointerStringDefaultValue(MemoryReader reader)
     {
-        // Reading stops after 1048576 characters at most.
-        string value = reader.ReadNullTerminatedString(1048576);
+        // The field holds a pointer to the characters; reading stops after 1048576 characters at most.
+        string value = reader.ReadNullTerminatedStringAt(reader.ReadLong(), 1048576);
         return string.IsNullOrEmpty(value) ? EbxDefaultValue.Zero : EbxDefaultValue.FromExpression(CSharpSource.StringLiteral(value));
     }
 
     private static EbxDefaultValue ReadFileRefDefaultValue(MemoryReader reader)
     {
-        string value = reader.ReadNullTerminatedString(1048576);
+        string value = reader.ReadNullTerminatedStringAt(reader.ReadLong(), 1048576);
         return string.IsNullOrEmpty(value) ? EbxDefaultValue.Zero : EbxDefaultValue.FromExpression($"new global::Sdk.Ebx.FileRef({CSharpSource.StringLiteral(value)})");
     }
 
