@@ -1,9 +1,13 @@
 using Modding;
 using Sdk;
 using Sdk.Assets;
+using Sdk.Compression;
 using Sdk.Managers;
 using Sdk.Reflection;
+using Sdk.Resources;
 using TalveMex.Project;
+using TalveMex.Utilities;
+using Tests.Frostbite;
 using Tests.Sdk;
 using Xunit;
 
@@ -170,6 +174,47 @@ public sealed class EditorProjectTests : IDisposable
         var res = assets.GetResEntry("added/res");
         Assert.True(res?.IsAdded);
         Assert.Equal(0x5678u, res!.ResType);
+    }
+
+    /// <summary>
+    /// Recompression rewrites a modified texture's chunk with its RES header, so the chunk keeps the
+    /// header's logical range; a texture before it whose RES is missing does not stop that.
+    /// </summary>
+    [Fact]
+    public async Task RecompressionRewritesTexturesAfterOneWithoutItsRes()
+    {
+        Guid chunkId = GameFolder.ChunkId(96, GameFolder.ChunkStorageModeBits.CompressedHint);
+        var header = new Texture(TextureType.TT_2d, "R8G8B8A8_UNORM", 16, 16) { StreamingChunkId = chunkId, MipmapBaseIndex = 1 };
+        header.CalculateMipmapData(5, 4, false, 0);
+        TypeRegistry.Initialize(typeof(GameTestAsset).Assembly);
+        using var folder = new GameFolder();
+        folder.SbEbx.Add(new GameFolder.Ebx("textures/nores", GameFolder.EbxData("textures/nores", out _)));
+        folder.SbEbx.Add(new GameFolder.Ebx("textures/plain", GameFolder.EbxData("textures/plain", out _)));
+        folder.SbRes.Add(new GameFolder.Res("textures/plain", (uint)ResourceType.Texture, 0x1234_5678, GameFolder.Bytes(16, 1), header.ToStream().ToArray()));
+        folder.SbChunks.Add(new GameFolder.Chunk(chunkId, GameFolder.Bytes((int)header.ChunkSize, 2)));
+        folder.Build();
+        var (assets, _) = await LoadAsync(folder);
+        foreach (var ebx in assets.EnumerateEbx().ToArray())
+        {
+            assets.ModifyEbx(ebx, Read(assets.GetEbxStream(ebx)));
+            ebx.Type = "TextureAsset";
+        }
+        var res = assets.GetResEntry("textures/plain")!;
+        using (var texture = new Texture(assets.GameInfo, assets.GetResStream(res)!, assets))
+        {
+            assets.ModifyChunk(chunkId, assets.GetChunkStream(assets.GetChunkEntry(chunkId)!)!, texture);
+            assets.ModifyRes(res, texture.ToStream());
+        }
+        Assert.True(TypeRegistry.Initialize(FrostbiteSdkTests.StagedSdk.Value));
+
+        var (_, completed) = await AssetRecompression.RecompressModifiedAssetsAsync(assets, CompressionLevel.Best);
+
+        Assert.True(completed);
+        var chunk = assets.GetChunkEntry(chunkId)!.Modification!;
+        Assert.Equal(CompressionLevel.Best, chunk.CompressionLevel);
+        using var rewritten = new Texture(assets.GameInfo, assets.GetResStream(res)!, assets);
+        Assert.Equal((1024u, 340u), (rewritten.LogicalOffset, rewritten.LogicalSize));
+        Assert.Equal((rewritten.LogicalOffset, rewritten.LogicalSize), (chunk.LogicalOffset, chunk.LogicalSize));
     }
 
     /// <summary>

@@ -48,9 +48,9 @@ public static class AssetRecompression
         HashSet<Guid> textureChunkIds = new(modifiedTextures.Length);
         cancellationToken.ThrowIfCancellationRequested();
 
-        try
+        foreach (EbxAssetEntry textureAsset in modifiedTextures)
         {
-          foreach (EbxAssetEntry textureAsset in modifiedTextures)
+          try
           {
             ResAssetEntry resEntry = assetManager.GetResEntry(textureAsset.Name);
             using MemoryStream resStream = assetManager.GetResStream(resEntry);
@@ -77,10 +77,10 @@ public static class AssetRecompression
             textureResNames.Add(resEntry.Name);
             textureChunkIds.Add(chunkEntry.Id);
           }
-        }
-        catch (Exception ex)
-        {
-          Log.Error(ex, "Failed building texture re-compression work items.");
+          catch (Exception ex)
+          {
+            Log.Error(ex, $"Failed building the texture re-compression work item for {textureAsset.Name}.");
+          }
         }
         cancellationToken.ThrowIfCancellationRequested();
 
