@@ -31,7 +31,7 @@ namespace Jallara.ActionTreeCommonNodesAntShared
         /// FieldTypeInfo names the pointed-to input type that the reflection data expects.
         /// </summary>
         [Sdk.Reflection.FieldIndex(2)]
-        [Sdk.Reflection.FieldTypeInfo(99, 40, typeof(ATFloatInput))]
+        [Sdk.Reflection.FieldTypeInfo(99, 40, typeof(ATIntegerInput))]
         [Sdk.Reflection.NameHash(883009459)]
         public PointerRef Value { get; set; }
     }
