@@ -190,6 +190,24 @@ public sealed class FrostbiteSdkTests
         Assert.Equal(4096u, readChunk.GetType().GetProperty("ChunkSize")!.GetValue(readChunk));
     }
 
+    /// <summary>DCamInitCollection holds its camera init entries inline, as DCameraEntityData does.</summary>
+    [Fact]
+    public void CameraInitEntriesKeepTheirValuesThroughWriteAndRead()
+    {
+        object asset = TypeRegistry.CreateInstance("DCamInitCollection")!;
+        object entry = TypeRegistry.CreateInstance("DCamInitData")!;
+        entry.GetType().GetProperty("DCamId")!.SetValue(entry, 12);
+        entry.GetType().GetProperty("ActorIndex")!.SetValue(entry, 2);
+        ((System.Collections.IList)asset.GetType().GetProperty("DCamInitData")!.GetValue(asset)!).Add(entry);
+        ((IEbxInstance)asset).InstanceId = new EbxInstanceId(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000008"), 0);
+        var partition = new EbxPartition((IEbxInstance)asset);
+        partition.SetPartitionGuid(Guid.Parse("6a1f0c2e-0000-4000-8000-000000000009"));
+
+        object readEntry = Assert.Single((System.Collections.IList)asset.GetType().GetProperty("DCamInitData")!.GetValue(WriteAndRead(partition).PrimaryInstance)!)!;
+        Assert.Equal(12, readEntry.GetType().GetProperty("DCamId")!.GetValue(readEntry));
+        Assert.Equal(2, readEntry.GetType().GetProperty("ActorIndex")!.GetValue(readEntry));
+    }
+
     /// <summary>The staged SDK carries the version GUID in the SDK generator's form (magic 1).</summary>
     [Fact]
     public void StagedSdkCarriesTheVersionGuidOfAGeneratedSdk()

@@ -19,13 +19,12 @@ namespace Frostbite.SolneFen
 		#region Properties
 
 		/// <summary>
-		/// Each entry is a reference to a DCamInitData instance. The list holds references, not
-		/// inline data.
+		/// Each entry is a DCamInitData value. The list holds inline data, not references.
 		/// </summary>
 		[Sdk.Reflection.FieldIndexAttribute((sbyte)0)]
 		[Sdk.Reflection.FieldTypeInfoAttribute((ushort)137, (uint)24, typeof(DCamInitData))]
 		[Sdk.Reflection.NameHashAttribute((uint)1858812770u)]
-		public System.Collections.Generic.List<Sdk.Ebx.PointerRef> DCamInitData
+		public System.Collections.Generic.List<DCamInitData> DCamInitData
 		{
 			get
 			{
@@ -45,7 +44,7 @@ namespace Frostbite.SolneFen
 		/// Initialized to an empty list so an asset with no entries yields Count 0 rather than
 		/// null.
 		/// </summary>
-		private System.Collections.Generic.List<Sdk.Ebx.PointerRef> _DCamInitData = new List<Sdk.Ebx.PointerRef>();
+		private System.Collections.Generic.List<DCamInitData> _DCamInitData = new List<DCamInitData>();
 
 		#endregion
 	}
