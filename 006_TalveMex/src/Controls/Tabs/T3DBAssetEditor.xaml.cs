@@ -1990,9 +1990,9 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
     private void SFDataGrid_CurrentCellValidating(object sender, CurrentCellValidatingEventArgs e)
     {
-        // Grid column indexes count the row header as column 0, so subtracting 1 gives the table
-        // column. A pressed index of 0 or below is outside the range check and is not validated.
-        int columnIndex = GetPressedRowColumnIndex(SFDataGrid.SelectionController).ColumnIndex - 1;
+        // The edited cell's column gives the table column, because the grid columns are created
+        // in table column order. A column the grid does not hold gives -1 and is not validated.
+        int columnIndex = SFDataGrid.Columns.IndexOf(e.Column);
         var table = _database[CurrentTableName];
         if (columnIndex >= 0 && columnIndex < table.Columns.Count)
         {
