@@ -3343,8 +3343,8 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             // The paste starts at the leftmost of the pressed column and the current column. Both
             // are grid indexes that include the row header.
             int j = pressedCell.ColumnIndex < previousColumnIndex ? pressedCell.ColumnIndex : previousColumnIndex;
-            // The pressed grid row minus 1 gives the first table row. Each non-empty line then
-            // moves down one row.
+            // The pressed grid row minus 1 gives the first line's row. Each non-empty line then
+            // moves down one displayed row.
             int i = pressedCell.RowIndex - 1;
 
             foreach (string line in lines)
@@ -3353,14 +3353,16 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                 if (string.IsNullOrEmpty(lineTrimmed))
                     continue;
 
-                var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, i + 1);
+                // The displayed record is the table's own row, so a filter or sort cannot send the
+                // value to another row.
+                var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, i + 1) as T3DBRow;
                 string[] values = lineTrimmed.Split('\t');
                 int columnPos = 0;
                 int columnIndex2 = SFDataGrid.ResolveToGridVisibleColumnIndex(j);
                 for (int k = columnIndex2; k < values.Length + columnIndex2; k++)
                 {
-                    // Lines beyond the last table row are dropped, so pasting never adds rows.
-                    if (i < table.Rows.Count)
+                    // Lines beyond the last displayed row are dropped, so pasting never adds rows.
+                    if (record is not null)
                     {
                         // Values beyond the last grid column are dropped.
                         if (SFDataGrid.Columns.Count <= k) break;
@@ -3374,12 +3376,12 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                         if (table.GetColumn(columnIndex).Type == T3DBColumnType.Integer
                             && int.TryParse(value, out int intValue))
                         {
-                            table[i].SetValueByIndex(columnIndex, intValue);
+                            record.SetValueByIndex(columnIndex, intValue);
                             provider.SetValue(record, name, intValue);
                         }
                         else
                         {
-                            table[i].SetValueByIndex(columnIndex, value);
+                            record.SetValueByIndex(columnIndex, value);
                             provider.SetValue(record, name, value);
                         }
 
@@ -3440,9 +3442,9 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                 var target = selectedGridCells[index];
                 int rowIndex = target.RowIndex;
                 string name = target.MappingName;
-                int i = rowIndex - 1;
 
-                var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, rowIndex);
+                // The selected cell's record is the table's own row, whatever the filter or sort.
+                var record = (T3DBRow)SelectionHelper.GetRecordAtRowIndex(SFDataGrid, rowIndex);
                 string value = pastedValues[index];
 
                 if (!columnLookup.TryGetValue(name, out int columnIndex)) continue;
@@ -3450,12 +3452,12 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                 if (table.GetColumn(columnIndex).Type == T3DBColumnType.Integer
                     && int.TryParse(value, out int intValue))
                 {
-                    table[i].SetValueByIndex(columnIndex, intValue);
+                    record.SetValueByIndex(columnIndex, intValue);
                     provider.SetValue(record, name, intValue);
                 }
                 else
                 {
-                    table[i].SetValueByIndex(columnIndex, value);
+                    record.SetValueByIndex(columnIndex, value);
                     provider.SetValue(record, name, value);
                 }
 
