@@ -3227,8 +3227,8 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         SFDataGrid.ClearSelections(false);
         foreach (var row in changed)
         {
-            // The stored row is a table index, and +1 converts it to a grid row.
-            var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, row.Item1 + 1);
+            // The stored row is a table index, and the table's row is the grid record.
+            var record = table[row.Item1];
             var column = SFDataGrid.Columns[row.Item2];
             SFDataGrid.SelectCell(record, column, true);
         }
