@@ -1015,10 +1015,12 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
         try
         {
+            // The import resumes on the caller's context, so EndUpdate raises the grid's Reset on
+            // the UI thread when the active table is imported from it.
             await Task.Run(() =>
             {
                 T3DBEditor.ImportTable(table, file);
-            }).ConfigureAwait(false);
+            }).ConfigureAwait(true);
         }
         finally
         {
@@ -1603,8 +1605,9 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                     {
                         string fileName = Path.Combine(inputFolder, table.Name + textExtension);
                         // This waits without the token, so a cancel stops new scheduling only at
-                        // the next loop check.
-                        await limiter.WaitAsync().ConfigureAwait(false);
+                        // the next loop check. The loop stays on the UI context, so the active
+                        // table below is imported there.
+                        await limiter.WaitAsync().ConfigureAwait(true);
 
                         importTasks.Add(Task.Run(async () =>
                         {
