@@ -1029,7 +1029,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         }
     }
 
-    private static async Task ReadTableFromWorkbookAsync(T3DBTable table, IWorkbook workbook)
+    private async Task ReadTableFromWorkbookAsync(T3DBTable table, IWorkbook workbook)
     {
         ArgumentNullException.ThrowIfNull(table);
 
@@ -1105,7 +1105,12 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             // returns early and the table keeps its rows.
             table.ReplaceRows(newRows);
 
-        }).ConfigureAwait(false);
+        }).ConfigureAwait(true);
+
+        // The rows were replaced behind the binding list, so the table shown in the grid gets
+        // one Reset, raised on the caller's UI context.
+        if (string.Equals(CurrentTableName, table.Name, StringComparison.OrdinalIgnoreCase) && _tableList is not null)
+            _tableList.EndUpdate();
     }
 
     private static InvalidDataException CreateInvalidSpreadsheetNumberException(
