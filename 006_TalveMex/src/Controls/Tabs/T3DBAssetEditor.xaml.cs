@@ -1015,10 +1015,12 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
         try
         {
+            // The import resumes on the caller's context, so EndUpdate raises the grid's Reset on
+            // the UI thread when the active table is imported from it.
             await Task.Run(() =>
             {
                 T3DBEditor.ImportTable(table, file);
-            }).ConfigureAwait(false);
+            }).ConfigureAwait(true);
         }
         finally
         {
@@ -1027,7 +1029,7 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         }
     }
 
-    private static async Task ReadTableFromWorkbookAsync(T3DBTable table, IWorkbook workbook)
+    private async Task ReadTableFromWorkbookAsync(T3DBTable table, IWorkbook workbook)
     {
         ArgumentNullException.ThrowIfNull(table);
 
@@ -1103,7 +1105,12 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             // returns early and the table keeps its rows.
             table.ReplaceRows(newRows);
 
-        }).ConfigureAwait(false);
+        }).ConfigureAwait(true);
+
+        // The rows were replaced behind the binding list, so the table shown in the grid gets
+        // one Reset, raised on the caller's UI context.
+        if (string.Equals(CurrentTableName, table.Name, StringComparison.OrdinalIgnoreCase) && _tableList is not null)
+            _tableList.EndUpdate();
     }
 
     private static InvalidDataException CreateInvalidSpreadsheetNumberException(
@@ -1603,8 +1610,9 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                     {
                         string fileName = Path.Combine(inputFolder, table.Name + textExtension);
                         // This waits without the token, so a cancel stops new scheduling only at
-                        // the next loop check.
-                        await limiter.WaitAsync().ConfigureAwait(false);
+                        // the next loop check. The loop stays on the UI context, so the active
+                        // table below is imported there.
+                        await limiter.WaitAsync().ConfigureAwait(true);
 
                         importTasks.Add(Task.Run(async () =>
                         {
@@ -1990,9 +1998,9 @@ public sealed partial class T3DBAssetEditor : AssetEditor
 
     private void SFDataGrid_CurrentCellValidating(object sender, CurrentCellValidatingEventArgs e)
     {
-        // Grid column indexes count the row header as column 0, so subtracting 1 gives the table
-        // column. A pressed index of 0 or below is outside the range check and is not validated.
-        int columnIndex = GetPressedRowColumnIndex(SFDataGrid.SelectionController).ColumnIndex - 1;
+        // The edited cell's column gives the table column, because the grid columns are created
+        // in table column order. A column the grid does not hold gives -1 and is not validated.
+        int columnIndex = SFDataGrid.Columns.IndexOf(e.Column);
         var table = _database[CurrentTableName];
         if (columnIndex >= 0 && columnIndex < table.Columns.Count)
         {
@@ -3227,8 +3235,8 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         SFDataGrid.ClearSelections(false);
         foreach (var row in changed)
         {
-            // The stored row is a table index, and +1 converts it to a grid row.
-            var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, row.Item1 + 1);
+            // The stored row is a table index, and the table's row is the grid record.
+            var record = table[row.Item1];
             var column = SFDataGrid.Columns[row.Item2];
             SFDataGrid.SelectCell(record, column, true);
         }
@@ -3343,8 +3351,8 @@ public sealed partial class T3DBAssetEditor : AssetEditor
             // The paste starts at the leftmost of the pressed column and the current column. Both
             // are grid indexes that include the row header.
             int j = pressedCell.ColumnIndex < previousColumnIndex ? pressedCell.ColumnIndex : previousColumnIndex;
-            // The pressed grid row minus 1 gives the first table row. Each non-empty line then
-            // moves down one row.
+            // The pressed grid row minus 1 gives the first line's row. Each non-empty line then
+            // moves down one displayed row.
             int i = pressedCell.RowIndex - 1;
 
             foreach (string line in lines)
@@ -3353,14 +3361,16 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                 if (string.IsNullOrEmpty(lineTrimmed))
                     continue;
 
-                var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, i + 1);
+                // The displayed record is the table's own row, so a filter or sort cannot send the
+                // value to another row.
+                var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, i + 1) as T3DBRow;
                 string[] values = lineTrimmed.Split('\t');
                 int columnPos = 0;
                 int columnIndex2 = SFDataGrid.ResolveToGridVisibleColumnIndex(j);
                 for (int k = columnIndex2; k < values.Length + columnIndex2; k++)
                 {
-                    // Lines beyond the last table row are dropped, so pasting never adds rows.
-                    if (i < table.Rows.Count)
+                    // Lines beyond the last displayed row are dropped, so pasting never adds rows.
+                    if (record is not null)
                     {
                         // Values beyond the last grid column are dropped.
                         if (SFDataGrid.Columns.Count <= k) break;
@@ -3374,12 +3384,12 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                         if (table.GetColumn(columnIndex).Type == T3DBColumnType.Integer
                             && int.TryParse(value, out int intValue))
                         {
-                            table[i].SetValueByIndex(columnIndex, intValue);
+                            record.SetValueByIndex(columnIndex, intValue);
                             provider.SetValue(record, name, intValue);
                         }
                         else
                         {
-                            table[i].SetValueByIndex(columnIndex, value);
+                            record.SetValueByIndex(columnIndex, value);
                             provider.SetValue(record, name, value);
                         }
 
@@ -3440,9 +3450,9 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                 var target = selectedGridCells[index];
                 int rowIndex = target.RowIndex;
                 string name = target.MappingName;
-                int i = rowIndex - 1;
 
-                var record = SelectionHelper.GetRecordAtRowIndex(SFDataGrid, rowIndex);
+                // The selected cell's record is the table's own row, whatever the filter or sort.
+                var record = (T3DBRow)SelectionHelper.GetRecordAtRowIndex(SFDataGrid, rowIndex);
                 string value = pastedValues[index];
 
                 if (!columnLookup.TryGetValue(name, out int columnIndex)) continue;
@@ -3450,12 +3460,12 @@ public sealed partial class T3DBAssetEditor : AssetEditor
                 if (table.GetColumn(columnIndex).Type == T3DBColumnType.Integer
                     && int.TryParse(value, out int intValue))
                 {
-                    table[i].SetValueByIndex(columnIndex, intValue);
+                    record.SetValueByIndex(columnIndex, intValue);
                     provider.SetValue(record, name, intValue);
                 }
                 else
                 {
-                    table[i].SetValueByIndex(columnIndex, value);
+                    record.SetValueByIndex(columnIndex, value);
                     provider.SetValue(record, name, value);
                 }
 
