@@ -2157,19 +2157,21 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         var indexes = GetFirstNLastIndex();
         if (indexes != null && indexes.Count >= 2)
         {
-            // Grid row indexes are 1-based because row 0 is the header. Subtracting 1 gives the
-            // table index of the first selected row, e.g. grid row 5 becomes table index 4.
-            insertAt = Math.Max(0, indexes[0].RowIndex - 1);
+            // The rows go where the first of the replaced rows stands in the table, which under a
+            // filter or sort need not be the first selected grid row.
+            var table = _database[CurrentTableName];
+            insertAt = GetSelectedRowsList().Select(table.IndexOfRow).DefaultIfEmpty(0).Min();
         }
         else
         {
             // Fallback to current cell if selection bounds cannot be computed for some reason.
             RowColumnIndex current = SFDataGrid.SelectionController.CurrentCellManager.CurrentRowColumnIndex;
-            insertAt = Math.Max(0, current.RowIndex - 1);
+            insertAt = Math.Max(0, TableIndexOfGridRow(current.RowIndex));
         }
 
         // Deletion runs first, and the rows are then pasted at the index captured before deleting.
-        // Rows above the selection are untouched, so that index still points to the same place.
+        // Rows before the replaced ones in the table are untouched, so that index still points to
+        // the same place.
         DeleteSelectedRows();
         PasteRecords(insertAt);
     }
@@ -2342,15 +2344,37 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         return (visualContainer.HScrollBar.Value, Math.Clamp(columnIndex, 1, SFDataGrid.Columns.Count));
     }
 
+    /// <summary>
+    /// The table index of the row shown at a grid row, or -1 when the grid row shows no record.
+    /// Under a filter or sort the two differ.
+    /// </summary>
+    private int TableIndexOfGridRow(int gridRow) =>
+        SelectionHelper.GetRecordAtRowIndex(SFDataGrid, gridRow) is T3DBRow row
+            ? _database[CurrentTableName].IndexOfRow(row)
+            : -1;
+
     private void SelectInsertedRows(
-        int firstNewGridIndex,
+        int insertAt,
         int newCount,
         (double hScrollValue, int viewportAnchorColumn) horizontalViewport)
     {
         SFDataGrid.ClearSelections(false);
 
-        int lastNewGridIndex = Math.Max(firstNewGridIndex, firstNewGridIndex + newCount - 1);
-        SFDataGrid.SelectRows(firstNewGridIndex, lastNewGridIndex);
+        // The pasted rows are the table's rows from insertAt. Under a filter or sort they need not
+        // stand together in the grid, so each is selected at its own grid row; a hidden row has none.
+        var table = _database[CurrentTableName];
+        int firstNewGridIndex = int.MaxValue;
+        for (int i = insertAt; i < insertAt + newCount; i++)
+        {
+            int rowIndex = SFDataGrid.ResolveToRowIndex(table[i]);
+            if (rowIndex < 1)
+                continue;
+            SFDataGrid.SelectRows(rowIndex, rowIndex);
+            firstNewGridIndex = Math.Min(firstNewGridIndex, rowIndex);
+        }
+
+        if (firstNewGridIndex == int.MaxValue)
+            return;
 
         var target = new RowColumnIndex(firstNewGridIndex, horizontalViewport.viewportAnchorColumn);
         SFDataGrid.SelectionController.MoveCurrentCell(target, false);
@@ -2382,22 +2406,19 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         var indexes = GetFirstNLastIndex();
         if (indexes != null && indexes.Count >= 2)
         {
-            insertAt = Math.Max(0, indexes[0].RowIndex - 1);
+            insertAt = Math.Max(0, TableIndexOfGridRow(indexes[0].RowIndex));
         }
         else
         {
             RowColumnIndex current = SFDataGrid.SelectionController.CurrentCellManager.CurrentRowColumnIndex;
-            insertAt = Math.Max(0, current.RowIndex - 1);
+            insertAt = Math.Max(0, TableIndexOfGridRow(current.RowIndex));
         }
 
-        // The pasted rows start at table index insertAt, which is grid row insertAt + 1. For
-        // example, insertAt 4 selects from grid row 5.
-        int firstNewGridIndex = insertAt + 1;
         int newCount = _copiedDataRows.Count;
         var horizontalViewport = CaptureHorizontalViewport();
 
         PasteRecords(insertAt);
-        SelectInsertedRows(firstNewGridIndex, newCount, horizontalViewport);
+        SelectInsertedRows(insertAt, newCount, horizontalViewport);
     }
 
     private void InsertRowBelowButton_Click(object sender, RoutedEventArgs e)
@@ -2418,22 +2439,20 @@ public sealed partial class T3DBAssetEditor : AssetEditor
         var indexes = GetFirstNLastIndex();
         if (indexes != null && indexes.Count >= 2)
         {
-            // The last selected grid row index equals the table index just after that row. For
-            // example, grid row 7 (table index 6) inserts at 7.
-            insertAt = Math.Max(0, indexes[1].RowIndex);
+            // The rows go just after the last selected grid row's row in the table.
+            insertAt = Math.Max(0, TableIndexOfGridRow(indexes[1].RowIndex) + 1);
         }
         else
         {
             RowColumnIndex current = SFDataGrid.SelectionController.CurrentCellManager.CurrentRowColumnIndex;
-            insertAt = Math.Max(0, current.RowIndex);
+            insertAt = Math.Max(0, TableIndexOfGridRow(current.RowIndex) + 1);
         }
 
-        int firstNewGridIndex = insertAt + 1;
         int newCount = _copiedDataRows.Count;
         var horizontalViewport = CaptureHorizontalViewport();
 
         PasteRecords(insertAt);
-        SelectInsertedRows(firstNewGridIndex, newCount, horizontalViewport);
+        SelectInsertedRows(insertAt, newCount, horizontalViewport);
     }
 
     /// <summary>
